@@ -1,0 +1,17 @@
+namespace Calendar
+{
+   /// <summary>
+   /// How many days the calendar shows; Free leaves the count unset.
+   /// </summary>
+   public enum ShowCountDateMode
+   {
+      TreeDay,
+      SixDayWorkWeek,
+      OneWeek,
+      TowWeek,
+      TreeWeek,
+      OneMonth,
+      Free,
+   
+   }
+}

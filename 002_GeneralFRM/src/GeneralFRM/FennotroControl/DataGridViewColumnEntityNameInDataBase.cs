@@ -1,0 +1,21 @@
+using System.Windows.Forms;
+
+namespace GeneralFRM.FennotroControl
+{
+    #region FennotroRelationColumnAlmevo
+    /// <summary>
+    /// The data area a grid relation column points to; None means no relation.
+    /// </summary>
+    public enum DataGridViewColumnEntityNameInDataBase
+    {
+        None,
+        Hesabdari,
+        Faktor,
+        Cash,
+        Anbar,
+        Amval,
+        Guaranty,
+        Warranty
+    } 
+    #endregion 
+}

@@ -1,0 +1,13 @@
+namespace GeneralFRM.FennotroControl.PayControl
+{
+    #region DateBoxType
+    /// <summary>
+    /// Chooses the calendar a date box uses.
+    /// </summary>
+    public enum DateBoxType
+    {
+        Shamsi,
+        Miladi,
+    } 
+    #endregion 
+}

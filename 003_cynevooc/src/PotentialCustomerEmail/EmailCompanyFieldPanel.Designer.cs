@@ -1,0 +1,56 @@
+namespace cynevo.oc.PotentialCustomerEmail
+{
+    partial class EmailCompanyFieldPanel
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.panelCynevo1 = new GeneralFRM.FennotroControl.PanelCynevo(this.components);
+            this.btnAdd = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.panelCynevo1.SuspendLayout();
+            this.SuspendLayout();
+            this.panelCynevo1.AutoScroll = true;
+            this.panelCynevo1.Controls.Add(this.btnAdd);
+            this.panelCynevo1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelCynevo1.Location = new System.Drawing.Point(0, 0);
+            this.panelCynevo1.Name = "panelCynevo1";
+            this.panelCynevo1.Size = new System.Drawing.Size(197, 217);
+            this.panelCynevo1.TabIndex = 0;
+            this.btnAdd.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnAdd.BackgroundImage = global::cynevo.oc.Properties.Resources.add11;
+            this.btnAdd.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.btnAdd.CheckRoleClick = true;
+            this.btnAdd.KeyDownUp2Tab = false;
+            this.btnAdd.KeyLeftRight2DownUp = true;
+            this.btnAdd.Location = new System.Drawing.Point(3, 3);
+            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.Size = new System.Drawing.Size(191, 23);
+            this.btnAdd.TabIndex = 0;
+            this.btnAdd.UseVisualStyleBackColor = true;
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.panelCynevo1);
+            this.Name = "ContactCompanyFieldPanel";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.Size = new System.Drawing.Size(197, 217);
+            this.panelCynevo1.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        private GeneralFRM.FennotroControl.PanelCynevo panelCynevo1;
+        public GeneralFRM.FennotroControl.ButtonFennotro btnAdd;
+    }
+}

@@ -1,0 +1,151 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using GeneralFRM.FennotroControl;
+using CL.General;
+using cynevo.Setup.Utility;
+using BLL;
+using CL.EntityClasses;
+using BLL.LIB;
+
+namespace cynevo.mivinor
+{
+    public partial class frmSendReciveDataLog : FormFennotro
+    {
+        int _Icon = 0;
+        public frmSendReciveDataLog()
+        {
+            InitializeComponent();
+        }
+
+
+        private void LoadList()
+        {
+
+            dgvCalls.ClearRows(true);
+            List<axBranchSended_ReceivedLog> items = new List<axBranchSended_ReceivedLog>();
+
+            axBranchSended_ReceivedLogComponent axBranchSended_ReceivedLogComponent = new axBranchSended_ReceivedLogComponent();
+            // When LoadListLog returns anything other than Access, the grid stays empty after the
+            // clear above.
+            if (axBranchSended_ReceivedLogComponent.LoadListLog(items) == GeneralBLL.ComponentStatus.Access)
+            {
+                foreach (axBranchSended_ReceivedLog item in items)
+                {
+                    // Cell order must match the designer's columns: time, description, invoice
+                    // serial, the column headed "شناسه" (which receives Subject), then branch. The
+                    // index 1 below relies on this order.
+                    int ind = dgvCalls.Rows.Add(new object[] { item.LogTime.ToPersianDateByTimeFormatHH_MM_ss(), ReturnAmaliatName(item), item.FK_tbl_axFaktorHead, item.Subject, item.NameBranch });
+                    // Only codes from 100 to 200 inclusive keep separate cells. Any other code
+                    // calls MergCells(3) on the description cell, so 99 and 201 merge but 100 and
+                    // 200 do not.
+                    if (item.TypeLog < 100 || item.TypeLog > 200)
+                    {
+                        dgvCalls.Rows[ind].Cells[1].MergCells(3);
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// Maps a log code to its Persian description. Codes without a listed text fall back to
+        /// ToStringN of the enum value.
+        /// </summary>
+        private object ReturnAmaliatName(axBranchSended_ReceivedLog item)
+        {
+            switch ((SendReciveDataLogType)item.TypeLog)
+            {
+                case SendReciveDataLogType.ERROR:
+                    return "بروز خطای ناخواسته";
+                case SendReciveDataLogType.Stop:
+                    return "توقف سرویس ارسال کننده";
+                case SendReciveDataLogType.Satrt:
+                    return "شروع سرویس ارسال کننده";
+                case SendReciveDataLogType.SAVAN_DATA_LOGIN_TRY_CONNECT:
+                    return "سعی در برقراری ارتباط با سرور";
+                case SendReciveDataLogType.SAVAN_DATA_LOGIN_Enter_Connect:
+                    return "برقراری ارتباط با سرور";
+                case SendReciveDataLogType.SAVAN_DATA_LOGIN_BraCode_ERROR:
+                    return "خطا در کد شعبه";
+                case SendReciveDataLogType.SAVAN_DATA_LOGIN_WebPassword_ERROR:
+                    return "خطا در رمز وب سرور";
+                case SendReciveDataLogType.SAVAN_DATA_LOGIN_ServerName_ERROR:
+                    return "خطا در نام سرور";
+                case SendReciveDataLogType.SAVAN_DATA_LOGIN_DataBaseLogin_ERROR:
+                    return "خطا در کاربر دیتا بیس";
+                case SendReciveDataLogType.SAVAN_DATA_LOGIN_DataBasePassword_ERROR:
+                    return "خطا در رمز دیتا بیس";
+                case SendReciveDataLogType.SAVAN_DATA_LOGIN_Layer1_ERROR:
+                    return "خطا در لایه اول";
+                case SendReciveDataLogType.SAVAN_DATA_LOGIN_Layer2_ERROR:
+                    return "خطا در لایه دوم";
+                case SendReciveDataLogType.LOG_SAVANCureSell_ADD:
+                    return "دریافت اطلاعات فاکتور توسط سرور";
+                case SendReciveDataLogType.LOG_SAVANSateliteBranch_INSERT:
+                    return "ثبت اطلاعات ارتباط فاکتور سرور بروی صندوق";
+                case SendReciveDataLogType.LOG_axSateliteBranch_DELETE:
+                    return "حذف ارتباط فاکتور از صندوق";
+                case SendReciveDataLogType.LOG_SAVANSateliteBranch_DELETE:
+                    return "حذف ارتباط فاکتور از سرور";
+                case SendReciveDataLogType.SEND_START:
+                    return "شروع عملیات ارسال فاکتورها";
+                case SendReciveDataLogType.SEND_END:
+                    return "اتمام عملیات ارسال فاکتورها";
+                case SendReciveDataLogType.SEND_CHECK_OLD_START:
+                    return "شروع عملیات بررسی وضعیت فاکتورهای قبلی";
+                case SendReciveDataLogType.SEND_CHECK_OLD_END:
+                    return "اتمام عملیات بررسی وضعیت فاکتورهای قبلی";
+                default:
+                    return ((object)(SendReciveDataLogType)item.TypeLog).ToStringN();
+            }
+        }
+        private void frmSendReciveDataLog_Load(object sender, EventArgs e)
+        {
+            // The form sits at the bottom-right corner of the primary screen's working area. This
+            // depends on StartPosition being Manual.
+            Top = Screen.PrimaryScreen.WorkingArea.Bottom - this.Height;
+            Left = Screen.PrimaryScreen.WorkingArea.Right - Width;
+            LoadList();
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+
+            // The icon cycles 1→2→3→1 on each 700 ms tick. The starting value 0 takes the else
+            // branch, so the icons appear in the order cynevo_3, cynevo_2, cynevo_1.
+            if (_Icon == 1)
+            {
+                _Icon = 2;
+                notifyIcon1.Icon = Properties.Resources.cynevo_2;
+            }
+            else if (_Icon == 2)
+            {
+                _Icon = 3;
+                notifyIcon1.Icon = Properties.Resources.cynevo_1;
+            }
+            else
+            {
+                _Icon = 1;
+                notifyIcon1.Icon = Properties.Resources.cynevo_3;
+            }
+        }
+
+        private void btnRefresh_Click(object sender, EventArgs e)
+        {
+            LoadList();
+        }
+
+        private void frmSendReciveDataLog_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Closing is cancelled so the form survives. A double-click on the tray icon shows it
+            // again.
+            this.Hide();
+            e.Cancel = true;
+        }
+
+        private void notifyIcon1_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            this.Show();
+        }
+    }
+}

@@ -1,0 +1,1152 @@
+namespace Acc.Pay.Report
+{
+    partial class frmPayReportPersonelMoror
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.GridViewList = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.clmnRadif = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnCodePersonel = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNamePersonel = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameGhararDad = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameDaftarMaliat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameDaftarBime = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNumCart = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnShomareHesab1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnShomareHesab2 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnShomareHesab3 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPersonel_NameHesab1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPersonel_NameHesab2 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPersonel_NameHesab3 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPersonel_NameHesab4 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPersonel_NameMarkaz11 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPersonel_NameMarkaz21 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPersonel_NameMarkaz31 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPersonel_NameMarkaz12 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPersonel_NameMarkaz22 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPersonel_NameMarkaz32 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPersonel_NameMarkaz13 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPersonel_NameMarkaz23 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPersonel_NameMarkaz33 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPersonel_NameMarkaz14 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPersonel_NameMarkaz24 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPersonel_NameMarkaz34 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDateStart = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDateEnd = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnFilter1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnFilter2 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnFilter3 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnCodeMeli = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnShomareShenasname = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnMosalsalShenasname = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDateTavalod = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnMahalTavalod = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDateSodor = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnMahalSodor = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameSex = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNamePedar = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameMadar = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnShomareBime = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnShomareBimeTakmili = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameMadrak = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReshteTahsili = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDateAkhzeMadrak = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameMeliat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameAhliat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameMazhab = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnFamilyPedar = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnFamilyMadar = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameGoruhKhon = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameVaziatGavahiname = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnShomareGavahiname = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameVaziatSarbazi = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDateStartSarbazi = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDateEndSarbazi = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnOstan = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnShahrestan = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnShahr = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnAdrress1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnAdrress2 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnAdrress3 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnCodePosti = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnEmail = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnTel1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnTel2 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnTel3 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnMobile1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameVaziatTahol = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameHamsar = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnFamilyHamsar = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameCodeShogli = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSemat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnMasoliat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameNoeEstekhdam = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameNoeRaste = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameNoeBime = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDateGharadadStart = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDateGharadadEnd = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameVaziat1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameVaziat2 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameVaziat3 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameVaziat4 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameVaziat5 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.reportShartHeader1 = new Acc.ControlForm.ReportShartHeader();
+            ((System.ComponentModel.ISupportInitialize)(this.GridViewList)).BeginInit();
+            this.tableLayoutPanel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // GridViewList
+            // 
+            this.GridViewList.AllowUserToAddRows = false;
+            this.GridViewList.AllowUserToDeleteRows = false;
+            this.GridViewList.AllowUserToResizeRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(234)))), ((int)(((byte)(255)))));
+            this.GridViewList.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.GridViewList.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.RaisedVertical;
+            this.GridViewList.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.GridViewList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.GridViewList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.GridViewList.ColumnRadif = "clmnRadif";
+            this.GridViewList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.clmnRadif,
+            this.clmnCodePersonel,
+            this.clmnNamePersonel,
+            this.clmnNameGhararDad,
+            this.clmnNameDaftarMaliat,
+            this.clmnNameDaftarBime,
+            this.clmnNumCart,
+            this.clmnShomareHesab1,
+            this.clmnShomareHesab2,
+            this.clmnShomareHesab3,
+            this.clmnPersonel_NameHesab1,
+            this.clmnPersonel_NameHesab2,
+            this.clmnPersonel_NameHesab3,
+            this.clmnPersonel_NameHesab4,
+            this.clmnPersonel_NameMarkaz11,
+            this.clmnPersonel_NameMarkaz21,
+            this.clmnPersonel_NameMarkaz31,
+            this.clmnPersonel_NameMarkaz12,
+            this.clmnPersonel_NameMarkaz22,
+            this.clmnPersonel_NameMarkaz32,
+            this.clmnPersonel_NameMarkaz13,
+            this.clmnPersonel_NameMarkaz23,
+            this.clmnPersonel_NameMarkaz33,
+            this.clmnPersonel_NameMarkaz14,
+            this.clmnPersonel_NameMarkaz24,
+            this.clmnPersonel_NameMarkaz34,
+            this.clmnDateStart,
+            this.clmnDateEnd,
+            this.clmnFilter1,
+            this.clmnFilter2,
+            this.clmnFilter3,
+            this.clmnCodeMeli,
+            this.clmnShomareShenasname,
+            this.clmnMosalsalShenasname,
+            this.clmnDateTavalod,
+            this.clmnMahalTavalod,
+            this.clmnDateSodor,
+            this.clmnMahalSodor,
+            this.clmnNameSex,
+            this.clmnNamePedar,
+            this.clmnNameMadar,
+            this.clmnShomareBime,
+            this.clmnShomareBimeTakmili,
+            this.clmnNameMadrak,
+            this.clmnReshteTahsili,
+            this.clmnDateAkhzeMadrak,
+            this.clmnNameMeliat,
+            this.clmnNameAhliat,
+            this.clmnNameMazhab,
+            this.clmnFamilyPedar,
+            this.clmnFamilyMadar,
+            this.clmnNameGoruhKhon,
+            this.clmnNameVaziatGavahiname,
+            this.clmnShomareGavahiname,
+            this.clmnNameVaziatSarbazi,
+            this.clmnDateStartSarbazi,
+            this.clmnDateEndSarbazi,
+            this.clmnOstan,
+            this.clmnShahrestan,
+            this.clmnShahr,
+            this.clmnAdrress1,
+            this.clmnAdrress2,
+            this.clmnAdrress3,
+            this.clmnCodePosti,
+            this.clmnEmail,
+            this.clmnTel1,
+            this.clmnTel2,
+            this.clmnTel3,
+            this.clmnMobile1,
+            this.clmnNameVaziatTahol,
+            this.clmnNameHamsar,
+            this.clmnFamilyHamsar,
+            this.clmnNameCodeShogli,
+            this.clmnSemat,
+            this.clmnMasoliat,
+            this.clmnNameNoeEstekhdam,
+            this.clmnNameNoeRaste,
+            this.clmnNameNoeBime,
+            this.clmnDateGharadadStart,
+            this.clmnDateGharadadEnd,
+            this.clmnNameVaziat1,
+            this.clmnNameVaziat2,
+            this.clmnNameVaziat3,
+            this.clmnNameVaziat4,
+            this.clmnNameVaziat5});
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.GridViewList.DefaultCellStyle = dataGridViewCellStyle3;
+            this.GridViewList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.GridViewList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
+            this.GridViewList.LoadedDataAndStartToSaveSelectedChange = false;
+            this.GridViewList.Location = new System.Drawing.Point(3, 51);
+            this.GridViewList.Name = "GridViewList";
+            this.GridViewList.OnCellFormatingClearZeroNumber = true;
+            this.GridViewList.ReadOnly = true;
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            dataGridViewCellStyle4.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle4.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle4.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.GridViewList.RowHeadersDefaultCellStyle = dataGridViewCellStyle4;
+            this.GridViewList.RowHeadersVisible = false;
+            this.GridViewList.RowHeadersWidth = 50;
+            this.GridViewList.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle5.NullValue = null;
+            this.GridViewList.RowsDefaultCellStyle = dataGridViewCellStyle5;
+            this.GridViewList.RowTemplate.Height = 28;
+            this.GridViewList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.GridViewList.Size = new System.Drawing.Size(769, 463);
+            this.GridViewList.StandardTab = true;
+            this.GridViewList.TabIndex = 4;
+            this.GridViewList.TabStop = false;
+            this.GridViewList.WaitedForTimerNode = null;
+            this.GridViewList.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridViewList_CellDoubleClick);
+            // 
+            // clmnRadif
+            // 
+            this.clmnRadif.HeaderText = "ردیف";
+            this.clmnRadif.HistoryString = null;
+            this.clmnRadif.Name = "clmnRadif";
+            this.clmnRadif.NameFieldInSetupBool = null;
+            this.clmnRadif.ReadOnly = true;
+            this.clmnRadif.Width = 50;
+            // 
+            // clmnCodePersonel
+            // 
+            this.clmnCodePersonel.HeaderText = "کد پرسنلی";
+            this.clmnCodePersonel.HistoryString = null;
+            this.clmnCodePersonel.Name = "clmnCodePersonel";
+            this.clmnCodePersonel.NameFieldInSetupBool = null;
+            this.clmnCodePersonel.ReadOnly = true;
+            // 
+            // clmnNamePersonel
+            // 
+            this.clmnNamePersonel.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.clmnNamePersonel.HeaderText = "نام پرسنلی";
+            this.clmnNamePersonel.HistoryString = null;
+            this.clmnNamePersonel.MinimumWidth = 200;
+            this.clmnNamePersonel.Name = "clmnNamePersonel";
+            this.clmnNamePersonel.NameFieldInSetupBool = null;
+            this.clmnNamePersonel.ReadOnly = true;
+            // 
+            // clmnNameGhararDad
+            // 
+            this.clmnNameGhararDad.HeaderText = "نوع قرارداد";
+            this.clmnNameGhararDad.HistoryString = null;
+            this.clmnNameGhararDad.Name = "clmnNameGhararDad";
+            this.clmnNameGhararDad.NameFieldInSetupBool = null;
+            this.clmnNameGhararDad.ReadOnly = true;
+            this.clmnNameGhararDad.Width = 120;
+            // 
+            // clmnNameDaftarMaliat
+            // 
+            this.clmnNameDaftarMaliat.HeaderText = "دفتر مالیات";
+            this.clmnNameDaftarMaliat.HistoryString = null;
+            this.clmnNameDaftarMaliat.Name = "clmnNameDaftarMaliat";
+            this.clmnNameDaftarMaliat.NameFieldInSetupBool = null;
+            this.clmnNameDaftarMaliat.ReadOnly = true;
+            // 
+            // clmnNameDaftarBime
+            // 
+            this.clmnNameDaftarBime.HeaderText = "دفتر بیمه";
+            this.clmnNameDaftarBime.HistoryString = null;
+            this.clmnNameDaftarBime.Name = "clmnNameDaftarBime";
+            this.clmnNameDaftarBime.NameFieldInSetupBool = null;
+            this.clmnNameDaftarBime.ReadOnly = true;
+            // 
+            // clmnNumCart
+            // 
+            this.clmnNumCart.HeaderText = "شماره کارت";
+            this.clmnNumCart.HistoryString = null;
+            this.clmnNumCart.Name = "clmnNumCart";
+            this.clmnNumCart.NameFieldInSetupBool = null;
+            this.clmnNumCart.ReadOnly = true;
+            // 
+            // clmnShomareHesab1
+            // 
+            this.clmnShomareHesab1.HeaderText = "شماره حساب۱";
+            this.clmnShomareHesab1.HistoryString = null;
+            this.clmnShomareHesab1.Name = "clmnShomareHesab1";
+            this.clmnShomareHesab1.NameFieldInSetupBool = null;
+            this.clmnShomareHesab1.ReadOnly = true;
+            // 
+            // clmnShomareHesab2
+            // 
+            this.clmnShomareHesab2.HeaderText = "شماره حساب۲";
+            this.clmnShomareHesab2.HistoryString = null;
+            this.clmnShomareHesab2.Name = "clmnShomareHesab2";
+            this.clmnShomareHesab2.NameFieldInSetupBool = null;
+            this.clmnShomareHesab2.ReadOnly = true;
+            // 
+            // clmnShomareHesab3
+            // 
+            this.clmnShomareHesab3.HeaderText = "شماره حساب۳";
+            this.clmnShomareHesab3.HistoryString = null;
+            this.clmnShomareHesab3.Name = "clmnShomareHesab3";
+            this.clmnShomareHesab3.NameFieldInSetupBool = null;
+            this.clmnShomareHesab3.ReadOnly = true;
+            // 
+            // clmnPersonel_NameHesab1
+            // 
+            this.clmnPersonel_NameHesab1.HeaderText = "حساب مرحله 1";
+            this.clmnPersonel_NameHesab1.HistoryString = null;
+            this.clmnPersonel_NameHesab1.Name = "clmnPersonel_NameHesab1";
+            this.clmnPersonel_NameHesab1.NameFieldInSetupBool = null;
+            this.clmnPersonel_NameHesab1.ReadOnly = true;
+            // 
+            // clmnPersonel_NameHesab2
+            // 
+            this.clmnPersonel_NameHesab2.HeaderText = "حساب مرحله 2";
+            this.clmnPersonel_NameHesab2.HistoryString = null;
+            this.clmnPersonel_NameHesab2.Name = "clmnPersonel_NameHesab2";
+            this.clmnPersonel_NameHesab2.NameFieldInSetupBool = null;
+            this.clmnPersonel_NameHesab2.ReadOnly = true;
+            // 
+            // clmnPersonel_NameHesab3
+            // 
+            this.clmnPersonel_NameHesab3.HeaderText = "حساب مرحله 3";
+            this.clmnPersonel_NameHesab3.HistoryString = null;
+            this.clmnPersonel_NameHesab3.Name = "clmnPersonel_NameHesab3";
+            this.clmnPersonel_NameHesab3.NameFieldInSetupBool = null;
+            this.clmnPersonel_NameHesab3.ReadOnly = true;
+            // 
+            // clmnPersonel_NameHesab4
+            // 
+            this.clmnPersonel_NameHesab4.HeaderText = "حساب مرحله 4";
+            this.clmnPersonel_NameHesab4.HistoryString = null;
+            this.clmnPersonel_NameHesab4.Name = "clmnPersonel_NameHesab4";
+            this.clmnPersonel_NameHesab4.NameFieldInSetupBool = null;
+            this.clmnPersonel_NameHesab4.ReadOnly = true;
+            // 
+            // clmnPersonel_NameMarkaz11
+            // 
+            this.clmnPersonel_NameMarkaz11.HeaderText = "مرکز هزینه1 مرحله 1";
+            this.clmnPersonel_NameMarkaz11.HistoryString = null;
+            this.clmnPersonel_NameMarkaz11.Name = "clmnPersonel_NameMarkaz11";
+            this.clmnPersonel_NameMarkaz11.NameFieldInSetupBool = null;
+            this.clmnPersonel_NameMarkaz11.ReadOnly = true;
+            // 
+            // clmnPersonel_NameMarkaz21
+            // 
+            this.clmnPersonel_NameMarkaz21.HeaderText = "مرکز هزینه2 مرحله 1";
+            this.clmnPersonel_NameMarkaz21.HistoryString = null;
+            this.clmnPersonel_NameMarkaz21.Name = "clmnPersonel_NameMarkaz21";
+            this.clmnPersonel_NameMarkaz21.NameFieldInSetupBool = null;
+            this.clmnPersonel_NameMarkaz21.ReadOnly = true;
+            // 
+            // clmnPersonel_NameMarkaz31
+            // 
+            this.clmnPersonel_NameMarkaz31.HeaderText = "مرکز هزینه3 مرحله 1";
+            this.clmnPersonel_NameMarkaz31.HistoryString = null;
+            this.clmnPersonel_NameMarkaz31.Name = "clmnPersonel_NameMarkaz31";
+            this.clmnPersonel_NameMarkaz31.NameFieldInSetupBool = null;
+            this.clmnPersonel_NameMarkaz31.ReadOnly = true;
+            // 
+            // clmnPersonel_NameMarkaz12
+            // 
+            this.clmnPersonel_NameMarkaz12.HeaderText = "مرکز هزینه مرحله 2";
+            this.clmnPersonel_NameMarkaz12.HistoryString = null;
+            this.clmnPersonel_NameMarkaz12.Name = "clmnPersonel_NameMarkaz12";
+            this.clmnPersonel_NameMarkaz12.NameFieldInSetupBool = null;
+            this.clmnPersonel_NameMarkaz12.ReadOnly = true;
+            // 
+            // clmnPersonel_NameMarkaz22
+            // 
+            this.clmnPersonel_NameMarkaz22.HeaderText = "مرکز هزینه2 مرحله 2";
+            this.clmnPersonel_NameMarkaz22.HistoryString = null;
+            this.clmnPersonel_NameMarkaz22.Name = "clmnPersonel_NameMarkaz22";
+            this.clmnPersonel_NameMarkaz22.NameFieldInSetupBool = null;
+            this.clmnPersonel_NameMarkaz22.ReadOnly = true;
+            // 
+            // clmnPersonel_NameMarkaz32
+            // 
+            this.clmnPersonel_NameMarkaz32.HeaderText = "مرکز هزینه3 مرحله 2";
+            this.clmnPersonel_NameMarkaz32.HistoryString = null;
+            this.clmnPersonel_NameMarkaz32.Name = "clmnPersonel_NameMarkaz32";
+            this.clmnPersonel_NameMarkaz32.NameFieldInSetupBool = null;
+            this.clmnPersonel_NameMarkaz32.ReadOnly = true;
+            // 
+            // clmnPersonel_NameMarkaz13
+            // 
+            this.clmnPersonel_NameMarkaz13.HeaderText = "مرکز هزینه1 مرحله 3";
+            this.clmnPersonel_NameMarkaz13.HistoryString = null;
+            this.clmnPersonel_NameMarkaz13.Name = "clmnPersonel_NameMarkaz13";
+            this.clmnPersonel_NameMarkaz13.NameFieldInSetupBool = null;
+            this.clmnPersonel_NameMarkaz13.ReadOnly = true;
+            // 
+            // clmnPersonel_NameMarkaz23
+            // 
+            this.clmnPersonel_NameMarkaz23.HeaderText = "مرکز هزینه2 مرحله 3";
+            this.clmnPersonel_NameMarkaz23.HistoryString = null;
+            this.clmnPersonel_NameMarkaz23.Name = "clmnPersonel_NameMarkaz23";
+            this.clmnPersonel_NameMarkaz23.NameFieldInSetupBool = null;
+            this.clmnPersonel_NameMarkaz23.ReadOnly = true;
+            // 
+            // clmnPersonel_NameMarkaz33
+            // 
+            this.clmnPersonel_NameMarkaz33.HeaderText = "مرکز هزینه3 مرحله 3";
+            this.clmnPersonel_NameMarkaz33.HistoryString = null;
+            this.clmnPersonel_NameMarkaz33.Name = "clmnPersonel_NameMarkaz33";
+            this.clmnPersonel_NameMarkaz33.NameFieldInSetupBool = null;
+            this.clmnPersonel_NameMarkaz33.ReadOnly = true;
+            // 
+            // clmnPersonel_NameMarkaz14
+            // 
+            this.clmnPersonel_NameMarkaz14.HeaderText = "مرکز هزینه1 مرحله 4";
+            this.clmnPersonel_NameMarkaz14.HistoryString = null;
+            this.clmnPersonel_NameMarkaz14.Name = "clmnPersonel_NameMarkaz14";
+            this.clmnPersonel_NameMarkaz14.NameFieldInSetupBool = null;
+            this.clmnPersonel_NameMarkaz14.ReadOnly = true;
+            // 
+            // clmnPersonel_NameMarkaz24
+            // 
+            this.clmnPersonel_NameMarkaz24.HeaderText = "مرکز هزینه2 مرحله 4";
+            this.clmnPersonel_NameMarkaz24.HistoryString = null;
+            this.clmnPersonel_NameMarkaz24.Name = "clmnPersonel_NameMarkaz24";
+            this.clmnPersonel_NameMarkaz24.NameFieldInSetupBool = null;
+            this.clmnPersonel_NameMarkaz24.ReadOnly = true;
+            // 
+            // clmnPersonel_NameMarkaz34
+            // 
+            this.clmnPersonel_NameMarkaz34.HeaderText = "مرکز هزینه3 مرحله 4";
+            this.clmnPersonel_NameMarkaz34.HistoryString = null;
+            this.clmnPersonel_NameMarkaz34.Name = "clmnPersonel_NameMarkaz34";
+            this.clmnPersonel_NameMarkaz34.NameFieldInSetupBool = null;
+            this.clmnPersonel_NameMarkaz34.ReadOnly = true;
+            // 
+            // clmnDateStart
+            // 
+            this.clmnDateStart.HeaderText = "تاریخ شروع به کار";
+            this.clmnDateStart.HistoryString = null;
+            this.clmnDateStart.Name = "clmnDateStart";
+            this.clmnDateStart.NameFieldInSetupBool = null;
+            this.clmnDateStart.ReadOnly = true;
+            // 
+            // clmnDateEnd
+            // 
+            this.clmnDateEnd.HeaderText = "تاریخ پایان کار";
+            this.clmnDateEnd.HistoryString = null;
+            this.clmnDateEnd.Name = "clmnDateEnd";
+            this.clmnDateEnd.NameFieldInSetupBool = null;
+            this.clmnDateEnd.ReadOnly = true;
+            // 
+            // clmnFilter1
+            // 
+            this.clmnFilter1.HeaderText = "فیلتر۱";
+            this.clmnFilter1.HistoryString = null;
+            this.clmnFilter1.Name = "clmnFilter1";
+            this.clmnFilter1.NameFieldInSetupBool = null;
+            this.clmnFilter1.ReadOnly = true;
+            // 
+            // clmnFilter2
+            // 
+            this.clmnFilter2.HeaderText = "فیلتر۲";
+            this.clmnFilter2.HistoryString = null;
+            this.clmnFilter2.Name = "clmnFilter2";
+            this.clmnFilter2.NameFieldInSetupBool = null;
+            this.clmnFilter2.ReadOnly = true;
+            // 
+            // clmnFilter3
+            // 
+            this.clmnFilter3.HeaderText = "فیلتر۳";
+            this.clmnFilter3.HistoryString = null;
+            this.clmnFilter3.Name = "clmnFilter3";
+            this.clmnFilter3.NameFieldInSetupBool = null;
+            this.clmnFilter3.ReadOnly = true;
+            // 
+            // clmnCodeMeli
+            // 
+            this.clmnCodeMeli.HeaderText = "کد ملی";
+            this.clmnCodeMeli.HistoryString = null;
+            this.clmnCodeMeli.Name = "clmnCodeMeli";
+            this.clmnCodeMeli.NameFieldInSetupBool = null;
+            this.clmnCodeMeli.ReadOnly = true;
+            // 
+            // clmnShomareShenasname
+            // 
+            this.clmnShomareShenasname.HeaderText = "شماه شناسنامه";
+            this.clmnShomareShenasname.HistoryString = null;
+            this.clmnShomareShenasname.Name = "clmnShomareShenasname";
+            this.clmnShomareShenasname.NameFieldInSetupBool = null;
+            this.clmnShomareShenasname.ReadOnly = true;
+            // 
+            // clmnMosalsalShenasname
+            // 
+            this.clmnMosalsalShenasname.HeaderText = "مسلسل شناسنامه";
+            this.clmnMosalsalShenasname.HistoryString = null;
+            this.clmnMosalsalShenasname.Name = "clmnMosalsalShenasname";
+            this.clmnMosalsalShenasname.NameFieldInSetupBool = null;
+            this.clmnMosalsalShenasname.ReadOnly = true;
+            // 
+            // clmnDateTavalod
+            // 
+            this.clmnDateTavalod.HeaderText = "تاریخ تولد";
+            this.clmnDateTavalod.HistoryString = null;
+            this.clmnDateTavalod.Name = "clmnDateTavalod";
+            this.clmnDateTavalod.NameFieldInSetupBool = null;
+            this.clmnDateTavalod.ReadOnly = true;
+            // 
+            // clmnMahalTavalod
+            // 
+            this.clmnMahalTavalod.HeaderText = "محل تولد";
+            this.clmnMahalTavalod.HistoryString = null;
+            this.clmnMahalTavalod.Name = "clmnMahalTavalod";
+            this.clmnMahalTavalod.NameFieldInSetupBool = null;
+            this.clmnMahalTavalod.ReadOnly = true;
+            // 
+            // clmnDateSodor
+            // 
+            this.clmnDateSodor.HeaderText = "تاریخ صدور";
+            this.clmnDateSodor.HistoryString = null;
+            this.clmnDateSodor.Name = "clmnDateSodor";
+            this.clmnDateSodor.NameFieldInSetupBool = null;
+            this.clmnDateSodor.ReadOnly = true;
+            // 
+            // clmnMahalSodor
+            // 
+            this.clmnMahalSodor.HeaderText = "محل صدور";
+            this.clmnMahalSodor.HistoryString = null;
+            this.clmnMahalSodor.Name = "clmnMahalSodor";
+            this.clmnMahalSodor.NameFieldInSetupBool = null;
+            this.clmnMahalSodor.ReadOnly = true;
+            // 
+            // clmnNameSex
+            // 
+            this.clmnNameSex.HeaderText = "جنسیت";
+            this.clmnNameSex.HistoryString = null;
+            this.clmnNameSex.Name = "clmnNameSex";
+            this.clmnNameSex.NameFieldInSetupBool = null;
+            this.clmnNameSex.ReadOnly = true;
+            // 
+            // clmnNamePedar
+            // 
+            this.clmnNamePedar.HeaderText = "نام پدر";
+            this.clmnNamePedar.HistoryString = null;
+            this.clmnNamePedar.Name = "clmnNamePedar";
+            this.clmnNamePedar.NameFieldInSetupBool = null;
+            this.clmnNamePedar.ReadOnly = true;
+            // 
+            // clmnNameMadar
+            // 
+            this.clmnNameMadar.HeaderText = "نام مادر";
+            this.clmnNameMadar.HistoryString = null;
+            this.clmnNameMadar.Name = "clmnNameMadar";
+            this.clmnNameMadar.NameFieldInSetupBool = null;
+            this.clmnNameMadar.ReadOnly = true;
+            // 
+            // clmnShomareBime
+            // 
+            this.clmnShomareBime.HeaderText = "شماره بیمه";
+            this.clmnShomareBime.HistoryString = null;
+            this.clmnShomareBime.Name = "clmnShomareBime";
+            this.clmnShomareBime.NameFieldInSetupBool = null;
+            this.clmnShomareBime.ReadOnly = true;
+            // 
+            // clmnShomareBimeTakmili
+            // 
+            this.clmnShomareBimeTakmili.HeaderText = "شماره بیمه تکمیلی";
+            this.clmnShomareBimeTakmili.HistoryString = null;
+            this.clmnShomareBimeTakmili.Name = "clmnShomareBimeTakmili";
+            this.clmnShomareBimeTakmili.NameFieldInSetupBool = null;
+            this.clmnShomareBimeTakmili.ReadOnly = true;
+            // 
+            // clmnNameMadrak
+            // 
+            this.clmnNameMadrak.HeaderText = "مدرک تحصیلی";
+            this.clmnNameMadrak.HistoryString = null;
+            this.clmnNameMadrak.Name = "clmnNameMadrak";
+            this.clmnNameMadrak.NameFieldInSetupBool = null;
+            this.clmnNameMadrak.ReadOnly = true;
+            // 
+            // clmnReshteTahsili
+            // 
+            this.clmnReshteTahsili.HeaderText = "رشته تحصیلی";
+            this.clmnReshteTahsili.HistoryString = null;
+            this.clmnReshteTahsili.Name = "clmnReshteTahsili";
+            this.clmnReshteTahsili.NameFieldInSetupBool = null;
+            this.clmnReshteTahsili.ReadOnly = true;
+            // 
+            // clmnDateAkhzeMadrak
+            // 
+            this.clmnDateAkhzeMadrak.HeaderText = "تاریخ اخذ مدرک";
+            this.clmnDateAkhzeMadrak.HistoryString = null;
+            this.clmnDateAkhzeMadrak.Name = "clmnDateAkhzeMadrak";
+            this.clmnDateAkhzeMadrak.NameFieldInSetupBool = null;
+            this.clmnDateAkhzeMadrak.ReadOnly = true;
+            // 
+            // clmnNameMeliat
+            // 
+            this.clmnNameMeliat.HeaderText = "ملیت";
+            this.clmnNameMeliat.HistoryString = null;
+            this.clmnNameMeliat.Name = "clmnNameMeliat";
+            this.clmnNameMeliat.NameFieldInSetupBool = null;
+            this.clmnNameMeliat.ReadOnly = true;
+            // 
+            // clmnNameAhliat
+            // 
+            this.clmnNameAhliat.HeaderText = "اهلیت";
+            this.clmnNameAhliat.HistoryString = null;
+            this.clmnNameAhliat.Name = "clmnNameAhliat";
+            this.clmnNameAhliat.NameFieldInSetupBool = null;
+            this.clmnNameAhliat.ReadOnly = true;
+            // 
+            // clmnNameMazhab
+            // 
+            this.clmnNameMazhab.HeaderText = "مذهب";
+            this.clmnNameMazhab.HistoryString = null;
+            this.clmnNameMazhab.Name = "clmnNameMazhab";
+            this.clmnNameMazhab.NameFieldInSetupBool = null;
+            this.clmnNameMazhab.ReadOnly = true;
+            // 
+            // clmnFamilyPedar
+            // 
+            this.clmnFamilyPedar.HeaderText = "نام خانوادگی پدر";
+            this.clmnFamilyPedar.HistoryString = null;
+            this.clmnFamilyPedar.Name = "clmnFamilyPedar";
+            this.clmnFamilyPedar.NameFieldInSetupBool = null;
+            this.clmnFamilyPedar.ReadOnly = true;
+            // 
+            // clmnFamilyMadar
+            // 
+            this.clmnFamilyMadar.HeaderText = "نام خانوادگی مادر";
+            this.clmnFamilyMadar.HistoryString = null;
+            this.clmnFamilyMadar.Name = "clmnFamilyMadar";
+            this.clmnFamilyMadar.NameFieldInSetupBool = null;
+            this.clmnFamilyMadar.ReadOnly = true;
+            // 
+            // clmnNameGoruhKhon
+            // 
+            this.clmnNameGoruhKhon.HeaderText = "گروه خون";
+            this.clmnNameGoruhKhon.HistoryString = null;
+            this.clmnNameGoruhKhon.Name = "clmnNameGoruhKhon";
+            this.clmnNameGoruhKhon.NameFieldInSetupBool = null;
+            this.clmnNameGoruhKhon.ReadOnly = true;
+            // 
+            // clmnNameVaziatGavahiname
+            // 
+            this.clmnNameVaziatGavahiname.HeaderText = "وضعیت گواهینامه";
+            this.clmnNameVaziatGavahiname.HistoryString = null;
+            this.clmnNameVaziatGavahiname.Name = "clmnNameVaziatGavahiname";
+            this.clmnNameVaziatGavahiname.NameFieldInSetupBool = null;
+            this.clmnNameVaziatGavahiname.ReadOnly = true;
+            // 
+            // clmnShomareGavahiname
+            // 
+            this.clmnShomareGavahiname.HeaderText = "شماره گواهینامه";
+            this.clmnShomareGavahiname.HistoryString = null;
+            this.clmnShomareGavahiname.Name = "clmnShomareGavahiname";
+            this.clmnShomareGavahiname.NameFieldInSetupBool = null;
+            this.clmnShomareGavahiname.ReadOnly = true;
+            // 
+            // clmnNameVaziatSarbazi
+            // 
+            this.clmnNameVaziatSarbazi.HeaderText = "وضعیت سربازی";
+            this.clmnNameVaziatSarbazi.HistoryString = null;
+            this.clmnNameVaziatSarbazi.Name = "clmnNameVaziatSarbazi";
+            this.clmnNameVaziatSarbazi.NameFieldInSetupBool = null;
+            this.clmnNameVaziatSarbazi.ReadOnly = true;
+            // 
+            // clmnDateStartSarbazi
+            // 
+            this.clmnDateStartSarbazi.HeaderText = "تاریخ شروع سربازی";
+            this.clmnDateStartSarbazi.HistoryString = null;
+            this.clmnDateStartSarbazi.Name = "clmnDateStartSarbazi";
+            this.clmnDateStartSarbazi.NameFieldInSetupBool = null;
+            this.clmnDateStartSarbazi.ReadOnly = true;
+            // 
+            // clmnDateEndSarbazi
+            // 
+            this.clmnDateEndSarbazi.HeaderText = "تاریخ پایان سربازی";
+            this.clmnDateEndSarbazi.HistoryString = null;
+            this.clmnDateEndSarbazi.Name = "clmnDateEndSarbazi";
+            this.clmnDateEndSarbazi.NameFieldInSetupBool = null;
+            this.clmnDateEndSarbazi.ReadOnly = true;
+            // 
+            // clmnOstan
+            // 
+            this.clmnOstan.HeaderText = "استان";
+            this.clmnOstan.HistoryString = null;
+            this.clmnOstan.Name = "clmnOstan";
+            this.clmnOstan.NameFieldInSetupBool = null;
+            this.clmnOstan.ReadOnly = true;
+            // 
+            // clmnShahrestan
+            // 
+            this.clmnShahrestan.HeaderText = "شهرستان";
+            this.clmnShahrestan.HistoryString = null;
+            this.clmnShahrestan.Name = "clmnShahrestan";
+            this.clmnShahrestan.NameFieldInSetupBool = null;
+            this.clmnShahrestan.ReadOnly = true;
+            // 
+            // clmnShahr
+            // 
+            this.clmnShahr.HeaderText = "شهر";
+            this.clmnShahr.HistoryString = null;
+            this.clmnShahr.Name = "clmnShahr";
+            this.clmnShahr.NameFieldInSetupBool = null;
+            this.clmnShahr.ReadOnly = true;
+            // 
+            // clmnAdrress1
+            // 
+            this.clmnAdrress1.HeaderText = "آدرس۱";
+            this.clmnAdrress1.HistoryString = null;
+            this.clmnAdrress1.Name = "clmnAdrress1";
+            this.clmnAdrress1.NameFieldInSetupBool = null;
+            this.clmnAdrress1.ReadOnly = true;
+            // 
+            // clmnAdrress2
+            // 
+            this.clmnAdrress2.HeaderText = "آدرس۲";
+            this.clmnAdrress2.HistoryString = null;
+            this.clmnAdrress2.Name = "clmnAdrress2";
+            this.clmnAdrress2.NameFieldInSetupBool = null;
+            this.clmnAdrress2.ReadOnly = true;
+            // 
+            // clmnAdrress3
+            // 
+            this.clmnAdrress3.HeaderText = "آدرس۳";
+            this.clmnAdrress3.HistoryString = null;
+            this.clmnAdrress3.Name = "clmnAdrress3";
+            this.clmnAdrress3.NameFieldInSetupBool = null;
+            this.clmnAdrress3.ReadOnly = true;
+            // 
+            // clmnCodePosti
+            // 
+            this.clmnCodePosti.HeaderText = "کد پستی";
+            this.clmnCodePosti.HistoryString = null;
+            this.clmnCodePosti.Name = "clmnCodePosti";
+            this.clmnCodePosti.NameFieldInSetupBool = null;
+            this.clmnCodePosti.ReadOnly = true;
+            // 
+            // clmnEmail
+            // 
+            this.clmnEmail.HeaderText = "ایمیل";
+            this.clmnEmail.HistoryString = null;
+            this.clmnEmail.Name = "clmnEmail";
+            this.clmnEmail.NameFieldInSetupBool = null;
+            this.clmnEmail.ReadOnly = true;
+            // 
+            // clmnTel1
+            // 
+            this.clmnTel1.HeaderText = "تلفن۱";
+            this.clmnTel1.HistoryString = null;
+            this.clmnTel1.Name = "clmnTel1";
+            this.clmnTel1.NameFieldInSetupBool = null;
+            this.clmnTel1.ReadOnly = true;
+            // 
+            // clmnTel2
+            // 
+            this.clmnTel2.HeaderText = "تلفن۲";
+            this.clmnTel2.HistoryString = null;
+            this.clmnTel2.Name = "clmnTel2";
+            this.clmnTel2.NameFieldInSetupBool = null;
+            this.clmnTel2.ReadOnly = true;
+            // 
+            // clmnTel3
+            // 
+            this.clmnTel3.HeaderText = "تلفن۳";
+            this.clmnTel3.HistoryString = null;
+            this.clmnTel3.Name = "clmnTel3";
+            this.clmnTel3.NameFieldInSetupBool = null;
+            this.clmnTel3.ReadOnly = true;
+            // 
+            // clmnMobile1
+            // 
+            this.clmnMobile1.HeaderText = "همراه";
+            this.clmnMobile1.HistoryString = null;
+            this.clmnMobile1.Name = "clmnMobile1";
+            this.clmnMobile1.NameFieldInSetupBool = null;
+            this.clmnMobile1.ReadOnly = true;
+            // 
+            // clmnNameVaziatTahol
+            // 
+            this.clmnNameVaziatTahol.HeaderText = "وضعیت تاهل";
+            this.clmnNameVaziatTahol.HistoryString = null;
+            this.clmnNameVaziatTahol.Name = "clmnNameVaziatTahol";
+            this.clmnNameVaziatTahol.NameFieldInSetupBool = null;
+            this.clmnNameVaziatTahol.ReadOnly = true;
+            // 
+            // clmnNameHamsar
+            // 
+            this.clmnNameHamsar.HeaderText = "نام همسر";
+            this.clmnNameHamsar.HistoryString = null;
+            this.clmnNameHamsar.Name = "clmnNameHamsar";
+            this.clmnNameHamsar.NameFieldInSetupBool = null;
+            this.clmnNameHamsar.ReadOnly = true;
+            // 
+            // clmnFamilyHamsar
+            // 
+            this.clmnFamilyHamsar.HeaderText = "نام خانوادگی همسر";
+            this.clmnFamilyHamsar.HistoryString = null;
+            this.clmnFamilyHamsar.Name = "clmnFamilyHamsar";
+            this.clmnFamilyHamsar.NameFieldInSetupBool = null;
+            this.clmnFamilyHamsar.ReadOnly = true;
+            // 
+            // clmnNameCodeShogli
+            // 
+            this.clmnNameCodeShogli.HeaderText = "نام کد شغلی";
+            this.clmnNameCodeShogli.HistoryString = null;
+            this.clmnNameCodeShogli.Name = "clmnNameCodeShogli";
+            this.clmnNameCodeShogli.NameFieldInSetupBool = null;
+            this.clmnNameCodeShogli.ReadOnly = true;
+            // 
+            // clmnSemat
+            // 
+            this.clmnSemat.HeaderText = "سمت";
+            this.clmnSemat.HistoryString = null;
+            this.clmnSemat.Name = "clmnSemat";
+            this.clmnSemat.NameFieldInSetupBool = null;
+            this.clmnSemat.ReadOnly = true;
+            // 
+            // clmnMasoliat
+            // 
+            this.clmnMasoliat.HeaderText = "مسئولیت";
+            this.clmnMasoliat.HistoryString = null;
+            this.clmnMasoliat.Name = "clmnMasoliat";
+            this.clmnMasoliat.NameFieldInSetupBool = null;
+            this.clmnMasoliat.ReadOnly = true;
+            // 
+            // clmnNameNoeEstekhdam
+            // 
+            this.clmnNameNoeEstekhdam.HeaderText = "نوع استخدام";
+            this.clmnNameNoeEstekhdam.HistoryString = null;
+            this.clmnNameNoeEstekhdam.Name = "clmnNameNoeEstekhdam";
+            this.clmnNameNoeEstekhdam.NameFieldInSetupBool = null;
+            this.clmnNameNoeEstekhdam.ReadOnly = true;
+            // 
+            // clmnNameNoeRaste
+            // 
+            this.clmnNameNoeRaste.HeaderText = "نوع رسته";
+            this.clmnNameNoeRaste.HistoryString = null;
+            this.clmnNameNoeRaste.Name = "clmnNameNoeRaste";
+            this.clmnNameNoeRaste.NameFieldInSetupBool = null;
+            this.clmnNameNoeRaste.ReadOnly = true;
+            // 
+            // clmnNameNoeBime
+            // 
+            this.clmnNameNoeBime.HeaderText = "نوع بیمه";
+            this.clmnNameNoeBime.HistoryString = null;
+            this.clmnNameNoeBime.Name = "clmnNameNoeBime";
+            this.clmnNameNoeBime.NameFieldInSetupBool = null;
+            this.clmnNameNoeBime.ReadOnly = true;
+            // 
+            // clmnDateGharadadStart
+            // 
+            this.clmnDateGharadadStart.HeaderText = "تاریخ شروع قرارداد";
+            this.clmnDateGharadadStart.HistoryString = null;
+            this.clmnDateGharadadStart.Name = "clmnDateGharadadStart";
+            this.clmnDateGharadadStart.NameFieldInSetupBool = null;
+            this.clmnDateGharadadStart.ReadOnly = true;
+            // 
+            // clmnDateGharadadEnd
+            // 
+            this.clmnDateGharadadEnd.HeaderText = "تاریخ پایان قرارداد";
+            this.clmnDateGharadadEnd.HistoryString = null;
+            this.clmnDateGharadadEnd.Name = "clmnDateGharadadEnd";
+            this.clmnDateGharadadEnd.NameFieldInSetupBool = null;
+            this.clmnDateGharadadEnd.ReadOnly = true;
+            // 
+            // clmnNameVaziat1
+            // 
+            this.clmnNameVaziat1.HeaderText = "نام وضعیت1";
+            this.clmnNameVaziat1.HistoryString = null;
+            this.clmnNameVaziat1.Name = "clmnNameVaziat1";
+            this.clmnNameVaziat1.NameFieldInSetupBool = null;
+            this.clmnNameVaziat1.ReadOnly = true;
+            // 
+            // clmnNameVaziat2
+            // 
+            this.clmnNameVaziat2.HeaderText = "نام وضعیت2";
+            this.clmnNameVaziat2.HistoryString = null;
+            this.clmnNameVaziat2.Name = "clmnNameVaziat2";
+            this.clmnNameVaziat2.NameFieldInSetupBool = null;
+            this.clmnNameVaziat2.ReadOnly = true;
+            // 
+            // clmnNameVaziat3
+            // 
+            this.clmnNameVaziat3.HeaderText = "نام وضعیت3";
+            this.clmnNameVaziat3.HistoryString = null;
+            this.clmnNameVaziat3.Name = "clmnNameVaziat3";
+            this.clmnNameVaziat3.NameFieldInSetupBool = null;
+            this.clmnNameVaziat3.ReadOnly = true;
+            // 
+            // clmnNameVaziat4
+            // 
+            this.clmnNameVaziat4.HeaderText = "نام وضعیت4";
+            this.clmnNameVaziat4.HistoryString = null;
+            this.clmnNameVaziat4.Name = "clmnNameVaziat4";
+            this.clmnNameVaziat4.NameFieldInSetupBool = null;
+            this.clmnNameVaziat4.ReadOnly = true;
+            // 
+            // clmnNameVaziat5
+            // 
+            this.clmnNameVaziat5.HeaderText = "نام وضعیت5";
+            this.clmnNameVaziat5.HistoryString = null;
+            this.clmnNameVaziat5.Name = "clmnNameVaziat5";
+            this.clmnNameVaziat5.NameFieldInSetupBool = null;
+            this.clmnNameVaziat5.ReadOnly = true;
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnCancel.CheckRoleClick = true;
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btnCancel.KeyDownUp2Tab = false;
+            this.btnCancel.KeyLeftRight2DownUp = true;
+            this.btnCancel.Location = new System.Drawing.Point(12, 485);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(88, 26);
+            this.btnCancel.TabIndex = 3;
+            this.btnCancel.Text = "صرفنظر  ESC";
+            this.btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            // 
+            // btnOk
+            // 
+            this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnOk.CheckRoleClick = true;
+            this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btnOk.KeyDownUp2Tab = false;
+            this.btnOk.KeyLeftRight2DownUp = true;
+            this.btnOk.Location = new System.Drawing.Point(294, 485);
+            this.btnOk.Name = "btnOk";
+            this.btnOk.Size = new System.Drawing.Size(88, 26);
+            this.btnOk.TabIndex = 0;
+            this.btnOk.Text = "تائید    F2";
+            this.btnOk.UseVisualStyleBackColor = true;
+            // 
+            // btnPrint
+            // 
+            this.btnPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnPrint.CheckRoleClick = true;
+            this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btnPrint.KeyDownUp2Tab = false;
+            this.btnPrint.KeyLeftRight2DownUp = true;
+            this.btnPrint.Location = new System.Drawing.Point(106, 485);
+            this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Size = new System.Drawing.Size(88, 26);
+            this.btnPrint.TabIndex = 2;
+            this.btnPrint.Text = "چاپ    F9";
+            this.btnPrint.UseVisualStyleBackColor = true;
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
+            // 
+            // tableLayoutPanel1
+            // 
+            this.tableLayoutPanel1.ColumnCount = 1;
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel1.Controls.Add(this.reportShartHeader1, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.GridViewList, 0, 1);
+            this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel1.Location = new System.Drawing.Point(0, 0);
+            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+            this.tableLayoutPanel1.RowCount = 2;
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(775, 517);
+            this.tableLayoutPanel1.TabIndex = 6;
+            // 
+            // reportShartHeader1
+            // 
+            this.reportShartHeader1.BackColor = System.Drawing.SystemColors.Window;
+            this.reportShartHeader1.CurrentReportMode = CL.General.ReportMode.rptPersonelMoror;
+            this.reportShartHeader1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.reportShartHeader1.Location = new System.Drawing.Point(3, 3);
+            this.reportShartHeader1.Name = "reportShartHeader1";
+            this.reportShartHeader1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.reportShartHeader1.Size = new System.Drawing.Size(769, 42);
+            this.reportShartHeader1.TabIndex = 3;
+            // 
+            // frmPayReportPersonelMoror
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.btnCancel;
+            this.ClientSize = new System.Drawing.Size(775, 517);
+            this.Controls.Add(this.tableLayoutPanel1);
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnOk);
+            this.Controls.Add(this.btnPrint);
+            this.DoubleBuffered = true;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.GridForManageUpDown = this.GridViewList;
+            this.IsReportMororForm = true;
+            this.KeyPreview = true;
+            this.Name = "frmPayReportPersonelMoror";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "گزارش لیست اطلاعات پرسنل";
+            this.TlsButtonClose = true;
+            this.TlsButtonDown = true;
+            this.TlsButtonExel = true;
+            this.TlsButtonF6 = true;
+            this.TlsButtonF7 = true;
+            this.TlsButtonFilter = true;
+            this.TlsButtonFirst = true;
+            this.TlsButtonLast = true;
+            this.TlsButtonOk = true;
+            this.TlsButtonPageDn = true;
+            this.TlsButtonPageUp = true;
+            this.TlsButtonUp = true;
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.frmPayReportPersonelMoror_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmPayReportPersonelMoror_KeyDown);
+            ((System.ComponentModel.ISupportInitialize)(this.GridViewList)).EndInit();
+            this.tableLayoutPanel1.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private GeneralFRM.FennotroControl.GridViewFennotro GridViewList;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        public Acc.ControlForm.ReportShartHeader reportShartHeader1;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnRadif;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnCodePersonel;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNamePersonel;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameGhararDad;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameDaftarMaliat;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameDaftarBime;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNumCart;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnShomareHesab1;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnShomareHesab2;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnShomareHesab3;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnPersonel_NameHesab1;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnPersonel_NameHesab2;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnPersonel_NameHesab3;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnPersonel_NameHesab4;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnPersonel_NameMarkaz11;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnPersonel_NameMarkaz21;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnPersonel_NameMarkaz31;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnPersonel_NameMarkaz12;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnPersonel_NameMarkaz22;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnPersonel_NameMarkaz32;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnPersonel_NameMarkaz13;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnPersonel_NameMarkaz23;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnPersonel_NameMarkaz33;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnPersonel_NameMarkaz14;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnPersonel_NameMarkaz24;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnPersonel_NameMarkaz34;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnDateStart;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnDateEnd;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnFilter1;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnFilter2;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnFilter3;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnCodeMeli;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnShomareShenasname;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMosalsalShenasname;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnDateTavalod;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMahalTavalod;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnDateSodor;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMahalSodor;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameSex;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNamePedar;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameMadar;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnShomareBime;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnShomareBimeTakmili;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameMadrak;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnReshteTahsili;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnDateAkhzeMadrak;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameMeliat;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameAhliat;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameMazhab;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnFamilyPedar;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnFamilyMadar;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameGoruhKhon;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameVaziatGavahiname;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnShomareGavahiname;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameVaziatSarbazi;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnDateStartSarbazi;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnDateEndSarbazi;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnOstan;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnShahrestan;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnShahr;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnAdrress1;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnAdrress2;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnAdrress3;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnCodePosti;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnEmail;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTel1;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTel2;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTel3;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMobile1;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameVaziatTahol;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameHamsar;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnFamilyHamsar;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameCodeShogli;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnSemat;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMasoliat;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameNoeEstekhdam;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameNoeRaste;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameNoeBime;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnDateGharadadStart;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnDateGharadadEnd;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameVaziat1;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameVaziat2;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameVaziat3;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameVaziat4;
+        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameVaziat5;
+    }
+}

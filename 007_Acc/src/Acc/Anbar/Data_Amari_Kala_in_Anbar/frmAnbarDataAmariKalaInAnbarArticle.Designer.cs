@@ -1,0 +1,560 @@
+namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
+{
+    partial class frmAnbarDataAmariKalaInAnbarArticle
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarDataAmariKalaInAnbarArticle));
+            this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.txtCodeAnbar = new Contorols.CodehaView();
+            this.parentCodeAllView2 = new Acc.ControlForm.ParentCodeAllView();
+            this.groupBox2 = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.GridView = new GeneralFRM.AminControl.GridViewAmin();
+            this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNumCabinet = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnSaghfTagdidSefaresh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNoghteBohrani = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnSaghfBalaieMogodi = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
+            this.btnInsertAllKala = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCutRows = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnSave = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPasteRows = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCopyRows = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnExit = new GeneralFRM.AminControl.ButtonAmin();
+            this.groupBox1.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.GridView)).BeginInit();
+            this.tblpListAsnad.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.groupBox1.Controls.Add(this.txtCodeAnbar);
+            this.groupBox1.Location = new System.Drawing.Point(5, 5);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(923, 109);
+            this.groupBox1.TabIndex = 0;
+            this.groupBox1.TabStop = false;
+            // 
+            // txtCodeAnbar
+            // 
+            this.txtCodeAnbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtCodeAnbar.CurentTypeCode = CL.General.TypeCode.Anbar;
+            this.txtCodeAnbar.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
+            this.txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAnbar.EditByF4Key = false;
+            this.txtCodeAnbar.Enabled = false;
+            this.txtCodeAnbar.FK_tbl_IvAnbarType = 0;
+            this.txtCodeAnbar.IsSelectCodeGrohi = false;
+            this.txtCodeAnbar.LabelText = "";
+            this.txtCodeAnbar.Location = new System.Drawing.Point(441, 38);
+            this.txtCodeAnbar.Name = "txtCodeAnbar";
+            this.txtCodeAnbar.NotCheckEnterKeyShowList = false;
+            this.txtCodeAnbar.ReadOnly = false;
+            this.txtCodeAnbar.ReturnAnbarForCheckLinkAnbarType = 0;
+            this.txtCodeAnbar.ReturnCodeHesabForLinkByMarkaz = "";
+            this.txtCodeAnbar.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtCodeAnbar.SaveFormOption = false;
+            this.txtCodeAnbar.Size = new System.Drawing.Size(475, 23);
+            this.txtCodeAnbar.TabIndex = 0;
+            // 
+            // parentCodeAllView2
+            // 
+            this.parentCodeAllView2.IsColumnNoeHesab = true;
+            this.parentCodeAllView2.IsShowPicKala = false;
+            this.parentCodeAllView2.Location = new System.Drawing.Point(2, -3);
+            this.parentCodeAllView2.Name = "parentCodeAllView2";
+            this.parentCodeAllView2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.parentCodeAllView2.Size = new System.Drawing.Size(469, 135);
+            this.parentCodeAllView2.TabIndex = 0;
+            this.parentCodeAllView2.TabStop = false;
+            this.parentCodeAllView2.Visible = false;
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.groupBox2.Controls.Add(this.GridView);
+            this.groupBox2.Location = new System.Drawing.Point(5, 115);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(923, 309);
+            this.groupBox2.TabIndex = 1;
+            this.groupBox2.TabStop = false;
+            // 
+            // GridView
+            // 
+            this.GridView.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            this.GridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.GridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.clmnRadif,
+            this.clmnKala,
+            this.clmnSharh,
+            this.clmnNumCabinet,
+            this.clmnSaghfTagdidSefaresh,
+            this.clmnNoghteBohrani,
+            this.clmnSaghfBalaieMogodi});
+            this.GridView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.GridView.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.GridView.FromName = "";
+            this.GridView.ImportExport = false;
+            this.GridView.IsAddRemoveColumn = false;
+            this.GridView.IsNotFilterRows = false;
+            this.GridView.Location = new System.Drawing.Point(3, 16);
+            this.GridView.Name = "GridView";
+            this.GridView.OnCellFormatingClearZeroNumber = false;
+            this.GridView.ReturnColumnFirst = null;
+            this.GridView.ColumnRadif = "clmnRadif";
+            this.GridView.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.GridView.RowTemplate.Height = 28;
+            this.GridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.GridView.Size = new System.Drawing.Size(917, 290);
+            this.GridView.StandardTab = true;
+            this.GridView.TabIndex = 0;
+            this.GridView.OnEnterKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterKeyDown(this.GridView_OnEnterKeyDown);
+            this.GridView.OnEnterShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterShiftKeyDown(this.GridView_OnEnterShiftKeyDown);
+            this.GridView.OnEnterControlKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlKeyDown(this.GridView_OnEnterControlKeyDown);
+            this.GridView.OnEnterControlShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlShiftKeyDown(this.GridView_OnEnterControlShiftKeyDown);
+            this.GridView.OnCurrentCellKeyPress += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellKeyPress(this.GridView_OnCurrentCellKeyPress);
+            this.GridView.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(this.GridView_OnCellTextChange);
+            this.GridView.OnCurrentCellDoubleClick += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellDoubleClick(this.GridView_OnCurrentCellDoubleClick);
+            this.GridView.OnDeletedRowReturnTag += new GeneralFRM.AminControl.GridViewAmin._OnDeletedRowReturnTag(this.GridView_OnDeletedRowReturnTag);
+            this.GridView.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridView_CellEnter);
+            this.GridView.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridView_RowEnter);
+            this.GridView.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.GridView_RowsAdded);
+            this.GridView.SelectionChanged += new System.EventHandler(this.GridView_SelectionChanged);
+            this.GridView.Enter += new System.EventHandler(this.GridView_Enter);
+            this.GridView.Leave += new System.EventHandler(this.GridView_Leave);
+            // 
+            // clmnRadif
+            // 
+            this.clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnRadif.Filtering = true;
+            this.clmnRadif.FilterNumberAz = 0D;
+            this.clmnRadif.FilterNumberTa = 0D;
+            this.clmnRadif.FilterText = "";
+            this.clmnRadif.FormatColumnCynevo = "";
+            this.clmnRadif.HeaderText = "ردیف";
+            this.clmnRadif.HistoryString = null;
+            this.clmnRadif.HistoryType = CL.General.HistoyType.None;
+            this.clmnRadif.IsRadifColumn = false;
+            this.clmnRadif.IsSizeColumnByUser = false;
+            this.clmnRadif.IsZeroSetValue = false;
+            this.clmnRadif.Name = "clmnRadif";
+            this.clmnRadif.NameField = "";
+            this.clmnRadif.NameFieldInSetupBool = null;
+            this.clmnRadif.NameFieldInSetupString = "";
+            this.clmnRadif.ReadOnly = true;
+            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnRadif.Width = 50;
+            // 
+            // clmnKala
+            // 
+            this.clmnKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.clmnKala.DefaultCellStyle = dataGridViewCellStyle1;
+            this.clmnKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnKala.Filtering = true;
+            this.clmnKala.FilterNumberAz = 0D;
+            this.clmnKala.FilterNumberTa = 0D;
+            this.clmnKala.FilterText = "";
+            this.clmnKala.FormatColumnCynevo = "";
+            this.clmnKala.HeaderText = "کد کالا";
+            this.clmnKala.HistoryString = null;
+            this.clmnKala.HistoryType = CL.General.HistoyType.None;
+            this.clmnKala.IsRadifColumn = false;
+            this.clmnKala.IsSizeColumnByUser = false;
+            this.clmnKala.IsZeroSetValue = false;
+            this.clmnKala.Name = "clmnKala";
+            this.clmnKala.NameField = "";
+            this.clmnKala.NameFieldInSetupBool = null;
+            this.clmnKala.NameFieldInSetupString = "";
+            this.clmnKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnKala.Width = 120;
+            // 
+            // clmnSharh
+            // 
+            this.clmnSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.clmnSharh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnSharh.Filtering = true;
+            this.clmnSharh.FilterNumberAz = 0D;
+            this.clmnSharh.FilterNumberTa = 0D;
+            this.clmnSharh.FilterText = "";
+            this.clmnSharh.FormatColumnCynevo = "";
+            this.clmnSharh.HeaderText = "نام کالا";
+            this.clmnSharh.HistoryString = null;
+            this.clmnSharh.HistoryType = CL.General.HistoyType.None;
+            this.clmnSharh.IsRadifColumn = false;
+            this.clmnSharh.IsSizeColumnByUser = false;
+            this.clmnSharh.IsZeroSetValue = false;
+            this.clmnSharh.Name = "clmnSharh";
+            this.clmnSharh.NameField = "";
+            this.clmnSharh.NameFieldInSetupBool = null;
+            this.clmnSharh.NameFieldInSetupString = "";
+            this.clmnSharh.ReadOnly = true;
+            this.clmnSharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            // 
+            // clmnNumCabinet
+            // 
+            this.clmnNumCabinet.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNumCabinet.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnNumCabinet.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnNumCabinet.Filtering = true;
+            this.clmnNumCabinet.FilterNumberAz = 0D;
+            this.clmnNumCabinet.FilterNumberTa = 0D;
+            this.clmnNumCabinet.FilterText = "";
+            this.clmnNumCabinet.FormatColumnCynevo = "";
+            this.clmnNumCabinet.HeaderText = "شماره قفسه";
+            this.clmnNumCabinet.HistoryString = null;
+            this.clmnNumCabinet.HistoryType = CL.General.HistoyType.None;
+            this.clmnNumCabinet.IsRadifColumn = false;
+            this.clmnNumCabinet.IsSizeColumnByUser = false;
+            this.clmnNumCabinet.IsZeroSetValue = false;
+            this.clmnNumCabinet.Name = "clmnNumCabinet";
+            this.clmnNumCabinet.NameField = "";
+            this.clmnNumCabinet.NameFieldInSetupBool = null;
+            this.clmnNumCabinet.NameFieldInSetupString = "";
+            this.clmnNumCabinet.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            // 
+            // clmnSaghfTagdidSefaresh
+            // 
+            this.clmnSaghfTagdidSefaresh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSaghfTagdidSefaresh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnSaghfTagdidSefaresh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnSaghfTagdidSefaresh.Filtering = true;
+            this.clmnSaghfTagdidSefaresh.FilterNumberAz = 0D;
+            this.clmnSaghfTagdidSefaresh.FilterNumberTa = 0D;
+            this.clmnSaghfTagdidSefaresh.FilterText = "";
+            this.clmnSaghfTagdidSefaresh.FormatColumnCynevo = "";
+            this.clmnSaghfTagdidSefaresh.HeaderText = "تجدید سفارش";
+            this.clmnSaghfTagdidSefaresh.HistoryString = null;
+            this.clmnSaghfTagdidSefaresh.HistoryType = CL.General.HistoyType.None;
+            this.clmnSaghfTagdidSefaresh.IsRadifColumn = false;
+            this.clmnSaghfTagdidSefaresh.IsSizeColumnByUser = false;
+            this.clmnSaghfTagdidSefaresh.IsZeroSetValue = false;
+            this.clmnSaghfTagdidSefaresh.Name = "clmnSaghfTagdidSefaresh";
+            this.clmnSaghfTagdidSefaresh.NameField = "";
+            this.clmnSaghfTagdidSefaresh.NameFieldInSetupBool = null;
+            this.clmnSaghfTagdidSefaresh.NameFieldInSetupString = "";
+            this.clmnSaghfTagdidSefaresh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            // 
+            // clmnNoghteBohrani
+            // 
+            this.clmnNoghteBohrani.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNoghteBohrani.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnNoghteBohrani.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnNoghteBohrani.Filtering = true;
+            this.clmnNoghteBohrani.FilterNumberAz = 0D;
+            this.clmnNoghteBohrani.FilterNumberTa = 0D;
+            this.clmnNoghteBohrani.FilterText = "";
+            this.clmnNoghteBohrani.FormatColumnCynevo = "";
+            this.clmnNoghteBohrani.HeaderText = "نقطه بحرانی";
+            this.clmnNoghteBohrani.HistoryString = null;
+            this.clmnNoghteBohrani.HistoryType = CL.General.HistoyType.None;
+            this.clmnNoghteBohrani.IsRadifColumn = false;
+            this.clmnNoghteBohrani.IsSizeColumnByUser = false;
+            this.clmnNoghteBohrani.IsZeroSetValue = false;
+            this.clmnNoghteBohrani.Name = "clmnNoghteBohrani";
+            this.clmnNoghteBohrani.NameField = "";
+            this.clmnNoghteBohrani.NameFieldInSetupBool = null;
+            this.clmnNoghteBohrani.NameFieldInSetupString = "";
+            this.clmnNoghteBohrani.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            // 
+            // clmnSaghfBalaieMogodi
+            // 
+            this.clmnSaghfBalaieMogodi.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSaghfBalaieMogodi.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnSaghfBalaieMogodi.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnSaghfBalaieMogodi.Filtering = true;
+            this.clmnSaghfBalaieMogodi.FilterNumberAz = 0D;
+            this.clmnSaghfBalaieMogodi.FilterNumberTa = 0D;
+            this.clmnSaghfBalaieMogodi.FilterText = "";
+            this.clmnSaghfBalaieMogodi.FormatColumnCynevo = "";
+            this.clmnSaghfBalaieMogodi.HeaderText = "سقف بالای موجودی";
+            this.clmnSaghfBalaieMogodi.HistoryString = null;
+            this.clmnSaghfBalaieMogodi.HistoryType = CL.General.HistoyType.None;
+            this.clmnSaghfBalaieMogodi.IsRadifColumn = false;
+            this.clmnSaghfBalaieMogodi.IsSizeColumnByUser = false;
+            this.clmnSaghfBalaieMogodi.IsZeroSetValue = false;
+            this.clmnSaghfBalaieMogodi.Name = "clmnSaghfBalaieMogodi";
+            this.clmnSaghfBalaieMogodi.NameField = "";
+            this.clmnSaghfBalaieMogodi.NameFieldInSetupBool = null;
+            this.clmnSaghfBalaieMogodi.NameFieldInSetupString = "";
+            this.clmnSaghfBalaieMogodi.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            // 
+            // tblpListAsnad
+            // 
+            this.tblpListAsnad.ColumnCount = 7;
+            this.tblpListAsnad.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblpListAsnad.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20.00792F));
+            this.tblpListAsnad.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 19.99802F));
+            this.tblpListAsnad.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 19.99802F));
+            this.tblpListAsnad.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 19.99802F));
+            this.tblpListAsnad.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 19.99802F));
+            this.tblpListAsnad.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 32F));
+            this.tblpListAsnad.Controls.Add(this.btnInsertAllKala, 1, 1);
+            this.tblpListAsnad.Controls.Add(this.btnCutRows, 3, 0);
+            this.tblpListAsnad.Controls.Add(this.btnDelete, 2, 0);
+            this.tblpListAsnad.Controls.Add(this.btnSave, 1, 0);
+            this.tblpListAsnad.Controls.Add(this.btnPrint, 4, 1);
+            this.tblpListAsnad.Controls.Add(this.btnPasteRows, 5, 0);
+            this.tblpListAsnad.Controls.Add(this.btnCopyRows, 4, 0);
+            this.tblpListAsnad.Controls.Add(this.btnExit, 5, 1);
+            this.tblpListAsnad.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.tblpListAsnad.Location = new System.Drawing.Point(0, 425);
+            this.tblpListAsnad.Name = "tblpListAsnad";
+            this.tblpListAsnad.RowCount = 2;
+            this.tblpListAsnad.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50.9434F));
+            this.tblpListAsnad.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 49.0566F));
+            this.tblpListAsnad.Size = new System.Drawing.Size(933, 69);
+            this.tblpListAsnad.TabIndex = 2;
+            // 
+            // btnInsertAllKala
+            // 
+            this.btnInsertAllKala.CheckRoleClick = true;
+            this.btnInsertAllKala.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btnInsertAllKala.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btnInsertAllKala.KeyDownUp2Tab = false;
+            this.btnInsertAllKala.KeyLeftRight2DownUp = true;
+            this.btnInsertAllKala.Location = new System.Drawing.Point(740, 38);
+            this.btnInsertAllKala.Name = "btnInsertAllKala";
+            this.btnInsertAllKala.Size = new System.Drawing.Size(170, 28);
+            this.btnInsertAllKala.TabIndex = 9;
+            this.btnInsertAllKala.TabStop = false;
+            this.btnInsertAllKala.Text = "ورود گروهی اطلاعات کالا";
+            this.btnInsertAllKala.UseVisualStyleBackColor = true;
+            this.btnInsertAllKala.Click += new System.EventHandler(this.btnInsertAllKala_Click);
+            // 
+            // btnCutRows
+            // 
+            this.btnCutRows.CheckRoleClick = true;
+            this.btnCutRows.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btnCutRows.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btnCutRows.KeyDownUp2Tab = false;
+            this.btnCutRows.KeyLeftRight2DownUp = true;
+            this.btnCutRows.Location = new System.Drawing.Point(388, 3);
+            this.btnCutRows.Name = "btnCutRows";
+            this.btnCutRows.Size = new System.Drawing.Size(170, 29);
+            this.btnCutRows.TabIndex = 2;
+            this.btnCutRows.TabStop = false;
+            this.btnCutRows.Text = "برشCtrl+Shift+X";
+            this.btnCutRows.UseVisualStyleBackColor = true;
+            this.btnCutRows.Click += new System.EventHandler(this.btnCutRows_Click);
+            // 
+            // btnDelete
+            // 
+            this.btnDelete.CheckRoleClick = true;
+            this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btnDelete.KeyDownUp2Tab = false;
+            this.btnDelete.KeyLeftRight2DownUp = true;
+            this.btnDelete.Location = new System.Drawing.Point(564, 3);
+            this.btnDelete.Name = "btnDelete";
+            this.btnDelete.Size = new System.Drawing.Size(170, 29);
+            this.btnDelete.TabIndex = 1;
+            this.btnDelete.TabStop = false;
+            this.btnDelete.Text = "حذف ردیفF8";
+            this.btnDelete.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnDelete.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnDelete.UseVisualStyleBackColor = true;
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
+            // 
+            // btnSave
+            // 
+            this.btnSave.CheckRoleClick = true;
+            this.btnSave.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
+            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Save;
+            this.btnSave.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btnSave.KeyDownUp2Tab = false;
+            this.btnSave.KeyLeftRight2DownUp = true;
+            this.btnSave.Location = new System.Drawing.Point(740, 3);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(170, 29);
+            this.btnSave.TabIndex = 0;
+            this.btnSave.TabStop = false;
+            this.btnSave.Text = "تائید  F2";
+            this.btnSave.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnSave.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            // 
+            // btnPrint
+            // 
+            this.btnPrint.CheckRoleClick = true;
+            this.btnPrint.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btnPrint.KeyDownUp2Tab = false;
+            this.btnPrint.KeyLeftRight2DownUp = true;
+            this.btnPrint.Location = new System.Drawing.Point(212, 38);
+            this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Size = new System.Drawing.Size(170, 28);
+            this.btnPrint.TabIndex = 5;
+            this.btnPrint.TabStop = false;
+            this.btnPrint.Text = "چاپ  F9";
+            this.btnPrint.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnPrint.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnPrint.UseVisualStyleBackColor = true;
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
+            // 
+            // btnPasteRows
+            // 
+            this.btnPasteRows.CheckRoleClick = true;
+            this.btnPasteRows.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btnPasteRows.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btnPasteRows.KeyDownUp2Tab = false;
+            this.btnPasteRows.KeyLeftRight2DownUp = true;
+            this.btnPasteRows.Location = new System.Drawing.Point(36, 3);
+            this.btnPasteRows.Name = "btnPasteRows";
+            this.btnPasteRows.Size = new System.Drawing.Size(170, 29);
+            this.btnPasteRows.TabIndex = 4;
+            this.btnPasteRows.TabStop = false;
+            this.btnPasteRows.Text = "درجCtrl+Shift+V";
+            this.btnPasteRows.UseVisualStyleBackColor = true;
+            this.btnPasteRows.Click += new System.EventHandler(this.btnPasteRows_Click);
+            // 
+            // btnCopyRows
+            // 
+            this.btnCopyRows.CheckRoleClick = true;
+            this.btnCopyRows.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btnCopyRows.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btnCopyRows.KeyDownUp2Tab = false;
+            this.btnCopyRows.KeyLeftRight2DownUp = true;
+            this.btnCopyRows.Location = new System.Drawing.Point(212, 3);
+            this.btnCopyRows.Name = "btnCopyRows";
+            this.btnCopyRows.Size = new System.Drawing.Size(170, 29);
+            this.btnCopyRows.TabIndex = 3;
+            this.btnCopyRows.TabStop = false;
+            this.btnCopyRows.Text = "کپیCtrl+Shift+C";
+            this.btnCopyRows.UseVisualStyleBackColor = true;
+            this.btnCopyRows.Click += new System.EventHandler(this.btnCopyRows_Click);
+            // 
+            // btnExit
+            // 
+            this.btnExit.CheckRoleClick = true;
+            this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btnExit.KeyDownUp2Tab = false;
+            this.btnExit.KeyLeftRight2DownUp = true;
+            this.btnExit.Location = new System.Drawing.Point(36, 38);
+            this.btnExit.Name = "btnExit";
+            this.btnExit.Size = new System.Drawing.Size(170, 28);
+            this.btnExit.TabIndex = 6;
+            this.btnExit.TabStop = false;
+            this.btnExit.Text = "صرفنظر  ESC";
+            this.btnExit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnExit.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnExit.UseVisualStyleBackColor = true;
+            this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
+            // 
+            // frmAnbarDataAmariKalaInAnbarArticle
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.btnExit;
+            this.ClientSize = new System.Drawing.Size(933, 494);
+            this.Controls.Add(this.parentCodeAllView2);
+            this.Controls.Add(this.tblpListAsnad);
+            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.groupBox1);
+            this.DoubleBuffered = true;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.GridForManageUpDown = this.GridView;
+            this.KeyEnterManage = true;
+            this.KeyPreview = true;
+            this.KeyUpDownManage = true;
+            this.Name = "frmAnbarDataAmariKalaInAnbarArticle";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "ایجاد و تصحیح اطلاعات موجودی در انبار";
+            this.TlsButtonClose = true;
+            this.TlsButtonCopy = true;
+            this.TlsButtonCtrlEnter = true;
+            this.TlsButtonCtrlShiftEnter = true;
+            this.TlsButtonCut = true;
+            this.TlsButtonDelete = true;
+            this.TlsButtonDown = true;
+            this.TlsButtonExel = true;
+            this.TlsButtonF6 = true;
+            this.TlsButtonF7 = true;
+            this.TlsButtonFirst = true;
+            this.TlsButtonHistory = true;
+            this.TlsButtonLast = true;
+            this.TlsButtonNew = true;
+            this.TlsButtonOk = true;
+            this.TlsButtonPageDn = true;
+            this.TlsButtonPageUp = true;
+            this.TlsButtonPaste = true;
+            this.TlsButtonPrint = true;
+            this.TlsButtonUp = true;
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAnbarDataAmariKalaInAnbarArticle_FormClosing);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAnbarDataAmariKalaInAnbarArticle_KeyDown);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.GridView)).EndInit();
+            this.tblpListAsnad.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBox2;
+        private GeneralFRM.AminControl.GridViewAmin GridView;
+        private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
+        private GeneralFRM.AminControl.ButtonAmin btnCutRows;
+        private GeneralFRM.AminControl.ButtonAmin btnDelete;
+        private GeneralFRM.AminControl.ButtonAmin btnSave;
+        private GeneralFRM.AminControl.ButtonAmin btnPrint;
+        private GeneralFRM.AminControl.ButtonAmin btnPasteRows;
+        private GeneralFRM.AminControl.ButtonAmin btnCopyRows;
+        private GeneralFRM.AminControl.ButtonAmin btnExit;
+        private Acc.ControlForm.ParentCodeAllView parentCodeAllView2;
+        private Contorols.CodehaView txtCodeAnbar;
+        private GeneralFRM.AminControl.ButtonAmin btnInsertAllKala;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnKala;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumCabinet;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSaghfTagdidSefaresh;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNoghteBohrani;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSaghfBalaieMogodi;
+    }
+}

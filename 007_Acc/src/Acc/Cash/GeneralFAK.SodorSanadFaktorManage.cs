@@ -1,0 +1,28 @@
+using cynevo.Setup.Utility;
+using CL.EntityClasses;
+using BLL.LIB;
+using CL.General;
+
+namespace Acc.Cash
+{
+    public partial class GeneralFAK
+    {
+        public class SodorSanadFaktorManage
+        {
+            #region Sodor sanad faktor
+
+            /// <summary>
+            /// Posts a voucher for the invoice head through the posting form. The form is disposed
+            /// as soon as the call returns.
+            /// </summary>
+            public static void SodorSanadFaktor(axFaktorListForShow axFakShow, string path)
+            {
+                frmSodorSanad frmSan=new frmSodorSanad(true);
+                int Result = frmSan.SodorSanadThisFaktor(axFakShow.SN_tbl_axFaktorHead, path);
+                frmSan.Dispose();
+            }
+
+            #endregion
+        }
+    }
+}

@@ -1,0 +1,740 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using CL;
+using GeneralFRM.AminControl;
+
+namespace Acc.Cash
+{
+    public partial class frmManageFaktor
+    {
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// This method is required for Windows Forms designer support.
+        /// Do not change the method contents inside the source code editor. The Forms designer might
+        /// not be able to load this method if it was changed manually.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.grpListFaktor = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.txtHeaderAvarezWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderAvarezWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtHeaderTakhfifatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderTakhfifatWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtHeaderMablagAghlamArziWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderMablagAghlamArziWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.ckLstFaktorParametrsDate5 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstFaktorParametrsDate4 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckStateTedad1MogodiManfiOnline = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstFaktorSendFromBranch = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.txtFormHeaderPardakhTypeNameWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblFormHeaderPardakhTypeNameWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.ckLstPeivastFaktor = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.txtHeaderAmountReceivedPosWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderAmountReceivedPosWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtHeaderAmountReceivedCashWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderAmountReceivedCashWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.ckLstSerialFaktor = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstFaktorParametrsDate3 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstFaktorParametrsDate2 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstFaktorParametrsDate1 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.txtHeaderMablagGhabelPardakhtWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderMablagGhabelPardakhtWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbStateControlBargashtForushMoshtari = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblStateControlBargashtForushMoshtari = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbStateControlEtebarMoshtari = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblStateControlEtebarMoshtari = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbTypeJointblFaktorBytblAnbar = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblTypeJointblFaktorBytblAnbar = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbTypeJointblFaktorBytblSefareshat = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblTypeJointblFaktorBytblSefareshat = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.ckShowOnlyFaktorOnDate = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckFaktorLstNum2Sefareshat = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckFaktorLstNum1Sefareshat = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.txtFormHeaderMablagParametr5Width = new GeneralFRM.AminControl.TextBoxAmin();
+            this.FormHeaderMablagParametr5Width = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtFormHeaderMablagParametr4Width = new GeneralFRM.AminControl.TextBoxAmin();
+            this.FormHeaderMablagParametr4Width = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtFormHeaderMablagParametr3Width = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblFormHeaderMablagParametr3Width = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtFormHeaderMablagParametr2Width = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblFormHeaderMablagParametr2Width = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtFormHeaderMablagParametr1Width = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblFormHeaderMablagParametr1Width = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.ckLstDate2 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.txtHeaderFormTozihatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderFormTozihat = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.ckLstNumBargeAnbar = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckCheckOtherOptionMogodiKala = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.cmbStateTedad1MogodiManfi = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.labelAmin2 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbTypeCodeMoshtari = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtNumLoadFaktor = new System.Windows.Forms.NumericUpDown();
+            this.label1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtHeaderGroh4NameWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderGroh4NameWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtHeaderGroh3NameWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderGroh3NameWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtHeaderGroh2NameWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderGroh2NameWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtHeaderGroh1NameWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderGroh1NameWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtHeaderKarbarWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderKarbarWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtHeaderFormTypeWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderFormTypeWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtHeaderMablagMandeWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderMablagMandeWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtHeaderMablagAghlamWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderMablagAghlamWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtHeaderTedad2Width = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderTedad2Width = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtHeaderTedad1Width = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lbltxtHeaderTedad1Width = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.ckLstNumSanadHesabdari = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstSodorSanad = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstSharh = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstTedadArt = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstDate = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstNum3 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstNum2 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstNum1 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.grpArt = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.txtCountAsharArz = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblCountAsharArz = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.ckInsertAutoNewRowAnbarCode = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.txtCountAsharVahed3 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblCountAsharVahed3 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtCountAsharVahed2 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblCountAsharVahed2 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtCountAsharVahed1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblCountAsharVahed1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtCountAsharGimat = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblCountAsharGimat = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.grpReciveTypeRowsFaktorFromBargeAnbar = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.cmbReciveTypeRowsFaktorFromBargeAnbar = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblReciveTypeRowsFaktorFromBargeAnbar = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.groupBoxAmin2 = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.lblMohasebeTakhfif4RadifKala = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbMohasebeTakhfif4RadifKala = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.lblSodorSanadDateFaktorType = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbSodorSanadDateFaktorType = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.cmbSodorSanadAticleZeroMablagType = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblSodorSanadAticleZeroMablagType = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbSodorMogadadType = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblSodorMogadadType = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.grpEnteghal = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.ckEnteghalBeTafkikGroh4 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckEnteghalBeTafkikGroh3 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckEnteghalBeTafkikGroh2 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckEnteghalBeTafkikGroh1 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckShomareGozariAsnad = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckArtDarSadTakhfif = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckArtRadif = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckArtTedad1 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.txtArticleMandeWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.ckArtTedad2 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.lblArticleMandeWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.ckArtBahaVahed = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.txtArticleAvarezWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.ckArtBahaKol = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.lblArticleAvarezWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.ckArtDarsadAvarez = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.txtArticleTakhfifWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.ckArtMabBaghimande = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.lblArticleTakhfifWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtArticleMablagWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblArticleMablagWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtArticleGimatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblArticleGimatWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtArticleTedad2Width = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblArticleTedad2Width = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtArticleTedad1Width = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblArticleTedad1Width = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtArticleRadifWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblArticleRadifWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtRound = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblRoundName = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.ckArtNameMar3 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckArtCodeMar3 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckArtNameMar2 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckArtCodeMar2 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckArtGardesh = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckartPrint = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckArtMoratab = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckArtSharh = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckArtNameMar1 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckArtCodeMar1 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.grpButton = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.btnManagePos = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnScaleBascol = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCashPosInsertEdit = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPardakhtTypeData = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.tbcManageFaktor = new GeneralFRM.AminControl.TabControlAmin(this.components);
+            this.tpgFaktor = new System.Windows.Forms.TabPage();
+            this.tpgSefareshat = new System.Windows.Forms.TabPage();
+            this.grpListSefareshat = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.ckLstSefareshatParametrsDate5 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstSefareshatParametrsDate4 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstNumBargeSefareshSefareshat = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.cmbStateControlEtebarMoshtariSefareshat = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblStateControlEtebarMoshtariSefareshat = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtFormHeaderPotentialCustomerNameSefareshatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblFormHeaderPotentialCustomerNameSefareshatWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.ckLstPeivastSefareshat = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstSerialSefareshat = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.txtFormHeaderGroh4NameSefareshatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderGroh4NameWidthSefareshat = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtFormHeaderGroh3NameSefareshatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderGroh3NameWidthSefareshat = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtFormHeaderGroh2NameSefareshatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderGroh2NameWidthSefareshat = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtFormHeaderGroh1NameSefareshatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderGroh1NameWidthSefareshat = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtFormHeaderFormTozihatSefareshatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderFormTozihatWidthSefareshat = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtFormHeaderKarbarSefareshatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderKarbarWidthSefareshat = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtFormHeaderFormTypeSefareshatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderFormTypeWidthSefareshat = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.ckLstSharhSefareshat = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.txtFormHeaderMablagGhabelPardakhtSefareshatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderMablagGhabelPardakhtWidthSefareshat = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtFormHeaderMablagAghlamSefareshatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderMablagAghlamWidthSefareshat = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtFormHeaderTedad2SefareshatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderTedad2WidthSefareshat = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtFormHeaderTedad1SefareshatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblHeaderTedad1WidthSefareshat = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.ckLstDate2Sefareshat = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstDateSefareshat = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstNum3Sefareshat = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstNum2Sefareshat = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstNum1Sefareshat = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstNumBargeAnbarSefareshat = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstNumBargeFaktorSefareshat = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstTedadArtSefareshat = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstSefareshatParametrsDate3 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstSefareshatParametrsDate2 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLstSefareshatParametrsDate1 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.txtFormHeaderMablagParametr5SefareshatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblFormHeaderMablagParametr5SefareshatWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtFormHeaderMablagParametr4SefareshatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblFormHeaderMablagParametr4SefareshatWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtFormHeaderMablagParametr3SefareshatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblFormHeaderMablagParametr3SefareshatWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtFormHeaderMablagParametr2SefareshatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblFormHeaderMablagParametr2SefareshatWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtFormHeaderMablagParametr1SefareshatWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblFormHeaderMablagParametr1SefareshatWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.ckSefareshatCheckOtherOptionMogodiKala = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.cmbSefareshatStateTedad1MogodiManfi = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.labelAmin9 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbSefareshatReprotSefareshType = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblSefareshatReprotSefareshType = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.tpgMandeHesabFaktor = new System.Windows.Forms.TabPage();
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.ckIsLoadMandeHesabHesabdari = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.btnMandeHesabHesabdari = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtMandeHesabHesabdari = new GeneralFRM.AminControl.TextBoxAmin();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.ckIsLoadMandeHesabKharid = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.btnMandeHesabKharid = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtMandeHesabKharid = new GeneralFRM.AminControl.TextBoxAmin();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.ckIsLoadMandeHesabForush = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.btnMandeHesabForush = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtMandeHesabForush = new GeneralFRM.AminControl.TextBoxAmin();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.ckIsLoadMandeHesabKharidBargasht = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.btnMandeHesabKharidBargasht = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtMandeHesabKharidBargasht = new GeneralFRM.AminControl.TextBoxAmin();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.ckIsLoadMandeHesabForushBargasht = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.btnMandeHesabForushBargasht = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtMandeHesabForushBargasht = new GeneralFRM.AminControl.TextBoxAmin();
+            this.panel6 = new System.Windows.Forms.Panel();
+            this.ckIsLoadMandeHesabCashDaryaft = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.btnMandeHesabCashDaryaft = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtMandeHesabCashDaryaft = new GeneralFRM.AminControl.TextBoxAmin();
+            this.panel7 = new System.Windows.Forms.Panel();
+            this.ckIsLoadMandeHesabCashPardakht = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.btnMandeHesabCashPardakht = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtMandeHesabCashPardakht = new GeneralFRM.AminControl.TextBoxAmin();
+            this.panel8 = new System.Windows.Forms.Panel();
+            this.ckIsLoadMandeHesabAnbarKharid = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.btnMandeHesabAnbarKharid = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtMandeHesabAnbarKharid = new GeneralFRM.AminControl.TextBoxAmin();
+            this.panel9 = new System.Windows.Forms.Panel();
+            this.ckIsLoadMandeHesabAnbarForush = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.btnMandeHesabAnbarForush = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtMandeHesabAnbarForush = new GeneralFRM.AminControl.TextBoxAmin();
+            this.panel10 = new System.Windows.Forms.Panel();
+            this.ckIsLoadMandeHesabAnbarKharidBargahst = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.btnMandeHesabAnbarKharidBargahst = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtMandeHesabAnbarKharidBargahst = new GeneralFRM.AminControl.TextBoxAmin();
+            this.panel11 = new System.Windows.Forms.Panel();
+            this.ckIsLoadMandeHesabAnbarForushBargahst = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.btnMandeHesabAnbarForushBargahst = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtMandeHesabAnbarForushBargahst = new GeneralFRM.AminControl.TextBoxAmin();
+            this.tpgNaming = new System.Windows.Forms.TabPage();
+            this.txtArticleNumKalaWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtArticleSizeKalaWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtArticleNumCabinetWidth = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNamingSizeKala = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtNamingNumCabinet = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtNamingNumKala = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.tpgDataSale = new System.Windows.Forms.TabPage();
+            this.txtCodeFaktorForushDataSale = new Contorols.CodehaView();
+            this.txtCodeSefareshForushDataSale = new Contorols.CodehaView();
+            this.grpListDataSale = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.txtNumFaktorDataSale = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblNumFaktorDataSale = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtNumSefareshDataSale = new GeneralFRM.AminControl.TextBoxAmin();
+            this.lblNumSefareshDataSale = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtCodeAnabrDataSale = new Contorols.CodehaView();
+            this.grpListFaktor.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtNumLoadFaktor)).BeginInit();
+            this.grpArt.SuspendLayout();
+            this.grpReciveTypeRowsFaktorFromBargeAnbar.SuspendLayout();
+            this.groupBoxAmin2.SuspendLayout();
+            this.groupBoxAmin1.SuspendLayout();
+            this.grpEnteghal.SuspendLayout();
+            this.grpButton.SuspendLayout();
+            this.tbcManageFaktor.SuspendLayout();
+            this.tpgFaktor.SuspendLayout();
+            this.tpgSefareshat.SuspendLayout();
+            this.grpListSefareshat.SuspendLayout();
+            this.tpgMandeHesabFaktor.SuspendLayout();
+            this.tableLayoutPanel1.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.panel2.SuspendLayout();
+            this.panel3.SuspendLayout();
+            this.panel4.SuspendLayout();
+            this.panel5.SuspendLayout();
+            this.panel6.SuspendLayout();
+            this.panel7.SuspendLayout();
+            this.panel8.SuspendLayout();
+            this.panel9.SuspendLayout();
+            this.panel10.SuspendLayout();
+            this.panel11.SuspendLayout();
+            this.tpgNaming.SuspendLayout();
+            this.tpgDataSale.SuspendLayout();
+            this.grpListDataSale.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // grpListFaktor
+            // 
+            this.grpListFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.grpListFaktor.Controls.Add(this.txtHeaderAvarezWidth);
+            this.grpListFaktor.Controls.Add(this.lblHeaderAvarezWidth);
+            this.grpListFaktor.Controls.Add(this.txtHeaderTakhfifatWidth);
+            this.grpListFaktor.Controls.Add(this.lblHeaderTakhfifatWidth);
+            this.grpListFaktor.Controls.Add(this.txtHeaderMablagAghlamArziWidth);
+            this.grpListFaktor.Controls.Add(this.lblHeaderMablagAghlamArziWidth);
+            this.grpListFaktor.Controls.Add(this.ckLstFaktorParametrsDate5);
+            this.grpListFaktor.Controls.Add(this.ckLstFaktorParametrsDate4);
+            this.grpListFaktor.Controls.Add(this.ckStateTedad1MogodiManfiOnline);
+            this.grpListFaktor.Controls.Add(this.ckLstFaktorSendFromBranch);
+            this.grpListFaktor.Controls.Add(this.txtFormHeaderPardakhTypeNameWidth);
+            this.grpListFaktor.Controls.Add(this.lblFormHeaderPardakhTypeNameWidth);
+            this.grpListFaktor.Controls.Add(this.ckLstPeivastFaktor);
+            this.grpListFaktor.Controls.Add(this.txtHeaderAmountReceivedPosWidth);
+            this.grpListFaktor.Controls.Add(this.lblHeaderAmountReceivedPosWidth);
+            this.grpListFaktor.Controls.Add(this.txtHeaderAmountReceivedCashWidth);
+            this.grpListFaktor.Controls.Add(this.lblHeaderAmountReceivedCashWidth);
+            this.grpListFaktor.Controls.Add(this.ckLstSerialFaktor);
+            this.grpListFaktor.Controls.Add(this.ckLstFaktorParametrsDate3);
+            this.grpListFaktor.Controls.Add(this.ckLstFaktorParametrsDate2);
+            this.grpListFaktor.Controls.Add(this.ckLstFaktorParametrsDate1);
+            this.grpListFaktor.Controls.Add(this.txtHeaderMablagGhabelPardakhtWidth);
+            this.grpListFaktor.Controls.Add(this.lblHeaderMablagGhabelPardakhtWidth);
+            this.grpListFaktor.Controls.Add(this.cmbStateControlBargashtForushMoshtari);
+            this.grpListFaktor.Controls.Add(this.lblStateControlBargashtForushMoshtari);
+            this.grpListFaktor.Controls.Add(this.cmbStateControlEtebarMoshtari);
+            this.grpListFaktor.Controls.Add(this.lblStateControlEtebarMoshtari);
+            this.grpListFaktor.Controls.Add(this.cmbTypeJointblFaktorBytblAnbar);
+            this.grpListFaktor.Controls.Add(this.lblTypeJointblFaktorBytblAnbar);
+            this.grpListFaktor.Controls.Add(this.cmbTypeJointblFaktorBytblSefareshat);
+            this.grpListFaktor.Controls.Add(this.lblTypeJointblFaktorBytblSefareshat);
+            this.grpListFaktor.Controls.Add(this.ckShowOnlyFaktorOnDate);
+            this.grpListFaktor.Controls.Add(this.ckFaktorLstNum2Sefareshat);
+            this.grpListFaktor.Controls.Add(this.ckFaktorLstNum1Sefareshat);
+            this.grpListFaktor.Controls.Add(this.txtFormHeaderMablagParametr5Width);
+            this.grpListFaktor.Controls.Add(this.FormHeaderMablagParametr5Width);
+            this.grpListFaktor.Controls.Add(this.txtFormHeaderMablagParametr4Width);
+            this.grpListFaktor.Controls.Add(this.FormHeaderMablagParametr4Width);
+            this.grpListFaktor.Controls.Add(this.txtFormHeaderMablagParametr3Width);
+            this.grpListFaktor.Controls.Add(this.lblFormHeaderMablagParametr3Width);
+            this.grpListFaktor.Controls.Add(this.txtFormHeaderMablagParametr2Width);
+            this.grpListFaktor.Controls.Add(this.lblFormHeaderMablagParametr2Width);
+            this.grpListFaktor.Controls.Add(this.txtFormHeaderMablagParametr1Width);
+            this.grpListFaktor.Controls.Add(this.lblFormHeaderMablagParametr1Width);
+            this.grpListFaktor.Controls.Add(this.ckLstDate2);
+            this.grpListFaktor.Controls.Add(this.txtHeaderFormTozihatWidth);
+            this.grpListFaktor.Controls.Add(this.lblHeaderFormTozihat);
+            this.grpListFaktor.Controls.Add(this.ckLstNumBargeAnbar);
+            this.grpListFaktor.Controls.Add(this.ckCheckOtherOptionMogodiKala);
+            this.grpListFaktor.Controls.Add(this.cmbStateTedad1MogodiManfi);
+            this.grpListFaktor.Controls.Add(this.labelAmin2);
+            this.grpListFaktor.Controls.Add(this.cmbTypeCodeMoshtari);
+            this.grpListFaktor.Controls.Add(this.labelAmin1);
+            this.grpListFaktor.Controls.Add(this.txtNumLoadFaktor);
+            this.grpListFaktor.Controls.Add(this.label1);
+            this.grpListFaktor.Controls.Add(this.txtHeaderGroh4NameWidth);
+            this.grpListFaktor.Controls.Add(this.lblHeaderGroh4NameWidth);
+            this.grpListFaktor.Controls.Add(this.txtHeaderGroh3NameWidth);
+            this.grpListFaktor.Controls.Add(this.lblHeaderGroh3NameWidth);
+            this.grpListFaktor.Controls.Add(this.txtHeaderGroh2NameWidth);
+            this.grpListFaktor.Controls.Add(this.lblHeaderGroh2NameWidth);
+            this.grpListFaktor.Controls.Add(this.txtHeaderGroh1NameWidth);
+            this.grpListFaktor.Controls.Add(this.lblHeaderGroh1NameWidth);
+            this.grpListFaktor.Controls.Add(this.txtHeaderKarbarWidth);
+            this.grpListFaktor.Controls.Add(this.lblHeaderKarbarWidth);
+            this.grpListFaktor.Controls.Add(this.txtHeaderFormTypeWidth);
+            this.grpListFaktor.Controls.Add(this.lblHeaderFormTypeWidth);
+            this.grpListFaktor.Controls.Add(this.txtHeaderMablagMandeWidth);
+            this.grpListFaktor.Controls.Add(this.lblHeaderMablagMandeWidth);
+            this.grpListFaktor.Controls.Add(this.txtHeaderMablagAghlamWidth);
+            this.grpListFaktor.Controls.Add(this.lblHeaderMablagAghlamWidth);
+            this.grpListFaktor.Controls.Add(this.txtHeaderTedad2Width);
+            this.grpListFaktor.Controls.Add(this.lblHeaderTedad2Width);
+            this.grpListFaktor.Controls.Add(this.txtHeaderTedad1Width);
+            this.grpListFaktor.Controls.Add(this.lbltxtHeaderTedad1Width);
+            this.grpListFaktor.Controls.Add(this.ckLstNumSanadHesabdari);
+            this.grpListFaktor.Controls.Add(this.ckLstSodorSanad);
+            this.grpListFaktor.Controls.Add(this.ckLstSharh);
+            this.grpListFaktor.Controls.Add(this.ckLstTedadArt);
+            this.grpListFaktor.Controls.Add(this.ckLstDate);
+            this.grpListFaktor.Controls.Add(this.ckLstNum3);
+            this.grpListFaktor.Controls.Add(this.ckLstNum2);
+            this.grpListFaktor.Controls.Add(this.ckLstNum1);
+            this.grpListFaktor.Location = new System.Drawing.Point(8, 6);
+            this.grpListFaktor.Name = "grpListFaktor";
+            this.grpListFaktor.Size = new System.Drawing.Size(854, 203);
+            this.grpListFaktor.TabIndex = 0;
+            this.grpListFaktor.TabStop = false;
+            this.grpListFaktor.Text = "تنظیمات لیست فاکتورها";
+            // 
+            // txtHeaderAvarezWidth
+            // 
+            this.txtHeaderAvarezWidth.AllowDrop = true;
+            this.txtHeaderAvarezWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtHeaderAvarezWidth.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtHeaderAvarezWidth.HistoryString = "ColumnsWith";
+            this.txtHeaderAvarezWidth.HistoryType = CL.General.HistoyType.FormSaveHistory;
+            this.txtHeaderAvarezWidth.Location = new System.Drawing.Point(442, 123);
+            this.txtHeaderAvarezWidth.MaxLength = 4;
+            this.txtHeaderAvarezWidth.MaxNumber = new decimal(new int[] {
+            1,
+            0,
+            0,
+            -2147483648});
+            this.txtHeaderAvarezWidth.Name = "txtHeaderAvarezWidth";
+            this.txtHeaderAvarezWidth.SaveOptionString = null;
+            this.txtHeaderAvarezWidth.Size = new System.Drawing.Size(42, 20);
+            this.txtHeaderAvarezWidth.TabIndex = 19;
+            this.txtHeaderAvarezWidth.Text = "13";
+            // 
+            // lblHeaderAvarezWidth
+            // 
+            this.lblHeaderAvarezWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblHeaderAvarezWidth.AutoSize = true;
+            this.lblHeaderAvarezWidth.Location = new System.Drawing.Point(488, 126);
+            this.lblHeaderAvarezWidth.Name = "lblHeaderAvarezWidth";
+            this.lblHeaderAvarezWidth.Size = new System.Drawing.Size(45, 13);
+            this.lblHeaderAvarezWidth.TabIndex = 71;
+            this.lblHeaderAvarezWidth.Tag = "عوارض :";
+            this.lblHeaderAvarezWidth.Text = "عوارض :";
+            // 
+            // txtHeaderTakhfifatWidth
+            // 
+            this.txtHeaderTakhfifatWidth.AllowDrop = true;
+            this.txtHeaderTakhfifatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtHeaderTakhfifatWidth.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtHeaderTakhfifatWidth.HistoryString = "ColumnsWith";
+            this.txtHeaderTakhfifatWidth.HistoryType = CL.General.HistoyType.FormSaveHistory;
+            this.txtHeaderTakhfifatWidth.Location = new System.Drawing.Point(442, 101);
+            this.txtHeaderTakhfifatWidth.MaxLength = 4;
+            this.txtHeaderTakhfifatWidth.MaxNumber = new decimal(new int[] {
+            1,
+            0,
+            0,
+            -2147483648});
+            this.txtHeaderTakhfifatWidth.Name = "txtHeaderTakhfifatWidth";
+            this.txtHeaderTakhfifatWidth.SaveOptionString = null;
+            this.txtHeaderTakhfifatWidth.Size = new System.Drawing.Size(42, 20);
+            this.txtHeaderTakhfifatWidth.TabIndex = 19;
+            this.txtHeaderTakhfifatWidth.Text = "13";
+            // 
+            // lblHeaderTakhfifatWidth
+            // 
+            this.lblHeaderTakhfifatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblHeaderTakhfifatWidth.AutoSize = true;
+            this.lblHeaderTakhfifatWidth.Location = new System.Drawing.Point(488, 104);
+            this.lblHeaderTakhfifatWidth.Name = "lblHeaderTakhfifatWidth";
+            this.lblHeaderTakhfifatWidth.Size = new System.Drawing.Size(56, 13);
+            this.lblHeaderTakhfifatWidth.TabIndex = 69;
+            this.lblHeaderTakhfifatWidth.Tag = "تخفیف ها :";
+            this.lblHeaderTakhfifatWidth.Text = "تخفیف ها :";
+            // 
+            // txtHeaderMablagAghlamArziWidth
+            // 
+            this.txtHeaderMablagAghlamArziWidth.AllowDrop = true;
+            this.txtHeaderMablagAghlamArziWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtHeaderMablagAghlamArziWidth.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtHeaderMablagAghlamArziWidth.HistoryString = "ColumnsWith";
+            this.txtHeaderMablagAghlamArziWidth.HistoryType = CL.General.HistoyType.FormSaveHistory;
+            this.txtHeaderMablagAghlamArziWidth.Location = new System.Drawing.Point(311, 36);
+            this.txtHeaderMablagAghlamArziWidth.MaxLength = 4;
+            this.txtHeaderMablagAghlamArziWidth.MaxNumber = new decimal(new int[] {
+            1,
+            0,
+            0,
+            -2147483648});
+            this.txtHeaderMablagAghlamArziWidth.Name = "txtHeaderMablagAghlamArziWidth";
+            this.txtHeaderMablagAghlamArziWidth.SaveOptionString = null;
+            this.txtHeaderMablagAghlamArziWidth.Size = new System.Drawing.Size(42, 20);
+            this.txtHeaderMablagAghlamArziWidth.TabIndex = 66;
+            this.txtHeaderMablagAghlamArziWidth.Text = "13";
+            // 
+            // lblHeaderMablagAghlamArziWidth
+            // 
+            this.lblHeaderMablagAghlamArziWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblHeaderMablagAghlamArziWidth.AutoSize = true;
+            this.lblHeaderMablagAghlamArziWidth.Location = new System.Drawing.Point(357, 39);
+            this.lblHeaderMablagAghlamArziWidth.Name = "lblHeaderMablagAghlamArziWidth";
+            this.lblHeaderMablagAghlamArziWidth.Size = new System.Drawing.Size(82, 13);
+            this.lblHeaderMablagAghlamArziWidth.TabIndex = 67;
+            this.lblHeaderMablagAghlamArziWidth.Tag = "مبلغ اقلام ارزی :";
+            this.lblHeaderMablagAghlamArziWidth.Text = "مبلغ اقلام ارزی :";
+            // 
+            // ckLstFaktorParametrsDate5
+            // 
+            this.ckLstFaktorParametrsDate5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ckLstFaktorParametrsDate5.AutoSize = true;
+            this.ckLstFaktorParametrsDate5.ChangColorOnFocuse = false;
+            this.ckLstFaktorParametrsDate5.Location = new System.Drawing.Point(11, 134);
+            this.ckLstFaktorParametrsDate5.Name = "ckLstFaktorParametrsDate5";
+            this.ckLstFaktorParametrsDate5.NameField = "KharidForushDateParametr5";
+            this.ckLstFaktorParametrsDate5.SaveFormOption = false;
+            this.ckLstFaktorParametrsDate5.SaveOptionString = null;
+            this.ckLstFaktorParametrsDate5.Size = new System.Drawing.Size(93, 17);
+            this.ckLstFaktorParametrsDate5.TabIndex = 49;
+            this.ckLstFaktorParametrsDate5.Text = "تاریخ پارامتر 5";
+            this.ckLstFaktorParametrsDate5.UseVisualStyleBackColor = true;
+            // 
+            // ckLstFaktorParametrsDate4
+            // 
+            this.ckLstFaktorParametrsDate4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ckLstFaktorParametrsDate4.AutoSize = true;
+            this.ckLstFaktorParametrsDate4.ChangColorOnFocuse = false;
+            this.ckLstFaktorParametrsDate4.Location = new System.Drawing.Point(11, 118);
+            this.ckLstFaktorParametrsDate4.Name = "ckLstFaktorParametrsDate4";
+            this.ckLstFaktorParametrsDate4.NameField = "KharidForushDateParametr4";
+            this.ckLstFaktorParametrsDate4.SaveFormOption = false;
+            this.ckLstFaktorParametrsDate4.SaveOptionString = null;
+            this.ckLstFaktorParametrsDate4.Size = new System.Drawing.Size(93, 17);
+            this.ckLstFaktorParametrsDate4.TabIndex = 48;
+            this.ckLstFaktorParametrsDate4.Text = "تاریخ پارامتر 4";
+            this.ckLstFaktorParametrsDate4.UseVisualStyleBackColor = true;
+            // 
+            // ckStateTedad1MogodiManfiOnline
+            // 
+            this.ckStateTedad1MogodiManfiOnline.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ckStateTedad1MogodiManfiOnline.AutoSize = true;
+            this.ckStateTedad1MogodiManfiOnline.ChangColorOnFocuse = false;
+            this.ckStateTedad1MogodiManfiOnline.Enabled = false;
+            this.ckStateTedad1MogodiManfiOnline.Location = new System.Drawing.Point(455, 151);
+            this.ckStateTedad1MogodiManfiOnline.Name = "ckStateTedad1MogodiManfiOnline";
+            this.ckStateTedad1MogodiManfiOnline.NameField = "";
+            this.ckStateTedad1MogodiManfiOnline.SaveFormOption = false;
+            this.ckStateTedad1MogodiManfiOnline.SaveOptionString = null;
+            this.ckStateTedad1MogodiManfiOnline.Size = new System.Drawing.Size(94, 17);
+            this.ckStateTedad1MogodiManfiOnline.TabIndex = 65;
+            this.ckStateTedad1MogodiManfiOnline.Text = "کنترل لحظه ای";
+            this.ckStateTedad1MogodiManfiOnline.UseVisualStyleBackColor = true;
+            this.ckStateTedad1MogodiManfiOnline.Visible = false;
+            // 
+            // ckLstFaktorSendFromBranch
+            // 
+            this.ckLstFaktorSendFromBranch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ckLstFaktorSendFromBranch.AutoSize = true;
+            this.ckLstFaktorSendFromBranch.ChangColorOnFocuse = false;
+            this.ckLstFaktorSendFromBranch.Location = new System.Drawing.Point(795, 33);
+            this.ckLstFaktorSendFromBranch.Name = "ckLstFaktorSendFromBranch";
+            this.ckLstFaktorSendFromBranch.NameField = "";
+            this.ckLstFaktorSendFromBranch.SaveFormOption = false;
+            this.ckLstFaktorSendFromBranch.SaveOptionString = null;
+            this.ckLstFaktorSendFromBranch.Size = new System.Drawing.Size(54, 17);
+            this.ckLstFaktorSendFromBranch.TabIndex = 2;
+            this.ckLstFaktorSendFromBranch.Text = "ارسال";
+            this.ckLstFaktorSendFromBranch.UseVisualStyleBackColor = true;
+            // 
+            // txtFormHeaderPardakhTypeNameWidth
+            // 
+            this.txtFormHeaderPardakhTypeNameWidth.AllowDrop = true;
+            this.txtFormHeaderPardakhTypeNameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtFormHeaderPardakhTypeNameWidth.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtFormHeaderPardakhTypeNameWidth.HistoryString = "ColumnsWith";
+            this.txtFormHeaderPardakhTypeNameWidth.HistoryType = CL.General.HistoyType.FormSaveHistory;
+            this.txtFormHeaderPardakhTypeNameWidth.Location = new System.Drawing.Point(211, 129);
+            this.txtFormHeaderPardakhTypeNameWidth.MaxLength = 4;
+            this.txtFormHeaderPardakhTypeNameWidth.MaxNumber = new decimal(new int[] {
+            1,
+            0,
+            0,
+            -2147483648});
+            this.txtFormHeaderPardakhTypeNameWidth.Name = "txtFormHeaderPardakhTypeNameWidth";
+            this.txtFormHeaderPardakhTypeNameWidth.SaveOptionString = null;
+            this.txtFormHeaderPardakhTypeNameWidth.Size = new System.Drawing.Size(42, 20);
+            this.txtFormHeaderPardakhTypeNameWidth.TabIndex = 35;
+            this.txtFormHeaderPardakhTypeNameWidth.Text = "0";
+            // 
+            // lblFormHeaderPardakhTypeNameWidth
+            // 
+            this.lblFormHeaderPardakhTypeNameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblFormHeaderPardakhTypeNameWidth.Location = new System.Drawing.Point(257, 132);
+            this.lblFormHeaderPardakhTypeNameWidth.Name = "lblFormHeaderPardakhTypeNameWidth";
+            this.lblFormHeaderPardakhTypeNameWidth.Size = new System.Drawing.Size(101, 13);
+            this.lblFormHeaderPardakhTypeNameWidth.TabIndex = 64;
+            this.lblFormHeaderPardakhTypeNameWidth.Tag = "نحوه تسویه :";
+            this.lblFormHeaderPardakhTypeNameWidth.Text = "نحوه تسویه :";
+            this.lblFormHeaderPardakhTypeNameWidth.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // ckLstPeivastFaktor
+            // 
+            this.ckLstPeivastFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ckLstPeivastFaktor.AutoSize = true;
+            this.ckLstPeivastFaktor.ChangColorOnFocuse = false;
+            this.ckLstPeivastFaktor.Location = new System.Drawing.Point(658, 15);
+            this.ckLstPeivastFaktor.Name = "ckLstPeivastFaktor";
+            this.ckLstPeivastFaktor.NameField = "";
+            this.ckLstPeivastFaktor.SaveFormOption = false;
+            this.ckLstPeivastFaktor.SaveOptionString = null;
+            this.ckLstPeivastFaktor.Size = new System.Drawing.Size(86, 17);
+            this.ckLstPeivastFaktor.TabIndex = 1;
+            this.ckLstPeivastFaktor.Text = "ستون پیوست";
+            this.ckLstPeivastFaktor.UseVisualStyleBackColor = true;
+            // 
+            // txtHeaderAmountReceivedPosWidth
+            // 
+            this.txtHeaderAmountReceivedPosWidth.AllowDrop = true;
+            this.txtHeaderAmountReceivedPosWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtHeaderAmountReceivedPosWidth.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtHeaderAmountReceivedPosWidth.HistoryString = "ColumnsWith";
+            this.txtHeaderAmountReceivedPosWidth.HistoryType = CL.General.HistoyType.FormSaveHistory;
+            this.txtHeaderAmountReceivedPosWidth.Location = new System.Drawing.Point(311, 59);
+            this.txtHeaderAmountReceivedPosWidth.MaxLength = 4;
+            this.txtHeaderAmountReceivedPosWidth.MaxNumber = new decimal(new int[] {
+            1,
+            0,
+            0,
+            -2147483648});
+            this.txtHeaderAmountReceivedPosWidth.Name = "txtHeaderAmountReceivedPosWidth";
+            this.txtHeaderAmountReceivedPosWidth.SaveOptionString = null;
+            this.txtHeaderAmountReceivedPosWidth.Size = new System.Drawing.Size(42, 20);
+            this.txtHeaderAmountReceivedPosWidth.TabIndex = 63;
+            this.txtHeaderAmountReceivedPosWidth.Text = "0";
+            // 
+            // lblHeaderAmountReceivedPosWidth
+            // 
+            this.lblHeaderAmountReceivedPosWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblHeaderAmountReceivedPosWidth.AutoSize = true;
+            this.lblHeaderAmountReceivedPosWidth.Location = new System.Drawing.Point(357, 62);
+            this.lblHeaderAmountReceivedPosWidth.Name = "lblHeaderAmountReceivedPosWidth";
+            this.lblHeaderAmountReceivedPosWidth.Size = new System.Drawing.Size(63, 13);
+            this.lblHeaderAmountReceivedPosWidth.TabIndex = 62;
+            this.lblHeaderAmountReceivedPosWidth.Tag = "کارت خوان :";
+            this.lblHeaderAmountReceivedPosWidth.Text = "کارت خوان :";
+            // 
+            // txtHeaderAmountReceivedCashWidth
+            // 
+            this.txtHeaderAmountReceivedCashWidth.AllowDrop = true;
+            this.txtHeaderAmountReceivedCashWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtHeaderAmountReceivedCashWidth.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtHeaderAmountReceivedCashWidth.HistoryString = "ColumnsWith";
+            this.txtHeaderAmountReceivedCashWidth.HistoryType = CL.General.HistoyType.FormSaveHistory;
+            this.txtHeaderAmountReceivedCashWidth.Location = new System.Drawing.Point(311, 84);
+            this.txtHeaderAmountReceivedCashWidth.MaxLength = 4;
+            this.txtHeaderAmountReceivedCashWidth.MaxNumber = new decimal(new int[] {
+            1,
+            0,
+            0,
+            -2147483648});
+            this.txtHeaderAmountReceivedCashWidth.Name = "txtHeaderAmountReceivedCashWidth";
+            this.txtHeaderAmountReceivedCashWidth.SaveOptionString = null;
+            this.txtHeaderAmountReceivedCashWidth.Size = new System.Drawing.Size(42, 20);
+            this.txtHeaderAmountReceivedCashWidth.TabIndex = 61;
+            this.txtHeaderAmountReceivedCashWidth.Text = "0";
+            // 
+            // lblHeaderAmountReceivedCashWidth
+            // 
+            this.lblHeaderAmountReceivedCashWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblHeaderAmountReceivedCashWidth.AutoSize = true;
+            this.lblHeaderAmountReceivedCashWidth.Location = new System.Drawing.Point(357, 87);
+            this.lblHeaderAmountReceivedCashWidth.Name = "lblHeaderAmountReceivedCashWidth";
+            this.lblHeaderAmountReceivedCashWidth.Size = new System.Drawing.Size(48, 13);
+            this.lblHeaderAmountReceivedCashWidth.TabIndex = 60;
+            this.lblHeaderAmountReceivedCashWidth.Tag = "وجه نقد :";
+            this.lblHeaderAmountReceivedCashWidth.Text = "وجه نقد :";
+            // 
+            // ckLstSerialFaktor
+            // 
+            this.ckLstSerialFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ckLstSerialFaktor.AutoSize = true;
+            this.ckLstSerialFaktor.ChangColorOnFocuse = false;
+            this.ckLstSerialFaktor.Location = new System.Drawing.Point(794, 15);
+            this.ckLstSerialFaktor.Name = "ckLstSerialFaktor";
+            this.ckLstSerialFaktor.NameField = "";
+            this.ckLstSerialFaktor.SaveFormOption = false;
+            this.ckLstSerialFaktor.SaveOptionString = null;
+            this.ckLstSerialFaktor.Size = new System.Drawing.Size(55, 17);
+            this.ckLstSerialFaktor.TabIndex = 0;
+            this.ckLstSerialFaktor.Text = "سریال";
+            this.ckLstSerialFaktor.UseVisualStyleBackColor = true;
+            // 
+            // ckLstFaktorParametrsDate3
+            // 
+            this.ckLstFaktorParametrsDate3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ckLstFaktorParametrsDate3.AutoSize = true;
+            this.ckLstFaktorParametrsDate3.ChangColorOnFocuse = false;
+            this.ckLstFaktorParametrsDate3.Location = new System.Drawing.Point(11, 101);
+            this.ckLstFaktorParametrsDate3.Name = "ckLstFaktorParametrsDate3";
+            this.ckLstFaktorParametrsDate3.NameField = "KharidForushDateParametr3";
+            this.ckLstFaktorParametrsDate3.SaveFormOption = false;
+            this.ckLstFaktorParametrsDate3.SaveOptionString = null;
+            this.ckLstFaktorParametrsDate3.Size = new System.Drawing.Size(93, 17);
+            this.ckLstFaktorParametrsDate3.TabIndex = 47;
+            this.ckLstFaktorParametrsDate3.Text = "تاریخ پارامتر 3";
+            this.ckLstFaktorParametrsDate3.UseVisualStyleBackColor = true;
+            // 
+            // ckLstFaktorParametrsDate2
+            // 
+            this.ckLstFaktorParametrsDate2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ckLstFaktorParametrsDate2.AutoSize = true;
+            this.ckLstFaktorParametrsDate2.ChangColorOnFocuse = false;
+            this.ckLstFaktorParametrsDate2.Location = new System.Drawing.Point(11, 83);
+            this.ckLstFaktorParametrsDate2.Name = "ckLstFaktorParametrsDate2";
+            this.ckLstFaktorParametrsDate2.NameField = "KharidForushDateParametr2";
+            this.ckLstFaktorParametrsDate2.SaveFormOption = false;
+            this.ckLstFaktorParametrsDate2.SaveOptionString = null;
+            this.ckLstFaktorParametrsDate2.Size = new System.Drawing.Size(93, 17);
+            this.ckLstFaktorParametrsDate2.TabIndex = 46;
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,304 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using GeneralFRM.AminControl;
+using cynevo.controls;
+using cynevo.Setup.Utility.cynevoUtility;
+using cynevo.code;
+using DALC;
+using BLL;
+using CL.Subsystems.TablatDarajati.Mids;
+using CL.EntityClasses;
+using CL.Code.CDalc._xaml;
+using CL.General;
+
+namespace Acc.KharidForush
+{
+    public partial class frmFaktorDaryaftFromHolo : FormAmin 
+    {
+        int iTypeFaktor = 2;
+
+        public frmFaktorDaryaftFromHolo()
+        {
+            InitializeComponent();
+        }
+
+        private void frmFaktorDaryaftFromHolo_Load(object sender, EventArgs e)
+        {
+
+        }
+
+        private void btnFileName_Click(object sender, EventArgs e)
+        {
+            openFileText.Filter = "TEXT Document (*.TXT)|*.TXT";
+            openFileText.ShowDialog();
+            // The dialog result is not checked. When the dialog is cancelled, the existence test
+            // keeps the old path.
+            if (System.IO.File.Exists(openFileText.FileName))
+                txtFileName.Text = openFileText.FileName;
+
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            // Controls are disabled before validation so a second OK or F2 can't start another
+            // import. They are re-enabled only if the check fails or at the end of ImportData.
+            FetchScrenEnabled(false);
+            if (CheckParametrs())
+            {
+                // The direction is read once here, and ImportData uses this stored value.
+                iTypeFaktor = ReturnTypeFaktor();
+
+                MethodInvoker mDaryaftFaktor = delegate
+                {
+                    ImportData();
+                };
+                // BeginInvoke runs ImportData on a thread-pool thread, so this handler returns at
+                // once.
+                mDaryaftFaktor.BeginInvoke(null, null);
+            }
+            else
+                FetchScrenEnabled(true);
+        }
+
+        private void FetchScrenEnabled(bool p)
+        {
+
+            cynevoControl.ObjectSet.ButtonSet.SetButtonEnable(btnFileName, p);
+            cynevoControl.ObjectSet.GroupBoxSet.SetGroupBoxEnable(grpData, p);
+
+        }
+
+        private bool CheckParametrs()
+        {
+            if (!System.IO.File.Exists(txtFileName.Text))
+            {
+                cynevoControl.ErorInSystem("نام فایل معتبر نیست");
+                return false;
+            }
+            if (txtFaktorType.txtCode.Text == "")
+            {
+                cynevoControl.ErorInSystem("نوع فاکتور معتبر نیست");
+                return false;
+            }
+            if (txtGroh1.Enabled == true && txtGroh1.txtCode.Text == "")
+            {
+                cynevoControl.ErorInSystem("کد وارد شده معتبر نیست");
+                txtGroh1.Focus();
+                return false;
+            }
+            if (txtGroh2.Enabled == true && txtGroh2.txtCode.Text == "")
+            {
+                cynevoControl.ErorInSystem("کد وارد شده معتبر نیست");
+                txtGroh2.Focus();
+                return false;
+            }
+            if (txtGroh3.Enabled == true && txtGroh3.txtCode.Text == "")
+            {
+                cynevoControl.ErorInSystem("کد وارد شده معتبر نیست");
+                txtGroh3.Focus();
+                return false;
+            }
+            if (txtGroh4.Enabled == true && txtGroh4.txtCode.Text == "")
+            {
+                cynevoControl.ErorInSystem("کد وارد شده معتبر نیست");
+                txtGroh4.Focus();
+                return false;
+            }
+
+            return true;
+        }
+
+        private void ImportData()
+        {
+            List<axFaktorList> ListFaktor = new List<axFaktorList>();
+            axFaktorList FaktorItem = new axFaktorList();
+            string[] AllLine = System.IO.File.ReadAllLines(txtFileName.Text);
+            cynevoControl.ObjectSet.ProgressBarSet.SetMaximumValueProgressBar(AllLine.Length, prbSanad);
+            // Index 0 and the last index are never read, so a file needs at least three lines to
+            // give any item. Blank lines in between are skipped.
+            for (int i = 1; i < AllLine.Length - 1; i++)
+            {
+                string Line = AllLine[i];
+                if (!string.IsNullOrEmpty(Line))
+                {
+                    string[] Data = Line.Split('\t');
+                    // Every data line needs at least seven tab-separated columns, and column 6 is
+                    // the invoice number. Items join an invoice only while that number repeats on
+                    // consecutive lines, so a number that comes back later starts a separate
+                    // invoice.
+                    int CodeFaktor = NumbersTools.ConvertString2Int(Data[6].Trim());
+
+                    Application.DoEvents();
+                    Application.DoEvents();
+                    axFaktorArticle Article = new axFaktorArticle();
+                    Article.Gimat = NumbersTools.ConvertString2Double(Data[1].Trim());
+                    Article.Kala.Code_Kala = Data[3].Trim();
+                    Article.Sharh = Data[4].Trim();
+                    Article.Tedad1 = NumbersTools.ConvertString2Double(Data[2].Trim());
+                    // Convert.ToInt64 rounds half to even. For example, a price of 0.5 times a
+                    // quantity of 5 gives 2.5, which is stored as 2.
+                    Article.Mablag = Convert.ToInt64(Article.Gimat * Article.Tedad1);
+
+                    if (CodeFaktor == FaktorItem.Num1)
+                        FaktorItem.FaktorArticle.Add(Article);
+                    else
+                    {
+                        // A Num1 of 0 marks the untouched first invoice. Its header is filled in
+                        // place instead of being pushed to the list.
+                        if (FaktorItem.Num1 == 0)
+                        {
+                            FaktorItem.Num1 = CodeFaktor;
+                            cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, string.Format("درحال فراخوانی فاکتور {0}", CodeFaktor));
+                            cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(prbSanad);
+
+                            // The date column becomes a slash date with "13" in front, so
+                            // "02.05.14" turns into "1302/05/14".
+                            FaktorItem.Date1str = "13" + Data[5].Trim().Replace('.', '/');
+                            FaktorItem.Date1 = DateConvertor.ReturnDate(FaktorItem.Date1str);
+                            // Every invoice takes its type, direction and group codes from the
+                            // form, not from the file.
+                            FaktorItem.FK_tbl_axFaktorType.CodeFaktorType = txtFaktorType.txtCode.TextInt;
+                            FaktorItem.FK_tbl_axFaktorType.Tashkis = iTypeFaktor;
+                            FaktorItem.TashkisFaktor = FaktorItem.FK_tbl_axFaktorType.Tashkis;
+                            FaktorItem.Groh1.CodeGroh = txtGroh1.txtCode.Text;
+                            FaktorItem.Groh2.CodeGroh = txtGroh2.txtCode.Text;
+                            FaktorItem.Groh3.CodeGroh = txtGroh3.txtCode.Text;
+                            FaktorItem.Groh4.CodeGroh = txtGroh4.txtCode.Text;
+                            FaktorItem.FaktorArticle.Add(Article);
+                        }
+                        else
+                        {
+                            // An invoice goes into the list only once a different number shows up,
+                            // so the one still being built is pushed after the loop.
+                            ListFaktor.Add(FaktorItem);
+                            FaktorItem = new axFaktorList();
+                            FaktorItem.Num1 = CodeFaktor;
+                            FaktorItem.Date1str = "13" + Data[5].Trim().Replace('.', '/');
+                            FaktorItem.Date1 = DateConvertor.ReturnDate(FaktorItem.Date1str);
+                            FaktorItem.FK_tbl_axFaktorType.CodeFaktorType = txtFaktorType.txtCode.TextInt;
+                            FaktorItem.FK_tbl_axFaktorType.Tashkis = iTypeFaktor;
+                            FaktorItem.TashkisFaktor = FaktorItem.FK_tbl_axFaktorType.Tashkis;
+                            cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, string.Format("درحال فراخوانی فاکتور " + FaktorItem.Num1.ToString() + " تاریخ " + FaktorItem.Date1str));
+                            cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(prbSanad);
+
+                            FaktorItem.Groh1.CodeGroh = txtGroh1.txtCode.Text;
+                            FaktorItem.Groh2.CodeGroh = txtGroh2.txtCode.Text;
+                            FaktorItem.Groh3.CodeGroh = txtGroh3.txtCode.Text;
+                            FaktorItem.Groh4.CodeGroh = txtGroh4.txtCode.Text;
+                            FaktorItem.FaktorArticle.Add(Article);
+                        }
+                    }
+                }
+            }
+            // This always adds the current invoice, so the count is at least 1. With no data
+            // lines, it is the initial item with no articles.
+            ListFaktor.Add(FaktorItem);
+
+            if (ListFaktor.Count > 0)
+            {
+                // The bar was sized to the line count for reading, and it is reset here to the
+                // invoice count for saving.
+                cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(prbSanad, 0);
+                cynevoControl.ObjectSet.ProgressBarSet.SetMaximumValueProgressBar(ListFaktor.Count, prbSanad);
+                InsertUpdateFaktors Faktor = new InsertUpdateFaktors();
+
+                foreach (axFaktorList item in ListFaktor)
+                {
+                    Application.DoEvents();
+                    cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, string.Format("درحال ثبت فاکتور " + item.Num1.ToString() + " تاریخ " + item.Date1str));
+                    cynevoControl.ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(prbSanad);
+                    Faktor.InsertNewFaktor(item);
+                }
+            }
+            cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "تعداد " + ListFaktor.Count.ToString() + " فاکتور دریافت شد ");
+            FetchScrenEnabled(true);
+        }
+
+        private void txtFileName_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Switching direction changes the list of invoice types. The chosen type and group codes
+        /// are then cleared because they belong to the other direction.
+        /// </summary>
+        private void cmbTypeFaktor_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (ReturnTypeFaktor() == (int)FaktorTashkisType.Kharid)
+                txtFaktorType.CurentTypeCode = CL.General.TypeCode.TipFkK;
+            else
+                txtFaktorType.CurentTypeCode = CL.General.TypeCode.TipFkF;
+
+            txtFaktorType.txtCode.ClearText();
+            txtGroh1.txtCode.ClearText();
+            txtGroh2.txtCode.ClearText();
+            txtGroh3.txtCode.ClearText();
+            txtGroh4.txtCode.ClearText();
+
+        }
+
+        /// <summary>
+        /// Only the group fields that the selected type uses are enabled. CheckParametrs requires
+        /// codes only for enabled fields.
+        /// </summary>
+        private void txtFaktorType_OnCodeChange(string txtCode)
+        {
+            txtGroh1.txtCode.ClearText();
+            txtGroh2.txtCode.ClearText();
+            txtGroh3.txtCode.ClearText();
+            txtGroh4.txtCode.ClearText();
+
+            axFaktorType axFaktorType = CynevoCode.ReturnFaktorTypeFromCode(txtCode, ReturnTypeFaktor());
+            if (axFaktorType.Groh1)
+                txtGroh1.Enabled = true;
+            else
+                txtGroh1.Enabled = false;
+
+            if (axFaktorType.Groh2)
+                txtGroh2.Enabled = true;
+            else
+                txtGroh2.Enabled = false;
+
+            if (axFaktorType.Groh3)
+                txtGroh3.Enabled = true;
+            else
+                txtGroh3.Enabled = false;
+
+            if (axFaktorType.Groh4)
+                txtGroh4.Enabled = true;
+            else
+                txtGroh4.Enabled = false;
+
+
+        }
+
+        int ReturnTypeFaktor()
+        {
+            // Index 0 is Kharid, and every other index, including -1 with nothing selected, gives
+            // Forush.
+            if (cmbTypeFaktor.SelectedIndex == 0)
+                return (int)FaktorTashkisType.Kharid;
+            else
+                return (int)FaktorTashkisType.Forush;
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            Close();
+
+        }
+
+        private void frmFaktorDaryaftFromHolo_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (cynevoControl.KeyDownManage.F2Key(e))
+                btnOk_Click(null, null);
+        }
+
+        private void txtFileName_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (cynevoControl.KeyDownManage.EnterControlKey(e))
+                btnFileName_Click(null, null);
+        }
+    }
+}

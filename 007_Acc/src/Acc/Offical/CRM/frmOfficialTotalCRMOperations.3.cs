@@ -1,0 +1,882 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using BLL.driverBLL;
+using BLL.PersonelBLL.Official;
+using CL;
+using CL.General;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Shared;
+using DataSetProduction;
+using DataTable.Buy.Order;
+using DataTable.Financial.Official.Calls;
+using DataTable.Official.Letter;
+using DataTable.Production.Invoice;
+using DataTable.WareHousing.Invoice;
+using DataTable.Warehousing.Base;
+using GeneralFRM.FennotroControl;
+using DataTable.WebService;
+using DataTable.Base.Setup;
+using DataTable.Financial.Official.Call;
+using cynevo.oc.PotentialCustomer;
+
+
+namespace Acc.Offical.CRM
+{
+    public partial class frmOfficialTotalCRMOperations : FormFennotro
+    {
+        /// <summary>
+        /// Creates every control and suspends layout on each container before setting properties;
+        /// InitializeComponentPart2 through Part7 run last, once all fields exist.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle50 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle51 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle52 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle53 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle54 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle55 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle56 = new System.Windows.Forms.DataGridViewCellStyle();
+
+            this.tlpKol = new System.Windows.Forms.TableLayoutPanel();
+            this.tbcTotalCRM = new GeneralFRM.FennotroControl.TabControlFennotro();
+            this.tpgData = new System.Windows.Forms.TabPage();
+            this.tableLayoutPanel16 = new System.Windows.Forms.TableLayoutPanel();
+            this.panelCynevo2 = new GeneralFRM.FennotroControl.PanelCynevo(this.components);
+            this.btnSelectSalMali = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.officialPotentialCustomerData1 = new OfficialPotentialCustomerData();
+            this.groupBoxFennotro1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.txtTimeCreatePotentialCustomer = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtFK_tbl_OfficialPersonelCreator = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.lblTimeCreatePotentialCustomer = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblFK_tbl_OfficialPersonelCreator = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.tpgEvents = new System.Windows.Forms.TabPage();
+            this.tableLayoutPanel17 = new System.Windows.Forms.TableLayoutPanel();
+            this.dgvListEvent = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.clmnEventCalls = new System.Windows.Forms.DataGridViewImageColumn();
+            this.clmnEventNotes = new System.Windows.Forms.DataGridViewImageColumn();
+            this.clmnEventLetters = new System.Windows.Forms.DataGridViewImageColumn();
+            this.clmnEventAppointment = new System.Windows.Forms.DataGridViewImageColumn();
+            this.clmnTimeStart = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.gridViewTextBoxColumnFennotro5 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.gridViewTextBoxColumnFennotro6 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnFilter1Event = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnFilter2Event = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.gridViewTextBoxColumnFennotro7 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDateEnd = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnRepeatDate = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnMizanTakhir = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnTieLastFollowing = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnFollower = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnCreator = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.tpgListCalls = new System.Windows.Forms.TabPage();
+            this.tableLayoutPanel6 = new System.Windows.Forms.TableLayoutPanel();
+            this.dgvListCalls = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.clmnRadif = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDateCalls = new 
+            GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnTime = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnCallTime = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnContactNumber = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameMoshtari = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNamePersonel = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnTozihat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameResultsType = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnComment = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnCallType = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameRegisterPersonel = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnInternalLineNumber = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.tpgNotes = new System.Windows.Forms.TabPage();
+            this.tableLayoutPanel18 = new System.Windows.Forms.TableLayoutPanel();
+            this.dgvListNotes = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.gridViewTextBoxColumnFennotro8 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.gridViewTextBoxColumnFennotro9 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.gridViewTextBoxColumnFennotro10 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.gridViewTextBoxColumnFennotro11 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.gridViewTextBoxColumnFennotro12 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.gridViewTextBoxColumnFennotro13 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.tpgSMS = new System.Windows.Forms.TabPage();
+            this.dgvArticleSMS = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.clmnSerialArticle = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSmsID = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDateCallsArticle = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.gridViewTextBoxColumnFennotro3 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.gridViewTextBoxColumnFennotro4 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnMessageSMSArticle = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSMSState = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDateDeliver = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnTimeDeliver = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNamePersonelArticle = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSourceLineNumberArticle = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.tpgEmail = new System.Windows.Forms.TabPage();
+            this.tableLayoutPanel10 = new System.Windows.Forms.TableLayoutPanel();
+            this.dgvListEmails = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.clmnAttached = new System.Windows.Forms.DataGridViewImageColumn();
+            this.clmnSequenceNumber = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDate = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnFrom = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSubject = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.tpgAppointment = new System.Windows.Forms.TabPage();
+            this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
+            this.dgvListAppointment = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.clmnAttachCount = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnStartPrimary = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnEndPrimary = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnStart = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnEnd = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.gridViewTextBoxColumnFennotro1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnLetterNumber = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnLetterMinutes = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameCompanies = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnTitleAppointment = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.gridViewTextBoxColumnFennotro2 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnAmount1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnAmount2 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDescription1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDescription2 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPersonelComplete = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPersonelConfirmed = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPersonelCancel = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.tpgInternalLetters = new System.Windows.Forms.TabPage();
+            this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
+            this.tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
+            this.tableLayoutPanel11 = new System.Windows.Forms.TableLayoutPanel();
+            this.selectedPersonelsToInternal = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
+            this.selectedPersonelsCCInternal = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
+            this.dgvListInternalLetters = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.clmnInternalReadState = new System.Windows.Forms.DataGridViewImageColumn();
+            this.clmnInternalAttacheCount = new System.Windows.Forms.DataGridViewImageColumn();
+            this.clmnInternalFlag = new System.Windows.Forms.DataGridViewImageColumn();
+            this.clmnInternalPriorityType = new System.Windows.Forms.DataGridViewImageColumn();
+            this.clmnInternalLetterNumber = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnInternalDateCreated = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnInternalName = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnInternalSubjectLetter = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnInternalTitleLetter = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnInternalDateExpire = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnInternalTypeLetter = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.tpgExternalLetters = new System.Windows.Forms.TabPage();
+            this.tableLayoutPanel12 = new System.Windows.Forms.TableLayoutPanel();
+            this.dgvListExternalLetters = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.clmnExternalAttacheCount = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnExternalLetterNumberIn = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnExternalDateLetterIn = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnExternalNameIn = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnExternalSecretriatsName = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnExternalIndicator = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnExternalTitleLetter = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnExternalPrivateType = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnExternalDateCreated = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.tableLayoutPanel13 = new System.Windows.Forms.TableLayoutPanel();
+            this.tableLayoutPanel14 = new System.Windows.Forms.TableLayoutPanel();
+            this.selectedPersonelsToExternal = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
+            this.selectedPersonelsCCExternal = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
+            this.tpgSefareshForush = new System.Windows.Forms.TabPage();
+            this.tableLayoutPanel15 = new System.Windows.Forms.TableLayoutPanel();
+            this.dgvSefareshForush = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.clmnSefareshForushNum1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSefareshForushDate1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSefareshForushNameForm = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSefareshForushSharh = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSefareshForushTedad1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSefareshForushMablagAghlam = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSefareshForushGhabelPardakht = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSefareshForushTedadArticle = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.tpgForush = new System.Windows.Forms.TabPage();
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.dgvForush = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.clmnForushNum1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnForushDate = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnForushNoeForm = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnForushSharh = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnForushTedad1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnForushMablagAghlam = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnForushMablagGhabelPardakht = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnForushMablagMande = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnForushTedadArticle = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.tpgDaryaft = new System.Windows.Forms.TabPage();
+            this.tableLayoutPanel8 = new System.Windows.Forms.TableLayoutPanel();
+            this.dgvDaryaft = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.clmnDaryaftNum1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDaryaftDateForm = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDaryaftNumChek = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDaryaftDateChek = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDaryaftMablag = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDaryaftDateVagozari = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDaryaftDateVosol = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDaryaftDateBargashti = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDaryaftSharh = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDaryaftBabat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDaryaftNameType = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.tpgReciveService = new System.Windows.Forms.TabPage();
+            this.dgvReciveService = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.clmnReciveServiceNum1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReciveServiceDate = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReciveServiceSerialKala = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReciveServiceNameKala = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReciveServiceDate1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReciveServiceDate2 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReciveServiceDate3 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReciveServiceDate4 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReciveServiceDate5 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReciveServiceDate6 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReciveServiceDate7 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReciveServiceDate8 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReciveServiceErorSharh = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReciveServiceStateSharh = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReciveServiceTozihat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReciveServiceNoeForm = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReciveServiceSharh1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReciveServiceSharh2 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReciveServiceSharh3 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnReciveServiceSharh4 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.tpgKharid = new System.Windows.Forms.TabPage();
+            this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
+            this.dgvKharid = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.clmnKharidNum1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnKharidDate = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnKharidNoeForm = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnKharidSharh = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnKharidTedad1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnKharidMablagAghlam = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnKharidMablagGhabelPardakht = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnKharidMablagMande = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnKharidTedadArticle = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.tpgPardakht = new System.Windows.Forms.TabPage();
+            this.tableLayoutPanel7 = new System.Windows.Forms.TableLayoutPanel();
+            this.dgvPardakht = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.clmnPardakhtNum1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPardakhtDateForm = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPardakhtNumChek = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPardakhtDateChek = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPardakhtMablag = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPardakhtDateVosol = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPardakhtDateBargashti = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPardakhtSharh = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPardakhtBabat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnPardakhtFormTypeName = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.tableLayoutPanel9 = new System.Windows.Forms.TableLayoutPanel();
+            this.txtCodeActuallyCustomer = new Contorols.Code();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.officialCallsCompaniesSelect1 = new Acc.Offical.OfficialCallsCompaniesSelect();
+            this.panelCynevo1 = new GeneralFRM.FennotroControl.PanelCynevo(this.components);
+            this.lblSalMali = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.cmbSalMali = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.ckAutoUpdateCode = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+
+            this.tlpKol.SuspendLayout();
+            this.tbcTotalCRM.SuspendLayout();
+            this.tpgData.SuspendLayout();
+            this.tableLayoutPanel16.SuspendLayout();
+            this.panelCynevo2.SuspendLayout();
+            this.groupBoxFennotro1.SuspendLayout();
+            this.tpgEvents.SuspendLayout();
+            this.tableLayoutPanel17.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvListEvent)).BeginInit();
+            this.tpgListCalls.SuspendLayout();
+            this.tableLayoutPanel6.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvListCalls)).BeginInit();
+            this.tpgNotes.SuspendLayout();
+            this.tableLayoutPanel18.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvListNotes)).BeginInit();
+            this.tpgSMS.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvArticleSMS)).BeginInit();
+            this.tpgEmail.SuspendLayout();
+            this.tableLayoutPanel10.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvListEmails)).BeginInit();
+            this.tpgAppointment.SuspendLayout();
+            this.tableLayoutPanel4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvListAppointment)).BeginInit();
+            this.tpgInternalLetters.SuspendLayout();
+            this.tableLayoutPanel3.SuspendLayout();
+            this.tableLayoutPanel5.SuspendLayout();
+            this.tableLayoutPanel11.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvListInternalLetters)).BeginInit();
+            this.tpgExternalLetters.SuspendLayout();
+            this.tableLayoutPanel12.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvListExternalLetters)).BeginInit();
+            this.tableLayoutPanel13.SuspendLayout();
+            this.tableLayoutPanel14.SuspendLayout();
+            this.tpgSefareshForush.SuspendLayout();
+            this.tableLayoutPanel15.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvSefareshForush)).BeginInit();
+            this.tpgForush.SuspendLayout();
+            this.tableLayoutPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvForush)).BeginInit();
+            this.tpgDaryaft.SuspendLayout();
+            this.tableLayoutPanel8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvDaryaft)).BeginInit();
+            this.tpgReciveService.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvReciveService)).BeginInit();
+            this.tpgKharid.SuspendLayout();
+            this.tableLayoutPanel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvKharid)).BeginInit();
+            this.tpgPardakht.SuspendLayout();
+            this.tableLayoutPanel7.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvPardakht)).BeginInit();
+            this.tableLayoutPanel9.SuspendLayout();
+            this.panelCynevo1.SuspendLayout();
+
+            this.SuspendLayout();
+            // 
+            // tlpKol
+            // 
+            this.tlpKol.ColumnCount = 1;
+            this.tlpKol.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tlpKol.Controls.Add(this.tbcTotalCRM, 0, 1);
+            this.tlpKol.Controls.Add(this.tableLayoutPanel9, 0, 0);
+            this.tlpKol.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tlpKol.Location = new System.Drawing.Point(0, 0);
+            this.tlpKol.Name = "tlpKol";
+            this.tlpKol.RowCount = 2;
+            this.tlpKol.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 8.333333F));
+            this.tlpKol.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 91.66666F));
+            this.tlpKol.Size = new System.Drawing.Size(918, 481);
+            this.tlpKol.TabIndex = 0;
+
+
+            this.tbcTotalCRM.Controls.Add(this.tpgData);
+            this.tbcTotalCRM.Controls.Add(this.tpgEvents);
+            this.tbcTotalCRM.Controls.Add(this.tpgListCalls);
+            this.tbcTotalCRM.Controls.Add(this.tpgNotes);
+            this.tbcTotalCRM.Controls.Add(this.tpgSMS);
+            this.tbcTotalCRM.Controls.Add(this.tpgEmail);
+            this.tbcTotalCRM.Controls.Add(this.tpgAppointment);
+            this.tbcTotalCRM.Controls.Add(this.tpgInternalLetters);
+            this.tbcTotalCRM.Controls.Add(this.tpgExternalLetters);
+            this.tbcTotalCRM.Controls.Add(this.tpgSefareshForush);
+            this.tbcTotalCRM.Controls.Add(this.tpgForush);
+            this.tbcTotalCRM.Controls.Add(this.tpgDaryaft);
+            this.tbcTotalCRM.Controls.Add(this.tpgReciveService);
+            this.tbcTotalCRM.Controls.Add(this.tpgKharid);
+            this.tbcTotalCRM.Controls.Add(this.tpgPardakht);
+            this.tbcTotalCRM.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tbcTotalCRM.Location = new System.Drawing.Point(3, 43);
+            this.tbcTotalCRM.Name = "tbcTotalCRM";
+            this.tbcTotalCRM.RightToLeftLayout = true;
+            this.tbcTotalCRM.SelectedIndex = 0;
+            this.tbcTotalCRM.Size = new System.Drawing.Size(912, 435);
+            this.tbcTotalCRM.TabIndex = 1;
+            // 
+            // tpgData
+            // 
+            this.tpgData.BackColor = System.Drawing.SystemColors.Control;
+            this.tpgData.Controls.Add(this.tableLayoutPanel16);
+            this.tpgData.Location = new System.Drawing.Point(4, 22);
+            this.tpgData.Name = "tpgData";
+            this.tpgData.Size = new System.Drawing.Size(904, 409);
+            this.tpgData.TabIndex = 13;
+            this.tpgData.Text = "اطلاعات مشتری";
+            // 
+            // tableLayoutPanel16
+            // 
+            this.tableLayoutPanel16.ColumnCount = 1;
+            this.tableLayoutPanel16.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel16.Controls.Add(this.panelCynevo2, 0, 2);
+            this.tableLayoutPanel16.Controls.Add(this.officialPotentialCustomerData1, 0, 1);
+            this.tableLayoutPanel16.Controls.Add(this.groupBoxFennotro1, 0, 0);
+            this.tableLayoutPanel16.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel16.Location = new System.Drawing.Point(0, 0);
+            this.tableLayoutPanel16.Name = "tableLayoutPanel16";
+            this.tableLayoutPanel16.RowCount = 3;
+            this.tableLayoutPanel16.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 46F));
+            this.tableLayoutPanel16.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel16.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 29F));
+            this.tableLayoutPanel16.Size = new System.Drawing.Size(904, 409);
+            this.tableLayoutPanel16.TabIndex = 0;
+            // 
+            // panelCynevo2
+            // 
+            this.panelCynevo2.Controls.Add(this.btnSelectSalMali);
+            this.panelCynevo2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelCynevo2.Location = new System.Drawing.Point(0, 380);
+            this.panelCynevo2.Margin = new System.Windows.Forms.Padding(0);
+            this.panelCynevo2.Name = "panelCynevo2";
+            this.panelCynevo2.Size = new System.Drawing.Size(904, 29);
+            this.panelCynevo2.TabIndex = 12;
+            // 
+            // btnSelectSalMali
+            // 
+            this.btnSelectSalMali.CheckRoleClick = true;
+            this.btnSelectSalMali.ForeColor = System.Drawing.Color.Navy;
+            this.btnSelectSalMali.KeyDownUp2Tab = false;
+            this.btnSelectSalMali.KeyLeftRight2DownUp = true;
+            this.btnSelectSalMali.Location = new System.Drawing.Point(737, 3);
+            this.btnSelectSalMali.Name = "btnSelectSalMali";
+            this.btnSelectSalMali.Size = new System.Drawing.Size(148, 23);
+            this.btnSelectSalMali.TabIndex = 2;
+            this.btnSelectSalMali.Text = "انتخاب دوره های مالی";
+            this.toolTip1.SetToolTip(this.btnSelectSalMali, "q");
+            this.btnSelectSalMali.UseVisualStyleBackColor = true;
+            this.btnSelectSalMali.Visible = false;
+            this.btnSelectSalMali.Click += new System.EventHandler(this.btnSelectSalMali_Click);
+            // 
+            // officialPotentialCustomerData1
+            // 
+            this.officialPotentialCustomerData1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.officialPotentialCustomerData1.Location = new System.Drawing.Point(3, 49);
+            this.officialPotentialCustomerData1.Name = "officialPotentialCustomerData1";
+            this.officialPotentialCustomerData1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.officialPotentialCustomerData1.Size = new System.Drawing.Size(898, 328);
+            this.officialPotentialCustomerData1.TabIndex = 1;
+            // 
+            // groupBoxFennotro1
+            // 
+            this.groupBoxFennotro1.Controls.Add(this.txtTimeCreatePotentialCustomer);
+            this.groupBoxFennotro1.Controls.Add(this.txtFK_tbl_OfficialPersonelCreator);
+            this.groupBoxFennotro1.Controls.Add(this.lblTimeCreatePotentialCustomer);
+            this.groupBoxFennotro1.Controls.Add(this.lblFK_tbl_OfficialPersonelCreator);
+            this.groupBoxFennotro1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBoxFennotro1.Location = new System.Drawing.Point(3, 3);
+            this.groupBoxFennotro1.Name = "groupBoxFennotro1";
+            this.groupBoxFennotro1.Size = new System.Drawing.Size(898, 40);
+            this.groupBoxFennotro1.TabIndex = 0;
+            this.groupBoxFennotro1.TabStop = false;
+            // 
+            // txtTimeCreatePotentialCustomer
+            // 
+            this.txtTimeCreatePotentialCustomer.AllowDrop = true;
+            this.txtTimeCreatePotentialCustomer.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtTimeCreatePotentialCustomer.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtTimeCreatePotentialCustomer.HistoryString = null;
+            this.txtTimeCreatePotentialCustomer.HistoryType = CL.General.HistoyType.NoSave;
+            this.txtTimeCreatePotentialCustomer.InsertVirgol = false;
+            this.txtTimeCreatePotentialCustomer.Location = new System.Drawing.Point(441, 14);
+            this.txtTimeCreatePotentialCustomer.MaxNumber = new decimal(new int[] {
+            1,
+            0,
+            0,
+            -2147483648});
+            this.txtTimeCreatePotentialCustomer.MomaiezNumber_Ashar = false;
+            this.txtTimeCreatePotentialCustomer.Name = "txtTimeCreatePotentialCustomer";
+            this.txtTimeCreatePotentialCustomer.ReadOnly = true;
+            this.txtTimeCreatePotentialCustomer.SaveFormOption = false;
+            this.txtTimeCreatePotentialCustomer.SaveOptionString = null;
+            this.txtTimeCreatePotentialCustomer.SelectAllOnEnter = true;
+            this.txtTimeCreatePotentialCustomer.Size = new System.Drawing.Size(144, 20);
+            this.txtTimeCreatePotentialCustomer.TabIndex = 11;
+            this.txtTimeCreatePotentialCustomer.TypeCode = CL.General.TypeCode.None;
+            // 
+            // txtFK_tbl_OfficialPersonelCreator
+            // 
+            this.txtFK_tbl_OfficialPersonelCreator.AllowDrop = true;
+            this.txtFK_tbl_OfficialPersonelCreator.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtFK_tbl_OfficialPersonelCreator.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtFK_tbl_OfficialPersonelCreator.HistoryString = null;
+            this.txtFK_tbl_OfficialPersonelCreator.HistoryType = CL.General.HistoyType.NoSave;
+            this.txtFK_tbl_OfficialPersonelCreator.InsertVirgol = false;
+            this.txtFK_tbl_OfficialPersonelCreator.Location = new System.Drawing.Point(661, 14);
+            this.txtFK_tbl_OfficialPersonelCreator.MaxNumber = new decimal(new int[] {
+            1,
+            0,
+            0,
+            -2147483648});
+            this.txtFK_tbl_OfficialPersonelCreator.MomaiezNumber_Ashar = false;
+            this.txtFK_tbl_OfficialPersonelCreator.Name = "txtFK_tbl_OfficialPersonelCreator";
+            this.txtFK_tbl_OfficialPersonelCreator.ReadOnly = true;
+            this.txtFK_tbl_OfficialPersonelCreator.SaveFormOption = false;
+            this.txtFK_tbl_OfficialPersonelCreator.SaveOptionString = null;
+            this.txtFK_tbl_OfficialPersonelCreator.SelectAllOnEnter = true;
+            this.txtFK_tbl_OfficialPersonelCreator.Size = new System.Drawing.Size(156, 20);
+            this.txtFK_tbl_OfficialPersonelCreator.TabIndex = 10;
+            this.txtFK_tbl_OfficialPersonelCreator.TypeCode = CL.General.TypeCode.None;
+            // 
+            // lblTimeCreatePotentialCustomer
+            // 
+            this.lblTimeCreatePotentialCustomer.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblTimeCreatePotentialCustomer.AutoSize = true;
+            this.lblTimeCreatePotentialCustomer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NON;
+            this.lblTimeCreatePotentialCustomer.ForeColor = System.Drawing.Color.Blue;
+            this.lblTimeCreatePotentialCustomer.Location = new System.Drawing.Point(591, 17);
+            this.lblTimeCreatePotentialCustomer.Name = "lblTimeCreatePotentialCustomer";
+            this.lblTimeCreatePotentialCustomer.NameField = "";
+            this.lblTimeCreatePotentialCustomer.Size = new System.Drawing.Size(64, 13);
+            this.lblTimeCreatePotentialCustomer.TabIndex = 7;
+            this.lblTimeCreatePotentialCustomer.Tag = "تاریخ ایجاد :";
+            this.lblTimeCreatePotentialCustomer.Text = "تاریخ ایجاد :";
+            // 
+            // lblFK_tbl_OfficialPersonelCreator
+            // 
+            this.lblFK_tbl_OfficialPersonelCreator.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblFK_tbl_OfficialPersonelCreator.AutoSize = true;
+            this.lblFK_tbl_OfficialPersonelCreator.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NON;
+            this.lblFK_tbl_OfficialPersonelCreator.ForeColor = System.Drawing.Color.Blue;
+            this.lblFK_tbl_OfficialPersonelCreator.Location = new System.Drawing.Point(823, 17);
+            this.lblFK_tbl_OfficialPersonelCreator.Name = "lblFK_tbl_OfficialPersonelCreator";
+            this.lblFK_tbl_OfficialPersonelCreator.NameField = "";
+            this.lblFK_tbl_OfficialPersonelCreator.Size = new System.Drawing.Size(65, 13);
+            this.lblFK_tbl_OfficialPersonelCreator.TabIndex = 9;
+            this.lblFK_tbl_OfficialPersonelCreator.Tag = "ایجاد کننده :";
+            this.lblFK_tbl_OfficialPersonelCreator.Text = "ایجاد کننده :";
+            // 
+            // tpgEvents
+            // 
+            this.tpgEvents.BackColor = System.Drawing.SystemColors.Control;
+            this.tpgEvents.Controls.Add(this.tableLayoutPanel17);
+            this.tpgEvents.Location = new System.Drawing.Point(4, 22);
+            this.tpgEvents.Name = "tpgEvents";
+            this.tpgEvents.Size = new System.Drawing.Size(904, 409);
+            this.tpgEvents.TabIndex = 14;
+            this.tpgEvents.Text = "فعالیت ها";
+            this.tpgEvents.Enter += new System.EventHandler(this.tpgEvents_Enter);
+            // 
+            // tableLayoutPanel17
+            // 
+            this.tableLayoutPanel17.ColumnCount = 1;
+            this.tableLayoutPanel17.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel17.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutPanel17.Controls.Add(this.dgvListEvent, 0, 0);
+            this.tableLayoutPanel17.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel17.Location = new System.Drawing.Point(0, 0);
+            this.tableLayoutPanel17.Name = "tableLayoutPanel17";
+            this.tableLayoutPanel17.RowCount = 2;
+            this.tableLayoutPanel17.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel17.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 40F));
+            this.tableLayoutPanel17.Size = new System.Drawing.Size(904, 409);
+            this.tableLayoutPanel17.TabIndex = 0;
+            // 
+            // dgvListEvent
+            // 
+            this.dgvListEvent.AllowUserToAddRows = false;
+            this.dgvListEvent.AllowUserToDeleteRows = false;
+            this.dgvListEvent.AllowUserToOrderColumns = true;
+            this.dgvListEvent.AllowUserToResizeRows = false;
+            dataGridViewCellStyle50.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle50.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle50.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            dataGridViewCellStyle50.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle50.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle50.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle50.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvListEvent.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle50;
+            this.dgvListEvent.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvListEvent.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.clmnEventCalls,
+            this.clmnEventNotes,
+            this.clmnEventLetters,
+            this.clmnEventAppointment,
+            this.clmnTimeStart,
+            this.gridViewTextBoxColumnFennotro5,
+            this.gridViewTextBoxColumnFennotro6,
+            this.clmnFilter1Event,
+            this.clmnFilter2Event,
+            this.gridViewTextBoxColumnFennotro7,
+            this.clmnDateEnd,
+            this.clmnRepeatDate,
+            this.clmnMizanTakhir,
+            this.clmnTieLastFollowing,
+            this.clmnFollower,
+            this.clmnCreator});
+            dataGridViewCellStyle56.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle56.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle56.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            dataGridViewCellStyle56.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle56.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle56.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle56.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgvListEvent.DefaultCellStyle = dataGridViewCellStyle56;
+            this.dgvListEvent.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvListEvent.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
+            this.dgvListEvent.FromName = "";
+            this.dgvListEvent.ImportExport = false;
+            this.dgvListEvent.IsAddRemoveColumn = true;
+            this.dgvListEvent.IsNotFilterRows = false;
+            this.dgvListEvent.Location = new System.Drawing.Point(3, 3);
+            this.dgvListEvent.Name = "dgvListEvent";
+            this.dgvListEvent.OnCellFormatingClearZeroNumber = true;
+            this.dgvListEvent.ReturnColumnFirst = null;
+            this.dgvListEvent.ColumnRadif = "";
+            this.dgvListEvent.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.OnFullRowSelect;
+            dataGridViewCellStyle51.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle51.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle51.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            dataGridViewCellStyle51.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle51.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle51.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle51.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvListEvent.RowHeadersDefaultCellStyle = dataGridViewCellStyle51;
+            this.dgvListEvent.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            this.dgvListEvent.RowTemplate.Height = 25;
+            this.dgvListEvent.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvListEvent.Size = new System.Drawing.Size(898, 363);
+            this.dgvListEvent.StandardTab = true;
+            this.dgvListEvent.TabIndex = 9;
+            this.dgvListEvent.TabStop = false;
+            this.dgvListEvent.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvListEvent_CellDoubleClick);
+            this.dgvListEvent.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgvListEvent_RowPostPaint);
+            // 
+            // clmnEventCalls
+            // 
+            dataGridViewCellStyle52.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle52.NullValue = "null";
+            this.clmnEventCalls.DefaultCellStyle = dataGridViewCellStyle52;
+            this.clmnEventCalls.HeaderText = "ت";
+            this.clmnEventCalls.Name = "clmnEventCalls";
+            this.clmnEventCalls.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.clmnEventCalls.Width = 20;
+            // 
+            // clmnEventNotes
+            // 
+            dataGridViewCellStyle53.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle53.NullValue = "null";
+            this.clmnEventNotes.DefaultCellStyle = dataGridViewCellStyle53;
+            this.clmnEventNotes.HeaderText = "ی";
+            this.clmnEventNotes.Name = "clmnEventNotes";
+            this.clmnEventNotes.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.clmnEventNotes.Width = 20;
+            // 
+            // clmnEventLetters
+            // 
+            dataGridViewCellStyle54.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle54.NullValue = "null";
+            this.clmnEventLetters.DefaultCellStyle = dataGridViewCellStyle54;
+            this.clmnEventLetters.HeaderText = "ن";
+            this.clmnEventLetters.Name = "clmnEventLetters";
+            this.clmnEventLetters.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.clmnEventLetters.Width = 20;
+            // 
+            // clmnEventAppointment
+            // 
+            dataGridViewCellStyle55.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle55.NullValue = "null";
+            this.clmnEventAppointment.DefaultCellStyle = dataGridViewCellStyle55;
+            this.clmnEventAppointment.HeaderText = "ق";
+            this.clmnEventAppointment.Name = "clmnEventAppointment";
+            this.clmnEventAppointment.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.clmnEventAppointment.Width = 20;
+            // 
+            // clmnTimeStart
+            // 
+            this.clmnTimeStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTimeStart.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0));
+            this.clmnTimeStart.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0));
+            this.clmnTimeStart.Filtering = true;
+            this.clmnTimeStart.FilterNumberAz = 0D;
+            this.clmnTimeStart.FilterNumberTa = 0D;
+            this.clmnTimeStart.FilterText = "";
+            this.clmnTimeStart.FormatColumnCynevo = "";
+            this.clmnTimeStart.HeaderText = "زمان شروع";
+            this.clmnTimeStart.HistoryString = null;
+            this.clmnTimeStart.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnTimeStart.IsRadifColumn = false;
+            this.clmnTimeStart.IsSizeColumnByUser = false;
+            this.clmnTimeStart.IsZeroSetValue = false;
+            this.clmnTimeStart.Name = "clmnTimeStart";
+            this.clmnTimeStart.NameField = "";
+            this.clmnTimeStart.NameFieldInSetupBool = null;
+            this.clmnTimeStart.NameFieldInSetupString = "";
+            this.clmnTimeStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            // 
+            // gridViewTextBoxColumnFennotro5
+            // 
+            this.gridViewTextBoxColumnFennotro5.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.gridViewTextBoxColumnFennotro5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnFennotro5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.gridViewTextBoxColumnFennotro5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.gridViewTextBoxColumnFennotro5.Filtering = true;
+            this.gridViewTextBoxColumnFennotro5.FilterNumberAz = 0D;
+            this.gridViewTextBoxColumnFennotro5.FilterNumberTa = 0D;
+            this.gridViewTextBoxColumnFennotro5.FilterText = "";
+            this.gridViewTextBoxColumnFennotro5.FormatColumnCynevo = "";
+            this.gridViewTextBoxColumnFennotro5.HeaderText = "موضوع";
+            this.gridViewTextBoxColumnFennotro5.HistoryString = null;
+            this.gridViewTextBoxColumnFennotro5.HistoryType = CL.General.HistoyType.NoSave;
+            this.gridViewTextBoxColumnFennotro5.IsRadifColumn = false;
+            this.gridViewTextBoxColumnFennotro5.IsSizeColumnByUser = false;
+            this.gridViewTextBoxColumnFennotro5.IsZeroSetValue = false;
+            this.gridViewTextBoxColumnFennotro5.MinimumWidth = 200;
+            this.gridViewTextBoxColumnFennotro5.Name = "gridViewTextBoxColumnFennotro5";
+            this.gridViewTextBoxColumnFennotro5.NameField = "";
+            this.gridViewTextBoxColumnFennotro5.NameFieldInSetupBool = null;
+            this.gridViewTextBoxColumnFennotro5.NameFieldInSetupString = "";
+            this.gridViewTextBoxColumnFennotro5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            // 
+            // gridViewTextBoxColumnFennotro6
+            // 
+            this.gridViewTextBoxColumnFennotro6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnFennotro6.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.gridViewTextBoxColumnFennotro6.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.gridViewTextBoxColumnFennotro6.Filtering = true;
+            this.gridViewTextBoxColumnFennotro6.FilterNumberAz = 0D;
+            this.gridViewTextBoxColumnFennotro6.FilterNumberTa = 0D;
+            this.gridViewTextBoxColumnFennotro6.FilterText = "";
+            this.gridViewTextBoxColumnFennotro6.FormatColumnCynevo = "";
+            this.gridViewTextBoxColumnFennotro6.HeaderText = "نام مشتری";
+            this.gridViewTextBoxColumnFennotro6.HistoryString = null;
+            this.gridViewTextBoxColumnFennotro6.HistoryType = CL.General.HistoyType.NoSave;
+            this.gridViewTextBoxColumnFennotro6.IsRadifColumn = false;
+            this.gridViewTextBoxColumnFennotro6.IsSizeColumnByUser = false;
+            this.gridViewTextBoxColumnFennotro6.IsZeroSetValue = false;
+            this.gridViewTextBoxColumnFennotro6.MinimumWidth = 200;
+            this.gridViewTextBoxColumnFennotro6.Name = "gridViewTextBoxColumnFennotro6";
+            this.gridViewTextBoxColumnFennotro6.NameField = "";
+            this.gridViewTextBoxColumnFennotro6.NameFieldInSetupBool = null;
+            this.gridViewTextBoxColumnFennotro6.NameFieldInSetupString = "";
+            this.gridViewTextBoxColumnFennotro6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            this.gridViewTextBoxColumnFennotro6.Width = 200;
+            // 
+            // clmnFilter1Event
+            // 
+            this.clmnFilter1Event.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnFilter1Event.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnFilter1Event.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnFilter1Event.Filtering = true;
+            this.clmnFilter1Event.FilterNumberAz = 0D;
+            this.clmnFilter1Event.FilterNumberTa = 0D;
+            this.clmnFilter1Event.FilterText = "";
+            this.clmnFilter1Event.FormatColumnCynevo = "";
+            this.clmnFilter1Event.HeaderText = "نوع فعالیت";
+            this.clmnFilter1Event.HistoryString = null;
+            this.clmnFilter1Event.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnFilter1Event.IsRadifColumn = false;
+            this.clmnFilter1Event.IsSizeColumnByUser = false;
+            this.clmnFilter1Event.IsZeroSetValue = false;
+            this.clmnFilter1Event.Name = "clmnFilter1Event";
+            this.clmnFilter1Event.NameField = "";
+            this.clmnFilter1Event.NameFieldInSetupBool = null;
+            this.clmnFilter1Event.NameFieldInSetupString = "";
+            this.clmnFilter1Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            // 
+            // clmnFilter2Event
+            // 
+            this.clmnFilter2Event.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnFilter2Event.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnFilter2Event.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnFilter2Event.Filtering = true;
+            this.clmnFilter2Event.FilterNumberAz = 0D;
+            this.clmnFilter2Event.FilterNumberTa = 0D;
+            this.clmnFilter2Event.FilterText = "";
+            this.clmnFilter2Event.FormatColumnCynevo = "";
+            this.clmnFilter2Event.HeaderText = "وضعیت";
+            this.clmnFilter2Event.HistoryString = null;
+            this.clmnFilter2Event.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnFilter2Event.IsRadifColumn = false;
+            this.clmnFilter2Event.IsSizeColumnByUser = false;
+            this.clmnFilter2Event.IsZeroSetValue = false;
+            this.clmnFilter2Event.Name = "clmnFilter2Event";
+            this.clmnFilter2Event.NameField = "";
+            this.clmnFilter2Event.NameFieldInSetupBool = null;
+            this.clmnFilter2Event.NameFieldInSetupString = "";
+            this.clmnFilter2Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            // 
+            // gridViewTextBoxColumnFennotro7
+            // 
+            this.gridViewTextBoxColumnFennotro7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnFennotro7.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.gridViewTextBoxColumnFennotro7.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.gridViewTextBoxColumnFennotro7.Filtering = true;
+            this.gridViewTextBoxColumnFennotro7.FilterNumberAz = 0D;
+            this.gridViewTextBoxColumnFennotro7.FilterNumberTa = 0D;
+            this.gridViewTextBoxColumnFennotro7.FilterText = "";
+            this.gridViewTextBoxColumnFennotro7.FormatColumnCynevo = "";
+            this.gridViewTextBoxColumnFennotro7.HeaderText = "زمان ایجاد";
+            this.gridViewTextBoxColumnFennotro7.HistoryString = null;
+            this.gridViewTextBoxColumnFennotro7.HistoryType = CL.General.HistoyType.NoSave;
+            this.gridViewTextBoxColumnFennotro7.IsRadifColumn = false;
+            this.gridViewTextBoxColumnFennotro7.IsSizeColumnByUser = false;
+            this.gridViewTextBoxColumnFennotro7.IsZeroSetValue = false;
+            this.gridViewTextBoxColumnFennotro7.Name = "gridViewTextBoxColumnFennotro7";
+            this.gridViewTextBoxColumnFennotro7.NameField = "";
+            this.gridViewTextBoxColumnFennotro7.NameFieldInSetupBool = null;
+            this.gridViewTextBoxColumnFennotro7.NameFieldInSetupString = "";
+            this.gridViewTextBoxColumnFennotro7.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            // 
+            // clmnDateEnd
+            // 
+            this.clmnDateEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnDateEnd.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnDateEnd.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnDateEnd.Filtering = true;
+            this.clmnDateEnd.FilterNumberAz = 0D;
+            this.clmnDateEnd.FilterNumberTa = 0D;
+            this.clmnDateEnd.FilterText = "";
+            this.clmnDateEnd.FormatColumnCynevo = "";
+            this.clmnDateEnd.HeaderText = "زمان اتمام";
+            this.clmnDateEnd.HistoryString = null;
+            this.clmnDateEnd.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnDateEnd.IsRadifColumn = false;
+            this.clmnDateEnd.IsSizeColumnByUser = false;
+            this.clmnDateEnd.IsZeroSetValue = false;
+            this.clmnDateEnd.Name = "clmnDateEnd";
+            this.clmnDateEnd.NameField = "";
+            this.clmnDateEnd.NameFieldInSetupBool = null;
+            this.clmnDateEnd.NameFieldInSetupString = "";
+            this.clmnDateEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            // 
+            // clmnRepeatDate
+            // 
+            this.clmnRepeatDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnRepeatDate.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnRepeatDate.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnRepeatDate.Filtering = true;
+            this.clmnRepeatDate.FilterNumberAz = 0D;
+            this.clmnRepeatDate.FilterNumberTa = 0D;
+            this.clmnRepeatDate.FilterText = "";
+            this.clmnRepeatDate.FormatColumnCynevo = "";
+            this.clmnRepeatDate.HeaderText = "مهلت پایان";
+            this.clmnRepeatDate.HistoryString = null;
+            this.clmnRepeatDate.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnRepeatDate.IsRadifColumn = false;
+            this.clmnRepeatDate.IsSizeColumnByUser = false;
+            this.clmnRepeatDate.IsZeroSetValue = false;
+            this.clmnRepeatDate.Name = "clmnRepeatDate";
+            this.clmnRepeatDate.NameField = "";
+            this.clmnRepeatDate.NameFieldInSetupBool = null;
+            this.clmnRepeatDate.NameFieldInSetupString = "";
+            this.clmnRepeatDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            // 
+            // clmnMizanTakhir
+            // 
+            this.clmnMizanTakhir.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMizanTakhir.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnMizanTakhir.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnMizanTakhir.Filtering = true;
+            this.clmnMizanTakhir.FilterNumberAz = 0D;
+            this.clmnMizanTakhir.FilterNumberTa = 0D;
+            this.clmnMizanTakhir.FilterText = "";
+            this.clmnMizanTakhir.FormatColumnCynevo = "";
+            this.clmnMizanTakhir.HeaderText = "میزان تاخیر";
+            this.clmnMizanTakhir.HistoryString = null;
+            this.clmnMizanTakhir.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnMizanTakhir.IsRadifColumn = false;
+            this.clmnMizanTakhir.IsSizeColumnByUser = false;
+            this.clmnMizanTakhir.IsZeroSetValue = false;
+            this.clmnMizanTakhir.Name = "clmnMizanTakhir";
+            this.clmnMizanTakhir.NameField = "";
+            this.clmnMizanTakhir.NameFieldInSetupBool = null;
+            this.clmnMizanTakhir.NameFieldInSetupString = "";
+            this.clmnMizanTakhir.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            // 
+            // clmnTieLastFollowing
+            // 
+            this.clmnTieLastFollowing.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTieLastFollowing.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnTieLastFollowing.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnTieLastFollowing.Filtering = true;
+            this.clmnTieLastFollowing.FilterNumberAz = 0D;
+            this.clmnTieLastFollowing.FilterNumberTa = 0D;
+            this.clmnTieLastFollowing.FilterText = "";
+            this.clmnTieLastFollowing.FormatColumnCynevo = "";
+            this.clmnTieLastFollowing.HeaderText = "زمان آخرین پیگیری";
+            this.clmnTieLastFollowing.HistoryString = null;
+            this.clmnTieLastFollowing.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnTieLastFollowing.IsRadifColumn = false;
+            this.clmnTieLastFollowing.IsSizeColumnByUser = false;
+            this.clmnTieLastFollowing.IsZeroSetValue = false;
+            this.clmnTieLastFollowing.Name = "clmnTieLastFollowing";
+            this.clmnTieLastFollowing.NameField = "";
+            this.clmnTieLastFollowing.NameFieldInSetupBool = null;
+            this.clmnTieLastFollowing.NameFieldInSetupString = "";
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+        }
+    }
+}

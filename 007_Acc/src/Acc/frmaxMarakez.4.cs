@@ -1,0 +1,33 @@
+using System.Windows.Forms;
+using CL.EntityClasses;
+using CL.LogicalClasses;
+using DALC.Sepidar;
+using BLL;
+using CL.General;
+using cynevo.DataSet;
+using DALC;
+using GeneralFRM.Forms;
+using GeneralFRM.AminControl;
+using cynevo.controls.cynevoControl;
+using cynevo.code;
+using DALC.Warehouse;
+using cynevo.CacheApp;
+using cynevo.resources.Resource;
+
+
+namespace Acc
+{
+    public partial class frmaxMarakez : FormAmin
+    {
+        /// <summary>
+        /// InitializeComponent creates the designer controls, so it must run before any handler
+        /// reads txtCodeMarkaz or other fields.
+        /// </summary>
+        public frmaxMarakez()
+        {
+            InitializeComponent();
+        }
+        
+
+    }
+}

@@ -1,0 +1,219 @@
+using System;
+using System.Windows.Forms;
+
+using cynevo.controls.cynevoControl;
+
+
+
+
+namespace alleLor
+{
+    public partial class frmCashPardakhtGoruhiForm : GeneralFRM.AminControl.FormAmin
+    {
+        /// <summary>
+        /// Starts as None, matching the 30/70 split the designer gives rows 2 and 4.
+        /// </summary>
+        cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode _CurrentCashDaryaftPardakhtFullScreenMode = cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.None;
+
+        public frmCashPardakhtGoruhiForm()
+        {
+            // Both loaders below reach into child controls, so they must run after
+            // InitializeComponent.
+            this.InitializeComponent();
+
+
+            this.LoadBaseCashType();
+            this.LoadStateFilter1();
+        
+        
+        }
+
+
+
+        private void LoadStateFilter1()
+        {
+            string StateFilter1Code = cynevo.renvivex.Cash.New.DaryaftPardakht.SetCheckStateFilter1Code();
+            // Both sections get the same filter code.
+            this.cashPardakhtCheq1.SetCheckStateFilter1Code(StateFilter1Code);
+            this.cashPardakhtPos1.SetCheckStateFilter1Code(StateFilter1Code);            
+        }
+
+
+
+        private void LoadBaseCashType()
+        {
+            BLL.axCashTypeComponent axCashTypeComponent1 = new BLL.axCashTypeComponent();
+            CL.EntityClasses.axCashType axCashType1 = new CL.EntityClasses.axCashType();
+            // LoadPardakhtBaseType fills axCashType1, and only then is it handed to the header.
+            axCashTypeComponent1.LoadPardakhtBaseType(axCashType1);
+            this.cashDaryaftPardakhtHead1.FetchBaseCashTypeSetting(axCashType1);
+        }
+
+
+
+
+
+
+        #region Event
+        
+        private void frmCashPardakhtForm_KeyDown(object sender, KeyEventArgs e)
+        {
+            // KeyPreview is on, so these keys reach the form before the focused control. The
+            // handlers get a null sender, so they must not read it.
+            if (KeyDownManage.F2Key(e)) { this.btnOk_Click(null, null); }
+            else if (KeyDownManage.F9Key(e)) { this.btnPrintForm_Click(null, null); }
+            else if (KeyDownManage.F3Key(e))
+            {
+            }
+        }
+
+        private void btnOk_Click(object sender, EventArgs e) { }
+
+        private void btnEsc_Click(object sender, EventArgs e) { Close(); }
+
+        private void btnPrintForm_Click(object sender, EventArgs e) { }
+
+
+
+
+        private void lblSumICon_DoubleClick(object sender, EventArgs e)
+        {
+            GeneralFRM.AminControl.LabelAmin lblAmin = sender as GeneralFRM.AminControl.LabelAmin;
+            // The switch goes by the control's Name, so renaming a header label in the designer
+            // silently sends it to the default branch.
+            switch (lblAmin.Name)
+            {
+                case "lblSumCheqIcon":
+                    // Double-clicking the header of the section already enlarged goes back to the
+                    // normal layout.
+                    if (this._CurrentCashDaryaftPardakhtFullScreenMode == cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.Cheq)
+                        this.FetchFullScreenMode(cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.None);
+                    else
+                        this.FetchFullScreenMode(cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.Cheq);
+                    break;
+                case "lblSumKhargCheqIcon":
+                    // FetchFullScreenMode handles only Cheq and Pos, so this mode, like Naghd,
+                    // gets the normal layout.
+                    if (this._CurrentCashDaryaftPardakhtFullScreenMode == cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.KhargCheq)
+                        this.FetchFullScreenMode(cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.None);
+                    else
+                        this.FetchFullScreenMode(cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.KhargCheq);
+                    break;
+                case "lblSumPosIcon":
+                    if (this._CurrentCashDaryaftPardakhtFullScreenMode == cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.Pos)
+                        this.FetchFullScreenMode(cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.None);
+                    else
+                        this.FetchFullScreenMode(cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.Pos);
+                    break;
+                case "lblSumVaghNaghdIcon":
+                    if (this._CurrentCashDaryaftPardakhtFullScreenMode == cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.Naghd)
+                        this.FetchFullScreenMode(cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.None);
+                    else
+                        this.FetchFullScreenMode(cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.Naghd);
+                    break;
+                default:
+                    this.FetchFullScreenMode(cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.None);
+                    break;
+            }
+
+        }
+
+        private void FetchFullScreenMode(cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode cashDaryaftPardakhtFullScreenMode)
+        {
+            // Row 2 holds the cheque section and row 4 the cash section. Both are Percent rows, so
+            // they split the free height in proportion to their values.
+            switch (cashDaryaftPardakhtFullScreenMode)
+            {
+                case cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.Cheq:
+
+                    // The mode is stored before Focus below, so the Enter handler finds it already
+                    // set and does not lay the rows out again.
+                    this._CurrentCashDaryaftPardakhtFullScreenMode = cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.Cheq;
+
+
+                    // 100 and 2 give about 98% and 2% of the free height.
+                    this.tableLayoutPanel1.RowStyles[2].Height = 100;
+                    this.tableLayoutPanel1.RowStyles[4].Height = 2;
+                    // The border marks the header of the section that was shrunk.
+                    this.panelSumPos.BorderStyle = BorderStyle.FixedSingle;
+                    this.panelSumCheq.BorderStyle = BorderStyle.None;
+
+
+                    this.cashPardakhtCheq1.Focus();
+                    break;
+
+                case cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.Pos:
+
+                    this._CurrentCashDaryaftPardakhtFullScreenMode = cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.Pos;
+
+
+                    this.tableLayoutPanel1.RowStyles[2].Height = 2;
+                    this.tableLayoutPanel1.RowStyles[4].Height = 100;
+                    this.panelSumCheq.BorderStyle = BorderStyle.FixedSingle;
+                    this.panelSumPos.BorderStyle = BorderStyle.None;
+
+                    this.cashPardakhtPos1.Focus();
+                    break;
+
+                default:
+
+                    this._CurrentCashDaryaftPardakhtFullScreenMode = cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.None;
+
+
+                    // These match the designer's 30/70 split.
+                    this.tableLayoutPanel1.RowStyles[2].Height = 30;
+                    this.tableLayoutPanel1.RowStyles[4].Height = 70;
+                    this.panelSumCheq.BorderStyle = BorderStyle.None;
+                    this.panelSumPos.BorderStyle = BorderStyle.None;
+                    break;
+            }
+        }
+
+        private void cashPardakhtCheq1_Enter(object sender, EventArgs e)
+        {
+            // A section is enlarged on entry only while the other one is enlarged. In None mode,
+            // entering keeps the normal layout.
+            if (this._CurrentCashDaryaftPardakhtFullScreenMode != cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.Cheq && this._CurrentCashDaryaftPardakhtFullScreenMode != cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.None)
+            {
+                this.FetchFullScreenMode(cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.Cheq);
+            }
+
+        }
+
+        private void cashPardakhtPos1_Enter(object sender, EventArgs e)
+        {
+            if (this._CurrentCashDaryaftPardakhtFullScreenMode != cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.Pos && this._CurrentCashDaryaftPardakhtFullScreenMode != cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.None)
+            {
+                this.FetchFullScreenMode(cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.Pos);
+            }
+
+        }
+
+        private void panels_DoubleClick(object sender, EventArgs e)
+        {
+            // Double-clicking the header panel acts like double-clicking its icon label, so both
+            // follow the same toggle.
+            switch ((sender as GeneralFRM.AminControl.PanelCynevo).Name)
+            {
+                case "panelSumCheq":
+                    this.lblSumICon_DoubleClick(this.lblSumCheqIcon, e);
+                    break;
+                case "panelSumPos":
+                    this.lblSumICon_DoubleClick(this.lblSumPosIcon, e);
+                    break;
+                default:
+                    this.FetchFullScreenMode(cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode.None);
+                    break;
+            }
+
+        }
+        #endregion
+
+
+
+
+
+
+
+    }
+}

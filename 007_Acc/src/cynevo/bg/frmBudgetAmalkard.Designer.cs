@@ -1,0 +1,483 @@
+namespace cynevo.bg
+{
+    partial class frmBudgetAmalkard
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmBudgetAmalkard));
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.parentCodeAllView2 = new Acc.ControlForm.ParentCodeAllView();
+            this.groupBox2 = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.GridView = new GeneralFRM.AminControl.GridViewAmin();
+            this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.btnExit = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
+            this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnCodeHesab = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnName = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnAmountProposal = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnAmountApproved = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnKasri = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnKasrDarsad = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnEzafi = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnEzafeDarsad = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.GridView)).BeginInit();
+            this.tblpListAsnad.SuspendLayout();
+            this.tableLayoutPanel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // parentCodeAllView2
+            // 
+            this.parentCodeAllView2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.parentCodeAllView2.IsColumnNoeHesab = true;
+            this.parentCodeAllView2.IsShowPicKala = false;
+            this.parentCodeAllView2.Location = new System.Drawing.Point(609, 3);
+            this.parentCodeAllView2.Name = "parentCodeAllView2";
+            this.parentCodeAllView2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.tblpListAsnad.SetRowSpan(this.parentCodeAllView2, 2);
+            this.parentCodeAllView2.Size = new System.Drawing.Size(449, 104);
+            this.parentCodeAllView2.TabIndex = 0;
+            this.parentCodeAllView2.TabStop = false;
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.groupBox2.Controls.Add(this.GridView);
+            this.groupBox2.Location = new System.Drawing.Point(5, 12);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(1051, 368);
+            this.groupBox2.TabIndex = 1;
+            this.groupBox2.TabStop = false;
+            // 
+            // GridView
+            // 
+            this.GridView.AllowUserToAddRows = false;
+            this.GridView.AllowUserToDeleteRows = false;
+            this.GridView.AllowUserToResizeRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.Gainsboro;
+            this.GridView.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.GridView.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.GridView.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.GridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.GridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.clmnRadif,
+            this.clmnCodeHesab,
+            this.clmnName,
+            this.clmnAmountProposal,
+            this.clmnAmountApproved,
+            this.clmnKasri,
+            this.clmnKasrDarsad,
+            this.clmnEzafi,
+            this.clmnEzafeDarsad});
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.GridView.DefaultCellStyle = dataGridViewCellStyle3;
+            this.GridView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.GridView.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
+            this.GridView.FromName = "";
+            this.GridView.ImportExport = false;
+            this.GridView.IsAddRemoveColumn = false;
+            this.GridView.IsNotFilterRows = false;
+            this.GridView.Location = new System.Drawing.Point(3, 16);
+            this.GridView.Name = "GridView";
+            this.GridView.OnCellFormatingClearZeroNumber = false;
+            this.GridView.ReturnColumnFirst = null;
+            this.GridView.ColumnRadif = "clmnRadif";
+            this.GridView.ReturnSearchTypeColumn = default(GeneralFRM.AminControl.SearchTypeColumn);
+            this.GridView.RowHeadersWidth = 50;
+            this.GridView.RowTemplate.Height = 28;
+            this.GridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.GridView.Size = new System.Drawing.Size(1045, 349);
+            this.GridView.StandardTab = true;
+            this.GridView.TabIndex = 0;
+            this.GridView.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridView_RowEnter);
+            // 
+            // tblpListAsnad
+            // 
+            this.tblpListAsnad.ColumnCount = 3;
+            this.tblpListAsnad.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 42.97832F));
+            this.tblpListAsnad.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25.25919F));
+            this.tblpListAsnad.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 31.85674F));
+            this.tblpListAsnad.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblpListAsnad.Controls.Add(this.parentCodeAllView2, 0, 0);
+            this.tblpListAsnad.Controls.Add(this.tableLayoutPanel1, 2, 0);
+            this.tblpListAsnad.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.tblpListAsnad.Location = new System.Drawing.Point(0, 384);
+            this.tblpListAsnad.Name = "tblpListAsnad";
+            this.tblpListAsnad.RowCount = 2;
+            this.tblpListAsnad.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 57.14286F));
+            this.tblpListAsnad.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 42.85714F));
+            this.tblpListAsnad.Size = new System.Drawing.Size(1061, 110);
+            this.tblpListAsnad.TabIndex = 2;
+            // 
+            // tableLayoutPanel1
+            // 
+            this.tableLayoutPanel1.ColumnCount = 2;
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel1.Controls.Add(this.btnExit, 1, 1);
+            this.tableLayoutPanel1.Controls.Add(this.btnPrint, 0, 1);
+            this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel1.Location = new System.Drawing.Point(3, 3);
+            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+            this.tableLayoutPanel1.RowCount = 2;
+            this.tblpListAsnad.SetRowSpan(this.tableLayoutPanel1, 2);
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 56.73077F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 43.26923F));
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(333, 104);
+            this.tableLayoutPanel1.TabIndex = 8;
+            // 
+            // btnExit
+            // 
+            this.btnExit.CheckRoleClick = true;
+            this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btnExit.KeyDownUp2Tab = false;
+            this.btnExit.KeyLeftRight2DownUp = true;
+            this.btnExit.Location = new System.Drawing.Point(10, 69);
+            this.btnExit.Margin = new System.Windows.Forms.Padding(10);
+            this.btnExit.Name = "btnExit";
+            this.btnExit.Size = new System.Drawing.Size(147, 25);
+            this.btnExit.TabIndex = 6;
+            this.btnExit.TabStop = false;
+            this.btnExit.Text = "صرفنظر  ESC";
+            this.btnExit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnExit.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnExit.UseVisualStyleBackColor = true;
+            this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
+            // 
+            // btnPrint
+            // 
+            this.btnPrint.CheckRoleClick = true;
+            this.btnPrint.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btnPrint.KeyDownUp2Tab = false;
+            this.btnPrint.KeyLeftRight2DownUp = true;
+            this.btnPrint.Location = new System.Drawing.Point(177, 69);
+            this.btnPrint.Margin = new System.Windows.Forms.Padding(10);
+            this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Size = new System.Drawing.Size(146, 25);
+            this.btnPrint.TabIndex = 5;
+            this.btnPrint.TabStop = false;
+            this.btnPrint.Text = "چاپ  F9";
+            this.btnPrint.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnPrint.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnPrint.UseVisualStyleBackColor = true;
+            this.btnPrint.Visible = false;
+            // 
+            // clmnRadif
+            // 
+            this.clmnRadif.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnRadif.Filtering = true;
+            this.clmnRadif.FilterNumberAz = 0D;
+            this.clmnRadif.FilterNumberTa = 0D;
+            this.clmnRadif.FilterText = "";
+            this.clmnRadif.FormatColumnCynevo = "";
+            this.clmnRadif.HeaderText = "ردیف";
+            this.clmnRadif.HistoryString = null;
+            this.clmnRadif.HistoryType = default(CL.General.HistoyType);
+            this.clmnRadif.IsRadifColumn = false;
+            this.clmnRadif.IsSizeColumnByUser = false;
+            this.clmnRadif.IsZeroSetValue = false;
+            this.clmnRadif.Name = "clmnRadif";
+            this.clmnRadif.NameField = "";
+            this.clmnRadif.NameFieldInSetupBool = null;
+            this.clmnRadif.NameFieldInSetupString = "";
+            this.clmnRadif.ReadOnly = true;
+            this.clmnRadif.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnRadif.Width = 50;
+            // 
+            // clmnCodeHesab
+            // 
+            this.clmnCodeHesab.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.clmnCodeHesab.DefaultCellStyle = dataGridViewCellStyle4;
+            this.clmnCodeHesab.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnCodeHesab.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnCodeHesab.Filtering = true;
+            this.clmnCodeHesab.FilterNumberAz = 0D;
+            this.clmnCodeHesab.FilterNumberTa = 0D;
+            this.clmnCodeHesab.FilterText = "";
+            this.clmnCodeHesab.FormatColumnCynevo = "";
+            this.clmnCodeHesab.HeaderText = "کد جزء";
+            this.clmnCodeHesab.HistoryString = null;
+            this.clmnCodeHesab.HistoryType = default(CL.General.HistoyType);
+            this.clmnCodeHesab.IsRadifColumn = false;
+            this.clmnCodeHesab.IsSizeColumnByUser = false;
+            this.clmnCodeHesab.IsZeroSetValue = false;
+            this.clmnCodeHesab.Name = "clmnCodeHesab";
+            this.clmnCodeHesab.NameField = "";
+            this.clmnCodeHesab.NameFieldInSetupBool = null;
+            this.clmnCodeHesab.NameFieldInSetupString = "";
+            this.clmnCodeHesab.ReadOnly = true;
+            this.clmnCodeHesab.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            // 
+            // clmnName
+            // 
+            this.clmnName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.clmnName.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnName.Filtering = true;
+            this.clmnName.FilterNumberAz = 0D;
+            this.clmnName.FilterNumberTa = 0D;
+            this.clmnName.FilterText = "";
+            this.clmnName.FormatColumnCynevo = "";
+            this.clmnName.HeaderText = "نام جزء";
+            this.clmnName.HistoryString = null;
+            this.clmnName.HistoryType = default(CL.General.HistoyType);
+            this.clmnName.IsRadifColumn = false;
+            this.clmnName.IsSizeColumnByUser = false;
+            this.clmnName.IsZeroSetValue = false;
+            this.clmnName.Name = "clmnName";
+            this.clmnName.NameField = "";
+            this.clmnName.NameFieldInSetupBool = null;
+            this.clmnName.NameFieldInSetupString = "";
+            this.clmnName.ReadOnly = true;
+            this.clmnName.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            // 
+            // clmnAmountProposal
+            // 
+            this.clmnAmountProposal.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnAmountProposal.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnAmountProposal.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnAmountProposal.Filtering = true;
+            this.clmnAmountProposal.FilterNumberAz = 0D;
+            this.clmnAmountProposal.FilterNumberTa = 0D;
+            this.clmnAmountProposal.FilterText = "";
+            this.clmnAmountProposal.FormatColumnCynevo = "";
+            this.clmnAmountProposal.HeaderText = "مصوب/اصلاحیه";
+            this.clmnAmountProposal.HistoryString = null;
+            this.clmnAmountProposal.HistoryType = default(CL.General.HistoyType);
+            this.clmnAmountProposal.IsRadifColumn = false;
+            this.clmnAmountProposal.IsSizeColumnByUser = false;
+            this.clmnAmountProposal.IsZeroSetValue = false;
+            this.clmnAmountProposal.Name = "clmnAmountProposal";
+            this.clmnAmountProposal.NameField = "";
+            this.clmnAmountProposal.NameFieldInSetupBool = null;
+            this.clmnAmountProposal.NameFieldInSetupString = "";
+            this.clmnAmountProposal.ReadOnly = true;
+            this.clmnAmountProposal.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            // 
+            // clmnAmountApproved
+            // 
+            this.clmnAmountApproved.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnAmountApproved.DividerWidth = 5;
+            this.clmnAmountApproved.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnAmountApproved.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnAmountApproved.Filtering = true;
+            this.clmnAmountApproved.FilterNumberAz = 0D;
+            this.clmnAmountApproved.FilterNumberTa = 0D;
+            this.clmnAmountApproved.FilterText = "";
+            this.clmnAmountApproved.FormatColumnCynevo = "";
+            this.clmnAmountApproved.HeaderText = "عملکرد";
+            this.clmnAmountApproved.HistoryString = null;
+            this.clmnAmountApproved.HistoryType = default(CL.General.HistoyType);
+            this.clmnAmountApproved.IsRadifColumn = false;
+            this.clmnAmountApproved.IsSizeColumnByUser = false;
+            this.clmnAmountApproved.IsZeroSetValue = false;
+            this.clmnAmountApproved.Name = "clmnAmountApproved";
+            this.clmnAmountApproved.NameField = "";
+            this.clmnAmountApproved.NameFieldInSetupBool = null;
+            this.clmnAmountApproved.NameFieldInSetupString = "";
+            this.clmnAmountApproved.ReadOnly = true;
+            this.clmnAmountApproved.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            // 
+            // clmnKasri
+            // 
+            this.clmnKasri.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnKasri.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnKasri.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnKasri.Filtering = true;
+            this.clmnKasri.FilterNumberAz = 0D;
+            this.clmnKasri.FilterNumberTa = 0D;
+            this.clmnKasri.FilterText = "";
+            this.clmnKasri.FormatColumnCynevo = "";
+            this.clmnKasri.HeaderText = "کسری هزینه";
+            this.clmnKasri.HistoryString = null;
+            this.clmnKasri.HistoryType = default(CL.General.HistoyType);
+            this.clmnKasri.IsRadifColumn = false;
+            this.clmnKasri.IsSizeColumnByUser = false;
+            this.clmnKasri.IsZeroSetValue = false;
+            this.clmnKasri.Name = "clmnKasri";
+            this.clmnKasri.NameField = "";
+            this.clmnKasri.NameFieldInSetupBool = null;
+            this.clmnKasri.NameFieldInSetupString = "";
+            this.clmnKasri.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            // 
+            // clmnKasrDarsad
+            // 
+            this.clmnKasrDarsad.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnKasrDarsad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnKasrDarsad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnKasrDarsad.Filtering = true;
+            this.clmnKasrDarsad.FilterNumberAz = 0D;
+            this.clmnKasrDarsad.FilterNumberTa = 0D;
+            this.clmnKasrDarsad.FilterText = "";
+            this.clmnKasrDarsad.FormatColumnCynevo = "";
+            this.clmnKasrDarsad.HeaderText = "%";
+            this.clmnKasrDarsad.HistoryString = null;
+            this.clmnKasrDarsad.HistoryType = default(CL.General.HistoyType);
+            this.clmnKasrDarsad.IsRadifColumn = false;
+            this.clmnKasrDarsad.IsSizeColumnByUser = false;
+            this.clmnKasrDarsad.IsZeroSetValue = false;
+            this.clmnKasrDarsad.Name = "clmnKasrDarsad";
+            this.clmnKasrDarsad.NameField = "";
+            this.clmnKasrDarsad.NameFieldInSetupBool = null;
+            this.clmnKasrDarsad.NameFieldInSetupString = "";
+            this.clmnKasrDarsad.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnKasrDarsad.ToolTipText = "درصد کسری هزینه";
+            this.clmnKasrDarsad.Width = 35;
+            // 
+            // clmnEzafi
+            // 
+            this.clmnEzafi.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnEzafi.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnEzafi.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnEzafi.Filtering = true;
+            this.clmnEzafi.FilterNumberAz = 0D;
+            this.clmnEzafi.FilterNumberTa = 0D;
+            this.clmnEzafi.FilterText = "";
+            this.clmnEzafi.FormatColumnCynevo = "";
+            this.clmnEzafi.HeaderText = "اضافی هزینه کرد";
+            this.clmnEzafi.HistoryString = null;
+            this.clmnEzafi.HistoryType = default(CL.General.HistoyType);
+            this.clmnEzafi.IsRadifColumn = false;
+            this.clmnEzafi.IsSizeColumnByUser = false;
+            this.clmnEzafi.IsZeroSetValue = false;
+            this.clmnEzafi.Name = "clmnEzafi";
+            this.clmnEzafi.NameField = "";
+            this.clmnEzafi.NameFieldInSetupBool = null;
+            this.clmnEzafi.NameFieldInSetupString = "";
+            this.clmnEzafi.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            // 
+            // clmnEzafeDarsad
+            // 
+            this.clmnEzafeDarsad.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnEzafeDarsad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnEzafeDarsad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnEzafeDarsad.Filtering = true;
+            this.clmnEzafeDarsad.FilterNumberAz = 0D;
+            this.clmnEzafeDarsad.FilterNumberTa = 0D;
+            this.clmnEzafeDarsad.FilterText = "";
+            this.clmnEzafeDarsad.FormatColumnCynevo = "";
+            this.clmnEzafeDarsad.HeaderText = "%";
+            this.clmnEzafeDarsad.HistoryString = null;
+            this.clmnEzafeDarsad.HistoryType = default(CL.General.HistoyType);
+            this.clmnEzafeDarsad.IsRadifColumn = false;
+            this.clmnEzafeDarsad.IsSizeColumnByUser = false;
+            this.clmnEzafeDarsad.IsZeroSetValue = false;
+            this.clmnEzafeDarsad.Name = "clmnEzafeDarsad";
+            this.clmnEzafeDarsad.NameField = "";
+            this.clmnEzafeDarsad.NameFieldInSetupBool = null;
+            this.clmnEzafeDarsad.NameFieldInSetupString = "";
+            this.clmnEzafeDarsad.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnEzafeDarsad.ToolTipText = "درصد اضافی هزینه";
+            this.clmnEzafeDarsad.Width = 35;
+            // 
+            // frmBudgetAmalkard
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.btnExit;
+            this.ClientSize = new System.Drawing.Size(1061, 494);
+            this.Controls.Add(this.tblpListAsnad);
+            this.Controls.Add(this.groupBox2);
+            this.DoubleBuffered = true;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.GridForManageUpDown = this.GridView;
+            this.KeyEnterManage = true;
+            this.KeyPreview = true;
+            this.KeyUpDownManage = true;
+            this.Name = "frmBudgetAmalkard";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "عملکرد هزینه";
+            this.TlsButtonClose = true;
+            this.TlsButtonCopy = true;
+            this.TlsButtonCtrlEnter = true;
+            this.TlsButtonCtrlShiftEnter = true;
+            this.TlsButtonCut = true;
+            this.TlsButtonDelete = true;
+            this.TlsButtonDown = true;
+            this.TlsButtonExel = true;
+            this.TlsButtonF6 = true;
+            this.TlsButtonF7 = true;
+            this.TlsButtonFirst = true;
+            this.TlsButtonHistory = true;
+            this.TlsButtonLast = true;
+            this.TlsButtonNew = true;
+            this.TlsButtonOk = true;
+            this.TlsButtonPageDn = true;
+            this.TlsButtonPageUp = true;
+            this.TlsButtonPaste = true;
+            this.TlsButtonPrint = true;
+            this.TlsButtonUp = true;
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Shown += new System.EventHandler(this.frmBudgetHazineArticle_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmBudgetHazineArticle_KeyDown);
+            this.groupBox2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.GridView)).EndInit();
+            this.tblpListAsnad.ResumeLayout(false);
+            this.tableLayoutPanel1.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        private GeneralFRM.AminControl.GroupBoxAmin groupBox2;
+        private GeneralFRM.AminControl.GridViewAmin GridView;
+        private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
+        private GeneralFRM.AminControl.ButtonAmin btnPrint;
+        private GeneralFRM.AminControl.ButtonAmin btnExit;
+        private Acc.ControlForm.ParentCodeAllView parentCodeAllView2;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeHesab;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnName;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnAmountProposal;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnAmountApproved;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnKasri;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnKasrDarsad;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnEzafi;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnEzafeDarsad;
+    }
+}

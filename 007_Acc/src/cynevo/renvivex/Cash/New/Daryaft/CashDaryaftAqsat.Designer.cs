@@ -1,0 +1,214 @@
+namespace cynevo.renvivex.Cash.New.Daryaft
+{
+    partial class CashDaryaftAqsat
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.clmnErorCheq = new System.Windows.Forms.DataGridViewImageColumn();
+            this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnCashType = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.clmnMablagCheq = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNum = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnDate = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTozihat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnMablagAsl = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnMablagBahre = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnEditRowCheq = new System.Windows.Forms.DataGridViewImageColumn();
+            this.clmnDeleteRowCheq = new System.Windows.Forms.DataGridViewImageColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // dgvList
+            // 
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(234)))), ((int)(((byte)(255)))));
+            this.dgvList.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvList.BackgroundColor = System.Drawing.Color.MintCream;
+            this.dgvList.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.clmnErorCheq,
+            this.clmnRadif,
+            this.clmnCashType,
+            this.clmnMablagCheq,
+            this.clmnNum,
+            this.clmnDate,
+            this.clmnTozihat,
+            this.clmnMablagAsl,
+            this.clmnMablagBahre,
+            this.clmnEditRowCheq,
+            this.clmnDeleteRowCheq});
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgvList.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dgvList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.dgvList.IsAddRemoveColumn = false;
+            this.dgvList.IsNotFilterRows = true;
+            this.dgvList.Location = new System.Drawing.Point(0, 0);
+            this.dgvList.Name = "dgvList";
+            this.dgvList.ColumnRadif = "clmnRadif";
+            this.dgvList.RowHeadersWidth = 50;
+            this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvList.Size = new System.Drawing.Size(883, 190);
+            this.dgvList.StandardTab = true;
+            this.dgvList.TabIndex = 5;
+            this.dgvList.WaitedForTimerNode = null;
+            this.dgvList.OnEnterKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterKeyDown(this.dgvList_OnEnterKeyDown);
+            this.dgvList.OnEnterAltKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterAltKeyDown(this.dgvList_OnEnterAltKeyDown);
+            this.dgvList.OnEnterShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterShiftKeyDown(this.dgvList_OnEnterShiftKeyDown);
+            this.dgvList.OnEnterControlKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlKeyDown(this.dgvList_OnEnterControlKeyDown);
+            this.dgvList.OnCurrentRowF4KeyDown += new GeneralFRM.AminControl.GridViewAmin._OnCurrentRowF4KeyDown(this.dgvList_OnCurrentRowF4KeyDown);
+            this.dgvList.OnCurrentRowDownAndUpKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnCurrentRowDownAndUpKeyDown(this.dgvList_OnCurrentRowDownAndUpKeyDown);
+            this.dgvList.OnCurrentCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellTextChange(this.dgvList_OnCurrentCellTextChange);
+            this.dgvList.OnCurrentCellKeyPress += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellKeyPress(this.dgvList_OnCurrentCellKeyPress);
+            this.dgvList.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(this.dgvList_OnCellTextChange);
+            this.dgvList.OnCellEndEditValue += new GeneralFRM.AminControl.GridViewAmin._OnCellEndEditValue(this.dgvList_OnCellEndEditValue);
+            this.dgvList.OnCurrentCellDoubleClick += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellDoubleClick(this.dgvList_OnCurrentCellDoubleClick);
+            this.dgvList.OnDeletedRowReturnTag += new GeneralFRM.AminControl.GridViewAmin._OnDeletedRowReturnTag(this.dgvList_OnDeletedRowReturnTag);
+            this.dgvList.OnCurrentCellComboBoxSelectedIndexChanged += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellComboBoxSelectedIndexChanged(this.dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
+            this.dgvList.OnCurrentCellComboBoxDropDown += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellComboBoxDropDown(this.dgvList_OnCurrentCellComboBoxDropDown);
+            this.dgvList.OnCurrentCellChangeByEnter += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellChangeByEnter(this.dgvList_OnCurrentCellChangeByEnter);
+            this.dgvList.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_CellContentClick);
+            this.dgvList.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvList_DataError);
+            this.dgvList.RowLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_RowLeave);
+            this.dgvList.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgvList_RowPostPaint);
+            this.dgvList.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.dgvList_RowsAdded);
+            this.dgvList.Enter += new System.EventHandler(this.dgvList_Enter);
+            this.dgvList.Leave += new System.EventHandler(this.dgvList_Leave);
+            // 
+            // clmnErorCheq
+            // 
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.clmnErorCheq.DefaultCellStyle = dataGridViewCellStyle4;
+            this.clmnErorCheq.HeaderText = "";
+            this.clmnErorCheq.MinimumWidth = 24;
+            this.clmnErorCheq.Name = "clmnErorCheq";
+            this.clmnErorCheq.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.clmnErorCheq.Width = 24;
+            // 
+            // clmnRadif
+            // 
+            this.clmnRadif.HeaderText = "ردیف";
+            this.clmnRadif.Name = "clmnRadif";
+            this.clmnRadif.ReadOnly = true;
+            this.clmnRadif.Width = 50;
+            // 
+            // clmnCashType
+            // 
+            this.clmnCashType.DisplayStyleForCurrentCellOnly = true;
+            this.clmnCashType.HeaderText = "نوع اقساط";
+            this.clmnCashType.Name = "clmnCashType";
+            this.clmnCashType.Width = 120;
+            // 
+            // clmnMablagCheq
+            // 
+            this.clmnMablagCheq.HeaderText = "مبلغ اقساط";
+            this.clmnMablagCheq.MaxInputLength = 20;
+            this.clmnMablagCheq.Name = "clmnMablagCheq";
+            // 
+            // clmnNum
+            // 
+            this.clmnNum.HeaderText = "شماره قسط";
+            this.clmnNum.MaxInputLength = 20;
+            this.clmnNum.Name = "clmnNum";
+            // 
+            // clmnDate
+            // 
+            this.clmnDate.HeaderText = "تاریخ سررسید";
+            this.clmnDate.MaxInputLength = 10;
+            this.clmnDate.Name = "clmnDate";
+            // 
+            // clmnTozihat
+            // 
+            this.clmnTozihat.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.clmnTozihat.HeaderText = "توضیحات";
+            this.clmnTozihat.Name = "clmnTozihat";
+            // 
+            // clmnMablagAsl
+            // 
+            this.clmnMablagAsl.HeaderText = "اصل مبلغ";
+            this.clmnMablagAsl.Name = "clmnMablagAsl";
+            this.clmnMablagAsl.ReadOnly = true;
+            // 
+            // clmnMablagBahre
+            // 
+            this.clmnMablagBahre.HeaderText = "مبلغ بهره";
+            this.clmnMablagBahre.Name = "clmnMablagBahre";
+            this.clmnMablagBahre.ReadOnly = true;
+            // 
+            // clmnEditRowCheq
+            // 
+            this.clmnEditRowCheq.HeaderText = "";
+            this.clmnEditRowCheq.Name = "clmnEditRowCheq";
+            this.clmnEditRowCheq.ReadOnly = true;
+            this.clmnEditRowCheq.ToolTipText = "مشاهده و تصحیح اطلاعات  F4";
+            this.clmnEditRowCheq.Width = 24;
+            // 
+            // clmnDeleteRowCheq
+            // 
+            this.clmnDeleteRowCheq.HeaderText = "";
+            this.clmnDeleteRowCheq.Name = "clmnDeleteRowCheq";
+            this.clmnDeleteRowCheq.ReadOnly = true;
+            this.clmnDeleteRowCheq.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.clmnDeleteRowCheq.ToolTipText = "حذف ردیف F8";
+            this.clmnDeleteRowCheq.Width = 24;
+            // 
+            // CashDaryaftAqsat
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.dgvList);
+            this.Name = "CashDaryaftAqsat";
+            this.Size = new System.Drawing.Size(883, 190);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvList)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        public GeneralFRM.AminControl.GridViewAmin dgvList;
+        private System.Windows.Forms.DataGridViewImageColumn clmnErorCheq;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
+        private System.Windows.Forms.DataGridViewComboBoxColumn clmnCashType;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagCheq;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDate;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTozihat;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagAsl;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagBahre;
+        private System.Windows.Forms.DataGridViewImageColumn clmnEditRowCheq;
+        private System.Windows.Forms.DataGridViewImageColumn clmnDeleteRowCheq;
+    }
+}

@@ -1,0 +1,211 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+
+using CL.EntityClasses;
+using cynevo.Setup.Utility;
+using cynevo.renvivex;
+using cynevo.renvivex.Properties;
+using cynevo.renvivex.CashPos;
+
+namespace syviRo.Faktors.cpeds
+{
+    /// <summary>
+    /// Shows how the invoice's payable amount is split across card terminals. In read-only mode OK
+    /// and the list are disabled, leaving only Esc.
+    /// </summary>
+    public class frmCashPosMablagList : GeneralFRM.AminControl.FormAmin
+    {
+        private GeneralFRM.AminControl.GroupBoxAmin grpBtn;
+        private GeneralFRM.AminControl.ButtonAmin btnEsc;
+        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
+        public cynevo.renvivex.CashPos.CashPosMablagList cashPosMablagList1;
+
+        private System.ComponentModel.IContainer components = null;
+
+        private axFaktorList _CurrentFaktor = null;
+
+        public frmCashPosMablagList(axFaktorList _Cur, bool _ReadOlnyMode)
+        {
+            InitializeComponent();
+            _CurrentFaktor = _Cur;
+            this.btnOk.Enabled = (!_ReadOlnyMode);
+
+            cashPosMablagList1.Enabled = (!_ReadOlnyMode);
+        }
+
+        public List<axFaktorHeadLinkByCashPos> ReturnList { get; set; }
+
+        public axCashList ReturnCashList { get; set; }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            // OK closes the dialog only for an invoice with a nonzero ID. Otherwise the click does
+            // nothing.
+            if (_CurrentFaktor != null && _CurrentFaktor.ID != 0)
+            {
+                this.Close();
+                this.DialogResult = System.Windows.Forms.DialogResult.OK;
+            }
+        }
+
+        private void btnEsc_Click(object sender, EventArgs e)
+        {
+            this.Close();
+            this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+        }
+
+        private void frmCashShiftWorkCloseBank_Shown(object sender, EventArgs e)
+        {
+            if (_CurrentFaktor != null)
+            {
+                // The amount to pay is JamGhabelPardakht plus ParametrsMablag5, e.g. 1000 + 200 =
+                // 1200.
+                cashPosMablagList1.SetMablagGhabelPardakht((_CurrentFaktor.JamGhabelPardakht + _CurrentFaktor.ParametrsMablag5));
+            }
+        }
+
+        internal void LoadThisItem(List<axFaktorHeadLinkByCashPos> _ReturnListCashPos, long _lMabKol)
+        {
+            // A null or empty list leaves the control untouched.
+            if (_ReturnListCashPos != null && _ReturnListCashPos.Count > 0)
+            {
+                foreach (axFaktorHeadLinkByCashPos item in _ReturnListCashPos)
+                {
+                    cashPosMablagList1.SetCashPosMab(item.FK_tbl_frCashPos, item.MablagCashPos);
+                }
+
+                // This runs after every terminal amount is set, so the remainder accounts for all
+                // of them: a total of 500 with 300 received leaves 200.
+                cashPosMablagList1.ReturnCashPosMablag.SetCashPos((_lMabKol - cashPosMablagList1.ReturnAmountReceivedPos()));
+            }
+
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.grpBtn = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
+            this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.cashPosMablagList1 = new cynevo.renvivex.CashPos.CashPosMablagList();
+            this.grpBtn.SuspendLayout();
+            this.groupBoxAmin1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // grpBtn
+            // 
+            this.grpBtn.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.grpBtn.Controls.Add(this.btnOk);
+            this.grpBtn.Controls.Add(this.btnEsc);
+            this.grpBtn.Location = new System.Drawing.Point(5, 470);
+            this.grpBtn.Name = "grpBtn";
+            this.grpBtn.Size = new System.Drawing.Size(252, 62);
+            this.grpBtn.TabIndex = 1;
+            this.grpBtn.TabStop = false;
+            // 
+            // btnOk
+            // 
+            this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.btnOk.CheckRoleClick = true;
+            this.btnOk.Image = global::cynevo.renvivex.Properties.Resources.check;
+            this.btnOk.KeyDownUp2Tab = false;
+            this.btnOk.KeyLeftRight2DownUp = true;
+            this.btnOk.Location = new System.Drawing.Point(170, 10);
+            this.btnOk.Margin = new System.Windows.Forms.Padding(0);
+            this.btnOk.Name = "btnOk";
+            this.btnOk.Size = new System.Drawing.Size(55, 45);
+            this.btnOk.TabIndex = 8;
+            this.btnOk.UseVisualStyleBackColor = true;
+            this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
+            // 
+            // btnEsc
+            // 
+            this.btnEsc.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.btnEsc.CheckRoleClick = true;
+            this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnEsc.Image = global::cynevo.renvivex.Properties.Resources.application_exit1;
+            this.btnEsc.KeyDownUp2Tab = false;
+            this.btnEsc.KeyLeftRight2DownUp = true;
+            this.btnEsc.Location = new System.Drawing.Point(28, 10);
+            this.btnEsc.Margin = new System.Windows.Forms.Padding(0);
+            this.btnEsc.Name = "btnEsc";
+            this.btnEsc.Size = new System.Drawing.Size(53, 45);
+            this.btnEsc.TabIndex = 7;
+            this.btnEsc.TabStop = false;
+            this.btnEsc.UseVisualStyleBackColor = true;
+            this.btnEsc.Click += new System.EventHandler(this.btnEsc_Click);
+            // 
+            // groupBoxAmin1
+            // 
+            this.groupBoxAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.groupBoxAmin1.Controls.Add(this.cashPosMablagList1);
+            this.groupBoxAmin1.Location = new System.Drawing.Point(5, 5);
+            this.groupBoxAmin1.Name = "groupBoxAmin1";
+            this.groupBoxAmin1.Size = new System.Drawing.Size(252, 459);
+            this.groupBoxAmin1.TabIndex = 2;
+            this.groupBoxAmin1.TabStop = false;
+            // 
+            // cashPosMablagList1
+            // 
+            this.cashPosMablagList1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.cashPosMablagList1.Location = new System.Drawing.Point(3, 16);
+            this.cashPosMablagList1.Name = "cashPosMablagList1";
+            this.cashPosMablagList1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.cashPosMablagList1.Size = new System.Drawing.Size(246, 440);
+            this.cashPosMablagList1.TabIndex = 0;
+            // 
+            // frmCashPosMablagList
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.btnEsc;
+            this.ClientSize = new System.Drawing.Size(263, 537);
+            this.ControlBox = false;
+            this.Controls.Add(this.groupBoxAmin1);
+            this.Controls.Add(this.grpBtn);
+            this.KeyEnterManage = true;
+            this.KeyPreview = true;
+            this.KeyUpDownManage = true;
+            this.Name = "frmCashPosMablagList";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "نحوه پرداخت";
+            this.TlsButtonClose = true;
+            this.TlsButtonCopy = true;
+            this.TlsButtonCtrlEnter = true;
+            this.TlsButtonCtrlShiftEnter = true;
+            this.TlsButtonCut = true;
+            this.TlsButtonDelete = true;
+            this.TlsButtonDown = true;
+            this.TlsButtonHistory = true;
+            this.TlsButtonNew = true;
+            this.TlsButtonOk = true;
+            this.TlsButtonPaste = true;
+            this.TlsButtonUp = true;
+            this.Shown += new System.EventHandler(this.frmCashShiftWorkCloseBank_Shown);
+            this.grpBtn.ResumeLayout(false);
+            this.groupBoxAmin1.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+    }
+}

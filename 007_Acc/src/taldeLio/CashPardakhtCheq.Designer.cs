@@ -1,0 +1,334 @@
+namespace taldeLio
+{
+    partial class CashPardakhtCheq
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.clmnErorCheq = new System.Windows.Forms.DataGridViewImageColumn();
+            this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnCashType = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.clmnNumCheq = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnDateCheq = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnMablagCheq = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnCodeBank = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.clmnBabat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnPrintCheq = new System.Windows.Forms.DataGridViewImageColumn();
+            this.clmnEditRowCheq = new System.Windows.Forms.DataGridViewImageColumn();
+            this.clmnDeleteRowCheq = new System.Windows.Forms.DataGridViewImageColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // dgvList
+            // 
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.Gainsboro;
+            this.dgvList.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvList.BackgroundColor = System.Drawing.Color.MintCream;
+            this.dgvList.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.clmnErorCheq,
+            this.clmnRadif,
+            this.clmnCashType,
+            this.clmnNumCheq,
+            this.clmnDateCheq,
+            this.clmnMablagCheq,
+            this.clmnCodeBank,
+            this.clmnBabat,
+            this.clmnSharh,
+            this.clmnPrintCheq,
+            this.clmnEditRowCheq,
+            this.clmnDeleteRowCheq});
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgvList.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dgvList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.dgvList.FromName = "";
+            this.dgvList.ImportExport = false;
+            this.dgvList.IsAddRemoveColumn = false;
+            this.dgvList.IsNotFilterRows = true;
+            this.dgvList.Location = new System.Drawing.Point(0, 0);
+            this.dgvList.Name = "dgvList";
+            this.dgvList.OnCellFormatingClearZeroNumber = false;
+            this.dgvList.ReturnColumnFirst = null;
+            this.dgvList.ColumnRadif = "clmnRadif";
+            this.dgvList.ReturnSearchTypeColumn = default(GeneralFRM.AminControl.SearchTypeColumn);
+            this.dgvList.RowHeadersWidth = 50;
+            this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvList.Size = new System.Drawing.Size(1057, 186);
+            this.dgvList.StandardTab = true;
+            this.dgvList.TabIndex = 4;
+            this.dgvList.OnEnterKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterKeyDown(this.dgvList_OnEnterKeyDown);
+            this.dgvList.OnEnterAltKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterAltKeyDown(this.dgvList_OnEnterAltKeyDown);
+            this.dgvList.OnEnterShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterShiftKeyDown(this.dgvList_OnEnterShiftKeyDown);
+            this.dgvList.OnEnterControlKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlKeyDown(this.dgvList_OnEnterControlKeyDown);
+            this.dgvList.OnEnterControlShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlShiftKeyDown(this.dgvList_OnEnterControlShiftKeyDown);
+            this.dgvList.OnCurrentRowF4KeyDown += new GeneralFRM.AminControl.GridViewAmin._OnCurrentRowF4KeyDown(this.dgvList_OnCurrentRowF4KeyDown);
+            this.dgvList.OnCurrentRowDownAndUpKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnCurrentRowDownAndUpKeyDown(this.dgvList_OnCurrentRowDownAndUpKeyDown);
+            this.dgvList.OnCurrentCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellTextChange(this.dgvList_OnCurrentCellTextChange);
+            this.dgvList.OnCurrentCellKeyPress += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellKeyPress(this.dgvList_OnCurrentCellKeyPress);
+            this.dgvList.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(this.dgvList_OnCellTextChange);
+            this.dgvList.OnCellEndEditValue += new GeneralFRM.AminControl.GridViewAmin._OnCellEndEditValue(this.dgvList_OnCellEndEditValue);
+            this.dgvList.OnCurrentCellDoubleClick += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellDoubleClick(this.dgvList_OnCurrentCellDoubleClick);
+            this.dgvList.OnDeletedRowReturnTag += new GeneralFRM.AminControl.GridViewAmin._OnDeletedRowReturnTag(this.dgvList_OnDeletedRowReturnTag);
+            this.dgvList.OnCurrentCellComboBoxSelectedIndexChanged += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellComboBoxSelectedIndexChanged(this.dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
+            this.dgvList.OnCurrentCellComboBoxDropDown += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellComboBoxDropDown(this.dgvList_OnCurrentCellComboBoxDropDown);
+            this.dgvList.OnCurrentCellChangeByEnter += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellChangeByEnter(this.dgvList_OnCurrentCellChangeByEnter);
+            this.dgvList.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_CellContentClick);
+            this.dgvList.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvList_DataError);
+            this.dgvList.RowLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_RowLeave);
+            this.dgvList.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgvList_RowPostPaint);
+            this.dgvList.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.dgvList_RowsAdded);
+            this.dgvList.Enter += new System.EventHandler(this.dgvList_Enter);
+            this.dgvList.Leave += new System.EventHandler(this.dgvList_Leave);
+            // 
+            // clmnErorCheq
+            // 
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.clmnErorCheq.DefaultCellStyle = dataGridViewCellStyle4;
+            this.clmnErorCheq.HeaderText = "";
+            this.clmnErorCheq.MinimumWidth = 24;
+            this.clmnErorCheq.Name = "clmnErorCheq";
+            this.clmnErorCheq.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.clmnErorCheq.Width = 24;
+            // 
+            // clmnRadif
+            // 
+            this.clmnRadif.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnRadif.Filtering = true;
+            this.clmnRadif.FilterNumberAz = 0D;
+            this.clmnRadif.FilterNumberTa = 0D;
+            this.clmnRadif.FilterText = "";
+            this.clmnRadif.FormatColumnCynevo = "";
+            this.clmnRadif.HeaderText = "ردیف";
+            this.clmnRadif.HistoryString = null;
+            this.clmnRadif.HistoryType = default(CL.General.HistoyType);
+            this.clmnRadif.IsRadifColumn = false;
+            this.clmnRadif.IsSizeColumnByUser = false;
+            this.clmnRadif.IsZeroSetValue = false;
+            this.clmnRadif.Name = "clmnRadif";
+            this.clmnRadif.NameField = "";
+            this.clmnRadif.NameFieldInSetupBool = null;
+            this.clmnRadif.NameFieldInSetupString = "";
+            this.clmnRadif.ReadOnly = true;
+            this.clmnRadif.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnRadif.Width = 50;
+            // 
+            // clmnCashType
+            // 
+            this.clmnCashType.DisplayStyleForCurrentCellOnly = true;
+            this.clmnCashType.HeaderText = "نوع چک";
+            this.clmnCashType.Name = "clmnCashType";
+            this.clmnCashType.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.clmnCashType.Width = 120;
+            // 
+            // clmnNumCheq
+            // 
+            this.clmnNumCheq.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnNumCheq.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnNumCheq.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnNumCheq.Filtering = true;
+            this.clmnNumCheq.FilterNumberAz = 0D;
+            this.clmnNumCheq.FilterNumberTa = 0D;
+            this.clmnNumCheq.FilterText = "";
+            this.clmnNumCheq.FormatColumnCynevo = "";
+            this.clmnNumCheq.HeaderText = "شماره چک";
+            this.clmnNumCheq.HistoryString = null;
+            this.clmnNumCheq.HistoryType = default(CL.General.HistoyType);
+            this.clmnNumCheq.IsRadifColumn = false;
+            this.clmnNumCheq.IsSizeColumnByUser = false;
+            this.clmnNumCheq.IsZeroSetValue = false;
+            this.clmnNumCheq.Name = "clmnNumCheq";
+            this.clmnNumCheq.NameField = "";
+            this.clmnNumCheq.NameFieldInSetupBool = null;
+            this.clmnNumCheq.NameFieldInSetupString = "";
+            this.clmnNumCheq.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            // 
+            // clmnDateCheq
+            // 
+            this.clmnDateCheq.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnDateCheq.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnDateCheq.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnDateCheq.Filtering = true;
+            this.clmnDateCheq.FilterNumberAz = 0D;
+            this.clmnDateCheq.FilterNumberTa = 0D;
+            this.clmnDateCheq.FilterText = "";
+            this.clmnDateCheq.FormatColumnCynevo = "";
+            this.clmnDateCheq.HeaderText = "تاریخ چک";
+            this.clmnDateCheq.HistoryString = null;
+            this.clmnDateCheq.HistoryType = default(CL.General.HistoyType);
+            this.clmnDateCheq.IsRadifColumn = false;
+            this.clmnDateCheq.IsSizeColumnByUser = false;
+            this.clmnDateCheq.IsZeroSetValue = false;
+            this.clmnDateCheq.Name = "clmnDateCheq";
+            this.clmnDateCheq.NameField = "";
+            this.clmnDateCheq.NameFieldInSetupBool = null;
+            this.clmnDateCheq.NameFieldInSetupString = "";
+            this.clmnDateCheq.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            // 
+            // clmnMablagCheq
+            // 
+            this.clmnMablagCheq.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnMablagCheq.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnMablagCheq.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnMablagCheq.Filtering = true;
+            this.clmnMablagCheq.FilterNumberAz = 0D;
+            this.clmnMablagCheq.FilterNumberTa = 0D;
+            this.clmnMablagCheq.FilterText = "";
+            this.clmnMablagCheq.FormatColumnCynevo = "";
+            this.clmnMablagCheq.HeaderText = "مبلغ چک";
+            this.clmnMablagCheq.HistoryString = null;
+            this.clmnMablagCheq.HistoryType = default(CL.General.HistoyType);
+            this.clmnMablagCheq.IsRadifColumn = false;
+            this.clmnMablagCheq.IsSizeColumnByUser = false;
+            this.clmnMablagCheq.IsZeroSetValue = false;
+            this.clmnMablagCheq.Name = "clmnMablagCheq";
+            this.clmnMablagCheq.NameField = "";
+            this.clmnMablagCheq.NameFieldInSetupBool = null;
+            this.clmnMablagCheq.NameFieldInSetupString = "";
+            this.clmnMablagCheq.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnMablagCheq.Width = 90;
+            // 
+            // clmnCodeBank
+            // 
+            this.clmnCodeBank.DisplayStyleForCurrentCellOnly = true;
+            this.clmnCodeBank.HeaderText = "بانک";
+            this.clmnCodeBank.Name = "clmnCodeBank";
+            this.clmnCodeBank.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            // 
+            // clmnBabat
+            // 
+            this.clmnBabat.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.clmnBabat.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnBabat.FillWeight = 50F;
+            this.clmnBabat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnBabat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnBabat.Filtering = true;
+            this.clmnBabat.FilterNumberAz = 0D;
+            this.clmnBabat.FilterNumberTa = 0D;
+            this.clmnBabat.FilterText = "";
+            this.clmnBabat.FormatColumnCynevo = "";
+            this.clmnBabat.HeaderText = "بابت";
+            this.clmnBabat.HistoryString = null;
+            this.clmnBabat.HistoryType = default(CL.General.HistoyType);
+            this.clmnBabat.IsRadifColumn = false;
+            this.clmnBabat.IsSizeColumnByUser = false;
+            this.clmnBabat.IsZeroSetValue = false;
+            this.clmnBabat.Name = "clmnBabat";
+            this.clmnBabat.NameField = "";
+            this.clmnBabat.NameFieldInSetupBool = null;
+            this.clmnBabat.NameFieldInSetupString = "";
+            this.clmnBabat.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            // 
+            // clmnSharh
+            // 
+            this.clmnSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.clmnSharh.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnSharh.FillWeight = 50F;
+            this.clmnSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
+            this.clmnSharh.Filtering = true;
+            this.clmnSharh.FilterNumberAz = 0D;
+            this.clmnSharh.FilterNumberTa = 0D;
+            this.clmnSharh.FilterText = "";
+            this.clmnSharh.FormatColumnCynevo = "";
+            this.clmnSharh.HeaderText = "شرح";
+            this.clmnSharh.HistoryString = null;
+            this.clmnSharh.HistoryType = default(CL.General.HistoyType);
+            this.clmnSharh.IsRadifColumn = false;
+            this.clmnSharh.IsSizeColumnByUser = false;
+            this.clmnSharh.IsZeroSetValue = false;
+            this.clmnSharh.Name = "clmnSharh";
+            this.clmnSharh.NameField = "";
+            this.clmnSharh.NameFieldInSetupBool = null;
+            this.clmnSharh.NameFieldInSetupString = "";
+            this.clmnSharh.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            // 
+            // clmnPrintCheq
+            // 
+            this.clmnPrintCheq.HeaderText = "";
+            this.clmnPrintCheq.Name = "clmnPrintCheq";
+            this.clmnPrintCheq.ReadOnly = true;
+            this.clmnPrintCheq.ToolTipText = "چاپ چک Ctrl+F9";
+            this.clmnPrintCheq.Width = 24;
+            // 
+            // clmnEditRowCheq
+            // 
+            this.clmnEditRowCheq.HeaderText = "";
+            this.clmnEditRowCheq.Name = "clmnEditRowCheq";
+            this.clmnEditRowCheq.ReadOnly = true;
+            this.clmnEditRowCheq.ToolTipText = "مشاهده و تصحیح اطلاعات  F4";
+            this.clmnEditRowCheq.Width = 24;
+            // 
+            // clmnDeleteRowCheq
+            // 
+            this.clmnDeleteRowCheq.HeaderText = "";
+            this.clmnDeleteRowCheq.Name = "clmnDeleteRowCheq";
+            this.clmnDeleteRowCheq.ReadOnly = true;
+            this.clmnDeleteRowCheq.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.clmnDeleteRowCheq.ToolTipText = "حذف ردیف F8";
+            this.clmnDeleteRowCheq.Width = 24;
+            // 
+            // CashPardakhtCheq
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.dgvList);
+            this.Name = "CashPardakhtCheq";
+            this.Size = new System.Drawing.Size(1057, 186);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvList)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        public GeneralFRM.AminControl.GridViewAmin dgvList;
+        private System.Windows.Forms.DataGridViewImageColumn clmnErorCheq;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
+        private System.Windows.Forms.DataGridViewComboBoxColumn clmnCashType;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumCheq;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDateCheq;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagCheq;
+        private System.Windows.Forms.DataGridViewComboBoxColumn clmnCodeBank;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnBabat;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
+        private System.Windows.Forms.DataGridViewImageColumn clmnPrintCheq;
+        private System.Windows.Forms.DataGridViewImageColumn clmnEditRowCheq;
+        private System.Windows.Forms.DataGridViewImageColumn clmnDeleteRowCheq;
+    }
+}

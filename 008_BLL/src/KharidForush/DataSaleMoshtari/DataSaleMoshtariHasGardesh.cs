@@ -1,0 +1,13 @@
+namespace BLL.KharidForush.DataSaleMoshtari
+{
+    /// <summary>
+    /// Free is zero, so a default-initialised value reads as Free; the others are set explicitly.
+    /// </summary>
+    public enum DataSaleMoshtariHasGardesh
+    {
+        HasFaktor = 1,
+        HasSefaresh = 2,
+        IsOk = 3,
+        Free = 0,
+    }
+}

@@ -1,0 +1,15 @@
+namespace BLL.OperationStatus
+{
+    /// <summary>
+    /// Values match the sibling status enums; do not renumber.
+    /// </summary>
+    public enum axArzComponentStatus
+    {
+        OperationSuccessful = 0,
+        UnhandledError = 1,
+        AccessDenied = 2,
+        ErrorInConnectionString = 3,
+        ErrorInFieldNames = 4,
+        InvalidArgument = 5,
+    }
+}

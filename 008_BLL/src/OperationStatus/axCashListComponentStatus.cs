@@ -1,0 +1,15 @@
+namespace BLL.OperationStatus
+{
+    /// <summary>
+    /// Keep numbering in step with the other status enums.
+    /// </summary>
+    public enum axCashListComponentStatus
+    {
+        OperationSuccessful = 0,
+        UnhandledError = 1,
+        AccessDenied = 2,
+        ErrorInConnectionString = 3,
+        ErrorInFieldNames = 4,
+        InvalidArgument = 5,
+    }
+}

@@ -1,0 +1,15 @@
+namespace BLL.OperationStatus
+{
+    /// <summary>
+    /// Same six codes as the other status enums.
+    /// </summary>
+    public enum axFaktorListComponentStatus
+    {
+        OperationSuccessful = 0,
+        UnhandledError = 1,
+        AccessDenied = 2,
+        ErrorInConnectionString = 3,
+        ErrorInFieldNames = 4,
+        InvalidArgument = 5,
+    }
+}

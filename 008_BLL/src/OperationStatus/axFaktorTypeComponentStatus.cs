@@ -1,0 +1,15 @@
+namespace BLL.OperationStatus
+{
+    /// <summary>
+    /// Zero means success; keep values fixed.
+    /// </summary>
+    public enum axFaktorTypeComponentStatus
+    {
+        OperationSuccessful = 0,
+        UnhandledError = 1,
+        AccessDenied = 2,
+        ErrorInConnectionString = 3,
+        ErrorInFieldNames = 4,
+        InvalidArgument = 5,
+    }
+}

@@ -1,0 +1,15 @@
+namespace BLL.OperationStatus
+{
+    /// <summary>
+    /// Zero means success; codes shared with sibling enums.
+    /// </summary>
+    public enum frSefareshatListComponentStatus
+    {
+        OperationSuccessful = 0,
+        UnhandledError = 1,
+        AccessDenied = 2,
+        ErrorInConnectionString = 3,
+        ErrorInFieldNames = 4,
+        InvalidArgument = 5,
+    }
+}

@@ -1,0 +1,17 @@
+using CL.Security;
+using CL.EntityClasses.SystemFilesExplaining;
+using DALC.LIB.GeneralDAL;
+using DALC.User;
+using BLL.LIB.GeneralBLL;
+using cynevo.CacheApp;
+using CL.EntityClasses.List;
+
+namespace BLL.User
+{
+    /// <summary>
+    /// Has no members, so it adds no behaviour of its own.
+    /// </summary>
+    public class UsersComponent
+    {
+    }
+}

@@ -1,0 +1,26 @@
+namespace CL.EntityClasses.Pay.Personel
+{
+    /// <summary>
+    /// نوع مرتب سازی(ترتیب نمایش)
+    /// </summary>
+    public enum SorterType
+    {
+
+        /// <summary>
+        /// نمایش طبق تنظیمات فردی
+        /// </summary>
+        Person,
+        /// <summary>
+        /// نمایش طبق تنظیمات عمومی
+        /// </summary>
+        Omumi,
+        /// <summary>
+        /// نمایش طبق تنظیمات خانوادگی
+        /// </summary>
+        Family,
+        /// <summary>
+        /// نمایش طبق تنظیمات شغلی
+        /// </summary>
+        Shogli
+    }
+}

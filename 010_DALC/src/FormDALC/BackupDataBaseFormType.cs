@@ -1,0 +1,8 @@
+namespace DALC.FormDALC
+{
+    public enum BackupDataBaseFormType
+    {
+        BackupDataBase=0,
+        RestoreBackup=1
+    }
+}

@@ -1,0 +1,15 @@
+namespace DALC
+{
+
+    public enum InsertSanadStatus
+    {
+        InsertSuccessful,
+        InsertNotSuccessful
+    }
+    public enum RefreshNumSan
+    {
+        RefreshNumSanSuccessful,
+        RefreshNumSanNotSuccessful
+    }
+
+}

@@ -1,0 +1,9 @@
+namespace DALC.React.FaktorKharid
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    public class DeleteFaktorKharidDB
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using System.Data.SqlClient;
+using System.Data.OleDb;
+using cynevo.Setup.Utility;
+using cynevo.CacheApp;
+using DALC.LIB;
+using CL.EntityClasses;
+using System.Windows.Forms;
+
+namespace DALC
+{
+    public class axFaktorListComponentDB
+    {
+        #region Get Data
+
+
+        #endregion Get Data
+    }
+}

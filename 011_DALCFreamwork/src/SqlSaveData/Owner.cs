@@ -1,0 +1,16 @@
+using DALC.Freamwork.Dtos.Objects.MyObjects.MyIdEsts;
+using System.Linq.Expressions;
+
+namespace SqlSaveData
+{
+    /// <summary>
+    /// Empty class; the constructor takes no arguments and sets nothing.
+    /// </summary>
+    class Owner
+    {
+        public Owner()
+        {
+        }
+    }
+
+}

@@ -1,0 +1,17 @@
+using CL.EntityClasses.Official;
+using CL.General;
+using DALC.Freamwork;
+using Dapper;
+using System.Data.SqlClient;
+
+
+namespace DALC.Official.OfficialInternalLetter
+{
+    /// <summary>
+    /// Has no members. Internal-letter rows are written by OfficialLetterSaveDB.
+    /// </summary>
+    internal class OfficialInternalLetterSaveDB
+    {
+
+    }
+}

@@ -1,0 +1,56 @@
+using cynevo.Setup.Entities;
+using CL.EntityClasses.Anbar;
+using DALC.Anbar;
+using DALC.LIB;
+using static DALC.LIB.GeneralDAL;
+
+namespace DALC.Production.Bom
+{
+    /// <summary>
+    /// Saves a bill of materials header, then replaces all its component rows.
+    /// </summary>
+    public class InsertUpdateBOM
+    {
+        public IvAnbarBOMList Bom { get; }
+
+        public InsertUpdateBOM(IvAnbarBOMList bom)
+        {
+            Bom = bom;
+        }
+        /// <summary>
+        /// Returns null on success, otherwise a message naming the step that failed.
+        /// </summary>
+        public string  Save()
+        {
+            IvAnbarBOMListComponentDB dbBom = new IvAnbarBOMListComponentDB();
+            // The current user is stamped on the header before it is written.
+            Bom.FK_tbl_Users = ManageApp.User.CodeKarbar;
+            if (dbBom.InsertBOMList(Bom) == 0)
+            {
+                IvAnbarBOMArticleComponentDB db = new IvAnbarBOMArticleComponentDB();
+                // Existing rows are removed before reinserting, so the saved rows are exactly the
+                // current list.
+                db.DeleteBOMArticle(Bom);
+                foreach (IvAnbarBOMArticle item in Bom.LIstAnbarBOMArticle)
+                {
+                    // The header key is copied into every row after the header insert, since it
+                    // may be assigned there.
+                    item.FK_tbl_IvAnbarBOMList.SN_tbl_IvAnbarBOMList = Bom.SN_tbl_IvAnbarBOMList;
+                }
+                if (db.InsertBOMArticle(Bom.LIstAnbarBOMArticle) == 0)
+                {
+                    return null;
+                }
+                else
+                {
+                    return "اشکال در ثبت ردیف های کالای ساخته شده";
+                }
+
+            }
+            else
+            {
+                return "اشکال در ثبت برگه کالای ساخته شده";
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using DALC.Freamwork.Attribute;
+using DALC.Freamwork.Dtos.Head;
+using DALC.Freamwork.Dtos.Head.Attributes;
+
+
+namespace DALC.Production.ProductOrder.Save.Dtos
+{
+    /// <summary>
+    /// Carries row index, item and quantity through LineKQs; the production order line adds nothing
+    /// of its own.
+    /// </summary>
+    public class ProductOrderLine : Freamwork.Dtos.Head.LineKQs
+    {
+    }
+}

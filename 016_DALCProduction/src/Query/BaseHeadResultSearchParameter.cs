@@ -1,0 +1,9 @@
+using DALC.Freamwork;
+
+namespace DALC.Production.Query
+{
+  public  class BaseHeadResultSearchParameter : BaseResultSearchParameter
+    {
+
+    }
+}

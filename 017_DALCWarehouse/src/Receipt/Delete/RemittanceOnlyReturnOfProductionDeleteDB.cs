@@ -1,0 +1,63 @@
+using cynevo.Setup.Utility;
+using DALC.Freamwork;
+using DALC.Warehouse.Validation;
+using System;
+
+namespace DALC.Warehouse.Receipt.Delete
+{
+    public class RemittanceOnlyReturnOfProductionDeleteDB
+    {
+
+        /// <summary>
+        /// Validates the return-from-production issue first, then returns a refreshed search of
+        /// that kind; otherwise it returns the message.
+        /// </summary>
+        public SearchResult DeleteRemittance(RemittanceOnlyReturnOfProductionDeleteSearchParameter sp)
+        {
+            var result = new SearchResult();
+            try
+            {
+                var validation = new BeforeDelete();
+                result.MessageRoot = validation.Validate(sp.IdForDelete);
+                if (result.IsSuccess)
+                {
+                    // The search class is named ReturnFrom while this class uses ReturnOf, so both
+                    // names refer to the same kind.
+                    var db = new Remittance.Search.RemittanceOnlyReturnFromProductionDB();
+                    return db.Search(sp);
+                }
+                return result;
+            }
+            catch (Exception ex)
+            {
+                // Logs at the Business layer with a fixed label, then sends the exception message
+                // back as the result.
+                Logger.Log(Logger.LogLayer.Business, ex, "public RemittanceResult Search(RemittanceSearchParameter sp)");
+                result.MessageRoot = ex.Message;
+                return result;
+            }
+        }
+    }
+    /// <summary>
+    /// Adds the delete id to the return-from-production search filters, and the same object is
+    /// reused for the refreshed search.
+    /// </summary>
+    public class RemittanceOnlyReturnOfProductionDeleteSearchParameter : Remittance.Search.RemittanceOnlyReturnFromProductionSearchParameter
+    {
+        public int IdForDelete { get; set; }
+
+    }
+    public class RemittanceOnlyReturnOfProductionDeleteDataDTO
+    {
+        public int? IDLastGhatei { get; set; }
+        public bool IsGhaeteiSanadAnbar { get; set; }
+        public bool SodorSanad { get; set; }
+        public DateTime Date1 { get; set; }
+        public string Date1str { get; set; }
+        public DateTime Date1_LastGhate { get; set; }
+        public string Date1str_LastGhate { get; set; }
+        public int Num1 { get; set; }
+        public int Num1_LastGhate { get; set; }
+        public int Karbar { get; set; }
+    }
+}

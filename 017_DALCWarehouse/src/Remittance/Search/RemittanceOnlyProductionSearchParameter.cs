@@ -1,0 +1,11 @@
+using DALC.Warehouse.Query;
+
+namespace DALC.Warehouse.Remittance.Search
+{
+    /// <summary>
+    /// Adds nothing; separates production searches by type.
+    /// </summary>
+    public class RemittanceOnlyProductionSearchParameter : BaseHeadSearchParameter
+    {
+    }
+}

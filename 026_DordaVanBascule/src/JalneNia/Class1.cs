@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+
+namespace JalneNia
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    public class Class1
+    { }
+}
