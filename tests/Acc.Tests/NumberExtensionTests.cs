@@ -1,0 +1,23 @@
+using cynevo.Setup.Utility;
+using Xunit;
+
+namespace Acc.Tests
+{
+    public class NumberExtensionTests
+    {
+        [Fact]
+        public void DecimalPercentRoundsAndGivesZeroForNonPositiveTotal()
+        {
+            Assert.Equal(33.33m, 1m.Percent(3m, 2));
+            Assert.Equal(0m, 5m.Percent(0m, 2));
+            Assert.Equal(0m, (-1m).Percent(10m, 2));
+        }
+
+        [Fact]
+        public void DecimalToLongRoundsToEven()
+        {
+            Assert.Equal(2L, 2.5m.ToLong());
+            Assert.Equal(4L, 3.5m.ToLong());
+        }
+    }
+}
