@@ -1,5 +1,5 @@
 using cynevo.Setup.Utility;
-using static CL.EntityClasses.MoveCodes.MoveKala;
+using CL.EntityClasses.MoveCodes.MoveKala;
 namespace DALC.MoveCodes
 {
     /// <summary>

@@ -4,7 +4,6 @@ namespace DALC.Payment.Person.ChangeCodePerson.DetailOfData
     using Freamwork = DALC.Freamwork;
     #region UsingOfSystem
     using LogError = DALC.Freamwork.LogError;
-    using LogInfo = DALC.Freamwork.LogInfo;
 
     using Dt = System.Data;
     using Sc = System.Collections;

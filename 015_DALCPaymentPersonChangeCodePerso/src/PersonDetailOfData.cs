@@ -6,7 +6,6 @@ namespace DALC.Payment.Person.ChangeCodePerson.DetailOfData
 {
     #region UsingOfSystem
     using LogError = DALC.Freamwork.LogError;
-    using LogInfo = DALC.Freamwork.LogInfo;
 
     using Dt = System.Data;
     using Sc = System.Collections;

@@ -1,4 +1,4 @@
-using DALC.Freamwork.Dtos.Objects.MyIntegerNumbers;
+using static DALC.Freamwork.Dtos.Objects.MyIntegerNumbers;
 namespace DALC.Freamwork.Dtos
 {
     public class MyIdAptInfo : AptInfo<MyId,MyIdGetInfo,MyIdSetInfo,MyIdAptInfo>

@@ -1,4 +1,5 @@
-using DALC.Freamwork.Dtos.Objects.MyObjects.MyDateValues;
+using DALC.Freamwork.Dtos.Objects;
+using static DALC.Freamwork.Dtos.Objects.MyDateValues;
 using System;
 
 

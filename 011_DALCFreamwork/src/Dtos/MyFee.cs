@@ -1,4 +1,4 @@
-using DALC.Freamwork.Dtos.Objects.MyDecimalNumbers;
+using static DALC.Freamwork.Dtos.Objects.MyDecimalNumbers;
 namespace DALC.Freamwork.Dtos
 {
     public class MyFeeAptInfo:AptInfo<MyFee , MyFeeGetInfo , MyFeeSetInfo,MyFeeAptInfo >

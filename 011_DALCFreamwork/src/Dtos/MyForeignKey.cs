@@ -1,4 +1,5 @@
-using DALC.Freamwork.Dtos.Objects.MyObjects.MyIntegerNumbers;
+using DALC.Freamwork.Dtos.Objects;
+using static DALC.Freamwork.Dtos.Objects.MyIntegerNumbers;
 
 namespace DALC.Freamwork.Dtos
 {

@@ -1,4 +1,5 @@
-using DALC.Freamwork.Dtos.Objects.MyObjects.MyIntegerNumbers;
+using DALC.Freamwork.Dtos.Objects;
+using static DALC.Freamwork.Dtos.Objects.MyIntegerNumbers;
 using System.Collections.Generic;
 namespace DALC.Freamwork.Dtos
 {
@@ -15,7 +16,7 @@ namespace DALC.Freamwork.Dtos
         public MyIeSetInfo()
         {
             this.ies = new Dictionary<byte, string>();
-            this.SetTie<Dictionary<byte, string>>(nameof(ies), ies);
+            this.SetTie(nameof(ies), ies);
         }
 
         /// <summary>

@@ -1,4 +1,4 @@
-using DALC.Freamwork.Dtos.Objects.MyTreeCodeValues;
+using static DALC.Freamwork.Dtos.Objects.MyTreeCodeValues;
 
 namespace DALC.Freamwork.Dtos
 {

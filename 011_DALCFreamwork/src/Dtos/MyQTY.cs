@@ -1,4 +1,4 @@
-using DALC.Freamwork.Dtos.Objects.MyDecimalNumbers;
+using static DALC.Freamwork.Dtos.Objects.MyDecimalNumbers;
 using System;
 namespace DALC.Freamwork.Dtos
 {

@@ -1,4 +1,4 @@
-using DALC.Freamwork.Dtos.Objects.MyStringValues;
+using static DALC.Freamwork.Dtos.Objects.MyStringValues;
 namespace DALC.Freamwork.Dtos
 {
     public class MyStringAptInfo : AptInfo<MyString,MyStringGetInfo,MyStringSetInfo,MyStringAptInfo>

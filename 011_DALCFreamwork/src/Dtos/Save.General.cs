@@ -1,8 +1,6 @@
 using DALC.Freamwork.Dtos.Objects.MyObjects;
-using DALC.Infrastructure.Sql;
-using DALC.Infrastructure.Sql.Getter.TreeCode;
-using DALC.Infrastructure.Sql.Getter.TreeCode.AxKala;
-using DALC.Infrastructure.Sql.Getter.TreeCode.AxPerson;
+using DALC.Freamwork.Sql;
+using DALC.Freamwork.Sql.Getter.TreeCode;
 using System;
 using System.Collections.Generic;
 using System.Linq;

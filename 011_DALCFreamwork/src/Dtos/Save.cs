@@ -1,5 +1,5 @@
 using DALC.Freamwork.Dtos.Saver.HeadLines;
-using DALC.Infrastructure.Sql.Saver.HeadLines;
+using DALC.Freamwork.Sql.Saver.HeadLines;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,4 +1,4 @@
-using DALC.Infrastructure.Sql;
+using DALC.Freamwork.Sql;
 
 namespace DALC.Freamwork.SqlDto
 {
@@ -20,7 +20,7 @@ namespace DALC.Freamwork.SqlDto
         /// <summary>
         /// Size is null when the type needs no length.
         /// </summary>
-        public MySqlParameter(string ParameterName, object Value, MySqlDBType SqlDbType, bool IsNullable, int? Size)
+        public MySqlParameter(string ParameterName, object Value, MySqlDBType SqlDbType, bool IsNullable, int? Size = null)
         {
             this.ParameterName = ParameterName;
             this.Value = Value;

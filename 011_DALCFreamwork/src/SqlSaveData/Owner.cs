@@ -1,4 +1,3 @@
-using DALC.Freamwork.Dtos.Objects.MyObjects.MyIdEsts;
 using System.Linq.Expressions;
 
 namespace SqlSaveData

@@ -1,4 +1,4 @@
-using DALC.Infrastructure.Sql.Saver.Flat;
+using DALC.Freamwork.Sql.Saver.Flat;
 using System.Collections.Generic;
 
 namespace DALC.Freamwork.Sql.Executer

@@ -1,5 +1,5 @@
-using DALC.Infrastructure.Sql;
-using DALC.Infrastructure.Sql.Saver.HeadLines;
+using DALC.Freamwork.Sql;
+using DALC.Freamwork.Sql.Saver.HeadLines;
 using System.Collections.Generic;
 
 namespace DALC.Freamwork.Sql.Executer

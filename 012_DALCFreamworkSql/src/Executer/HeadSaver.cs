@@ -1,4 +1,4 @@
-using DALC.Infrastructure.Sql.Saver.HeadLines;
+using DALC.Freamwork.Sql.Saver.HeadLines;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using DALC.Infrastructure.Sql;
+using DALC.Freamwork.Sql;
 
 namespace DALC.Freamwork.Sql.SqlDto
 {

@@ -1,4 +1,4 @@
-using DALC.Infrastructure.Sql;
+using DALC.Freamwork.Sql;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,5 +1,5 @@
 using DALC.Freamwork.Sql.Properties;
-using DALC.Infrastructure.Sql;
+using DALC.Freamwork.Sql;
 using System;
 using System.Collections.Generic;
 using System.Data;

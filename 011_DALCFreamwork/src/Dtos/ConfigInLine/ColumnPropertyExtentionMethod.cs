@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using DALC.Freamwork.Dtos.Saver.HeadLines;
-using Save;
+using static DALC.Freamwork.Dtos.Save;
 
 // ReSharper disable once CheckNamespace
 namespace DALC.Freamwork.Dtos.ConfigInLine

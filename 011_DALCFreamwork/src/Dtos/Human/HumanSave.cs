@@ -1,8 +1,8 @@
 using System;
 using DALC.Freamwork.Dtos.Human;
-using DALC.Infrastructure.Sql.Saver.Flat;
-using Save;
-using Save.Manager.Chains;
+using DALC.Freamwork.Sql.Saver.Flat;
+using static DALC.Freamwork.Dtos.Save;
+using static DALC.Freamwork.Dtos.Save.Manager.Chains;
 
 namespace DALC.Freamwork.Dtos.Human
 {

@@ -1,4 +1,4 @@
-using DALC.Infrastructure.Sql.Saver.Flat;
+using DALC.Freamwork.Sql.Saver.Flat;
 
 namespace DALC.Freamwork.Dtos.Human
 {

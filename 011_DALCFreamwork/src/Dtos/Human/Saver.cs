@@ -1,8 +1,8 @@
 using System;
 using System.Dynamic;
-using DALC.Infrastructure.Sql.Saver.Flat;
-using Save;
-using Save.Manager;
+using DALC.Freamwork.Sql.Saver.Flat;
+using static DALC.Freamwork.Dtos.Save;
+using static DALC.Freamwork.Dtos.Save.Manager;
 
 namespace DALC.Freamwork.Dtos.Human
 {

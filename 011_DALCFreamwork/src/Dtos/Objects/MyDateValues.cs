@@ -1,15 +1,11 @@
 using System;
 using System.Text.RegularExpressions;
-using DALC.Freamwork.MyCalendar;
-using DALC.Freamwork.Dtos.Interface;
 using DALC.Freamwork.Dtos.Objects;
 using DALC.Freamwork.Dtos.Objects.MyObjects;
-using DALC.Freamwork.Extensions;
-using DALC.Infrastructure.Sql;
+using DALC.Freamwork.Sql;
 using DALC.Freamwork.SqlDto;
-using DALC.Freamwork.Dtos.Save;
-using DALC.Freamwork.Dtos.Save.Manager;
-using DALC.Freamwork.GlobalVariable;
+using static DALC.Freamwork.Dtos.Save;
+using static DALC.Freamwork.Dtos.Save.Manager;
 
 namespace DALC.Freamwork.Dtos.Objects
 {

@@ -1,9 +1,8 @@
 using System;
 
 
-using DALC.Freamwork.Dtos.Interface.Value;
 using DALC.Freamwork.Dtos.Objects.MyObjects;
-using DALC.Freamwork.Dtos.Save;
+using static DALC.Freamwork.Dtos.Save;
 
 namespace DALC.Freamwork.Dtos.Objects
 {

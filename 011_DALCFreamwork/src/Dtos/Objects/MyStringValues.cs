@@ -3,9 +3,9 @@
 using System;
 using DALC.Freamwork.Dtos.Objects.MyObjects;
 using DALC.Freamwork.SqlDto;
-using DALC.Infrastructure.Sql;
-using Save;
-using Save.Manager;
+using DALC.Freamwork.Sql;
+using static DALC.Freamwork.Dtos.Save;
+using static DALC.Freamwork.Dtos.Save.Manager;
 
 #endregion
 

@@ -1,8 +1,8 @@
 #region #Public.Using
 using System;
 using DALC.Freamwork.SqlDto;
-using DALC.Infrastructure.Sql;
-using Save.Manager;
+using DALC.Freamwork.Sql;
+using static DALC.Freamwork.Dtos.Save.Manager;
 
 #endregion
 

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
-using DALC.Infrastructure.Sql;
-using DALC.Infrastructure.Sql.Getter.TreeCode;
-using DALC.Freamwork.Dtos.Objects.Save;
+using DALC.Freamwork.Sql;
+using DALC.Freamwork.Sql.Getter.TreeCode;
+using static DALC.Freamwork.Dtos.Save;
 
 namespace DALC.Freamwork.Dtos.Objects
 {

@@ -1,17 +1,8 @@
 using DALC.Freamwork.Dtos.Objects.MyObjects;
-using DALC.Freamwork.Dtos.Objects.MyObjects.MyDateValues;
-using DALC.Freamwork.Dtos.Objects.MyObjects.MyHours;
-using DALC.Freamwork.Dtos.Objects.MyObjects.MyIdEsts;
-using DALC.Freamwork.Dtos.Objects.MyObjects.MyIntegerNumbers;
-using DALC.Freamwork.Dtos.Objects.MyObjects.MyNumValues;
-using DALC.Freamwork.Dtos.Objects.MyObjects.MyRealNumbers;
-using DALC.Freamwork.Dtos.Objects.MyObjects.MyStringValues;
-using DALC.Freamwork.Dtos.Objects.MyObjects.MyTimeValues;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.InteropServices.ComTypes;
 
 namespace System.MyReflection
 {
@@ -42,7 +33,7 @@ namespace System.MyReflection
         /// Records every public instance property holding a MyObjectValue, creating any that are
         /// missing, keyed by the value object itself.
         /// </summary>
-        public static void GetInitializedPropertiesInfo<DTO>(DTO dto, Dictionary<object, PropertyInfo> propertyInfos)
+        public static void GetInitializedPropertiesInfo<DTO>(this DTO dto, Dictionary<object, PropertyInfo> propertyInfos)
         {
             var dtoType = dto.GetType();
 
@@ -75,7 +66,7 @@ namespace System.MyReflection
         /// <summary>
         /// Fills only null, writable MyObjectValue properties; values already set are left alone.
         /// </summary>
-        public static void InitializeMyObject<DTO>(DTO dto)
+        public static void InitializeMyObject<DTO>(this DTO dto)
         {
             var dtoType = dto.GetType();
 

@@ -1,5 +1,5 @@
-using DALC.Infrastructure.Sql;
-using DALC.Infrastructure.Sql.Getter.TreeCode;
+using DALC.Freamwork.Sql;
+using DALC.Freamwork.Sql.Getter.TreeCode;
 
 namespace DALC.Freamwork.Sql.Getter.TreeCode
 {

@@ -1,4 +1,4 @@
-using DALC.Infrastructure.Sql.Getter.TreeCode;
+using DALC.Freamwork.Sql.Getter.TreeCode;
 using System.Collections.Generic;
 
 namespace DALC.Freamwork.Sql.Getter.TreeCode

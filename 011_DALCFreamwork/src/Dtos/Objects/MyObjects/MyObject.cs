@@ -6,8 +6,8 @@ using System.Text.RegularExpressions;
 using System.Linq;
 
 #endregion
-using DALC.Infrastructure.Sql;
-using Save.Manager;
+using DALC.Freamwork.Sql;
+using static DALC.Freamwork.Dtos.Save.Manager;
 
 #endregion
 

@@ -1,6 +1,6 @@
-using Save;
-using Save.Manager;
-using DALC.Infrastructure.Sql.Saver.HeadLines;
+using static DALC.Freamwork.Dtos.Save;
+using static DALC.Freamwork.Dtos.Save.Manager;
+using DALC.Freamwork.Sql.Saver.HeadLines;
 using System;
 using System.Collections.Generic;
 using System.Linq;
