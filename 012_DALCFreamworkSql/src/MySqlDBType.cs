@@ -4,14 +4,16 @@ namespace DALC.Freamwork.Sql
     /// Column types of the save framework (written from its callers). The column chain of
     /// Save.Manager sets the names in the first list; the value objects (MyIntegerNumbers,
     /// MyDecimalNumbers, MyStringValues, MyTreeCodeValues, MyDateValues) and SqlCommandParameters
-    /// switch on the names in the second list, which stand for the same types.
+    /// switch on the names in the second list, which stand for the same types. Long comes first:
+    /// the Id columns keep the default type (Command.IdColumnNameType is never set), and the Id
+    /// values are MyIntegerNumbers, which take only integer types.
     /// </summary>
     public enum MySqlDBType
     {
-        Bit,
-        TinyInt,
-        Int,
         Long,
+        Int,
+        TinyInt,
+        Bit,
         Float,
         Decimal,
         Money,

@@ -6,7 +6,7 @@ namespace DALC.MoveCodes
     using cynevo.Setup.Utility;
     using Dapper;
     using DALC.LIB;
-    using CL.EntityClasses.MoveCodes;
+    using MoveKala = CL.EntityClasses.MoveCodes.MoveKala;
 
     #endregion NameSpace
 
