@@ -144,6 +144,12 @@ namespace Acc.Tests
         }
 
         [Fact]
+        public void ConfiguredTimeoutNeverShortensTheCallersDefault()
+        {
+            Assert.Equal(250, SqlCommandTimeOut.GetCommandTimeout(250));
+        }
+
+        [Fact]
         public void AddClearsTheCommandAndGivesTheHeadIdOnlyToTheHeadIdEntry()
         {
             var cmd = new SqlCommand();
