@@ -1,5 +1,4 @@
 using System;
-using DALC.ClassFreamwork;
 
 namespace CL.EntityClasses
 {

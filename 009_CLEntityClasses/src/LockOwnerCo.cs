@@ -16,6 +16,10 @@ namespace CL.EntityClasses
         /// <summary>
         /// قفل غیر از شرکت سازنده
         /// </summary>
-        Other
+        Other,
+        /// <summary>
+        /// The owner a new LockStatus2 starts with.
+        /// </summary>
+        LanveTia
     }
 }

@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 
 using CL.EntityClasses;
-using CL.EntityClasses.HisabdariClass;
-using General;
-using General.AcControls;
+using static CL.General;
 
 namespace CL.EntityClasses
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CL.Entity.General;
 using CL.EntityClasses.React.Account;
 
 namespace CL.EntityClasses

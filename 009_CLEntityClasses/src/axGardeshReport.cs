@@ -2,8 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using General;
-using BatchAlgoritms;
+using static CL.General;
 
 namespace CL.EntityClasses {
     /// <summary>

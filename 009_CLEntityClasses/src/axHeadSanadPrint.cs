@@ -1,8 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using General;
-using BatchAlgoritms;
+using static CL.General;
 
 
 namespace CL.EntityClasses {

@@ -1,8 +1,7 @@
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using General;
-using BatchAlgoritms;
+using static CL.General;
 
 namespace CL.EntityClasses {
     /// <summary>

@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DALC;
-using DALC.Generics;
-using CL.General;
+using static CL.General;
 using System.ComponentModel;
 using CL.EntityClasses.React;
 namespace CL.EntityClasses

@@ -1,4 +1,3 @@
-using DBTools;
 
 namespace CL.EntityClasses
 {

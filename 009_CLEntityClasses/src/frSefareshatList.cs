@@ -1,5 +1,5 @@
 using System;
-using CL.General;
+using static CL.General;
 using System.ComponentModel;
 using System.Collections.Generic;
 using CL.EntityClasses.KharidForush;

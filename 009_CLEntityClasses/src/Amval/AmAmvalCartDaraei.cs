@@ -17,10 +17,10 @@ namespace CL.EntityClasses.Amval
         public CL.EntityClasses.axMarakez FK_tbl_axMarkaz1 { get; set; }
         public CL.EntityClasses.axMarakez FK_tbl_axMarkaz2 { get; set; }
         public CL.EntityClasses.axMarakez FK_tbl_axMarkaz3 { get; set; }
-        public CL.EntityClasses.axGroh FK_tbl_axGroh5 { get; set; }
-        public CL.EntityClasses.axGroh FK_tbl_axGroh6 { get; set; }
-        public CL.EntityClasses.axGroh FK_tbl_axGroh7 { get; set; }
-        public CL.EntityClasses.axGroh FK_tbl_axGroh8 { get; set; }
+        public CL.axGroh FK_tbl_axGroh5 { get; set; }
+        public CL.axGroh FK_tbl_axGroh6 { get; set; }
+        public CL.axGroh FK_tbl_axGroh7 { get; set; }
+        public CL.axGroh FK_tbl_axGroh8 { get; set; }
         public string MahalEsteghrar1 { get; set; }
         public string MahalEsteghrar2 { get; set; }
         public string SayerMoshakhasat1 { get; set; }
@@ -90,10 +90,10 @@ namespace CL.EntityClasses.Amval
             FK_tbl_axMarkaz1 = new CL.EntityClasses.axMarakez();
             FK_tbl_axMarkaz2 = new CL.EntityClasses.axMarakez();
             FK_tbl_axMarkaz3 = new CL.EntityClasses.axMarakez();
-            FK_tbl_axGroh5 = new CL.EntityClasses.axGroh();
-            FK_tbl_axGroh6 = new CL.EntityClasses.axGroh();
-            FK_tbl_axGroh7 = new CL.EntityClasses.axGroh();
-            FK_tbl_axGroh8 = new CL.EntityClasses.axGroh();
+            FK_tbl_axGroh5 = new CL.axGroh();
+            FK_tbl_axGroh6 = new CL.axGroh();
+            FK_tbl_axGroh7 = new CL.axGroh();
+            FK_tbl_axGroh8 = new CL.axGroh();
             MahalEsteghrar1 = "";
             MahalEsteghrar2 = "";
             SayerMoshakhasat1 = "";

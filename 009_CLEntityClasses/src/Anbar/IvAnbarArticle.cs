@@ -1,5 +1,5 @@
 using System;
-using General;
+using static CL.General;
 using System.Collections.Generic;
 
 namespace CL.EntityClasses.Anbar

@@ -1,4 +1,4 @@
-using General;
+using static CL.General;
 
 namespace CL.EntityClasses.Anbar
 {

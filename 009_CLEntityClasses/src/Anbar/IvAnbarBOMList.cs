@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System;
-using General;
+using static CL.General;
 
 namespace CL.EntityClasses.Anbar
 {

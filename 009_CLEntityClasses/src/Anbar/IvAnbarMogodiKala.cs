@@ -1,5 +1,4 @@
 using System;
-using TelnezaGroup;
 
 namespace CL.EntityClasses.Anbar
 {

@@ -1,4 +1,3 @@
-using TelnezaGroup;
 
 namespace CL.EntityClasses.Anbar
 {

@@ -16,6 +16,14 @@ namespace CL {
         }
 
         /// <summary>
+        /// How a grid row differs from its saved copy; 0 means unchanged.
+        /// </summary>
+        public enum Record_Situation {
+            Update = 1,
+            New = 2
+        }
+
+        /// <summary>
         /// Selects which bounds of a code range apply: none, only a start, only an end, or both.
         /// </summary>
         public enum StateShartAzTaCode {

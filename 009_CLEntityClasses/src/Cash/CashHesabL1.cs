@@ -1,6 +1,4 @@
 using System;
-using CL.DA1;
-using CL.Util1;
 
 namespace CL.EntityClasses.Cash {
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using DALC.Ancestor;
 
 namespace CL.EntityClasses.KharidForush
 {

@@ -131,7 +131,7 @@ namespace CL.EntityClasses.KharidForush
             m_iFK_tbl_frCashShiftWork = 0;
             // Uses the shared default date rather than DateTime.MinValue, so an unset date
             // compares equal to what the rest of the system treats as empty.
-            m_dtDateFaktor = CL.EntityClasses.General.DefaultValues.DateDefaultValue;
+            m_dtDateFaktor = CL.General.DefaultValues.DateDefaultValue;
             m_strDateFaktorstr = "";
             m_iNumFormCashShiftWork = 0;
 

@@ -84,7 +84,7 @@ namespace CL.EntityClasses.KharidForush
             m_iFK_tbl_axBranch = 0;
             m_Received_ID = new Guid();
             m_iTypeLog = 0;
-            m_dtLogTime = CL.EntityClasses.General.DefaultValues.DateDefaultValue;
+            m_dtLogTime = CL.General.DefaultValues.DateDefaultValue;
 
             m_strNameBranch = "";
         }

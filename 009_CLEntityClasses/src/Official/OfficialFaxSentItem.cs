@@ -1,5 +1,4 @@
 using System;
-using CL.EntityClasses.Security;
 
 namespace CL.EntityClasses.Official
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DALC.Connection;
 using DALC.Freamwork;
-using CL.DALC.Official;
-using General;
+using static CL.General;
 using System.Data.SqlClient;
 
 namespace CL.EntityClasses.Official

@@ -1,7 +1,5 @@
-using DALC.Connection;
 using DALC.Freamwork;
-using CL.DALC.Official;
-using General;
+using static CL.General;
 using System.Data.SqlClient;
 
 namespace CL.EntityClasses.Official

@@ -1,5 +1,3 @@
-using CL.BLL.GenericManages;
-using DALC.Freamwork.BulkCopy;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 

@@ -1,4 +1,3 @@
-using CL.Freamwork;
 using System;
 using System.Data.SqlClient;
 

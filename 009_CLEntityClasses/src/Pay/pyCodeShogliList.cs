@@ -1,5 +1,3 @@
-using CL.Freamwork;
-using CL.MessageClasses;
 using Newtonsoft.Json.Linq;
 using System.Data.SqlClient;
 

@@ -1,5 +1,5 @@
 using System;
-using CL.General;
+using static CL.General;
 
 namespace CL.EntityClasses.Pay
 {

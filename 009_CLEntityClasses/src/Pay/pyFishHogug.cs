@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using General;
+using static CL.General;
 
 namespace CL.EntityClasses.Pay
 {

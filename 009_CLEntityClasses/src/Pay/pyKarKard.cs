@@ -1,6 +1,4 @@
 using System;
-using CL.EntityServices.General;
-using CL.EntityServices.Pay;
 
 namespace CL.EntityClasses.Pay
 {

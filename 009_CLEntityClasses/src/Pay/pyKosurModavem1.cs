@@ -1,7 +1,6 @@
 using System;
 
 using DALC.Freamwork;
-using DALC.Freamwork.Person.DBQuery;
 
 namespace CL.EntityClasses.Pay{
 	

@@ -1,5 +1,5 @@
 using System;
-using General;
+using static CL.General;
 
 namespace CL.EntityClasses.Pay
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CL.DALC;
-using CL.DALC.BLL;
-using CL.DALC.DataBaseAccess;
 
 namespace CL.EntityClasses.Pay
 {

@@ -1,9 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using DALC.Utilitys.EDM;
-using ZM_Utilitys = DALC.Utilitys;
-using DALC.DataBase.Connection.Server;
-using DALC.DataBase.Connection.ConnectionClasses;
 
 namespace CL.EntityClasses.Pay
 {

@@ -1,6 +1,3 @@
-using CL.Entity.Web;
-using CL.ViwModel.Colleague.Colleague_Base;
-using CL.BLL.Pay.Pay.PersonTypes;
 
 namespace CL.EntityClasses.React.Account
 {

@@ -1,6 +1,3 @@
-using CL.Entity;
-using CL.Entity.Web;
-using CL.ViwModel.Colleague.Colleague_Base;
 using DALC.Freamwork;
 using System.Collections.Generic;
 using System.Web;

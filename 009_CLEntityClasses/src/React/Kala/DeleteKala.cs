@@ -1,11 +1,5 @@
-using CL.Entity;
-using CL.Entity.Web;
-using CL.ViwModel.Colleague.Colleague_Base;
 using System;
 using System.Web;
-using CL.Entity.HelpEntity;
-using CL.BLL.Pay.Pay.PersonTypes;
-using CL.Report.DataModel;
 using DALC.Freamwork;
 
 namespace CL.EntityClasses.React.Kala

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using CL.EntityClasses.React.Users;
 using DALC.Freamwork;
-using DALC.Freamwork.Attributes;
 
 namespace CL.EntityClasses.React.Simple
 {

@@ -1,6 +1,5 @@
 using CL.EntityClasses.React.Users;
 using DALC.Freamwork;
-using DALC.Freamwork.Attributes;
 using System;
 using System.Collections.Generic;
 namespace CL.EntityClasses.React.Structure

@@ -1,4 +1,4 @@
-namespace TALVITOR.EntityClasses
+namespace CL.EntityClasses
 {
     /// <summary>
     /// Plain settings holder for one barcode/serial label layout. It has no checks and no behaviour

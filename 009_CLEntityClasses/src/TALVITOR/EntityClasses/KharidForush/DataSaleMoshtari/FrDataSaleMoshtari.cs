@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace TALVITOR.EntityClasses.KharidForush.DataSaleMoshtari
+namespace CL.EntityClasses.KharidForush.DataSaleMoshtari
 {
     /// <summary>
     /// Customer sales data record with line items.

@@ -1,4 +1,4 @@
-namespace TALVITOR.EntityClasses.KharidForush.KharidForushFasli
+namespace CL.EntityClasses.KharidForush.KharidForushFasli
 {
     /// <summary>
     /// One sale line of the seasonal tax report. Its layout is identical to the purchase-line

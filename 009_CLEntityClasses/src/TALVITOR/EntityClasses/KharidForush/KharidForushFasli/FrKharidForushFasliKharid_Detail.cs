@@ -1,4 +1,4 @@
-namespace TALVITOR.EntityClasses.KharidForush.KharidForushFasli
+namespace CL.EntityClasses.KharidForush.KharidForushFasli
 {
     /// <summary>
     /// One purchase line of the seasonal tax report. Its field set matches the sale-line class

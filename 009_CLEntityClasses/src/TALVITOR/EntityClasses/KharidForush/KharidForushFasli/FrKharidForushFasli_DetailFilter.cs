@@ -1,7 +1,6 @@
-using TALVITOR.EntityBase;
 using System.Collections.Generic;
 
-namespace TALVITOR.EntityClasses.KharidForush.KharidForushFasli
+namespace CL.EntityClasses.KharidForush.KharidForushFasli
 {
     /// <summary>
     /// Filter for seasonal report details. Ids restricts the rows, and the remaining fields choose

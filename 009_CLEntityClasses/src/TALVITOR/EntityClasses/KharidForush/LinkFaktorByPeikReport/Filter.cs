@@ -1,7 +1,6 @@
-using TALVITOR.EntityBase;
 using System.Collections.Generic;
 
-namespace TALVITOR.EntityClasses.KharidForush.LinkFaktorByPeikReport
+namespace CL.EntityClasses.KharidForush.LinkFaktorByPeikReport
 {
     /// <summary>
     /// Report filter over group-4 codes and cash shift work. It offers both an Az/Ta (from/to)

@@ -1,6 +1,6 @@
 using System;
 
-namespace TALVITOR.EntityClasses.KharidForush.LinkFaktorByPeikReport
+namespace CL.EntityClasses.KharidForush.LinkFaktorByPeikReport
 {
     /// <summary>
     /// Invoice header row for the courier-link report. Its properties are the H_ fields of the

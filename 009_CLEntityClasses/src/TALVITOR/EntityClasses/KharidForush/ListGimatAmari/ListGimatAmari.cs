@@ -1,4 +1,4 @@
-namespace TALVITOR.EntityClasses.KharidForush.ListGimatAmari
+namespace CL.EntityClasses.KharidForush.ListGimatAmari
 {
     /// <summary>
     /// One price statistic: a price value with its date kept as text, not as a DateTime.

@@ -1,4 +1,4 @@
-namespace TALVITOR.EntityClasses.KharidForush.ListGimatKala
+namespace CL.EntityClasses.KharidForush.ListGimatKala
 {
     /// <summary>
     /// One currency price for a product. FK_tbl_axArz is the currency key, and Gimat is the price

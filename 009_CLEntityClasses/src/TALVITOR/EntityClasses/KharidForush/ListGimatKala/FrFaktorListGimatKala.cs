@@ -1,4 +1,4 @@
-namespace TALVITOR.EntityClasses.KharidForush.ListGimatKala
+namespace CL.EntityClasses.KharidForush.ListGimatKala
 {
     /// <summary>
     /// Price-list definition with a code, a name and a price type. The backing fields are plain

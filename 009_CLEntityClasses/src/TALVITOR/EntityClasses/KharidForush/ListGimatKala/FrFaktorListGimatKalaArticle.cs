@@ -1,7 +1,7 @@
-using TALVITOR.EntityClasses;
+using CL.EntityClasses;
 using System.Collections.Generic;
 
-namespace TALVITOR.EntityClasses.KharidForush.ListGimatKala
+namespace CL.EntityClasses.KharidForush.ListGimatKala
 {
     /// <summary>
     /// One product row in a price list. It holds a base price (Gimat) plus optional prices per

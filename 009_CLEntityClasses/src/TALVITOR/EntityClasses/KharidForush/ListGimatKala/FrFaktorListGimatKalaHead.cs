@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace TALVITOR.EntityClasses.KharidForush.ListGimatKala
+namespace CL.EntityClasses.KharidForush.ListGimatKala
 {
     /// <summary>
     /// Price-list header that owns its product rows in ListFaktorListGimatKalaArticle.

@@ -1,4 +1,4 @@
-namespace TALVITOR.EntityClasses.KharidForush.MoveToOtherDataBase
+namespace CL.EntityClasses.KharidForush.MoveToOtherDataBase
 {
     /// <summary>
     /// Minimal invoice-type record (serial, code, name, classification) used when moving data to

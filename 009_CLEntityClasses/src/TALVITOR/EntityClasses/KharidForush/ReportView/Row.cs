@@ -1,6 +1,6 @@
 using System;
 
-namespace TALVITOR.EntityClasses.KharidForush.ReportView
+namespace CL.EntityClasses.KharidForush.ReportView
 {
     /// <summary>
     /// Flat report row that joins one invoice line with its invoice header. Properties prefixed L_
