@@ -189,7 +189,7 @@ namespace CL.EntityClasses
 			double valueD; 
 			if (double.TryParse(valueStg, out valueD))
 			{
-				return GetTaxAmount(beforeTax, valueD);
+				return GetTaxPercent(beforeTax, Convert.ToInt64(valueD));
 			}
 			else
 			{
