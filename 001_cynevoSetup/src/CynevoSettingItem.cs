@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses;
 using CL.EntityClasses.Pay;
 using CL.EntityClasses.React;

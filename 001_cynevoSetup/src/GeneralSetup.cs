@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Xml;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses;
 using CL.Security;
 using CL.User;

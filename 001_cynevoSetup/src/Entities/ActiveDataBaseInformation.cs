@@ -6,7 +6,6 @@ using CL.EntityClasses.Pay;
 
 using CL.EntityClasses.React.Users;
 
-using CL.Security.Utility.Convertions;
 
 using CL.User;
 

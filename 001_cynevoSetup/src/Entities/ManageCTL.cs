@@ -1,8 +1,6 @@
 using CL.EntityClasses;
 
-using CL.General.Properties;
 
-using CL.Security.Utility.Convertions;
 
 using CL.User;
 

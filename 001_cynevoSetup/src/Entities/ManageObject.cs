@@ -6,11 +6,9 @@ using CL.EntityClasses;
 
 using CL.EntityClasses.Pay;
 
-using CL.EntityClasses.React.Asnad;
 
 using CL.EntityClasses.React.Users;
 
-using CL.Security.Utility.Convertions;
 
 using CL.User;
 

@@ -1,8 +1,5 @@
-using CL.General.Properties;
 
-using CL.Security.ART;
 
-using CL.Security.Utility.Convertions;
 
 using Newtonsoft.Json;
 

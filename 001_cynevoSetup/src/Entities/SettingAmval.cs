@@ -1,4 +1,3 @@
-using CL.Security.Utility.Convertions;
 
 using Newtonsoft.Json;
 

@@ -63,7 +63,8 @@ namespace CL {
             DateToRang=0,
             DateNotToRang=1,
             DateIsBeforPeriod = 2,
-            DateIsAfterPeriod = 3
+            DateIsAfterPeriod = 3,
+            Null = 4
         }
 
         public enum NoeReport {
@@ -720,7 +721,14 @@ namespace CL {
             ValidKey=7,
             InvalidLockKey=8,
             CanNotLoadLicense=9,
-            ConnectedServerOnly=10
+            ConnectedServerOnly=10,
+            // The names the licence check (005_CL CheckHardLock, CynevoPulse) uses for the states above.
+            KeyNotExistInSystem=CanNotLoadLicense,
+            KeyExistInSystem=ValidKey,
+            TheKeyIsOK=ValidKey,
+            ProgrammIntegerNotExist=QueryNotSuccessfull,
+            OtherPC=CannotRunByThisLock,
+            ProgrammStringNotExist=11
         }
         public enum KartablInternalLetterType {
             Inbox=0,

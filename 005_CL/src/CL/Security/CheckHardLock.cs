@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Utility;
 namespace CL.Security
 {
