@@ -1,6 +1,6 @@
 #region ===================== Using Directives
 using System;
-using General; 
+using static CL.General;
 using CL.EntityClasses.KharidForush;
 #endregion =====================  Using Directives
 

@@ -1,6 +1,4 @@
 using System.Data.SqlClient;
-using Dalc.Utility;
-using Dalc.Utility.SqlClientHelper;
 
 namespace CL.EntityClasses
 {

@@ -76,7 +76,7 @@ namespace cynevo.Setup.Utility
         public static string IranSystemToUniCode(this string str)
         {
             IrSysToUnicode iSys2Uni = new IrSysToUnicode();
-            iSys2Uni.SetDelimiter(delim: '\u200C');
+            iSys2Uni.SetDelimiter(Delimiter: '\u200C');
             string result = "";
             try
             {

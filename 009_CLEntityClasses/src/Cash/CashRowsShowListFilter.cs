@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using General;
+using static CL.General;
 using System.Windows.Forms;
 
 namespace CL.EntityClasses.Cash

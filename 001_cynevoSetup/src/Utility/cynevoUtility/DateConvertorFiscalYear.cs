@@ -1,5 +1,3 @@
-using cynevo.Setup.Entities;
-
 namespace cynevo.Setup.Utility
 {
     public static partial class cynevoUtility
@@ -7,9 +5,11 @@ namespace cynevo.Setup.Utility
         public static partial class DateConvertor
         {
             /// <summary>
-            /// The date checked against the ledger's fiscal period (ManageApp.System.DateStartDaftar
-            /// to DateEndDaftar, by day): inside is DateToRang, before DateIsBeforPeriod, after
-            /// DateIsAfterPeriod. Text that is not a Persian date is DateNotToRang, blank text Null.
+            /// The date checked against the ledger's fiscal period, by day: inside is DateToRang,
+            /// before DateIsBeforPeriod, after DateIsAfterPeriod. Text that is not a Persian date is
+            /// DateNotToRang, blank text Null. The period is the copy that SettingBasicSystem.LoadData
+            /// keeps in CynevoSettingItem.ReturnSetupPrint each time the ledger's settings load
+            /// (ManageApp.System.DateStartDaftar and DateEndDaftar).
             /// </summary>
             public static CL.General.DateRangState CheckDateIsRang(string persianDate)
             {
@@ -19,11 +19,11 @@ namespace cynevo.Setup.Utility
                     return form;
                 }
                 global::System.DateTime date = ReturnDate(persianDate);
-                if (date < ManageApp.System.DateStartDaftar.Date)
+                if (date < CynevoSettingItem.ReturnSetupPrint.Date_Start_Daftar.Date)
                 {
                     return CL.General.DateRangState.DateIsBeforPeriod;
                 }
-                if (date > ManageApp.System.DateEndDaftar.Date)
+                if (date > CynevoSettingItem.ReturnSetupPrint.Date_End_Daftar.Date)
                 {
                     return CL.General.DateRangState.DateIsAfterPeriod;
                 }

@@ -13,14 +13,9 @@ namespace cynevo.pulse
     using cynevo.Setup.Entities;
     using cynevo.Setup.Utility;
     using CL.EntityClasses;
-    using CL.General;
-    using cynevo.Setup.Utility.cynevoUtility;
-    using DALC.Presonel;
-    using DALC.Other;
-    using DALC.Office;
+    using static CL.General;
+    using static cynevo.Setup.Utility.cynevoUtility;
     using DALC.User;
-    using CL.People.Saneh;
-    using DALC.Finance;
 
     
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using CL.EntityClasses.ExtentionMethod;
 namespace CL.EntityClasses.React.Users
 {
     /// <summary>
