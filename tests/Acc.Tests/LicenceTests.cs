@@ -1,0 +1,30 @@
+using CL.EntityClasses;
+using CL.Security;
+using Xunit;
+using static CL.General;
+
+namespace Acc.Tests
+{
+    /// <summary>
+    /// The licence check stays in force: with no Sentinel key every entry of CheckHardLock refuses
+    /// and leaves no licence data behind.
+    /// </summary>
+    public class LicenceTests
+    {
+        [Fact]
+        public void EveryHardLockCheckRefusesWithoutAKey()
+        {
+            var lck = new LockStatus();
+            Assert.Equal(KeyStatus.KeyNotExistInSystem, CheckHardLock.ReturnStringKey(lck));
+            Assert.Equal(KeyStatus.KeyNotExistInSystem, lck.KeyStatus);
+            Assert.NotEqual(INetKeys.SFNTLS_SUCCESS, lck.status);
+            Assert.Equal(0, lck.Num);
+            Assert.Equal("", lck.Name);
+            Assert.Equal(KeyStatus.KeyNotExistInSystem, CheckHardLock.IsHardKeyExist(new LockStatus()));
+            Assert.Equal(KeyStatus.KeyNotExistInSystem, CheckHardLock.ReturnStringKeyNoGetLicence(new LockStatus()));
+            Assert.Equal(KeyStatus.KeyNotExistInSystem, CheckHardLock.ReturnDateKey(new LockStatus()));
+            Assert.Equal(KeyStatus.KeyNotExistInSystem, CheckHardLock.ReturnIntKey(new LockStatus()));
+            Assert.NotEqual(KeyStatus.TheKeyIsOK, lck.KeyStatus);
+        }
+    }
+}
