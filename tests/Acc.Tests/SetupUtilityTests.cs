@@ -124,7 +124,9 @@ namespace Acc.Tests
             Assert.Equal("-1:30", cynevoUtility.NumbersTools.ConvertDoubleToHourAndMin(-1.5));
             Assert.Equal(7.5, cynevoUtility.NumbersTools.ConvertHourAndMinToDouble("7", "30"));
             Assert.Equal("12057", cynevoUtility.NumbersTools.ReturnOnlyNumbricChar("12/05-7a"));
-            Assert.Equal("12", cynevoUtility.NumbersTools.ReturnSubstringFromString("  12  ", 0, 6));
+            Assert.Equal(" 12 ", cynevoUtility.NumbersTools.ReturnSubstringFromString("  12  ", 1, 4));
+            Assert.Equal("12", cynevoUtility.NumbersTools.ReturnSubstringFromString("ab12", 3, 9, start_index_is_one_base: true));
+            Assert.Equal(7.5, cynevoUtility.NumbersTools.ConvertHourAndMinToDouble("7:30"));
             Assert.Equal("", cynevoUtility.NumbersTools.ReturnEmptyIfValueIsZero(0f));
         }
 

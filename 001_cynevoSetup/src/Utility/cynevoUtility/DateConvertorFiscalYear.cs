@@ -11,6 +11,15 @@ namespace cynevo.Setup.Utility
             /// keeps in CynevoSettingItem.ReturnSetupPrint each time the ledger's settings load
             /// (ManageApp.System.DateStartDaftar and DateEndDaftar).
             /// </summary>
+            /// <summary>
+            /// checkPeriod true checks the fiscal period too (CheckDateIsRang); false only the
+            /// form of the date.
+            /// </summary>
+            public static CL.General.DateRangState CheckDateIsRangNotAzTaSalMali(string persianDate, bool checkPeriod)
+            {
+                return checkPeriod ? CheckDateIsRang(persianDate) : CheckDateIsRangNotAzTaSalMali(persianDate);
+            }
+
             public static CL.General.DateRangState CheckDateIsRang(string persianDate)
             {
                 CL.General.DateRangState form = CheckDateIsRangNotAzTaSalMali(persianDate);

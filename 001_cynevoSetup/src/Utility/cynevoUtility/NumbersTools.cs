@@ -123,25 +123,21 @@ namespace cynevo.Setup.Utility
             }
 
             /// <summary>
-            /// The piece of the text from start, at most length characters long, trimmed. Text
-            /// that ends early gives what there is; a start past the end, or null, gives "".
+            /// The piece of the text from start (counted from 0, or from 1 when
+            /// start_index_is_one_base), at most length characters long, blanks kept. Text that
+            /// ends early gives what there is; a start past the end, or null, gives "".
             /// </summary>
-            public static string ReturnSubstringFromString(string text, int start, int length)
+            public static string ReturnSubstringFromString(string text, int start, int length, bool start_index_is_one_base = false)
             {
-                return ReturnSubstringFromString(text, start, length, true);
-            }
-
-            /// <summary>
-            /// As above; trim false keeps the blanks of fixed-width fields.
-            /// </summary>
-            public static string ReturnSubstringFromString(string text, int start, int length, bool trim)
-            {
+                if (start_index_is_one_base)
+                {
+                    start--;
+                }
                 if (text == null || start < 0 || length <= 0 || start >= text.Length)
                 {
                     return "";
                 }
-                string part = text.Substring(start, Math.Min(length, text.Length - start));
-                return trim ? part.Trim() : part;
+                return text.Substring(start, Math.Min(length, text.Length - start));
             }
 
             /// <summary>
@@ -243,6 +239,16 @@ namespace cynevo.Setup.Utility
             public static double ConvertHourAndMinToDouble(string hour, string minute)
             {
                 return ConvertString2Double(hour) + ConvertString2Double(minute) / 60.0;
+            }
+
+            /// <summary>
+            /// A time written "hours:minutes" as hours: "7:30" gives 7.5; text with no ':' is read
+            /// as whole hours.
+            /// </summary>
+            public static double ConvertHourAndMinToDouble(string hourAndMinute)
+            {
+                string[] parts = (hourAndMinute ?? "").Split(':');
+                return ConvertHourAndMinToDouble(parts[0], parts.Length > 1 ? parts[1] : "");
             }
 
             /// <summary>

@@ -9,7 +9,7 @@ namespace cynevo.Setup.Utility
         /// into its SQL condition: only from gives "&gt;= from", only to gives "&lt;= to", both give
         /// a range, both equal give "= from", none gives no condition.
         /// </summary>
-        public static class ShartCheckMode
+        public static partial class ShartCheckMode
         {
             /// <summary>
             /// The filter states. The callers name each state in many ways; every name below is
