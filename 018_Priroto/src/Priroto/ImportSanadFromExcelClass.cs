@@ -1,7 +1,3 @@
-using cynevo.Controls.ExcelExportLib.Query;
-using cynevo.Controls.ExcelImportLib;
-using cynevo.Controls.ExcelImportLib.BaseFormat;
-using cynevo.Controls.ExcelImportLib.SemiBinary;
 using cynevo.Controls.PublicControls;
 using cynevo.Controls.PublicControls.DataGridHelper;
 using cynevo.Setup.Entities;

@@ -1,4 +1,3 @@
-using FarsiLibrary.Win;
 using GeneralFRM.FennotroControl;
  
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using BLL;
 using CL.EntityClasses;
 using GeneralFRM.FennotroControl;
-using FarsiLibrary.Win;
 using cynevo.controls.cynevoControl;
 
 namespace GeneralFRM.Forms

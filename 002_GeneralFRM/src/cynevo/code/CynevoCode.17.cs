@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using BLL.AmelMoshtaryanComponent;
 using BLL.AmelKarkonanComponents;
 using BLL.TarazComponent;
-using FarsiLibrary.Win;
 using System.Collections.Concurrent;
 using cynevo.code;
 using cynevo.Setup;

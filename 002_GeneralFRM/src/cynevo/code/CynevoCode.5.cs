@@ -7,7 +7,6 @@ using CL.EntityClasses;
 using BLL;
 using cynevo.DataSet;
 using cynevo.Billing;
-using FarsiLibrary.Win;
 using cynevo.Allowance;
 using cynevo.Cynevo.CTL;
 using cynevo.Setup.Utility;

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using CL.General;
 using DALC;
 using CL;
-using FarsiLibrary.Win.Controls;
 using CL.EntityClasses;
 using System.Data.SqlClient;
 using cynevo.report.cynevoReport;

@@ -24,7 +24,6 @@ using CL.EntityClasses.Amval;
 using CL.EntityClasses.DetailReport;
 using CL.EntityClasses.Help;
 using cynevo.Setup.Entities.Managers;
-using FarsiLibrary.Win;
 using ProgressCtr;
 using cynevo.resources.Print;
 using cynevo.DataSet.CrystalReport.setdata.Document;

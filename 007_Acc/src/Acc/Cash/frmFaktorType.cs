@@ -8,7 +8,6 @@ using BLL;
 using GeneralFRM;
 using Acc.Core;
 using BLL.Component;
-using FarsiLibrary.Utils;
 using System.Windows;
 using TTMS;
 using TTMS.PrinterHelper;

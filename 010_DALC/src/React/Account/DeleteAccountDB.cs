@@ -8,7 +8,6 @@ using CL.General;
 using BaseInfo.DAL.Account;
 using DALC.LIB;
 using System.Data.SqlClient;
-using Dapper.Contrib.Extensions;
 using BaseInfo.DAL.BaseInfo;
 using DALC.Freamwork;
 using Dapper;

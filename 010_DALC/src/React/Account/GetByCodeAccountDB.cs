@@ -11,7 +11,6 @@ using CL.EntityClasses.React;
 using CL.EntityClasses.React.Account;
 using CL.EntityClasses.React.Structure;
 using CL.General;
-using Dapper.Contrib.Extensions;
 using DALC.LIB;
 
 namespace DALC.React.Account

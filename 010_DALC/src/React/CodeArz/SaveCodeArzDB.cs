@@ -6,7 +6,6 @@ using CL.EntityClasses.Account;
 using CL.EntityClasses.React.CodeArz;
 using CL.EntityClasses.React.Simple;
 using DALC.Freamwork;
-using Dapper.Contrib.Extensions;
 using DALC.LIB;
 
 namespace DALC.React.CodeArz
