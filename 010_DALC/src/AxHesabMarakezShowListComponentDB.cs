@@ -9,7 +9,6 @@ using DALC.LIB;
 using System.Transactions;
 using cynevo.Setup.Utility;
 using CL;
-using CL.EntityClasses.PublicClass.FilterModel;
 
 namespace DALC
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 
 namespace DALC
 {

@@ -1,7 +1,3 @@
-using cynevo.Setup.DB.Entities.axAlgorithmes;
-using cynevo.Setup.DB.Entities.axRptDocuments;
-using cynevo.Setup.Metadata;
-using cynevo.Setup.Reporting.Reports;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
 using DALC.LIB;

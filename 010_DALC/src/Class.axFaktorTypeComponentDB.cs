@@ -1,12 +1,11 @@
 using System;
 using System.Collections.Generic;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using CL.EntityClasses;
 using System.Data.SqlClient;
 using CL.User;
 using System.Data;
 using cynevo.Setup.Utility;
-using cynevo.Framework;
 using DALC.LIB;
 using CL.EntityClasses.Anbar;
 namespace DALC

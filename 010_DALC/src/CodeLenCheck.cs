@@ -1,5 +1,5 @@
 using System;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 
 namespace DALC

@@ -4,7 +4,7 @@
     using CL.EntityClasses;
     using cynevo.Setup.Utility;
     using cynevo.Setup.Entities;
-    using cynevo.Setup.Entities.ManageApp;    using DALC.KharidForush;
+    using static cynevo.Setup.Entities.ManageApp;    using DALC.KharidForush;
 
 #endregion
 

@@ -4,7 +4,7 @@
     using System.Collections.Generic;
     using CL.EntityClasses;
     using cynevo.Setup.Utility;
-    using cynevo.Setup.Entities.ManageApp;    using DALC.LIB;
+    using static cynevo.Setup.Entities.ManageApp;    using DALC.LIB;
     using cynevo.Setup.Utility.cynevoUtility;
 
 #endregion

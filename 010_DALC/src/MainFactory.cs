@@ -3,10 +3,9 @@ using System.Data.SqlClient;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
 using CL.EntityClasses.Workflow.Order.Sale;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Entities;
 using cynevo  .Setup.Utility.cynevoUtility;
-using DALC  .LIB.Workflow;
 using DALC.Workflow.Order.Sale;
 
 namespace DALC

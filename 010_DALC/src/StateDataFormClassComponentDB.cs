@@ -6,7 +6,7 @@ using DALC.LIB;
 using System.Data.OleDb;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 namespace DALC
 {
 	public class StateDataFormClassComponentDB

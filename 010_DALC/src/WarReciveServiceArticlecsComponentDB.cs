@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
-using CL.ClientServices;
 using DALC.LIB;
 
 namespace DALC

@@ -1,10 +1,9 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using cynevo.Setup.Entities.Kala;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using CL.EntityClasses;
 using DALC.LIB;
 using Dapper;

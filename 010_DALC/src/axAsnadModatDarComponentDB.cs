@@ -6,10 +6,10 @@ using cynevo.Setup.Utility;
 using System.Data.SqlClient;
 using System.Data;
 using DALC.LIB;
-using CL.General;
+using static CL.General;
 using System;
 using Dapper;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
 
 namespace DALC

@@ -9,8 +9,9 @@ using System.Data.SqlClient;
 using DALC.LIB;
 using cynevo.Setup.Utility;
 using CL;
+using EntityClasses = CL.EntityClasses;
 using Dapper;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 
 namespace DALC
 {

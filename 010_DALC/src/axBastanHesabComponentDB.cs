@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 using CL.EntityClasses;
 using DALC.LIB;
 using cynevo.Setup.Entities;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Utility;
 namespace DALC
 {

@@ -1,20 +1,13 @@
 using System;
 using System.Collections.Generic;
-using cynevo.Setup.FormUtility;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using System.Data;
-using CL.Areas.Pmoazezi.Entities;
 using DALC.LIB;
 using System.Data.SqlClient;
 using CL.EntityClasses;
 using cynevo.Setup.Utility;
 using DALC;
-using cynevo.Setup.Utility.Classes;
-using CashageCL.Filters;
-using cynevo.IdentityAndAccessClasses;
-using ManageApp.Entities.ManageApp;
 using Newtonsoft.Json;
-using CashageCL.Areas.Makzi.NamayandegyPayhayeVosol.TableItemFilters;
 
 
 namespace DALC

@@ -7,14 +7,11 @@ using DALC.LIB;
 using CL;
 using CL.EntityClasses;
 using CL.EntityClasses.Cash;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Pay;
 using cynevo.Setup;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.Component;
-using cynevo.Setup.Entities.TempForDALC;
-using cynevo.Setup.Entities.GeneralEntityForDALC;
 using Dapper;
 
 namespace DALC

@@ -5,7 +5,7 @@ using System.Data.SqlTypes;
 using System.Collections.Generic;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 namespace DALC
 {
     public partial class axCashArticleComponentDB

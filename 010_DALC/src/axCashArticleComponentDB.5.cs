@@ -3,8 +3,8 @@ using DALC.LIB;
 using CL.EntityClasses;
 using System.Data.SqlClient;
 using cynevo.Setup.Utility;
-using CL.General;
-using cynevo.Setup.Entities.ManageApp;
+using static CL.General;
+using static cynevo.Setup.Entities.ManageApp;
 using System.Data;
 using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
 namespace DALC

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Utility;
 using CL;
 using DALC.LIB;

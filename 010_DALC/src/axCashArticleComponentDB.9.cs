@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using CL;
-using CL.General;
-using CL.General.Cach;
+using static CL.General;
 using CL.EntityClasses;
 using DALC.LIB;
 namespace DALC

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
 using DALC.LIB;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using CL.EntityClasses.Cash;
 using Dapper;
 using System.Data;

@@ -2,7 +2,7 @@ namespace DALC
 {
     using CL.EntityClasses;
     using DALC.LIB;
-    using cynevo.Setup.Entities.ManageApp;
+    using static cynevo.Setup.Entities.ManageApp;
     using cynevo.Setup.Utility;
 
     using System;

@@ -3,9 +3,9 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using CL.EntityClasses;
 using Dapper;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Cash.CashList;
 using DALC.LIB;
 

@@ -3,8 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using CL.EntityClasses;
-using CL.General;
-using CL.Exception;
+using static CL.General;
 using cynevo.Setup.Utility;
 using DALC.LIB;
 

@@ -1,11 +1,7 @@
-using CL.EntityClasses.CynevoCache;
 using DALC.LIB;
-using CL.Component.CynevoCache;
 using CL.EntityClasses;
 using System.Data.SqlClient;
-using CL.Windows;
 using System.Windows.Forms;
-using Cynevo.Freamwork;
 using CL;
 
 

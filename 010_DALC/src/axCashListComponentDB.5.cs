@@ -1,7 +1,6 @@
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using System.Data.SqlClient;
 using System.Transactions;
-using DbAccess = DALC.LIB.GeneralDAL.DbAccess;
 
 namespace DALC
 {

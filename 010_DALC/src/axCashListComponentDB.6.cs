@@ -1,8 +1,6 @@
 using DALC.LIB;
 using System.Data.Entity.Core.Objects;
-using DALC.LIB.DAL;
-using DALC.LIB.GeneralDAL;
-using CL.CustomType;
+using static DALC.LIB.GeneralDAL;
 namespace DALC
 {
     public partial class axCashListComponentDB

@@ -5,10 +5,9 @@ using System.Data.SqlClient;
 using DALC.LIB;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using System.Windows.Forms;
 using System.Net.Mail;
-using CL.CustomModels;
 
 namespace DALC
 {

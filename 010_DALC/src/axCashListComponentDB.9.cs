@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using System.Transactions;
 using DALC.LIB;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 
 namespace DALC
 {

@@ -1,14 +1,14 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 using Dapper;
 using DALC.LIB;
 
 namespace DALC
 {
-    public class axCashListComponentDB
+    public partial class axCashListComponentDB
     {
         /// <summary>
         /// Saves a cash list by inserting or updating it, gives it the next document number when

@@ -4,7 +4,7 @@ namespace DALC
 
     using DALC.LIB;
 
-    using cynevo.Setup.Entities.ManageApp;
+    using static cynevo.Setup.Entities.ManageApp;
     using cynevo.Setup.Utility.cynevoUtility;
     using cynevo.Setup.Utility;
 

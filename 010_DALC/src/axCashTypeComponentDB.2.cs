@@ -5,7 +5,6 @@ using System.Linq;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
 using CL.EntityClasses.Cash;
-using CL.Enums.Cash;
 using Dapper;
 using DALC.LIB;
 

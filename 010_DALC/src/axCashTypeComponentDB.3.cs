@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using CL.EntityClasses;
 using DALC.LIB;
 using cynevo.Setup.Utility;
-using CL.EntityClasses.EntityDocumentation;
 
 namespace DALC
 {

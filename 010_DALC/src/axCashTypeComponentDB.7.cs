@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
 using DALC.LIB;
-using DALC.LIB.CachingAp.AbstaractComponentDAL;
 
 namespace DALC
 {

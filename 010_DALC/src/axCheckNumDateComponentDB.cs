@@ -4,8 +4,7 @@ using System.Data.SqlClient;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
 using DALC.LIB;
-using DALC.LIB.CachingAp.AbstaractComponentDAL;
-using CL.General;
+using static CL.General;
 using System;
 
 namespace DALC

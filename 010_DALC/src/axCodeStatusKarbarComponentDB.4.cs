@@ -4,8 +4,6 @@ using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using CL.EntityClasses;
-using DALC.FilterClasses;
-using DALC.FilterClasses.DetailFilters;
 using cynevo.Setup.Utility;
 
 namespace DALC

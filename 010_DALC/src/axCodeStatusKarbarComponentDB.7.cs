@@ -4,7 +4,6 @@ using System.Text;
 using System.Data.SqlClient;
 using System.Data;
 using DALC;
-using CL.AxCls;
 using CL.EntityClasses;
 using cynevo.Setup.Utility;
 

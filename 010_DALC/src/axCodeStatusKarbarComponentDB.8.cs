@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using DALC.LIB;
-using CL.LIB;
 using CL.EntityClasses;
 using System.Data.SqlClient;
 namespace DALC 

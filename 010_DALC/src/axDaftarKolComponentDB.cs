@@ -6,7 +6,7 @@ using cynevo.Setup.Utility;
 using System.Transactions;
 
 using CL.EntityClasses;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using DALC.Freamwork;
 
 namespace DALC

@@ -2,14 +2,13 @@ using System;
 using System.Text;
 using System.Data;
 using System.Data.SqlClient;
-using CL.General;
+using static CL.General;
 using CL;
 using CL.EntityClasses;
 using cynevo.Setup.Utility;
 using DALC.LIB;
 using cynevo.Setup.Entities;
 using System.Dynamic;
-using Products.Component;
 
 namespace DALC
 {

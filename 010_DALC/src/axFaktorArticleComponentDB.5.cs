@@ -1,12 +1,10 @@
 using System.Data.SqlClient;
 
-using DALC.DB;
 
 using CL.EntityClasses;
 using Dapper;
 
-using DALC.ExceptionHandeling;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using cynevo.Setup.Utility;
 
 namespace DALC

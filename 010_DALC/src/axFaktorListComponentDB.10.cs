@@ -3,7 +3,7 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Collections.Generic;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Utility;
 using DALC.LIB;
 using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;

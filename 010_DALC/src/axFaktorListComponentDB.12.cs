@@ -1,9 +1,7 @@
 namespace DALC
 {
     using System.Data.SqlClient;
-    using EntityRelation = CL.EntityRelations.axFaktorListRelation;
     using Entity = CL.EntityClasses.axFaktorList;
-    using EntityCollection = CL.EntityCollections.axFaktorListCollection;
 
     public partial class axFaktorListComponentDB
     {

@@ -2,10 +2,9 @@ using System;
 using System.Data.SqlClient;
 using System.Data;
 
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 
-using CL.Report.ReportClasses;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 

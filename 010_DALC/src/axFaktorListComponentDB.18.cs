@@ -8,7 +8,6 @@ using cynevo.Setup.Utility;
 using DALC.LIB;
 using DALC.LIB;
 using CL.EntityClasses;
-using CL.EntityClassesCustom;
 
 
 namespace DALC

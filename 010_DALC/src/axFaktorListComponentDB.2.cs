@@ -1,12 +1,8 @@
 using System;
 using CL.EntityClasses;
-using CL.Messages;
-using CL.Services;
 using System.Data.SqlClient;
 using System.Data;
-using CL.IService;
 using DALC.LIB;
-using CL.Utilities;
 using cynevo.Setup.Utility;
 using DALC.Freamwork;
 

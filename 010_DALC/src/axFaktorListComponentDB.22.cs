@@ -4,8 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using DALC.LIB;
 using CL.EntityClasses;
-using CL.DB_Classes;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 
 namespace DALC

@@ -1,10 +1,8 @@
 using System.Text;
-using CL.General;
-using CL.Tools.DB;
+using static CL.General;
 using CL.EntityClasses;
 using System.Data;
 using System.Data.SqlClient;
-using DB_ConnectionClasses;
 namespace DALC {
     public partial class axFaktorListComponentDB {
 

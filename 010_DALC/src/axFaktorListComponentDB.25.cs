@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace DALC
 {
-    public class axFaktorListComponentDB
+    public partial class axFaktorListComponentDB
     {
         #region Get Data
 

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using cynevo.Setup.Utility;
 
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using DALC.LIB;
 
 namespace DALC

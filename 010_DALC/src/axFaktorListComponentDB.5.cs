@@ -4,10 +4,10 @@ using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.KharidForush;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 
 namespace DALC
 {

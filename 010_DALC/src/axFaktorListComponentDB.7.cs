@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using cynevo.App.Context;
 using System.Transactions;
 using CL.EntityClasses;
 

@@ -7,13 +7,10 @@ namespace DALC
     using System.Data;
     using System.Data.SqlClient;
     using CL.EntityClasses;
-    using CL.ViewEntityClasses;
     using DALC.LIB;
-    using DALC.LIB.VIEWcl;
     using cynevo.Setup.Utility;
     using cynevo.Setup.Entities;
     using Dapper;
-    using Setup.Entities;
     using Newtonsoft.Json;
 
     #endregion

@@ -4,12 +4,7 @@ using System.Data.SqlClient;
 using System.Data;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
-using CL.EntityClasses.Common;
 using DALC.LIB;
-using CL.Entities;
-using cynevo.Setup.BaseEnum;
-using TE = CL.EntityClasses.Anbar.tbError;
-using CL.Entities.Common;
 using CL.EntityClasses.Anbar;
 
 namespace DALC

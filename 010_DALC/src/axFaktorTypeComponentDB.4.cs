@@ -6,7 +6,6 @@ using DALC.LIB;
 using CL.EntityClasses;
 using cynevo.Setup.Utility;
 using System.Transactions;
-using CL.EntityClasses.SubSystem;
 using Newtonsoft.Json;
 
 #endregion

@@ -11,7 +11,7 @@ namespace DALC
     /// Data access for invoice types. Every method reports its outcome through an OperationStatus
     /// value rather than by throwing, and logs any exception it catches.
     /// </summary>
-    public class axFaktorTypeComponentDB
+    public partial class axFaktorTypeComponentDB
     {
         /// <summary>
         /// Appends sale types (TypeFaktorType 2, TabagheBandi 0) and sale-return types

@@ -5,9 +5,9 @@ namespace DALC {
 	using System.Data.SqlClient;
 	using System.Data.OleDb;
     using System.Windows.Forms;
-    using CL.GeneralClasses;
     using CL.EntityClasses;
     using DALC.LIB;
+    using static DALC.LIB.GeneralDAL;
     using cynevo.Setup.Utility;
     using System.Text;
     using Dapper;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using DALC.LIB;
 
-using Cache;
 using CL.EntityClasses;
 
 namespace DALC

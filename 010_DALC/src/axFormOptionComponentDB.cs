@@ -7,7 +7,6 @@ using CL.EntityClasses;
 using cynevo.Setup.Utility;
 using DALC.LIB;
 using cynevo.Setup.Entities;
-using User = cynevo.Setup.Entities.ManageApp.User;
 
 namespace DALC
 {

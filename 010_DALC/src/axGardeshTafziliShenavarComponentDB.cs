@@ -6,7 +6,6 @@ using static DALC.LIB.GeneralDAL;
 using CL.EntityClasses;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using CL.Utility.Common;
 using Dapper;
 namespace DALC
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using CL.General;
+using static CL.General;
 
 namespace DALC
 {

@@ -5,7 +5,7 @@ using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
 using System.Data;
 using CL;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 
 namespace DALC
 {

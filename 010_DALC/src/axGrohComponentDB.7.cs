@@ -5,9 +5,7 @@ using System.Data;
 using CL;
 using CL.User;
 using CL.EntityClasses;
-using CL.DataBase;
 using DALC.LIB;
-using DALC.StaticClaces.TableChecks;
 using cynevo.Setup.Utility;
 
 

@@ -4,7 +4,7 @@ using DALC.LIB;
 using System.Data.SqlClient;
 using System.Data;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using System.Text;
 
 namespace DALC

@@ -7,9 +7,8 @@ using cynevo.Setup.Utility;
 using System.Web.Security;
 using System.Security.Cryptography;
 using Microsoft.SqlServer.Management.Smo;
-using CL.Controls;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using DALC.LIB;
 
 namespace DALC

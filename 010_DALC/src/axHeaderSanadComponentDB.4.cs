@@ -6,7 +6,7 @@ using System.Data;
 using cynevo.Setup.Utility;
 using CL;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using DALC.LIB;
 
 namespace DALC

@@ -6,7 +6,7 @@ using CL.EntityClasses;
 using cynevo.Setup.Utility;
 using DALC.LIB;
 using System.Collections.Generic;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 
 namespace DALC
 {

@@ -6,11 +6,10 @@ using System.Windows.Forms;
 
 using DALC.LIB;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using CL;
-using CL.Facade;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 
 namespace DALC
 {

@@ -5,12 +5,9 @@ using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using System.Transactions;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoTax;
 using cynevoUtility = cynevo.Setup.Utility.cynevoUtility;
-using cynevo.Setup.Web.Common.DataTypes;
-using cynevo.Setup.Web.Entity.AccountingEntity;
 using CL.EntityClasses;
 using DALC.LIB;
 

@@ -4,14 +4,10 @@ using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using System.Transactions;
-using CL.General;
-using CL.General.Interfaces;
-using CL.Entities;
-using CL.Entities.ManageApp.EntitiesFunds;
-using CL.Entities.ManageApp.EntitiesPaiedArzi;
-using CL.Entities.ManageApp.EntitiesPaiedBime;
+using static CL.General;
 using CL.EntityClasses;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
+using DALC.LIB;
 
 namespace DALC
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using cynevo.CacheConfig;
 using CL.EntityClasses;
 using System.Data;
 using Microsoft.CSharp.RuntimeBinder;

@@ -3,14 +3,13 @@ using System.Text;
 using DALC.LIB;
 using System.Data.SqlClient;
 using CL.EntityClasses;
-using CL.EntityClasses.GeneralEClasses;
-using CL.General;
+using static CL.General;
 using CL.Security;
 using cynevo.Setup.Utility;
 
 namespace DALC
 {
-    public class axHeaderSanadComponentDB
+    public partial class axHeaderSanadComponentDB
     {
         /// <summary>
         /// Copies one row of the reader into axTemp, replacing every database NULL with a neutral

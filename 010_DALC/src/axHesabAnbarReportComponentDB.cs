@@ -1,7 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using CL.EntityClasses;
 using DALC.LIB;
 using System.Data;

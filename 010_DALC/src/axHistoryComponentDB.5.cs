@@ -5,12 +5,10 @@ using System.Collections.Generic;
 using System.Text;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
-using CL.EntityClasses.SearchClasses;
 using CL;
 using DALC.LIB;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using CL.EntityClasses.CoreEntities;
 
 namespace DALC
 {

@@ -1,7 +1,5 @@
 using CL.EntityClasses;
-using CL.Tablibs;
 using DALC.LIB;
-using DALC.QueryUtil;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -11,7 +11,7 @@ namespace DALC
     /// it in its own transaction and reports the outcome as a GeneralDAL.OperationStatus value
     /// instead of throwing.
     /// </summary>
-    public class axHistoryComponentDB
+    public partial class axHistoryComponentDB
     {
         #region "ForFarm"
 

@@ -4,7 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using DALC.LIB;
 using CL.EntityClasses;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 using CL.EntityClasses.Anbar;
 using Dapper;

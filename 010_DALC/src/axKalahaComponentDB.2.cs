@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using Dapper;
 using DALC.LIB;
 

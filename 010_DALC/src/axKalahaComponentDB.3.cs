@@ -6,7 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 
 using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
 

@@ -7,7 +7,7 @@ using CL.EntityClasses;
 using System.Windows.Forms;
 using CL;
 using CL.User;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 
 using DALC.LIB;
 
@@ -16,7 +16,7 @@ using cynevo.Setup.Entities;
 
 namespace DALC
 {
-    public class axKalahaComponentDB
+    public partial class axKalahaComponentDB
     {
         #region Component Tbl_axKalaha #############################################################################
         /// <summary>

@@ -15,7 +15,7 @@ namespace DALC
     /// place and returns a GeneralDAL.OperationStatus instead of throwing. Each failure is logged
     /// under the method's signature text.
     /// </summary>
-    public class axKalahaComponentDB
+    public partial class axKalahaComponentDB
     {
         #region Functions
         #region CheckCodeKala

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using DALC.LIB;
 using CL.EntityClasses;
-using CL.EntityClasses.Enum;
 using cynevo.Setup.Utility;
 
 namespace DALC

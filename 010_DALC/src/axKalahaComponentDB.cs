@@ -10,13 +10,13 @@ namespace DALC
     using CL.EntityClasses;
 
     using CL;
-    using cynevo.Setup.Entities.ManageApp;
+    using static cynevo.Setup.Entities.ManageApp;
     using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
 
     /// <summary>
     /// This class is the data-access component for product records in tbl_axKalaha.
     /// </summary>
-    public class axKalahaComponentDB
+    public partial class axKalahaComponentDB
     {
         /// <summary>
         /// این تابع یک کد کالا را ثبت یا ویرایش خواهد کرد

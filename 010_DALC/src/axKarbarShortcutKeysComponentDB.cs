@@ -22,9 +22,9 @@ namespace DALC {
         /// null entity fails while the parameters are built, so it ends in the outer catch as
         /// UnhandledError.
         /// </summary>
-        public LIB.OperationStatus Insert(axKarbarShortcutKeys ins)
+        public LIB.GeneralDAL.OperationStatus Insert(axKarbarShortcutKeys ins)
         {
-            LIB.OperationStatus status =  LIB.OperationStatus.OperationSuccessful;
+            LIB.GeneralDAL.OperationStatus status =  LIB.GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 SqlCommand sqlCmd = new SqlCommand("sp_tbl_axKarbarShortcutKeysIns");
@@ -50,7 +50,7 @@ namespace DALC {
                 SqlParameter prmShortcutKeysMenuString = new SqlParameter(CL.EntityClasses.axKarbarShortcutKeys.Parametr.ShortcutKeysMenuString, SqlDbType.VarChar,50);
                 prmShortcutKeysMenuString.Value = ins.ShortcutKeysMenuString;
                 sqlCmd.Parameters.Add(prmShortcutKeysMenuString);
-                using (SqlConnection cnn = LIB.ConnectionCTL)
+                using (SqlConnection cnn = LIB.GeneralDAL.ConnectionCTL)
                 {
                     try
                     {
@@ -72,25 +72,25 @@ namespace DALC {
                             // InvalidArgument.
                             if (rtn != 0)
                             {
-                                status = LIB.OperationStatus.OperationSuccessful;
+                                status = LIB.GeneralDAL.OperationStatus.OperationSuccessful;
                             }
                             else
                             {
-                                status = LIB.OperationStatus.InvalidArgument;
+                                status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                             }
                         }
                     }
                     catch (Exception err)
                     {
                         cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL, err, "public GeneralDAL.OperationStatus Insert(axKarbarShortcutKeys axKarbarShortcutKeysIns)");
-                        status = LIB.OperationStatus.CanNotAccessDB;
+                        status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
                 cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL, err, "public GeneralDAL.OperationStatus Insert(axKarbarShortcutKeys axKarbarShortcutKeysIns)");
-                status = LIB.OperationStatus.UnhandledError;
+                status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
         }
@@ -101,9 +101,9 @@ namespace DALC {
         /// A key that matches no row affects nothing and returns InvalidArgument rather than an
         /// error.
         /// </summary>
-        public LIB.OperationStatus Delete(axKarbarShortcutKeys _del)
+        public LIB.GeneralDAL.OperationStatus Delete(axKarbarShortcutKeys _del)
 		{
-            LIB.OperationStatus status =  LIB.OperationStatus.OperationSuccessful;
+            LIB.GeneralDAL.OperationStatus status =  LIB.GeneralDAL.OperationStatus.OperationSuccessful;
 			try 
 			{
 				SqlCommand sqlCmd = new SqlCommand("DELETE FROM tbl_axKarbarShortcutKeys Where SN_tbl_axKarbarShortcutKeys = @SN_tbl_axKarbarShortcutKeys");
@@ -111,7 +111,7 @@ namespace DALC {
 				SqlParameter prmSN_tbl_axKarbarShortcutKeys = new SqlParameter(CL.EntityClasses.axKarbarShortcutKeys.Parametr.SN_tbl_axKarbarShortcutKeys, SqlDbType.Int);
 				 prmSN_tbl_axKarbarShortcutKeys .Value = _del.SN_tbl_axKarbarShortcutKeys;
 				 sqlCmd.Parameters.Add(prmSN_tbl_axKarbarShortcutKeys);
-				using(SqlConnection cnn = LIB.ConnectionCTL) 
+				using(SqlConnection cnn = LIB.GeneralDAL.ConnectionCTL) 
 				{
 				    try
 				    {
@@ -127,25 +127,25 @@ namespace DALC {
                             // InvalidArgument.
                             if (rtn != 0)
                             {
-                                status = LIB.OperationStatus.OperationSuccessful;
+                                status = LIB.GeneralDAL.OperationStatus.OperationSuccessful;
                             }
                             else
                             {
-                                status = LIB.OperationStatus.InvalidArgument;
+                                status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                             }
 				        }
                     } 
                     catch (Exception err) 
                     {
                         cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus Delete(axKarbarShortcutKeys KarbarShortcutKeys)");
-                        status = LIB.OperationStatus.CanNotAccessDB;
+                        status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 				}                
 			} 
 			catch (Exception err) 
 			{
                 cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus Delete(axKarbarShortcutKeys KarbarShortcutKeys)");
-                status = LIB.OperationStatus.UnhandledError;
+                status = LIB.GeneralDAL.OperationStatus.UnhandledError;
 			}	
 			return status ;
 		}
@@ -155,14 +155,14 @@ namespace DALC {
         /// Fills the given entity from the first row returned, if any. When no row comes back, the
         /// entity is left exactly as passed in and the status stays OperationSuccessful.
         /// </summary>
-        public LIB.OperationStatus Load(axKarbarShortcutKeys lod)
+        public LIB.GeneralDAL.OperationStatus Load(axKarbarShortcutKeys lod)
         {
-            LIB.OperationStatus status =  LIB.OperationStatus.OperationSuccessful;
+            LIB.GeneralDAL.OperationStatus status =  LIB.GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 SqlCommand sqlCmd = new SqlCommand("sp_tbl_axKarbarShortcutKeysSql");
                 sqlCmd.CommandType = CommandType.Text;
-                using(SqlConnection cnn = LIB.Connection){
+                using(SqlConnection cnn = LIB.GeneralDAL.Connection){
                     sqlCmd.Connection = cnn;
                     try
                     {
@@ -182,7 +182,7 @@ namespace DALC {
                             // A failure while reading or mapping the row, such as a missing column
                             // name, is reported as InvalidArgument. The entity may already be
                             // partly filled when this happens.
-                            status = LIB.OperationStatus.InvalidArgument;
+                            status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
                         cnn.Close();
@@ -190,14 +190,14 @@ namespace DALC {
                     catch (Exception err)
                     {
                         cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus Load(axKarbarShortcutKeys KarbarShortcutKeys)");
-                        status = LIB.OperationStatus.CanNotAccessDB;
+                        status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
                 cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus Load(axKarbarShortcutKeys KarbarShortcutKeys)");
-                status = LIB.OperationStatus.UnhandledError;
+                status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
         }
@@ -267,9 +267,9 @@ namespace DALC {
         /// ordered by ShortcutKeysMenu. The list is not cleared first, so calling this twice on the
         /// same list duplicates entries. The list must not be null.
         /// </summary>
-        public static LIB.OperationStatus Load(List<axKarbarShortcutKeys> lst)
+        public static LIB.GeneralDAL.OperationStatus Load(List<axKarbarShortcutKeys> lst)
         {
-            LIB.OperationStatus status =  LIB.OperationStatus.OperationSuccessful;
+            LIB.GeneralDAL.OperationStatus status =  LIB.GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 SqlCommand sqlCmd = new SqlCommand("SELECT * FROM tbl_axKarbarShortcutKeys Where FK_tbl_axKarbar = @FK_tbl_axKarbar Order By ShortcutKeysMenu "); 
@@ -280,7 +280,7 @@ namespace DALC {
                 prmSN_tbl_axKarbarShortcutKeys.Value = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
 				 sqlCmd.Parameters.Add(prmSN_tbl_axKarbarShortcutKeys);
 
-				using(SqlConnection cnn = LIB.ConnectionCTL) 
+				using(SqlConnection cnn = LIB.GeneralDAL.ConnectionCTL) 
 				{
 					sqlCmd.Connection = cnn;
                     try
@@ -303,7 +303,7 @@ namespace DALC {
                         cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus Load(List<axKarbarShortcutKeys> _lst, axKarbarShortcutKeys axFilter)");
                         // When a row fails to map, the rows added before it stay in the list even
                         // though the status is InvalidArgument.
-                        status = LIB.OperationStatus.InvalidArgument;
+                        status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                     }
 					sqlDRD.Close();
 					cnn.Close();
@@ -311,14 +311,14 @@ namespace DALC {
                     catch (Exception err) 
 					{
                         cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus Load(List<axKarbarShortcutKeys> _lst, axKarbarShortcutKeys axFilter)");
-                        status = LIB.OperationStatus.CanNotAccessDB;
+                        status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			} 
 			catch (Exception err) 
 			{
                 cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus Load(List<axKarbarShortcutKeys> _lst, axKarbarShortcutKeys axFilter)");
-                status = LIB.OperationStatus.UnhandledError;
+                status = LIB.GeneralDAL.OperationStatus.UnhandledError;
 			}
             return status;
         }
@@ -330,9 +330,9 @@ namespace DALC {
         /// not count. The answer is returned through axCheck.SN_tbl_axKarbarShortcutKeys, not
         /// through the status.
         /// </summary>
-        public LIB.OperationStatus CheckUsedBefore(axKarbarShortcutKeys axCheck)
+        public LIB.GeneralDAL.OperationStatus CheckUsedBefore(axKarbarShortcutKeys axCheck)
         {
-            LIB.OperationStatus status = LIB.OperationStatus.OperationSuccessful;
+            LIB.GeneralDAL.OperationStatus status = LIB.GeneralDAL.OperationStatus.OperationSuccessful;
             try
             {
                 // TOP 1 is used because only whether a conflict exists matters, not how many
@@ -351,7 +351,7 @@ namespace DALC {
                 prmMethodMenu.Value = axCheck.MethodMenu;
                 sqlCmd.Parameters.Add(prmMethodMenu);
 
-                using (SqlConnection cnn = LIB.ConnectionCTL)
+                using (SqlConnection cnn = LIB.GeneralDAL.ConnectionCTL)
                 {
                     sqlCmd.Connection = cnn;
                     try
@@ -382,7 +382,7 @@ namespace DALC {
                             cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus CheckUsedBefore(axKarbarShortcutKeys axCheck)");
                             // A read failure here leaves SN_tbl_axKarbarShortcutKeys as it was, so
                             // the caller should check the status before trusting it.
-                            status = LIB.OperationStatus.InvalidArgument;
+                            status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
                         cnn.Close();
@@ -390,14 +390,14 @@ namespace DALC {
                     catch (Exception err)
                     {
                         cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus CheckUsedBefore(axKarbarShortcutKeys axCheck)");
-                        status = LIB.OperationStatus.CanNotAccessDB;
+                        status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
                 cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus CheckUsedBefore(axKarbarShortcutKeys axCheck)");
-                status = LIB.OperationStatus.UnhandledError;
+                status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
         }

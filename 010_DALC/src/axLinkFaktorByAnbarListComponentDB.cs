@@ -10,8 +10,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Transactions;
 
-using cynevo.Setup.Entities.ManageApp;
-using CL.EntityClasses.ManageAccess;
+using static cynevo.Setup.Entities.ManageApp;
 using System.Windows.Forms;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;

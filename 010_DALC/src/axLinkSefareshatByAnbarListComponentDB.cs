@@ -6,7 +6,7 @@ using CL.EntityClasses.Anbar;
 using DALC.LIB;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 
 namespace DALC
 {

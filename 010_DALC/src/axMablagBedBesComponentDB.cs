@@ -1,5 +1,3 @@
-using CL.EngineRule;
-using cynevo.Setup.DCOM;
 using cynevo.CacheApp;
 using System;
 using System.Data.SqlClient;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using CL;
 using System.Windows.Forms;
-using CL.Entity;
 using CL.EntityClasses;
 using DALC;
 using System.Transactions;

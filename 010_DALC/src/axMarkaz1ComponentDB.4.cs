@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data;
 using System.Data.SqlClient;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 using DALC.LIB;
-using cynevo.Setup.Schema;
-using cynevo.Setup.Entities.Sabt;
 using CL.EntityClasses;
 
 

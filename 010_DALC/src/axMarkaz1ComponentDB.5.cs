@@ -3,18 +3,14 @@ using CL.EntityClasses;
 using System;
 using System.Collections.Generic;
 using System.Text;
-using cynevo.Setup.Entities.ManageApp;
-using cynevo.Data.EnterpriseDataProvider;
+using static cynevo.Setup.Entities.ManageApp;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Data;
 using DALC.LIB;
-using cynevo.Data.Parameters;
 using System.Transactions;
 using cynevo.Setup.Utility;
 using Dapper;
-using CL.Helper;
-using CL.EntityClasses.Core.Model.Monad;
 using Newtonsoft.Json;
 
 namespace DALC

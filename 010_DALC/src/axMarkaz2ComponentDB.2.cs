@@ -4,7 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Transactions;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using cynevo.CacheApp;
 

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using DALC.LIB;
 using cynevo.Setup.Utility;
 using System.Data;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using CL.EntityClasses;
 namespace DALC
 {

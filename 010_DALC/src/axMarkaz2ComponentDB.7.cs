@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using cynevo.Setup;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Security;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
 using DALC.LIB;

@@ -7,7 +7,7 @@ using cynevo.Setup.Utility;
 
 namespace DALC
 {
-    public class axMarkaz2ComponentDB
+    public partial class axMarkaz2ComponentDB
     {
         /// <summary>
         /// Finds the nearest lower code with the same length under the same parent prefix and

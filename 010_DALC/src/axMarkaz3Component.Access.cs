@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using CL.EntityClasses;
 using DALC.LIB;
 using cynevo.Setup.Utility;
-using DALC.LIB.Welvotro;
 
 namespace DALC
 {

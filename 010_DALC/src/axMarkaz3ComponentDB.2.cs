@@ -5,9 +5,7 @@ using CL.EntityClasses;
 using System.Collections.Generic;
 
 using cynevo.Setup.Utility;
-using cynevo.Setup.Interfaces;
-using cynevo.Setup.Entities.General;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using DALC.LIB;
 
 namespace DALC

@@ -2,16 +2,11 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using CL.EntityClasses;
-using CL.EntityClasses.axTafzily;
-using cynevo.Setup.BaseData.DBO;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using DALC.LIB;
 using cynevo.Setup.Utility;
 using cynevo.CacheApp;
-using CL.EntityClasses.AppStructure;
 using DALC.Freamwork;
-using cynevo.Setup.Operations;
-using cynevo.Setup.Components.FinancialContracting.BuyProcess.HR.TA;
 
 namespace DALC
 {

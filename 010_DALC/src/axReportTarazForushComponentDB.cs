@@ -9,7 +9,7 @@ using CL.EntityClasses;
 using CL.EntityClasses.Cash;
 using CL.EntityClasses.Cash.DaftarRozname;
 using CL.EntityClasses.Cash.ReportTaraz;
-using CL.General;
+using static CL.General;
 using Dapper;
 using DALC.LIB;
 using ShartCheckMode = cynevo.Setup.Utility.cynevoUtility.ShartCheckMode;

@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using CL.EntityClasses;
 using DALC.LIB;
-using CL.General;
+using static CL.General;
 
 namespace DALC
 {

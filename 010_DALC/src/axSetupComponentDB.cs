@@ -6,7 +6,7 @@ using System.Linq;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using DALC.LIB;
 using Dapper;
 

@@ -7,17 +7,14 @@ using System.Windows;
 
 using CL;
 using CL.EntityClasses;
-using CL.Validator;
 
 using DALC.LIB;
-using System.Data.Objects;
 using System.Security.AccessControl;
 
 
 using cynevo.Setup.Utility;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
-using DALC.LinQ.Entities.cynevoApp;
 using DALC.Freamwork;
 
 namespace DALC

@@ -1,10 +1,8 @@
 using System;
 using System.Data.SqlClient;
 using DALC.LIB;
-using CL.CynevoEntities;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
-using Cynevo.CacheApp;
 
 namespace DALC
 {

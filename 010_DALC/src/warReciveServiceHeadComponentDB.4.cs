@@ -3,10 +3,8 @@ namespace DALC
     using CL.EntityClasses;
     using System;
     using System.Data.SqlClient;
-    using cynevo.CL.Enums;
     using Dapper;
     using DALC.LIB;
-    using CL.Entity_Classes;
     using cynevo.Setup.Entities;
     using System.Transactions;
 

@@ -1,9 +1,6 @@
 using System.Data.SqlClient;
-using DALC.Dapper;
-using cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.Entities.Security.Roles;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Entities;
-using cynevo.Business.MainApp.ComponentC.ComponentQS.Security;
 
 namespace DALC
 {

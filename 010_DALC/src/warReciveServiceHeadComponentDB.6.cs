@@ -1,9 +1,8 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
-using CL.Utils;
 using DALC.LIB;
 using DALC.Freamwork;
 

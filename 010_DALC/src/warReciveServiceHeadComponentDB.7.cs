@@ -5,7 +5,7 @@ using CL.EntityClasses;
 
 namespace DALC
 {
-    public class warReciveServiceHeadComponentDB
+    public partial class warReciveServiceHeadComponentDB
     {
         /// <summary>
         /// Soft-deletes a header by setting IsDelete = 1 and hard-deletes its appointment links.

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using CL.EntityClasses.General;
 using DALC.LIB.GeneralDAL;
-using DALC.DALC;
+using DALC.UsersDB;
 using CL.EntityClasses.Official;
 using BLL.Official;
 using System.Collections.Generic;

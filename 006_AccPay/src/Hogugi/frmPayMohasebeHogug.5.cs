@@ -159,7 +159,7 @@ namespace Acc.Pay.Hogugi
             // would otherwise block month 1 through the >= test.
             if (iMary != 1)//فروردین نیازی به چک کردن ماه قبل نیست
             {
-                int ilastRofte = DALC.DALC.pyLockAndUnlockDataComponentDB.LastLockedMonth();
+                int ilastRofte = DALC.UsersDB.pyLockAndUnlockDataComponentDB.LastLockedMonth();
                 // Any month at or before the last locked month is rejected. For example, with
                 // months up to 3 locked, months 2 and 3 are refused and month 4 continues.
                 if (ilastRofte >= iMary)

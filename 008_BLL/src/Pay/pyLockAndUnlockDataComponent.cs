@@ -5,7 +5,7 @@ using cynevo.CacheApp;
 
 
 using CL.EntityClasses;
-using DALC.DALC;
+using DALC.UsersDB;
 using System.Windows.Forms;
 
 
@@ -24,7 +24,7 @@ namespace BLL.Pay
         /// </summary>
         public LIB.GeneralBLL.ComponentStatus InsertLockAndUnlockData(CL.EntityClasses.Pay.pyLockAndUnlockData pyLockAndUnlockDataIns)
         {
-            DALC.DALC.pyLockAndUnlockDataComponentDB objQuery = new DALC.DALC.pyLockAndUnlockDataComponentDB();
+            DALC.UsersDB.pyLockAndUnlockDataComponentDB objQuery = new DALC.UsersDB.pyLockAndUnlockDataComponentDB();
             switch (objQuery.InsertLockAndUnlockData(pyLockAndUnlockDataIns))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -55,7 +55,7 @@ namespace BLL.Pay
         /// </summary>
         public void LockDates(List<DateTime> dates)
         {
-            DALC.DALC.pyLockAndUnlockDataComponentDB objQuery = new DALC.DALC.pyLockAndUnlockDataComponentDB();
+            DALC.UsersDB.pyLockAndUnlockDataComponentDB objQuery = new DALC.UsersDB.pyLockAndUnlockDataComponentDB();
             objQuery.LockDates(dates);
         }
         #endregion LockDates
@@ -67,7 +67,7 @@ namespace BLL.Pay
         /// </summary>
         public LIB.GeneralBLL.ComponentStatus InsertLockAndUnlockDataBySN(CL.EntityClasses.Pay.pyLockAndUnlockData pyLockAndUnlockDataIns)
         {
-            DALC.DALC.pyLockAndUnlockDataComponentDB objQuery = new DALC.DALC.pyLockAndUnlockDataComponentDB();
+            DALC.UsersDB.pyLockAndUnlockDataComponentDB objQuery = new DALC.UsersDB.pyLockAndUnlockDataComponentDB();
             switch (objQuery.InsertLockAndUnlockDataBySN(pyLockAndUnlockDataIns))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -97,7 +97,7 @@ namespace BLL.Pay
         /// </summary>
         public LIB.GeneralBLL.ComponentStatus LoadLockAndUnlockData(List<CL.EntityClasses.Pay.pyLockAndUnlockData> pyLockAndUnlockDatalst)
         {
-            DALC.DALC.pyLockAndUnlockDataComponentDB objQuery = new DALC.DALC.pyLockAndUnlockDataComponentDB();
+            DALC.UsersDB.pyLockAndUnlockDataComponentDB objQuery = new DALC.UsersDB.pyLockAndUnlockDataComponentDB();
             switch (objQuery.LoadLockAndUnlockData(pyLockAndUnlockDatalst))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -126,7 +126,7 @@ namespace BLL.Pay
         /// </summary>
         public LIB.GeneralBLL.ComponentStatus LoadLockAndUnlockData(CL.EntityClasses.Pay.pyLockAndUnlockData pyLockAndUnlockDataSql)
         {
-            DALC.DALC.pyLockAndUnlockDataComponentDB objQuery = new DALC.DALC.pyLockAndUnlockDataComponentDB();
+            DALC.UsersDB.pyLockAndUnlockDataComponentDB objQuery = new DALC.UsersDB.pyLockAndUnlockDataComponentDB();
             switch (objQuery.LoadLockAndUnlockData(pyLockAndUnlockDataSql))
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
@@ -152,7 +152,7 @@ namespace BLL.Pay
         /// </summary>
         public void Delete(CL.EntityClasses.Pay.pyLockAndUnlockData item)
         {
-            DALC.DALC.pyLockAndUnlockDataComponentDB objQuery = new DALC.DALC.pyLockAndUnlockDataComponentDB();
+            DALC.UsersDB.pyLockAndUnlockDataComponentDB objQuery = new DALC.UsersDB.pyLockAndUnlockDataComponentDB();
             objQuery.Delete(item);
         }
 
@@ -161,7 +161,7 @@ namespace BLL.Pay
         /// </summary>
         public void UnLockDate(CL.EntityClasses.Pay.pyLockAndUnlockData pyLock)
         {
-            DALC.DALC.pyLockAndUnlockDataComponentDB objQuery = new DALC.DALC.pyLockAndUnlockDataComponentDB();
+            DALC.UsersDB.pyLockAndUnlockDataComponentDB objQuery = new DALC.UsersDB.pyLockAndUnlockDataComponentDB();
             objQuery.UnLockDate(pyLock);
         }
     }

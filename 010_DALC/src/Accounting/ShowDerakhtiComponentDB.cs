@@ -6,13 +6,11 @@ using CL.EntityClasses.Accounting;
 using System.Data.SqlClient;
 using Dapper;
 using System.Transactions;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using DALC.LIB;
-using Fenlator_Common;
 using System.Windows.Forms;
 
 using CL.EntityClasses;
-using cynevo.Setup.Entities.Ev;
 
 namespace DALC.Accounting
 {

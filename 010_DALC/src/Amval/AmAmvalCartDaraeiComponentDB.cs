@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Text;
-using CL.General.Classes;
 
 using DALC.LIB;
 

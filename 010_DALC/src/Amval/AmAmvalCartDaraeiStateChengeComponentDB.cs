@@ -5,7 +5,7 @@ using CL.EntityClasses.Amval;
 using CL.EntityClasses;
 using Dapper;
 using System.Collections.Generic;
-using CL.General;
+using static CL.General;
 using DALC.LIB;
 
 namespace DALC.Amval

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
 using DALC.LIB;
-using CL.General;
+using static CL.General;
 using ShartCheckMode = cynevo.Setup.Utility.cynevoUtility.ShartCheckMode;
 
 namespace DALC.Amval

@@ -9,7 +9,6 @@ using Dapper;
 using System.Data.SqlClient;
 using System.Data;
 using System.Linq;
-using DALC.LIB.DapperLIBQuery;
 
 
 namespace DALC.Amval

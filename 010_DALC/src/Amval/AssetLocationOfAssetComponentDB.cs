@@ -7,7 +7,7 @@ using System.Data;
 using CL;
 using CL.EntityClasses;
 using CL.EntityClasses.Amval;
-using CL.General;
+using static CL.General;
 using Dapper;
 using DALC.LIB;
 using cynevo.Setup.Entities;

@@ -7,7 +7,6 @@ using CL.EntityClasses;
 using CL.EntityClasses.Amval;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
-using cynevo.Setup.ConstantDefinition.ConstantStrings;
 using DALC.LIB;
 
 namespace DALC.Amval

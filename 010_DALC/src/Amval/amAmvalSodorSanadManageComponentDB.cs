@@ -3,9 +3,7 @@ using System.Text;
 using System.Data.SqlClient;
 using System.Data;
 using CL.EntityClasses.Amval;
-using CL.Component;
 using DALC.LIB;
-using CL.EntityClasses.GeneralEntityClasses;
 using cynevo.Setup.Utility;
 
 namespace DALC.Amval

@@ -5,12 +5,9 @@ using System.Data.SqlClient;
 
 
 using CL.EntityClasses.Anbar;
-using CL.EntityClasses.Sefareshat;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using DALC.LIB;
-using CL.EntityClasses.Sefareshat.Konosmaan;
-using CL.EntityClasses.axClasses.NameCodeAll;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar.BOM;
 using System.Linq;

@@ -1,14 +1,11 @@
 namespace DALC.Anbar
 {
     using CL.EntityClasses;
-    using CL.EntityClasses.axApplication;
     using CL.EntityClasses.Anbar;
-    using CL.EntityClasses.Security;
-    using CL.General;
+    using static CL.General;
     using cynevo.Setup.Entities;
     using cynevo.Setup.Utility;
     using DALC.LIB;
-    using DALC.LIB.Security;
     using System;
     using System.Collections.Generic;
     using System.Data.SqlClient;

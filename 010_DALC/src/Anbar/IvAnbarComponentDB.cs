@@ -7,7 +7,6 @@ using cynevo.Setup.Utility;
 using CL.EntityClasses.Anbar;
 using DALC.LIB;
 using CL.EntityClasses;
-using CL.EntityClasses.General;
 using CL.User;
 
 namespace DALC.Anbar

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using System.Data;
 using CL.EntityClasses;
 using CL.EntityClasses.Accounting;
-using CL.General;
+using static CL.General;
 using DALC.LIB;
 using Setup = cynevo.Setup;
 using CL.EntityClasses.Anbar;

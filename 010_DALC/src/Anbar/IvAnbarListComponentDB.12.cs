@@ -4,18 +4,14 @@ using System.Data;
 using System.Linq;
 using System.Data.SqlClient;
 
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses;
-using cynevo.Setup.Entities.ManageApp;
-using CL.EntityClasses.Loading;
+using static cynevo.Setup.Entities.ManageApp;
 using DALC.LIB;
-using cynevo.Setup.Entities.ManageApp.System;
-using CL.EntityClasses.Reports;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.CacheApp;
-using cynevo.Setup.Entities.ManageApp.SystemLog;
 using Dapper;
 
 

@@ -12,7 +12,7 @@ using CL.EntityClasses.Anbar;
 
 namespace DALC.Anbar
 {
-    public class IvAnbarListComponentDB
+    public partial class IvAnbarListComponentDB
     {
         /// <summary>
         /// Writes Num1 of the document, and of its linked counter-document when Moghabel is set.

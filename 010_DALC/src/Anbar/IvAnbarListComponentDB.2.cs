@@ -1,17 +1,15 @@
 using System.Data;
 using System.Data.SqlClient;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.CheckingAndConversion;
 
 using System;
 using System.Collections.Generic;
 
 using DALC.LIB;
 
-using CL.General;
+using static CL.General;
 
 using CL.EntityClasses.Anbar;
-using CL.EntityClasses.General;
 
 
 namespace DALC.Anbar

@@ -1,14 +1,8 @@
 using System.Windows.Forms;
-using CL.Entities.Anbar;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
-using DALC.Finance;
 using DALC.LIB;
-using CL.Entity.Enum;
-using cynevo.Setup.AppInfo;
 using cynevo.Setup.Entities;
-using DALC.Tables;
-using CL.ConstClasses;
 
 
 namespace DALC.Anbar

@@ -1,24 +1,10 @@
 using cynevo.CacheApp;
 using CL.EntityClasses;
 using CL.EntityClasses.Accounting;
-using CL.EntityClasses.Naming;
 using CL.EntityClasses.Anbar;
 using DALC.Accounting;
-using DALC.SettingDataBase;
-using DALC.LIB.DataBase;
-using DALC.Setup.Component;
-using CL.EntityClasses.Setup.Component;
 using System.Data.SqlClient;
-using CL.EntityClasses.Setup;
-using DALC.Naming;
 using DALC.LIB;
-using CL.EntityClasses.Marketing.Order;
-using CL.EntityClasses.Setup.AppConfiguration;
-using CL.EntityClasses.Setup.Enums;
-using CL.EntityClasses.Setup.Query;
-using CL.EntityClasses.Setup.User;
-using CL.EntityClasses.Sell.Invoice;
-using CL.EntityClasses.Setup.Verta.Currency;
 
 namespace DALC.Anbar
 {

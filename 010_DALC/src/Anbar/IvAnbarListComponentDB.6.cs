@@ -11,13 +11,8 @@ using System.Text;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using DALC.LIB;
-using CL.EntityClasses.PrmBForm;
 using CL.EntityClasses;
-using CL.EntityClasses.Wins;
-using CL.EntityClasses.SaleAndOther;
-using cynevo.SetupApp.CacheApp;
-using cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.Flag;
+using static cynevo.Setup.Entities.ManageApp;
 #endregion
 namespace DALC.Anbar
 {

@@ -3,9 +3,6 @@ using System.Data.SqlClient;
 using System.Text;
 using DALC.Freamwork;
 using CL.EntityClasses;
-using CL.EntityClasses.CL_tbl_dbConnection;
-using CL.EntityClasses.CL_tbl_dbConnectionLocal;
-using DataProvider;
 
 
 namespace DALC.Anbar

@@ -1,8 +1,8 @@
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
-using CL.General;
+using static CL.General;
 using DALC.LIB;
 using System;
 using System.Data;

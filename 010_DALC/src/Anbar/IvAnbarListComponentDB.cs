@@ -1,17 +1,12 @@
 using System;
 using System.Data.SqlClient;
 using System.Data;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 using DALC.LIB;
 using Dapper;
 using CL.EntityClasses.Anbar;
-using CL.EntityClasses.Faktor;
-using cynevo.Setup.Entities.Forms;
 using CL.Security;
-using cynevo.Setup.BPL.Security;
-using CL.ViewEntityClasses.Forms;
-using cynevo.Setup.Sync;
 
 namespace DALC.Anbar
 {

@@ -10,7 +10,7 @@ using DALC.LIB;
 using cynevo.Setup.Entities;
 using CL.User;
 using CL.Security;
-using CL.General;
+using static CL.General;
 
 namespace DALC.Anbar
 {

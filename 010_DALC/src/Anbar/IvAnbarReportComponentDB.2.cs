@@ -2,9 +2,8 @@ using System;
 using System.Data.SqlClient;
 using System.Data;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
-using CL.DataBroker;
 using CL.EntityClasses;
 using DALC.LIB;
 

@@ -1,6 +1,4 @@
-using cynevo.IV;
 using DALC.LIB;
-using LIB.EntityExtention.Customize;
 
 namespace DALC.Anbar
 {

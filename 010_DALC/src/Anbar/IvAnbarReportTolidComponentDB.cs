@@ -11,7 +11,6 @@ using CL.EntityClasses.Anbar;
 using Dapper;
 using cynevo.Setup.Entities;
 using ShartCheckMode = cynevo.Setup.Utility.cynevoUtility.ShartCheckMode;
-using Naming = cynevo.Setup.Entities.ManageApp.Naming;
 #endregion
 
 namespace DALC.Anbar

@@ -4,10 +4,10 @@ using System.Text;
 using DALC.LIB;
 using System.Data.SqlClient;
 using DALC.LIB;
-using CL.General;
+using static CL.General;
 using System.Data;
 using CL.EntityClasses.Anbar;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Utility;
 
 namespace DALC.Anbar

@@ -6,7 +6,7 @@ using CL.EntityClasses.Accounting;
 using Dapper;
 using DALC.LIB;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using CL.EntityClasses.Accounting.StateShowAlarm;
 
 namespace DALC.Anbar

@@ -5,7 +5,7 @@ using cynevo.Setup.Utility;
 using DALC.LIB;
 namespace DALC.Anbar
 {
-    public class IvAnbarTypeComponentDB
+    public partial class IvAnbarTypeComponentDB
     {
         /// <summary>
         /// Returns the highest SN_tbl_IvAnbarType and the row count for the type code among records

@@ -9,7 +9,7 @@ using Dapper;
 using CL.EntityClasses.React.Setting;
 using System.Linq;
 
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 
 namespace DALC.Anbar
 {

@@ -1,6 +1,5 @@
 using System.Text;
 using CL.EntityClasses.Anbar;
-using cynevo.FrameWork;
 using System.Data;
 using CL.Security;
 using System.Windows.Forms;

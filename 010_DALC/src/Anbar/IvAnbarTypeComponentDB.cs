@@ -2,18 +2,16 @@ using System;
 using System.Data.SqlClient;
 using DALC.LIB;
 using System.Data;
-using CL.EntityClasses.ManageBank;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses.Accounting;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using System.Transactions;
-using DALC.LIB.Accounting;
 
 namespace DALC.Anbar
 {
-    public class IvAnbarTypeComponentDB
+    public partial class IvAnbarTypeComponentDB
     {
 
         /// <summary>

@@ -5,7 +5,6 @@ using DALC.LIB;
 using System.Data.SqlClient;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
-using DALC.SP;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Utility.cynevoUtility;
 using Dapper;

@@ -8,9 +8,8 @@ using cynevo.Setup.Utility;
 using Dapper;
 using CL.EntityClasses.Anbar.MororReport;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using DALC.LIB;
-using ManageAppSystem = cynevo.Setup.Entities.ManageApp.System;
 
 namespace DALC.Anbar
 {

@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data;
 using System.Data.SqlClient;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.GeneralClasses;
-using cynevo.Setup.Utility.GeneralClasses.Alert;
 using DALC.Report;
 using CL.EntityClasses;
 using CL.EntityClasses.Budget;
-using DALC.LIB.GeneralDAL.Budget;
 
 namespace DALC.Budget
 {

@@ -7,13 +7,13 @@ using System.Data;
 using CL.Security;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using CL.General;
+using static CL.General;
 using static DALC.LIB.GeneralDAL;
 
 
 
 
-namespace DALC.DALC
+namespace DALC.UsersDB
 {
     /// <summary>
     /// Data access for user accounts, their roles and their default data row. Each method opens its

@@ -1,4 +1,4 @@
-namespace DALC.DALC
+namespace DALC.UsersDB
 {
     using CL.EntityClasses.Pay;
     using Dapper;
@@ -7,7 +7,7 @@ namespace DALC.DALC
     using System.Data;
     using System.Data.SqlClient;
     using System.Linq;
-    using cynevo.Setup.Entities.ManageApp;
+    using static cynevo.Setup.Entities.ManageApp;
     using cynevo.Setup.Utility;
 
    public class pyLockAndUnlockDataComponentDB

@@ -8,7 +8,7 @@ using cynevo.Setup.Utility;
 using System.Collections.Generic;
 
 using DALC.LIB;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.DataSaleGorup;
 

@@ -5,10 +5,9 @@ using System.Data;
 
 
 using cynevo.Setup.Utility;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.DataSaleGorup;
 
-using UM = CL.EntityClasses.Global.UserManagement;
 
 using DALC.LIB;
 

@@ -4,7 +4,6 @@ using CL.EntityClasses.Hall.Contracts.Entities;
 using CL.EntityClasses.Hall.Entrances.Entities;
 using CL.EntityClasses.Hall.Salons.Entities;
 using DALC.LIB;
-using DALC.LIB._Class;
 using Dapper;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using cynevo.Setup.Utility;
 using CL.EntityClasses.Hall.Entrances.Entities;
-using CL.EntityClasses.Hall.Entrances.Message;
 using DALC.LIB;
 using Dapper;
 using System.Collections.Generic;

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using CL.Controller.Factory;
-using CL.Controller.Utilization;
 using CL.EntityClasses.KharidForush;
-using CL.InterfaceClasses.KharidForush;
 using Dapper;
 using DALC.LIB;
 using cynevo.Setup.Utility;

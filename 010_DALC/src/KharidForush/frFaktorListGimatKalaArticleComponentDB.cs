@@ -1,5 +1,4 @@
 using Dapper;
-using DALC.Membership;
 using cynevo.Setup.Utility;
 using DALC.LIB;
 

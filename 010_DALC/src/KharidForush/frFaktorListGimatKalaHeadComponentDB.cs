@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using DALC.LIB;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.KharidForush.ListGimatKala;
 using cynevo.Setup.Utility;
 

@@ -1,18 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using CL.Controller.Factory;
 using CL.EntityClasses;
 using CL.EntityClasses.Accounting;
 using CL.EntityClasses.KharidForush;
-using cynevo.Setup.EntityClasses.ManageApp;
 using System.Linq;
 using Dapper;
 using DALC.LIB;
 using cynevo.Setup.Utility;
 using Newtonsoft.Json;
-using cynevo.Setup.Interface;
-using cynevo.Setup.Component;
 
 namespace DALC.KharidForush
 {

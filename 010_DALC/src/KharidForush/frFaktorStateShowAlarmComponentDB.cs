@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using CL.Controller.Factory;
 using CL.EntityClasses.Accounting.StateShowAlarm;
-using CL.InterfaceClasses;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using System.Linq;
-using cynevo.Setup.Helper;
 using Dapper;
 using DALC.LIB;
 using cynevo.Setup.Utility;

@@ -4,7 +4,7 @@ using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using DALC.LIB;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.KharidForush;
 using cynevo.Setup.Utility;
 

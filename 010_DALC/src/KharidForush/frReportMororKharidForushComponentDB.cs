@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using DALC.LIB;
 using System;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
 using Dapper;

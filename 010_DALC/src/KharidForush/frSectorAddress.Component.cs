@@ -1,5 +1,4 @@
 using CL.EntityClasses.KharidForush;
-using CL.FrameClasses.Common;
 using DALC.LIB;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using Dapper;
 using cynevo.Setup.Utility;
-using CL.EntityClasses.Mali;
 using CL.EntityClasses.KharidForush;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses;

@@ -6,7 +6,7 @@ using DALC.LIB;
 using CL.EntityClasses;
 using CL.EntityClasses.KharidForush;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using CL;
 
 namespace DALC.KharidForush

@@ -10,8 +10,6 @@ using System.Linq;
 using Dapper;
 
 using cynevo.Setup.Entities;
-using cynevo.Setup.ServiceLogger;
-using cynevo.Setup.Entities.Exceptions;
 using cynevo.Setup.Utility;
 
 using DALC.LIB;

@@ -7,7 +7,6 @@ using System.Data;
 
 using cynevo.CacheApp;
 using cynevo.Setup.Utility;
-using cynevo.TranslationClasses;
 
 using CL.EntityClasses;
 using CL;

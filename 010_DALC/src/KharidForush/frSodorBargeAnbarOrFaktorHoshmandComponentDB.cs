@@ -8,12 +8,9 @@ using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using DALC.LIB;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Entities.ManageApp;
-using CL.SPParameterClasses;
+using static cynevo.Setup.Entities.ManageApp;
 using System.Data;
 using DALC.KharidForush;
-using CL.EntityClasses.Kharid;
-using cynevo.Setup.Entities.Constants;
 
 namespace DALC.KharidForush
 {

@@ -4,17 +4,12 @@ using System.Data.SqlClient;
 using cynevo.Setup.Utility;
 using DALC.LIB;
 using CL.EntityClasses.Official;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Entities;
 using System.Collections.Generic;
-using cynevo.Setup.Utility.cynevoConvert;
 using CL.EntityClasses;
-using DALC.EntityClasses.axReports;
 using cynevo.Setup.Utility.cynevoUtility;
-using CL.Language;
-using DALC.Utility;
 using System.Windows.Forms;
-using cynevo.Setup.Entities.ActionLog;
 using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
 
 namespace DALC.Official

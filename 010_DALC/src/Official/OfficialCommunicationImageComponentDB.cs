@@ -207,7 +207,7 @@ namespace DALC.Official
         /// the same list duplicates entries. Results are ordered by image key, which is the
         /// insertion order of the identity values.
         /// </summary>
-        public OperationStatus LoadOfficialCommunicationImageLetter(List<OfficialCommunicationImage> OfficialCommunicationImagelst, OfficialLetter offFil)
+        public OperationStatus LoadOfficialCommunicationImageLetter(List<OfficialCommunicationImage> OfficialCommunicationImagelst, CL.EntityClasses.Official.OfficialLetter offFil)
         {
             OperationStatus OpStat = OperationStatus.OperationSuccessful;
             try

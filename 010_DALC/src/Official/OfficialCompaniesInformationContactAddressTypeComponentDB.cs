@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data;
 using System.Data.SqlClient;
-using DALC.Setup;
 using CL.EntityClasses.Official;
 using DALC.LIB;
 using cynevo.Setup.Utility;

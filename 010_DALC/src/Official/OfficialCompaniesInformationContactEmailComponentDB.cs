@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using DALC.LIB;
-using DALC.Supply;
 using cynevo.Setup.Utility;
 
 namespace DALC.Official

@@ -8,7 +8,7 @@ using DALC.LIB;
 using CL.EntityClasses;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.ManageCTL;
+using static cynevo.Setup.Entities.ManageCTL;
 
 namespace DALC.Official
 {

@@ -771,7 +771,7 @@ namespace DALC.Official
 		/// Batch insert for a letter, following the same partial-commit rules as the other list
 		/// overloads.
 		/// </summary>
-		public GeneralDAL.OperationStatus Insert(List<OfficialCompaniesLink> OfficialCompaniesLinkIns, OfficialLetter OfficialLetterIns)
+		public GeneralDAL.OperationStatus Insert(List<OfficialCompaniesLink> OfficialCompaniesLinkIns, CL.EntityClasses.Official.OfficialLetter OfficialLetterIns)
 		{
 			GeneralDAL.OperationStatus result = GeneralDAL.OperationStatus.OperationSuccessful;
 			foreach (OfficialCompaniesLink item in OfficialCompaniesLinkIns)
@@ -793,7 +793,7 @@ namespace DALC.Official
 		/// </summary>
 
 
-		public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns, OfficialLetter OfficialLetterIns)
+		public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns, CL.EntityClasses.Official.OfficialLetter OfficialLetterIns)
 		{
 			// Writes only FK_tbl_OfficialLetter among the owner keys. CodeCompanies is sent as at
 			// most 20 characters.
@@ -863,7 +863,7 @@ namespace DALC.Official
 		/// کاربرد: خواندن نماد به صلحیت کاربرد
 		/// </summary>
 
-		public GeneralDAL.OperationStatus Load(List<OfficialCompaniesLink> OfficialCompaniesLinkLoad, OfficialLetter OfficialLetterLoad)
+		public GeneralDAL.OperationStatus Load(List<OfficialCompaniesLink> OfficialCompaniesLinkLoad, CL.EntityClasses.Official.OfficialLetter OfficialLetterLoad)
 		{
 			// Appends the links whose FK_tbl_OfficialLetter equals the letter's key. Existing list
 			// entries are kept.
@@ -926,7 +926,7 @@ namespace DALC.Official
 		/// CanNotAccessDB
 		/// </summary>
 
-		public GeneralDAL.OperationStatus Delete(OfficialLetter OfficialLetterDel)
+		public GeneralDAL.OperationStatus Delete(CL.EntityClasses.Official.OfficialLetter OfficialLetterDel)
 		{
 			// Deletes every link of this letter. A letter with no links returns InvalidArgument.
 			GeneralDAL.OperationStatus result = GeneralDAL.OperationStatus.OperationSuccessful;

@@ -7,7 +7,7 @@ using cynevo.Setup.Utility;
 using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
 using CL.EntityClasses.Official;
 using CL.EntityClasses.Pay;
-using CL.General;
+using static CL.General;
 
 namespace DALC.Official
 {

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using cynevo.Setup.Utility;
 using System.Data;
 using DALC.LIB;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using CL.EntityClasses.Official;
 
 
@@ -1204,7 +1204,7 @@ namespace DALC.Official
         /// FK_tbl_OfficialPersonel and NameKarbar filled. They are ordered by staff code, and the
         /// results are appended to _Lst.
         /// </summary>
-        public GeneralDAL.OperationStatus LoadPersonelLinked(OfficialEvent _ReturnOfficialEvent, List<OfficialInternalLetter> _Lst)
+        public GeneralDAL.OperationStatus LoadPersonelLinked(OfficialEvent _ReturnOfficialEvent, List<CL.EntityClasses.Official.OfficialInternalLetter> _Lst)
         {
             GeneralDAL.OperationStatus oprStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             try
@@ -1763,7 +1763,7 @@ namespace DALC.Official
         /// Returns the staff codes that have notifications on for this event, ordered by code. Only
         /// FK_tbl_OfficialPersonel is filled, and the results are appended to _Lst.
         /// </summary>
-        public GeneralDAL.OperationStatus LoadPersonelNotificationThisEventOn(OfficialEvent _ReturnOfficialEvent, List<OfficialInternalLetter> _Lst)
+        public GeneralDAL.OperationStatus LoadPersonelNotificationThisEventOn(OfficialEvent _ReturnOfficialEvent, List<CL.EntityClasses.Official.OfficialInternalLetter> _Lst)
         {
             GeneralDAL.OperationStatus oprStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             try

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using CL.EntityClasses.Official;
-using CL.General;
+using static CL.General;
 using System.Data.SqlClient;
 using cynevo.Setup.Utility;
 using DALC.LIB;

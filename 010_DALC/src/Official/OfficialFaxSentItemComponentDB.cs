@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Official;
 using DALC.LIB;
 using cynevo.Setup.Utility;

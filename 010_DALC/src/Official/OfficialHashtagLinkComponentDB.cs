@@ -6,7 +6,6 @@ using DALC.LIB;
 using CL.EntityClasses.Official;
 using System.Data;
 using System.Data.SqlClient;
-using cynevo.Setup.DALC.Generic;
 using System.Windows.Forms;
 using CL;
 using static DALC.LIB.GeneralDAL;
@@ -687,7 +686,7 @@ namespace DALC.Official
         /// Adds every tag in the list to one letter. The first failure stops the loop and is
         /// reported as UnhandledError, and the tags before it stay committed.
         /// </summary>
-        public OperationStatus Insert(List<OfficialHashtagLink> OfficialHashtagLinkIns, OfficialLetter OfficialLetterIns)
+        public OperationStatus Insert(List<OfficialHashtagLink> OfficialHashtagLinkIns, CL.EntityClasses.Official.OfficialLetter OfficialLetterIns)
         {
             OperationStatus OpStatus = OperationStatus.OperationSuccessful;
 
@@ -706,7 +705,7 @@ namespace DALC.Official
         /// Inserts one row linking the tag to the letter by its SN. Only the text and the letter
         /// column are written.
         /// </summary>
-        public OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns, OfficialLetter OfficialLetterIns)
+        public OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns, CL.EntityClasses.Official.OfficialLetter OfficialLetterIns)
         {
             OperationStatus OpStatus = OperationStatus.OperationSuccessful;
             try
@@ -770,7 +769,7 @@ namespace DALC.Official
         /// Appends the tags linked to the letter to the caller's list without clearing it. An empty
         /// result leaves the list unchanged and reports success.
         /// </summary>
-        public OperationStatus Load(List<OfficialHashtagLink> OfficialHashtagLinkLoad, OfficialLetter OfficialLetterLoad)
+        public OperationStatus Load(List<OfficialHashtagLink> OfficialHashtagLinkLoad, CL.EntityClasses.Official.OfficialLetter OfficialLetterLoad)
         {
             OperationStatus OpStatus = OperationStatus.OperationSuccessful;
 
@@ -831,7 +830,7 @@ namespace DALC.Official
         /// Removes every tag linked to the letter. A letter with no tags returns InvalidArgument
         /// because no rows were deleted.
         /// </summary>
-        public OperationStatus Delete(OfficialLetter OfficialLetterDel)
+        public OperationStatus Delete(CL.EntityClasses.Official.OfficialLetter OfficialLetterDel)
         {
             OperationStatus OpStatus = OperationStatus.OperationSuccessful;
             try

@@ -4,7 +4,7 @@ namespace DALC.Official
     using System.Data;
     using System.Data.SqlClient;
     using CL.EntityClasses.Official;
-    using CL.General;
+    using static CL.General;
     using cynevo.Setup.Utility;
     using System.Collections.Generic;
     using GeneralDAL = LIB.GeneralDAL;
@@ -23,7 +23,7 @@ namespace DALC.Official
         /// affected, CanNotAccessDB for errors while opening or executing, and UnhandledError for
         /// errors while building the command.
         /// </summary>
-        public GeneralDAL.OperationStatus Insert(OfficialInternalLetter OfficialInternalLetterIns)
+        public GeneralDAL.OperationStatus Insert(CL.EntityClasses.Official.OfficialInternalLetter OfficialInternalLetterIns)
         {
             GeneralDAL.OperationStatus l_OperationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             try
@@ -159,7 +159,7 @@ namespace DALC.Official
         /// Points a letter at the letter it waits on for signature. It needs offSender's key and
         /// the new signature key.
         /// </summary>
-        public GeneralDAL.OperationStatus SetInternalLetterSignatureForThis(OfficialInternalLetter offSender)
+        public GeneralDAL.OperationStatus SetInternalLetterSignatureForThis(CL.EntityClasses.Official.OfficialInternalLetter offSender)
         {
             GeneralDAL.OperationStatus l_OperationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             try
@@ -217,7 +217,7 @@ namespace DALC.Official
 
 
         ////////////////////////// Edit //////////////////////////
-        public GeneralDAL.OperationStatus SetSignatrueOk(OfficialInternalLetter offLett)
+        public GeneralDAL.OperationStatus SetSignatrueOk(CL.EntityClasses.Official.OfficialInternalLetter offLett)
         {
             GeneralDAL.OperationStatus l_OperationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             try
@@ -276,7 +276,7 @@ namespace DALC.Official
         }
 
         ////////////////////////// Delete //////////////////////////
-        public GeneralDAL.OperationStatus Delete(OfficialInternalLetter OfficialInternalLetterDel)
+        public GeneralDAL.OperationStatus Delete(CL.EntityClasses.Official.OfficialInternalLetter OfficialInternalLetterDel)
         {
             GeneralDAL.OperationStatus l_OperationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             try
@@ -330,7 +330,7 @@ namespace DALC.Official
         /// <summary>
         /// Hard-deletes all internal letters of one official letter.
         /// </summary>
-        public GeneralDAL.OperationStatus DeleteAllInternal(OfficialLetter OfficialLetterDel)
+        public GeneralDAL.OperationStatus DeleteAllInternal(CL.EntityClasses.Official.OfficialLetter OfficialLetterDel)
         {
             GeneralDAL.OperationStatus l_OperationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             try
@@ -387,7 +387,7 @@ namespace DALC.Official
         ////////////////////////// Load //////////////////////////
 
 
-        private void FetchSQLDRD2Class(SqlDataReader sqlDRD, OfficialInternalLetter OfficialInternalLetterLoad)
+        private void FetchSQLDRD2Class(SqlDataReader sqlDRD, CL.EntityClasses.Official.OfficialInternalLetter OfficialInternalLetterLoad)
         {
             // A NULL key maps to 0, the same value the key takes when nothing was loaded.
             if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.SN_tbl_OfficialInternalLetter)))) { OfficialInternalLetterLoad.SN_tbl_OfficialInternalLetter = sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.SN_tbl_OfficialInternalLetter)); } else { OfficialInternalLetterLoad.SN_tbl_OfficialInternalLetter = 0; }
@@ -419,7 +419,7 @@ namespace DALC.Official
         /// Loads one letter by OfficialInternalLetterLoad.SN_tbl_OfficialInternalLetter into the
         /// same object.
         /// </summary>
-        public GeneralDAL.OperationStatus Load(OfficialInternalLetter OfficialInternalLetterLoad)
+        public GeneralDAL.OperationStatus Load(CL.EntityClasses.Official.OfficialInternalLetter OfficialInternalLetterLoad)
         {
             GeneralDAL.OperationStatus l_OperationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             try
@@ -484,7 +484,7 @@ namespace DALC.Official
         /// Moves a letter into an archive category by setting its category key. If the letter key
         /// is not found, the method returns InvalidArgument.
         /// </summary>
-        public GeneralDAL.OperationStatus MoveToArchive(OfficialInternalLetter off)
+        public GeneralDAL.OperationStatus MoveToArchive(CL.EntityClasses.Official.OfficialInternalLetter off)
         {
             GeneralDAL.OperationStatus l_OperationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             try
@@ -544,7 +544,7 @@ namespace DALC.Official
         /// given CCType. The method needs offLett.FK_tbl_OfficialInternalLetterSender and
         /// offLett.CCType.
         /// </summary>
-        public GeneralDAL.OperationStatus LoadPersonelReciever(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)
+        public GeneralDAL.OperationStatus LoadPersonelReciever(List<CL.EntityClasses.Official.OfficialInternalLetter> _ListSelectedCode, CL.EntityClasses.Official.OfficialInternalLetter offLett)
         {
             GeneralDAL.OperationStatus l_OperationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             try
@@ -615,7 +615,7 @@ namespace DALC.Official
         /// <summary>
         /// Appends to _ListSelectedCode every letter from this sender that has a company name.
         /// </summary>
-        public GeneralDAL.OperationStatus LoadPersonelRecieverOnlyCompanies(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)
+        public GeneralDAL.OperationStatus LoadPersonelRecieverOnlyCompanies(List<CL.EntityClasses.Official.OfficialInternalLetter> _ListSelectedCode, CL.EntityClasses.Official.OfficialInternalLetter offLett)
         {
             GeneralDAL.OperationStatus l_OperationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             try
@@ -677,7 +677,7 @@ namespace DALC.Official
         /// Appends the recipients of an appointment to _ListSelectedCode. The list is not cleared
         /// first, so rows from earlier calls stay in it.
         /// </summary>
-        public GeneralDAL.OperationStatus LoadPersonelRecieverAppoinment(List<OfficialInternalLetter> _ListSelectedCode, OfficialAppointment _ReturnOfficialAppointment)
+        public GeneralDAL.OperationStatus LoadPersonelRecieverAppoinment(List<CL.EntityClasses.Official.OfficialInternalLetter> _ListSelectedCode, OfficialAppointment _ReturnOfficialAppointment)
         {
             GeneralDAL.OperationStatus l_OperationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             try
@@ -1000,7 +1000,7 @@ namespace DALC.Official
         /// <summary>
         /// Reads the signature-wait value of one letter into offLet.TypeWaitForSignature.
         /// </summary>
-        public GeneralDAL.OperationStatus IsSignatureThisLetter(OfficialInternalLetter offLet)
+        public GeneralDAL.OperationStatus IsSignatureThisLetter(CL.EntityClasses.Official.OfficialInternalLetter offLet)
         {
             GeneralDAL.OperationStatus l_OperationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             try
@@ -1055,7 +1055,7 @@ namespace DALC.Official
             return l_OperationStatus;
         }
 
-        public GeneralDAL.OperationStatus LoadCountForwardedAndReplied(OfficialInternalLetter offSender)
+        public GeneralDAL.OperationStatus LoadCountForwardedAndReplied(CL.EntityClasses.Official.OfficialInternalLetter offSender)
         {
             GeneralDAL.OperationStatus l_OperationStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             try

@@ -5,7 +5,6 @@ using CL.EntityClasses;
 using DALC.LIB;
 using cynevo.Setup.Utility;
 using CL.EntityClasses.Official;
-using DALC.Invitation.SnupInvitation;
 using System.Data;
 
 

@@ -6,7 +6,6 @@ using CL.EntityClasses;
 using DALC.LIB;
 using cynevo.Setup.Utility;
 using CL.EntityClasses.Official;
-using DALC.Invitation.SnupInvitation;
 using System.Data;
 
 
@@ -189,7 +188,7 @@ namespace DALC.Official
         /// caller's list, ordered by attachment key. Each item is loaded with its full file
         /// content. The list is not cleared first.
         /// </summary>
-        public GeneralDAL.OperationStatus LoadOfficialLetterAttachesLetter(List<OfficialLetterAttaches> OfficialLetterAttacheslst, OfficialLetter offFil)
+        public GeneralDAL.OperationStatus LoadOfficialLetterAttachesLetter(List<OfficialLetterAttaches> OfficialLetterAttacheslst, CL.EntityClasses.Official.OfficialLetter offFil)
         {
             GeneralDAL.OperationStatus result = GeneralDAL.OperationStatus.OperationSuccessful;
             try

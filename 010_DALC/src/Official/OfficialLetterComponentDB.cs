@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using DALC.LIB;
-using CL.General;
+using static CL.General;
 using System.Data.SqlClient;
 using System.Data;
 using CL.EntityClasses.Official;
 using CL.EntityClasses;
 using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
-using CL.EntityClasses.Helpes;
-using DALC.Organiztions;
 using cynevo.Setup.Utility;
 
 namespace DALC.Official
@@ -23,7 +21,7 @@ namespace DALC.Official
         /// success, InvalidArgument when zero rows are affected, CanNotAccessDB for a failure once
         /// the connection is obtained, UnhandledError for anything earlier.
         /// </summary>
-        public OperationStatus InsertOfficialLetter(OfficialLetter OfficialLetterIns)
+        public OperationStatus InsertOfficialLetter(CL.EntityClasses.Official.OfficialLetter OfficialLetterIns)
         {
             OperationStatus operationStatus = OperationStatus.OperationSuccessful;
             try
@@ -153,7 +151,7 @@ namespace DALC.Official
         /// column becomes 0, "", false or DefaultValues.DateDefaultValue, so the caller cannot tell
         /// NULL from those values.
         /// </summary>
-        void FetchSQLDRD2OfficialLetter(SqlDataReader sqlDRD, OfficialLetter temp)
+        void FetchSQLDRD2OfficialLetter(SqlDataReader sqlDRD, CL.EntityClasses.Official.OfficialLetter temp)
         {
 
             //int SN_tbl_OfficialLetter
@@ -270,7 +268,7 @@ namespace DALC.Official
         /// InsertOfficialLetterForFetchDateStr. Other fields stay at their defaults. Rows are
         /// appended to _Lst, which is not cleared first.
         /// </summary>
-        public OperationStatus LoadOfficialLetterForFetchDateStr(List<OfficialLetter> _Lst)
+        public OperationStatus LoadOfficialLetterForFetchDateStr(List<CL.EntityClasses.Official.OfficialLetter> _Lst)
         {
             OperationStatus operationStatus = OperationStatus.OperationSuccessful;
 
@@ -336,7 +334,7 @@ namespace DALC.Official
         /// Writes only DateCreatedStr for one letter. The value must fit varchar(10).
         /// InvalidArgument means no letter has that key.
         /// </summary>
-        public OperationStatus InsertOfficialLetterForFetchDateStr(OfficialLetter _ins)
+        public OperationStatus InsertOfficialLetterForFetchDateStr(CL.EntityClasses.Official.OfficialLetter _ins)
         {
             OperationStatus operationStatus = OperationStatus.OperationSuccessful;
 
@@ -398,7 +396,7 @@ namespace DALC.Official
         /// Reads at most one letter into the object passed in. If the key does not exist, the
         /// object is left unchanged and the status stays successful.
         /// </summary>
-        public OperationStatus LoadOfficialLetter(OfficialLetter OfficialLetterLoad)
+        public OperationStatus LoadOfficialLetter(CL.EntityClasses.Official.OfficialLetter OfficialLetterLoad)
         {
             OperationStatus operationStatus = OperationStatus.OperationSuccessful;
 
@@ -801,7 +799,7 @@ namespace DALC.Official
         /// The count is returned in axFil.SN_tbl_OfficialInternalLetter, not as a return value. The
         /// WHERE clause is shared with the list query, so the two always agree.
         /// </summary>
-        public OperationStatus LoadOfficialLetterSentItemCount(OfficialInternalLetter axFil)
+        public OperationStatus LoadOfficialLetterSentItemCount(CL.EntityClasses.Official.OfficialInternalLetter axFil)
         {
             OperationStatus operationStatus = OperationStatus.OperationSuccessful;
 
@@ -950,7 +948,7 @@ namespace DALC.Official
         }
 
 
-        public OperationStatus LoadOfficialLetterInboxItemCount(OfficialInternalLetter axFil)
+        public OperationStatus LoadOfficialLetterInboxItemCount(CL.EntityClasses.Official.OfficialInternalLetter axFil)
         {
             OperationStatus operationStatus = OperationStatus.OperationSuccessful;
 
@@ -1109,7 +1107,7 @@ namespace DALC.Official
         }
 
 
-        public OperationStatus LoadOfficialLetterDraftsItemCount(OfficialInternalLetter axFil)
+        public OperationStatus LoadOfficialLetterDraftsItemCount(CL.EntityClasses.Official.OfficialInternalLetter axFil)
         {
             OperationStatus operationStatus = OperationStatus.OperationSuccessful;
 
@@ -1255,7 +1253,7 @@ namespace DALC.Official
             return operationStatus;
         }
 
-        public OperationStatus LoadOfficialLetterTrashItemCount(OfficialInternalLetter axFil)
+        public OperationStatus LoadOfficialLetterTrashItemCount(CL.EntityClasses.Official.OfficialInternalLetter axFil)
         {
             OperationStatus operationStatus = OperationStatus.OperationSuccessful;
 
@@ -1406,7 +1404,7 @@ namespace DALC.Official
         }
 
 
-        public OperationStatus LoadOfficialLetterArchiveItemCount(OfficialInternalLetter axFil)
+        public OperationStatus LoadOfficialLetterArchiveItemCount(CL.EntityClasses.Official.OfficialInternalLetter axFil)
         {
             OperationStatus operationStatus = OperationStatus.OperationSuccessful;
 
@@ -1555,7 +1553,7 @@ namespace DALC.Official
         }
 
 
-        public OperationStatus LoadOfficialLetterAppointmentsItemCount(OfficialInternalLetter axFil)
+        public OperationStatus LoadOfficialLetterAppointmentsItemCount(CL.EntityClasses.Official.OfficialInternalLetter axFil)
         {
             OperationStatus operationStatus = OperationStatus.OperationSuccessful;
 
@@ -1642,7 +1640,7 @@ namespace DALC.Official
         #endregion Appointments
 
         #region Signature
-        public OperationStatus LoadOfficialLetterSignatureInItemCount(OfficialInternalLetter axFil)
+        public OperationStatus LoadOfficialLetterSignatureInItemCount(CL.EntityClasses.Official.OfficialInternalLetter axFil)
         {
             OperationStatus operationStatus = OperationStatus.OperationSuccessful;
 
@@ -1702,7 +1700,7 @@ namespace DALC.Official
         }
 
 
-        public OperationStatus LoadOfficialLetterSignatureOutItemCount(OfficialInternalLetter axFil)
+        public OperationStatus LoadOfficialLetterSignatureOutItemCount(CL.EntityClasses.Official.OfficialInternalLetter axFil)
         {
             OperationStatus operationStatus = OperationStatus.OperationSuccessful;
 
@@ -2685,7 +2683,7 @@ namespace DALC.Official
         /// A soft delete: it only sets IsDeletedLetter, and rows stay in the table. It returns
         /// InvalidArgument when no row has that key.
         /// </summary>
-        public OperationStatus Delete(OfficialLetter off)
+        public OperationStatus Delete(CL.EntityClasses.Official.OfficialLetter off)
         {
             OperationStatus operationStatus = OperationStatus.OperationSuccessful;
 
@@ -2749,7 +2747,7 @@ namespace DALC.Official
         /// error or when there are none. Both values are int, so inserting them into the SQL text
         /// cannot break the syntax.
         /// </summary>
-        public bool IsShoweBccLetterForThisPersonel(OfficialLetter off, int _Code)
+        public bool IsShoweBccLetterForThisPersonel(CL.EntityClasses.Official.OfficialLetter off, int _Code)
         {
             try
             {

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using CL.EntityClasses.Official;
 using System.Data.Common;
 using cynevo.Setup.Utility;
-using DALC.LIB.Utility;
 using CL;
 using DALC.LIB;
 using System.Transactions;
@@ -232,7 +231,7 @@ namespace DALC.Official
         /// first, so existing items stay and a repeated call adds duplicates. Rows come grouped by
         /// FinancialFormsTypeMain, then by row key.
         /// </summary>
-        public GeneralDAL.OperationStatus LoadOfficialLetterAttachesFinancialFormsLetter(List<OfficialMainAttachesFinancialForms> OfficialLetterAttachesFinancialFormslst, OfficialLetter offFil)
+        public GeneralDAL.OperationStatus LoadOfficialLetterAttachesFinancialFormsLetter(List<OfficialMainAttachesFinancialForms> OfficialLetterAttachesFinancialFormslst, CL.EntityClasses.Official.OfficialLetter offFil)
         {
             GeneralDAL.OperationStatus osRes = GeneralDAL.OperationStatus.OperationSuccessful;
             try

@@ -137,7 +137,7 @@ namespace DALC.Official
         /// <param name="_Lst">لیست سطحی از انتیتی مربوطه</param>
         /// <param name="_Id">کلید اصلی</param>
         /// <returns>عملیات انجام شده</returns>
-        public GeneralDAL.OperationStatus Load(List<OfficialInternalLetter> _Lst, int _Id)
+        public GeneralDAL.OperationStatus Load(List<CL.EntityClasses.Official.OfficialInternalLetter> _Lst, int _Id)
         {
             // Fills _Lst with one entry per staff member linked to letter _Id. If no links exist,
             // the list is left unchanged and the status is still OperationSuccessful.

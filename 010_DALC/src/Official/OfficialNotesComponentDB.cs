@@ -1,6 +1,6 @@
 using cynevo.Setup.Utility;
 using CL.EntityClasses.Official;
-using CL.General;
+using static CL.General;
 using DALC.LIB;
 using System;
 using System.Collections.Generic;

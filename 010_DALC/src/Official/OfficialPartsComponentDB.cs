@@ -9,7 +9,6 @@ using CL.EntityClasses;
 using CL.EntityClasses.Official;
 using System.Transactions;
 using DALC.Official;
-using DALC.LIB.NoodsProvider;
 
 namespace DALC.Official {
 	/// <summary>

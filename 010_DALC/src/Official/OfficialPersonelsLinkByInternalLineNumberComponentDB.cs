@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using cynevo.Setup.Utility;
-using cynevo.Setup.BussinessLogic.BussinesLogic;
 using CL.EntityClasses;
 using CL.EntityClasses.Official;
 using DALC.LIB;

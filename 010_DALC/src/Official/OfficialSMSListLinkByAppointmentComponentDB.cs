@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using DALC.CacheHelper;
 using System.Data.SqlClient;
 
 namespace DALC.Official

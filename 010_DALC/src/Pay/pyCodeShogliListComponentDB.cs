@@ -7,7 +7,6 @@ using cynevo.Setup.Utility;
 using CL;
 using Dapper;
 using DALC.LIB;
-using DALC.LIB.Utility;
 
 
 namespace DALC.Pay

@@ -4,7 +4,7 @@ using System.Text;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Pay;
 using DALC.LIB;

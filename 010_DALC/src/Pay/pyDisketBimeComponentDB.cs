@@ -6,10 +6,6 @@ using Dapper;
 using DALC.LIB;
 using cynevo.Setup.Utility;
 using System.Data.SqlClient;
-using DALC.Misc;
-using CL.EntityClasses.Misc;
-using DALC.Racks;
-using CL.EntityClasses.Racks;
 using CL.EntityClasses.Pay.pyDisketBime;
 
 namespace DALC.Pay

@@ -1,8 +1,6 @@
 namespace DALC.Pay
 {
-    using Entity.Model;
     using Freamwork;
-    using DB;
     using System.Data.Common;
     using cynevo.CacheApp;
     using System.Data.Entity;

@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 
 using CL.EntityClasses;
-using GlobalUtitliy.Utitliy;
 
 using System.Data.Entity;
 using Dapper;

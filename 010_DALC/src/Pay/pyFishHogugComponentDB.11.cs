@@ -1,10 +1,6 @@
 using System.Data.SqlClient;
-using ReturnGeneral.EntityClasses;
 using CL.EntityClasses;
 using DALC.LIB;
-using DALC.LIB.ProjectDAL;
-using DALC.LIB.Core;
-using DataAccess;
 using Dapper;
 using cynevo.Setup.Utility;
 

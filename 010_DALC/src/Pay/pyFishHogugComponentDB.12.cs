@@ -1,4 +1,3 @@
-using DALC.Framework;
 using CL;
 using cynevo.Setup.Entities;
 

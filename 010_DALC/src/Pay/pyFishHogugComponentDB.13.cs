@@ -1,10 +1,7 @@
 using DALC;
-using DALC.DBContext;
 using System.Data.Entity.Validation;
 using System.Data.SqlClient;
 
-using cynevo.App.cl;
-using CL.Page;
 using System.Web;
 using System.Windows.Forms;
 using Dapper;

@@ -1,5 +1,3 @@
-using CL.DataLayer;
-using DAL;
 using System.Data.SqlClient;
 using DALC.Freamwork;
 

@@ -3,9 +3,6 @@ namespace DALC.Pay
     using CL.EntityClasses;
     using CL.EntityClasses.Pay;
     using DALC.LIB;
-    using DALC.Pay.Properties;
-    using DALC.Static;
-    using DALC.Static.Kala;
     using System;
     using System.Data;
     using System.Data.SqlClient;

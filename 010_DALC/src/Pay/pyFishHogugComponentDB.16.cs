@@ -7,17 +7,10 @@ using DALC.LIB;
 using CL.EntityClasses;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Language;
-using CL.Utility;
-using CL.EntityClasses.Global;
-using CL.EntityClasses.Brs;
-using CL.EntityClasses.Bud;
-using CL.EntityClasses.Rep;
-using cynevo.Setup.Utility.Resources;
 namespace DALC.Pay
 {
     #region public class pyFishHogugComponentDB
-     public class pyFishHogugComponentDB 
+     public partial class pyFishHogugComponentDB 
      {
         public GeneralDAL.OperationStatus LoadMaliatDataDaftar(CL.EntityClasses.Pay.pyMaliatListPardakhty lod)
         {

@@ -1,5 +1,5 @@
 using CL.EntityClasses.Pay;
-using CL.General;
+using static CL.General;
 using System.Data.SqlClient;
 using System.Text;
 

@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using cynevo.Setup.Entities;
 using CL.EntityClasses;
 using cynevo.Setup.Utility;
-using cynevo.Setup.UILayer;
-using CL.Entities;
 using DALC.LIB;
 
 

@@ -1,23 +1,13 @@
-using cynevo.ExceptionHandlerSys;
-using cynevo.cynevoSpec.Code;
 using CL;
-using CL.AccessClasses;
 using CL.EntityClasses;
-using DALC.Acnt;
-using DALC.BaseInformation;
-using DALC.Common;
-using DALC.Pay.Repository;
-using DALC.Repository_CollectionDB;
-using DALC.Repository_Collection_CLS;
 using DALC.User;
 using Dapper;
-using GenerateSource.Code;
 using System.Data.SqlClient;
 
 namespace DALC.Pay 
 {
     // تمام دستورات پایگاه داده ایکه مربوط به تعاریف فیش حقوق و دستمزد است در اینجا قرار می گیرد
-    public class pyFishHogugComponentDB
+    public partial class pyFishHogugComponentDB
     {
         /// <summary>
         /// Returns the SELECT-list fragment for a payroll slip report grouped by OrderTypeReport;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using DALC.LIB;
 using mycls = cynevo.Setup.Utility.Logger;
-using mycls1 = cynevo.Setup.Utility.ShamsiDate;
 using mycls3 = cynevo.Setup.Entities.CTLDataBaseProperties;
 
 

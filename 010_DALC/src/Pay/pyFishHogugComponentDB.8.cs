@@ -1,10 +1,8 @@
 using CL.EntityClasses;
-using DALC.HesabdariDatasetTableAdapters;
 using cynevo.CacheApp;
-using DALC.Freamwork.Context;
 using System.Data.Entity.Core.Objects;
 using System.Data.SqlClient;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using DALC.Freamwork;
 using CL;
 using CL.EntityClasses.Pay;

@@ -2,9 +2,8 @@ using System.Data.SqlClient;
 using CL.EntityClasses;
 using DALC.LIB;
 using cynevo.CacheApp;
-using CL.EntityClasses.General;
 using CL.EntityClasses.Pay;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 
 
 namespace DALC.Pay

@@ -2,7 +2,6 @@ using System;
 using System.Transactions;
 using System.Data.SqlClient;
 using DALC.LIB;
-using CL.ServiceClasses.Misc;
 using CL.EntityClasses.Pay;
 using cynevo.Setup.Utility;
 
@@ -12,7 +11,7 @@ namespace DALC.Pay
     /// Data access for the pay slip table: it writes one slip per employee and effective date
     /// together with a matching row in the user activity log.
     /// </summary>
-    public class pyFishHogugComponentDB
+    public partial class pyFishHogugComponentDB
     {
 
         #region public Methods

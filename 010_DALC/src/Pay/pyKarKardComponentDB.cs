@@ -1,9 +1,9 @@
 namespace DALC.Pay
 {
-    using cynevo.Setup.Entities.ManageApp;
+    using static cynevo.Setup.Entities.ManageApp;
     using cynevo.Setup.Utility;
     using CL.EntityClasses.Pay;
-    using CL.General;
+    using static CL.General;
     using DALC.LIB;
     using System;
     using System.Data;

@@ -2,15 +2,10 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using CL.EntityClasses.Pay;
-using CL.EntityClasses.Indicator;
-using CL.Controller.Indicator;
-using cynevo.Layer;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Utility;
-using CL.Controller.App;
 using DALC.LIB;
-using cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.Entities.BaseCode;
+using static cynevo.Setup.Entities.ManageApp;
 
 
 namespace DALC.Pay

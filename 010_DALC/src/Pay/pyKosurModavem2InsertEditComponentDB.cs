@@ -5,8 +5,8 @@ using System.Data;
 using System.Data.SqlClient;
 using DALC.LIB;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Entities.ManageApp;
-using CL.General;
+using static cynevo.Setup.Entities.ManageApp;
+using static CL.General;
 using CL.EntityClasses.Pay;
 
 namespace DALC.Pay

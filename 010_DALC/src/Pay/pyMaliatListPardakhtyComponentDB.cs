@@ -5,7 +5,7 @@ using DALC.LIB;
 using CL;
 using CL.EntityClasses;
 using CL.EntityClasses.Pay;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 

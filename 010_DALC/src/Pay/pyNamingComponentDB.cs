@@ -6,7 +6,6 @@ using DALC.LIB;
 using CL.EntityClasses.Pay;
 using CL.EntityClasses.React.Setting;
 using cynevo.Setup.Utility;
-using CL.EntityClasses.Hamkarteam;
 
 namespace DALC.Pay
 {

@@ -1,12 +1,11 @@
 using System;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Pay;
 
 using System.Data;
 using System.Data.SqlClient;
-using DALC.LIB.Facade.DB;
 using DALC.LIB;
 using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
 using cynevo.Setup.Utility;

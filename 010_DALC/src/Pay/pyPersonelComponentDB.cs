@@ -5,10 +5,10 @@ using System.Data;
 using System.Data.SqlClient;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using DALC.LIB;
 using CL.EntityClasses.Pay;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
 

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 
 using DALC.LIB;
 using CL.EntityClasses.Pay;
-using CL.General;
+using static CL.General;
 
 using cynevo.Setup.Utility;
 

@@ -5,9 +5,8 @@ using System.Data;
 using System.Data.SqlClient;
 using DALC.LIB;
 using cynevo.Setup.Utility;
-using cynevo.Setup.BaseComponents;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 #endregion
 
 namespace DALC.Pay

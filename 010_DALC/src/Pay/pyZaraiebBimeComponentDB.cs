@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using cynevo.Setup.Utility;
 using DALC.LIB;
-using CL.EntityClasses.Temp;
 using CL.EntityClasses.Pay;
-using CL.EntityClasses.General;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 
 namespace DALC.Pay
 {

@@ -7,8 +7,8 @@ using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 using DALC.LIB;
 using CL.EntityClasses.Pay;
-using CL.General;
-using cynevo.Setup.Entities.ManageApp;
+using static CL.General;
+using static cynevo.Setup.Entities.ManageApp;
 
 namespace DALC.Pay
 {

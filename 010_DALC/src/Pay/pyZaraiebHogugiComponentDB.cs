@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 using CL.EntityClasses.Pay;
 using DALC.LIB;
@@ -12,7 +12,7 @@ namespace DALC.Pay
     /// Data access for tbl_pyZaraiebHogugi. The class has no fields, so each call builds its own
     /// command and parameters and shares nothing with other calls.
     /// </summary>
-    public class pyZaraiebHogugiComponentDB
+    public partial class pyZaraiebHogugiComponentDB
     {
         /// <summary>
         /// Saves one settings record and returns a status. OperationSuccessful means the batch

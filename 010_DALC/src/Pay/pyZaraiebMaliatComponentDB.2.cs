@@ -1,7 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using DALC.LIB;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Utility;
 
 namespace DALC.Pay

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 
 using DALC.LIB;
 
@@ -14,7 +14,7 @@ namespace DALC.Pay
     /// Data access for tax-rate rows (tbl_pyZaraiebMaliat). Each row is grouped under an
     /// FK_tbl_pyZaraiebHogugi key and takes effect from its DateAsar.
     /// </summary>
-    public class pyZaraiebMaliatComponentDB
+    public partial class pyZaraiebMaliatComponentDB
     {
 
         #region LoadZaraiebMaliatForEnteghal

@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using CL.EntityClasses.Pay;
 using DALC.LIB;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 
 namespace DALC.Pay

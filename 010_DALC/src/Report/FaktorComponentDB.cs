@@ -3,7 +3,7 @@ using DALC.Report.Dtos;
 using Dapper;
 using System.Data;
 using System.Linq;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 
 namespace DALC.Report

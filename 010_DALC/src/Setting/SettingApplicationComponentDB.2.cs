@@ -1,6 +1,5 @@
 using System;
 using System.Linq; //  LINQ ext
-using DALC.SQL;
 using cynevo.Setup;
 using cynevo.Setup.Entities;
 using System.Windows.Forms;

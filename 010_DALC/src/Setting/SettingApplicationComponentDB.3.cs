@@ -3,13 +3,12 @@ using Dapper;
 using cynevo.Setup.Entities;
 using System.Data.SqlClient;
 using System.Transactions;
-using cynevo.Setup.Tools;
 using cynevo.Setup.Utility;
 using DALC.LIB;
 
 namespace DALC.Setting
 {
-    public class SettingApplicationComponentDB
+    public partial class SettingApplicationComponentDB
     {
 
         #region SelectLight

@@ -9,7 +9,7 @@ namespace DALC.Setting
     /// Loads the latest saved settings into the static ManageApp holder; each method works on its
     /// own, so one failing does not stop the other.
     /// </summary>
-    public class SettingApplicationComponentDB
+    public partial class SettingApplicationComponentDB
     {
         public static void ImportDataGuaranty()
         { 

@@ -7,7 +7,7 @@ using System.Data.SqlClient;
 
 namespace DALC.Setting
 {
-    public class SettingApplicationComponentDB
+    public partial class SettingApplicationComponentDB
     {
         /// <summary>
         /// Copies the newest company profile row into the shared ManageApp.Titles; returns normally

@@ -4,17 +4,12 @@ using System.Data.SqlClient;
 using Dapper;
 using System.Data;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Permission;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.ManageFaktorEntities;
-using cynevo.Setup.Entities.ManageTree;
-using cynevo.Setup.Entities.ManageCore;
-using cynevo.Setup.Entities.ManageLocal;
 using DALC.LIB;
 
 namespace DALC.Setting
 {
-    public class SettingApplicationComponentDB
+    public partial class SettingApplicationComponentDB
     {
         #region Titles
 

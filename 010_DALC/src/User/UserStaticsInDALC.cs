@@ -12,7 +12,7 @@ using CL.Security;
 
 
 using cynevo.Setup.Entities;
-using DALC.DALC;
+using DALC.UsersDB;
 using CL.EntityClasses.React.Users;
 namespace DALC.User
 {

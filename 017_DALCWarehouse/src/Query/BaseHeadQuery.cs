@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using CL.EntityClasses.React.Users;
 using DALC.React.Users;
-using DALC.Freamwork.Linq;
-using DALC.Freamwork.constants;
 
 namespace DALC.Warehouse.Query
 {

@@ -1,5 +1,4 @@
 using DALC.Freamwork;
-using DALC.Freamwork.Linq;
 using DALC.React.Users;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;

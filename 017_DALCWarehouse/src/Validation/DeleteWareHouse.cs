@@ -1,5 +1,4 @@
 using CL;
-using CL.Entity.Setup.Warehouse;
 using CL.EntityClasses;
 using CL.Security;
 using Dapper;
@@ -7,15 +6,8 @@ using DALC.Anbar;
 using DALC.Freamwork;
 using DALC.LIB;
 using DALC.User;
-using cynevo.Warehouse.DALC;
-using cynevo.Setup.Entities.ManageApp;
-using DALC.Setup;
-using DALC.Query;
-using cynevo.Setup.Entities.Core;
-using cynevo.Framework.ErrorManager;
-using cynevo.Freamwork;
-using CL.Base;
-using CL.General;
+using static cynevo.Setup.Entities.ManageApp;
+using static CL.General;
 using DALC.Warehouse.Query;
 
 namespace DALC.Warehouse.Validation

@@ -8,7 +8,7 @@ using BLL;
 using CL.EntityClasses;
 using CL.User;
 using cynevo.controls;
-using DALC.DALC;
+using DALC.UsersDB;
 using GeneralFRM.FennotroControl;
 using cynevo.report;
 

@@ -3,7 +3,7 @@ using cynevo.controls;
 using BLL.Official;
 using CL.EntityClasses.Official;
 using CL.Security;
-using DALC.DALC;
+using DALC.UsersDB;
 using GeneralFRM.AminControl;
 using System;
 using System.Collections.Generic;

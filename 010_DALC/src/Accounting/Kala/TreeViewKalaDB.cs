@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using CL.EntityClasses;
 using CL.EntityClasses.Accounting.Kala;
-using CL.General;
+using static CL.General;
 using DALC.LIB;
 using Dapper;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using System.Linq;
 
 namespace DALC.Accounting.Kala

@@ -3,7 +3,8 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data.SqlClient;
 using System.Data;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
+using DALC.LIB;
 using cynevo.Setup.Utility;
 using CL.EntityClasses.Anbar.AnbarTolid;
 

@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 using CL.EntityClasses.Anbar.AnbarTolid;
 using cynevo.Setup.Utility;
 using CL.EntityClasses.Anbar;
-using CL.General;
+using static CL.General;
 using DALC.LIB;
 //-----------------------------------
 namespace DALC.Anbar.AnbarTolid

@@ -2,7 +2,7 @@ using CL.EntityClasses.KharidForush;
 using CL.EntityClasses.KharidForush.AvalDore;
 using CL.EntityClasses;
 using DALC.LIB;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 using System;
 using System.Collections.Generic;

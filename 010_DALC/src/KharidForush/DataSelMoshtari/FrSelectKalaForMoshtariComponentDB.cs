@@ -5,8 +5,7 @@ using System.Linq;
 using CL.EntityClasses.KharidForush.DataSaleMoshtari;
 using Dapper;
 using cynevo.Setup.Utility;
-using CL.General;
-using CL.CommonTypes;
+using static CL.General;
 using DALC.LIB;
 
 namespace DALC.KharidForush.DataSelMoshtari

@@ -1,21 +1,14 @@
-using cynevo.Setup.DAL;
-using CL.Caching.KharidForush.Setups;
 using CL.EntityClasses;
-using CL.EntityClasses.cl___SATRT;
 using CL.EntityClasses.KharidForush.Report;
 using CL.EntityClasses.KharidForush.Report.Deactives;
 using DALC.LIB;
-using DALC.LIB.cl___START;
 using Dapper;
 using Microsoft.SqlServer.Management.Smo;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static CL.Caching.KharidForush.Setups.FormReportSetting;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using DALC.Setup;
-using DALC.GeneralSetups;
 using System.Data.SqlClient;
 using ShartCheckMode = cynevo.Setup.Utility.cynevoUtility.ShartCheckMode;
 

@@ -6,7 +6,7 @@ using DALC.LIB;
 
 using CL.EntityClasses.Pay.DarkhastMosaede;
 
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 
 namespace DALC.Pay.MosaedeDarkhast
 {

@@ -5,19 +5,15 @@ using System.Data;
 using System.Transactions;
 using System.Data.SqlClient;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.Validation;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.ParsanLib;
+using static cynevo.Setup.Entities.ManageApp;
 
 
 using DALC.LIB;
 using CL.EntityClasses;
-using CL.EntityClasses.Pay.Mosaede;
 using CL.EntityClasses.Pay.DarkhastMosaede;
 using CL;
-using CL.General;
-using cynevo.Setup.CalendarLib;
+using static CL.General;
 
 namespace DALC.Pay.MosaedeDarkhast
 {

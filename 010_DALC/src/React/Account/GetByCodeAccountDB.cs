@@ -4,14 +4,12 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using cynevo.Setup.Utility;
-using BaseInfo.DAL.Account;
 using CL.EntityClasses;
 using CL.EntityClasses.Account;
 using CL.EntityClasses.React;
 using CL.EntityClasses.React.Account;
 using CL.EntityClasses.React.Structure;
-using CL.General;
-using Dapper.Contrib.Extensions;
+using static CL.General;
 using DALC.LIB;
 
 namespace DALC.React.Account

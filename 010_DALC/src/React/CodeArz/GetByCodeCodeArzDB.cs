@@ -5,7 +5,7 @@ using System.Text;
 using cynevo.Setup.Utility;
 using CL.EntityClasses.React.CodeArz;
 using CL.EntityClasses.React.Simple;
-using CL.General;
+using static CL.General;
 using DALC.LIB;
 
 namespace DALC.React.CodeArz

@@ -1,12 +1,10 @@
 using System.Data.SqlClient;
 using cynevo.Setup.Utility;
-using BaseInfo.DAL.BaseInfo;
 using CL.EntityClasses;
 using CL.EntityClasses.Account;
 using CL.EntityClasses.React.CodeArz;
 using CL.EntityClasses.React.Simple;
 using DALC.Freamwork;
-using Dapper.Contrib.Extensions;
 using DALC.LIB;
 
 namespace DALC.React.CodeArz

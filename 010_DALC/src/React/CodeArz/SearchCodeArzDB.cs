@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using cynevo.Setup.Utility;
-using BaseInfo.DAL.BaseInfo;
 using CL.EntityClasses;
 using CL.EntityClasses.Account;
 using CL.EntityClasses.React.Simple;

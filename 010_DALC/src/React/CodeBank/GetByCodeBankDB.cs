@@ -1,8 +1,6 @@
-using cynevo.Global.Database;
 using cynevo.Setup.Utility;
 using CL.EntityClasses.React.CodeBank;
 using CL.EntityClasses.React.Simple;
-using DALC.Component_CL.React.CodeBank;
 using DALC.LIB;
 using System;
 using System.Data;

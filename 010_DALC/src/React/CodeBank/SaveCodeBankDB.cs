@@ -1,6 +1,6 @@
 using CL.EntityClasses;
 using CL.EntityClasses.React.CodeBank;
-using CL.General;
+using static CL.General;
 using DALC.LIB;
 using DALC.Freamwork;
 

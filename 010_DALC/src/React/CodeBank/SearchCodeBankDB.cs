@@ -1,4 +1,3 @@
-using cynevo.Global.Database;
 using cynevo.Setup.Utility;
 using CL.EntityClasses.React;
 using CL.EntityClasses.React.Simple;

@@ -1,8 +1,7 @@
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 using CL.EntityClasses.React.FaktorForosh;
 using Dapper;
-using DALC.Core;
 using DALC.LIB;
 using System;
 using System.Collections.Generic;

@@ -1,9 +1,9 @@
 using cynevo.Setup.Utility;
 using CL.EntityClasses.React.Kala;
 using CL.EntityClasses.React.Structure;
-using CL.General;
+using static CL.General;
 using DALC.Freamwork;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using DALC.LIB;
 using System.Data.SqlClient;
 

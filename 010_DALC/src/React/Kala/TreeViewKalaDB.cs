@@ -7,7 +7,7 @@ using System.Data;
 using System.Text;
 using DALC.LIB;
 using System.Data.SqlClient;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 
 namespace DALC.React.Kala
 {

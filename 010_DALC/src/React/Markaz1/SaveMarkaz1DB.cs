@@ -4,7 +4,7 @@ using CL.EntityClasses.React.Markaz1;
 using DALC.Freamwork;
 using DALC.LIB;
 using System.Data.SqlClient;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using CL.EntityClasses.React.Structure;
 
 namespace DALC.React.Markaz1

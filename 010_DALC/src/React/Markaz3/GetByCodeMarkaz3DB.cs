@@ -6,7 +6,7 @@ using cynevo.Setup.Utility;
 using CL.EntityClasses.React.Markaz3;
 using CL.EntityClasses.React.Simple;
 using CL.EntityClasses.React.Structure;
-using CL.General;
+using static CL.General;
 using DALC.LIB;
 
 namespace DALC.React.Markaz3

@@ -1,4 +1,4 @@
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using CL.EntityClasses;
 using CL.EntityClasses.React.Markaz3;
 using DALC.Freamwork;

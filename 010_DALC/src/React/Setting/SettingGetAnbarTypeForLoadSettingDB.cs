@@ -1,6 +1,5 @@
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using CL.EntityClasses.React.Setting;
-using CL.EntityClasses.React.Validation;
 using DALC.Anbar;
 using Dapper;
 using System.Collections.Generic;

@@ -212,7 +212,7 @@ namespace DALC.React.Users
                     CurrentDataBase = user.CurrentDataBase,
                     AttachedData = user.AttachedData,
                     SelectedSystems = user.WebSystemSelect.JsonDeserialize<Systems>(),
-                    Roles = global::DALC.DALC.UsersComponentDB.GetRoles(user.ID)
+                    Roles = global::DALC.UsersDB.UsersComponentDB.GetRoles(user.ID)
                 },
                 Setting = settingData,
                 AttachedDatas = user.AttachedData

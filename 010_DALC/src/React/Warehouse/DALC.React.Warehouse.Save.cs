@@ -2,7 +2,7 @@ namespace DALC.React.Warehouse {
     using System;
     using CL.EntityClasses.React.Warehouse;
     using CL.EntityClasses.React.Simple;
-    using CL.General;
+    using static CL.General;
 
     public class SaveWarehouseDB {
         /// <summary>

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data.SqlClient;
 using Dapper;
 using DALC.Freamwork;
-using DALC.Freamwork.constants;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
 using DALC.LIB;  

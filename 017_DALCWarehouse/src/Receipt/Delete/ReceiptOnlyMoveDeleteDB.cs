@@ -1,5 +1,4 @@
 using System;
-using DALC.Serial;
 
 using cynevo.Setup.Utility;
 using DALC.Freamwork;

@@ -4,11 +4,9 @@ using cynevo.Setup.Utility;
 using DALC.Freamwork;
 using Dapper;
 using cynevo.Setup;
-using DALC.Warehouse.Movement;
 using DALC.Warehouse.Receipt.Search;
 using DALC.Warehouse.Validation;
 
-using DALC.Serial;
 
 namespace DALC.Warehouse.Receipt.Delete
 {

@@ -5,10 +5,8 @@ using DALC.Freamwork;
 using Dapper;
 using cynevo.Setup;
 using DALC.Warehouse.Validation;
-using DALC.Warehouse.Movement;
 using DALC.Warehouse.Receipt.Search;
 
-using DALC.Serial;
 
 namespace DALC.Warehouse.Receipt.Delete
 {

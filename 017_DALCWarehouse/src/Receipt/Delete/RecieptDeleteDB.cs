@@ -1,8 +1,6 @@
 using System;
 using cynevo.Setup.Utility;
 using DALC.Freamwork;
-using DALC.Freamwork.DataAccess;
-using DALC.Freamwork.Helper;
 using DALC.Warehouse.Validation;
 using Dapper;
 

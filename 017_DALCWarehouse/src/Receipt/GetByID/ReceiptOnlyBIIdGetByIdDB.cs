@@ -6,7 +6,6 @@ using DALC.LIB;
 using cynevo.Setup.Utility;
 using System.Data.SqlClient;
 using Dapper;
-using CL.MyException.Warehouse.Receipt;
 
 namespace DALC.Warehouse.Receipt.GetById
 {

@@ -5,9 +5,7 @@ using System.Linq;
 using System.Data.SqlClient;
 using cynevo.Setup.Utility;
 using DALC.Freamwork;
-using DALC.Warehouse.Last.Api.Query.Reports.DocumentsOrders;
 using DALC.Warehouse.Receipt.GetById.Query.Header;
-using DALC.Warehouse.Receipt.GetById.Query.Lines;
 
 namespace DALC.Warehouse.Receipt.GetById {
     public class ReceiptOnlyPurchaseGetByIdDB

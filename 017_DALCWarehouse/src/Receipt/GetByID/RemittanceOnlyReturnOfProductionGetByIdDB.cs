@@ -1,8 +1,6 @@
 using cynevo.Setup.Utility;
 using DALC.Freamwork;
 using DALC.LIB;
-using DALC.Warehouse.ClassLib.Getrecord.Remittance;
-using DALC.Warehouse.ClassLib.Records;
 using Dapper;
 using System;
 using System.Collections.Generic;

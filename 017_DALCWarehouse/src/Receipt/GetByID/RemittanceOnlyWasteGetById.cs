@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DALC.Freamwork;
-using DALC.Warehouse.Receipt.GetById.Query.Detail;
 using DALC.Warehouse.Receipt.GetById.Query.Header;
 using System.Data.SqlClient;
 using System.Linq;

@@ -1,6 +1,4 @@
-using DALC.Warehouse.LIB;
 using DALC.Warehouse.Query;
-using DALC.Warehouse.Shared;
 
 namespace DALC.Warehouse.Receipt.Search
 {

@@ -1,5 +1,4 @@
 using cynevo.Setup.Utility;
-using BLL.Present.Tools;
 using DALC.Freamwork;
 using DALC.LIB;
 using Dapper;

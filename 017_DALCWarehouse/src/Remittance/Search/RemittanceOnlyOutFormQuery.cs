@@ -7,7 +7,7 @@ namespace DALC.Warehouse.Remittance.Search
         /// <summary>
         /// Passes blnTransferOnlyBI false, unlike the sale and return queries, which pass true.
         /// </summary>
-        public RemittanceOnlyOutFormQuery(RemittanceOnlyOutFormSearchParameter sp) : base(sp, blnTransferOnlyBI: false, blnReportBISaleType: false) { }
+        public RemittanceOnlyOutFormQuery(RemittanceOnlyOutFormSearchParameter sp) : base(sp, false, false) { }
 
         public override string GetFinalColumns()
         {

@@ -1,6 +1,5 @@
 using DALC.Freamwork;
 using DALC.LIB;
-using cynevo.Cache;
 using cynevo.Setup.Utility;
 using Dapper;
 using System;

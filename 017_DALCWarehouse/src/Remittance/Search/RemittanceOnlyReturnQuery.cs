@@ -8,7 +8,7 @@ namespace DALC.Warehouse.Remittance.Search
         /// Same arguments and TabagheBandi filter as the sale query, so both return the same rows
         /// as shown.
         /// </summary>
-        public RemittanceOnlyReturnQuery(RemittanceOnlyReturnSearchParameter sp) : base(sp, blnTransferOnlyBI: true, blnReportBISaleType: false) { }
+        public RemittanceOnlyReturnQuery(RemittanceOnlyReturnSearchParameter sp) : base(sp, true, false) { }
 
         public override string GetFinalColumns()
         {

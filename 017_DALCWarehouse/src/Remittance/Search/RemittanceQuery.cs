@@ -4,7 +4,7 @@ namespace DALC.Warehouse.Remittance.Search
 {
     public class RemittanceQuery : BaseHeadQuery
     {
-        public RemittanceQuery(RemittanceSearchParameter sp) : base(sp, blnTransferOnlyBI: false, blnReportBISaleType: false) { }
+        public RemittanceQuery(RemittanceSearchParameter sp) : base(sp, false, false) { }
 
         public override string GetFinalColumns()
         {

@@ -1,13 +1,11 @@
 using CL;
-using CL.Constants.Enum;
 using DALC.Freamwork;
 using DALC.LIB;
-using DALC.Query;
 using DALC.Warehouse.Query;
 using System;
 using System.Linq;
 using System.Data.SqlClient;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using Dapper;
 using DALC.User;
 using CL.Security;

@@ -9,7 +9,7 @@ using cynevo.controls;
 using cynevo.renvivex.FennotroControl;
 using BLL.LIB.Firefly;
 using BLL.LIB.Firefly.Properties;
-using DALC.DALC;
+using DALC.UsersDB;
 using BLL.LIB;
 using CL.Security;
 using System.Data.SqlClient;

@@ -1,4 +1,3 @@
-using CL.EntityClasses.GeneralEntityClasses;
 
 namespace CL.EntityClasses.Amval
 {
