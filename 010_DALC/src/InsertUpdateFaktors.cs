@@ -44,7 +44,7 @@ namespace DALC
             // keeps the user who created it.
             if (axHeadSave.ID == 0)
                 {
-                    axHeadSave.Karbar = User.CodeKarbar;
+                    axHeadSave.Karbar = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
                 }
             
             //ذخیره فاکتور

@@ -52,7 +52,7 @@ namespace DALC
                 {
                 axHeaderForSanad.Type_Sanad = 3;
                 }
-            axHeaderForSanad.FK_tbl_axKarbar = User.CodeKarbar;
+            axHeaderForSanad.FK_tbl_axKarbar = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
             var axHeaderSanadDB = new axHeaderSanadComponentDB();
 
             ReturnMassege("در حال ثبت اطلاعات سند");
@@ -282,7 +282,7 @@ namespace DALC
                 axHead.Type_Sanad = 3;
                 }
 
-            axHead.FK_tbl_axKarbar = User.CodeKarbar;
+            axHead.FK_tbl_axKarbar = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
             var axHeaderSanadDB = new axHeaderSanadComponentDB();
 
             var axHedStatus = axHeaderSanadDB.InsertHeader(axHead);

@@ -389,121 +389,121 @@ namespace DALC {
             // query must join that table and return these names. If a name also appears among the
             // invoice columns, GetOrdinal gives the first matching column, which may not be the
             // one meant here.
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.SN_tbl_IvAnbarFaktorToAnbarType))) {
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.SN_tbl_IvAnbarFaktorToAnbarType))) {
                 // The nested FK_tbl_axFaktorType and its FK_tbl_IvAnbarFaktorToAnbarType must
                 // already exist on axFakTemp. This method only fills their fields and never
                 // creates them, so a null there raises NullReferenceException partway through,
                 // leaving the object half filled.
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SN_tbl_IvAnbarFaktorToAnbarType = sqlDRD.GetInt32(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.SN_tbl_IvAnbarFaktorToAnbarType));
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SN_tbl_IvAnbarFaktorToAnbarType = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.SN_tbl_IvAnbarFaktorToAnbarType));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SN_tbl_IvAnbarFaktorToAnbarType = DefaultValues.IntDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.Num1TypeM2))) {
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.Num1TypeM2 = sqlDRD.GetInt32(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.Num1TypeM2));
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.Num1TypeM2))) {
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.Num1TypeM2 = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.Num1TypeM2));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.Num1TypeM2 = DefaultValues.IntDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_IvAnbarM2))) {
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_IvAnbarM2))) {
                 // The warehouse, warehouse type and group references in this block are string
                 // codes, so a null becomes DefaultValues.StrDefaultValue rather than an integer
                 // default.
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarM2 = sqlDRD.GetString(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_IvAnbarM2));
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarM2 = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_IvAnbarM2));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarM2 = DefaultValues.StrDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_IvAnbarMoghabelM2))) {
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarMoghabelM2 = sqlDRD.GetString(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_IvAnbarMoghabelM2));
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_IvAnbarMoghabelM2))) {
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarMoghabelM2 = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_IvAnbarMoghabelM2));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarMoghabelM2 = DefaultValues.StrDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_IvAnbarTypeM2))) {
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarTypeM2 = sqlDRD.GetString(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_IvAnbarTypeM2));
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_IvAnbarTypeM2))) {
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarTypeM2 = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_IvAnbarTypeM2));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarTypeM2 = DefaultValues.StrDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh1M2))) {
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh1M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh1M2));
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh1M2))) {
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh1M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh1M2));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh1M2 = DefaultValues.StrDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh2M2))) {
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh2M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh2M2));
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh2M2))) {
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh2M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh2M2));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh2M2 = DefaultValues.StrDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh3M2))) {
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh3M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh3M2));
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh3M2))) {
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh3M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh3M2));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh3M2 = DefaultValues.StrDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh4M2))) {
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh4M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh4M2));
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh4M2))) {
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh4M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh4M2));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh4M2 = DefaultValues.StrDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh5M2))) {
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh5M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh5M2));
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh5M2))) {
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh5M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh5M2));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh5M2 = DefaultValues.StrDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh6M2))) {
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh6M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh6M2));
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh6M2))) {
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh6M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh6M2));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh6M2 = DefaultValues.StrDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh7M2))) {
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh7M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh7M2));
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh7M2))) {
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh7M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh7M2));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh7M2 = DefaultValues.StrDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh8M2))) {
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh8M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh8M2));
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh8M2))) {
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh8M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FK_tbl_axGroh8M2));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_axGroh8M2 = DefaultValues.StrDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.SharhM2))) {
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SharhM2 = sqlDRD.GetString(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.SharhM2));
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.SharhM2))) {
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SharhM2 = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.SharhM2));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SharhM2 = DefaultValues.StrDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.TozihatM2))) {
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.TozihatM2 = sqlDRD.GetString(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.TozihatM2));
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.TozihatM2))) {
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.TozihatM2 = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.TozihatM2));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.TozihatM2 = DefaultValues.StrDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.Num2M2))) {
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.Num2M2))) {
                 // Num2M2 and Num3M2 are read with GetString, so these columns must be character
                 // types, unlike Num1TypeM2 above, which is read as int.
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.Num2M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.Num2M2));
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.Num2M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.Num2M2));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.Num2M2 = DefaultValues.StrDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.Num3M2))) {
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.Num3M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.Num3M2));
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.Num3M2))) {
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.Num3M2 = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.Num3M2));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.Num3M2 = DefaultValues.StrDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.Date2M2))) {
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.Date2M2))) {
                 // Date2M2 is read as a bit column into a boolean property despite its name. The
                 // column must stay bit-typed or GetBoolean throws.
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.Date2M2 = sqlDRD.GetBoolean(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.Date2M2));
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.Date2M2 = sqlDRD.GetBoolean(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.Date2M2));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.Date2M2 = DefaultValues.BooleanDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.SodorHavaleDate1TypeM2))) {
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.SodorHavaleDate1TypeM2))) {
                 // The three type settings at the end are ints copied as stored and are not
                 // validated here.
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SodorHavaleDate1TypeM2 = sqlDRD.GetInt32(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.SodorHavaleDate1TypeM2));
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SodorHavaleDate1TypeM2 = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.SodorHavaleDate1TypeM2));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SodorHavaleDate1TypeM2 = DefaultValues.IntDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FetchMablagTakhfifFaktorToAnbarFormM2Type))) {
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FetchMablagTakhfifFaktorToAnbarFormM2Type = sqlDRD.GetInt32(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.FetchMablagTakhfifFaktorToAnbarFormM2Type));
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FetchMablagTakhfifFaktorToAnbarFormM2Type))) {
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FetchMablagTakhfifFaktorToAnbarFormM2Type = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.FetchMablagTakhfifFaktorToAnbarFormM2Type));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FetchMablagTakhfifFaktorToAnbarFormM2Type = DefaultValues.IntDefaultValue;
             }
-            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.InsertRowFaktorOrSefareshToBargeAnbarTypeM2))) {
-                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarTypeM2 = sqlDRD.GetInt32(sqlDRD.GetOrdinal(Anbar.IvAnbarFaktorToAnbarType.Field.InsertRowFaktorOrSefareshToBargeAnbarTypeM2));
+            if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.InsertRowFaktorOrSefareshToBargeAnbarTypeM2))) {
+                axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarTypeM2 = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Anbar.IvAnbarFaktorToAnbarType.Field.InsertRowFaktorOrSefareshToBargeAnbarTypeM2));
             } else {
                 axFakTemp.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarTypeM2 = DefaultValues.IntDefaultValue;
             }

@@ -1,3 +1,4 @@
+using static cynevo.Setup.Entities.ManageApp;
 namespace DALC
 {
     using System;
@@ -10,7 +11,6 @@ namespace DALC
     using CL.EntityClasses;
 
     using CL;
-    using static cynevo.Setup.Entities.ManageApp;
     using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
 
     /// <summary>

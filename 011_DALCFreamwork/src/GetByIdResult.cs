@@ -10,7 +10,7 @@ namespace DALC.Freamwork
         public TData Data { get; set; }
     }
 
-    public class GetByIdResult : GetByIdResult<Object>
+    public class GetByIdResult : GetByIdResult<dynamic>
     {
 
     }

@@ -6,6 +6,7 @@ using System.Text;
 using System.Data.SqlClient;
 using System.Data;
 using static DALC.LIB.GeneralDAL;
+using DALC.LIB;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses;
 

@@ -11,6 +11,7 @@ using CL.EntityClasses.Anbar;
 using Dapper;
 using cynevo.Setup.Entities;
 using ShartCheckMode = cynevo.Setup.Utility.cynevoUtility.ShartCheckMode;
+using static cynevo.Setup.Entities.ManageApp;
 #endregion
 
 namespace DALC.Anbar

@@ -58,7 +58,7 @@ SELECT
                 {
                     // Only documents of the given Tashkis dated exactly DateForm are read,
                     // compared as stored date strings.
-                    return con.Query<AnbarHeadForShowNotifyList>(Query, new { DateForm = filterFaktorForush.DateForm, Tashkis = filterFaktorForush.Tashkis, CodeKarbar = User.CodeKarbar }).ToList();
+                    return con.Query<AnbarHeadForShowNotifyList>(Query, new { DateForm = filterFaktorForush.DateForm, Tashkis = filterFaktorForush.Tashkis, CodeKarbar = cynevo.Setup.Entities.ManageApp.User.CodeKarbar }).ToList();
                 }
             }
             catch (Exception Ex)

@@ -1010,15 +1010,15 @@ namespace DALC.Anbar
 
         private string ReturnDataMoshtariForRizGardesh()
         {
-            if (ManageAppSystem.ReportFasliTarafHesabCode == 0)
+            if (ManageApp.System.ReportFasliTarafHesabCode == 0)
             { return " Substring(tbl_axCoding.NameCode_Fa, 1, 150) As NameMoshtari, "; }
-            else if (ManageAppSystem.ReportFasliTarafHesabCode == 1)
+            else if (ManageApp.System.ReportFasliTarafHesabCode == 1)
             { return " Substring(tbl_axMarkaz1.NameMarkaz1_Fa, 1, 150)               As NameMoshtari, "; }
-            else if (ManageAppSystem.ReportFasliTarafHesabCode == 2)
+            else if (ManageApp.System.ReportFasliTarafHesabCode == 2)
             { return " Substring(tbl_axMarkaz2.NameMarkaz2_Fa, 1, 150)               As NameMoshtari, "; }
-            else if (ManageAppSystem.ReportFasliTarafHesabCode == 3)
+            else if (ManageApp.System.ReportFasliTarafHesabCode == 3)
             { return " Substring(tbl_axMarkaz3.NameMarkaz3_Fa, 1, 150)               As NameMoshtari, "; }
-            else if (ManageAppSystem.ReportFasliTarafHesabCode == 4 || ManageAppSystem.ReportFasliTarafHesabCode == 5 || ManageAppSystem.ReportFasliTarafHesabCode == 6 || ManageAppSystem.ReportFasliTarafHesabCode == 7)
+            else if (ManageApp.System.ReportFasliTarafHesabCode == 4 || ManageApp.System.ReportFasliTarafHesabCode == 5 || ManageApp.System.ReportFasliTarafHesabCode == 6 || ManageApp.System.ReportFasliTarafHesabCode == 7)
             { return " Substring(tbl_axGroh.NameGroh, 1, 150)                     As NameMoshtari, "; }
 
             return "";
@@ -1026,21 +1026,21 @@ namespace DALC.Anbar
 
         private string ReturnJoinMoshtari()
         {
-            if (ManageAppSystem.ReportFasliTarafHesabCode == 0)
+            if (ManageApp.System.ReportFasliTarafHesabCode == 0)
             { return " LEFT  JOIN tbl_axCoding ON FK_tbl_axGroh1 = tbl_axCoding.Code_Hesabdari "; }
-            else if (ManageAppSystem.ReportFasliTarafHesabCode == 1)
+            else if (ManageApp.System.ReportFasliTarafHesabCode == 1)
             { return " LEFT  JOIN tbl_axMarkaz1 ON FK_tbl_axGroh2 = tbl_axMarkaz1.Code_Markaz1 "; }
-            else if (ManageAppSystem.ReportFasliTarafHesabCode == 2)
+            else if (ManageApp.System.ReportFasliTarafHesabCode == 2)
             { return " LEFT  JOIN tbl_axMarkaz2 ON FK_tbl_axGroh3 = tbl_axMarkaz2.Code_Markaz2 "; }
-            else if (ManageAppSystem.ReportFasliTarafHesabCode == 3)
+            else if (ManageApp.System.ReportFasliTarafHesabCode == 3)
             { return " LEFT  JOIN tbl_axMarkaz3 ON FK_tbl_axGroh4 = tbl_axMarkaz3.Code_Markaz3 "; }
-            else if (ManageAppSystem.ReportFasliTarafHesabCode == 4)
+            else if (ManageApp.System.ReportFasliTarafHesabCode == 4)
             { return " LEFT  JOIN tbl_axGroh ON FK_tbl_axGroh1 = tbl_axGroh.Code_Groh AND tbl_axGroh.GrohType = 1 "; }
-            else if (ManageAppSystem.ReportFasliTarafHesabCode == 5)
+            else if (ManageApp.System.ReportFasliTarafHesabCode == 5)
             { return " LEFT  JOIN tbl_axGroh ON FK_tbl_axGroh2 = tbl_axGroh.Code_Groh AND tbl_axGroh.GrohType = 2 "; }
-            else if (ManageAppSystem.ReportFasliTarafHesabCode == 6)
+            else if (ManageApp.System.ReportFasliTarafHesabCode == 6)
             { return " LEFT  JOIN tbl_axGroh ON FK_tbl_axGroh3 = tbl_axGroh.Code_Groh AND tbl_axGroh.GrohType = 3 "; }
-            else if (ManageAppSystem.ReportFasliTarafHesabCode == 7)
+            else if (ManageApp.System.ReportFasliTarafHesabCode == 7)
             { return " LEFT  JOIN tbl_axGroh ON FK_tbl_axGroh4 = tbl_axGroh.Code_Groh AND tbl_axGroh.GrohType = 4 "; }
 
             return "";

@@ -4,6 +4,7 @@ using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using static DALC.LIB.GeneralDAL;
+using DALC.LIB;
 using cynevo.Setup.Utility;
 using DALC.Report;
 using CL.EntityClasses;

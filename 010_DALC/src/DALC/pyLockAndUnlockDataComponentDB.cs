@@ -1,3 +1,4 @@
+using static cynevo.Setup.Entities.ManageApp;
 namespace DALC.UsersDB
 {
     using CL.EntityClasses.Pay;
@@ -7,7 +8,6 @@ namespace DALC.UsersDB
     using System.Data;
     using System.Data.SqlClient;
     using System.Linq;
-    using static cynevo.Setup.Entities.ManageApp;
     using cynevo.Setup.Utility;
 
    public class pyLockAndUnlockDataComponentDB

@@ -61,7 +61,7 @@ namespace DALC.KharidForush
                 using (SqlConnection myConnection = GeneralDAL.Connection)
                 {
                     return myConnection.Query<FaktorHeadForShowNotifyList>(query,
-                        new { Tashkis = filterFaktorForush.Tashkis, DateForm = filterFaktorForush.DateForm, CodeKarbar = User.CodeKarbar }).ToList();
+                        new { Tashkis = filterFaktorForush.Tashkis, DateForm = filterFaktorForush.DateForm, CodeKarbar = cynevo.Setup.Entities.ManageApp.User.CodeKarbar }).ToList();
                 }
             }
             catch (Exception exp)

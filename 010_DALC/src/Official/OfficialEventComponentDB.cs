@@ -968,7 +968,7 @@ namespace DALC.Official
  " Where tbl_OfficialEventLinkByAppointments.FK_tbl_OfficialEvent = @FK_tbl_OfficialEvent " + System.Environment.NewLine +
  " UNION ALL " + System.Environment.NewLine +
  " SELECT FK_tbl_OfficialEvent, null as LastFollowing, 9  as TypeFollow FROM tbl_OfficialEventSendNotificationPersonel " + System.Environment.NewLine +
- " Where tbl_OfficialEventSendNotificationPersonel.FK_tbl_OfficialEvent = @FK_tbl_OfficialEvent AND tbl_OfficialEventSendNotificationPersonel.FK_tbl_OfficialPersonel = " + User.CodeKarbar.ToString() + " " + System.Environment.NewLine +
+ " Where tbl_OfficialEventSendNotificationPersonel.FK_tbl_OfficialEvent = @FK_tbl_OfficialEvent AND tbl_OfficialEventSendNotificationPersonel.FK_tbl_OfficialPersonel = " + cynevo.Setup.Entities.ManageApp.User.CodeKarbar.ToString() + " " + System.Environment.NewLine +
  " ) as tblKol GROUP BY FK_tbl_OfficialEvent");
                 sqlCMD.CommandType = CommandType.Text;
 
@@ -1231,7 +1231,7 @@ namespace DALC.Official
                         {
                             while (sqlDRD.Read())
                             {
-                                OfficialInternalLetter OfficialInt = new OfficialInternalLetter();
+                                CL.EntityClasses.Official.OfficialInternalLetter OfficialInt = new CL.EntityClasses.Official.OfficialInternalLetter();
                                 if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal("FK_tbl_OfficialPersonel"))) { OfficialInt.FK_tbl_OfficialPersonel = sqlDRD.GetInt32(sqlDRD.GetOrdinal("FK_tbl_OfficialPersonel")); } else { OfficialInt.FK_tbl_OfficialPersonel = 0; }
                                 if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal("NameKarbar"))) { OfficialInt.NameKarbar = sqlDRD.GetString(sqlDRD.GetOrdinal("NameKarbar")); } else { OfficialInt.NameKarbar = ""; }
                                 _Lst.Add(OfficialInt);
@@ -1790,7 +1790,7 @@ namespace DALC.Official
                         {
                             while (sqlDRD.Read())
                             {
-                                OfficialInternalLetter OfficialInt = new OfficialInternalLetter();
+                                CL.EntityClasses.Official.OfficialInternalLetter OfficialInt = new CL.EntityClasses.Official.OfficialInternalLetter();
                                 if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal("FK_tbl_OfficialPersonel"))) { OfficialInt.FK_tbl_OfficialPersonel = sqlDRD.GetInt32(sqlDRD.GetOrdinal("FK_tbl_OfficialPersonel")); } else { OfficialInt.FK_tbl_OfficialPersonel = 0; }
                                 _Lst.Add(OfficialInt);
                             }

@@ -318,8 +318,8 @@ namespace DALC.Official
                                 // The joined column is looked up by the name constant of the
                                 // letter entity. GetOrdinal throws if that name is absent from the
                                 // result, and the whole read then ends in the catch below.
-                                if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.NameCompanies)))
-                                    OfficialFaxSentItemLoad.FK_tbl_OfficialInternalLetter.NameCompanies = sqlDRD.GetString(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.NameCompanies));
+                                if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.NameCompanies)))
+                                    OfficialFaxSentItemLoad.FK_tbl_OfficialInternalLetter.NameCompanies = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.NameCompanies));
                                 else
                                     OfficialFaxSentItemLoad.FK_tbl_OfficialInternalLetter.NameCompanies = "";
 
@@ -406,8 +406,8 @@ namespace DALC.Official
                                 FetchSQLDRD2OfficialFaxSentItemLetter(sqlDRD, OfficialFaxSentItemLoad);
 
 
-                                if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.NameCompanies)))
-                                    OfficialFaxSentItemLoad.FK_tbl_OfficialInternalLetter.NameCompanies = sqlDRD.GetString(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.NameCompanies));
+                                if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.NameCompanies)))
+                                    OfficialFaxSentItemLoad.FK_tbl_OfficialInternalLetter.NameCompanies = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.NameCompanies));
                                 else
                                     OfficialFaxSentItemLoad.FK_tbl_OfficialInternalLetter.NameCompanies = "";
 

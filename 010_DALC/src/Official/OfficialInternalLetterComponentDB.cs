@@ -32,77 +32,77 @@ namespace DALC.Official
                 SqlCMD.CommandType = CommandType.StoredProcedure;
 
                 ///Output
-                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
+                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
                 SqlParSN_tbl_OfficialInternalLetter.Direction = ParameterDirection.Output;
                 SqlCMD.Parameters.Add(SqlParSN_tbl_OfficialInternalLetter);
 
-                SqlParameter SqlParDateExpire = new SqlParameter(OfficialInternalLetter.Parametr.DateExpire, SqlDbType.DateTime);
+                SqlParameter SqlParDateExpire = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.DateExpire, SqlDbType.DateTime);
                 SqlParDateExpire.Value = OfficialInternalLetterIns.DateExpire;
                 SqlCMD.Parameters.Add(SqlParDateExpire);
                 
                 // Values longer than 1500 characters are truncated by the parameter size.
-                SqlParameter SqlParTitleLetter = new SqlParameter(OfficialInternalLetter.Parametr.TitleLetter, SqlDbType.NVarChar, 1500);
+                SqlParameter SqlParTitleLetter = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.TitleLetter, SqlDbType.NVarChar, 1500);
                 SqlParTitleLetter.Value = OfficialInternalLetterIns.TitleLetter;
                 SqlCMD.Parameters.Add(SqlParTitleLetter);
 
-                SqlParameter SqlParLetterType = new SqlParameter(OfficialInternalLetter.Parametr.LetterType, SqlDbType.Int);
+                SqlParameter SqlParLetterType = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.LetterType, SqlDbType.Int);
                 SqlParLetterType.Value = OfficialInternalLetterIns.LetterType;
                 SqlCMD.Parameters.Add(SqlParLetterType);
                 
-                SqlParameter SqlParLetterTypeSender = new SqlParameter(OfficialInternalLetter.Parametr.LetterTypeSender, SqlDbType.Int);
+                SqlParameter SqlParLetterTypeSender = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.LetterTypeSender, SqlDbType.Int);
                 SqlParLetterTypeSender.Value = OfficialInternalLetterIns.LetterTypeSender;
                 SqlCMD.Parameters.Add(SqlParLetterTypeSender);
 
-                SqlParameter SqlParCCType = new SqlParameter(OfficialInternalLetter.Parametr.CCType, SqlDbType.Int);
+                SqlParameter SqlParCCType = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.CCType, SqlDbType.Int);
                 SqlParCCType.Value = OfficialInternalLetterIns.CCType;
                 SqlCMD.Parameters.Add(SqlParCCType);
 
-                SqlParameter SqlParPriorityType = new SqlParameter(OfficialInternalLetter.Parametr.PriorityType, SqlDbType.Int);
+                SqlParameter SqlParPriorityType = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.PriorityType, SqlDbType.Int);
                 SqlParPriorityType.Value = OfficialInternalLetterIns.PriorityType;
                 SqlCMD.Parameters.Add(SqlParPriorityType);
 
-                SqlParameter SqlParFK_tbl_OfficialInternalLetterSender = new SqlParameter(OfficialInternalLetter.Parametr.FK_tbl_OfficialInternalLetterSender, SqlDbType.Int);
+                SqlParameter SqlParFK_tbl_OfficialInternalLetterSender = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.FK_tbl_OfficialInternalLetterSender, SqlDbType.Int);
                 SqlParFK_tbl_OfficialInternalLetterSender.Value = OfficialInternalLetterIns.FK_tbl_OfficialInternalLetterSender;
                 SqlCMD.Parameters.Add(SqlParFK_tbl_OfficialInternalLetterSender);
 
-                SqlParameter SqlParFK_tbl_OfficialInternalLetterReplyForThis = new SqlParameter(OfficialInternalLetter.Parametr.FK_tbl_OfficialInternalLetterReplyForThis, SqlDbType.Int);
+                SqlParameter SqlParFK_tbl_OfficialInternalLetterReplyForThis = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.FK_tbl_OfficialInternalLetterReplyForThis, SqlDbType.Int);
                 SqlParFK_tbl_OfficialInternalLetterReplyForThis.Value = OfficialInternalLetterIns.FK_tbl_OfficialInternalLetterReplyForThis;
                 SqlCMD.Parameters.Add(SqlParFK_tbl_OfficialInternalLetterReplyForThis);
 
-                SqlParameter SqlParFK_tbl_OfficialInternalLetterForwardForThis = new SqlParameter(OfficialInternalLetter.Parametr.FK_tbl_OfficialInternalLetterForwardForThis, SqlDbType.Int);
+                SqlParameter SqlParFK_tbl_OfficialInternalLetterForwardForThis = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.FK_tbl_OfficialInternalLetterForwardForThis, SqlDbType.Int);
                 SqlParFK_tbl_OfficialInternalLetterForwardForThis.Value = OfficialInternalLetterIns.FK_tbl_OfficialInternalLetterForwardForThis;
                 SqlCMD.Parameters.Add(SqlParFK_tbl_OfficialInternalLetterForwardForThis);
 
-                SqlParameter SqlParFK_tbl_OfficialInternalLetterSignatureForThis = new SqlParameter(OfficialInternalLetter.Parametr.FK_tbl_OfficialInternalLetterSignatureForThis, SqlDbType.Int);
+                SqlParameter SqlParFK_tbl_OfficialInternalLetterSignatureForThis = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.FK_tbl_OfficialInternalLetterSignatureForThis, SqlDbType.Int);
                 SqlParFK_tbl_OfficialInternalLetterSignatureForThis.Value = OfficialInternalLetterIns.FK_tbl_OfficialInternalLetterSignatureForThis;
                 SqlCMD.Parameters.Add(SqlParFK_tbl_OfficialInternalLetterSignatureForThis);
 
-                SqlParameter SqlParTypeWaitForSignature = new SqlParameter(OfficialInternalLetter.Parametr.TypeWaitForSignature, SqlDbType.Int);
+                SqlParameter SqlParTypeWaitForSignature = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.TypeWaitForSignature, SqlDbType.Int);
                 SqlParTypeWaitForSignature.Value = OfficialInternalLetterIns.TypeWaitForSignature;
                 SqlCMD.Parameters.Add(SqlParTypeWaitForSignature);
 
-                SqlParameter SqlParFK_tbl_OfficialLetter = new SqlParameter(OfficialInternalLetter.Parametr.FK_tbl_OfficialLetter, SqlDbType.Int);
+                SqlParameter SqlParFK_tbl_OfficialLetter = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.FK_tbl_OfficialLetter, SqlDbType.Int);
                 SqlParFK_tbl_OfficialLetter.Value = OfficialInternalLetterIns.FK_tbl_OfficialLetter;
                 SqlCMD.Parameters.Add(SqlParFK_tbl_OfficialLetter);
 
-                SqlParameter SqlParFK_tbl_OfficialPersonel = new SqlParameter(OfficialInternalLetter.Parametr.FK_tbl_OfficialPersonel, SqlDbType.Int);
+                SqlParameter SqlParFK_tbl_OfficialPersonel = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.FK_tbl_OfficialPersonel, SqlDbType.Int);
                 SqlParFK_tbl_OfficialPersonel.Value = OfficialInternalLetterIns.FK_tbl_OfficialPersonel;
                 SqlCMD.Parameters.Add(SqlParFK_tbl_OfficialPersonel);
 
-                SqlParameter SqlParTypeCompanlies = new SqlParameter(OfficialInternalLetter.Parametr.TypeCompanies, SqlDbType.Int);
+                SqlParameter SqlParTypeCompanlies = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.TypeCompanies, SqlDbType.Int);
                 SqlParTypeCompanlies.Value = OfficialInternalLetterIns.TypeCompanies;
                 SqlCMD.Parameters.Add(SqlParTypeCompanlies);
 
                 // Values longer than 20 characters are truncated by the parameter size.
-                SqlParameter SqlParCodeCompanies = new SqlParameter(OfficialInternalLetter.Parametr.CodeCompanies, SqlDbType.VarChar, 20);
+                SqlParameter SqlParCodeCompanies = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.CodeCompanies, SqlDbType.VarChar, 20);
                 SqlParCodeCompanies.Value = OfficialInternalLetterIns.CodeCompanies;
                 SqlCMD.Parameters.Add(SqlParCodeCompanies);
                 
-                SqlParameter SqlParNameCompanies = new SqlParameter(OfficialInternalLetter.Parametr.NameCompanies, SqlDbType.NVarChar, 100);
+                SqlParameter SqlParNameCompanies = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.NameCompanies, SqlDbType.NVarChar, 100);
                 SqlParNameCompanies.Value = OfficialInternalLetterIns.NameCompanies;
                 SqlCMD.Parameters.Add(SqlParNameCompanies);
 
-                SqlParameter SqlParIsDeleted = new SqlParameter(OfficialInternalLetter.Parametr.IsDeleted, SqlDbType.Bit);
+                SqlParameter SqlParIsDeleted = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.IsDeleted, SqlDbType.Bit);
                 SqlParIsDeleted.Value = OfficialInternalLetterIns.IsDeleted;
                 SqlCMD.Parameters.Add(SqlParIsDeleted);
 
@@ -169,11 +169,11 @@ namespace DALC.Official
                 SqlCommand SqlCMD = new SqlCommand("UPDATE tbl_OfficialInternalLetter SET FK_tbl_OfficialInternalLetterSignatureForThis = @FK_tbl_OfficialInternalLetterSignatureForThis Where SN_tbl_OfficialInternalLetter = @SN_tbl_OfficialInternalLetter");
                 SqlCMD.CommandType = CommandType.Text;
 
-                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
+                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
                 SqlParSN_tbl_OfficialInternalLetter.Value = offSender.SN_tbl_OfficialInternalLetter;
                 SqlCMD.Parameters.Add(SqlParSN_tbl_OfficialInternalLetter);
 
-                SqlParameter SqlParFK_tbl_OfficialInternalLetterSignatureForThis = new SqlParameter(OfficialInternalLetter.Parametr.FK_tbl_OfficialInternalLetterSignatureForThis, SqlDbType.Int);
+                SqlParameter SqlParFK_tbl_OfficialInternalLetterSignatureForThis = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.FK_tbl_OfficialInternalLetterSignatureForThis, SqlDbType.Int);
                 SqlParFK_tbl_OfficialInternalLetterSignatureForThis.Value = offSender.FK_tbl_OfficialInternalLetterSignatureForThis;
                 SqlCMD.Parameters.Add(SqlParFK_tbl_OfficialInternalLetterSignatureForThis);
 
@@ -233,7 +233,7 @@ namespace DALC.Official
                     " UPDATE tbl_OfficialInternalLetter SET TypeWaitForSignature = 0 Where FK_tbl_OfficialInternalLetterSignatureForThis = @SN_tbl_OfficialInternalLetter ");
                 SqlCMD.CommandType = CommandType.Text;
 
-                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
+                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
                 SqlParSN_tbl_OfficialInternalLetter.Value = offLett.SN_tbl_OfficialInternalLetter;
                 SqlCMD.Parameters.Add(SqlParSN_tbl_OfficialInternalLetter);
 
@@ -286,7 +286,7 @@ namespace DALC.Official
                 SqlCommand SqlCMD = new SqlCommand(" UPDATE tbl_OfficialInternalLetter SET IsDeleted = 1 WHERE SN_tbl_OfficialInternalLetter = @SN_tbl_OfficialInternalLetter ");
                 SqlCMD.CommandType = CommandType.Text;
 
-                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
+                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
                 SqlParSN_tbl_OfficialInternalLetter.Value = OfficialInternalLetterDel.SN_tbl_OfficialInternalLetter;
                 SqlCMD.Parameters.Add(SqlParSN_tbl_OfficialInternalLetter);
 
@@ -340,7 +340,7 @@ namespace DALC.Official
                 SqlCommand SqlCMD = new SqlCommand(" DELETE FROM tbl_OfficialInternalLetter Where FK_tbl_OfficialLetter = @FK_tbl_OfficialLetter ");
                 SqlCMD.CommandType = CommandType.Text;
 
-                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(OfficialInternalLetter.Parametr.FK_tbl_OfficialLetter, SqlDbType.Int);
+                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.FK_tbl_OfficialLetter, SqlDbType.Int);
                 // The value is the official letter's own key, used here as the internal-letter
                 // foreign key.
                 SqlParSN_tbl_OfficialInternalLetter.Value = OfficialLetterDel.SN_tbl_OfficialLetter;
@@ -390,29 +390,29 @@ namespace DALC.Official
         private void FetchSQLDRD2Class(SqlDataReader sqlDRD, CL.EntityClasses.Official.OfficialInternalLetter OfficialInternalLetterLoad)
         {
             // A NULL key maps to 0, the same value the key takes when nothing was loaded.
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.SN_tbl_OfficialInternalLetter)))) { OfficialInternalLetterLoad.SN_tbl_OfficialInternalLetter = sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.SN_tbl_OfficialInternalLetter)); } else { OfficialInternalLetterLoad.SN_tbl_OfficialInternalLetter = 0; }
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.DateAdded)))) { OfficialInternalLetterLoad.DateAdded = sqlDRD.GetDateTime(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.DateAdded)); } else { OfficialInternalLetterLoad.DateAdded = DefaultValues.DateDefaultValue; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.SN_tbl_OfficialInternalLetter)))) { OfficialInternalLetterLoad.SN_tbl_OfficialInternalLetter = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.SN_tbl_OfficialInternalLetter)); } else { OfficialInternalLetterLoad.SN_tbl_OfficialInternalLetter = 0; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateAdded)))) { OfficialInternalLetterLoad.DateAdded = sqlDRD.GetDateTime(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateAdded)); } else { OfficialInternalLetterLoad.DateAdded = DefaultValues.DateDefaultValue; }
             
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.DateExpire)))) { OfficialInternalLetterLoad.DateExpire = sqlDRD.GetDateTime(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.DateExpire)); } else { OfficialInternalLetterLoad.DateExpire = DefaultValues.DateDefaultValue; }
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.DateViewed)))) { OfficialInternalLetterLoad.DateViewed = sqlDRD.GetDateTime(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.DateViewed)); } else { OfficialInternalLetterLoad.DateViewed = DefaultValues.DateDefaultValue; }
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.DateUnRead)))) { OfficialInternalLetterLoad.DateUnRead = sqlDRD.GetDateTime(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.DateUnRead)); } else { OfficialInternalLetterLoad.DateUnRead = DefaultValues.DateDefaultValue; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateExpire)))) { OfficialInternalLetterLoad.DateExpire = sqlDRD.GetDateTime(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateExpire)); } else { OfficialInternalLetterLoad.DateExpire = DefaultValues.DateDefaultValue; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateViewed)))) { OfficialInternalLetterLoad.DateViewed = sqlDRD.GetDateTime(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateViewed)); } else { OfficialInternalLetterLoad.DateViewed = DefaultValues.DateDefaultValue; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateUnRead)))) { OfficialInternalLetterLoad.DateUnRead = sqlDRD.GetDateTime(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateUnRead)); } else { OfficialInternalLetterLoad.DateUnRead = DefaultValues.DateDefaultValue; }
             
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.TitleLetter)))) { OfficialInternalLetterLoad.TitleLetter = sqlDRD.GetString(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.TitleLetter)); } else { OfficialInternalLetterLoad.TitleLetter = ""; }
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.LetterType)))) { OfficialInternalLetterLoad.LetterType = sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.LetterType)); } else { OfficialInternalLetterLoad.LetterType = 0; }
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.LetterTypeSender)))) { OfficialInternalLetterLoad.LetterTypeSender = sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.LetterTypeSender)); } else { OfficialInternalLetterLoad.LetterTypeSender = 0; }
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.CCType)))) { OfficialInternalLetterLoad.CCType = sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.CCType)); } else { OfficialInternalLetterLoad.CCType = 0; }
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.PriorityType)))) { OfficialInternalLetterLoad.PriorityType = sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.PriorityType)); } else { OfficialInternalLetterLoad.PriorityType = 0; }
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterSender)))) { OfficialInternalLetterLoad.FK_tbl_OfficialInternalLetterSender = sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterSender)); } else { OfficialInternalLetterLoad.FK_tbl_OfficialInternalLetterSender = 0; }
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterReplyForThis)))) { OfficialInternalLetterLoad.FK_tbl_OfficialInternalLetterReplyForThis = sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterReplyForThis)); } else { OfficialInternalLetterLoad.FK_tbl_OfficialInternalLetterReplyForThis = 0; }
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterSignatureForThis)))) { OfficialInternalLetterLoad.FK_tbl_OfficialInternalLetterSignatureForThis = sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterSignatureForThis)); } else { OfficialInternalLetterLoad.FK_tbl_OfficialInternalLetterSignatureForThis = 0; }
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.TypeWaitForSignature)))) { OfficialInternalLetterLoad.TypeWaitForSignature = sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.TypeWaitForSignature)); } else { OfficialInternalLetterLoad.TypeWaitForSignature = 0; }
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterForwardForThis)))) { OfficialInternalLetterLoad.FK_tbl_OfficialInternalLetterForwardForThis = sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterForwardForThis)); } else { OfficialInternalLetterLoad.FK_tbl_OfficialInternalLetterForwardForThis = 0; }
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.FK_tbl_OfficialLetter)))) { OfficialInternalLetterLoad.FK_tbl_OfficialLetter = sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.FK_tbl_OfficialLetter)); } else { OfficialInternalLetterLoad.FK_tbl_OfficialLetter = 0; }
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.FK_tbl_OfficialPersonel)))) { OfficialInternalLetterLoad.FK_tbl_OfficialPersonel = sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.FK_tbl_OfficialPersonel)); } else { OfficialInternalLetterLoad.FK_tbl_OfficialPersonel = 0; }
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.TypeCompanies)))) { OfficialInternalLetterLoad.TypeCompanies = sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.TypeCompanies)); } else { OfficialInternalLetterLoad.TypeCompanies = 0; }
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.CodeCompanies)))) { OfficialInternalLetterLoad.CodeCompanies = sqlDRD.GetString(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.CodeCompanies)); } else { OfficialInternalLetterLoad.CodeCompanies = ""; }
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.NameCompanies)))) { OfficialInternalLetterLoad.NameCompanies = sqlDRD.GetString(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.NameCompanies)); } else { OfficialInternalLetterLoad.NameCompanies = ""; }
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.IsDeleted)))) { OfficialInternalLetterLoad.IsDeleted = sqlDRD.GetBoolean(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.IsDeleted)); } else { OfficialInternalLetterLoad.IsDeleted = false; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.TitleLetter)))) { OfficialInternalLetterLoad.TitleLetter = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.TitleLetter)); } else { OfficialInternalLetterLoad.TitleLetter = ""; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.LetterType)))) { OfficialInternalLetterLoad.LetterType = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.LetterType)); } else { OfficialInternalLetterLoad.LetterType = 0; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.LetterTypeSender)))) { OfficialInternalLetterLoad.LetterTypeSender = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.LetterTypeSender)); } else { OfficialInternalLetterLoad.LetterTypeSender = 0; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.CCType)))) { OfficialInternalLetterLoad.CCType = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.CCType)); } else { OfficialInternalLetterLoad.CCType = 0; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.PriorityType)))) { OfficialInternalLetterLoad.PriorityType = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.PriorityType)); } else { OfficialInternalLetterLoad.PriorityType = 0; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterSender)))) { OfficialInternalLetterLoad.FK_tbl_OfficialInternalLetterSender = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterSender)); } else { OfficialInternalLetterLoad.FK_tbl_OfficialInternalLetterSender = 0; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterReplyForThis)))) { OfficialInternalLetterLoad.FK_tbl_OfficialInternalLetterReplyForThis = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterReplyForThis)); } else { OfficialInternalLetterLoad.FK_tbl_OfficialInternalLetterReplyForThis = 0; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterSignatureForThis)))) { OfficialInternalLetterLoad.FK_tbl_OfficialInternalLetterSignatureForThis = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterSignatureForThis)); } else { OfficialInternalLetterLoad.FK_tbl_OfficialInternalLetterSignatureForThis = 0; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.TypeWaitForSignature)))) { OfficialInternalLetterLoad.TypeWaitForSignature = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.TypeWaitForSignature)); } else { OfficialInternalLetterLoad.TypeWaitForSignature = 0; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterForwardForThis)))) { OfficialInternalLetterLoad.FK_tbl_OfficialInternalLetterForwardForThis = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterForwardForThis)); } else { OfficialInternalLetterLoad.FK_tbl_OfficialInternalLetterForwardForThis = 0; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.FK_tbl_OfficialLetter)))) { OfficialInternalLetterLoad.FK_tbl_OfficialLetter = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.FK_tbl_OfficialLetter)); } else { OfficialInternalLetterLoad.FK_tbl_OfficialLetter = 0; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.FK_tbl_OfficialPersonel)))) { OfficialInternalLetterLoad.FK_tbl_OfficialPersonel = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.FK_tbl_OfficialPersonel)); } else { OfficialInternalLetterLoad.FK_tbl_OfficialPersonel = 0; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.TypeCompanies)))) { OfficialInternalLetterLoad.TypeCompanies = sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.TypeCompanies)); } else { OfficialInternalLetterLoad.TypeCompanies = 0; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.CodeCompanies)))) { OfficialInternalLetterLoad.CodeCompanies = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.CodeCompanies)); } else { OfficialInternalLetterLoad.CodeCompanies = ""; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.NameCompanies)))) { OfficialInternalLetterLoad.NameCompanies = sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.NameCompanies)); } else { OfficialInternalLetterLoad.NameCompanies = ""; }
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.IsDeleted)))) { OfficialInternalLetterLoad.IsDeleted = sqlDRD.GetBoolean(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.IsDeleted)); } else { OfficialInternalLetterLoad.IsDeleted = false; }
         }
 
         /// <summary>
@@ -431,7 +431,7 @@ namespace DALC.Official
                     " Where SN_tbl_OfficialInternalLetter = @SN_tbl_OfficialInternalLetter ");
                 SqlCMD.CommandType = CommandType.Text;
 
-                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
+                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
                 SqlParSN_tbl_OfficialInternalLetter.Value = OfficialInternalLetterLoad.SN_tbl_OfficialInternalLetter;
                 SqlCMD.Parameters.Add(SqlParSN_tbl_OfficialInternalLetter);
 
@@ -494,11 +494,11 @@ namespace DALC.Official
                 SqlCommand SqlCMD = new SqlCommand(" UPDATE tbl_OfficialInternalLetter SET FK_tbl_OfficialInternaArchiveCategories = @FK_tbl_OfficialInternaArchiveCategories WHERE SN_tbl_OfficialInternalLetter = @SN_tbl_OfficialInternalLetter ");
                 SqlCMD.CommandType = CommandType.Text;
 
-                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
+                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
                 SqlParSN_tbl_OfficialInternalLetter.Value = off.SN_tbl_OfficialInternalLetter;
                 SqlCMD.Parameters.Add(SqlParSN_tbl_OfficialInternalLetter);
 
-                SqlParameter SqlParFK_tbl_OfficialInternaArchiveCategories = new SqlParameter(OfficialInternalLetter.Parametr.FK_tbl_OfficialInternaArchiveCategories, SqlDbType.Int);
+                SqlParameter SqlParFK_tbl_OfficialInternaArchiveCategories = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.FK_tbl_OfficialInternaArchiveCategories, SqlDbType.Int);
                 SqlParFK_tbl_OfficialInternaArchiveCategories.Value = off.FK_tbl_OfficialInternaArchiveCategories;
                 SqlCMD.Parameters.Add(SqlParFK_tbl_OfficialInternaArchiveCategories);
 
@@ -559,12 +559,12 @@ namespace DALC.Official
                     " Where FK_tbl_OfficialInternalLetterSender = @FK_tbl_OfficialInternalLetterSender AND CCType = @CCType ");
                 SqlCMD.CommandType = CommandType.Text;
 
-                SqlParameter SqlParCCType = new SqlParameter(OfficialInternalLetter.Parametr.CCType, SqlDbType.Int);
+                SqlParameter SqlParCCType = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.CCType, SqlDbType.Int);
                 SqlParCCType.Value = offLett.CCType;
                 SqlCMD.Parameters.Add(SqlParCCType);
 
 
-                SqlParameter SqlParFK_tbl_OfficialInternalLetterSender = new SqlParameter(OfficialInternalLetter.Parametr.FK_tbl_OfficialInternalLetterSender, SqlDbType.Int);
+                SqlParameter SqlParFK_tbl_OfficialInternalLetterSender = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.FK_tbl_OfficialInternalLetterSender, SqlDbType.Int);
                 SqlParFK_tbl_OfficialInternalLetterSender.Value = offLett.FK_tbl_OfficialInternalLetterSender;
                 SqlCMD.Parameters.Add(SqlParFK_tbl_OfficialInternalLetterSender);
 
@@ -579,12 +579,12 @@ namespace DALC.Official
                         {
                             while (SqlDRD.Read())
                             {
-                                OfficialInternalLetter OfficialInternalLetterLoad = new OfficialInternalLetter();
+                                CL.EntityClasses.Official.OfficialInternalLetter OfficialInternalLetterLoad = new CL.EntityClasses.Official.OfficialInternalLetter();
                                 FetchSQLDRD2Class(SqlDRD, OfficialInternalLetterLoad);
                                 if (!(SqlDRD.IsDBNull(SqlDRD.GetOrdinal("NameKarbar")))) { OfficialInternalLetterLoad.NameKarbar = SqlDRD.GetString(SqlDRD.GetOrdinal("NameKarbar")); } else { OfficialInternalLetterLoad.NameKarbar = ""; }
                                 // When the function returns NULL, DateReplied gets the
                                 // application's default date instead of throwing.
-                                if (!(SqlDRD.IsDBNull(SqlDRD.GetOrdinal(OfficialInternalLetter.Field.DateReplied)))) { OfficialInternalLetterLoad.DateReplied = SqlDRD.GetDateTime(SqlDRD.GetOrdinal(OfficialInternalLetter.Field.DateReplied)); } else { OfficialInternalLetterLoad.DateReplied = DefaultValues.DateDefaultValue; }
+                                if (!(SqlDRD.IsDBNull(SqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateReplied)))) { OfficialInternalLetterLoad.DateReplied = SqlDRD.GetDateTime(SqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateReplied)); } else { OfficialInternalLetterLoad.DateReplied = DefaultValues.DateDefaultValue; }
                                 _ListSelectedCode.Add(OfficialInternalLetterLoad);
                             }
                         }
@@ -627,7 +627,7 @@ namespace DALC.Official
                     " Where FK_tbl_OfficialInternalLetterSender = @FK_tbl_OfficialInternalLetterSender AND NameCompanies <> '' ");
                 SqlCMD.CommandType = CommandType.Text;
 
-                SqlParameter SqlParFK_tbl_OfficialInternalLetterSender = new SqlParameter(OfficialInternalLetter.Parametr.FK_tbl_OfficialInternalLetterSender, SqlDbType.Int);
+                SqlParameter SqlParFK_tbl_OfficialInternalLetterSender = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.FK_tbl_OfficialInternalLetterSender, SqlDbType.Int);
                 SqlParFK_tbl_OfficialInternalLetterSender.Value = offLett.FK_tbl_OfficialInternalLetterSender;
                 SqlCMD.Parameters.Add(SqlParFK_tbl_OfficialInternalLetterSender);
 
@@ -642,7 +642,7 @@ namespace DALC.Official
                         {
                             while (SqlDRD.Read())
                             {
-                                OfficialInternalLetter OfficialInternalLetterLoad = new OfficialInternalLetter();
+                                CL.EntityClasses.Official.OfficialInternalLetter OfficialInternalLetterLoad = new CL.EntityClasses.Official.OfficialInternalLetter();
                                 // This query does not select NameKarbar or DateReplied, so those
                                 // properties keep their constructor values.
                                 FetchSQLDRD2Class(SqlDRD, OfficialInternalLetterLoad);
@@ -692,7 +692,7 @@ namespace DALC.Official
                     " Where SN_tbl_OfficialAppointment = @SN_tbl_OfficialAppointment AND CCType = @CCType ");
                 SqlCMD.CommandType = CommandType.Text;
 
-                SqlParameter SqlParCCType = new SqlParameter(OfficialInternalLetter.Parametr.CCType, SqlDbType.Int);
+                SqlParameter SqlParCCType = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.CCType, SqlDbType.Int);
                 // Only recipients with CCType 6 are returned for an appointment.
                 SqlParCCType.Value = 6;
                 SqlCMD.Parameters.Add(SqlParCCType);
@@ -712,7 +712,7 @@ namespace DALC.Official
                         {
                             while (SqlDRD.Read())
                             {
-                                OfficialInternalLetter OfficialInternalLetterLoad = new OfficialInternalLetter();
+                                CL.EntityClasses.Official.OfficialInternalLetter OfficialInternalLetterLoad = new CL.EntityClasses.Official.OfficialInternalLetter();
                                 FetchSQLDRD2Class(SqlDRD, OfficialInternalLetterLoad);
                                 if (!(SqlDRD.IsDBNull(SqlDRD.GetOrdinal("NameKarbar")))) { OfficialInternalLetterLoad.NameKarbar = SqlDRD.GetString(SqlDRD.GetOrdinal("NameKarbar")); } else { OfficialInternalLetterLoad.NameKarbar = ""; }
                                 _ListSelectedCode.Add(OfficialInternalLetterLoad);
@@ -756,7 +756,7 @@ namespace DALC.Official
                 SqlCommand SqlCMD = new SqlCommand("UPDATE tbl_OfficialInternalLetter SET DateViewed = getDate() Where DateViewed = '1800/01/01' AND SN_tbl_OfficialInternalLetter = @SN_tbl_OfficialInternalLetter");
                 SqlCMD.CommandType = CommandType.Text;
 
-                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
+                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
                 SqlParSN_tbl_OfficialInternalLetter.Value = _SN_tbl_OfficialInternalLetter;
                 SqlCMD.Parameters.Add(SqlParSN_tbl_OfficialInternalLetter);
 
@@ -821,7 +821,7 @@ namespace DALC.Official
                     " Where SN_tbl_OfficialInternalLetter = @SN_tbl_OfficialInternalLetter");
                 SqlCMD.CommandType = CommandType.Text;
 
-                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
+                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
                 SqlParSN_tbl_OfficialInternalLetter.Value = OfficialInternalLetterIns.Id;
                 SqlCMD.Parameters.Add(SqlParSN_tbl_OfficialInternalLetter);
 
@@ -889,7 +889,7 @@ namespace DALC.Official
                     " Where SN_tbl_OfficialInternalLetter = ( SELECT TOP 1 FK_tbl_OfficialInternalLetterSender FROM tbl_OfficialInternalLetter WHERE SN_tbl_OfficialInternalLetter = @SN_tbl_OfficialInternalLetter) ");
                 SqlCMD.CommandType = CommandType.Text;
 
-                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
+                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
                 SqlParSN_tbl_OfficialInternalLetter.Value = offLett.FK_tbl_OfficialInternalLetterReplyForThis;
                 SqlCMD.Parameters.Add(SqlParSN_tbl_OfficialInternalLetter);
 
@@ -954,7 +954,7 @@ namespace DALC.Official
                     " Where SN_tbl_OfficialInternalLetter = @SN_tbl_OfficialInternalLetter ");
                 SqlCMD.CommandType = CommandType.Text;
 
-                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
+                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
                 SqlParSN_tbl_OfficialInternalLetter.Value = offLett.Id;
                 SqlCMD.Parameters.Add(SqlParSN_tbl_OfficialInternalLetter);
 
@@ -1011,7 +1011,7 @@ namespace DALC.Official
                     " Where SN_tbl_OfficialInternalLetter = @SN_tbl_OfficialInternalLetter ");
                 SqlCMD.CommandType = CommandType.Text;
 
-                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
+                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
                 SqlParSN_tbl_OfficialInternalLetter.Value = offLet.SN_tbl_OfficialInternalLetter;
                 SqlCMD.Parameters.Add(SqlParSN_tbl_OfficialInternalLetter);
 
@@ -1028,7 +1028,7 @@ namespace DALC.Official
                             // value and the status is successful.
                             if (SqlDRD.Read())
                             {
-                                if (!(SqlDRD.IsDBNull(SqlDRD.GetOrdinal(OfficialInternalLetter.Field.TypeWaitForSignature)))) { offLet.TypeWaitForSignature = SqlDRD.GetInt32(SqlDRD.GetOrdinal(OfficialInternalLetter.Field.TypeWaitForSignature)); } else { offLet.TypeWaitForSignature = 0; }
+                                if (!(SqlDRD.IsDBNull(SqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.TypeWaitForSignature)))) { offLet.TypeWaitForSignature = SqlDRD.GetInt32(SqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.TypeWaitForSignature)); } else { offLet.TypeWaitForSignature = 0; }
                             }
                         }
                         catch (System.Exception L_exceptionC)
@@ -1074,7 +1074,7 @@ namespace DALC.Official
                     " WHERE (@SN_tbl_OfficialInternalLetter IN (FK_tbl_OfficialInternalLetterReplyForThis, FK_tbl_OfficialInternalLetterForwardForThis) AND LetterType = 2 ) ");
                 SqlCMD.CommandType = CommandType.Text;
 
-                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
+                SqlParameter SqlParSN_tbl_OfficialInternalLetter = new SqlParameter(CL.EntityClasses.Official.OfficialInternalLetter.Parametr.SN_tbl_OfficialInternalLetter, SqlDbType.Int);
                 SqlParSN_tbl_OfficialInternalLetter.Value = offSender.SN_tbl_OfficialInternalLetter;
                 SqlCMD.Parameters.Add(SqlParSN_tbl_OfficialInternalLetter);
 
@@ -1093,8 +1093,8 @@ namespace DALC.Official
                             {
                                 // When no row matches, SUM runs over an empty set and returns
                                 // NULL. The NULL branches below turn that into a count of 0.
-                                if (!(SqlDRD.IsDBNull(SqlDRD.GetOrdinal(OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterReplyForThis)))) { offSender.FK_tbl_OfficialInternalLetterReplyForThis = SqlDRD.GetInt32(SqlDRD.GetOrdinal(OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterReplyForThis)); } else { offSender.FK_tbl_OfficialInternalLetterReplyForThis = 0; }
-                                if (!(SqlDRD.IsDBNull(SqlDRD.GetOrdinal(OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterForwardForThis)))) { offSender.FK_tbl_OfficialInternalLetterForwardForThis = SqlDRD.GetInt32(SqlDRD.GetOrdinal(OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterForwardForThis)); } else { offSender.FK_tbl_OfficialInternalLetterForwardForThis = 0; }
+                                if (!(SqlDRD.IsDBNull(SqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterReplyForThis)))) { offSender.FK_tbl_OfficialInternalLetterReplyForThis = SqlDRD.GetInt32(SqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterReplyForThis)); } else { offSender.FK_tbl_OfficialInternalLetterReplyForThis = 0; }
+                                if (!(SqlDRD.IsDBNull(SqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterForwardForThis)))) { offSender.FK_tbl_OfficialInternalLetterForwardForThis = SqlDRD.GetInt32(SqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.FK_tbl_OfficialInternalLetterForwardForThis)); } else { offSender.FK_tbl_OfficialInternalLetterForwardForThis = 0; }
                             }
                         }
                         catch (System.Exception L_exceptionC)

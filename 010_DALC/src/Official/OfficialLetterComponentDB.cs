@@ -29,72 +29,72 @@ namespace DALC.Official
                 SqlCommand comand = new SqlCommand("sp_tbl_OfficialLetterIns");
                 comand.CommandType = CommandType.StoredProcedure;
 
-                SqlParameter sqlP01 = new SqlParameter(OfficialLetter.Parametr.SN_tbl_OfficialLetter, SqlDbType.Int);
+                SqlParameter sqlP01 = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.SN_tbl_OfficialLetter, SqlDbType.Int);
                 sqlP01.Value = OfficialLetterIns.SN_tbl_OfficialLetter;
                 sqlP01.Direction = ParameterDirection.InputOutput;
                 comand.Parameters.Add(sqlP01);
 
-                SqlParameter sqlP02 = new SqlParameter(OfficialLetter.Parametr.DateCreated, SqlDbType.DateTime);
+                SqlParameter sqlP02 = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.DateCreated, SqlDbType.DateTime);
                 sqlP02.Value = OfficialLetterIns.DateCreated;
                 comand.Parameters.Add(sqlP02);
 
-                SqlParameter sqlP02P = new SqlParameter(OfficialLetter.Parametr.DateCreatedStr, SqlDbType.VarChar, 10);
+                SqlParameter sqlP02P = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.DateCreatedStr, SqlDbType.VarChar, 10);
                 sqlP02P.Value = OfficialLetterIns.DateCreatedStr;
                 comand.Parameters.Add(sqlP02P);
 
-                SqlParameter sqlP05 = new SqlParameter(OfficialLetter.Parametr.FK_tbl_OfficialSecretriats, SqlDbType.Int);
+                SqlParameter sqlP05 = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.FK_tbl_OfficialSecretriats, SqlDbType.Int);
                 sqlP05.Value = OfficialLetterIns.FK_tbl_OfficialSecretriats;
                 comand.Parameters.Add(sqlP05);
 
-                SqlParameter sqlP06 = new SqlParameter(OfficialLetter.Parametr.FK_tbl_OfficialIndicators, SqlDbType.Int);
+                SqlParameter sqlP06 = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.FK_tbl_OfficialIndicators, SqlDbType.Int);
                 sqlP06.Value = OfficialLetterIns.FK_tbl_OfficialIndicators;
                 comand.Parameters.Add(sqlP06);
 
-                SqlParameter sqlP07 = new SqlParameter(OfficialLetter.Parametr.SubjectLetter, SqlDbType.NVarChar, 500);
+                SqlParameter sqlP07 = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.SubjectLetter, SqlDbType.NVarChar, 500);
                 sqlP07.Value = OfficialLetterIns.SubjectLetter;
                 comand.Parameters.Add(sqlP07);
 
-                SqlParameter sqlP08 = new SqlParameter(OfficialLetter.Parametr.DescriptionLetter, SqlDbType.NVarChar);
+                SqlParameter sqlP08 = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.DescriptionLetter, SqlDbType.NVarChar);
                 sqlP08.Value = OfficialLetterIns.DescriptionLetter;
                 comand.Parameters.Add(sqlP08);
 
-                SqlParameter sqlP09 = new SqlParameter(OfficialLetter.Parametr.DescriptionLetterText, SqlDbType.NVarChar);
+                SqlParameter sqlP09 = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.DescriptionLetterText, SqlDbType.NVarChar);
                 sqlP09.Value = OfficialLetterIns.DescriptionLetterText;
                 comand.Parameters.Add(sqlP09);
 
-                SqlParameter sqlP09H = new SqlParameter(OfficialLetter.Parametr.DescriptionLetterHTML, SqlDbType.NVarChar);
+                SqlParameter sqlP09H = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.DescriptionLetterHTML, SqlDbType.NVarChar);
                 sqlP09H.Value = OfficialLetterIns.DescriptionLetterHTML;
                 comand.Parameters.Add(sqlP09H);
 
-                SqlParameter sqlP10 = new SqlParameter(OfficialLetter.Parametr.LetterNumber, SqlDbType.NVarChar, 20);
+                SqlParameter sqlP10 = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.LetterNumber, SqlDbType.NVarChar, 20);
                 sqlP10.Value = OfficialLetterIns.LetterNumber;
                 comand.Parameters.Add(sqlP10);
 
-                SqlParameter sqlP11 = new SqlParameter(OfficialLetter.Parametr.LetterNumberCounter, SqlDbType.Int);
+                SqlParameter sqlP11 = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.LetterNumberCounter, SqlDbType.Int);
                 sqlP11.Value = OfficialLetterIns.LetterNumberCounter;
                 comand.Parameters.Add(sqlP11);
 
-                SqlParameter sqlP12 = new SqlParameter(OfficialLetter.Parametr.IsDrafts, SqlDbType.Bit);
+                SqlParameter sqlP12 = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.IsDrafts, SqlDbType.Bit);
                 sqlP12.Value = OfficialLetterIns.IsDrafts;
                 comand.Parameters.Add(sqlP12);
 
-                SqlParameter sqlP14 = new SqlParameter(OfficialLetter.Parametr.PrivateType, SqlDbType.Int);
+                SqlParameter sqlP14 = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.PrivateType, SqlDbType.Int);
                 sqlP14.Value = OfficialLetterIns.PrivateType;
                 comand.Parameters.Add(sqlP14);
 
-                SqlParameter sqlP15 = new SqlParameter(OfficialLetter.Parametr.AttachedFileCount, SqlDbType.Int);
+                SqlParameter sqlP15 = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.AttachedFileCount, SqlDbType.Int);
                 sqlP15.Value = OfficialLetterIns.AttachedFileCount;
                 comand.Parameters.Add(sqlP15);
 
-                SqlParameter sqlP16 = new SqlParameter(OfficialLetter.Parametr.DateLetterRecived, SqlDbType.DateTime);
+                SqlParameter sqlP16 = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.DateLetterRecived, SqlDbType.DateTime);
                 sqlP16.Value = OfficialLetterIns.DateLetterRecived;
                 comand.Parameters.Add(sqlP16);
 
-                SqlParameter sqlP16P = new SqlParameter(OfficialLetter.Parametr.DateLetterRecivedStr, SqlDbType.VarChar, 10);
+                SqlParameter sqlP16P = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.DateLetterRecivedStr, SqlDbType.VarChar, 10);
                 sqlP16P.Value = OfficialLetterIns.DateLetterRecivedStr;
                 comand.Parameters.Add(sqlP16P);
 
-                SqlParameter sqlP17 = new SqlParameter(OfficialLetter.Parametr.LetterNumberRecived, SqlDbType.NVarChar, 30);
+                SqlParameter sqlP17 = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.LetterNumberRecived, SqlDbType.NVarChar, 30);
                 sqlP17.Value = OfficialLetterIns.LetterNumberRecived;
                 comand.Parameters.Add(sqlP17);
 
@@ -155,108 +155,108 @@ namespace DALC.Official
         {
 
             //int SN_tbl_OfficialLetter
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialLetter.Field.SN_tbl_OfficialLetter))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.SN_tbl_OfficialLetter))))
                 temp.SN_tbl_OfficialLetter =
-                    sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialLetter.Field.SN_tbl_OfficialLetter));
+                    sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.SN_tbl_OfficialLetter));
             else
                 temp.SN_tbl_OfficialLetter = 0;
 
             //int FK_tbl_OfficialSecretriats
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialLetter.Field.FK_tbl_OfficialSecretriats))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.FK_tbl_OfficialSecretriats))))
                 temp.FK_tbl_OfficialSecretriats =
-                    sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialLetter.Field.FK_tbl_OfficialSecretriats));
+                    sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.FK_tbl_OfficialSecretriats));
             else
                 temp.FK_tbl_OfficialSecretriats = 0;
 
             //int FK_tbl_OfficialIndicators
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialLetter.Field.FK_tbl_OfficialIndicators))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.FK_tbl_OfficialIndicators))))
                 temp.FK_tbl_OfficialIndicators =
-                    sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialLetter.Field.FK_tbl_OfficialIndicators));
+                    sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.FK_tbl_OfficialIndicators));
             else
                 temp.FK_tbl_OfficialIndicators = 0;
 
             //DateTime DateCreated
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialLetter.Field.DateCreated))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.DateCreated))))
                 temp.DateCreated =
-                    sqlDRD.GetDateTime(sqlDRD.GetOrdinal(OfficialLetter.Field.DateCreated));
+                    sqlDRD.GetDateTime(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.DateCreated));
             else
                 temp.DateCreated = DefaultValues.DateDefaultValue;
 
             //string DateCreatedStr
 
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialLetter.Field.DateCreatedStr))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.DateCreatedStr))))
                 temp.DateCreatedStr =
-                    sqlDRD.GetString(sqlDRD.GetOrdinal(OfficialLetter.Field.DateCreatedStr));
+                    sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.DateCreatedStr));
             else
                 temp.DateCreatedStr = "";
             //string SubjectLetter
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialLetter.Field.SubjectLetter))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.SubjectLetter))))
                 temp.SubjectLetter =
-                    sqlDRD.GetString(sqlDRD.GetOrdinal(OfficialLetter.Field.SubjectLetter));
+                    sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.SubjectLetter));
             else
                 temp.SubjectLetter = "";
 
             //string DescriptionLetter
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialLetter.Field.DescriptionLetter))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.DescriptionLetter))))
                 temp.DescriptionLetter =
-                    sqlDRD.GetString(sqlDRD.GetOrdinal(OfficialLetter.Field.DescriptionLetter));
+                    sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.DescriptionLetter));
             else
                 temp.DescriptionLetter = "";
 
             //string DescriptionLetterText
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialLetter.Field.DescriptionLetterText))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.DescriptionLetterText))))
                 temp.DescriptionLetterText =
-                    sqlDRD.GetString(sqlDRD.GetOrdinal(OfficialLetter.Field.DescriptionLetterText));
+                    sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.DescriptionLetterText));
             else
                 temp.DescriptionLetterText = "";
 
             //string DescriptionLetterHTML
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialLetter.Field.DescriptionLetterHTML))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.DescriptionLetterHTML))))
                 temp.DescriptionLetterHTML =
-                    sqlDRD.GetString(sqlDRD.GetOrdinal(OfficialLetter.Field.DescriptionLetterHTML));
+                    sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.DescriptionLetterHTML));
             else
                 temp.DescriptionLetterHTML = "";
 
             //string LetterNumber
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialLetter.Field.LetterNumber))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.LetterNumber))))
                 temp.LetterNumber =
-                    sqlDRD.GetString(sqlDRD.GetOrdinal(OfficialLetter.Field.LetterNumber));
+                    sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.LetterNumber));
             else
                 temp.LetterNumber = "";
 
             //int LetterNumberCounter
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialLetter.Field.LetterNumberCounter))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.LetterNumberCounter))))
                 temp.LetterNumberCounter =
-                    sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialLetter.Field.LetterNumberCounter));
+                    sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.LetterNumberCounter));
             else
                 temp.LetterNumberCounter = 0;
 
             //bool IsDrafts
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialLetter.Field.IsDrafts))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.IsDrafts))))
                 temp.IsDrafts =
-                    sqlDRD.GetBoolean(sqlDRD.GetOrdinal(OfficialLetter.Field.IsDrafts));
+                    sqlDRD.GetBoolean(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.IsDrafts));
             else
                 temp.IsDrafts = false;
 
 
             //int PrivateType
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialLetter.Field.PrivateType))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.PrivateType))))
                 temp.PrivateType =
-                    sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialLetter.Field.PrivateType));
+                    sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.PrivateType));
             else
                 temp.PrivateType = 0;
 
             //int AttachedFileCount
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialLetter.Field.AttachedFileCount))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.AttachedFileCount))))
                 temp.AttachedFileCount =
-                    sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialLetter.Field.AttachedFileCount));
+                    sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.AttachedFileCount));
             else
                 temp.AttachedFileCount = 0;
 
             //int IsDeletedLetter     
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialLetter.Field.IsDeletedLetter))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.IsDeletedLetter))))
                 temp.IsDeletedLetter =
-                    sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialLetter.Field.IsDeletedLetter));
+                    sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.IsDeletedLetter));
             else
                 temp.IsDeletedLetter = 0;
         } 
@@ -289,17 +289,17 @@ namespace DALC.Official
                         {
                             while (sqlDataReader.Read())
                             {
-                                OfficialLetter temp = new OfficialLetter();
+                                CL.EntityClasses.Official.OfficialLetter temp = new CL.EntityClasses.Official.OfficialLetter();
 
-                                if (!(sqlDataReader.IsDBNull(sqlDataReader.GetOrdinal(OfficialLetter.Field.SN_tbl_OfficialLetter))))
-                                    temp.SN_tbl_OfficialLetter = sqlDataReader.GetInt32(sqlDataReader.GetOrdinal(OfficialLetter.Field.SN_tbl_OfficialLetter));
+                                if (!(sqlDataReader.IsDBNull(sqlDataReader.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.SN_tbl_OfficialLetter))))
+                                    temp.SN_tbl_OfficialLetter = sqlDataReader.GetInt32(sqlDataReader.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.SN_tbl_OfficialLetter));
                                 else
                                     temp.SN_tbl_OfficialLetter = 0;
 
                                 //DateTime DateCreated
-                                if (!(sqlDataReader.IsDBNull(sqlDataReader.GetOrdinal(OfficialLetter.Field.DateCreated))))
+                                if (!(sqlDataReader.IsDBNull(sqlDataReader.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.DateCreated))))
                                     temp.DateCreated =
-                                        sqlDataReader.GetDateTime(sqlDataReader.GetOrdinal(OfficialLetter.Field.DateCreated));
+                                        sqlDataReader.GetDateTime(sqlDataReader.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.DateCreated));
                                 else
                                     temp.DateCreated = DefaultValues.DateDefaultValue;
 
@@ -344,11 +344,11 @@ namespace DALC.Official
 
                 comand.CommandType = CommandType.Text;
 
-                SqlParameter sqlP01 = new SqlParameter(OfficialLetter.Parametr.SN_tbl_OfficialLetter, SqlDbType.Int);
+                SqlParameter sqlP01 = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.SN_tbl_OfficialLetter, SqlDbType.Int);
                 sqlP01.Value = _ins.SN_tbl_OfficialLetter;
                 comand.Parameters.Add(sqlP01);
 
-                SqlParameter sqlP16P = new SqlParameter(OfficialLetter.Parametr.DateCreatedStr, SqlDbType.VarChar, 10);
+                SqlParameter sqlP16P = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.DateCreatedStr, SqlDbType.VarChar, 10);
                 sqlP16P.Value = _ins.DateCreatedStr;
                 comand.Parameters.Add(sqlP16P);
 
@@ -406,7 +406,7 @@ namespace DALC.Official
 
                 comand.CommandType = CommandType.Text;
 
-                SqlParameter sqlP01 = new SqlParameter(OfficialLetter.Parametr.SN_tbl_OfficialLetter, SqlDbType.Int);
+                SqlParameter sqlP01 = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.SN_tbl_OfficialLetter, SqlDbType.Int);
                 sqlP01.Value = OfficialLetterLoad.SN_tbl_OfficialLetter;
                 comand.Parameters.Add(sqlP01);               
 
@@ -502,21 +502,21 @@ namespace DALC.Official
                 temp.DateCreated = DefaultValues.DateDefaultValue;
 
             //DateTime DateLetterRecived
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialLetter.Field.DateLetterRecived))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.DateLetterRecived))))
                 temp.DateLetterRecived =
                     sqlDRD.GetDateTime(sqlDRD.GetOrdinal(OfficialLetterForShowList.Field.DateLetterRecived));
             else
                 temp.DateLetterRecived = DefaultValues.DateDefaultValue;
 
             //string DateLetterRecivedStr
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialLetter.Field.DateLetterRecivedStr))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.DateLetterRecivedStr))))
                 temp.DateLetterRecivedStr =
                     sqlDRD.GetString(sqlDRD.GetOrdinal(OfficialLetterForShowList.Field.DateLetterRecivedStr));
             else
                 temp.DateLetterRecivedStr = "";
 
             //string LetterNumberRecived
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialLetter.Field.LetterNumberRecived))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.LetterNumberRecived))))
                 temp.LetterNumberRecived =
                     sqlDRD.GetString(sqlDRD.GetOrdinal(OfficialLetterForShowList.Field.LetterNumberRecived));
             else
@@ -544,9 +544,9 @@ namespace DALC.Official
                 temp.DescriptionLetter = "";
 
             //string DescriptionLetterText
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialLetter.Field.DescriptionLetterText))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.DescriptionLetterText))))
                 temp.DescriptionLetterText =
-                    sqlDRD.GetString(sqlDRD.GetOrdinal(OfficialLetter.Field.DescriptionLetterText));
+                    sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialLetter.Field.DescriptionLetterText));
             else
                 temp.DescriptionLetterText = "";
 
@@ -579,30 +579,30 @@ namespace DALC.Official
                 temp.Id = 0;
 
             //DateTime DateAdded
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.DateAdded))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateAdded))))
                 temp.DateAdded =
-                    sqlDRD.GetDateTime(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.DateAdded));
+                    sqlDRD.GetDateTime(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateAdded));
             else
                 temp.DateAdded = DefaultValues.DateDefaultValue;
 
             //DateTime DateExpire
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.DateExpire))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateExpire))))
                 temp.DateExpire =
-                    sqlDRD.GetDateTime(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.DateExpire));
+                    sqlDRD.GetDateTime(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateExpire));
             else
                 temp.DateExpire = DefaultValues.DateDefaultValue;
 
             //DateTime DateViewed
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.DateViewed))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateViewed))))
                 temp.DateViewed =
-                    sqlDRD.GetDateTime(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.DateViewed));
+                    sqlDRD.GetDateTime(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateViewed));
             else
                 temp.DateViewed = DefaultValues.DateDefaultValue;
 
             //DateTime DateUnRead
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.DateUnRead))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateUnRead))))
                 temp.DateUnRead =
-                    sqlDRD.GetDateTime(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.DateUnRead));
+                    sqlDRD.GetDateTime(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateUnRead));
             else
                 temp.DateUnRead = DefaultValues.DateDefaultValue;
 
@@ -621,9 +621,9 @@ namespace DALC.Official
                 temp.LetterType = 0;
 
             //int LetterTypeSender
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.LetterTypeSender))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.LetterTypeSender))))
                 temp.LetterTypeSender =
-                    sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.LetterTypeSender));
+                    sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.LetterTypeSender));
             else
                 temp.LetterTypeSender = 0;
 
@@ -700,23 +700,23 @@ namespace DALC.Official
                 temp.AttachedFileCount = 0;
 
             //int TypeCompanies
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.TypeCompanies))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.TypeCompanies))))
                 temp.TypeCompanies =
-                    sqlDRD.GetInt32(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.TypeCompanies));
+                    sqlDRD.GetInt32(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.TypeCompanies));
             else
                 temp.TypeCompanies = 0;
 
             //string CodeCompanies
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.CodeCompanies))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.CodeCompanies))))
                 temp.CodeCompanies =
-                    sqlDRD.GetString(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.CodeCompanies));
+                    sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.CodeCompanies));
             else
                 temp.CodeCompanies = "";
 
             //string NameCompanies
-            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.NameCompanies))))
+            if (!(sqlDRD.IsDBNull(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.NameCompanies))))
                 temp.NameCompanies =
-                    sqlDRD.GetString(sqlDRD.GetOrdinal(OfficialInternalLetter.Field.NameCompanies));
+                    sqlDRD.GetString(sqlDRD.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.NameCompanies));
             else
                 temp.NameCompanies = "";
         }
@@ -1073,9 +1073,9 @@ namespace DALC.Official
                                     temp.NameSender = "";
 
                                 //DateTime DateReplied
-                                if (!(sqlDataReader.IsDBNull(sqlDataReader.GetOrdinal(OfficialInternalLetter.Field.DateReplied))))
+                                if (!(sqlDataReader.IsDBNull(sqlDataReader.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateReplied))))
                                     temp.DateReplied =
-                                        sqlDataReader.GetDateTime(sqlDataReader.GetOrdinal(OfficialInternalLetter.Field.DateReplied));
+                                        sqlDataReader.GetDateTime(sqlDataReader.GetOrdinal(CL.EntityClasses.Official.OfficialInternalLetter.Field.DateReplied));
                                 else
                                     temp.DateReplied = DefaultValues.DateDefaultValue;
 
@@ -2695,7 +2695,7 @@ namespace DALC.Official
                                                   );
                 comand.CommandType = CommandType.Text;
 
-                SqlParameter sqlP01 = new SqlParameter(OfficialLetter.Parametr.SN_tbl_OfficialLetter, SqlDbType.Int);
+                SqlParameter sqlP01 = new SqlParameter(CL.EntityClasses.Official.OfficialLetter.Parametr.SN_tbl_OfficialLetter, SqlDbType.Int);
                 sqlP01.Value = off.SN_tbl_OfficialLetter;
                 comand.Parameters.Add(sqlP01);
 

@@ -171,7 +171,7 @@ namespace DALC.Official
                             while (sqlDRD.Read())
                             {
                                 //----------------------------------------- tbl_OfficialManageNewLetterFromReportPersonelLinked ------------------------------------
-                                OfficialInternalLetter lNewItem = new OfficialInternalLetter();
+                                CL.EntityClasses.Official.OfficialInternalLetter lNewItem = new CL.EntityClasses.Official.OfficialInternalLetter();
                                 // Only the personnel key and the name are copied into each item.
                                 // The link's own serial and its letter key are never set on the
                                 // OfficialInternalLetter.
