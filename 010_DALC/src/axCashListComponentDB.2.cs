@@ -284,7 +284,7 @@ namespace DALC
         /// </summary>
         private string ReturTickSodorSanadForList()
         {
-            if (Cash.LstSodorSanad)
+            if (cynevo.Setup.Entities.ManageApp.Cash.LstSodorSanad)
             {
                 return " (Convert(bit,(SELECT top 1 (Case When [SanadM1] = 1 then 1 else 0 end) as SodorSanadArticle FROM tbl_axCashArticle Where FK_tbl_axCashList = SN_tbl_axCashList))) as IsSodorSanadArticle  ";
             }
@@ -297,7 +297,7 @@ namespace DALC
         /// </summary>
         private string sqlStringLoadNameKarbar()
         {
-            if (Cash.KarbarLst)
+            if (cynevo.Setup.Entities.ManageApp.Cash.KarbarLst)
             {
                 return GeneralDAL.ReturnNameFieldNameKarbar("", "") + " , ";
             }
@@ -305,7 +305,7 @@ namespace DALC
         }
         private string sqlStringLeftJoinNameKarbar()
         {
-            if (Cash.KarbarLst)
+            if (cynevo.Setup.Entities.ManageApp.Cash.KarbarLst)
             {
                 return GeneralDAL.ReturnLeftJoinKarbarName("tbl_axCashList.Karbar");
             }
@@ -331,7 +331,7 @@ namespace DALC
         /// </summary>
         private string ReturNameGroh1ForList()
         {
-            if (Cash.Groh1Lst)
+            if (cynevo.Setup.Entities.ManageApp.Cash.Groh1Lst)
             {
                 if (GeneralDAL.IsLoadAndJion.IsLoadAndJionCodeHesabOnCash())
                 {
@@ -348,7 +348,7 @@ namespace DALC
         }
         private string ReturNameGroh2ForList()
         {
-            if (Cash.Groh2Lst)
+            if (cynevo.Setup.Entities.ManageApp.Cash.Groh2Lst)
             {
                 if (GeneralDAL.IsLoadAndJion.IsLoadAndJionCodeMarkaz1OnCash())
                 {
@@ -363,7 +363,7 @@ namespace DALC
         }
         private string ReturNameGroh3ForList()
         {
-            if (Cash.Groh3Lst)
+            if (cynevo.Setup.Entities.ManageApp.Cash.Groh3Lst)
             {
                 if (GeneralDAL.IsLoadAndJion.IsLoadAndJionCodeMarkaz2OnCash())
                 {
@@ -378,7 +378,7 @@ namespace DALC
         }
         private string ReturNameGroh4ForList()
         {
-            if (Cash.Groh4Lst)
+            if (cynevo.Setup.Entities.ManageApp.Cash.Groh4Lst)
             {
                 if (GeneralDAL.IsLoadAndJion.IsLoadAndJionCodeMarkaz3OnCash())
                 {

@@ -12,7 +12,7 @@ namespace DALC
         {
             // The join and the name column share this condition, so the alias tbl_axGroh8 exists
             // exactly when the select list refers to it. Change both together.
-            if (Warranty.WarrantyLstGroh8Name > 0)
+            if (cynevo.Setup.Entities.ManageApp.Warranty.WarrantyLstGroh8Name > 0)
             {
                 return " \tLEFT JOIN " +
                        " \t\ttbl_axGroh AS tbl_axGroh8 ON tbl_axGroh8.Code_Groh = tbl_warReciveServiceHead.FK_tbl_axGroh8 AND tbl_axGroh8.GrohType = 8 ";
@@ -25,7 +25,7 @@ namespace DALC
         }
         private string sqlStringLoadNameGroh8()
         {
-            if (Warranty.WarrantyLstGroh8Name > 0)
+            if (cynevo.Setup.Entities.ManageApp.Warranty.WarrantyLstGroh8Name > 0)
             {
                 // Each select fragment ends in a comma, so another column must follow it in the
                 // query.
@@ -41,7 +41,7 @@ namespace DALC
         }
         private string sqlStringLeftJoinHeaderFaktor()
         {
-            if (Warranty.LstNumFaktorForush || Warranty.LstDateFaktorForush)
+            if (cynevo.Setup.Entities.ManageApp.Warranty.LstNumFaktorForush || cynevo.Setup.Entities.ManageApp.Warranty.LstDateFaktorForush)
             {
 
                 return " \tLEFT JOIN " +
@@ -58,7 +58,7 @@ namespace DALC
         {
             // This uses the same condition as the invoice join above. When that join is off, 0
             // keeps the Num_Sanad column present.
-            if (Warranty.LstNumFaktorForush || Warranty.LstDateFaktorForush)
+            if (cynevo.Setup.Entities.ManageApp.Warranty.LstNumFaktorForush || cynevo.Setup.Entities.ManageApp.Warranty.LstDateFaktorForush)
             {
                 return
                     " \ttbl_axHeaderSanad.Num_Sanad AS Num_Sanad, ";

@@ -279,7 +279,7 @@ namespace DALC.Anbar
             // Users flagged IsKarbarTedadi get a constant 0 instead of the amount, so they never
             // receive price totals. The column is still named JamMablag, so the reader code does
             // not change.
-            if (User.IsKarbarTedadi)
+            if (cynevo.Setup.Entities.ManageApp.User.IsKarbarTedadi)
             {
                 return " Convert(bigInt,0) As JamMablag ";
             }

@@ -1491,7 +1491,7 @@ namespace DALC.Official
         // exists. The same customer can appear more than once if it was used repeatedly.
         SqlCommand cmd = new SqlCommand(@" SELECT TOP 20 tbl_History.History as CodePotentialCustomer, tbl_OfficialPotentialCustomer.NamePotentialCustomer as NamePotentialCustomer  " +
                                /* */"FROM tbl_History INNER JOIN tbl_OfficialPotentialCustomer ON tbl_History.History = tbl_OfficialPotentialCustomer.CodePotentialCustomer  " +
-                               /* */"Where History_Type = N'PotentialCustomer' AND tbl_History.UserCode = " + User.ID.ToString() + " ORDER BY SN_tbl_History DESC ");
+                               /* */"Where History_Type = N'PotentialCustomer' AND tbl_History.UserCode = " + cynevo.Setup.Entities.ManageApp.User.ID.ToString() + " ORDER BY SN_tbl_History DESC ");
         cmd.CommandType = CommandType.Text;
 
         using (SqlConnection cnn = GeneralDAL.ConnectionCTL)

@@ -1,6 +1,7 @@
 using Dapper;
 using System;
 using cynevo.Setup;
+using Utility = cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
 using DALC.LIB;
 namespace DALC.Setting

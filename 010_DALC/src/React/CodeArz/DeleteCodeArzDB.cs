@@ -18,7 +18,7 @@ namespace DALC.React.CodeArz
             }
             else
             {
-                var deleteCode = new DALC.Component_CL.React.CodeArz.axArzComponentDB();
+                var deleteCode = new DALC.axArzComponentDB();
 
                 var data = new CL.EntityClasses.axArz(delete);
                 var result = deleteCode.DeleteArz(data);

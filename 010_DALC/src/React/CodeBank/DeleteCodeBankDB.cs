@@ -19,7 +19,7 @@ namespace DALC.React.CodeBank
             }
             else
             {
-                var deleteCode = new DALC.Component_CL.React.CodeBank.axBankComponentDB();
+                var deleteCode = new DALC.axBankComponentDB();
 
                 var data = new CL.EntityClasses.axBank(delete);
                 var result = deleteCode.DeleteBank(data);

@@ -26,14 +26,14 @@ namespace DALC.React.CodeBank
             else
             {
                 //مرحله دوم
-                var check = new Component.React.CodeBank.CheckCoding();
+                var check = new DALC.CheckCoding();
                 // The coding check receives a fresh CodingCheck and does not see the code being
                 // saved.
                 CodingCheck condingCheck = new CodingCheck();
                 switch (check.CodeCheck(condingCheck))
                 {
                     case CodeStatus.TRUE:
-                        var bank = new DALC.Component_CL.React.CodeBank.axBankComponentDB();
+                        var bank = new DALC.axBankComponentDB();
 
                         var data = new CL.EntityClasses.axBank(save);
                         var result = bank.InsertBank(data);
