@@ -1,6 +1,7 @@
 using Dapper;
 using System;
 using cynevo.Setup;
+using Utility = cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
 using DALC.LIB;
 namespace DALC.Setting
@@ -9,7 +10,7 @@ namespace DALC.Setting
     /// Loads the latest saved settings into the static ManageApp holder; each method works on its
     /// own, so one failing does not stop the other.
     /// </summary>
-    public class SettingApplicationComponentDB
+    public partial class SettingApplicationComponentDB
     {
         public static void ImportDataGuaranty()
         { 
