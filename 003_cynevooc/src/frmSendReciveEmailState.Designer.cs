@@ -24,9 +24,9 @@ namespace cynevo.oc
             this.clmnInform = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgvListAccount = new System.Windows.Forms.DataGridView();
             this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.clmnEmail = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnEmail = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnPic = new System.Windows.Forms.DataGridViewImageColumn();
-            this.gridViewTextBoxColumnFennotro1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.gridViewTextBoxColumnFennotro1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             ((System.ComponentModel.ISupportInitialize)(this.dgvInform)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvListAccount)).BeginInit();
             this.SuspendLayout();
@@ -205,9 +205,9 @@ namespace cynevo.oc
         private System.Windows.Forms.DataGridView dgvInform;
         private System.Windows.Forms.DataGridView dgvListAccount;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmnInform;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro gridViewTextBoxColumnFennotro1;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin gridViewTextBoxColumnFennotro1;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnEmail;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnEmail;
         private System.Windows.Forms.DataGridViewImageColumn clmnPic;
     }
 }

@@ -18,12 +18,12 @@ namespace cynevo.mivinor
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager( typeof( frmSendDataToExcel ) );
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpFilter2 = new System.Windows.Forms.GroupBox();
             this.labelAmin2 = new GeneralFRM.AminControl.LabelAmin();
             this.lblTedadSanadSelected = new GeneralFRM.AminControl.LabelAmin();
-            this.txtTedadFaktorSelected = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTedadFaktorSelected = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.grpFilter2.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -33,7 +33,7 @@ namespace cynevo.mivinor
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ( ( System.Drawing.Image ) ( resources.GetObject( "btnCancel.Image" ) ) );
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -52,7 +52,7 @@ namespace cynevo.mivinor
             this.btnOk.Anchor = ( ( System.Windows.Forms.AnchorStyles ) ( ( System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right ) ) );
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ( ( System.Drawing.Image ) ( resources.GetObject( "btnOk.Image" ) ) );
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -161,11 +161,11 @@ namespace cynevo.mivinor
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private System.Windows.Forms.GroupBox grpFilter2;
         private GeneralFRM.AminControl.LabelAmin labelAmin2;
         private GeneralFRM.AminControl.LabelAmin lblTedadSanadSelected;
-        private GeneralFRM.AminControl.TextBoxAmin txtTedadFaktorSelected;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTedadFaktorSelected;
     }
 }

@@ -36,11 +36,11 @@ namespace cynevo.mivinor
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSendReciveDataLog));
             this.dgvCalls = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnTime = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnSharh = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnFK_tbl_axFaktorHead = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnGUID = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNameBranch = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnTime = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnFK_tbl_axFaktorHead = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnGUID = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNameBranch = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.notifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
@@ -295,11 +295,11 @@ namespace cynevo.mivinor
         private GeneralFRM.FennotroControl.GridViewFennotro dgvCalls;
         private System.Windows.Forms.NotifyIcon notifyIcon1;
         private System.Windows.Forms.Timer timer1;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTime;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnSharh;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnFK_tbl_axFaktorHead;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnGUID;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameBranch;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTime;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnFK_tbl_axFaktorHead;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnGUID;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameBranch;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private GeneralFRM.FennotroControl.ButtonFennotro btnRefresh;
 

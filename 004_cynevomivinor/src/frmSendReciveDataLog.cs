@@ -8,10 +8,11 @@ using cynevo.Setup.Utility;
 using BLL;
 using CL.EntityClasses;
 using BLL.LIB;
+using GeneralFRM.AminControl;
 
 namespace cynevo.mivinor
 {
-    public partial class frmSendReciveDataLog : FormFennotro
+    public partial class frmSendReciveDataLog : FormAmin
     {
         int _Icon = 0;
         public frmSendReciveDataLog()

@@ -43,9 +43,9 @@ namespace Acc.Pay
             DataGridViewCellStyle dataGridViewCellStyle5 = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle6 = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle7 = new DataGridViewCellStyle();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnFormName = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnName = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSharhSanad = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -62,7 +62,7 @@ namespace Acc.Pay
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Log_Out;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Log_Out;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(238, 444);
@@ -80,7 +80,7 @@ namespace Acc.Pay
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(475, 444);
@@ -150,13 +150,13 @@ namespace Acc.Pay
             this.dgvList.Size = new System.Drawing.Size(809, 426);
             this.dgvList.StandardTab = true;
             this.dgvList.TabIndex = 0;
-            this.dgvList.OnEnterControlKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlKeyDown(this.dgvList_OnEnterControlKeyDown);
-            this.dgvList.OnEnterControlShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlShiftKeyDown(this.dgvList_OnEnterControlShiftKeyDown);
-            this.dgvList.OnCurrentCellKeyPress += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellKeyPress(this.dgvList_OnCurrentCellKeyPress);
+            this.dgvList.OnEnterControlKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlKeyDown(this.dgvList_OnEnterControlKeyDown);
+            this.dgvList.OnEnterControlShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlShiftKeyDown(this.dgvList_OnEnterControlShiftKeyDown);
+            this.dgvList.OnCurrentCellKeyPress += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellKeyPress(this.dgvList_OnCurrentCellKeyPress);
             // 
             // clmnFormName
             // 
-            this.clmnFormName.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnFormName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnFormName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFormName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFormName.Filtering = true;
@@ -180,7 +180,7 @@ namespace Acc.Pay
             // clmnName
             // 
             this.clmnName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnName.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.Filtering = true;
@@ -204,7 +204,7 @@ namespace Acc.Pay
             // 
             // clmnSharhSanad
             // 
-            this.clmnSharhSanad.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnSharhSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnSharhSanad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhSanad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhSanad.Filtering = true;
@@ -228,7 +228,7 @@ namespace Acc.Pay
             // 
             // clmnHesab
             // 
-            this.clmnHesab.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnHesab.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnHesab.DefaultCellStyle = dataGridViewCellStyle4;
             this.clmnHesab.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -254,7 +254,7 @@ namespace Acc.Pay
             // 
             // clmnMarkaz1
             // 
-            this.clmnMarkaz1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnMarkaz1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnMarkaz1.DefaultCellStyle = dataGridViewCellStyle5;
             this.clmnMarkaz1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -280,7 +280,7 @@ namespace Acc.Pay
             // 
             // clmnMarkaz2
             // 
-            this.clmnMarkaz2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnMarkaz2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnMarkaz2.DefaultCellStyle = dataGridViewCellStyle6;
             this.clmnMarkaz2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -306,7 +306,7 @@ namespace Acc.Pay
             // 
             // clmnMarkaz3
             // 
-            this.clmnMarkaz3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnMarkaz3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnMarkaz3.DefaultCellStyle = dataGridViewCellStyle2;
             this.clmnMarkaz3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));

@@ -13,6 +13,7 @@ using CL.EntityClasses.Pay;
 using cynevo.code;
 using cynevo.Setup.Utility.cynevoUtility;
 using System.Xml;
+using GeneralFRM.FennotroControl;
 using TypeCode = CL.General.TypeCode;
 
 namespace Acc.Pay
@@ -20,9 +21,9 @@ namespace Acc.Pay
     public partial class frmPayManageSodorSanadHogug : FormAmin
     {
         #region Initializic
-        ButtonAmin btnEsc;
-        ButtonAmin btnOk;
-        GridViewAmin dgvList;
+        ButtonFennotro btnEsc;
+        ButtonFennotro btnOk;
+        GridViewFennotro dgvList;
         GridViewTextBoxColumnAmin clmnFormName;
         GridViewTextBoxColumnAmin clmnName;
         GridViewTextBoxColumnAmin clmnSharhSanad;

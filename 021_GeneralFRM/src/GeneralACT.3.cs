@@ -394,7 +394,7 @@ namespace GeneralFRM
             /// filters are first reset to -1, and only the stage whose title matches the level
             /// combo text receives a value. With no level selected, every stage filter stays at -1.
             /// </summary>
-            public static void FetchShartReportForush(FennotroControl.ComboBoxFennotro cmbStateLevel, FennotroControl.ComboBoxFennotro cmbStateType, CL.EntityClasses.axReportFilterNew axFil)
+            public static void FetchShartReportForush(AminControl.ComboBoxAmin cmbStateLevel, AminControl.ComboBoxAmin cmbStateType, CL.EntityClasses.axReportFilterNew axFil)
             {
                 axFil.StateDataFormClassShart.State1 = -1;
                 axFil.StateDataFormClassShart.State2 = -1;
@@ -427,7 +427,7 @@ namespace GeneralFRM
             /// Same mapping as the overload above, written into an IFilterStatesDataFormClass
             /// instead of the report filter object.
             /// </summary>
-            public static void FetchShartReportForush(FennotroControl.ComboBoxFennotro cmbStateLevel, FennotroControl.ComboBoxFennotro cmbStateType, CL.EntityClasses.IFilterStatesDataFormClass filter)
+            public static void FetchShartReportForush(AminControl.ComboBoxAmin cmbStateLevel, AminControl.ComboBoxAmin cmbStateType, CL.EntityClasses.IFilterStatesDataFormClass filter)
             {
                 filter.StateDataFormClass1 = -1;
                 filter.StateDataFormClass2 = -1;

@@ -17,13 +17,13 @@ namespace zenlaZa
 		{
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnswerCall));
-			this.buttonAmin1 = new GeneralFRM.AminControl.ButtonAmin();
-			this.buttonAmin2 = new GeneralFRM.AminControl.ButtonAmin();
+			this.buttonAmin1 = new GeneralFRM.FennotroControl.ButtonFennotro();
+			this.buttonAmin2 = new GeneralFRM.FennotroControl.ButtonFennotro();
 			this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-			this.txtContactNumber = new GeneralFRM.AminControl.TextBoxAmin();
-			this.txtNameCompanies = new GeneralFRM.AminControl.TextBoxAmin();
+			this.txtContactNumber = new GeneralFRM.FennotroControl.TextBoxFennotro();
+			this.txtNameCompanies = new GeneralFRM.FennotroControl.TextBoxFennotro();
 			this.labelAmin2 = new GeneralFRM.AminControl.LabelAmin(this.components);
-			this.txtCodeCompanies = new GeneralFRM.AminControl.TextBoxAmin();
+			this.txtCodeCompanies = new GeneralFRM.FennotroControl.TextBoxFennotro();
 			this.labelAmin3 = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.SuspendLayout();
 			// 
@@ -32,7 +32,7 @@ namespace zenlaZa
 			this.buttonAmin1.CheckRoleClick = true;
 			this.buttonAmin1.ForeColor = System.Drawing.Color.Green;
 			this.buttonAmin1.Image = ((System.Drawing.Image)(resources.GetObject("buttonAmin1.Image")));
-			this.buttonAmin1.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Accept;
+			this.buttonAmin1.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Accept;
 			this.buttonAmin1.KeyDownUp2Tab = false;
 			this.buttonAmin1.KeyLeftRight2DownUp = true;
 			this.buttonAmin1.Location = new System.Drawing.Point(247, 121);
@@ -49,7 +49,7 @@ namespace zenlaZa
 			this.buttonAmin2.CheckRoleClick = true;
 			this.buttonAmin2.ForeColor = System.Drawing.Color.Red;
 			this.buttonAmin2.Image = ((System.Drawing.Image)(resources.GetObject("buttonAmin2.Image")));
-			this.buttonAmin2.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+			this.buttonAmin2.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
 			this.buttonAmin2.KeyDownUp2Tab = false;
 			this.buttonAmin2.KeyLeftRight2DownUp = true;
 			this.buttonAmin2.Location = new System.Drawing.Point(8, 121);
@@ -196,13 +196,13 @@ namespace zenlaZa
 			this.PerformLayout();
 		}
 
-		private GeneralFRM.AminControl.ButtonAmin buttonAmin1;
-		private GeneralFRM.AminControl.ButtonAmin buttonAmin2;
+		private GeneralFRM.FennotroControl.ButtonFennotro buttonAmin1;
+		private GeneralFRM.FennotroControl.ButtonFennotro buttonAmin2;
 		private GeneralFRM.AminControl.LabelAmin labelAmin1;
-		private GeneralFRM.AminControl.TextBoxAmin txtContactNumber;
-		private GeneralFRM.AminControl.TextBoxAmin txtNameCompanies;
+		private GeneralFRM.FennotroControl.TextBoxFennotro txtContactNumber;
+		private GeneralFRM.FennotroControl.TextBoxFennotro txtNameCompanies;
 		private GeneralFRM.AminControl.LabelAmin labelAmin2;
-		private GeneralFRM.AminControl.TextBoxAmin txtCodeCompanies;
+		private GeneralFRM.FennotroControl.TextBoxFennotro txtCodeCompanies;
 		private GeneralFRM.AminControl.LabelAmin labelAmin3;
 	}
 }

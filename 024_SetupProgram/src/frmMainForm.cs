@@ -9,29 +9,29 @@ namespace SetupProgram
     /// Dialog that defines a new ledger. It validates the inputs, creates the control database
     /// named after the ledger, saves the startup settings, then creates the fiscal-year database.
     /// </summary>
-    public class frmMainForm: GeneralFRM.FennotroControl.FormFennotro
+    public class frmMainForm: GeneralFRM.AminControl.FormAmin
     {
         private GeneralFRM.FennotroControl.ButtonFennotro btnClose;
         private GeneralFRM.FennotroControl.ButtonFennotro btnNext;
         private string m_strUser = ";Integrated Security=True";
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpAcc;
+        private GeneralFRM.AminControl.GroupBoxAmin grpAcc;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtNameDaftar;
-        private GeneralFRM.FennotroControl.LabelFennotro lblNameDaftar;
-        private GeneralFRM.FennotroControl.LabelFennotro lblDataBaseName;
+        private GeneralFRM.AminControl.LabelAmin lblNameDaftar;
+        private GeneralFRM.AminControl.LabelAmin lblDataBaseName;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtUser;
-        private GeneralFRM.FennotroControl.LabelFennotro lblUser;
+        private GeneralFRM.AminControl.LabelAmin lblUser;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtPasword;
-        private GeneralFRM.FennotroControl.LabelFennotro lblPasword;
+        private GeneralFRM.AminControl.LabelAmin lblPasword;
         private string m_strPasword = "";
-        private GeneralFRM.FennotroControl.LabelFennotro lblLock;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbLockState;
+        private GeneralFRM.AminControl.LabelAmin lblLock;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbLockState;
         private string m_strDataBase = "";
-        private GeneralFRM.FennotroControl.ComboBoxFennotro txtNameServer;
+        private GeneralFRM.AminControl.ComboBoxAmin txtNameServer;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtOnvan;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro1;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro1;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtNewYear;
-        private GeneralFRM.FennotroControl.LabelFennotro lblSal;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpSalMali;
+        private GeneralFRM.AminControl.LabelAmin lblSal;
+        private GeneralFRM.AminControl.GroupBoxAmin grpSalMali;
         /// <summary>
         /// Required designer variable.
         /// </summary>
@@ -354,22 +354,22 @@ namespace SetupProgram
             this.components = new System.ComponentModel.Container();
             this.btnClose = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnNext = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.grpAcc = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.grpSalMali = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.lblSal = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.grpAcc = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.grpSalMali = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.lblSal = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtOnvan = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtNewYear = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.labelFennotro1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.txtNameServer = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.cmbLockState = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblLock = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtNameServer = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.cmbLockState = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblLock = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtPasword = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblPasword = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblPasword = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtUser = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblUser = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblUser = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtNameDaftar = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblNameDaftar = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblDataBaseName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblNameDaftar = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblDataBaseName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpAcc.SuspendLayout();
             this.grpSalMali.SuspendLayout();
             this.SuspendLayout();

@@ -11,7 +11,7 @@ using cynevo.controls;
 
 namespace PrintDataGrid
 {
-    public partial class PrinteOptions : GeneralFRM.FennotroControl.FormFennotro
+    public partial class PrinteOptions : GeneralFRM.AminControl.FormAmin
     {
         #region Variables
 

@@ -9,6 +9,7 @@ using BLL.Official;
 using CL.EntityClasses.Official;
 using GeneralFRM;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 #endregion
 
@@ -25,7 +26,7 @@ namespace cynevo.oc.Hashtag
         private LabelAmin lblNamePersonel;
         private ToolStrip toolStrip1;
         private ToolStripTextBoxAmin txtBase;
-        internal ButtonAmin btnAdd;
+        internal ButtonFennotro btnAdd;
         private System.ComponentModel.IContainer components = null;
 
         #region ReadOnlyMode
@@ -576,7 +577,7 @@ namespace cynevo.oc.Hashtag
             this.components = new System.ComponentModel.Container();
             this.toolStrip1 = new ToolStrip();
             this.txtBase = new ToolStripTextBoxAmin();
-            this.btnAdd = new ButtonAmin();
+            this.btnAdd = new ButtonFennotro();
             this.lblNamePersonel = new LabelAmin(this.components);
             this.toolStrip1.SuspendLayout();
             this.SuspendLayout();

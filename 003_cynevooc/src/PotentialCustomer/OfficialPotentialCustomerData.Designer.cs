@@ -17,9 +17,9 @@ namespace cynevo.oc.PotentialCustomer
         {
             this.panelCynevo1 = new GeneralFRM.FennotroControl.PanelCynevo();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
-            this.grpContactNumber = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.grpEmail = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.groupBoxFennotro1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpContactNumber = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.grpEmail = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.groupBoxFennotro1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.cmbIndustry = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
             this.cmbOwnerShip = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
@@ -31,13 +31,13 @@ namespace cynevo.oc.PotentialCustomer
             this.txtCodeEghtesadi = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtSabtCode = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtWebSite = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
-            this.grpAddress = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpAddress = new GeneralFRM.AminControl.GroupBoxAmin();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.txtDescription1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtDescription2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtComment = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.panelCynevo2 = new GeneralFRM.FennotroControl.PanelCynevo();
-            this.labelFennotro1 = new GeneralFRM.FennotroControl.LabelFennotro();
+            this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin();
             this.contactCompanyFieldPanel1 = new cynevo.oc.PotentialCustomerContact.ContactCompanyFieldPanel();
             this.officialSelectHashtag1 = new cynevo.oc.Hashtag.OfficialSelectHashtag();
             this.emailCompanyFieldPanel1 = new cynevo.oc.PotentialCustomerEmail.EmailCompanyFieldPanel();
@@ -623,10 +623,10 @@ namespace cynevo.oc.PotentialCustomer
         public GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbOwnerShip;
         public GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbIndustry;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtWebSite;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpEmail;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpAddress;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpContactNumber;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBoxFennotro1;
+        private GeneralFRM.AminControl.GroupBoxAmin grpEmail;
+        private GeneralFRM.AminControl.GroupBoxAmin grpAddress;
+        private GeneralFRM.AminControl.GroupBoxAmin grpContactNumber;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro1;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         public GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFilter1;
         public GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFilter2;
@@ -638,6 +638,6 @@ namespace cynevo.oc.PotentialCustomer
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         private System.Windows.Forms.GroupBox groupBox1;
         private GeneralFRM.FennotroControl.PanelCynevo panelCynevo2;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro1;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro1;
     }
 }

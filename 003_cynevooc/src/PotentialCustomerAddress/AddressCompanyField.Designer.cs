@@ -39,7 +39,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.btnEdit = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.lblName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtValue = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.SuspendLayout();
             // 
@@ -135,7 +135,7 @@ namespace cynevo.oc.PotentialCustomerAddress
         #endregion
 
         private GeneralFRM.FennotroControl.TextBoxFennotro txtValue;
-        private GeneralFRM.FennotroControl.LabelFennotro lblName;
+        private GeneralFRM.AminControl.LabelAmin lblName;
         private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
         private ToolTip toolTip1;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEdit;

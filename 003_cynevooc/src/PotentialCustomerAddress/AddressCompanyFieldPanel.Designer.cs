@@ -71,7 +71,7 @@ namespace cynevo.oc.PotentialCustomerAddress
         {
             this.components = new System.ComponentModel.Container();
             this.panelCynevo1 = new GeneralFRM.AminControl.PanelCynevo(this.components);
-            this.btnAdd = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnAdd = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.panelCynevo1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -117,6 +117,6 @@ namespace cynevo.oc.PotentialCustomerAddress
         #endregion
 
         private GeneralFRM.AminControl.PanelCynevo panelCynevo1;
-        public GeneralFRM.AminControl.ButtonAmin btnAdd;
+        public GeneralFRM.FennotroControl.ButtonFennotro btnAdd;
     }
 }

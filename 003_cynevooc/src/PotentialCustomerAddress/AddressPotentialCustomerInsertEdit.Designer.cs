@@ -9,20 +9,20 @@ namespace cynevo.oc.PotentialCustomerAddress
     public class AddressPotentialCustomerInsertEdit : GeneralFRM.AminControl.FormAmin
     {
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
-        private GeneralFRM.AminControl.TextBoxAmin txtAddress;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtAddress;
         private GeneralFRM.AminControl.LabelAmin lblAddress;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
         private GeneralFRM.AminControl.ComboBoxAmin cmbContactAddressType;
         private GeneralFRM.AminControl.ComboBoxAmin txtShahrestan;
         private GeneralFRM.AminControl.ComboBoxAmin txtOstan;
-        private GeneralFRM.AminControl.TextBoxAmin txtShahr;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtShahr;
         private GeneralFRM.AminControl.LabelAmin lblShahr;
         private GeneralFRM.AminControl.LabelAmin lblShahrestan;
         private GeneralFRM.AminControl.LabelAmin lblOstan;
-        private GeneralFRM.AminControl.TextBoxAmin txtCodePosti;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCodePosti;
         private GeneralFRM.AminControl.LabelAmin lblCodePosti;
         private CL.EntityClasses.Official.OfficialCompaniesInformationContactAddress _ReturnOfficialCompaniesInformationContactAddress;
         public CL.EntityClasses.Official.OfficialCompaniesInformationContactAddress ReturnOfficialCompaniesInformationContactAddress
@@ -162,20 +162,20 @@ namespace cynevo.oc.PotentialCustomerAddress
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AddressPotentialCustomerInsertEdit));
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtCodePosti = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCodePosti = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCodePosti = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtShahrestan = new GeneralFRM.AminControl.ComboBoxAmin();
             this.txtOstan = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.txtShahr = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtShahr = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblShahr = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblShahrestan = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblOstan = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAddress = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAddress = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblAddress = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbContactAddressType = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
@@ -789,7 +789,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(12, 365);
@@ -806,7 +806,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.oK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.oK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(241, 365);

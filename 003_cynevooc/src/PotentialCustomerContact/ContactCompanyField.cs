@@ -9,6 +9,7 @@ using BLL.Official;
 using CL.EntityClasses.Official;
 using CL.General;
 using cynevo.oc.Properties;
+using GeneralFRM.AminControl;
 
 namespace cynevo.oc.PotentialCustomerContact
 {
@@ -327,8 +328,8 @@ namespace cynevo.oc.PotentialCustomerContact
             if (_CurrentContactCompanyFieldEditMode == ContactCompanyFieldEditMode.EditeValue)
             {
                 if (this.FindForm() != null)
-                    if (this.FindForm() is FormFennotro )
-                        (this.FindForm() as FormFennotro).KeyEnterManage = false;
+                    if (this.FindForm() is FormAmin )
+                        (this.FindForm() as FormAmin).KeyEnterManage = false;
             }
         }
 
@@ -338,8 +339,8 @@ namespace cynevo.oc.PotentialCustomerContact
             // Leaving always switches the form's Enter handling back on, even when entering did
             // not switch it off.
             if (this.FindForm() != null)
-                if (this.FindForm() is FormFennotro )
-                    (this.FindForm() as FormFennotro).KeyEnterManage = true;
+                if (this.FindForm() is FormAmin )
+                    (this.FindForm() as FormAmin).KeyEnterManage = true;
         }
 
         //ثبت با کلید انتر و حذف با کلید F8

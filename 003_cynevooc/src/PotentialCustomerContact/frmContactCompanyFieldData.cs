@@ -125,15 +125,15 @@ namespace cynevo.oc.PotentialCustomerContact
 		#region " Windows Form Designer generated code "
 
 		private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
-		private GeneralFRM.AminControl.ButtonAmin btnEsc;
-		private GeneralFRM.AminControl.ButtonAmin btnOk;
+		private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+		private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
 		private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
-		private GeneralFRM.AminControl.TextBoxAmin txtMobileNumber;
+		private GeneralFRM.FennotroControl.TextBoxFennotro txtMobileNumber;
 		private GeneralFRM.AminControl.LabelAmin lblMobileNumber;
-		private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtFamily;
-		private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtName;
-		private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtAttribute;
-		private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSemat;
+		private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtFamily;
+		private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtName;
+		private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtAttribute;
+		private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSemat;
 
 		/// <summary>
 		/// Required designer variable.
@@ -158,14 +158,14 @@ namespace cynevo.oc.PotentialCustomerContact
 			System.ComponentModel.ComponentResourceManager resources =
 					new System.ComponentModel.ComponentResourceManager(typeof(frmContactCompanyFieldData));
 			this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
-			this.txtSemat = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-			this.txtFamily = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-			this.txtName = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-			this.txtAttribute = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-			this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-			this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+			this.txtSemat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+			this.txtFamily = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+			this.txtName = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+			this.txtAttribute = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+			this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+			this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
 			this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
-			this.txtMobileNumber = new GeneralFRM.AminControl.TextBoxAmin();
+			this.txtMobileNumber = new GeneralFRM.FennotroControl.TextBoxFennotro();
 			this.lblMobileNumber = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.groupBox1.SuspendLayout();
 			this.groupBoxAmin1.SuspendLayout();
@@ -316,7 +316,7 @@ namespace cynevo.oc.PotentialCustomerContact
 			this.btnEsc.CheckRoleClick = true;
 			this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-			this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.NoneDo;
+			this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.NoneDo;
 			this.btnEsc.KeyDownUp2Tab = false;
 			this.btnEsc.KeyLeftRight2DownUp = true;
 			this.btnEsc.Location = new System.Drawing.Point(12, 264);
@@ -334,7 +334,7 @@ namespace cynevo.oc.PotentialCustomerContact
 			this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnOk.CheckRoleClick = true;
 			this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-			this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.AcceptDo;
+			this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.AcceptDo;
 			this.btnOk.KeyDownUp2Tab = false;
 			this.btnOk.KeyLeftRight2DownUp = true;
 			this.btnOk.Location = new System.Drawing.Point(241, 264);

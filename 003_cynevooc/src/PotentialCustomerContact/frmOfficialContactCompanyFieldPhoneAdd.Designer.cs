@@ -34,9 +34,9 @@ namespace cynevo.oc.PotentialCustomerContact
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficialContactCompanyFieldPhoneAdd));
-            this.labelFennotro1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbContactNumberType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.groupBoxFennotro1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbContactNumberType = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.groupBoxFennotro1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBoxFennotro1.SuspendLayout();
@@ -71,8 +71,8 @@ namespace cynevo.oc.PotentialCustomerContact
             this.cmbContactNumberType.SelectIndexDefaultSelect = 0;
             this.cmbContactNumberType.Size = new System.Drawing.Size(164, 21);
             this.cmbContactNumberType.TabIndex = 1;
-            this.cmbContactNumberType.OnCtrlF4KeyDown += new GeneralFRM.FennotroControl.ComboBoxFennotro._OnCtrlF4KeyDown(this.cmbContactNumberType_OnCtrlF4KeyDown);
-            this.cmbContactNumberType.OnCtrlF1KeyDown += new GeneralFRM.FennotroControl.ComboBoxFennotro._OnCtrlF1KeyDown(this.cmbContactNumberType_OnCtrlF1KeyDown);
+            this.cmbContactNumberType.OnCtrlF4KeyDown += new GeneralFRM.AminControl.ComboBoxAmin._OnCtrlF4KeyDown(this.cmbContactNumberType_OnCtrlF4KeyDown);
+            this.cmbContactNumberType.OnCtrlF1KeyDown += new GeneralFRM.AminControl.ComboBoxAmin._OnCtrlF1KeyDown(this.cmbContactNumberType_OnCtrlF1KeyDown);
             // 
             // groupBoxFennotro1
             // 
@@ -163,9 +163,9 @@ namespace cynevo.oc.PotentialCustomerContact
 
         #endregion
 
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro1;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbContactNumberType;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBoxFennotro1;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro1;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbContactNumberType;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro1;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
     }

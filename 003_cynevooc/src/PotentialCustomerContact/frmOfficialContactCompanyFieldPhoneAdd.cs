@@ -8,7 +8,7 @@ using cynevo.controls;
 
 namespace cynevo.oc.PotentialCustomerContact
 {
-    public partial class frmOfficialContactCompanyFieldPhoneAdd : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmOfficialContactCompanyFieldPhoneAdd : GeneralFRM.AminControl.FormAmin
     {
         public frmOfficialContactCompanyFieldPhoneAdd()
         {

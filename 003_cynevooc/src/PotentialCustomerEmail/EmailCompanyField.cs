@@ -9,6 +9,7 @@ using GeneralFRM.FennotroControl ;
 using cynevo.controls;
 using BLL.Official ;
 using CL.EntityClasses.Official ;
+using GeneralFRM.AminControl;
 
 namespace cynevo.oc.PotentialCustomerEmail
 {
@@ -226,9 +227,9 @@ namespace cynevo.oc.PotentialCustomerEmail
             {
                 if (this.FindForm() != null)
                 {
-                    if (this.FindForm() is FormFennotro)
+                    if (this.FindForm() is FormAmin)
                     {
-                        (this.FindForm() as FormFennotro).KeyEnterManage = false;
+                        (this.FindForm() as FormAmin).KeyEnterManage = false;
                     }
                 }
             }
@@ -238,9 +239,9 @@ namespace cynevo.oc.PotentialCustomerEmail
         {
             if (this.FindForm() != null)
             {
-                if (this.FindForm() is FormFennotro)
+                if (this.FindForm() is FormAmin)
                 {
-                    (this.FindForm() as FormFennotro).KeyEnterManage = true;
+                    (this.FindForm() as FormAmin).KeyEnterManage = true;
                 }
             }
         }

@@ -2,11 +2,11 @@ namespace Acc.Pay.Control
 {
     partial class PayCodeListShart
     {
-        private GeneralFRM.AminControl.ButtonAmin btnTaCode;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnTaCode;
         private GeneralFRM.AminControl.LabelAmin lblTaCode;
-        private GeneralFRM.AminControl.ButtonAmin btnAzCode;
-        public GeneralFRM.AminControl.TextBoxAmin txtTaCode;
-        public GeneralFRM.AminControl.TextBoxAmin txtAzCode;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnAzCode;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtTaCode;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtAzCode;
         private GeneralFRM.AminControl.LabelAmin lblAzCode;
         private GeneralFRM.AminControl.LabelAmin lblNameCode;
 
@@ -37,11 +37,11 @@ namespace Acc.Pay.Control
         {
             this.components = new System.ComponentModel.Container();
             this.lblNameCode = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnTaCode = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtTaCode = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnTaCode = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtTaCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTaCode = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnAzCode = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtAzCode = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnAzCode = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtAzCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblAzCode = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.SuspendLayout();
             // 

@@ -16,12 +16,12 @@ namespace Acc.Pay.Control
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.btnTaCodePersonel = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnTaCodePersonel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblTaCodePersonel = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTaCodePersonel = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnAzCodePersonel = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtTaCodePersonel = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnAzCodePersonel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblAzCodePersonel = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAzCodePersonel = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAzCodePersonel = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNameCodePersenoly = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.SuspendLayout();
             // 
@@ -161,12 +161,12 @@ namespace Acc.Pay.Control
 
         }
 
-        private GeneralFRM.AminControl.ButtonAmin btnTaCodePersonel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnTaCodePersonel;
         private GeneralFRM.AminControl.LabelAmin lblTaCodePersonel;
-        private GeneralFRM.AminControl.ButtonAmin btnAzCodePersonel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnAzCodePersonel;
         private GeneralFRM.AminControl.LabelAmin lblAzCodePersonel;
         private GeneralFRM.AminControl.LabelAmin lblNameCodePersenoly;
-        public GeneralFRM.AminControl.TextBoxAmin txtTaCodePersonel;
-        public GeneralFRM.AminControl.TextBoxAmin txtAzCodePersonel;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtTaCodePersonel;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtAzCodePersonel;
     }
 }

@@ -29,18 +29,18 @@ namespace Acc.Pay.Control
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.groupBox1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
-            this.lblFilter3 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblFilter2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblFilter1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblDaftarMaliat = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblDaftarBime = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblNameMarkaz3 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblNameMarkaz2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblNameMarkaz1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblNameNoeGharardad = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblFilter3 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblFilter2 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblFilter1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblDaftarMaliat = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblDaftarBime = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblNameMarkaz3 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblNameMarkaz2 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblNameMarkaz1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblNameNoeGharardad = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.pictureBox = new System.Windows.Forms.PictureBox();
             this.txtCodePersonel = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.btnDetailPersonely = new GeneralFRM.FennotroControl.ButtonFennotro();
@@ -275,18 +275,18 @@ namespace Acc.Pay.Control
         }
 
         #endregion
-        private GeneralFRM.FennotroControl.LabelFennotro lblName;
+        private GeneralFRM.AminControl.LabelAmin lblName;
         private System.Windows.Forms.PictureBox pictureBox;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBox1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblNameNoeGharardad;
-        private GeneralFRM.FennotroControl.LabelFennotro lblNameMarkaz1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblNameMarkaz2;
-        private GeneralFRM.FennotroControl.LabelFennotro lblNameMarkaz3;
-        private GeneralFRM.FennotroControl.LabelFennotro lblDaftarBime;
-        private GeneralFRM.FennotroControl.LabelFennotro lblDaftarMaliat;
-        private GeneralFRM.FennotroControl.LabelFennotro lblFilter1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblFilter2;
-        private GeneralFRM.FennotroControl.LabelFennotro lblFilter3;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
+        private GeneralFRM.AminControl.LabelAmin lblNameNoeGharardad;
+        private GeneralFRM.AminControl.LabelAmin lblNameMarkaz1;
+        private GeneralFRM.AminControl.LabelAmin lblNameMarkaz2;
+        private GeneralFRM.AminControl.LabelAmin lblNameMarkaz3;
+        private GeneralFRM.AminControl.LabelAmin lblDaftarBime;
+        private GeneralFRM.AminControl.LabelAmin lblDaftarMaliat;
+        private GeneralFRM.AminControl.LabelAmin lblFilter1;
+        private GeneralFRM.AminControl.LabelAmin lblFilter2;
+        private GeneralFRM.AminControl.LabelAmin lblFilter3;
         private System.Windows.Forms.ToolTip toolTip1;
         public GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodePersonel;
         public GeneralFRM.FennotroControl.ButtonFennotro btnCodePersonel;

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using cynevo.controls;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Control
 {
@@ -51,26 +52,26 @@ namespace Acc.Pay.Control
 
             // The reload handler is attached only if PaySalMahActiveForManage exists when the
             // control loads. One assigned later does not trigger reloads.
-            if (this.FindForm() != null && this.FindForm() is FormFennotro && (this.FindForm() as FormFennotro).PaySalMahActiveForManage != null)
+            if (this.FindForm() != null && this.FindForm() is FormAmin && (this.FindForm() as FormAmin).PaySalMahActiveForManage != null)
             {
-                (this.FindForm() as FormFennotro).PaySalMahActiveForManage.OnChangeSalOrMah +=
+                (this.FindForm() as FormAmin).PaySalMahActiveForManage.OnChangeSalOrMah +=
                     PaySalMahActiveForManage_OnChangeSalOrMah;
             }
         }
 
         private void txtCodePersonel_OnTextValueKeyPress(KeyPressEventArgs e)
         {
-            if (this.FindForm() != null && this.FindForm() is FormFennotro && (this.FindForm() as FormFennotro).PaySalMahActiveForManage != null)
+            if (this.FindForm() != null && this.FindForm() is FormAmin && (this.FindForm() as FormAmin).PaySalMahActiveForManage != null)
             {
-                Acc.EntityClasses.cynevoPy.ListPersonel(e, this.FindForm(), txtCodePersonel.txtValue, (this.FindForm() as FormFennotro).PaySalMahActiveForManage.ReturnDate(), false, null);
+                Acc.EntityClasses.cynevoPy.ListPersonel(e, this.FindForm(), txtCodePersonel.txtValue, (this.FindForm() as FormAmin).PaySalMahActiveForManage.ReturnDate(), false, null);
             }
         }
 
         private void btnCodePersonel_Click(object sender, EventArgs e)
         {
-            if (btnCodePersonel.CheckRoleClick && this.FindForm() != null && this.FindForm() is FormFennotro && (this.FindForm() as FormFennotro).PaySalMahActiveForManage != null)
+            if (btnCodePersonel.CheckRoleClick && this.FindForm() != null && this.FindForm() is FormAmin && (this.FindForm() as FormAmin).PaySalMahActiveForManage != null)
             {
-                Acc.EntityClasses.cynevoPy.ListPersonel(this.FindForm(), txtCodePersonel.txtValue, (this.FindForm() as FormFennotro).PaySalMahActiveForManage.ReturnDate(), false, null);
+                Acc.EntityClasses.cynevoPy.ListPersonel(this.FindForm(), txtCodePersonel.txtValue, (this.FindForm() as FormAmin).PaySalMahActiveForManage.ReturnDate(), false, null);
             }
         }
 
@@ -123,13 +124,13 @@ namespace Acc.Pay.Control
         /// </summary>
         private void LoadPersonel()
         {
-            if (this.FindForm() != null && this.FindForm() is FormFennotro && (this.FindForm() as FormFennotro).PaySalMahActiveForManage != null)
+            if (this.FindForm() != null && this.FindForm() is FormAmin && (this.FindForm() as FormAmin).PaySalMahActiveForManage != null)
             {
                 // ClearScreen has to run before the code and date are set, because it replaces
                 // _CurrentPersonel and would throw them away.
                 ClearScreen();
                 _CurrentPersonel.CodePersonel = txtCodePersonel.txtValue.Text;
-                _CurrentPersonel.DateAsar = (this.FindForm() as FormFennotro).PaySalMahActiveForManage.ReturnDate();
+                _CurrentPersonel.DateAsar = (this.FindForm() as FormAmin).PaySalMahActiveForManage.ReturnDate();
                 LoadPersonelData();
             }
             else if (_ReturnDateAsar != CL.General.DefaultValues.DateDefaultValue)
@@ -177,11 +178,11 @@ namespace Acc.Pay.Control
                 // With no end date, or with no active month on the host form, all labels are
                 // black. An end date before the active date makes them silver. An end date in the
                 // same Shamsi month as the active date makes them red. Anything else is black.
-                if (_CurrentPersonel.DateEnd != CL.General.DefaultValues.DateDefaultValue && this.FindForm() is FormFennotro && (this.FindForm() as FormFennotro).PaySalMahActiveForManage != null)
+                if (_CurrentPersonel.DateEnd != CL.General.DefaultValues.DateDefaultValue && this.FindForm() is FormAmin && (this.FindForm() as FormAmin).PaySalMahActiveForManage != null)
                 {
                     // A DateEnd equal to the active date is not earlier than it, so it goes on to
                     // the month check and shows red.
-                    if (_CurrentPersonel.DateEnd < (this.FindForm() as FormFennotro).PaySalMahActiveForManage.ReturnDate())
+                    if (_CurrentPersonel.DateEnd < (this.FindForm() as FormAmin).PaySalMahActiveForManage.ReturnDate())
                     {
                         lblName.ForeColor = Color.Silver;
                         lblDaftarBime.ForeColor = Color.Silver;
@@ -194,7 +195,7 @@ namespace Acc.Pay.Control
                         lblNameMarkaz3.ForeColor = Color.Silver;
                         lblNameNoeGharardad.ForeColor = Color.Silver;
                     }
-                    else if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.GetMonthShamsi(_CurrentPersonel.DateEnd) == cynevo.Setup.Utility.cynevoUtility.DateConvertor.GetMonthShamsi((this.FindForm() as FormFennotro).PaySalMahActiveForManage.ReturnDate()))
+                    else if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.GetMonthShamsi(_CurrentPersonel.DateEnd) == cynevo.Setup.Utility.cynevoUtility.DateConvertor.GetMonthShamsi((this.FindForm() as FormAmin).PaySalMahActiveForManage.ReturnDate()))
                     {
                         lblName.ForeColor = Color.Red;
                         lblDaftarBime.ForeColor = Color.Red;

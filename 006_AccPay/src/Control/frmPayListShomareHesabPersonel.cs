@@ -7,7 +7,7 @@ using cynevo.controls.cynevoControl;
 
 namespace Acc.Pay.Control
 {
-    public class frmPayListShomareHesabPersonel : GeneralFRM.FennotroControl.FormFennotro
+    public class frmPayListShomareHesabPersonel : GeneralFRM.AminControl.FormAmin
     {
         #region Fields (3)
         private CL.EntityClasses.Pay.pyPersonel _ReturnPersonelData;
@@ -176,10 +176,10 @@ namespace Acc.Pay.Control
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPayListShomareHesabPersonel));
             this.GridList = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnShomareHesab = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNameBank = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnShobe = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnCodeShobe = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnShomareHesab = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNameBank = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnShobe = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnCodeShobe = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             ((System.ComponentModel.ISupportInitialize)(this.GridList)).BeginInit();
@@ -405,10 +405,10 @@ namespace Acc.Pay.Control
         private GeneralFRM.FennotroControl.GridViewFennotro GridList;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnShomareHesab;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameBank;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnShobe;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnCodeShobe;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnShomareHesab;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameBank;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnShobe;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeShobe;
         #endregion ControlDeclaration
 
     }

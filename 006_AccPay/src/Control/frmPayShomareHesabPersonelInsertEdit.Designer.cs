@@ -30,25 +30,25 @@ namespace Acc.Pay.Control
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPayShomareHesabPersonelInsertEdit));
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpBTN = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpData = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnListShomareHesab = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtTozihat = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnListShomareHesab = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtTozihat = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTozihat = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtShobeCode = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtShobeCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.labelAmin2 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtShobeName = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtShobeName = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtFK_tbl_axBank = new Contorols.CodehaView();
-            this.txtShomareHesabBankPersonel = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtShomareHesabBankPersonel = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblShomareHesabBankPersonel = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtFamily = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtName = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtCodePersonel = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
+            this.txtFamily = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtName = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtCodePersonel = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.grpBTN.SuspendLayout();
             this.grpData.SuspendLayout();
             this.groupBoxAmin1.SuspendLayout();
@@ -60,7 +60,7 @@ namespace Acc.Pay.Control
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.esc;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(15, 19);
@@ -78,7 +78,7 @@ namespace Acc.Pay.Control
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(331, 19);
@@ -108,7 +108,7 @@ namespace Acc.Pay.Control
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(173, 19);
@@ -469,25 +469,25 @@ namespace Acc.Pay.Control
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpBTN;
         private GeneralFRM.AminControl.GroupBoxAmin grpData;
         private GeneralFRM.AminControl.LabelAmin lblShomareHesabBankPersonel;
         private Contorols.CodehaView txtFK_tbl_axBank;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.TextBoxAmin txtTozihat;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTozihat;
         private GeneralFRM.AminControl.LabelAmin lblTozihat;
-        private GeneralFRM.AminControl.TextBoxAmin txtShobeCode;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtShobeCode;
         private GeneralFRM.AminControl.LabelAmin labelAmin2;
-        private GeneralFRM.AminControl.TextBoxAmin txtShobeName;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtShobeName;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
-        public GeneralFRM.AminControl.TextBoxAmin txtShomareHesabBankPersonel;
-        private GeneralFRM.AminControl.ButtonAmin btnListShomareHesab;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtShomareHesabBankPersonel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnListShomareHesab;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtFamily;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtName;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodePersonel;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtFamily;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtName;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodePersonel;
 
 
     }

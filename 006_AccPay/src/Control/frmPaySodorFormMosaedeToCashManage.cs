@@ -8,10 +8,11 @@ using CL.EntityClasses.Pay.DarkhastMosaede;
 using BLL;
 using BLL.Pay;
 using BLL.Pay.MosaedeDarkhast;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Control
 {
-    public partial class frmPaySodorFormMosaedeToCashManage : FormFennotro
+    public partial class frmPaySodorFormMosaedeToCashManage : FormAmin
     {
 
         #region Properties

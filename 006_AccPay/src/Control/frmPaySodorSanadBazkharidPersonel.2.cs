@@ -8,8 +8,9 @@ namespace Acc.Pay.Control
     using GeneralFRM.GeneralACT;
     using System;
     using System.Windows.Forms;
+    using GeneralFRM.AminControl;
 
-    public partial class frmPaySodorSanadBazkharidPersonel : FormFennotro
+    public partial class frmPaySodorSanadBazkharidPersonel : FormAmin
     {
         private void btnCancel_Click(object sender, EventArgs e)
         {

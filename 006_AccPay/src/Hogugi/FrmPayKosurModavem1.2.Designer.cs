@@ -21,7 +21,7 @@ namespace Acc.Pay.Hogugi
 			this.paySalMahActive1 = new GeneralFRM.FennotroControl.PayControl.PaySalMahActive();
 			this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
 			this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-			this.labelFennotro7 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+			this.labelFennotro7 = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.txtDateStart10 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
 			this.txtDateStart9 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
 			this.txtDateStart8 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
@@ -32,7 +32,7 @@ namespace Acc.Pay.Hogugi
 			this.txtDateStart3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
 			this.txtDateStart2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
 			this.txtDateStart1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
-			this.labelFennotro6 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+			this.labelFennotro6 = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.txtMablagMande1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagMande2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagMande3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
@@ -43,7 +43,7 @@ namespace Acc.Pay.Hogugi
 			this.txtMablagMande8 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagMande9 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagMande10 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-			this.labelFennotro5 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+			this.labelFennotro5 = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.txtMablagPardakhtShode1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagPardakhtShode2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagPardakhtShode3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
@@ -54,7 +54,7 @@ namespace Acc.Pay.Hogugi
 			this.txtMablagPardakhtShode8 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagPardakhtShode9 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagPardakhtShode10 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-			this.labelFennotro4 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+			this.labelFennotro4 = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.txtNumGest1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtNumGest2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtNumGest3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
@@ -65,7 +65,7 @@ namespace Acc.Pay.Hogugi
 			this.txtNumGest8 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtNumGest9 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtNumGest10 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-			this.labelFennotro3 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+			this.labelFennotro3 = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.txtMablagKol1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagKol2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagKol3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
@@ -76,8 +76,8 @@ namespace Acc.Pay.Hogugi
 			this.txtMablagKol8 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagKol9 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagKol10 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-			this.labelFennotro2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-			this.labelFennotro1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+			this.labelFennotro2 = new GeneralFRM.AminControl.LabelAmin(this.components);
+			this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.txtMablagGestMahane1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagGestMahane2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagGestMahane3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
@@ -99,11 +99,11 @@ namespace Acc.Pay.Hogugi
 			this.txtMablagInMah9 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagInMah10 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.btnNewVam = new GeneralFRM.FennotroControl.ButtonFennotro();
-			this.tabControl1 = new GeneralFRM.FennotroControl.TabControlFennotro();
+			this.tabControl1 = new GeneralFRM.AminControl.TabControlAmin();
 			this.tpgZarori = new System.Windows.Forms.TabPage();
 			this.tpg2 = new System.Windows.Forms.TabPage();
 			this.payPersonelHeader1 = new Acc.Pay.Control.PayPersonelHeader();
-			this.labelFennotro8 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+			this.labelFennotro8 = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.txtDateStart20 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
 			this.txtDateStart19 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
 			this.txtMablagInMah20 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
@@ -123,7 +123,7 @@ namespace Acc.Pay.Hogugi
 			this.txtMablagInMah13 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtDateStart11 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
 			this.txtMablagInMah12 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-			this.labelFennotro9 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+			this.labelFennotro9 = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.txtMablagInMah11 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagMande11 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagGestMahane20 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
@@ -145,10 +145,10 @@ namespace Acc.Pay.Hogugi
 			this.txtMablagGestMahane12 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagMande20 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagGestMahane11 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-			this.labelFennotro10 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-			this.labelFennotro11 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+			this.labelFennotro10 = new GeneralFRM.AminControl.LabelAmin(this.components);
+			this.labelFennotro11 = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.txtMablagPardakhtShode11 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-			this.labelFennotro12 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+			this.labelFennotro12 = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.txtMablagPardakhtShode12 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagKol20 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagPardakhtShode13 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
@@ -167,10 +167,10 @@ namespace Acc.Pay.Hogugi
 			this.txtMablagKol13 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagPardakhtShode20 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtMablagKol12 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-			this.labelFennotro13 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+			this.labelFennotro13 = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.txtMablagKol11 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtNumGest11 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-			this.labelFennotro14 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+			this.labelFennotro14 = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.txtNumGest12 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtNumGest20 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
 			this.txtNumGest13 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);

@@ -5,11 +5,12 @@ using System.Linq;
 using System.Windows.Forms;
 using cynevo.controls;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using CL.EntityClasses.Pay;
 using BLL.Pay;
 using cynevo.code.CynevoCode;
 using cynevo.Setup.Utility.cynevoUtility;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Pay.Hogugi
 {
@@ -412,7 +413,7 @@ namespace Acc.Pay.Hogugi
         /// sign goes to ckManfi. A zero result always unticks it, and when ckManfi is null the sign
         /// is dropped.
         /// </summary>
-        private void FetchDoubelMorkhasiToRuzAndTime(double dMorkhasi, PayLabelAndTextBox txtMorkhasiRuzane, PayLabelAndHourAndMin txtMorkhasiSaati, CheckBoxAmin ckManfi)
+        private void FetchDoubelMorkhasiToRuzAndTime(double dMorkhasi, PayLabelAndTextBox txtMorkhasiRuzane, PayLabelAndHourAndMin txtMorkhasiSaati, CheckBoxFennotro ckManfi)
         {
             pyZaraiebBazKharid pyBaz = ReturnpyBazkharidZaraieb();
             txtMorkhasiSaati.ClearText();
@@ -455,7 +456,7 @@ namespace Acc.Pay.Hogugi
         /// Combines days and hours into one N4 number, taking the sign from ckMandeMorkhasiManfi
         /// whichever boxes are passed. Zero is shown as an empty box.
         /// </summary>
-        private void FetchRuzAndTimMorkhasiToDouble(TextBoxAmin txtMorkhasi, PayLabelAndTextBox txtMorkhasiRuzane, PayLabelAndHourAndMin txtMorkhasiSaati)
+        private void FetchRuzAndTimMorkhasiToDouble(TextBoxFennotro txtMorkhasi, PayLabelAndTextBox txtMorkhasiRuzane, PayLabelAndHourAndMin txtMorkhasiSaati)
         {
             pyZaraiebBazKharid pyBaz = ReturnpyBazkharidZaraieb();
             double dMorkhasi = cynevo.code.CynevoCode.Pay.ConvertMorkhasiDateAndTimeToDouble(pyBaz.Saat1RuzMorkhasiiEstehghaghi, (double)txtMorkhasiRuzane.TextInt, txtMorkhasiSaati.TextDouble, ckMandeMorkhasiManfi.Checked);

@@ -12,7 +12,7 @@ using GeneralFRM;
 
 namespace Acc.Pay.Hogugi
 {
-    public partial class frmPayHokm : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmPayHokm : GeneralFRM.AminControl.FormAmin
     {
         public Acc.Pay.Control.PayPersonelHeader payPersonelHeader1;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif1;

@@ -4,10 +4,11 @@ using System.Windows.Forms;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
 using Acc.Pay.Control;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Hogugi
 {
-    public partial class frmPayHokm : FormFennotro
+    public partial class frmPayHokm : FormAmin
     {
         /// <summary>
         /// Only the twenty salary-row boxes raise OnTextValueChange; parameter boxes never
@@ -41,7 +42,7 @@ namespace Acc.Pay.Hogugi
             this.paySalMahActive1 = new GeneralFRM.FennotroControl.PayControl.PaySalMahActive();
             this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.tbcOmumi = new GeneralFRM.FennotroControl.TabControlFennotro();
+            this.tbcOmumi = new GeneralFRM.AminControl.TabControlAmin();
             this.tpgHokm = new System.Windows.Forms.TabPage();
             this.tpgAddress = new System.Windows.Forms.TabPage();
             this.txtMablagHokmParametrRadif20 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
@@ -71,7 +72,7 @@ namespace Acc.Pay.Hogugi
             this.panel1 = new System.Windows.Forms.Panel();
             this.txtNumHokm = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtDateHokm = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
-            this.grpChecked = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpChecked = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtMablagMoafiatMaliatVamMaskan = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtMablagSaghfKasrBedehiHesabdariPersonel = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.ckIsBazKharidSanavat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
@@ -87,7 +88,7 @@ namespace Acc.Pay.Hogugi
             this.ckIsMoafiatKarfarma = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
             this.ckIsBime = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
             this.ckIsTaminEgtemaei = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
-            this.grpSum = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpSum = new GeneralFRM.AminControl.GroupBoxAmin();
             this.btnListChangeHokm = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtMablagJamHogugPaye = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtMablagJamHogugTalmenex = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();

@@ -17,7 +17,7 @@ namespace Acc.Pay.Hogugi
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPayKarkard));
             this.payPersonelHeader1 = new Acc.Pay.Control.PayPersonelHeader();
-            this.grpData = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpData = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtMorkhasiEstehghaghiSaati = new GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin();
             this.txtParametrRuzane5 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtParametrRuzane4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
@@ -1072,7 +1072,7 @@ namespace Acc.Pay.Hogugi
 
         }
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpData;
+        private GeneralFRM.AminControl.GroupBoxAmin grpData;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;

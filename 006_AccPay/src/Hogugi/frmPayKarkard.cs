@@ -3,10 +3,11 @@ using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
 using cynevo.controls;
 using CL.EntityClasses.Pay;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Hogugi
 {
-    public partial class frmPayKarkard : FormFennotro
+    public partial class frmPayKarkard : FormAmin
     {
         /// <summary>
         /// Set only by the two-argument constructor. The group branch of btnOk_Click writes the

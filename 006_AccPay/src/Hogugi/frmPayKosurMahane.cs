@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using BLL.Pay;
 using cynevo.code.CynevoCode.Pay;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using cynevo.controls.PayControl;
 using GeneralFRM.GeneralACT;
 using CL.EntityClasses.SalSharp;
@@ -16,6 +16,7 @@ using CL.EntityCollection;
 using Acc.Pay.Control;
 using cynevo.controls;
 using cynevo.Setup.Entities;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Hogugi
 {

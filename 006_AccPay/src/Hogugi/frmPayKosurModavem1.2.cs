@@ -10,10 +10,11 @@ using DALC.General;
 using CL.General;
 using Acc.Pay.Control;
 using Acc.Pay.Calc;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Hogugi
 {
-    public partial class frmPayKosurModavem1 : FormFennotro
+    public partial class frmPayKosurModavem1 : FormAmin
     {
         /// <summary>
         /// Each row's amount and start-date fields share one NameField, e.g.

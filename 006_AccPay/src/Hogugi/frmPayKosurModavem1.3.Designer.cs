@@ -1,5 +1,5 @@
 namespace Acc.Pay.Hogugi {
-    public partial class frmPayKosurModavem1 : GeneralFRM.FennotroControl.FormFennotro {
+    public partial class frmPayKosurModavem1 : GeneralFRM.AminControl.FormAmin {
         private void InitializeComponentPart2() {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande6).TextBoxShowHide = null;
             this.txtMablagMande6.TextString = "";

@@ -11,7 +11,7 @@ using cynevo.controls;
 namespace Acc.Pay.Hogugi
 {
     //==============================
-    public partial class frmPayKosurModavem1 : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmPayKosurModavem1 : GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// Sets up deduction rows 11–20; each row's controls share one NameField ending in that

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using cynevo.controls;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using CL.EntityClasses.Pay;
 using cynevo.WinControls;
 using cynevo.code;
@@ -13,6 +13,7 @@ using Payment;
 using BLL.LIB;
 using GeneralFRM.AminControl;
 using Acc.Pay.Control;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Pay.Hogugi
 {
@@ -25,14 +26,14 @@ namespace Acc.Pay.Hogugi
         /// the same number.
         /// </summary>
         private PayPersonelHeader payPersonelHeader1;
-        private ButtonAmin btnCancel;
+        private ButtonFennotro btnCancel;
         /// <summary>
         /// This control both validates the pay period and supplies the effective date stamped on
         /// every save.
         /// </summary>
         private PaySalMahActive paySalMahActive1;
-        private ButtonAmin btnDelete;
-        private ButtonAmin btnOk;
+        private ButtonFennotro btnDelete;
+        private ButtonFennotro btnOk;
         private PayLabelAndTextBox txtMablagInMah1;
         private PayLabelAndTextBox txtMablagInMah2;
         private PayLabelAndTextBox txtMablagInMah3;
@@ -99,7 +100,7 @@ namespace Acc.Pay.Hogugi
         private PayLabelAndTextBox txtMablagPardakhtShode8;
         private PayLabelAndTextBox txtMablagPardakhtShode9;
         private PayLabelAndTextBox txtMablagPardakhtShode10;
-        private ButtonAmin btnNewVam;
+        private ButtonFennotro btnNewVam;
         private LabelAmin labelAmin7;
         private PayLabelAndDateBox txtDateStart10;
         private PayLabelAndDateBox txtDateStart9;

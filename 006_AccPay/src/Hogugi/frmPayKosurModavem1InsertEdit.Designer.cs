@@ -22,7 +22,7 @@ namespace Acc.Pay.Hogugi
             this.paySalMahActive1 = new GeneralFRM.FennotroControl.PayControl.PaySalMahActive();
             this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.grpMablag = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpMablag = new GeneralFRM.AminControl.GroupBoxAmin();
             this.btnListVam = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtTedadGest = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtMablagGest = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
@@ -541,7 +541,7 @@ namespace Acc.Pay.Hogugi
         private GeneralFRM.FennotroControl.PayControl.PaySalMahActive paySalMahActive1;
         private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpMablag;
+        private GeneralFRM.AminControl.GroupBoxAmin grpMablag;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbVamType;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNumDarkhast;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbDarkhastType;

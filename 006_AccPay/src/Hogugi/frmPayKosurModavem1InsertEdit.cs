@@ -13,12 +13,13 @@ using GeneralFRM.Forms;
 using GeneralFRM.GeneralACT;
 using cynevo.controls;
 using cynevo.py.Properties;
+using GeneralFRM.AminControl;
 
 #endregion
 
 namespace Acc.Pay.Hogugi
 {
-    public partial class frmPayKosurModavem1InsertEdit : FormFennotro
+    public partial class frmPayKosurModavem1InsertEdit : FormAmin
     {
         public frmPayKosurModavem1InsertEdit(string strCodePersonel)
         {

@@ -1,6 +1,6 @@
 using CL.General;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 
 namespace Acc.Pay.Hogugi
 {
@@ -20,22 +20,22 @@ namespace Acc.Pay.Hogugi
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPayKosurModavem2InsertEdit));
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.paySalMahActive1 = new GeneralFRM.AminControl.PayControl.PaySalMahActive();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.paySalMahActive1 = new GeneralFRM.FennotroControl.PayControl.PaySalMahActive();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpMablag = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnListVam = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtMablagGest = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtDateStart = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
-            this.txtTozihat = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtSharh = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.cmbDarkhastType = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.txtNumDarkhast = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.cmbVamType = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.txtDateAsar = new GeneralFRM.AminControl.PayControl.PayDateAsar();
+            this.btnListVam = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtMablagGest = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtDateStart = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
+            this.txtTozihat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtSharh = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.cmbDarkhastType = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.txtNumDarkhast = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.cmbVamType = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.txtDateAsar = new GeneralFRM.FennotroControl.PayControl.PayDateAsar();
             this.payPersonelHeader1 = new Acc.Pay.Control.PayPersonelHeader();
-            this.btnInsrtNew = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnInsrtNew = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpMablag.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -45,7 +45,7 @@ namespace Acc.Pay.Hogugi
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -76,7 +76,7 @@ namespace Acc.Pay.Hogugi
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -95,7 +95,7 @@ namespace Acc.Pay.Hogugi
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -192,7 +192,7 @@ namespace Acc.Pay.Hogugi
             this.txtDateStart.SizeLabel = 120F;
             this.txtDateStart.TabIndex = 6;
             this.txtDateStart.TextBoxShowHide = null;
-            this.txtDateStart.OnDateChange += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDateStart_OnDateChange);
+            this.txtDateStart.OnDateChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDateStart_OnDateChange);
             // 
             // txtTozihat
             // 
@@ -271,7 +271,7 @@ namespace Acc.Pay.Hogugi
             this.cmbDarkhastType.Size = new System.Drawing.Size(274, 26);
             this.cmbDarkhastType.SizeLabel = 120F;
             this.cmbDarkhastType.TabIndex = 2;
-            this.cmbDarkhastType.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbDarkhastType_OnComboBoxValue_SelectedIndexChanged);
+            this.cmbDarkhastType.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbDarkhastType_OnComboBoxValue_SelectedIndexChanged);
             // 
             // txtNumDarkhast
             // 
@@ -301,8 +301,8 @@ namespace Acc.Pay.Hogugi
             this.txtNumDarkhast.TextBoxShowHide = null;
             this.txtNumDarkhast.TextString = "";
             this.txtNumDarkhast.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNumDarkhast.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtNumDarkhast_OnTextValueChange);
-            this.txtNumDarkhast.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtNumDarkhast_OnTextValueKeyDown);
+            this.txtNumDarkhast.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtNumDarkhast_OnTextValueChange);
+            this.txtNumDarkhast.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtNumDarkhast_OnTextValueKeyDown);
             // 
             // cmbVamType
             // 
@@ -351,7 +351,7 @@ namespace Acc.Pay.Hogugi
             this.btnInsrtNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsrtNew.CheckRoleClick = true;
             this.btnInsrtNew.Image = ((System.Drawing.Image)(resources.GetObject("btnInsrtNew.Image")));
-            this.btnInsrtNew.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.New;
+            this.btnInsrtNew.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsrtNew.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsrtNew.KeyDownUp2Tab = false;
             this.btnInsrtNew.KeyLeftRight2DownUp = true;
@@ -416,20 +416,20 @@ namespace Acc.Pay.Hogugi
         }
 
         private Acc.Pay.Control.PayPersonelHeader payPersonelHeader1;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.PayControl.PaySalMahActive paySalMahActive1;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.PayControl.PaySalMahActive paySalMahActive1;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpMablag;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbVamType;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNumDarkhast;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbDarkhastType;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagGest;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateStart;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtTozihat;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharh;
-        private GeneralFRM.AminControl.PayControl.PayDateAsar txtDateAsar;
-        private GeneralFRM.AminControl.ButtonAmin btnListVam;
-        private GeneralFRM.AminControl.ButtonAmin btnInsrtNew;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbVamType;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNumDarkhast;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbDarkhastType;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagGest;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateStart;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTozihat;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh;
+        private GeneralFRM.FennotroControl.PayControl.PayDateAsar txtDateAsar;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnListVam;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsrtNew;
     }
 }

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using CL.EntityClasses.Pay;
 using cynevo.Setup.Utility;
 using cynevo.renvivex;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using BLL.usersbll;
 using DALC.Payment;
 using System.Data.SqlClient;

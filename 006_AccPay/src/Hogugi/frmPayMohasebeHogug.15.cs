@@ -12,7 +12,7 @@ using cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Pay;
 using GeneralFRM.AminControl;
 using BLL.Pay;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using cynevo.Setup;
 
 namespace Acc.Pay.Hogugi

@@ -14,7 +14,7 @@ using CL.ViewClasses.Pay;
 using CL.ViewClasses.Pay.eNum;
 using DALC.Pay;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using cynevo.Class.Session;
 namespace Acc.Pay.Hogugi
 {

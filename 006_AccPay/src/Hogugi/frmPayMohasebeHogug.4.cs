@@ -8,10 +8,11 @@ using GeneralFRM.FennotroControl;
 using cynevo.controls;
 using cynevo.controls.cynevoControl.ObjectSet;
 using cynevo.controls.cynevoParentControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Hogugi
 {
-    public partial class frmPayMohasebeHogug : FormFennotro
+    public partial class frmPayMohasebeHogug : FormAmin
     {
         #region محاسبات ماههای گذشته
         /// <summary>

@@ -29,10 +29,11 @@ using CL.@public.Const.Pay;
 using DALC.Freamwork;
 using GeneralFRM.Functions;
 using ActionFennotroCore.Log.Text.DBAccess.DataSetConverter;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Hogugi
 {
-    public partial class frmPayMohasebeHogug : FormFennotro
+    public partial class frmPayMohasebeHogug : FormAmin
     {
         /// <summary>
         /// Sums one pay slip's amounts whose tax setting assigns them to category 7. The 25 in the

@@ -1,10 +1,11 @@
 using System.Windows.Forms;
 using CL.EntityClasses.Pay;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Hogugi
 {
-    partial class frmPayMohasebeHogug : FormFennotro
+    partial class frmPayMohasebeHogug : FormAmin
     {
         /// <summary>
         /// Returns the sum of every payslip amount whose tax-list type in pyZarMaliat is exactly 4.

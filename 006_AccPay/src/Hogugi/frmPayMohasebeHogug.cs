@@ -47,12 +47,13 @@ using DALC.Q.SQL;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
 using GeneralFRM.FennotroControl.PayControl;
+using GeneralFRM.AminControl;
 
 
 
 namespace Acc.Pay.Hogugi
 {
-    public partial class frmPayMohasebeHogug : FormFennotro
+    public partial class frmPayMohasebeHogug : FormAmin
     {
         #region Properties
         #region CurrentPayMohasebeHogugFormType
@@ -106,10 +107,10 @@ namespace Acc.Pay.Hogugi
         private System.ComponentModel.IContainer components = null;
         private ButtonFennotro btnCancel;
         private ButtonFennotro btnOk;
-        private LabelFennotro lblInform;
+        private LabelAmin lblInform;
         private ProgressBar prbSanad;
-        private GroupBoxFennotro grpMain;
-        private TabControlFennotro tbcFilter;
+        private GroupBoxAmin grpMain;
+        private TabControlAmin tbcFilter;
         private TabPage tpgCode;
         private PayLabelAndComboBox cmbFilter3Ta;
         private PayLabelAndComboBox cmbFilter2Ta;
@@ -125,26 +126,26 @@ namespace Acc.Pay.Hogugi
         private PayDateAsar txtAzDate;
         private ButtonFennotro btnInsertKarkardDataGoruhi;
         private TabPage tpgGoruhiKarkard;
-        private GroupBoxFennotro groupBox1;
-        private RadioButtonFennotro rbOnlyNewKarkard;
+        private GroupBoxAmin groupBox1;
+        private RadioButtonAmin rbOnlyNewKarkard;
         private CheckBoxFennotro ckUpdateOldDataKarkardGoruhi;
-        private RadioButtonFennotro rbAllPersonelKarkard;
+        private RadioButtonAmin rbAllPersonelKarkard;
         private TabPage tpgEnteghalAzMahghabl;
         private CheckBoxFennotro ckEnteghalAzMahGhablParametr1;
         private CheckBoxFennotro ckEnteghalAzMahGhablKosurMoredi;
         private CheckBoxFennotro ckEnteghalAzMahGhablMazaiaMoredi;
         private CheckBoxFennotro ckEnteghalAzMahGhablKarkard;
-        private LabelFennotro labelFennotro1;
+        private LabelAmin labelFennotro1;
         private PaySalMahActive paySalMahActiveEntghalAzMahGhabl;
         private TabPage tpgBazkharidGoruhi;
-        private LabelFennotro lblBonInMah;
+        private LabelAmin lblBonInMah;
         private TextBoxFennotro txtBazkharidBonKharid;
         private TextBoxFennotro txtBazkharidEidiKharid;
-        private LabelFennotro lblEidiInMah;
+        private LabelAmin lblEidiInMah;
         private TextBoxFennotro txtBazkharidMorkhasiKharid;
-        private LabelFennotro lblMorkhasiInMah;
+        private LabelAmin lblMorkhasiInMah;
         private TextBoxFennotro txtBazkharidSanavatKharid;
-        private LabelFennotro lblSanavatInMah;
+        private LabelAmin lblSanavatInMah;
         private CheckBoxFennotro ckBazkharidMandehSanavat;
         private CheckBoxFennotro ckBazkharidMandehMorkhasi;
         private CheckBoxFennotro ckBazkharidMandehEidi;
@@ -153,14 +154,14 @@ namespace Acc.Pay.Hogugi
         private ButtonFennotro btnAfzayeshHogugGoruhi;
         private CheckBoxFennotro ckAfzaieshHogugUpdateParchamha;
         private TabPage tpgImportFileKarkard;
-        private ComboBoxFennotro cmbTypeImportFileKarkard;
-        private LabelFennotro labelFennotro2;
+        private ComboBoxAmin cmbTypeImportFileKarkard;
+        private LabelAmin labelFennotro2;
         internal ButtonFennotro btnFileName;
         private TextBoxFennotro txtFileName;
-        private LabelFennotro lblFileName;
+        private LabelAmin lblFileName;
         private OpenFileDialog openFileDialog;
         private ButtonFennotro btnReadFileKarkard;
-        private LabelFennotro lblTedadTextFile;
+        private LabelAmin lblTedadTextFile;
         private TextBoxFennotro txtTedadTextFile;
         private CheckBoxFennotro ckUpdateOldDataImportKarkard;
         private Acc.Pay.Control.PayCodePersoneliShart payCodePersoneliShart1;
@@ -169,38 +170,38 @@ namespace Acc.Pay.Hogugi
         private Acc.Pay.Control.PayCodeListShart payCodeListShartDaftarBime;
         private Acc.Pay.Control.PayCodeListShart payCodeListShartGhararDad;
         private CodeShart codeShartMarkaz3M2;
-        private LabelFennotro lblTa;
-        private LabelFennotro label1;
-        private LabelFennotro lblName;
-        private LabelFennotro lblCode;
+        private LabelAmin lblTa;
+        private LabelAmin label1;
+        private LabelAmin lblName;
+        private LabelAmin lblCode;
         private CodeShart codeShartMarkaz2M2;
-        private LabelFennotro lblTaMarkaz2;
-        private LabelFennotro lblMarkaz2;
-        private LabelFennotro lblNameMarkaz2;
-        private LabelFennotro lblCodeMarkaz2;
+        private LabelAmin lblTaMarkaz2;
+        private LabelAmin lblMarkaz2;
+        private LabelAmin lblNameMarkaz2;
+        private LabelAmin lblCodeMarkaz2;
         private CodeShart codeShartMarkaz1M2;
-        private LabelFennotro lblTaMarkaz1;
-        private LabelFennotro lblMarkaz1;
-        private LabelFennotro lblNameMarkaz1;
-        private LabelFennotro lblCodeMarkaz1;
+        private LabelAmin lblTaMarkaz1;
+        private LabelAmin lblMarkaz1;
+        private LabelAmin lblNameMarkaz1;
+        private LabelAmin lblCodeMarkaz1;
         private CodeShart codeShartHesabM2;
-        private LabelFennotro lblTaHesab;
-        private LabelFennotro lblHesab;
-        private LabelFennotro lblNameHesab;
-        private LabelFennotro lblCodeHesab;
+        private LabelAmin lblTaHesab;
+        private LabelAmin lblHesab;
+        private LabelAmin lblNameHesab;
+        private LabelAmin lblCodeHesab;
         private CheckBoxFennotro ckAfzaieshHogugUpdateSaghfKasrBedehi;
         private TabPage tpgExportToXmlFile;
         internal ButtonFennotro btnExportToXmlFileMasir;
         private TextBoxFennotro txtExportToXmlFileMasir;
-        private LabelFennotro lblExportToXmlFileMasir;
+        private LabelAmin lblExportToXmlFileMasir;
         private CheckBoxFennotro ckExportToXmlFileKarkard;
         private TabPage tpgGoruhiTalmenexMahane;
         private ButtonFennotro btnInsertMazyaMahaneDataGoruhi;
-        private GroupBoxFennotro groupBoxFennotro1;
+        private GroupBoxAmin groupBoxFennotro1;
         private CheckBoxFennotro ckUpdateOldDataTalmenexMahaneGoruhi;
-        private RadioButtonFennotro rbAllPersonelTalmenexMahane;
-        private RadioButtonFennotro rbOnlyNewTalmenexMahane;
-        private ComboBoxFennotro cmbMohasebeHogougStateKarkardPersonel;
+        private RadioButtonAmin rbAllPersonelTalmenexMahane;
+        private RadioButtonAmin rbOnlyNewTalmenexMahane;
+        private ComboBoxAmin cmbMohasebeHogougStateKarkardPersonel;
         private GridViewFennotro dgvImportKarkard;
         private ButtonFennotro btnDelete;
         private CheckBoxFennotro ckExportToXmlFileTalmenex;
@@ -208,23 +209,23 @@ namespace Acc.Pay.Hogugi
         private TabPage tpgBazkharidGrouhiDelete;
         private ButtonFennotro btnActiveDeletAllDataBazkarid;
         private CheckBoxFennotro ckBazkharidGrouhiDelete;
-        private GroupBoxFennotro grpBazkharidTypeEzafe;
-        private LabelFennotro labelFennotro4;
+        private GroupBoxAmin grpBazkharidTypeEzafe;
+        private LabelAmin labelFennotro4;
         private TextBoxFennotro textBoxFennotro2;
         private TextBoxFennotro textBoxFennotro3;
-        private LabelFennotro labelFennotro5;
-        private LabelFennotro labelFennotro3;
+        private LabelAmin labelFennotro5;
+        private LabelAmin labelFennotro3;
         private TextBoxFennotro textBoxFennotro1;
-        private LabelFennotro lbl;
+        private LabelAmin lbl;
         private TextBoxFennotro txtBazkharidEidiEzafe;
-        private GroupBoxFennotro grpBazkharidTypeBazkharid;
-        private ComboBoxFennotro cmbBazkharidType;
+        private GroupBoxAmin grpBazkharidTypeBazkharid;
+        private ComboBoxAmin cmbBazkharidType;
         private TabPage tpgGoruhiKosoratMahane;
         private ButtonFennotro btnInsertKosorMorediMahaneDataGoruhi;
-        private GroupBoxFennotro groupBoxFennotro2;
+        private GroupBoxAmin groupBoxFennotro2;
         private CheckBoxFennotro ckUpdateOldDataKosoratMahaneGoruhi;
-        private RadioButtonFennotro rbAllPersonelKosoratMahane;
-        private RadioButtonFennotro rbOnlyNewKosoratMahane;
+        private RadioButtonAmin rbAllPersonelKosoratMahane;
+        private RadioButtonAmin rbOnlyNewKosoratMahane;
         #endregion
         /// <summary>
         /// The form type is fixed at construction and picks which tab pages stay. Every case

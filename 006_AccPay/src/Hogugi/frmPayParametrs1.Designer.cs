@@ -20,7 +20,7 @@ namespace Acc.Pay.Hogugi
             this.paySalMahActive1 = new GeneralFRM.FennotroControl.PayControl.PaySalMahActive();
             this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.grpMablag = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpMablag = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtMablagParametr1HogugRadif1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtMablagParametr1HogugRadif2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtMablagParametr1HogugRadif3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
@@ -726,7 +726,7 @@ namespace Acc.Pay.Hogugi
         private GeneralFRM.FennotroControl.PayControl.PaySalMahActive paySalMahActive1;
         private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpMablag;
+        private GeneralFRM.AminControl.GroupBoxAmin grpMablag;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagParametr1HogugRadif1;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagParametr1HogugRadif2;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagParametr1HogugRadif3;

@@ -8,10 +8,11 @@ using CL.EntityClasses.Pay;
 using BLL.LIB;
 using GeneralFRM.GeneralACT;
 using GeneralFRM.Forms;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Hogugi
 {
-    public partial class frmPayParametrs1 : FormFennotro
+    public partial class frmPayParametrs1 : FormAmin
     {
         public frmPayParametrs1()
         {

@@ -18,56 +18,56 @@ namespace Acc.Pay.Paye
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPayDafaterBime));
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtCodeDaftarBime = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.btnCodeDaftarBime = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtNameDaftarBime = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtNameShobe = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtRadifPeyman = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtTel2 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtTel1 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtAdress = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtShomareSabt = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtShomareKargah = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtNoeFaaliat = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtNameKarfarma = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.paySalMahActive1 = new GeneralFRM.AminControl.PayControl.PaySalMahActive();
-            this.txtDateAsar = new GeneralFRM.AminControl.PayControl.PayDateAsar();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsert = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtCodeDaftarBime = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.btnCodeDaftarBime = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtNameDaftarBime = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtNameShobe = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtRadifPeyman = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtTel2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtTel1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtAdress = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtShomareSabt = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtShomareKargah = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtNoeFaaliat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtNameKarfarma = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.paySalMahActive1 = new GeneralFRM.FennotroControl.PayControl.PaySalMahActive();
+            this.txtDateAsar = new GeneralFRM.FennotroControl.PayControl.PayDateAsar();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tabControl1 = new GeneralFRM.AminControl.TabControlAmin(this.components);
             this.tpgData = new System.Windows.Forms.TabPage();
             this.lblKarfarmaInfo = new System.Windows.Forms.Label();
-            this.ckBakhshname_140_3 = new GeneralFRM.AminControl.PayControl.PayLabelAndCheckBox();
+            this.ckBakhshname_140_3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
             this.tpgMali = new System.Windows.Forms.TabPage();
             this.tbcHesab = new GeneralFRM.AminControl.TabControlAmin(this.components);
             this.tpgHesab1 = new System.Windows.Forms.TabPage();
-            this.txtNameMarkaz3_1 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNameMarkaz2_1 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNameMarkaz1_1 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNameHesab1 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnCodeMarkaz3_1 = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCodeMarkaz2_1 = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCodeMarkaz1_1 = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCodeHesab1 = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtCodeMarkaz3_1 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtCodeMarkaz2_1 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtCodeMarkaz1_1 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtCodeHesab1 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtNameMarkaz3_1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNameMarkaz2_1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNameMarkaz1_1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNameHesab1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnCodeMarkaz3_1 = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCodeMarkaz2_1 = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCodeMarkaz1_1 = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCodeHesab1 = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtCodeMarkaz3_1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtCodeMarkaz2_1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtCodeMarkaz1_1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtCodeHesab1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.tpgHesab2 = new System.Windows.Forms.TabPage();
-            this.txtNameMarkaz3_2 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNameMarkaz2_2 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNameMarkaz1_2 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNameHesab2 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnCodeMarkaz3_2 = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCodeMarkaz2_2 = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCodeMarkaz1_2 = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCodeHesab2 = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtCodeMarkaz3_2 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtCodeMarkaz2_2 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtCodeMarkaz1_2 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtCodeHesab2 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtNameMarkaz3_2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNameMarkaz2_2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNameMarkaz1_2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNameHesab2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnCodeMarkaz3_2 = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCodeMarkaz2_2 = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCodeMarkaz1_2 = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCodeHesab2 = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtCodeMarkaz3_2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtCodeMarkaz2_2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtCodeMarkaz1_2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtCodeHesab2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtPersonCodeOfKarfarma = new Acc.Pay.Control.PayPersonelHeader();
             this.groupBox1.SuspendLayout();
             this.tabControl1.SuspendLayout();
@@ -116,9 +116,9 @@ namespace Acc.Pay.Paye
             this.txtCodeDaftarBime.TextString = "";
             this.txtCodeDaftarBime.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCodeDaftarBime.ValueCheck = ((byte)(0));
-            this.txtCodeDaftarBime.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeDaftarBime_OnTextValueChange);
-            this.txtCodeDaftarBime.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeDaftarBime_OnTextValueKeyDown);
-            this.txtCodeDaftarBime.OnTextValueKeyPress += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeDaftarBime_OnTextValueKeyPress);
+            this.txtCodeDaftarBime.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeDaftarBime_OnTextValueChange);
+            this.txtCodeDaftarBime.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeDaftarBime_OnTextValueKeyDown);
+            this.txtCodeDaftarBime.OnTextValueKeyPress += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeDaftarBime_OnTextValueKeyPress);
             // 
             // btnCodeDaftarBime
             // 
@@ -416,7 +416,7 @@ namespace Acc.Pay.Paye
             this.paySalMahActive1.Size = new System.Drawing.Size(140, 25);
             this.paySalMahActive1.TabIndex = 3;
             this.paySalMahActive1.TabStop = false;
-            this.paySalMahActive1.OnChangeSalOrMah += new GeneralFRM.AminControl.PayControl.PaySalMahActive._OnChangeSalOrMah(this.paySalMahActive1_OnChangeSalOrMah);
+            this.paySalMahActive1.OnChangeSalOrMah += new GeneralFRM.FennotroControl.PayControl.PaySalMahActive._OnChangeSalOrMah(this.paySalMahActive1_OnChangeSalOrMah);
             // 
             // txtDateAsar
             // 
@@ -438,7 +438,7 @@ namespace Acc.Pay.Paye
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Esc;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(35, 469);
@@ -456,7 +456,7 @@ namespace Acc.Pay.Paye
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(295, 438);
@@ -474,7 +474,7 @@ namespace Acc.Pay.Paye
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(295, 469);
@@ -492,7 +492,7 @@ namespace Acc.Pay.Paye
             this.btnInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
             this.btnInsert.Location = new System.Drawing.Point(35, 438);
@@ -755,9 +755,9 @@ namespace Acc.Pay.Paye
             this.txtCodeMarkaz3_1.TextString = "";
             this.txtCodeMarkaz3_1.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCodeMarkaz3_1.ValueCheck = ((byte)(0));
-            this.txtCodeMarkaz3_1.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeMarkaz3_1_OnTextValueChange);
-            this.txtCodeMarkaz3_1.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeMarkaz3_1_OnTextValueKeyDown);
-            this.txtCodeMarkaz3_1.OnTextValueKeyPress += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeMarkaz3_1_OnTextValueKeyPress);
+            this.txtCodeMarkaz3_1.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeMarkaz3_1_OnTextValueChange);
+            this.txtCodeMarkaz3_1.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeMarkaz3_1_OnTextValueKeyDown);
+            this.txtCodeMarkaz3_1.OnTextValueKeyPress += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeMarkaz3_1_OnTextValueKeyPress);
             // 
             // txtCodeMarkaz2_1
             // 
@@ -785,9 +785,9 @@ namespace Acc.Pay.Paye
             this.txtCodeMarkaz2_1.TextString = "";
             this.txtCodeMarkaz2_1.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCodeMarkaz2_1.ValueCheck = ((byte)(0));
-            this.txtCodeMarkaz2_1.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeMarkaz2_1_OnTextValueChange);
-            this.txtCodeMarkaz2_1.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeMarkaz2_1_OnTextValueKeyDown);
-            this.txtCodeMarkaz2_1.OnTextValueKeyPress += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeMarkaz2_1_OnTextValueKeyPress);
+            this.txtCodeMarkaz2_1.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeMarkaz2_1_OnTextValueChange);
+            this.txtCodeMarkaz2_1.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeMarkaz2_1_OnTextValueKeyDown);
+            this.txtCodeMarkaz2_1.OnTextValueKeyPress += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeMarkaz2_1_OnTextValueKeyPress);
             // 
             // txtCodeMarkaz1_1
             // 
@@ -815,9 +815,9 @@ namespace Acc.Pay.Paye
             this.txtCodeMarkaz1_1.TextString = "";
             this.txtCodeMarkaz1_1.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCodeMarkaz1_1.ValueCheck = ((byte)(0));
-            this.txtCodeMarkaz1_1.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeMarkaz1_1_OnTextValueChange);
-            this.txtCodeMarkaz1_1.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeMarkaz1_1_OnTextValueKeyDown);
-            this.txtCodeMarkaz1_1.OnTextValueKeyPress += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeMarkaz1_1_OnTextValueKeyPress);
+            this.txtCodeMarkaz1_1.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeMarkaz1_1_OnTextValueChange);
+            this.txtCodeMarkaz1_1.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeMarkaz1_1_OnTextValueKeyDown);
+            this.txtCodeMarkaz1_1.OnTextValueKeyPress += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeMarkaz1_1_OnTextValueKeyPress);
             // 
             // txtCodeHesab1
             // 
@@ -845,9 +845,9 @@ namespace Acc.Pay.Paye
             this.txtCodeHesab1.TextString = "";
             this.txtCodeHesab1.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCodeHesab1.ValueCheck = ((byte)(0));
-            this.txtCodeHesab1.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeHesab1_OnTextValueChange);
-            this.txtCodeHesab1.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeHesab1_OnTextValueKeyDown);
-            this.txtCodeHesab1.OnTextValueKeyPress += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeHesab1_OnTextValueKeyPress);
+            this.txtCodeHesab1.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeHesab1_OnTextValueChange);
+            this.txtCodeHesab1.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeHesab1_OnTextValueKeyDown);
+            this.txtCodeHesab1.OnTextValueKeyPress += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeHesab1_OnTextValueKeyPress);
             // 
             // tpgHesab2
             // 
@@ -1013,9 +1013,9 @@ namespace Acc.Pay.Paye
             this.txtCodeMarkaz3_2.TextString = "";
             this.txtCodeMarkaz3_2.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCodeMarkaz3_2.ValueCheck = ((byte)(0));
-            this.txtCodeMarkaz3_2.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeMarkaz3_2_OnTextValueChange);
-            this.txtCodeMarkaz3_2.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeMarkaz3_2_OnTextValueKeyDown);
-            this.txtCodeMarkaz3_2.OnTextValueKeyPress += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeMarkaz3_2_OnTextValueKeyPress);
+            this.txtCodeMarkaz3_2.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeMarkaz3_2_OnTextValueChange);
+            this.txtCodeMarkaz3_2.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeMarkaz3_2_OnTextValueKeyDown);
+            this.txtCodeMarkaz3_2.OnTextValueKeyPress += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeMarkaz3_2_OnTextValueKeyPress);
             // 
             // txtCodeMarkaz2_2
             // 
@@ -1043,9 +1043,9 @@ namespace Acc.Pay.Paye
             this.txtCodeMarkaz2_2.TextString = "";
             this.txtCodeMarkaz2_2.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCodeMarkaz2_2.ValueCheck = ((byte)(0));
-            this.txtCodeMarkaz2_2.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeMarkaz2_2_OnTextValueChange);
-            this.txtCodeMarkaz2_2.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeMarkaz2_2_OnTextValueKeyDown);
-            this.txtCodeMarkaz2_2.OnTextValueKeyPress += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeMarkaz2_2_OnTextValueKeyPress);
+            this.txtCodeMarkaz2_2.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeMarkaz2_2_OnTextValueChange);
+            this.txtCodeMarkaz2_2.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeMarkaz2_2_OnTextValueKeyDown);
+            this.txtCodeMarkaz2_2.OnTextValueKeyPress += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeMarkaz2_2_OnTextValueKeyPress);
             // 
             // txtCodeMarkaz1_2
             // 
@@ -1073,9 +1073,9 @@ namespace Acc.Pay.Paye
             this.txtCodeMarkaz1_2.TextString = "";
             this.txtCodeMarkaz1_2.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCodeMarkaz1_2.ValueCheck = ((byte)(0));
-            this.txtCodeMarkaz1_2.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeMarkaz1_2_OnTextValueChange);
-            this.txtCodeMarkaz1_2.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeMarkaz1_2_OnTextValueKeyDown);
-            this.txtCodeMarkaz1_2.OnTextValueKeyPress += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeMarkaz1_2_OnTextValueKeyPress);
+            this.txtCodeMarkaz1_2.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeMarkaz1_2_OnTextValueChange);
+            this.txtCodeMarkaz1_2.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeMarkaz1_2_OnTextValueKeyDown);
+            this.txtCodeMarkaz1_2.OnTextValueKeyPress += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeMarkaz1_2_OnTextValueKeyPress);
             // 
             // txtCodeHesab2
             // 
@@ -1103,9 +1103,9 @@ namespace Acc.Pay.Paye
             this.txtCodeHesab2.TextString = "";
             this.txtCodeHesab2.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCodeHesab2.ValueCheck = ((byte)(0));
-            this.txtCodeHesab2.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeHesab2_OnTextValueChange);
-            this.txtCodeHesab2.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeHesab2_OnTextValueKeyDown);
-            this.txtCodeHesab2.OnTextValueKeyPress += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeHesab2_OnTextValueKeyPress);
+            this.txtCodeHesab2.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeHesab2_OnTextValueChange);
+            this.txtCodeHesab2.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeHesab2_OnTextValueKeyDown);
+            this.txtCodeHesab2.OnTextValueKeyPress += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeHesab2_OnTextValueKeyPress);
             // 
             // txtPersonCodeOfKarfarma
             // 
@@ -1175,55 +1175,55 @@ namespace Acc.Pay.Paye
         }
 
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
-        private GeneralFRM.AminControl.ButtonAmin btnCodeDaftarBime;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.PayControl.PayDateAsar txtDateAsar;
-        private GeneralFRM.AminControl.PayControl.PaySalMahActive paySalMahActive1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNameDaftarBime;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtShomareKargah;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNoeFaaliat;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNameKarfarma;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtAdress;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtShomareSabt;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtTel2;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtTel1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeDaftarBime;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnInsert;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtRadifPeyman;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNameShobe;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodeDaftarBime;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.PayControl.PayDateAsar txtDateAsar;
+        private GeneralFRM.FennotroControl.PayControl.PaySalMahActive paySalMahActive1;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNameDaftarBime;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtShomareKargah;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNoeFaaliat;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNameKarfarma;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtAdress;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtShomareSabt;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTel2;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTel1;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeDaftarBime;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtRadifPeyman;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNameShobe;
         private GeneralFRM.AminControl.TabControlAmin tabControl1;
         private System.Windows.Forms.TabPage tpgData;
         private System.Windows.Forms.TabPage tpgMali;
         private GeneralFRM.AminControl.TabControlAmin tbcHesab;
         private System.Windows.Forms.TabPage tpgHesab1;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameMarkaz3_1;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameMarkaz2_1;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameMarkaz1_1;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameHesab1;
-        private GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz3_1;
-        private GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz2_1;
-        private GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz1_1;
-        private GeneralFRM.AminControl.ButtonAmin btnCodeHesab1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeMarkaz3_1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeMarkaz2_1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeMarkaz1_1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeHesab1;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameMarkaz3_1;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameMarkaz2_1;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameMarkaz1_1;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameHesab1;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz3_1;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz2_1;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz1_1;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodeHesab1;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeMarkaz3_1;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeMarkaz2_1;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeMarkaz1_1;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeHesab1;
         private System.Windows.Forms.TabPage tpgHesab2;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameMarkaz3_2;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameMarkaz2_2;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameMarkaz1_2;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameHesab2;
-        private GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz3_2;
-        private GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz2_2;
-        private GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz1_2;
-        private GeneralFRM.AminControl.ButtonAmin btnCodeHesab2;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeMarkaz3_2;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeMarkaz2_2;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeMarkaz1_2;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeHesab2;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndCheckBox ckBakhshname_140_3;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameMarkaz3_2;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameMarkaz2_2;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameMarkaz1_2;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameHesab2;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz3_2;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz2_2;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz1_2;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodeHesab2;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeMarkaz3_2;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeMarkaz2_2;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeMarkaz1_2;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeHesab2;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox ckBakhshname_140_3;
         private Acc.Pay.Control.PayPersonelHeader txtPersonCodeOfKarfarma;
         private System.Windows.Forms.Label lblKarfarmaInfo;
     }

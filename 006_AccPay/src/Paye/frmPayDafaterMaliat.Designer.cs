@@ -19,14 +19,14 @@ namespace Acc.Pay.Paye
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPayDafaterMaliat));
-            this.grpHead = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpHead = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtNameDaftarMaliat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtCodeDaftarMaliat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.btnCodeCartGaranti = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.paySalMahActive1 = new GeneralFRM.FennotroControl.PayControl.PaySalMahActive();
-            this.lblNoeMoadi = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbVaziatMoadi = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.cmbNoeMoadi = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.lblNoeMoadi = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbVaziatMoadi = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.cmbNoeMoadi = new GeneralFRM.AminControl.ComboBoxAmin();
             this.txtAdress = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtNameEdareKol = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtCodeVahedMaliat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
@@ -38,12 +38,12 @@ namespace Acc.Pay.Paye
             this.txtNameMoadi = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtCodeShobe = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtShomareParvande_TFN = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
-            this.groupBox3 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.groupBox3 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtNafar2Semat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtNafar2Family = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtNafar2Name = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtNafar2CodeMeli = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
-            this.groupBox2 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.groupBox2 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtNafar1Semat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtNafar1Family = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtNafar1Name = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
@@ -53,10 +53,10 @@ namespace Acc.Pay.Paye
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.buttonFennotro1 = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.tabControl1 = new GeneralFRM.FennotroControl.TabControlFennotro();
+            this.tabControl1 = new GeneralFRM.AminControl.TabControlAmin();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.tabPage2 = new System.Windows.Forms.TabPage();
-            this.tbcHesab = new GeneralFRM.FennotroControl.TabControlFennotro();
+            this.tbcHesab = new GeneralFRM.AminControl.TabControlAmin();
             this.tpgHesab1 = new System.Windows.Forms.TabPage();
             this.txtNameMarkaz3_1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtNameMarkaz2_1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
@@ -1525,9 +1525,9 @@ namespace Acc.Pay.Paye
 
         #endregion
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpHead;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBox3;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBox2;
+        private GeneralFRM.AminControl.GroupBoxAmin grpHead;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBox3;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBox2;
         private GeneralFRM.FennotroControl.PayControl.PayDateAsar txtDateAsar;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
@@ -1556,13 +1556,13 @@ namespace Acc.Pay.Paye
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar1Family;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar1Name;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar1CodeMeli;
-        private GeneralFRM.FennotroControl.LabelFennotro lblNoeMoadi;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbVaziatMoadi;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbNoeMoadi;
-        private GeneralFRM.FennotroControl.TabControlFennotro tabControl1;
+        private GeneralFRM.AminControl.LabelAmin lblNoeMoadi;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbVaziatMoadi;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbNoeMoadi;
+        private GeneralFRM.AminControl.TabControlAmin tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.TabPage tabPage2;
-        private GeneralFRM.FennotroControl.TabControlFennotro tbcHesab;
+        private GeneralFRM.AminControl.TabControlAmin tbcHesab;
         private System.Windows.Forms.TabPage tpgHesab1;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtNameMarkaz3_1;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtNameMarkaz2_1;

@@ -13,11 +13,12 @@ using GeneralFRM.FennotroControl.ControlList;
 using BLL.LIB.History;
 using Array = System.Array;
 using cynevo.code.CynevoCode.DeleteCode;
+using GeneralFRM.AminControl;
 
 
 namespace Acc.Pay.Paye
 {
-    public partial class frmPayDafaterMaliat : FormFennotro
+    public partial class frmPayDafaterMaliat : FormAmin
     {
         public frmPayDafaterMaliat()
         {

@@ -1,6 +1,6 @@
 namespace Acc.Pay.Paye
 {
-    public partial class frmPayZaraiebHogugi : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmPayZaraiebHogugi : GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// Required designer variable.
@@ -36,18 +36,18 @@ namespace Acc.Pay.Paye
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtCodeGharadadType = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtNameGharadadType = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-            this.tbcZarayeb = new GeneralFRM.FennotroControl.TabControlFennotro(this.components);
+            this.tbcZarayeb = new GeneralFRM.AminControl.TabControlAmin(this.components);
             this.tpgMohasebe = new System.Windows.Forms.TabPage();
-            this.cmbRoundHogugRuzaneRadifHokmType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblRoundHogugRuzaneRadifHokmType = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.groupBoxFennotro1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.cmbRoundHogugRuzaneRadifHokmType = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblRoundHogugRuzaneRadifHokmType = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.groupBoxFennotro1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.cmbRuzaneDarMahKasrKari = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
             this.cmbRuzaneDarMahEzafeKari = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
             this.txtSaatDarMahEzafeKari = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-            this.labelFennotro15 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.labelFennotro15 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.ckRoundEzafeKariSaati = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
             this.txtSaatDarMahKasrKari = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-            this.tbcHesab = new GeneralFRM.FennotroControl.TabControlFennotro(this.components);
+            this.tbcHesab = new GeneralFRM.AminControl.TabControlAmin(this.components);
             this.tpgHesab1 = new System.Windows.Forms.TabPage();
             this.txtNameMarkaz3_1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtNameMarkaz2_1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
@@ -157,13 +157,13 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif11Sanavat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
             this.ckPayeHokmRadif11Morkhasi = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
             this.ckPayeHokmRadif11Eidi = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
-            this.labelFennotro8 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.labelFennotro9 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.labelFennotro10 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.labelFennotro11 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.labelFennotro12 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.labelFennotro13 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.labelFennotro14 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.labelFennotro8 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.labelFennotro9 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.labelFennotro10 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.labelFennotro11 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.labelFennotro12 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.labelFennotro13 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.labelFennotro14 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.ckPayeHokmRadif20SaatiEzafe = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
             this.ckPayeHokmRadif19SaatiEzafe = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
             this.ckPayeHokmRadif18SaatiEzafe = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
@@ -234,13 +234,13 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif1Sanavat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
             this.ckPayeHokmRadif1Morkhasi = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
             this.ckPayeHokmRadif1Eidi = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
-            this.labelFennotro1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.labelFennotro2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.labelFennotro3 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.labelFennotro4 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.labelFennotro5 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.labelFennotro6 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.labelFennotro7 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.labelFennotro2 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.labelFennotro3 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.labelFennotro4 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.labelFennotro5 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.labelFennotro6 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.labelFennotro7 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.ckPayeHokmRadif10SaatiEzafe = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
             this.ckPayeHokmRadif9SaatiEzafe = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
             this.ckPayeHokmRadif8SaatiEzafe = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
@@ -332,7 +332,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneBazPardakhtMaliatFish = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
             this.cmbKosorMahaneBazPardakhtBimeFish = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
             this.btnCodeGharadadType = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.lblInfo = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblInfo = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtDateAsar = new GeneralFRM.FennotroControl.PayControl.PayDateAsar();
             this.tbcZarayeb.SuspendLayout();
             this.tpgMohasebe.SuspendLayout();

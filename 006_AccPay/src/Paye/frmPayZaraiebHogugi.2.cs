@@ -8,7 +8,7 @@ using DALC.Pay;
 
 namespace Acc.Pay.Paye
 {
-    public partial class frmPayZaraiebHogugi : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmPayZaraiebHogugi : GeneralFRM.AminControl.FormAmin
     {
         private System.ComponentModel.IContainer components = null;
 

@@ -4,7 +4,7 @@ namespace Acc.Pay.Paye
 {
     using cynevo.controls.PayControl;
     using GeneralFRM.AminControl;
-    using GeneralFRM.AminControl.PayControl;
+    using GeneralFRM.FennotroControl.PayControl;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -1,6 +1,6 @@
 using GeneralFRM.AminControl;
 using cynevo.controls;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 
 namespace Acc.Pay.Paye
 {

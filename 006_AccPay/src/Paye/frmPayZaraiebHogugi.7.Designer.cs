@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 namespace Acc.Pay.Paye
 {
-    public partial class frmPayZaraiebHogugi : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmPayZaraiebHogugi : GeneralFRM.AminControl.FormAmin
     {
         #region Windows Form Designer generated code
 

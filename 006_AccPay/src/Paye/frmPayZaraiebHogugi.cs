@@ -1,13 +1,14 @@
 using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
 using GeneralFRM.FennotroControl.PayControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Paye
 {
-	public partial class frmPayZaraiebHogugi : FormFennotro
+	public partial class frmPayZaraiebHogugi : FormAmin
 	{
 		/// <summary>
-		/// The form derives from FormFennotro, so shared form behaviour comes from that base class
+		/// The form derives from FormAmin, so shared form behaviour comes from that base class
 		/// and not from this part of the class.
 		/// </summary>
 		private PaySalMahActive paySalMahActive1;
@@ -26,7 +27,7 @@ namespace Acc.Pay.Paye
 
 		private PayLabelAndTextBox txtNameGharadadType;
 
-		private TabControlFennotro tbcZarayeb;
+		private TabControlAmin tbcZarayeb;
 
 		private TabPage tpgMohasebe;
 
@@ -38,7 +39,7 @@ namespace Acc.Pay.Paye
 
 		private ButtonFennotro btnCodeGharadadType;
 
-		private LabelFennotro lblInfo;
+		private LabelAmin lblInfo;
 
 		private PayLabelAndTextBox txtSaatDarMahEzafeKari;
 
@@ -66,19 +67,19 @@ namespace Acc.Pay.Paye
 
 		private PayLabelAndCheckBox ckPayeHokmRadif2SaatiEzafe;
 
-		private LabelFennotro labelFennotro1;
+		private LabelAmin labelFennotro1;
 
-		private LabelFennotro labelFennotro2;
+		private LabelAmin labelFennotro2;
 
-		private LabelFennotro labelFennotro3;
+		private LabelAmin labelFennotro3;
 
-		private LabelFennotro labelFennotro4;
+		private LabelAmin labelFennotro4;
 
-		private LabelFennotro labelFennotro5;
+		private LabelAmin labelFennotro5;
 
-		private LabelFennotro labelFennotro6;
+		private LabelAmin labelFennotro6;
 
-		private LabelFennotro labelFennotro7;
+		private LabelAmin labelFennotro7;
 
 		/// <summary>
 		/// The rows run from 10 down to 1 in this block and from 20 down to 11 in the next. C# does
@@ -334,19 +335,19 @@ namespace Acc.Pay.Paye
 
 		private PayLabelAndCheckBox ckPayeHokmRadif11Eidi;
 
-		private LabelFennotro labelFennotro8;
+		private LabelAmin labelFennotro8;
 
-		private LabelFennotro labelFennotro9;
+		private LabelAmin labelFennotro9;
 
-		private LabelFennotro labelFennotro10;
+		private LabelAmin labelFennotro10;
 
-		private LabelFennotro labelFennotro11;
+		private LabelAmin labelFennotro11;
 
-		private LabelFennotro labelFennotro12;
+		private LabelAmin labelFennotro12;
 
-		private LabelFennotro labelFennotro13;
+		private LabelAmin labelFennotro13;
 
-		private LabelFennotro labelFennotro14;
+		private LabelAmin labelFennotro14;
 
 		/// <summary>
 		/// These are the SaatiEzafe checkboxes for rows 11 to 20. Rows 1 to 10 have theirs near the
@@ -488,7 +489,7 @@ namespace Acc.Pay.Paye
 
 		private PayDateAsar txtDateAsar;
 
-		private TabControlFennotro tbcHesab;
+		private TabControlAmin tbcHesab;
 
 		/// <summary>
 		/// The tabs tpgHesab1 and tpgHesab2 hold matching sets of fields. Each has an account code
@@ -558,9 +559,9 @@ namespace Acc.Pay.Paye
 		/// </summary>
 		private PayLabelAndTextBox txtSaatDarMahKasrKari;
 
-		private LabelFennotro labelFennotro15;
+		private LabelAmin labelFennotro15;
 
-		private GroupBoxFennotro groupBoxFennotro1;
+		private GroupBoxAmin groupBoxFennotro1;
 
 		/// <summary>
 		/// These are plain CheckBoxFennotro controls, not PayLabelAndCheckBox. There is one for
@@ -610,9 +611,9 @@ namespace Acc.Pay.Paye
 		/// This combo box and its label are declared as two separate controls, while most inputs on
 		/// this screen use the combined PayLabelAnd types.
 		/// </summary>
-		private ComboBoxFennotro cmbRoundHogugRuzaneRadifHokmType;
+		private ComboBoxAmin cmbRoundHogugRuzaneRadifHokmType;
 
-		private LabelFennotro lblRoundHogugRuzaneRadifHokmType;
+		private LabelAmin lblRoundHogugRuzaneRadifHokmType;
 
 		private PayLabelAndComboBox cmbRuzaneDarMahKasrKari;
 

@@ -5,7 +5,7 @@ using cynevo.controls.ComboBoxList;
 
 namespace Acc.Pay.Paye
 {
-    public partial class frmPayZaraiebMaliat : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmPayZaraiebMaliat : GeneralFRM.AminControl.FormAmin
     {
 
         /// <summary>

@@ -3,7 +3,7 @@ using System.Drawing;
 
 namespace Acc.Pay.Paye
 {
-    public partial class frmPayZaraiebMaliat : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmPayZaraiebMaliat : GeneralFRM.AminControl.FormAmin
     {
         #region وسیله دستی کامپوننت تعیین شده ایجاد شده توسط ماشین طراحی فرم
 

@@ -4,7 +4,7 @@ namespace Acc.Pay.Paye
     {
         private void InitializeComponentPart2()
         {
-            this.txtMade131MablagMoafiatEidi.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtMade131MablagMoafiatEidi_OnTextValueChange);
+            this.txtMade131MablagMoafiatEidi.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtMade131MablagMoafiatEidi_OnTextValueChange);
             this.txtMade131Mablag5.ButtonShowHide = null;
             this.txtMade131Mablag5.Control1ShowHide = null;
             this.txtMade131Mablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
@@ -490,7 +490,7 @@ namespace Acc.Pay.Paye
             this.cmbMade131NahveMohasebeMaliat.TabIndex = 0;
             this.cmbMade131NahveMohasebeMaliat.TextBoxShowHide = null;
             this.cmbMade131NahveMohasebeMaliat.ValueCheck = ((byte)(0));
-            this.cmbMade131NahveMohasebeMaliat.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbMade131NahveMohasebeMaliat_OnComboBoxValue_SelectedIndexChanged);
+            this.cmbMade131NahveMohasebeMaliat.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbMade131NahveMohasebeMaliat_OnComboBoxValue_SelectedIndexChanged);
             // 
             // txtMade131MoafiatAzadegan
             // 

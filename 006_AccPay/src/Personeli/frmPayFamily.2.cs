@@ -12,13 +12,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using TechNicalFennotro;
 using TechNicalFennotro.BasicOperation;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Personeli
 {
-    public partial class frmPayFamily : FormFennotro
+    public partial class frmPayFamily : FormAmin
     {
         /// <summary>
-        /// Container passed to the LabelFennotro constructors in InitializeComponent, so those
+        /// Container passed to the LabelAmin constructors in InitializeComponent, so those
         /// labels are tied to this form's component lifetime.
         /// </summary>
         private IContainer components;
@@ -31,8 +32,8 @@ namespace Acc.Pay.Personeli
         private ButtonFennotro btnDelete;
         private ButtonFennotro btnOk;
         private PayDateAsar txtDateAsar;
-        private GroupBoxFennotro grpMain;
-        private TabControlFennotro tbcFamily;
+        private GroupBoxAmin grpMain;
+        private TabControlAmin tbcFamily;
         private TabPage tpgHamsar;
         private TabPage tpgKHanevade;
         /// <summary>
@@ -52,13 +53,13 @@ namespace Acc.Pay.Personeli
         /// the Name control shows its own "row N" label (SizeLabel 80); the other columns use
         /// SizeLabel 0.
         /// </summary>
-        private LabelFennotro labelFennotro1;
-        private LabelFennotro labelFennotro2;
-        private LabelFennotro labelFennotro3;
-        private LabelFennotro labelFennotro7;
-        private LabelFennotro labelFennotro6;
-        private LabelFennotro labelFennotro5;
-        private LabelFennotro labelFennotro4;
+        private LabelAmin labelFennotro1;
+        private LabelAmin labelFennotro2;
+        private LabelAmin labelFennotro3;
+        private LabelAmin labelFennotro7;
+        private LabelAmin labelFennotro6;
+        private LabelAmin labelFennotro5;
+        private LabelAmin labelFennotro4;
         /// <summary>
         /// Its OnCodePersonelyChange event drives payPersonelHeader1_OnCodePersonelyChange.
         /// ReturnDateAsar starts at 1800-01-01.
@@ -138,8 +139,8 @@ namespace Acc.Pay.Personeli
             this.btnDelete = new ButtonFennotro();
             this.btnOk = new ButtonFennotro();
             this.txtDateAsar = new PayDateAsar();
-            this.grpMain = new GroupBoxFennotro();
-            this.tbcFamily = new TabControlFennotro();
+            this.grpMain = new GroupBoxAmin();
+            this.tbcFamily = new TabControlAmin();
             this.tpgHamsar = new TabPage();
             this.txtTedadFarzandanDokhtars = new PayLabelAndTextBox();
             this.txtTedadFarzandanPesar = new PayLabelAndTextBox();
@@ -200,18 +201,18 @@ namespace Acc.Pay.Personeli
             this.txtNafar2DateTavalod = new PayLabelAndDateBox();
             this.txtNafar2Family = new PayLabelAndTextBox();
             this.txtNafar2Name = new PayLabelAndTextBox();
-            this.labelFennotro7 = new LabelFennotro(this.components);
-            this.labelFennotro6 = new LabelFennotro(this.components);
+            this.labelFennotro7 = new LabelAmin(this.components);
+            this.labelFennotro6 = new LabelAmin(this.components);
             this.txtNafar1CodeMeli = new PayLabelAndTextBox();
             this.cmbFK_tbl_pyGadavelNafar1Nesbat = new PayLabelAndComboBox();
-            this.labelFennotro5 = new LabelFennotro(this.components);
+            this.labelFennotro5 = new LabelAmin(this.components);
             this.txtNafar1NamePedar = new PayLabelAndTextBox();
-            this.labelFennotro4 = new LabelFennotro(this.components);
+            this.labelFennotro4 = new LabelAmin(this.components);
             this.txtNafar1MahalSodor = new PayLabelAndTextBox();
-            this.labelFennotro3 = new LabelFennotro(this.components);
+            this.labelFennotro3 = new LabelAmin(this.components);
             this.txtNafar1DateTavalod = new PayLabelAndDateBox();
-            this.labelFennotro2 = new LabelFennotro(this.components);
-            this.labelFennotro1 = new LabelFennotro(this.components);
+            this.labelFennotro2 = new LabelAmin(this.components);
+            this.labelFennotro1 = new LabelAmin(this.components);
             this.txtNafar1Family = new PayLabelAndTextBox();
             this.txtNafar1Name = new PayLabelAndTextBox();
             this.payPersonelHeader1 = new Acc.Pay.Control.PayPersonelHeader();

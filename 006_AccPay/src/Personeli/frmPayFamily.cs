@@ -15,7 +15,7 @@ using GeneralFRM.Forms;
 
 namespace Acc.Pay.Personeli
 {
-    public partial class frmPayFamily : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmPayFamily : GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// The form edits one family record per employee and period. The header supplies the
@@ -33,8 +33,8 @@ namespace Acc.Pay.Personeli
         /// loaded for.
         /// </summary>
         private GeneralFRM.FennotroControl.PayControl.PayDateAsar txtDateAsar;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpMain;
-        private GeneralFRM.FennotroControl.TabControlFennotro tbcFamily;
+        private GeneralFRM.AminControl.GroupBoxAmin grpMain;
+        private GeneralFRM.AminControl.TabControlAmin tbcFamily;
         private System.Windows.Forms.TabPage tpgHamsar;
         private System.Windows.Forms.TabPage tpgKHanevade;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelVaziatTahol;
@@ -60,20 +60,20 @@ namespace Acc.Pay.Personeli
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateEzdevag;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtFamilyMadarHamsar;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNameMadarHamsar;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro6;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro6;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar1CodeMeli;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelNafar1Nesbat;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro5;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro5;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar1NamePedar;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro4;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro4;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar1MahalSodor;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro3;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro3;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtNafar1DateTavalod;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro2;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro1;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro2;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro1;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar1Family;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar1Name;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro7;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro7;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar6CodeMeli;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelNafar6Nesbat;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar6NamePedar;

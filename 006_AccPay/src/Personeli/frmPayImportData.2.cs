@@ -12,10 +12,11 @@ using GeneralFRM.FennotroControl;
 using System.Xml;
 using System.Collections.Generic;
 using WindowsFormsApplication4;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Personeli
 {
-    public partial class frmPayImportData : FormFennotro
+    public partial class frmPayImportData : FormAmin
     {
         #region ------ Event frmPayDefGeneral ------
 

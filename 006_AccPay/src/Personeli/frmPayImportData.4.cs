@@ -10,7 +10,7 @@ using cynevo.Setup.Utility.cynevoUtility;
 
 namespace Acc.Pay.Personeli
 {
-    public partial class frmPayImportData : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmPayImportData : GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// Reads one benefit record per node, merges it with stored values, and saves only records

@@ -19,20 +19,20 @@ namespace Acc.Pay.Personeli
     {
          #region "Global Variable"
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpMain;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
         private GeneralFRM.AminControl.LabelAmin labelAmin2;
         private GeneralFRM.AminControl.LabelAmin lblInform;
         private System.Windows.Forms.ProgressBar progressBarInform;
-        internal GeneralFRM.AminControl.ButtonAmin btnFileName;
-        private GeneralFRM.AminControl.TextBoxAmin txtFileName;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnFileName;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtFileName;
         private GeneralFRM.AminControl.LabelAmin lblFileName;
         private System.Windows.Forms.OpenFileDialog openFileDialog;
-        private GeneralFRM.AminControl.CheckBoxAmin ckConvertIranSystemToUniCode;
-        private GeneralFRM.AminControl.TextBoxAmin txtDateFormatTextFile;
-        private GeneralFRM.AminControl.CheckBoxAmin ckConvertMiladi2ShamsiTextFile;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckConvertIranSystemToUniCode;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDateFormatTextFile;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckConvertMiladi2ShamsiTextFile;
         private System.ComponentModel.IContainer components = null;
 
         #endregion

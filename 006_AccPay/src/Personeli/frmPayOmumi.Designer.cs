@@ -19,8 +19,8 @@ namespace Acc.Pay.Personeli
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPayOmumi));
-            this.grpMain = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.tbcOmumi = new GeneralFRM.FennotroControl.TabControlFennotro(this.components);
+            this.grpMain = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.tbcOmumi = new GeneralFRM.AminControl.TabControlAmin(this.components);
             this.tpgData = new System.Windows.Forms.TabPage();
             this.txtCodeFaragir = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.cmbFK_tbl_pyGadavelMeliat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
@@ -1282,7 +1282,7 @@ namespace Acc.Pay.Personeli
 
         #endregion
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpMain;
+        private GeneralFRM.AminControl.GroupBoxAmin grpMain;
         private GeneralFRM.FennotroControl.PayControl.PaySalMahActive paySalMahActive1;
         private Acc.Pay.Control.PayPersonelHeader payPersonelHeader1;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
@@ -1314,7 +1314,7 @@ namespace Acc.Pay.Personeli
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtShahrestan;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtOstan;
         private GeneralFRM.FennotroControl.PayControl.PayDateAsar txtDateAsar;
-        private GeneralFRM.FennotroControl.TabControlFennotro tbcOmumi;
+        private GeneralFRM.AminControl.TabControlAmin tbcOmumi;
         private System.Windows.Forms.TabPage tpgData;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMosalsalShenasname;
         private System.Windows.Forms.TabPage tpgAddress;

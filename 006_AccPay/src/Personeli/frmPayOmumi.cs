@@ -18,10 +18,11 @@ using cynevo.CacheApp.Core.Connection;
 using GeneralFRM.FennotroControl.PayControl;
 using System.Data.SqlTypes;
 using cynevo.code.CynevoCode;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Personeli
 {
-    public partial class frmPayOmumi : FormFennotro
+    public partial class frmPayOmumi : FormAmin
     {
         public frmPayOmumi()
         {

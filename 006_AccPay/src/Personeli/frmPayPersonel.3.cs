@@ -18,7 +18,7 @@ using cynevo.controls.PayControl.Personel;
 namespace Acc.Pay.Personeli
 {
    
-    public partial class frmPayPersonel : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmPayPersonel : GeneralFRM.AminControl.FormAmin
     {
 
         #region Form Events

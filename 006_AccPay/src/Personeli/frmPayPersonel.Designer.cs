@@ -6,28 +6,29 @@ namespace Acc.Pay.Personeli
     using System.Drawing;
     using System.Resources;
     using System.Windows.Forms;
+    using GeneralFRM.AminControl;
 
-    public partial class frmPayPersonel : FormFennotro
+    public partial class frmPayPersonel : FormAmin
     {
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPayPersonel));
-            this.grpMain = new GroupBoxFennotro();
+            this.grpMain = new GroupBoxAmin();
             this.btnDetailPersonely = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnListShomareHesab3 = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnListShomareHesab2 = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnListShomareHesab1 = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtShomareCart = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.ckInActive = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
-            this.lblInfo = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblInfo = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtDateEnd = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.txtDateStart = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.cmbFilter3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
             this.cmbFilter2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
             this.cmbFilter1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
             this.pictureBox = new System.Windows.Forms.PictureBox();
-            this.tbcHesab = new GeneralFRM.FennotroControl.TabControlFennotro(this.components);
+            this.tbcHesab = new GeneralFRM.AminControl.TabControlAmin(this.components);
             this.tpgHesab1 = new System.Windows.Forms.TabPage();
             this.ckIsSodorSanad = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
             this.txtNameMarkaz3_1 = new GeneralFRM.FennotroControl.TextBoxFennotro();

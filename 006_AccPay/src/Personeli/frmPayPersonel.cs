@@ -14,36 +14,37 @@ using BLL.TableControlComponent;
 using GeneralFRM.AminControl;
 using System.IO;
 using cynevo.code;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using cynevo.Setup.Entities;
 using cynevo.controls;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Pay.Personeli
 {
     public partial class frmPayPersonel : FormAmin
     {
         GroupBoxAmin grpMain;
-        private GeneralFRM.AminControl.PayControl.PaySalMahActive paySalMahActive;
-        private GeneralFRM.AminControl.PayControl.PayDateAsar txtDateAsar;
+        private GeneralFRM.FennotroControl.PayControl.PaySalMahActive paySalMahActive;
+        private GeneralFRM.FennotroControl.PayControl.PayDateAsar txtDateAsar;
         private PayLabelAndTextBox txtName;
         private PayLabelAndTextBox txtCodePersonel;
         private PayLabelAndTextBox txtFamily;
-        private ButtonAmin btnNewCode;
-        private ButtonAmin btnCancel;
-        private ButtonAmin btnDelete;
-        private ButtonAmin btnOk;
+        private ButtonFennotro btnNewCode;
+        private ButtonFennotro btnCancel;
+        private ButtonFennotro btnDelete;
+        private ButtonFennotro btnOk;
         private PayLabelAndTextBox txtCodeDaftarBime;
-        private ButtonAmin btnCodeDaftarBime;
+        private ButtonFennotro btnCodeDaftarBime;
         private PayLabelAndTextBox txtCodeDaftarMaliat;
-        private ButtonAmin btnCodeDaftarMaliat;
+        private ButtonFennotro btnCodeDaftarMaliat;
         private PayLabelAndTextBox txtCodeGharadadType;
-        private ButtonAmin btnCodeGharadadType;
-        private ButtonAmin btnCodePersonel;
-        private TextBoxAmin txtNameGharadadType;
-        private TextBoxAmin txtNameDaftarMaliat;
-        private TextBoxAmin txtNameDaftarBime;
+        private ButtonFennotro btnCodeGharadadType;
+        private ButtonFennotro btnCodePersonel;
+        private TextBoxFennotro txtNameGharadadType;
+        private TextBoxFennotro txtNameDaftarMaliat;
+        private TextBoxFennotro txtNameDaftarBime;
         private PayLabelAndTextBox txtShomareHesab2;
         private PayLabelAndTextBox txtShomareHesab1;
         private PayLabelAndTextBox txtShomareHesab3;
@@ -56,46 +57,46 @@ namespace Acc.Pay.Personeli
         private PayLabelAndTextBox txtCodeMarkaz2_1;
         private PayLabelAndTextBox txtCodeMarkaz1_1;
         private PayLabelAndTextBox txtCodeHesab1;
-        private ButtonAmin btnCodeMarkaz3_1;
-        private ButtonAmin btnCodeMarkaz2_1;
-        private ButtonAmin btnCodeMarkaz1_1;
-        private ButtonAmin btnCodeHesab1;
-        private TextBoxAmin txtNameMarkaz3_1;
-        private TextBoxAmin txtNameMarkaz2_1;
-        private TextBoxAmin txtNameMarkaz1_1;
-        private TextBoxAmin txtNameHesab1;
-        private TextBoxAmin txtNameMarkaz3_2;
-        private TextBoxAmin txtNameMarkaz2_2;
-        private TextBoxAmin txtNameMarkaz1_2;
-        private TextBoxAmin txtNameHesab2;
-        private ButtonAmin btnCodeMarkaz3_2;
-        private ButtonAmin btnCodeMarkaz2_2;
-        private ButtonAmin btnCodeMarkaz1_2;
-        private ButtonAmin btnCodeHesab2;
+        private ButtonFennotro btnCodeMarkaz3_1;
+        private ButtonFennotro btnCodeMarkaz2_1;
+        private ButtonFennotro btnCodeMarkaz1_1;
+        private ButtonFennotro btnCodeHesab1;
+        private TextBoxFennotro txtNameMarkaz3_1;
+        private TextBoxFennotro txtNameMarkaz2_1;
+        private TextBoxFennotro txtNameMarkaz1_1;
+        private TextBoxFennotro txtNameHesab1;
+        private TextBoxFennotro txtNameMarkaz3_2;
+        private TextBoxFennotro txtNameMarkaz2_2;
+        private TextBoxFennotro txtNameMarkaz1_2;
+        private TextBoxFennotro txtNameHesab2;
+        private ButtonFennotro btnCodeMarkaz3_2;
+        private ButtonFennotro btnCodeMarkaz2_2;
+        private ButtonFennotro btnCodeMarkaz1_2;
+        private ButtonFennotro btnCodeHesab2;
         private PayLabelAndTextBox txtCodeMarkaz3_2;
         private PayLabelAndTextBox txtCodeMarkaz2_2;
         private PayLabelAndTextBox txtCodeMarkaz1_2;
         private PayLabelAndTextBox txtCodeHesab2;
-        private TextBoxAmin txtNameMarkaz3_3;
-        private TextBoxAmin txtNameMarkaz2_3;
-        private TextBoxAmin txtNameMarkaz1_3;
-        private TextBoxAmin txtNameHesab3;
-        private ButtonAmin btnCodeMarkaz3_3;
-        private ButtonAmin btnCodeMarkaz2_3;
-        private ButtonAmin btnCodeMarkaz1_3;
-        private ButtonAmin btnCodeHesab3;
+        private TextBoxFennotro txtNameMarkaz3_3;
+        private TextBoxFennotro txtNameMarkaz2_3;
+        private TextBoxFennotro txtNameMarkaz1_3;
+        private TextBoxFennotro txtNameHesab3;
+        private ButtonFennotro btnCodeMarkaz3_3;
+        private ButtonFennotro btnCodeMarkaz2_3;
+        private ButtonFennotro btnCodeMarkaz1_3;
+        private ButtonFennotro btnCodeHesab3;
         private PayLabelAndTextBox txtCodeMarkaz3_3;
         private PayLabelAndTextBox txtCodeMarkaz2_3;
         private PayLabelAndTextBox txtCodeMarkaz1_3;
         private PayLabelAndTextBox txtCodeHesab3;
-        private TextBoxAmin txtNameMarkaz3_4;
-        private TextBoxAmin txtNameMarkaz2_4;
-        private TextBoxAmin txtNameMarkaz1_4;
-        private TextBoxAmin txtNameHesab4;
-        private ButtonAmin btnCodeMarkaz3_4;
-        private ButtonAmin btnCodeMarkaz2_4;
-        private ButtonAmin btnCodeMarkaz1_4;
-        private ButtonAmin btnCodeHesab4;
+        private TextBoxFennotro txtNameMarkaz3_4;
+        private TextBoxFennotro txtNameMarkaz2_4;
+        private TextBoxFennotro txtNameMarkaz1_4;
+        private TextBoxFennotro txtNameHesab4;
+        private ButtonFennotro btnCodeMarkaz3_4;
+        private ButtonFennotro btnCodeMarkaz2_4;
+        private ButtonFennotro btnCodeMarkaz1_4;
+        private ButtonFennotro btnCodeHesab4;
         private PayLabelAndTextBox txtCodeMarkaz3_4;
         private PayLabelAndTextBox txtCodeMarkaz2_4;
         private PayLabelAndTextBox txtCodeMarkaz1_4;
@@ -110,12 +111,12 @@ namespace Acc.Pay.Personeli
         private PayLabelAndCheckBox ckInActive;
         private PayLabelAndCheckBox ckIsSodorSanad;
         private PayLabelAndTextBox txtShomareCart;
-        private ButtonAmin btnListShomareHesab3;
-        private ButtonAmin btnListShomareHesab2;
-        private ButtonAmin btnListShomareHesab1;
-        public ButtonAmin btnDetailPersonely;
-        private ButtonAmin btnFire;
-        private ButtonAmin btnDeleteFire;
+        private ButtonFennotro btnListShomareHesab3;
+        private ButtonFennotro btnListShomareHesab2;
+        private ButtonFennotro btnListShomareHesab1;
+        public ButtonFennotro btnDetailPersonely;
+        private ButtonFennotro btnFire;
+        private ButtonFennotro btnDeleteFire;
         private IContainer components = null;
 
         public frmPayPersonel()
@@ -348,7 +349,7 @@ namespace Acc.Pay.Personeli
         /// CheckCodeHesab with a result of 0, which is the only result treated as valid. Any other
         /// value skips the check. The same pattern holds for the three cost-centre methods below.
         /// </summary>
-        private bool CheckCodeHesabMarahel(int iControl, GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCode, TabPage tpg)
+        private bool CheckCodeHesabMarahel(int iControl, GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCode, TabPage tpg)
         {
             if (iControl == 1)
             {
@@ -381,7 +382,7 @@ namespace Acc.Pay.Personeli
         /// Same rule as CheckCodeHesabMarahel, applied to the first cost-centre level through
         /// CheckCodeMarkaz1.
         /// </summary>
-        private bool CheckCodeMarkaz1Marahel(int iControl, GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCode, TabPage tpg)
+        private bool CheckCodeMarkaz1Marahel(int iControl, GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCode, TabPage tpg)
         {
             if (iControl == 1)
             {
@@ -410,7 +411,7 @@ namespace Acc.Pay.Personeli
         /// Same rule as CheckCodeHesabMarahel, applied to the second cost-centre level through
         /// CheckCodeMarkaz2.
         /// </summary>
-        private bool CheckCodeMarkaz2Marahel(int iControl, GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCode, TabPage tpg)
+        private bool CheckCodeMarkaz2Marahel(int iControl, GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCode, TabPage tpg)
         {
             if (iControl == 1)
             {
@@ -439,7 +440,7 @@ namespace Acc.Pay.Personeli
         /// Same rule as CheckCodeHesabMarahel, applied to the third cost-centre level through
         /// CheckCodeMarkaz3.
         /// </summary>
-        private bool CheckCodeMarkaz3Marahel(int iControl, GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCode, TabPage tpg)
+        private bool CheckCodeMarkaz3Marahel(int iControl, GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCode, TabPage tpg)
         {
             if (iControl == 1)
             {

@@ -30,36 +30,36 @@ namespace Acc.Pay.Personeli
 		{
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPayShogli));
-            this.paySalMahActive1 = new GeneralFRM.AminControl.PayControl.PaySalMahActive();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtDateAsar = new GeneralFRM.AminControl.PayControl.PayDateAsar();
+            this.paySalMahActive1 = new GeneralFRM.FennotroControl.PayControl.PaySalMahActive();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtDateAsar = new GeneralFRM.FennotroControl.PayControl.PayDateAsar();
             this.grpMain = new GeneralFRM.AminControl.GroupBoxAmin();
             this.grpData = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtVazeiatMahalKhedmat = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.cmbFK_tbl_pyGadavelCodeArz = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFK_tbl_pyGadavelCodeNoeGhararDad = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFK_tbl_pyGadavelCodeCountry = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFK_tbl_pyGadavelCodeNoeVasileNaghlie = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFK_tbl_pyGadavelCodeNoeMaskan = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFK_tbl_pyGadavelCodeVazeiatKarmand = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFK_tbl_pyGadavelCodeVazeiatMahalKhedmat = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFK_tbl_pyGadavelVaziat5 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFK_tbl_pyGadavelVaziat4 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFK_tbl_pyGadavelVaziat3 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFK_tbl_pyGadavelVaziat2 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFK_tbl_pyGadavelVaziat1 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.txtNameCodeShogli = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtDateEndGharardad = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
-            this.btnCodeShogli = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtDateStartGharardad = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
-            this.txtCodeShogli = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtSemat = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtMasoliat = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.cmbFK_tbl_pyGadavelNoeBime = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFK_tbl_pyGadavelNoeRaste = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFK_tbl_pyGadavelCodeNoeEstekhdam = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
+            this.txtVazeiatMahalKhedmat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.cmbFK_tbl_pyGadavelCodeArz = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFK_tbl_pyGadavelCodeNoeGhararDad = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFK_tbl_pyGadavelCodeCountry = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFK_tbl_pyGadavelCodeNoeVasileNaghlie = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFK_tbl_pyGadavelCodeNoeMaskan = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFK_tbl_pyGadavelCodeVazeiatKarmand = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFK_tbl_pyGadavelCodeVazeiatMahalKhedmat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFK_tbl_pyGadavelVaziat5 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFK_tbl_pyGadavelVaziat4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFK_tbl_pyGadavelVaziat3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFK_tbl_pyGadavelVaziat2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFK_tbl_pyGadavelVaziat1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.txtNameCodeShogli = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtDateEndGharardad = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
+            this.btnCodeShogli = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtDateStartGharardad = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
+            this.txtCodeShogli = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtSemat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtMasoliat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.cmbFK_tbl_pyGadavelNoeBime = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFK_tbl_pyGadavelNoeRaste = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFK_tbl_pyGadavelCodeNoeEstekhdam = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
             this.payPersonelHeader1 = new Acc.Pay.Control.PayPersonelHeader();
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.labelAmin2 = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -79,7 +79,7 @@ namespace Acc.Pay.Personeli
             this.paySalMahActive1.Size = new System.Drawing.Size(140, 25);
             this.paySalMahActive1.TabIndex = 2;
             this.paySalMahActive1.TabStop = false;
-            this.paySalMahActive1.OnChangeSalOrMah += new GeneralFRM.AminControl.PayControl.PaySalMahActive._OnChangeSalOrMah(this.paySalMahActive1_OnChangeSalOrMah);
+            this.paySalMahActive1.OnChangeSalOrMah += new GeneralFRM.FennotroControl.PayControl.PaySalMahActive._OnChangeSalOrMah(this.paySalMahActive1_OnChangeSalOrMah);
             // 
             // btnCancel
             // 
@@ -87,7 +87,7 @@ namespace Acc.Pay.Personeli
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.exit;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.exit;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -106,7 +106,7 @@ namespace Acc.Pay.Personeli
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.remove;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.remove;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -125,7 +125,7 @@ namespace Acc.Pay.Personeli
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -542,9 +542,9 @@ namespace Acc.Pay.Personeli
             this.txtCodeShogli.TextBoxShowHide = this.txtNameCodeShogli;
             this.txtCodeShogli.TextString = "";
             this.txtCodeShogli.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCodeShogli.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeShogli_OnTextValueChange);
-            this.txtCodeShogli.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeShogli_OnTextValueKeyDown);
-            this.txtCodeShogli.OnTextValueKeyPress += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeShogli_OnTextValueKeyPress);
+            this.txtCodeShogli.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeShogli_OnTextValueChange);
+            this.txtCodeShogli.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeShogli_OnTextValueKeyDown);
+            this.txtCodeShogli.OnTextValueKeyPress += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeShogli_OnTextValueKeyPress);
             // 
             // txtSemat
             // 
@@ -725,38 +725,38 @@ namespace Acc.Pay.Personeli
 
 		}
 		private Acc.Pay.Control.PayPersonelHeader payPersonelHeader1;
-		private GeneralFRM.AminControl.PayControl.PaySalMahActive paySalMahActive1;
-		private GeneralFRM.AminControl.ButtonAmin btnCancel;
-		private GeneralFRM.AminControl.ButtonAmin btnDelete;
-		private GeneralFRM.AminControl.ButtonAmin btnOk;
-		private GeneralFRM.AminControl.PayControl.PayDateAsar txtDateAsar;
+		private GeneralFRM.FennotroControl.PayControl.PaySalMahActive paySalMahActive1;
+		private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+		private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+		private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+		private GeneralFRM.FennotroControl.PayControl.PayDateAsar txtDateAsar;
 		private GeneralFRM.AminControl.GroupBoxAmin grpMain;
 		private GeneralFRM.AminControl.GroupBoxAmin grpData;
-		private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelCodeNoeEstekhdam;
-		private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelNoeRaste;
-		private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelNoeBime;
+		private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelCodeNoeEstekhdam;
+		private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelNoeRaste;
+		private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelNoeBime;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
         private GeneralFRM.AminControl.LabelAmin labelAmin2;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeShogli;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSemat;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMasoliat;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateEndGharardad;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateStartGharardad;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameCodeShogli;
-        private GeneralFRM.AminControl.ButtonAmin btnCodeShogli;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelVaziat5;
-		private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelVaziat4;
-		private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelVaziat3;
-		private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelVaziat2;
-		private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelVaziat1;
-		private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelCodeNoeVasileNaghlie;
-		private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelCodeNoeMaskan;
-		private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelCodeVazeiatKarmand;
-		private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelCodeVazeiatMahalKhedmat;
-		private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelCodeArz;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeShogli;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSemat;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMasoliat;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateEndGharardad;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateStartGharardad;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameCodeShogli;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodeShogli;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelVaziat5;
+		private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelVaziat4;
+		private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelVaziat3;
+		private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelVaziat2;
+		private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelVaziat1;
+		private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelCodeNoeVasileNaghlie;
+		private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelCodeNoeMaskan;
+		private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelCodeVazeiatKarmand;
+		private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelCodeVazeiatMahalKhedmat;
+		private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelCodeArz;
         private ToolTip toolTip1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelCodeNoeGhararDad;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelCodeCountry;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtVazeiatMahalKhedmat;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelCodeNoeGhararDad;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelCodeCountry;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtVazeiatMahalKhedmat;
     }
 }

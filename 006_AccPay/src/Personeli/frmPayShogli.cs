@@ -8,7 +8,7 @@ using CL;
 using GeneralFRM.GeneralACT;
 using GeneralFRM.Forms;
 using BLL.LIB;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using CL.EntityClasses;
 using cynevo.controls;
 

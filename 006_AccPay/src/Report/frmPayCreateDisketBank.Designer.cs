@@ -19,13 +19,13 @@ namespace Acc.Pay.Report
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPayCreateDisketBank));
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.grpMasir = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpMasir = new GeneralFRM.AminControl.GroupBoxAmin();
             this.btnFileListKarkard = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.lblFileListKarkard = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblFileListKarkard = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtFile = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
-            this.labelFennotro1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbSelectDisketType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbSelectDisketType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.grpMasir.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -163,8 +163,8 @@ namespace Acc.Pay.Report
             this.cmbSelectDisketType.SelectIndexDefaultSelect = -1;
             this.cmbSelectDisketType.Size = new System.Drawing.Size(586, 21);
             this.cmbSelectDisketType.TabIndex = 1;
-            this.cmbSelectDisketType.OnOnEditItemBySpaceKey += new GeneralFRM.FennotroControl.ComboBoxFennotro._OnEditItemBySpace(this.cmbSelectDisketType_OnOnEditItemBySpaceKey);
-            this.cmbSelectDisketType.OnCtrlF4KeyDown += new GeneralFRM.FennotroControl.ComboBoxFennotro._OnCtrlF4KeyDown(this.cmbSelectDisketType_OnCtrlF4KeyDown);
+            this.cmbSelectDisketType.OnOnEditItemBySpaceKey += new GeneralFRM.AminControl.ComboBoxAmin._OnEditItemBySpace(this.cmbSelectDisketType_OnOnEditItemBySpaceKey);
+            this.cmbSelectDisketType.OnCtrlF4KeyDown += new GeneralFRM.AminControl.ComboBoxAmin._OnCtrlF4KeyDown(this.cmbSelectDisketType_OnCtrlF4KeyDown);
             this.cmbSelectDisketType.SelectedIndexChanged += new System.EventHandler(this.cmbSelectDisketType_SelectedIndexChanged);
             // 
             // frmPayCreateDisketBank
@@ -205,10 +205,10 @@ namespace Acc.Pay.Report
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         internal GeneralFRM.FennotroControl.ButtonFennotro btnFileListKarkard;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtFile;
-        private GeneralFRM.FennotroControl.LabelFennotro lblFileListKarkard;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpMasir;
+        private GeneralFRM.AminControl.LabelAmin lblFileListKarkard;
+        private GeneralFRM.AminControl.GroupBoxAmin grpMasir;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro1;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbSelectDisketType;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro1;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbSelectDisketType;
     }
 }

@@ -18,10 +18,11 @@ using CL.EntityClasses.Pay;
 using BLL.Pay;
 using System.Runtime.InteropServices;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Report
 {
-    public partial class frmPayCreateDisketBank : FormFennotro
+    public partial class frmPayCreateDisketBank : FormAmin
     {
         private axReportFilterNew _axFil;
 

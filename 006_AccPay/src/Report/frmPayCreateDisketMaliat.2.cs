@@ -1,7 +1,7 @@
 using cynevo.controls;
 namespace Acc.Pay.Report
 {
-    public partial class frmPayCreateDisketMaliat : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmPayCreateDisketMaliat : GeneralFRM.AminControl.FormAmin
     {
         private void btnFileRizListMaliat_Click(object sender, System.EventArgs e)
         {

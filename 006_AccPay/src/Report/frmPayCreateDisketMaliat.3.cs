@@ -15,110 +15,110 @@ namespace Acc.Pay.Report
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Acc.Pay.Report.frmPayCreateDisketMaliat));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle39 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpMasir = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnFileListMaliat = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnFileListMaliat = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblFileListMaliat = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtFileListMaliat = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtFileListMaliat = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblFileRizListMaliat = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtFileRizListMaliat = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnFileRizListMaliat = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtHHField7 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtFileRizListMaliat = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnFileRizListMaliat = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtHHField7 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblHHField7 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtHHField3 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtHHField3 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblHHField3 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtHHField4 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtHHField4 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblHHField4 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtHHField1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtHHField1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblHHField1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tbcMaliat = new GeneralFRM.AminControl.TabControlAmin();
             this.tpgK = new System.Windows.Forms.TabPage();
             this.grpKEtelatCheq = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtKField21 = new Acc.ControlForm.DateView();
-            this.txtKField20 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtKField20 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblKField20 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtKField22 = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.txtKField24 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtKField24 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblKField22 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblKField24 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblKField23 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtKField23 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtKField23 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.grpKEtelatSabtHesabdari = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtKField16 = new Acc.ControlForm.DateView();
-            this.txtKField17 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtKField17 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblKField17 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtKField25 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtKField25 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblKField25 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtKField18 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtKField18 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblKField18 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtKField19 = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblKField19 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpKMablag = new GeneralFRM.AminControl.GroupBoxAmin();
             this.lblKMablagHeaderTaMah = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblKMablagHeaderMahGari = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtKField10 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtKField12 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtKField11 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtKField13 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtKField14 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtKField15 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtKField6 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtKField10 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtKField12 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtKField11 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtKField13 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtKField14 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtKField15 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtKField6 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblKField6 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtKField5 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtKField5 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblKField5 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtKField4 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtKField7 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtKField4 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtKField7 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblKField4 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblKField9 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblKField7 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtKField9 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtKField8 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtKField9 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtKField8 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblKField8 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpKParvande = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtKField1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtKField1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblKField1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblKField3 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtKField3 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtKField3 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblKField2 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtKField2 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtKField2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.tpgHH = new System.Windows.Forms.TabPage();
-            this.txtHHField21 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtHHField21 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblHHField21 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtHHField20 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtHHField20 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblHHField20 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtHHField19 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtHHField19 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblHHField19 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtHHField18 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtHHField18 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblHHField18 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtHHField17 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtHHField17 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblHHField17 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtHHField16 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtHHField16 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblHHField16 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtHHField15 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtHHField15 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblHHField15 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtHHField14 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtHHField14 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblHHField14 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtHHField13 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtHHField13 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblHHField13 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtHHField12 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtHHField12 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblHHField12 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtHHField11 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtHHField11 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblHHField11 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtHHField10 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtHHField10 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblHHField10 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtHHField9 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtHHField9 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblHHField9 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtHHField8 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtHHField8 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblHHField8 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblHHField6 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblHHField5 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtHHField6 = new GeneralFRM.AminControl.ComboBoxAmin();
             this.txtHHField5 = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.txtHHField2 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtHHField2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblHHField2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tpgHR = new System.Windows.Forms.TabPage();
-            this.dgvData = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvData = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnField1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnField2 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnField3 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -173,7 +173,7 @@ namespace Acc.Pay.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -192,7 +192,7 @@ namespace Acc.Pay.Report
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Tick;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Tick;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -2257,7 +2257,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField1
             // 
-            this.clmnField1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField1.Filtering = true;
@@ -2281,7 +2281,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField2
             // 
-            this.clmnField2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField2.Filtering = true;
@@ -2304,7 +2304,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField3
             // 
-            this.clmnField3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField3.Filtering = true;
@@ -2327,7 +2327,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField4
             // 
-            this.clmnField4.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField4.Filtering = true;
@@ -2350,7 +2350,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField5
             // 
-            this.clmnField5.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField5.Filtering = true;
@@ -2373,7 +2373,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField6
             // 
-            this.clmnField6.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField6.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField6.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField6.Filtering = true;
@@ -2396,7 +2396,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField7
             // 
-            this.clmnField7.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField7.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField7.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField7.Filtering = true;
@@ -2419,7 +2419,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField8
             // 
-            this.clmnField8.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField8.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField8.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField8.Filtering = true;
@@ -2442,7 +2442,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField9
             // 
-            this.clmnField9.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField9.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField9.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField9.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField9.Filtering = true;
@@ -2465,7 +2465,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField10
             // 
-            this.clmnField10.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField10.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField10.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField10.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField10.Filtering = true;
@@ -2488,7 +2488,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField11
             // 
-            this.clmnField11.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField11.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField11.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField11.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField11.Filtering = true;
@@ -2511,7 +2511,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField12
             // 
-            this.clmnField12.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField12.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField12.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField12.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField12.Filtering = true;
@@ -2534,7 +2534,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField13
             // 
-            this.clmnField13.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField13.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField13.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField13.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField13.Filtering = true;
@@ -2557,7 +2557,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField14
             // 
-            this.clmnField14.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField14.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField14.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField14.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField14.Filtering = true;
@@ -2580,7 +2580,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField15
             // 
-            this.clmnField15.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField15.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField15.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField15.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField15.Filtering = true;
@@ -2603,7 +2603,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField16
             // 
-            this.clmnField16.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField16.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField16.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField16.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField16.Filtering = true;
@@ -2626,7 +2626,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField17
             // 
-            this.clmnField17.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField17.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField17.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField17.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField17.Filtering = true;
@@ -2650,7 +2650,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField18
             // 
-            this.clmnField18.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField18.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField18.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField18.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField18.Filtering = true;
@@ -2674,7 +2674,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField19
             // 
-            this.clmnField19.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField19.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField19.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField19.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField19.Filtering = true;
@@ -2698,7 +2698,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField20
             // 
-            this.clmnField20.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField20.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField20.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField20.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField20.Filtering = true;
@@ -2722,7 +2722,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField21
             // 
-            this.clmnField21.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField21.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField21.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField21.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField21.Filtering = true;
@@ -2746,7 +2746,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField22
             // 
-            this.clmnField22.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField22.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField22.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField22.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField22.Filtering = true;
@@ -2770,7 +2770,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField23
             // 
-            this.clmnField23.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField23.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField23.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField23.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField23.Filtering = true;
@@ -2794,7 +2794,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField24
             // 
-            this.clmnField24.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField24.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField24.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField24.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField24.Filtering = true;
@@ -2818,7 +2818,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField25
             // 
-            this.clmnField25.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField25.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField25.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField25.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField25.Filtering = true;
@@ -2842,7 +2842,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField26
             // 
-            this.clmnField26.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField26.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField26.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField26.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField26.Filtering = true;
@@ -2866,7 +2866,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField27
             // 
-            this.clmnField27.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField27.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField27.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField27.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField27.Filtering = true;
@@ -2890,7 +2890,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField28
             // 
-            this.clmnField28.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField28.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField28.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField28.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField28.Filtering = true;
@@ -2914,7 +2914,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField29
             // 
-            this.clmnField29.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField29.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField29.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField29.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField29.Filtering = true;
@@ -2938,7 +2938,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField30
             // 
-            this.clmnField30.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField30.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField30.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField30.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField30.Filtering = true;
@@ -2962,7 +2962,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField31
             // 
-            this.clmnField31.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField31.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField31.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField31.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField31.Filtering = true;
@@ -2986,7 +2986,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField32
             // 
-            this.clmnField32.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField32.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField32.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField32.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField32.Filtering = true;
@@ -3010,7 +3010,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField33
             // 
-            this.clmnField33.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField33.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField33.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField33.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField33.Filtering = true;
@@ -3034,7 +3034,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField34
             // 
-            this.clmnField34.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnField34.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnField34.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField34.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField34.Filtering = true;

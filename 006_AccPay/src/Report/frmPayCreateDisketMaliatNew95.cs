@@ -15,15 +15,16 @@ namespace Acc.Pay.Report
     using System.Drawing;
     using System.IO;
     using System.Windows.Forms;
+    using GeneralFRM.FennotroControl;
 
     public partial class frmPayCreateDisketMaliatNew95 : FormAmin
     {
         private DateTime _DateAsar;
-        private ButtonAmin btnCancel;
-        internal ButtonAmin btnFileH;
-        internal ButtonAmin btnFileK;
-        internal ButtonAmin btnFileP;
-        private ButtonAmin btnOk;
+        private ButtonFennotro btnCancel;
+        internal ButtonFennotro btnFileH;
+        internal ButtonFennotro btnFileK;
+        internal ButtonFennotro btnFileP;
+        private ButtonFennotro btnOk;
         private PayDataSet _dtSet = new PayDataSet();
         private int _CodeDaftarMaliat = 0;
         private pyMaliatListPardakhty _KholaseInMah = new pyMaliatListPardakhty();
@@ -116,35 +117,35 @@ namespace Acc.Pay.Report
         private ToolTip toolTip1;
         private TabControlAmin tbcMaliat;
         private TabPage tpgH;
-        private GridViewAmin dgvH;
+        private GridViewFennotro dgvH;
         private TabPage tpgK;
         private TabPage tpgP;
-        private GridViewAmin dgvP;
+        private GridViewFennotro dgvP;
         private GroupBoxAmin groupBoxAmin1;
         private DateView txtKDateCheq;
         private DateView txtKDateDaftarRozname;
-        private TextBoxAmin txtFileH;
-        private TextBoxAmin txtFileK;
-        private TextBoxAmin txtFileP;
-        private TextBoxAmin txtKBedehiMaliatiMahGari;
-        private TextBoxAmin txtKBedehiMaliatiMahGozashte;
-        private TextBoxAmin txtKField1;
-        private TextBoxAmin txtKField17;
-        private TextBoxAmin txtKField18;
-        private TextBoxAmin txtKField4;
-        private TextBoxAmin txtKField5;
-        private TextBoxAmin txtKField6;
-        private TextBoxAmin txtKMah;
-        private TextBoxAmin txtKMablagPardakhti;
-        private TextBoxAmin txtKShomareHesab;
-        private TextBoxAmin txtKShomareSerialCheq;
-        private TextBoxAmin txtKSal;
+        private TextBoxFennotro txtFileH;
+        private TextBoxFennotro txtFileK;
+        private TextBoxFennotro txtFileP;
+        private TextBoxFennotro txtKBedehiMaliatiMahGari;
+        private TextBoxFennotro txtKBedehiMaliatiMahGozashte;
+        private TextBoxFennotro txtKField1;
+        private TextBoxFennotro txtKField17;
+        private TextBoxFennotro txtKField18;
+        private TextBoxFennotro txtKField4;
+        private TextBoxFennotro txtKField5;
+        private TextBoxFennotro txtKField6;
+        private TextBoxFennotro txtKMah;
+        private TextBoxFennotro txtKMablagPardakhti;
+        private TextBoxFennotro txtKShomareHesab;
+        private TextBoxFennotro txtKShomareSerialCheq;
+        private TextBoxFennotro txtKSal;
         private ComboBoxAmin cmbDisketType;
         private ComboBoxAmin cmbKCodeBank;
         private ComboBoxAmin cmbKNahvePardakht;
         private DateView txtKDatePardakhtKhazane;
-        private TextBoxAmin txtKMablagPardakhtyKhazane;
-        private TextBoxAmin txtKNameShobe;
+        private TextBoxFennotro txtKMablagPardakhtyKhazane;
+        private TextBoxFennotro txtKNameShobe;
 
         public frmPayCreateDisketMaliatNew95(int iCode, DateTime _dt)
         {
@@ -166,14 +167,14 @@ namespace Acc.Pay.Report
                 this.clmnH6_NerkhTaseir };
             foreach (GridViewTextBoxColumnAmin column in numericColumns)
             {
-                column.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
+                column.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
             }
 
             GridViewTextBoxColumnAmin[] dateColumns = new GridViewTextBoxColumnAmin[] {
                 this.clmnH7_DateStart, this.clmnH8_DateEnd, this.clmnP15_DateEstekhdam, this.clmnP20_DateEnd };
             foreach (GridViewTextBoxColumnAmin column in dateColumns)
             {
-                column.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
+                column.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
             }
 
             // Amount columns are shown with thousands separators and no decimals, for example

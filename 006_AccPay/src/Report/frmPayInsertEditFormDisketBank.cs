@@ -11,42 +11,42 @@ namespace Acc.Pay.Report
     /// Editor for one bank-transfer file profile, keyed by the integer in txtCodeDisket. Typing a
     /// code loads that profile, and F2, F3 and F8 save, create and delete.
     /// </summary>
-    public class frmPayInsertEditFormDisketBank : GeneralFRM.FennotroControl.FormFennotro
+    public class frmPayInsertEditFormDisketBank : GeneralFRM.AminControl.FormAmin
     {
         #region members
         #region Designer generated code
         private System.ComponentModel.IContainer components = null;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpcodeAnbar;
+        private GeneralFRM.AminControl.GroupBoxAmin grpcodeAnbar;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpBtn;
+        private GeneralFRM.AminControl.GroupBoxAmin grpBtn;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
-        private GeneralFRM.FennotroControl.LabelFennotro lblNameDisket;
+        private GeneralFRM.AminControl.LabelAmin lblNameDisket;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtNameDisket;
         private GeneralFRM.FennotroControl.ButtonFennotro btnList;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeDisket;
-        private GeneralFRM.FennotroControl.LabelFennotro lblCodeDisket;
+        private GeneralFRM.AminControl.LabelAmin lblCodeDisket;
         private GeneralFRM.FennotroControl.ButtonFennotro btnNew;
-        private GeneralFRM.FennotroControl.LabelFennotro lblShomareHesabDisket;
+        private GeneralFRM.AminControl.LabelAmin lblShomareHesabDisket;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtShomareHesabDisket;
-        private GeneralFRM.FennotroControl.LabelFennotro lblSharh2Disket;
+        private GeneralFRM.AminControl.LabelAmin lblSharh2Disket;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtSharh2Disket;
-        private GeneralFRM.FennotroControl.LabelFennotro lblSharh1Disket;
+        private GeneralFRM.AminControl.LabelAmin lblSharh1Disket;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtSharh1Disket;
-        private GeneralFRM.FennotroControl.LabelFennotro lblFieldMablagDisket;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbTypeDisket;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTypeDisket;
+        private GeneralFRM.AminControl.LabelAmin lblFieldMablagDisket;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbTypeDisket;
+        private GeneralFRM.AminControl.LabelAmin lblTypeDisket;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtMasirFile;
-        private GeneralFRM.FennotroControl.LabelFennotro lblMasirFile;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbTypeShomareHesab;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTypeShomareHesab;
+        private GeneralFRM.AminControl.LabelAmin lblMasirFile;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbTypeShomareHesab;
+        private GeneralFRM.AminControl.LabelAmin lblTypeShomareHesab;
         private ToolTip toolTip1;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbNameTable;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro1;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbNameTable;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro1;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckNotLoadFreeShomareHesab;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckNotLoadZeroMablag;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbDisketTypeData;
-        private GeneralFRM.FennotroControl.LabelFennotro lblDisketTypeData;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbDisketTypeData;
+        private GeneralFRM.AminControl.LabelAmin lblDisketTypeData;
         private ComboBox txtFieldMablagDisket;
         #endregion
         #endregion
@@ -427,34 +427,34 @@ namespace Acc.Pay.Report
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPayInsertEditFormDisketBank));
-            this.grpcodeAnbar = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpcodeAnbar = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtFieldMablagDisket = new System.Windows.Forms.ComboBox();
-            this.cmbDisketTypeData = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblDisketTypeData = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.cmbDisketTypeData = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblDisketTypeData = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.ckNotLoadFreeShomareHesab = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckNotLoadZeroMablag = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.cmbNameTable = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.labelFennotro1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbTypeShomareHesab = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblTypeShomareHesab = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.cmbNameTable = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbTypeShomareHesab = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblTypeShomareHesab = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtMasirFile = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblMasirFile = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblShomareHesabDisket = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblMasirFile = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblShomareHesabDisket = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtShomareHesabDisket = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblSharh2Disket = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblSharh2Disket = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtSharh2Disket = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblSharh1Disket = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblSharh1Disket = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtSharh1Disket = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblFieldMablagDisket = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbTypeDisket = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblTypeDisket = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblNameDisket = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblFieldMablagDisket = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbTypeDisket = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblTypeDisket = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblNameDisket = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtNameDisket = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.btnList = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtCodeDisket = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblCodeDisket = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblCodeDisket = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.grpBtn = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpBtn = new GeneralFRM.AminControl.GroupBoxAmin();
             this.btnNew = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();

@@ -15,7 +15,7 @@ using Acc.ControlForm;
 
 namespace Acc.Pay.Report
 {
-    public partial class frmPayReportHogug : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmPayReportHogug : GeneralFRM.AminControl.FormAmin
     {
         private PayDataSet _pyDt;
         private axReportFilterNew filter;

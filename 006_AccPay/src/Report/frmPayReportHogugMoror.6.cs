@@ -4,10 +4,11 @@ using DALC.Freamwork;
 using Fennotro;
 using GeneralFRM.FennotroForm;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Report
 {
-	public partial class frmPayReportHogugMoror : FormFennotro
+	public partial class frmPayReportHogugMoror : FormAmin
 	{
 		/// <summary>
 		/// Sets alignment, width, freezing, colours, headings, data fields, number formats, value

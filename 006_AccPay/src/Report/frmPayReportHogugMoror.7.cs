@@ -16,10 +16,11 @@ using Acc.EntityClasses;
 using cynevo.CacheApp;
 using CL.EntityClasses.Pay;
 using CL.TableClasses.Pay;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Report
 {
-    public partial class frmPayReportHogugMoror : FormFennotro
+    public partial class frmPayReportHogugMoror : FormAmin
     {
         private void btnCancel_Click(object sender, EventArgs e)
         {

@@ -21,7 +21,7 @@ namespace Acc.Pay.Report
             DataGridViewCellStyle cellStyle3 = new DataGridViewCellStyle();
             DataGridViewCellStyle cellStyle4 = new DataGridViewCellStyle();
             DataGridViewCellStyle cellStyle5 = new DataGridViewCellStyle();
-            this.GridViewList = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridViewList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodePersonel = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNamePersonel = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -199,9 +199,9 @@ namespace Acc.Pay.Report
             this.clmnDaramadMashmolBimeFish = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnBimeSahmeKarfarma = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnBimeSahmeBikari = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.reportShartHeader1 = new Acc.ControlForm.ReportShartHeader();
             ((System.ComponentModel.ISupportInitialize)(this.GridViewList)).BeginInit();

@@ -5,6 +5,7 @@ using cynevo.Setup.Utility;
 using GeneralFRM.AminControl;
 using System.Drawing;
 using cynevo.DataSet;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Pay.Report
 {
@@ -27,10 +28,10 @@ namespace Acc.Pay.Report
         /// </summary>
         private PayDataSet.tbl_pyKarKardMahaneRow _RowJamReport;
 
-        private GridViewAmin GridViewList;
-        private ButtonAmin btnCancel;
-        private ButtonAmin btnOk;
-        private ButtonAmin btnPrint;
+        private GridViewFennotro GridViewList;
+        private ButtonFennotro btnCancel;
+        private ButtonFennotro btnOk;
+        private ButtonFennotro btnPrint;
         private TableLayoutPanel tableLayoutPanel1;
         public Acc.ControlForm.ReportShartHeader reportShartHeader1;
         private GridViewTextBoxColumnAmin clmnRadif;
@@ -541,29 +542,29 @@ namespace Acc.Pay.Report
 
             // Replaces the QNormal value type set in InitializeComponent for the row-number column
             // and the day-based columns; hour-based columns keep QNormal.
-            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnAminColumnType.IntegerRadif;
-            this.clmnKarkardMahRuzane.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
+            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.IntegerRadif;
+            this.clmnKarkardMahRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
 
-            this.clmnMamoriatRuzane1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
-            this.clmnMamoriatRuzane2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
-            this.clmnMamoriatRuzane3.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
-            this.clmnMamoriatRuzane4.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
-            this.clmnMamoriatRuzane5.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
-            this.clmnNobatKariRuzane1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
-            this.clmnNobatKariRuzane2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
-            this.clmnNobatKariRuzane3.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
-            this.clmnGibatRuzane.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
-            this.clmnKasrKarRuzane.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
-            this.clmnMorkhasiEstehghaghiRuzane.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
-            this.clmnMorkhasiEstehlagiRuzane.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
-            this.clmnMorkhasiTashvighiRuzane.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
-            this.clmnMorkhasiBedonHogugRuzane.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
-            this.clmnMorkhasiSayerRuzane.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
-            this.clmnParametrRuzane1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
-            this.clmnParametrRuzane2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
-            this.clmnParametrRuzane3.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
-            this.clmnParametrRuzane4.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
-            this.clmnParametrRuzane5.ColumnValueType = GridViewTextBoxColumnAminColumnType.Srting4TypeNumber2Least;
+            this.clmnMamoriatRuzane1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnMamoriatRuzane2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnMamoriatRuzane3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnMamoriatRuzane4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnMamoriatRuzane5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnNobatKariRuzane1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnNobatKariRuzane2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnNobatKariRuzane3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnGibatRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnKasrKarRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnMorkhasiEstehghaghiRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnMorkhasiEstehlagiRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnMorkhasiTashvighiRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnMorkhasiBedonHogugRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnMorkhasiSayerRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnParametrRuzane1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnParametrRuzane2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnParametrRuzane3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnParametrRuzane4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnParametrRuzane5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
         }
 
 
@@ -678,7 +679,7 @@ namespace Acc.Pay.Report
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.GridViewList = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridViewList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodePersonel = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNamePersonel = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -727,9 +728,9 @@ namespace Acc.Pay.Report
             this.clmnParametrRuzane3 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnParametrRuzane4 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnParametrRuzane5 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.reportShartHeader1 = new Acc.ControlForm.ReportShartHeader();
             ((System.ComponentModel.ISupportInitialize)(this.GridViewList)).BeginInit();
@@ -845,7 +846,7 @@ namespace Acc.Pay.Report
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -867,7 +868,7 @@ namespace Acc.Pay.Report
             // 
             // clmnCodePersonel
             // 
-            this.clmnCodePersonel.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnCodePersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnCodePersonel.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodePersonel.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodePersonel.Filtering = true;
@@ -889,7 +890,7 @@ namespace Acc.Pay.Report
             // clmnNamePersonel
             // 
             this.clmnNamePersonel.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNamePersonel.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnNamePersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnNamePersonel.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNamePersonel.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNamePersonel.Filtering = true;
@@ -911,7 +912,7 @@ namespace Acc.Pay.Report
             // 
             // clmnNameGhararDad
             // 
-            this.clmnNameGhararDad.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnNameGhararDad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnNameGhararDad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameGhararDad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameGhararDad.Filtering = true;
@@ -933,7 +934,7 @@ namespace Acc.Pay.Report
             // 
             // clmnNumHesab1
             // 
-            this.clmnNumHesab1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnNumHesab1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnNumHesab1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumHesab1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumHesab1.Filtering = true;
@@ -954,7 +955,7 @@ namespace Acc.Pay.Report
             // 
             // clmnNumHesab2
             // 
-            this.clmnNumHesab2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnNumHesab2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnNumHesab2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumHesab2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumHesab2.Filtering = true;
@@ -975,7 +976,7 @@ namespace Acc.Pay.Report
             // 
             // clmnNumHesab3
             // 
-            this.clmnNumHesab3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnNumHesab3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnNumHesab3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumHesab3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumHesab3.Filtering = true;
@@ -996,7 +997,7 @@ namespace Acc.Pay.Report
             // 
             // clmnFilter1
             // 
-            this.clmnFilter1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnFilter1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnFilter1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter1.Filtering = true;
@@ -1018,7 +1019,7 @@ namespace Acc.Pay.Report
             // 
             // clmnFilter2
             // 
-            this.clmnFilter2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnFilter2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnFilter2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter2.Filtering = true;
@@ -1040,7 +1041,7 @@ namespace Acc.Pay.Report
             // 
             // clmnFilter3
             // 
-            this.clmnFilter3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnFilter3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnFilter3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter3.Filtering = true;
@@ -1062,7 +1063,7 @@ namespace Acc.Pay.Report
             // 
             // clmnKarkardMahRuzane
             // 
-            this.clmnKarkardMahRuzane.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnKarkardMahRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnKarkardMahRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKarkardMahRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKarkardMahRuzane.Filtering = true;
@@ -1083,7 +1084,7 @@ namespace Acc.Pay.Report
             // 
             // clmnKarkardMahSaati
             // 
-            this.clmnKarkardMahSaati.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnKarkardMahSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnKarkardMahSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKarkardMahSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKarkardMahSaati.Filtering = true;
@@ -1104,7 +1105,7 @@ namespace Acc.Pay.Report
             // 
             // clmnEzafeKariSaati1
             // 
-            this.clmnEzafeKariSaati1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnEzafeKariSaati1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnEzafeKariSaati1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati1.Filtering = true;
@@ -1125,7 +1126,7 @@ namespace Acc.Pay.Report
             // 
             // clmnEzafeKariSaati2
             // 
-            this.clmnEzafeKariSaati2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnEzafeKariSaati2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnEzafeKariSaati2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati2.Filtering = true;
@@ -1146,7 +1147,7 @@ namespace Acc.Pay.Report
             // 
             // clmnEzafeKariSaati3
             // 
-            this.clmnEzafeKariSaati3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnEzafeKariSaati3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnEzafeKariSaati3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati3.Filtering = true;
@@ -1167,7 +1168,7 @@ namespace Acc.Pay.Report
             // 
             // clmnEzafeKariSaati4
             // 
-            this.clmnEzafeKariSaati4.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnEzafeKariSaati4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnEzafeKariSaati4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati4.Filtering = true;
@@ -1188,7 +1189,7 @@ namespace Acc.Pay.Report
             // 
             // clmnEzafeKariSaati5
             // 
-            this.clmnEzafeKariSaati5.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnEzafeKariSaati5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnEzafeKariSaati5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati5.Filtering = true;
@@ -1209,7 +1210,7 @@ namespace Acc.Pay.Report
             // 
             // clmnGomeKariSaati
             // 
-            this.clmnGomeKariSaati.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnGomeKariSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnGomeKariSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGomeKariSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGomeKariSaati.Filtering = true;
@@ -1230,7 +1231,7 @@ namespace Acc.Pay.Report
             // 
             // clmnTatilKariSaati
             // 
-            this.clmnTatilKariSaati.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnTatilKariSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnTatilKariSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTatilKariSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTatilKariSaati.Filtering = true;
@@ -1251,7 +1252,7 @@ namespace Acc.Pay.Report
             // 
             // clmnShabKariSaati
             // 
-            this.clmnShabKariSaati.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnShabKariSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnShabKariSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnShabKariSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnShabKariSaati.Filtering = true;
@@ -1272,7 +1273,7 @@ namespace Acc.Pay.Report
             // 
             // clmnTakhirSaati
             // 
-            this.clmnTakhirSaati.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnTakhirSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnTakhirSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTakhirSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTakhirSaati.Filtering = true;
@@ -1293,7 +1294,7 @@ namespace Acc.Pay.Report
             // 
             // clmnTagilSaati
             // 
-            this.clmnTagilSaati.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnTagilSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnTagilSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTagilSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTagilSaati.Filtering = true;
@@ -1314,7 +1315,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMamoriatRuzane1
             // 
-            this.clmnMamoriatRuzane1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnMamoriatRuzane1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnMamoriatRuzane1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane1.Filtering = true;
@@ -1335,7 +1336,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMamoriatRuzane2
             // 
-            this.clmnMamoriatRuzane2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnMamoriatRuzane2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnMamoriatRuzane2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane2.Filtering = true;
@@ -1356,7 +1357,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMamoriatRuzane3
             // 
-            this.clmnMamoriatRuzane3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnMamoriatRuzane3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnMamoriatRuzane3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane3.Filtering = true;
@@ -1377,7 +1378,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMamoriatRuzane4
             // 
-            this.clmnMamoriatRuzane4.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnMamoriatRuzane4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnMamoriatRuzane4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane4.Filtering = true;
@@ -1398,7 +1399,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMamoriatRuzane5
             // 
-            this.clmnMamoriatRuzane5.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnMamoriatRuzane5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnMamoriatRuzane5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane5.Filtering = true;
@@ -1419,7 +1420,7 @@ namespace Acc.Pay.Report
             // 
             // clmnNobatKariRuzane1
             // 
-            this.clmnNobatKariRuzane1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnNobatKariRuzane1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnNobatKariRuzane1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNobatKariRuzane1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNobatKariRuzane1.Filtering = true;
@@ -1440,7 +1441,7 @@ namespace Acc.Pay.Report
             // 
             // clmnNobatKariRuzane2
             // 
-            this.clmnNobatKariRuzane2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnNobatKariRuzane2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnNobatKariRuzane2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNobatKariRuzane2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNobatKariRuzane2.Filtering = true;
@@ -1461,7 +1462,7 @@ namespace Acc.Pay.Report
             // 
             // clmnNobatKariRuzane3
             // 
-            this.clmnNobatKariRuzane3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnNobatKariRuzane3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnNobatKariRuzane3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNobatKariRuzane3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNobatKariRuzane3.Filtering = true;
@@ -1482,7 +1483,7 @@ namespace Acc.Pay.Report
             // 
             // clmnGibatRuzane
             // 
-            this.clmnGibatRuzane.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnGibatRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnGibatRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGibatRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGibatRuzane.Filtering = true;
@@ -1503,7 +1504,7 @@ namespace Acc.Pay.Report
             // 
             // clmnKasrKarRuzane
             // 
-            this.clmnKasrKarRuzane.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnKasrKarRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnKasrKarRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKasrKarRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKasrKarRuzane.Filtering = true;
@@ -1524,7 +1525,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMorkhasiEstehghaghiSaati
             // 
-            this.clmnMorkhasiEstehghaghiSaati.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnMorkhasiEstehghaghiSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnMorkhasiEstehghaghiSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiEstehghaghiSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiEstehghaghiSaati.Filtering = true;
@@ -1545,7 +1546,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMorkhasiEstehghaghiRuzane
             // 
-            this.clmnMorkhasiEstehghaghiRuzane.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnMorkhasiEstehghaghiRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnMorkhasiEstehghaghiRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiEstehghaghiRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiEstehghaghiRuzane.Filtering = true;
@@ -1566,7 +1567,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMorkhasiEstehlagiRuzane
             // 
-            this.clmnMorkhasiEstehlagiRuzane.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnMorkhasiEstehlagiRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnMorkhasiEstehlagiRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiEstehlagiRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiEstehlagiRuzane.Filtering = true;
@@ -1587,7 +1588,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMorkhasiTashvighiRuzane
             // 
-            this.clmnMorkhasiTashvighiRuzane.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnMorkhasiTashvighiRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnMorkhasiTashvighiRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiTashvighiRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiTashvighiRuzane.Filtering = true;
@@ -1608,7 +1609,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMorkhasiBedonHogugRuzane
             // 
-            this.clmnMorkhasiBedonHogugRuzane.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnMorkhasiBedonHogugRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnMorkhasiBedonHogugRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiBedonHogugRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiBedonHogugRuzane.Filtering = true;
@@ -1629,7 +1630,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMorkhasiSayerRuzane
             // 
-            this.clmnMorkhasiSayerRuzane.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnMorkhasiSayerRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnMorkhasiSayerRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiSayerRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiSayerRuzane.Filtering = true;
@@ -1650,7 +1651,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrSaati1
             // 
-            this.clmnParametrSaati1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnParametrSaati1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnParametrSaati1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati1.Filtering = true;
@@ -1671,7 +1672,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrSaati2
             // 
-            this.clmnParametrSaati2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnParametrSaati2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnParametrSaati2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati2.Filtering = true;
@@ -1692,7 +1693,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrSaati3
             // 
-            this.clmnParametrSaati3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnParametrSaati3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnParametrSaati3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati3.Filtering = true;
@@ -1713,7 +1714,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrSaati4
             // 
-            this.clmnParametrSaati4.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnParametrSaati4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnParametrSaati4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati4.Filtering = true;
@@ -1734,7 +1735,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrSaati5
             // 
-            this.clmnParametrSaati5.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnParametrSaati5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnParametrSaati5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati5.Filtering = true;
@@ -1755,7 +1756,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrRuzane1
             // 
-            this.clmnParametrRuzane1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnParametrRuzane1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnParametrRuzane1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane1.Filtering = true;
@@ -1776,7 +1777,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrRuzane2
             // 
-            this.clmnParametrRuzane2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnParametrRuzane2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnParametrRuzane2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane2.Filtering = true;
@@ -1797,7 +1798,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrRuzane3
             // 
-            this.clmnParametrRuzane3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnParametrRuzane3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnParametrRuzane3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane3.Filtering = true;
@@ -1818,7 +1819,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrRuzane4
             // 
-            this.clmnParametrRuzane4.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnParametrRuzane4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnParametrRuzane4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane4.Filtering = true;
@@ -1839,7 +1840,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrRuzane5
             // 
-            this.clmnParametrRuzane5.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.QNormal;
+            this.clmnParametrRuzane5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
             this.clmnParametrRuzane5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane5.Filtering = true;

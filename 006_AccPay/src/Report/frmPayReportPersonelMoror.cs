@@ -4,10 +4,11 @@ using GeneralFRM.FennotroControl;
 using System;
 using System.Windows.Forms;
 using cynevo.controls.PayControl.Personel;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Report
 {
-    public partial class frmPayReportPersonelMoror : FormFennotro
+    public partial class frmPayReportPersonelMoror : FormAmin
     {
         /// <summary>
         /// Holds one flag per optional grid column, all starting false. A flag turns true once at

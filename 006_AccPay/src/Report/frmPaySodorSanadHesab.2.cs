@@ -18,12 +18,13 @@ using System.Xml.Serialization;
 using CL.EntityClasses.Pay;
 using BLL.Pay;
 using DALC.Payment;
+using GeneralFRM.AminControl;
 
 #endregion
 
 namespace Acc.Pay.Report
 {
-    public partial class frmPaySodorSanadHesab : FormFennotro
+    public partial class frmPaySodorSanadHesab : FormAmin
     {
         private void StartSodorSanadHesabdariZakhireEidi(pyBazkharidPersonel pyBaz, pyPersonel pyPer, List<axArticleSanad> axArts, pyManageSodorSanadBazkharidPersonel pyMan)
         {

@@ -9,6 +9,7 @@ using cynevo.controls.cynevoControl.ObjectSet;
 using BLL.Pay;
 using cynevo.pulse.ModulePay;
 using cynevo.Setup.Entities.ManageApp;
+using GeneralFRM.AminControl;
 #endregion
 namespace Acc.Pay.Report
 {
@@ -18,7 +19,7 @@ namespace Acc.Pay.Report
 	/// فرم صدور سند حسابداری محاسبه خدمت پایان کار و بازخرید
 	/// </summary>
 	#endregion
-	public partial class frmPaySodorSanadHesab : FormFennotro
+	public partial class frmPaySodorSanadHesab : FormAmin
 	{
 		private void StartSodorSanadHesabdariBazKharidAndZakhire(List<pyPersonel> pyLstPers, pyManageSodorSanadBazkharidPersonel pyMan)
 		{

@@ -19,14 +19,14 @@ using ObjectSet = cynevo.controls.cynevoControl.ObjectSet;
 
 namespace Acc.Pay.Report
 {
-    public partial class frmPaySodorSanadHesab : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmPaySodorSanadHesab : GeneralFRM.AminControl.FormAmin
     {
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.LabelFennotro lblInform;
+        private GeneralFRM.AminControl.LabelAmin lblInform;
         private System.Windows.Forms.ProgressBar prbSanad;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpMain;
-        private GeneralFRM.FennotroControl.TabControlFennotro tbcFilter;
+        private GeneralFRM.AminControl.GroupBoxAmin grpMain;
+        private GeneralFRM.AminControl.TabControlAmin tbcFilter;
         private System.Windows.Forms.TabPage tpgCode;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFilter3Ta;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFilter2Ta;
@@ -40,21 +40,21 @@ namespace Acc.Pay.Report
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFilter1Az;
         private System.Windows.Forms.TabPage tpgFilter;
         private GeneralFRM.FennotroControl.PayControl.PayDateAsar txtAzDate;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpOption;
+        private GeneralFRM.AminControl.GroupBoxAmin grpOption;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroupHesabs;
         private Acc.Pay.Control.PayCodeListShart payCodeListShartDaftarMaliat;
-        private GeneralFRM.FennotroControl.LabelFennotro lblNameCode;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTaCode;
-        private GeneralFRM.FennotroControl.LabelFennotro lblAzCode;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro1;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro2;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro3;
+        private GeneralFRM.AminControl.LabelAmin lblNameCode;
+        private GeneralFRM.AminControl.LabelAmin lblTaCode;
+        private GeneralFRM.AminControl.LabelAmin lblAzCode;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro1;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro2;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro3;
         private Acc.Pay.Control.PayCodeListShart payCodeListShartDaftarBime;
         private Acc.Pay.Control.PayCodeListShart payCodeListShartGhararDad;
         private Acc.Pay.Control.PayCodePersoneliShart payCodePersoneliShart1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblNameCodePersenoly;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTaCodePersonel;
-        private GeneralFRM.FennotroControl.LabelFennotro lblAzCodePersonel;
+        private GeneralFRM.AminControl.LabelAmin lblNameCodePersenoly;
+        private GeneralFRM.AminControl.LabelAmin lblTaCodePersonel;
+        private GeneralFRM.AminControl.LabelAmin lblAzCodePersonel;
         private GeneralFRM.FennotroControl.PayControl.PaySalMahActive paySalMahActive;
 
         #region Properties

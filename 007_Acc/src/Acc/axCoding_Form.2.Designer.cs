@@ -6,16 +6,16 @@ namespace Acc
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(axCoding_Form));
-            this.txtCodeHesab = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnDerakhti = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtCodeHesab = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnDerakhti = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpBtnForm = new GeneralFRM.AminControl.GroupBoxAmin();
             this.flowLayoutPanel4 = new System.Windows.Forms.FlowLayoutPanel();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnNewCode = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnLinkKalaAndCustomer = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnShowList = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnNewCode = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnLinkKalaAndCustomer = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnShowList = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblNameHesab = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCodeHesab = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tabControl1 = new GeneralFRM.AminControl.TabControlAmin(this.components);
@@ -23,15 +23,15 @@ namespace Acc
             this.tableLayoutPanel6 = new System.Windows.Forms.TableLayoutPanel();
             this.grpControl = new GeneralFRM.AminControl.GroupBoxAmin();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
-            this.ckShomare = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckDate = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckKala = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckMarkaz1 = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckMarkaz2 = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckMarkaz3 = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckInformation = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckTedad1 = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckTedad2 = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckShomare = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckDate = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckKala = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckMarkaz1 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckMarkaz2 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckMarkaz3 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckInformation = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckTedad1 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckTedad2 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.grpNoe = new GeneralFRM.AminControl.GroupBoxAmin();
             this.flowLayoutPanel3 = new System.Windows.Forms.FlowLayoutPanel();
             this.rbMovagat = new GeneralFRM.AminControl.RadioButtonAmin();
@@ -45,37 +45,37 @@ namespace Acc
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.tabControl2 = new GeneralFRM.AminControl.TabControlAmin(this.components);
             this.tabPageTanzimatForm = new System.Windows.Forms.TabPage();
-            this.btnInsertMarksAdrress = new GeneralFRM.AminControl.ButtonAmin();
-            this.cmbMahiatCodeKharidForush = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox(this.components);
-            this.cmbTypeCodeKharidForush = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox(this.components);
+            this.btnInsertMarksAdrress = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.cmbMahiatCodeKharidForush = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
+            this.cmbTypeCodeKharidForush = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
             this.lblPishCodeShahrestan = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtPishCodeShahrestan = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtPishCodeShahrestan = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtCodeShahrOstan = new Acc.ControlForm.CodeOstanShahr();
             this.txtOstan = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.txtShahr = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtShahr = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtShahrestan = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.txtCodeMeli = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtCodeEghtesadi = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtSabtCode = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtWebSiteNew = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtEmailNew = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtRabetNew = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtMasolNew = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtFaliatNew = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtCodePostiNew = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtMobail2New = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtMobail1New = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtCodeMeli = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtCodeEghtesadi = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtSabtCode = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtWebSiteNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtEmailNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtRabetNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtMasolNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtFaliatNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtCodePostiNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtMobail2New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtMobail1New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.lblShahr = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblShahrestan = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblOstan = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTel4New = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtTel3New = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtTel2New = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtTel1New = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtAdress4New = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtAdress3New = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtAdress2New = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtAdress1New = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtTel4New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtTel3New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtTel2New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtTel1New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtAdress4New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtAdress3New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtAdress2New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtAdress1New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.tabPageLinkHesab = new System.Windows.Forms.TabPage();
             this.grpBankInformation = new GeneralFRM.AminControl.GroupBoxAmin();
             this.lblFK_tbl_axCodingHesabBankPoshtiban = new System.Windows.Forms.Label();
@@ -89,12 +89,12 @@ namespace Acc
             this.txtFK_tbl_axMarkaz2 = new Contorols.CodehaView();
             this.txtFK_tbl_axCoding = new Contorols.CodehaView();
             this.grpHesab = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtSharhArticleSanad = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSharhArticleSanad = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSharhArticleSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tabPagePrint = new System.Windows.Forms.TabPage();
             this.grpEtebaMoshtari = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtEtebarMoshtari2 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtEtebarMoshtari1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtEtebarMoshtari2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtEtebarMoshtari1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblEtebarMoshtari2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblEtebarMoshtari1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpGimatha = new GeneralFRM.AminControl.GroupBoxAmin();
@@ -112,31 +112,31 @@ namespace Acc
             this.lblGimat2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblGimat8 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblGimat1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtGimat14 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtGimat7 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtGimat13 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtGimat6 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtGimat12 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtGimat5 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtGimat11 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtGimat4 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtGimat10 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtGimat3 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtGimat9 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtGimat2 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtGimat8 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtGimat1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtGimat14 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtGimat7 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtGimat13 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtGimat6 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtGimat12 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtGimat5 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtGimat11 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtGimat4 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtGimat10 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtGimat3 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtGimat9 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtGimat2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtGimat8 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtGimat1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.grpDate = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnDateTa = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDateTa = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtDateTa = new GeneralFRM.AminControl.DateTextBox();
             this.lblDateTa = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnDateAz = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDateAz = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtDateAz = new GeneralFRM.AminControl.DateTextBox();
             this.lblDateAz = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpGimat = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtFK_tbl_FaktorListTakhfifKala = new Contorols.CodehaView();
             this.txtFK_tbl_FaktorListGimatKala = new Contorols.CodehaView();
-            this.ckMohasebeAvarez = new GeneralFRM.AminControl.PayControl.PayLabelAndCheckBox();
+            this.ckMohasebeAvarez = new GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox();
             this.lblTakhfifOut = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblTakhfifIn = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblGimatOut = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -238,7 +238,7 @@ namespace Acc
             // 
             resources.ApplyResources(this.btnOk, "btnOk");
             this.btnOk.CheckRoleClick = true;
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin._Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro._Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Name = "btnOk";
@@ -250,7 +250,7 @@ namespace Acc
             // 
             resources.ApplyResources(this.btnNewCode, "btnNewCode");
             this.btnNewCode.CheckRoleClick = true;
-            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin._م_به_عنوان_یک_حساب_حسابهای_تفصیلی_دیگر_بسازید;
+            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro._م_به_عنوان_یک_حساب_حسابهای_تفصیلی_دیگر_بسازید;
             this.btnNewCode.KeyDownUp2Tab = false;
             this.btnNewCode.KeyLeftRight2DownUp = true;
             this.btnNewCode.Name = "btnNewCode";
@@ -273,7 +273,7 @@ namespace Acc
             // 
             resources.ApplyResources(this.btnDelete, "btnDelete");
             this.btnDelete.CheckRoleClick = true;
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin._Delete_By_AcountCode;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro._Delete_By_AcountCode;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Name = "btnDelete";
@@ -285,7 +285,7 @@ namespace Acc
             // 
             resources.ApplyResources(this.btnCancel, "btnCancel");
             this.btnCancel.CheckRoleClick = true;
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin._Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro._Cancel;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Name = "btnCancel";
@@ -621,7 +621,7 @@ namespace Acc
             this.cmbMahiatCodeKharidForush.SizeLabel = 80F;
             this.cmbMahiatCodeKharidForush.TextBoxShowHide = null;
             this.cmbMahiatCodeKharidForush.ValueCheck = ((byte)(0));
-            this.cmbMahiatCodeKharidForush.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbMahiatCodeKharidForush_OnComboBoxValue_SelectedIndexChanged);
+            this.cmbMahiatCodeKharidForush.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbMahiatCodeKharidForush_OnComboBoxValue_SelectedIndexChanged);
             // 
             // cmbTypeCodeKharidForush
             // 
@@ -645,7 +645,7 @@ namespace Acc
             this.cmbTypeCodeKharidForush.SizeLabel = 80F;
             this.cmbTypeCodeKharidForush.TextBoxShowHide = null;
             this.cmbTypeCodeKharidForush.ValueCheck = ((byte)(0));
-            this.cmbTypeCodeKharidForush.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbTypeCodeKharidForush_OnComboBoxValue_SelectedIndexChanged);
+            this.cmbTypeCodeKharidForush.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbTypeCodeKharidForush_OnComboBoxValue_SelectedIndexChanged);
             // 
             // lblPishCodeShahrestan
             // 
@@ -1112,7 +1112,7 @@ namespace Acc
             this.txtCodeMeli.TextString = "";
             this.txtCodeMeli.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtCodeMeli.ValueCheck = ((byte)(0));
-            this.txtCodeMeli.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeMeli_OnTextValueChange);
+            this.txtCodeMeli.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeMeli_OnTextValueChange);
             // 
             // txtCodeEghtesadi
             // 

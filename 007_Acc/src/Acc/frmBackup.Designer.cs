@@ -3,22 +3,22 @@ namespace Acc
     partial class frmBackup
     {
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpMasir;
+        private GeneralFRM.AminControl.GroupBoxAmin grpMasir;
         internal GeneralFRM.FennotroControl.ButtonFennotro btnMasir;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtMasir;
-        private GeneralFRM.FennotroControl.LabelFennotro lblMasir;
+        private GeneralFRM.AminControl.LabelAmin lblMasir;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtFileName;
-        private GeneralFRM.FennotroControl.LabelFennotro lblFileNmae;
+        private GeneralFRM.AminControl.LabelAmin lblFileNmae;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbBackupType;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbBackupMode;
-        private GeneralFRM.FennotroControl.LabelFennotro lblBackupMode;
-        private GeneralFRM.FennotroControl.LabelFennotro lblBackupType;
-        private GeneralFRM.FennotroControl.LabelFennotro lblDriveBackup;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbDriveBackup;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpFileName;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbBackupType;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbBackupMode;
+        private GeneralFRM.AminControl.LabelAmin lblBackupMode;
+        private GeneralFRM.AminControl.LabelAmin lblBackupType;
+        private GeneralFRM.AminControl.LabelAmin lblDriveBackup;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbDriveBackup;
+        private GeneralFRM.AminControl.GroupBoxAmin grpFileName;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckComputerUserName;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckComputerName;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckCodeUser;
@@ -58,20 +58,20 @@ namespace Acc
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmBackup));
-            this.grpMasir = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpMasir = new GeneralFRM.AminControl.GroupBoxAmin();
             this.btnFileName = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.lblDriveBackup = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbDriveBackup = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblBackupType = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblBackupMode = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbBackupType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.cmbBackupMode = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.lblDriveBackup = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbDriveBackup = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblBackupType = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblBackupMode = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbBackupType = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.cmbBackupMode = new GeneralFRM.AminControl.ComboBoxAmin();
             this.txtFileName = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblFileNmae = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblFileNmae = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnMasir = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtMasir = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblMasir = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.grpFileName = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.lblMasir = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.grpFileName = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtNameType = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.ckComputerUserName = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckComputerName = new GeneralFRM.FennotroControl.CheckBoxFennotro();

@@ -10,7 +10,7 @@ using cynevo.controls;
 
 namespace Acc
 {
-    public partial class frmBackup : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmBackup : GeneralFRM.AminControl.FormAmin
     {
         private string strCurrentBackupMode;
         private string strCurrentBackupType;

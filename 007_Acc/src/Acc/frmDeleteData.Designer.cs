@@ -30,11 +30,11 @@ namespace Acc
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmDeleteData));
-            this.lblInform1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.grpButton = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.lblInform1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.grpButton = new GeneralFRM.AminControl.GroupBoxAmin();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.grp = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grp = new GeneralFRM.AminControl.GroupBoxAmin();
             this.ckSefareshat = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckAsnadAnbar = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckGrp8 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
@@ -526,11 +526,11 @@ namespace Acc
 
         #endregion
 
-        private GeneralFRM.FennotroControl.LabelFennotro lblInform1;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpButton;
+        private GeneralFRM.AminControl.LabelAmin lblInform1;
+        private GeneralFRM.AminControl.GroupBoxAmin grpButton;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grp;
+        private GeneralFRM.AminControl.GroupBoxAmin grp;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckKala;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckHesab;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckMarkaz3;

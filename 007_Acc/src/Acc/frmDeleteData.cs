@@ -6,10 +6,11 @@ using BLL.OperationStatus;
 using GeneralFRM;
 using cynevo.controls;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace Acc
 {
-    public partial class frmDeleteData : FormFennotro
+    public partial class frmDeleteData : FormAmin
     {
         #region Constructors
 

@@ -37,7 +37,7 @@ namespace Acc {
             this.ToolStripMenuItemSath6Open = new System.Windows.Forms.ToolStripMenuItem();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnClose = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.lblFindCode = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblFindCode = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.contextMenuStrip1.SuspendLayout();
             this.SuspendLayout();
             // treDerakht
@@ -192,7 +192,7 @@ namespace Acc {
         private System.Windows.Forms.TreeView treDerakht;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.FennotroControl.ButtonFennotro btnClose;
-        private GeneralFRM.FennotroControl.LabelFennotro lblFindCode;
+        private GeneralFRM.AminControl.LabelAmin lblFindCode;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemAllOpen;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemAllClose;

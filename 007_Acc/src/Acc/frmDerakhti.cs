@@ -20,7 +20,7 @@ using Search = cynevo.controls.cynevoControl.Search;
 using ExpandLevel = cynevo.controls.cynevoControl.ObjectSet.TreeViewSet.ExpandLevel;
 
 namespace Acc {
-    public partial class frmDerakhti : GeneralFRM.FennotroControl.FormFennotro {
+    public partial class frmDerakhti : GeneralFRM.AminControl.FormAmin {
         /// <summary>
         /// The caller sets CurrentFormOwner and, optionally, FindCode, then shows the form, and
         /// reads ReturnCode once it closes.

@@ -2,11 +2,11 @@ namespace Acc
 {
     partial class frmKalahaGoruhiChange
     {
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpTextFile;
         private GeneralFRM.AminControl.GroupBoxAmin grpHead;
-        private GeneralFRM.AminControl.GridViewAmin dgvData;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvData;
         private ControlForm.CodeShart codeShart1;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnSelect;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnName;
@@ -24,10 +24,10 @@ namespace Acc
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpTextFile = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.dgvData = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvData = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnSelect = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnName = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnValue = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -46,7 +46,7 @@ namespace Acc
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -65,7 +65,7 @@ namespace Acc
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Enabled = false;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -135,7 +135,7 @@ namespace Acc
             // 
             // clmnName
             // 
-            this.clmnName.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnName.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnName.DefaultCellStyle = dataGridViewCellStyle2;
             this.clmnName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -161,7 +161,7 @@ namespace Acc
             // clmnValue
             // 
             this.clmnValue.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnValue.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnValue.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             dataGridViewCellStyle3.ForeColor = System.Drawing.Color.Blue;
             this.clmnValue.DefaultCellStyle = dataGridViewCellStyle3;
             this.clmnValue.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));

@@ -6,10 +6,11 @@ using GeneralFRM.FennotroControl;
 using BLL;
 using BLL.Setting;
 using cynevo.controls;
+using GeneralFRM.AminControl;
 
 namespace Acc
 {
-    public partial class frmManageReport : FormFennotro
+    public partial class frmManageReport : FormAmin
     {
         public frmManageReport()
         {

@@ -23,9 +23,9 @@ namespace Acc
             this.lblFindCode = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.treDerakht = new System.Windows.Forms.TreeView();
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.ckShowLinkedMarakez = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckShowLinkedMarakez = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.cmbExpandType = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.gridViewMogodi = new GeneralFRM.AminControl.GridViewAmin();
+            this.gridViewMogodi = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmn = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnMogodi = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.mablagBedBes = new Acc.ControlForm.MablagBedBes();
@@ -215,8 +215,8 @@ namespace Acc
         private System.Windows.Forms.TreeView treDerakht;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
         private GeneralFRM.AminControl.ComboBoxAmin cmbExpandType;
-        private GeneralFRM.AminControl.CheckBoxAmin ckShowLinkedMarakez;
-        private GeneralFRM.AminControl.GridViewAmin gridViewMogodi;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckShowLinkedMarakez;
+        private GeneralFRM.FennotroControl.GridViewFennotro gridViewMogodi;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmn;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMogodi;
     }

@@ -15,6 +15,7 @@ using cynevo.pulse;
 namespace Acc
 {
     using cynevo.Setup.Entities.ManageApp;
+    using GeneralFRM.FennotroControl;
 
     /// <summary>
     /// Settings window. Load copies each stored setting into its control, and OK writes every
@@ -23,18 +24,18 @@ namespace Acc
     /// </summary>
     public class frmSetup : FormAmin
     {
-        ButtonAmin btnCancel;
-        ButtonAmin btnOk;
+        ButtonFennotro btnCancel;
+        ButtonFennotro btnOk;
         GroupBoxAmin grdHesab;
-        TextBoxAmin txtCodingHesab;
+        TextBoxFennotro txtCodingHesab;
         LabelAmin lblCodingHesab;
-        TextBoxAmin txtCodingMarkaz3;
+        TextBoxFennotro txtCodingMarkaz3;
         LabelAmin lblCodingMarkaz3;
-        TextBoxAmin txtCodingMarkaz2;
+        TextBoxFennotro txtCodingMarkaz2;
         LabelAmin lblCodingMarkaz2;
-        TextBoxAmin txtCodingMarkaz1;
+        TextBoxFennotro txtCodingMarkaz1;
         LabelAmin lblCodingMarkaz1;
-        TextBoxAmin txtCodingKala;
+        TextBoxFennotro txtCodingKala;
         LabelAmin lblCodingKala;
         GroupBoxAmin grpSystem;
         GroupBoxAmin grpSathTaraz;
@@ -42,12 +43,12 @@ namespace Acc
         LabelAmin lblSathTarazMarakez3;
         LabelAmin lblSathTarazMarakez2;
         LabelAmin lblSathTarazMarakez1;
-        CheckBoxAmin ckUseMarakezInReport;
+        CheckBoxFennotro ckUseMarakezInReport;
         GroupBoxAmin grpBastanSalMali;
-        CheckBoxAmin ckBastanBeTafkikKala;
-        CheckBoxAmin ckBastanBeTafkikMarkaz3;
-        CheckBoxAmin ckBastanBeTafkikMarkaz2;
-        CheckBoxAmin ckBastanBeTafkikMarkaz1;
+        CheckBoxFennotro ckBastanBeTafkikKala;
+        CheckBoxFennotro ckBastanBeTafkikMarkaz3;
+        CheckBoxFennotro ckBastanBeTafkikMarkaz2;
+        CheckBoxFennotro ckBastanBeTafkikMarkaz1;
         ComboBoxAmin cmbSathTarazHesab;
         ComboBoxAmin cmbSathTarazMarakez3;
         ComboBoxAmin cmbSathTarazMarakez2;
@@ -78,7 +79,7 @@ namespace Acc
         ComboBoxAmin cmbSathTarazKala;
         ComboBoxAmin cmbControlAsnadHesabForCashArticle;
         LabelAmin lblControlAsnadHesabForCashArticle;
-        CheckBoxAmin ckBastanBeTafkikArz;
+        CheckBoxFennotro ckBastanBeTafkikArz;
         ComboBoxAmin cmbControlTasviehFaktorForFaktors;
         LabelAmin lblControlTasviehFaktorForFaktors;
         GroupBoxAmin grpReportFasliTarafHesabCode;
@@ -88,27 +89,27 @@ namespace Acc
         ComboBoxAmin cmbReportFasliTarafBankCode;
         ComboBoxAmin cmbReportFasliTarafHesabCode;
         LabelAmin lblReportFasliTarafHesabCode;
-        CheckBoxAmin ckControlLinkMarkaz3ByHesab;
-        CheckBoxAmin ckControlLinkMarkaz2ByHesab;
-        CheckBoxAmin ckControlLinkMarkaz1ByHesab;
+        CheckBoxFennotro ckControlLinkMarkaz3ByHesab;
+        CheckBoxFennotro ckControlLinkMarkaz2ByHesab;
+        CheckBoxFennotro ckControlLinkMarkaz1ByHesab;
         GroupBoxAmin groupBoxAmin1;
-        CheckBoxAmin ckInsertAtuoBarCodeKala;
-        CheckBoxAmin ckControlLenSerialCodeKala;
-        CheckBoxAmin ckControlLenBarCodeKala;
-        TextBoxAmin txtSerialKalaLen;
+        CheckBoxFennotro ckInsertAtuoBarCodeKala;
+        CheckBoxFennotro ckControlLenSerialCodeKala;
+        CheckBoxFennotro ckControlLenBarCodeKala;
+        TextBoxFennotro txtSerialKalaLen;
         LabelAmin lblSerialKalaLen;
-        TextBoxAmin txtBarCodeKalaLen;
+        TextBoxFennotro txtBarCodeKalaLen;
         LabelAmin lblBarCodeKalaLen;
-        CheckBoxAmin ckUseManyBarCodeForKala;
+        CheckBoxFennotro ckUseManyBarCodeForKala;
         ComboBoxAmin cmbControlAssetsForFaktors;
         LabelAmin lblControlAssetsForFaktors;
         LabelAmin lblRemoveYearFromCurrentYear;
-        TextBoxAmin txtRemoveYearFromCurrentYear;
+        TextBoxFennotro txtRemoveYearFromCurrentYear;
         ComboBoxAmin cmbControlSefarehBySefareshatForSefareshat;
         LabelAmin lblControlSefarehBySefareshatForSefareshat;
-        ButtonAmin btnLock;
-        GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateEndDaftarNew;
-        GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateStartDaftarNew;
+        ButtonFennotro btnLock;
+        GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateEndDaftarNew;
+        GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateStartDaftarNew;
         /// <summary>
         /// Holds the labels and date boxes that were created with it. Dispose releases them.
         /// </summary>
@@ -425,35 +426,35 @@ namespace Acc
         {
             this.components = new Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(frmSetup));
-            this.btnCancel = new ButtonAmin();
-            this.btnOk = new ButtonAmin();
+            this.btnCancel = new ButtonFennotro();
+            this.btnOk = new ButtonFennotro();
             this.grdHesab = new GroupBoxAmin();
-            this.ckControlLinkMarkaz3ByHesab = new CheckBoxAmin();
-            this.ckControlLinkMarkaz2ByHesab = new CheckBoxAmin();
-            this.ckControlLinkMarkaz1ByHesab = new CheckBoxAmin();
-            this.ckUseMarakezInReport = new CheckBoxAmin();
-            this.txtCodingHesab = new TextBoxAmin();
-            this.txtCodingMarkaz3 = new TextBoxAmin();
+            this.ckControlLinkMarkaz3ByHesab = new CheckBoxFennotro();
+            this.ckControlLinkMarkaz2ByHesab = new CheckBoxFennotro();
+            this.ckControlLinkMarkaz1ByHesab = new CheckBoxFennotro();
+            this.ckUseMarakezInReport = new CheckBoxFennotro();
+            this.txtCodingHesab = new TextBoxFennotro();
+            this.txtCodingMarkaz3 = new TextBoxFennotro();
             this.lblCodingHesab = new LabelAmin(this.components);
             this.lblCodingMarkaz3 = new LabelAmin(this.components);
-            this.txtCodingKala = new TextBoxAmin();
-            this.txtCodingMarkaz2 = new TextBoxAmin();
+            this.txtCodingKala = new TextBoxFennotro();
+            this.txtCodingMarkaz2 = new TextBoxFennotro();
             this.lblCodingKala = new LabelAmin(this.components);
             this.lblCodingMarkaz2 = new LabelAmin(this.components);
-            this.txtCodingMarkaz1 = new TextBoxAmin();
+            this.txtCodingMarkaz1 = new TextBoxFennotro();
             this.lblCodingMarkaz1 = new LabelAmin(this.components);
             this.grpSystem = new GroupBoxAmin();
-            this.txtDateEndDaftarNew = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtDateEndDaftarNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.lblRemoveYearFromCurrentYear = new LabelAmin(this.components);
-            this.txtDateStartDaftarNew = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtRemoveYearFromCurrentYear = new TextBoxAmin();
+            this.txtDateStartDaftarNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtRemoveYearFromCurrentYear = new TextBoxFennotro();
             this.grpBastanSalMali = new GroupBoxAmin();
-            this.ckBastanBeTafkikArz = new CheckBoxAmin();
+            this.ckBastanBeTafkikArz = new CheckBoxFennotro();
             this.cmbBastanSanadMogodiKalaBeTafkik = new ComboBoxAmin();
-            this.ckBastanBeTafkikKala = new CheckBoxAmin();
-            this.ckBastanBeTafkikMarkaz3 = new CheckBoxAmin();
-            this.ckBastanBeTafkikMarkaz2 = new CheckBoxAmin();
-            this.ckBastanBeTafkikMarkaz1 = new CheckBoxAmin();
+            this.ckBastanBeTafkikKala = new CheckBoxFennotro();
+            this.ckBastanBeTafkikMarkaz3 = new CheckBoxFennotro();
+            this.ckBastanBeTafkikMarkaz2 = new CheckBoxFennotro();
+            this.ckBastanBeTafkikMarkaz1 = new CheckBoxFennotro();
             this.grpSathTaraz = new GroupBoxAmin();
             this.lblSathTarazKala = new LabelAmin(this.components);
             this.cmbSathTarazKala = new ComboBoxAmin();
@@ -502,15 +503,15 @@ namespace Acc
             this.cmbReportFasliTarafHesabCode = new ComboBoxAmin();
             this.lblReportFasliTarafHesabCode = new LabelAmin(this.components);
             this.groupBoxAmin1 = new GroupBoxAmin();
-            this.ckUseManyBarCodeForKala = new CheckBoxAmin();
-            this.ckInsertAtuoBarCodeKala = new CheckBoxAmin();
-            this.ckControlLenSerialCodeKala = new CheckBoxAmin();
-            this.ckControlLenBarCodeKala = new CheckBoxAmin();
-            this.txtSerialKalaLen = new TextBoxAmin();
+            this.ckUseManyBarCodeForKala = new CheckBoxFennotro();
+            this.ckInsertAtuoBarCodeKala = new CheckBoxFennotro();
+            this.ckControlLenSerialCodeKala = new CheckBoxFennotro();
+            this.ckControlLenBarCodeKala = new CheckBoxFennotro();
+            this.txtSerialKalaLen = new TextBoxFennotro();
             this.lblSerialKalaLen = new LabelAmin(this.components);
-            this.txtBarCodeKalaLen = new TextBoxAmin();
+            this.txtBarCodeKalaLen = new TextBoxFennotro();
             this.lblBarCodeKalaLen = new LabelAmin(this.components);
-            this.btnLock = new ButtonAmin();
+            this.btnLock = new ButtonFennotro();
             this.grdHesab.SuspendLayout();
             this.grpSystem.SuspendLayout();
             this.grpBastanSalMali.SuspendLayout();
@@ -526,7 +527,7 @@ namespace Acc
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Image = ((Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.Cancel;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new Point(230, 546);
@@ -545,7 +546,7 @@ namespace Acc
             this.btnOk.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new Point(535, 546);
@@ -1959,7 +1960,7 @@ namespace Acc
             this.btnLock.CheckRoleClick = true;
             this.btnLock.DialogResult = DialogResult.Cancel;
             this.btnLock.Image = ((Image)(resources.GetObject("btnLock.Image")));
-            this.btnLock.ImageTypeButtonCynevo = IconTypeButtonAmin.Cancel;
+            this.btnLock.ImageTypeButtonCynevo = IconTypeButtonFennotro.Cancel;
             this.btnLock.KeyDownUp2Tab = false;
             this.btnLock.KeyLeftRight2DownUp = true;
             this.btnLock.Location = new Point(12, 546);

@@ -26,7 +26,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
         /// <summary>
         /// دکمه خروج
         /// </summary>
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
 
         /// <summary>
         /// محل نمایش پیغام
@@ -36,12 +36,12 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
         /// <summary>
         /// دکمه حذف
         /// </summary>
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
 
         /// <summary>
         /// دکمه تائید
         /// </summary>
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
 
         /// <summary>
         /// کنترل انتخاب کد
@@ -61,12 +61,12 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
         /// <summary>
         /// دکمه کپی
         /// </summary>
-        private GeneralFRM.AminControl.ButtonAmin btnCopy;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCopy;
 
         /// <summary>
         /// دکمه درج
         /// </summary>
-        private GeneralFRM.AminControl.ButtonAmin btnPaste;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPaste;
 
         /// <summary>
         /// کنترل نمایش نمودار مراکز
@@ -81,7 +81,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
         /// <summary>
         /// کنترل نمایش نمودار حساب با ارتباط های داده شده
         /// </summary>
-        private GeneralFRM.AminControl.CheckBoxAmin ckAutoUpdateTreeView;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckAutoUpdateTreeView;
 
         /// <summary>
         /// کامپوننت
@@ -772,19 +772,19 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmaxLinkMarkazNew));
             this.grpCodeHesab = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.ckAutoUpdateTreeView = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckAutoUpdateTreeView = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.treeViewHesabMarkaz = new System.Windows.Forms.TreeView();
             this.txtCodeLink = new Contorols.Code();
             this.cmbTypeMarkaz = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblTypeMarkaz = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.treeViewCodeSelect = new cynevo.renvivex.Control.TreeViewSelectNodeState();
             this.grpBtnForm = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnPaste = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCopy = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPaste = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCopy = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblInform1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpCodeHesab.SuspendLayout();
             this.grpBtnForm.SuspendLayout();
             this.SuspendLayout();
@@ -951,7 +951,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Close_21;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close_21;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -984,7 +984,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete_16;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete_16;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -1003,7 +1003,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Acceptable;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Acceptable;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

@@ -20,7 +20,7 @@ namespace Acc
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmaxLinkMarkazOld));
             this.grpCodeHesab = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.ckAutoUpdateTreeView = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckAutoUpdateTreeView = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.treeViewHesabMarkaz = new System.Windows.Forms.TreeView();
             this.txtCodeLink = new Contorols.Code();
             this.cmbTypeVasl = new GeneralFRM.AminControl.ComboBoxAmin();
@@ -29,12 +29,12 @@ namespace Acc
             this.lblTypeMarkaz = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.treeViewCodeSelect = new System.Windows.Forms.TreeView();
             this.grpBtnForm = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnPaste = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCopy = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPaste = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCopy = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblInform1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpCodeHesab.SuspendLayout();
             this.grpBtnForm.SuspendLayout();
             this.SuspendLayout();
@@ -238,7 +238,7 @@ namespace Acc
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -271,7 +271,7 @@ namespace Acc
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -290,7 +290,7 @@ namespace Acc
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -353,19 +353,19 @@ namespace Acc
 
         private GeneralFRM.AminControl.GroupBoxAmin grpCodeHesab;
         private GeneralFRM.AminControl.GroupBoxAmin grpBtnForm;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.AminControl.LabelAmin lblInform1;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private System.Windows.Forms.TreeView treeViewCodeSelect;
         private GeneralFRM.AminControl.LabelAmin lblTypeMarkaz;
         private GeneralFRM.AminControl.ComboBoxAmin cmbTypeVasl;
         private GeneralFRM.AminControl.LabelAmin lblTypeVasl;
         private Contorols.Code txtCodeLink;
-        private GeneralFRM.AminControl.ButtonAmin btnCopy;
-        private GeneralFRM.AminControl.ButtonAmin btnPaste;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCopy;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPaste;
         private System.Windows.Forms.TreeView treeViewHesabMarkaz;
         public GeneralFRM.AminControl.ComboBoxAmin cmbTypeMarkaz;
-        private GeneralFRM.AminControl.CheckBoxAmin ckAutoUpdateTreeView;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckAutoUpdateTreeView;
     }
 }

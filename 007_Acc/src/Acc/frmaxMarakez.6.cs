@@ -5,7 +5,7 @@ using System.Drawing;
 using Contorols;
 using cynevo.CacheApp;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using GeneralFRM;
 using CL.General;
 using System.Data.SqlClient;

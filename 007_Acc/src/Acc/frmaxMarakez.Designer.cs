@@ -64,7 +64,7 @@ namespace Acc
                 ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.OK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -87,7 +87,7 @@ namespace Acc
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -110,7 +110,7 @@ namespace Acc
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.ForeColor = System.Drawing.Color.Navy;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
@@ -130,7 +130,7 @@ namespace Acc
                 ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -169,7 +169,7 @@ namespace Acc
                 ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNewCode.CheckRoleClick = true;
             this.btnNewCode.Image = ((System.Drawing.Image)(resources.GetObject("btnNewCode.Image")));
-            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.New;
+            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNewCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewCode.KeyDownUp2Tab = false;
             this.btnNewCode.KeyLeftRight2DownUp = true;
@@ -192,7 +192,7 @@ namespace Acc
             this.btnCopy.CheckRoleClick = true;
             this.btnCopy.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnCopy.Image = ((System.Drawing.Image)(resources.GetObject("btnCopy.Image")));
-            this.btnCopy.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.OK;
+            this.btnCopy.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnCopy.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCopy.KeyDownUp2Tab = false;
             this.btnCopy.KeyLeftRight2DownUp = true;
@@ -213,7 +213,7 @@ namespace Acc
             this.btnPast.CheckRoleClick = true;
             this.btnPast.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPast.Image = ((System.Drawing.Image)(resources.GetObject("btnPast.Image")));
-            this.btnPast.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.OK;
+            this.btnPast.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnPast.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPast.KeyDownUp2Tab = false;
             this.btnPast.KeyLeftRight2DownUp = true;

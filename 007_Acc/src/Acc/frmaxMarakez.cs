@@ -1,9 +1,10 @@
 using cynevo.pulse;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using cynevo.Setup.Entities;
+using GeneralFRM.FennotroControl;
 
 namespace Acc
 {
@@ -81,22 +82,22 @@ namespace Acc
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        internal ButtonAmin btnDerakhti;
+        internal ButtonFennotro btnDerakhti;
         private GroupBoxAmin grpBtnForm;
-        private ButtonAmin btnNewCode;
-        private ButtonAmin btnCancel;
-        private ButtonAmin btnDelete;
-        private ButtonAmin btnOk;
-        internal ButtonAmin btnShowList;
+        private ButtonFennotro btnNewCode;
+        private ButtonFennotro btnCancel;
+        private ButtonFennotro btnDelete;
+        private ButtonFennotro btnOk;
+        internal ButtonFennotro btnShowList;
         private LabelAmin lblNameMarkaz;
         private LabelAmin lblCodeMarkaz;
-        internal TextBoxAmin txtCodeMarkaz;
+        internal TextBoxFennotro txtCodeMarkaz;
         private TabControlAmin tabControl2;
         private TabPage tabPageTanzimatForm;
         private TabPage tabPageLinkHesab;
         private GroupBoxAmin grpLink;
         private GroupBoxAmin grpHesab;
-        private TextBoxAmin txtSharhArticleSanad;
+        private TextBoxFennotro txtSharhArticleSanad;
         private LabelAmin lblSharhArticleSanad;
         private TabPage tabPagePrint;
         private GroupBoxAmin grpGimat;
@@ -117,12 +118,12 @@ namespace Acc
         private PayLabelAndComboBox cmbMahiatCodeKharidForush;
         private PayLabelAndComboBox cmbTypeCodeKharidForush;
         private LabelAmin lblPishCodeShahrestan;
-        private TextBoxAmin txtPishCodeShahrestan;
+        private TextBoxFennotro txtPishCodeShahrestan;
         private ControlForm.CodeOstanShahr txtCodeShahrOstan;
         private LabelAmin lblCode;
         private LabelAmin labelAmin1;
         private ComboBoxAmin txtOstan;
-        private TextBoxAmin txtShahr;
+        private TextBoxFennotro txtShahr;
         private ComboBoxAmin txtShahrestan;
         private PayLabelAndTextBox txtCodeMeli;
         private PayLabelAndTextBox txtCodeEghtesadi;
@@ -152,22 +153,22 @@ namespace Acc
         private PayLabelAndComboBox cmbCodeParametr3;
         private PayLabelAndComboBox cmbCodeParametr2;
         private PayLabelAndComboBox cmbCodeParametr1;
-        private ButtonAmin btnPrint;
+        private ButtonFennotro btnPrint;
         private GroupBoxAmin grpEtebaMoshtari;
-        private TextBoxAmin txtEtebarMoshtari2;
-        private TextBoxAmin txtEtebarMoshtari1;
+        private TextBoxFennotro txtEtebarMoshtari2;
+        private TextBoxFennotro txtEtebarMoshtari1;
         private LabelAmin lblEtebarMoshtari2;
         private LabelAmin lblEtebarMoshtari1;
-        private ButtonAmin btnInsertMarksAdrress;
+        private ButtonFennotro btnInsertMarksAdrress;
         private Contorols.CodehaView txtFK_tbl_FaktorListGimatKala;
         private Contorols.CodehaView txtFK_tbl_FaktorListTakhfifKala;
         private GroupBoxAmin grpBankInformation;
         private Label lblFK_tbl_axCodingHesabBankPoshtiban;
         private Contorols.Code txtFK_tbl_axMarkazHesabBankPoshtiban;
-        private ButtonAmin btnLinkKalaAndCustomer;
+        private ButtonFennotro btnLinkKalaAndCustomer;
         private Contorols.CodehaView txtSectorAddress;
         private TabPage tpgHesabLinked;
-        private GridViewAmin GridViewList;
+        private GridViewFennotro GridViewList;
         private GridViewTextBoxColumnAmin clmnCode;
         private GridViewTextBoxColumnAmin clmnName;
         private ControlForm.ParentCodeAllView prnCodeView;
@@ -225,8 +226,8 @@ namespace Acc
         private LabelAmin lblNewCode;
         private PayLabelAndTextBox txtSayerCodeLinkHesab1;
         private PayLabelAndTextBox txtSayerCodeLinkHesab2;
-        private ButtonAmin btnCopy;
-        private ButtonAmin btnPast;
+        private ButtonFennotro btnCopy;
+        private ButtonFennotro btnPast;
         private TableLayoutPanel tableLayoutPanel11;
         #endregion
 

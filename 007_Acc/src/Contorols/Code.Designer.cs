@@ -18,13 +18,13 @@ namespace Contorols
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.btnDerakhti = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDerakhti = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCode = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNameLeft = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNameDown = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNameLeft = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNameDown = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblName = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnList = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnList = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel1.SuspendLayout();
             this.SuspendLayout();
@@ -181,13 +181,13 @@ namespace Contorols
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnDerakhti;
-        public GeneralFRM.AminControl.TextBoxAmin txtCode;
-        public GeneralFRM.AminControl.TextBoxAmin txtNameLeft;
-        public GeneralFRM.AminControl.TextBoxAmin txtNameDown;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDerakhti;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCode;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtNameLeft;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtNameDown;
         public GeneralFRM.AminControl.LabelAmin lblCode;
         public GeneralFRM.AminControl.LabelAmin lblName;
-        private GeneralFRM.AminControl.ButtonAmin btnList;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnList;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
     }
 }

@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using static cynevo.code.NewListShow;
+using GeneralFRM.FennotroControl;
 using General = CL.General;
 
 namespace Contorols
@@ -470,7 +471,7 @@ namespace Contorols
         /// setter only swaps which field is referenced; the control placed in the layout panel is
         /// not replaced.
         /// </summary>
-        public TextBoxAmin txtName
+        public TextBoxFennotro txtName
         {
 
             get

@@ -17,10 +17,10 @@ namespace Contorols
         {
             this.components = new System.ComponentModel.Container();
             this.lblName = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNameDown = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNameLeft = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnCode = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtCode = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNameDown = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNameLeft = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnCode = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel1.SuspendLayout();
@@ -162,11 +162,11 @@ namespace Contorols
         }
 
         private GeneralFRM.AminControl.LabelAmin lblCode;
-        private GeneralFRM.AminControl.ButtonAmin btnCode;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCode;
         private GeneralFRM.AminControl.LabelAmin lblName;
-        public GeneralFRM.AminControl.TextBoxAmin txtCode;
-        public GeneralFRM.AminControl.TextBoxAmin txtNameLeft;
-        public GeneralFRM.AminControl.TextBoxAmin txtNameDown;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCode;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtNameLeft;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtNameDown;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
     }
 }

@@ -9,6 +9,7 @@ using GeneralFRM.AminControl;
 using cynevo.code;
 using cynevo.controls.cynevoControl;
 using cynevo.Setup.Entities;
+using GeneralFRM.FennotroControl;
 using TypeCode = CL.General.TypeCode;
 using HistoyType = CL.General.HistoyType;
 using CodeRangeCheck = CL.General.CodeRangeCheck;
@@ -148,7 +149,7 @@ namespace Contorols
         /// Returns whichever name box the mode uses. The setter replaces that field, not the box on
         /// screen.
         /// </summary>
-        public TextBoxAmin txtName
+        public TextBoxFennotro txtName
         {
             get
             {

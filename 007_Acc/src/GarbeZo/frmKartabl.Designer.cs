@@ -29,17 +29,17 @@ namespace GarbeZo
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemNewArchive = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemDeleteArchive = new System.Windows.Forms.ToolStripMenuItem();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnArchive = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnArchive = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripArchive = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.btnReplyLetter = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnViewLetter = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnNewLetterInternal = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnForwardLetter = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnReplyNewLetter = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnReplyLetter = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnViewLetter = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnNewLetterInternal = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnForwardLetter = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnReplyNewLetter = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tlpKol = new System.Windows.Forms.TableLayoutPanel();
-            this.dgvListLetters = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvListLetters = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnReadState = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnAttacheCount = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnFlag = new System.Windows.Forms.DataGridViewImageColumn();
@@ -57,7 +57,7 @@ namespace GarbeZo
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.selectedPersonelsTo = new GeneralFRM.AminControl.Offical.SelectedPersonels();
             this.selectedPersonelsCC = new GeneralFRM.AminControl.Offical.SelectedPersonels();
-            this.btnNewLetterExternal = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnNewLetterExternal = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tbcHeader = new GeneralFRM.AminControl.TabControlAmin();
             this.tpgInform = new System.Windows.Forms.TabPage();
             this.officialInternalLetterFollowUpControl1 = new Acc.Offical.Control.OfficialInternalLetterFollowUpControl();
@@ -66,64 +66,64 @@ namespace GarbeZo
             this.lblDate = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblDateStr = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tpgPersonel = new System.Windows.Forms.TabPage();
-            this.ckKarbarReciverBCC = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckKarbarReciverCC = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckKarbarReciver = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckKarbarSender = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckKarbarReciverBCC = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckKarbarReciverCC = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckKarbarReciver = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckKarbarSender = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.officialSelectHashtag1 = new cynevo.oc.Hashtag.OfficialSelectHashtag();
             this.officialSelectedProject1 = new Acc.Offical.Control.OfficialSelectedProject();
             this.selectedPersonels1 = new GeneralFRM.AminControl.Offical.SelectedPersonels();
             this.tpgSharh = new System.Windows.Forms.TabPage();
             this.lblAttachedFileCount = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbAttachedFileCount = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.txtLetterNumber = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtDateCreatAz = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtLetterNumber = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtDateCreatAz = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.cmbPrivateType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblPrivateType = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblDescriptionAndSubjectLetter = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtDescriptionAndSubjectLetter = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtDescriptionLetter = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtDescriptionAndSubjectLetter = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtDescriptionLetter = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblDescriptionLetter = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSubjectLetter = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSubjectLetter = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSubjectLetter = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtDateCreatTa = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtDateCreatTa = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.tpgInBoxLetter = new System.Windows.Forms.TabPage();
             this.grpInBoxLetter = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtTitleLetterInBox = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTitleLetterInBox = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTitleLetterInBox = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.payLabelAndDateBox11 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.payLabelAndDateBox12 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+            this.payLabelAndDateBox11 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.payLabelAndDateBox12 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.cmbDateViewedFilterInBox = new GeneralFRM.AminControl.ComboBoxAmin();
             this.grpPriorityInbox = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.ckPriorityAniInBox = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckPriorityForiInBox = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckPriorityNormalInBox = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.payLabelAndDateBox5 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.payLabelAndDateBox3 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.payLabelAndDateBox4 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+            this.ckPriorityAniInBox = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckPriorityForiInBox = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckPriorityNormalInBox = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.payLabelAndDateBox5 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.payLabelAndDateBox3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.payLabelAndDateBox4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.cmbDateRepliedFilterInBox = new GeneralFRM.AminControl.ComboBoxAmin();
             this.cmbDateExpireFilterInBox = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.payLabelAndDateBox2 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+            this.payLabelAndDateBox2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.tpgOutBoxLetter = new System.Windows.Forms.TabPage();
             this.grpOutBoxLetter = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtTitleLetterOutBox = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTitleLetterOutBox = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTitleLetterOutBox = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.payLabelAndDateBox1 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.payLabelAndDateBox10 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+            this.payLabelAndDateBox1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.payLabelAndDateBox10 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.cmbDateViewedFilterOutBox = new GeneralFRM.AminControl.ComboBoxAmin();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.ckPriorityAniOutBox = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckPriorityForiOutBox = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckPriorityNormalOutBox = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.payLabelAndDateBox6 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.payLabelAndDateBox8 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.payLabelAndDateBox7 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+            this.ckPriorityAniOutBox = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckPriorityForiOutBox = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckPriorityNormalOutBox = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.payLabelAndDateBox6 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.payLabelAndDateBox8 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.payLabelAndDateBox7 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.cmbDateExpireFilterOutBox = new GeneralFRM.AminControl.ComboBoxAmin();
             this.cmbDateRepliedFilterOutBox = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.payLabelAndDateBox9 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+            this.payLabelAndDateBox9 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
             this.treeView1 = new System.Windows.Forms.TreeView();
-            this.ckShowAllLetter = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckShowAllLetter = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.selectPageForGridView1 = new cynevo.renvivex.Official.SelectPageForGridView();
             this.contextMenuStrip2 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.mnuToday = new System.Windows.Forms.ToolStripMenuItem();
@@ -185,7 +185,7 @@ namespace GarbeZo
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.روسی_حذف;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.روسی_حذف;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -243,7 +243,7 @@ namespace GarbeZo
             this.btnViewLetter.CheckRoleClick = true;
             this.btnViewLetter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnViewLetter.Image = ((System.Drawing.Image)(resources.GetObject("btnViewLetter.Image")));
-            this.btnViewLetter.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.روسی_مشاهده;
+            this.btnViewLetter.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.روسی_مشاهده;
             this.btnViewLetter.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnViewLetter.KeyDownUp2Tab = false;
             this.btnViewLetter.KeyLeftRight2DownUp = true;
@@ -262,7 +262,7 @@ namespace GarbeZo
             this.btnNewLetterInternal.CheckRoleClick = true;
             this.btnNewLetterInternal.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnNewLetterInternal.Image = ((System.Drawing.Image)(resources.GetObject("btnNewLetterInternal.Image")));
-            this.btnNewLetterInternal.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.روسی_جدید;
+            this.btnNewLetterInternal.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.روسی_جدید;
             this.btnNewLetterInternal.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewLetterInternal.KeyDownUp2Tab = false;
             this.btnNewLetterInternal.KeyLeftRight2DownUp = true;
@@ -282,7 +282,7 @@ namespace GarbeZo
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.روسی_اخراج;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.روسی_اخراج;
             this.btnEsc.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
@@ -482,7 +482,7 @@ namespace GarbeZo
             // 
             // clmnLetterNumber
             // 
-            this.clmnLetterNumber.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
+            this.clmnLetterNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             this.clmnLetterNumber.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnLetterNumber.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnLetterNumber.Filtering = true;
@@ -507,7 +507,7 @@ namespace GarbeZo
             // 
             // clmnDateCreated
             // 
-            this.clmnDateCreated.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
+            this.clmnDateCreated.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             this.clmnDateCreated.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateCreated.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateCreated.Filtering = true;
@@ -532,7 +532,7 @@ namespace GarbeZo
             // 
             // clmnName
             // 
-            this.clmnName.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
+            this.clmnName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             this.clmnName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.Filtering = true;
@@ -558,7 +558,7 @@ namespace GarbeZo
             // clmnSubjectLetter
             // 
             this.clmnSubjectLetter.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSubjectLetter.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
+            this.clmnSubjectLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             this.clmnSubjectLetter.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSubjectLetter.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSubjectLetter.Filtering = true;
@@ -582,7 +582,7 @@ namespace GarbeZo
             // 
             // clmnTitleLetter
             // 
-            this.clmnTitleLetter.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
+            this.clmnTitleLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             this.clmnTitleLetter.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTitleLetter.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTitleLetter.Filtering = true;
@@ -606,7 +606,7 @@ namespace GarbeZo
             // 
             // clmnDateExpire
             // 
-            this.clmnDateExpire.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
+            this.clmnDateExpire.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             this.clmnDateExpire.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateExpire.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateExpire.Filtering = true;
@@ -630,7 +630,7 @@ namespace GarbeZo
             // 
             // clmnTypeLetter
             // 
-            this.clmnTypeLetter.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
+            this.clmnTypeLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             this.clmnTypeLetter.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTypeLetter.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTypeLetter.Filtering = true;
@@ -1048,7 +1048,7 @@ namespace GarbeZo
             this.txtLetterNumber.TextString = "";
             this.txtLetterNumber.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtLetterNumber.ValueCheck = ((byte)(0));
-            this.txtLetterNumber.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtLetterNumber_OnTextValueChange);
+            this.txtLetterNumber.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtLetterNumber_OnTextValueChange);
             // 
             // txtDateCreatAz
             // 

@@ -17,7 +17,7 @@ namespace GarbeZo
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmNewLetterInternal));
-            this.grpMain = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpMain = new GeneralFRM.AminControl.GroupBoxAmin();
             this.btnReportTotal = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
@@ -31,21 +31,21 @@ namespace GarbeZo
             this.panelCynevo1 = new GeneralFRM.FennotroControl.PanelCynevo(this.components);
             this.tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.lblPriority = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbPriority = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.lblPriority = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbPriority = new GeneralFRM.AminControl.ComboBoxAmin();
             this.txtDateExpire = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.attacheFileNew2 = new GeneralFRM.FennotroControl.Offical.AttacheFileNew();
             this.txtTitleLetter = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblTitleLetter = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblTitleLetter = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtDateAdd = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.showLetterReplyInfo1 = new GeneralFRM.FennotroControl.Offical.ShowLetterReplyInfo();
-            this.labelFennotro2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbPrivateType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.labelFennotro2 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbPrivateType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.selectedPersonelsBcc = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
             this.selectedPersonelsCC = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
             this.selectedPersonelsTo = new GeneralFRM.FennotroControl.Offical.SelectedPersonels();
-            this.cmbSenderLetter = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.labelFennotro1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.cmbSenderLetter = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtLetterNumber = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtSubjectLetter = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
@@ -932,19 +932,19 @@ namespace GarbeZo
 
         }
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpMain;
+        private GeneralFRM.AminControl.GroupBoxAmin grpMain;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtLetterNumber;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbSenderLetter;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro1;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbSenderLetter;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro1;
         private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonelsTo;
         private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonelsCC;
         private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedPersonelsBcc;
         private GeneralFRM.FennotroControl.ButtonFennotro btnIsDrafts;
         private TextRuler.AdvancedTextEditorControl.AdvancedTextEditor txtDescriptionLetterNew;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro2;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbPrivateType;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro2;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbPrivateType;
         private GeneralFRM.FennotroControl.ButtonFennotro btnGardeshLetter;
         private GeneralFRM.FennotroControl.Offical.ShowLetterReplyInfo showLetterReplyInfo1;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
@@ -977,10 +977,10 @@ namespace GarbeZo
         private System.Windows.Forms.Panel panel1;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateExpire;
         private GeneralFRM.FennotroControl.Offical.AttacheFileNew attacheFileNew2;
-        private GeneralFRM.FennotroControl.LabelFennotro lblPriority;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbPriority;
+        private GeneralFRM.AminControl.LabelAmin lblPriority;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbPriority;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtTitleLetter;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTitleLetter;
+        private GeneralFRM.AminControl.LabelAmin lblTitleLetter;
         public cynevo.oc.Hashtag.OfficialSelectHashtag officialSelectHashtag1;
         public GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSubjectLetter;
         private GeneralFRM.FennotroControl.ButtonFennotro btnReportTotal;

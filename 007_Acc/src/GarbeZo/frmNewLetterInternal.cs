@@ -24,10 +24,11 @@ using BLL;
 using BLL.LIB;
 using BLL.Official;
 using cynevo.renvivex.Properties;
+using GeneralFRM.AminControl;
 
 namespace GarbeZo
 {
-    public partial class frmNewLetterInternal : FormFennotro
+    public partial class frmNewLetterInternal : FormAmin
     {
         /// <summary>
         /// The editable letter that SaveLetter fills and inserts. A non-zero SN_tbl_OfficialLetter

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using CL.General;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 namespace alleLor
 {
@@ -24,7 +25,7 @@ namespace alleLor
             DataGridViewCellStyle headerStyle = new DataGridViewCellStyle();
             DataGridViewCellStyle defaultStyle = new DataGridViewCellStyle();
             DataGridViewCellStyle errorColumnStyle = new DataGridViewCellStyle();
-            this.dgvList = new GridViewAmin();
+            this.dgvList = new GridViewFennotro();
             this.clmnErorCheq = new DataGridViewImageColumn();
             this.clmnRadif = new GridViewTextBoxColumnAmin();
             this.clmnCashType = new DataGridViewComboBoxColumn();
@@ -95,22 +96,22 @@ namespace alleLor
             this.dgvList.Size = new System.Drawing.Size(1158, 186);
             this.dgvList.StandardTab = true;
             this.dgvList.TabIndex = 4;
-            this.dgvList.OnEnterKeyDown += new GridViewAmin._OnEnterKeyDown(this.dgvList_OnEnterKeyDown);
-            this.dgvList.OnEnterAltKeyDown += new GridViewAmin._OnEnterAltKeyDown(this.dgvList_OnEnterAltKeyDown);
-            this.dgvList.OnEnterShiftKeyDown += new GridViewAmin._OnEnterShiftKeyDown(this.dgvList_OnEnterShiftKeyDown);
-            this.dgvList.OnEnterControlKeyDown += new GridViewAmin._OnEnterControlKeyDown(this.dgvList_OnEnterControlKeyDown);
-            this.dgvList.OnEnterControlShiftKeyDown += new GridViewAmin._OnEnterControlShiftKeyDown(this.dgvList_OnEnterControlShiftKeyDown);
-            this.dgvList.OnCurrentRowF4KeyDown += new GridViewAmin._OnCurrentRowF4KeyDown(this.dgvList_OnCurrentRowF4KeyDown);
-            this.dgvList.OnCurrentRowDownAndUpKeyDown += new GridViewAmin._OnCurrentRowDownAndUpKeyDown(this.dgvList_OnCurrentRowDownAndUpKeyDown);
-            this.dgvList.OnCurrentCellTextChange += new GridViewAmin._OnCurrentCellTextChange(this.dgvList_OnCurrentCellTextChange);
-            this.dgvList.OnCurrentCellKeyPress += new GridViewAmin._OnCurrentCellKeyPress(this.dgvList_OnCurrentCellKeyPress);
-            this.dgvList.OnCellTextChange += new GridViewAmin._OnCellTextChange(this.dgvList_OnCellTextChange);
-            this.dgvList.OnCellEndEditValue += new GridViewAmin._OnCellEndEditValue(this.dgvList_OnCellEndEditValue);
-            this.dgvList.OnCurrentCellDoubleClick += new GridViewAmin._OnCurrentCellDoubleClick(this.dgvList_OnCurrentCellDoubleClick);
-            this.dgvList.OnDeletedRowReturnTag += new GridViewAmin._OnDeletedRowReturnTag(this.dgvList_OnDeletedRowReturnTag);
-            this.dgvList.OnCurrentCellComboBoxSelectedIndexChanged += new GridViewAmin._OnCurrentCellComboBoxSelectedIndexChanged(this.dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
-            this.dgvList.OnCurrentCellComboBoxDropDown += new GridViewAmin._OnCurrentCellComboBoxDropDown(this.dgvList_OnCurrentCellComboBoxDropDown);
-            this.dgvList.OnCurrentCellChangeByEnter += new GridViewAmin._OnCurrentCellChangeByEnter(this.dgvList_OnCurrentCellChangeByEnter);
+            this.dgvList.OnEnterKeyDown += new GridViewFennotro._OnEnterKeyDown(this.dgvList_OnEnterKeyDown);
+            this.dgvList.OnEnterAltKeyDown += new GridViewFennotro._OnEnterAltKeyDown(this.dgvList_OnEnterAltKeyDown);
+            this.dgvList.OnEnterShiftKeyDown += new GridViewFennotro._OnEnterShiftKeyDown(this.dgvList_OnEnterShiftKeyDown);
+            this.dgvList.OnEnterControlKeyDown += new GridViewFennotro._OnEnterControlKeyDown(this.dgvList_OnEnterControlKeyDown);
+            this.dgvList.OnEnterControlShiftKeyDown += new GridViewFennotro._OnEnterControlShiftKeyDown(this.dgvList_OnEnterControlShiftKeyDown);
+            this.dgvList.OnCurrentRowF4KeyDown += new GridViewFennotro._OnCurrentRowF4KeyDown(this.dgvList_OnCurrentRowF4KeyDown);
+            this.dgvList.OnCurrentRowDownAndUpKeyDown += new GridViewFennotro._OnCurrentRowDownAndUpKeyDown(this.dgvList_OnCurrentRowDownAndUpKeyDown);
+            this.dgvList.OnCurrentCellTextChange += new GridViewFennotro._OnCurrentCellTextChange(this.dgvList_OnCurrentCellTextChange);
+            this.dgvList.OnCurrentCellKeyPress += new GridViewFennotro._OnCurrentCellKeyPress(this.dgvList_OnCurrentCellKeyPress);
+            this.dgvList.OnCellTextChange += new GridViewFennotro._OnCellTextChange(this.dgvList_OnCellTextChange);
+            this.dgvList.OnCellEndEditValue += new GridViewFennotro._OnCellEndEditValue(this.dgvList_OnCellEndEditValue);
+            this.dgvList.OnCurrentCellDoubleClick += new GridViewFennotro._OnCurrentCellDoubleClick(this.dgvList_OnCurrentCellDoubleClick);
+            this.dgvList.OnDeletedRowReturnTag += new GridViewFennotro._OnDeletedRowReturnTag(this.dgvList_OnDeletedRowReturnTag);
+            this.dgvList.OnCurrentCellComboBoxSelectedIndexChanged += new GridViewFennotro._OnCurrentCellComboBoxSelectedIndexChanged(this.dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
+            this.dgvList.OnCurrentCellComboBoxDropDown += new GridViewFennotro._OnCurrentCellComboBoxDropDown(this.dgvList_OnCurrentCellComboBoxDropDown);
+            this.dgvList.OnCurrentCellChangeByEnter += new GridViewFennotro._OnCurrentCellChangeByEnter(this.dgvList_OnCurrentCellChangeByEnter);
             this.dgvList.CellContentClick += new DataGridViewCellEventHandler(this.dgvList_CellContentClick);
             this.dgvList.DataError += new DataGridViewDataErrorEventHandler(this.dgvList_DataError);
             this.dgvList.RowLeave += new DataGridViewCellEventHandler(this.dgvList_RowLeave);
@@ -131,7 +132,7 @@ namespace alleLor
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRadif.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -162,7 +163,7 @@ namespace alleLor
             // 
             // clmnNumCheq
             // 
-            this.clmnNumCheq.ColumnValueType = GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNumCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNumCheq.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumCheq.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumCheq.Filtering = true;
@@ -184,7 +185,7 @@ namespace alleLor
             // 
             // clmnDateCheq
             // 
-            this.clmnDateCheq.ColumnValueType = GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDateCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateCheq.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateCheq.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateCheq.Filtering = true;
@@ -206,7 +207,7 @@ namespace alleLor
             // 
             // clmnMablagCheq
             // 
-            this.clmnMablagCheq.ColumnValueType = GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnMablagCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagCheq.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheq.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheq.Filtering = true;
@@ -243,7 +244,7 @@ namespace alleLor
             // clmnBabat
             // 
             this.clmnBabat.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnBabat.ColumnValueType = GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnBabat.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnBabat.FillWeight = 50F;
             this.clmnBabat.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBabat.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -267,7 +268,7 @@ namespace alleLor
             // clmnSharh
             // 
             this.clmnSharh.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSharh.ColumnValueType = GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSharh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharh.FillWeight = 50F;
             this.clmnSharh.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));

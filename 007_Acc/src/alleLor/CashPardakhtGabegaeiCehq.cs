@@ -9,6 +9,7 @@ using cynevoUtility = cynevo.Setup.Utility.cynevoUtility;
 using CL.General;
 using cynevo.renvivex.Cash.New;
 using cynevo.resources;
+using GeneralFRM.FennotroControl;
 
 namespace alleLor
 {
@@ -21,7 +22,7 @@ namespace alleLor
         public delegate void DeleteRowArticle(object tag);
         public delegate void PrintCheq(axCashArticle e);
 
-        public GridViewAmin dgvList;
+        public GridViewFennotro dgvList;
         private DataGridViewImageColumn clmnErorCheq;
         private GridViewTextBoxColumnAmin clmnRadif;
         private DataGridViewComboBoxColumn clmnCashType;
@@ -36,7 +37,7 @@ namespace alleLor
         private DataGridViewImageColumn clmnEditRowCheq;
         private DataGridViewImageColumn clmnDeleteRowCheq;
 
-        public override GridViewAmin GridViewList
+        public override GridViewFennotro GridViewList
         {
             get { return this.dgvList; }
         }
@@ -953,18 +954,18 @@ namespace alleLor
             // subscription and every one of these handlers then runs twice.
             if (_IsOnLoadMode)
             {
-                dgvList.OnCurrentCellTextChange -= new GridViewAmin._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
-                dgvList.OnCellTextChange -= new GridViewAmin._OnCellTextChange(dgvList_OnCellTextChange);
-                dgvList.OnCellEndEditValue -= new GridViewAmin._OnCellEndEditValue(dgvList_OnCellEndEditValue);
-                dgvList.OnCurrentCellComboBoxSelectedIndexChanged -= new GridViewAmin._OnCurrentCellComboBoxSelectedIndexChanged(dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
+                dgvList.OnCurrentCellTextChange -= new GridViewFennotro._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
+                dgvList.OnCellTextChange -= new GridViewFennotro._OnCellTextChange(dgvList_OnCellTextChange);
+                dgvList.OnCellEndEditValue -= new GridViewFennotro._OnCellEndEditValue(dgvList_OnCellEndEditValue);
+                dgvList.OnCurrentCellComboBoxSelectedIndexChanged -= new GridViewFennotro._OnCurrentCellComboBoxSelectedIndexChanged(dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
 
             }
             else
             {
-                dgvList.OnCurrentCellTextChange += new GridViewAmin._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
-                dgvList.OnCellTextChange += new GridViewAmin._OnCellTextChange(dgvList_OnCellTextChange);
-                dgvList.OnCellEndEditValue += new GridViewAmin._OnCellEndEditValue(dgvList_OnCellEndEditValue);
-                dgvList.OnCurrentCellComboBoxSelectedIndexChanged += new GridViewAmin._OnCurrentCellComboBoxSelectedIndexChanged(dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
+                dgvList.OnCurrentCellTextChange += new GridViewFennotro._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
+                dgvList.OnCellTextChange += new GridViewFennotro._OnCellTextChange(dgvList_OnCellTextChange);
+                dgvList.OnCellEndEditValue += new GridViewFennotro._OnCellEndEditValue(dgvList_OnCellEndEditValue);
+                dgvList.OnCurrentCellComboBoxSelectedIndexChanged += new GridViewFennotro._OnCurrentCellComboBoxSelectedIndexChanged(dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
             }
         }
 

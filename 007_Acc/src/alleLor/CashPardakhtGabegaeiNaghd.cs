@@ -19,6 +19,7 @@ using cynevo.DataSet.Cash.New;
 using CL.classCA;
 using CL.General;
 using CL.documents;
+using GeneralFRM.FennotroControl;
 using Properties = cynevo.renvivex.Properties;
 
 namespace alleLor
@@ -41,7 +42,7 @@ namespace alleLor
         string _SharhFilter1Rows = "";
         bool _ReadOnlyMode = false;
 
-        public override GridViewAmin GridViewList { get { return dgvList; } }
+        public override GridViewFennotro GridViewList { get { return dgvList; } }
 
 
         public CashPardakhtGabegaeiNaghd()
@@ -703,17 +704,17 @@ namespace alleLor
         {
             if (_IsOnLoadMode)
             {
-                dgvList.OnCurrentCellTextChange-=new GridViewAmin._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
-                dgvList.OnCellTextChange -= new GridViewAmin._OnCellTextChange(dgvList_OnCellTextChange);
-                dgvList.OnCellEndEditValue -= new GridViewAmin._OnCellEndEditValue(dgvList_OnCellEndEditValue);
-                dgvList.OnCurrentCellComboBoxSelectedIndexChanged -= new GridViewAmin._OnCurrentCellComboBoxSelectedIndexChanged(dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
+                dgvList.OnCurrentCellTextChange-=new GridViewFennotro._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
+                dgvList.OnCellTextChange -= new GridViewFennotro._OnCellTextChange(dgvList_OnCellTextChange);
+                dgvList.OnCellEndEditValue -= new GridViewFennotro._OnCellEndEditValue(dgvList_OnCellEndEditValue);
+                dgvList.OnCurrentCellComboBoxSelectedIndexChanged -= new GridViewFennotro._OnCurrentCellComboBoxSelectedIndexChanged(dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
             }
             else
             {
-                dgvList.OnCurrentCellTextChange += new GridViewAmin._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
-                dgvList.OnCellTextChange += new GridViewAmin._OnCellTextChange(dgvList_OnCellTextChange);
-                dgvList.OnCellEndEditValue += new GridViewAmin._OnCellEndEditValue(dgvList_OnCellEndEditValue);
-                dgvList.OnCurrentCellComboBoxSelectedIndexChanged += new GridViewAmin._OnCurrentCellComboBoxSelectedIndexChanged(dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
+                dgvList.OnCurrentCellTextChange += new GridViewFennotro._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
+                dgvList.OnCellTextChange += new GridViewFennotro._OnCellTextChange(dgvList_OnCellTextChange);
+                dgvList.OnCellEndEditValue += new GridViewFennotro._OnCellEndEditValue(dgvList_OnCellEndEditValue);
+                dgvList.OnCurrentCellComboBoxSelectedIndexChanged += new GridViewFennotro._OnCurrentCellComboBoxSelectedIndexChanged(dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
             }
         }
         #endregion Protected
@@ -778,7 +779,7 @@ namespace alleLor
 
         private System.ComponentModel.IContainer components = null;
 
-        public GridViewAmin dgvList;
+        public GridViewFennotro dgvList;
         private System.Windows.Forms.DataGridViewImageColumn clmnErorCheq;
         private GridViewTextBoxColumnAmin clmnRadif;
         private System.Windows.Forms.DataGridViewComboBoxColumn clmnCashType;
@@ -805,7 +806,7 @@ namespace alleLor
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.dgvList = new GridViewAmin();
+            this.dgvList = new GridViewFennotro();
             this.clmnErorCheq = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnRadif = new GridViewTextBoxColumnAmin();
             this.clmnCashType = new System.Windows.Forms.DataGridViewComboBoxColumn();
@@ -870,20 +871,20 @@ namespace alleLor
             this.dgvList.Size = new System.Drawing.Size(1023, 190);
             this.dgvList.StandardTab = true;
             this.dgvList.TabIndex = 5;
-            this.dgvList.OnEnterKeyDown += new GridViewAmin._OnEnterKeyDown(this.dgvList_OnEnterKeyDown);
-            this.dgvList.OnEnterShiftKeyDown += new GridViewAmin._OnEnterShiftKeyDown(this.dgvList_OnEnterShiftKeyDown);
-            this.dgvList.OnEnterControlKeyDown += new GridViewAmin._OnEnterControlKeyDown(this.dgvList_OnEnterControlKeyDown);
-            this.dgvList.OnCurrentRowF4KeyDown += new GridViewAmin._OnCurrentRowF4KeyDown(this.dgvList_OnCurrentRowF4KeyDown);
-            this.dgvList.OnCurrentRowDownAndUpKeyDown += new GridViewAmin._OnCurrentRowDownAndUpKeyDown(this.dgvList_OnCurrentRowDownAndUpKeyDown);
-            this.dgvList.OnCurrentCellTextChange += new GridViewAmin._OnCurrentCellTextChange(this.dgvList_OnCurrentCellTextChange);
-            this.dgvList.OnCurrentCellKeyPress += new GridViewAmin._OnCurrentCellKeyPress(this.dgvList_OnCurrentCellKeyPress);
-            this.dgvList.OnCellTextChange += new GridViewAmin._OnCellTextChange(this.dgvList_OnCellTextChange);
-            this.dgvList.OnCellEndEditValue += new GridViewAmin._OnCellEndEditValue(this.dgvList_OnCellEndEditValue);
-            this.dgvList.OnCurrentCellDoubleClick += new GridViewAmin._OnCurrentCellDoubleClick(this.dgvList_OnCurrentCellDoubleClick);
-            this.dgvList.OnDeletedRowReturnTag += new GridViewAmin._OnDeletedRowReturnTag(this.dgvList_OnDeletedRowReturnTag);
-            this.dgvList.OnCurrentCellComboBoxSelectedIndexChanged += new GridViewAmin._OnCurrentCellComboBoxSelectedIndexChanged(this.dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
-            this.dgvList.OnCurrentCellComboBoxDropDown += new GridViewAmin._OnCurrentCellComboBoxDropDown(this.dgvList_OnCurrentCellComboBoxDropDown);
-            this.dgvList.OnCurrentCellChangeByEnter += new GridViewAmin._OnCurrentCellChangeByEnter(this.dgvList_OnCurrentCellChangeByEnter);
+            this.dgvList.OnEnterKeyDown += new GridViewFennotro._OnEnterKeyDown(this.dgvList_OnEnterKeyDown);
+            this.dgvList.OnEnterShiftKeyDown += new GridViewFennotro._OnEnterShiftKeyDown(this.dgvList_OnEnterShiftKeyDown);
+            this.dgvList.OnEnterControlKeyDown += new GridViewFennotro._OnEnterControlKeyDown(this.dgvList_OnEnterControlKeyDown);
+            this.dgvList.OnCurrentRowF4KeyDown += new GridViewFennotro._OnCurrentRowF4KeyDown(this.dgvList_OnCurrentRowF4KeyDown);
+            this.dgvList.OnCurrentRowDownAndUpKeyDown += new GridViewFennotro._OnCurrentRowDownAndUpKeyDown(this.dgvList_OnCurrentRowDownAndUpKeyDown);
+            this.dgvList.OnCurrentCellTextChange += new GridViewFennotro._OnCurrentCellTextChange(this.dgvList_OnCurrentCellTextChange);
+            this.dgvList.OnCurrentCellKeyPress += new GridViewFennotro._OnCurrentCellKeyPress(this.dgvList_OnCurrentCellKeyPress);
+            this.dgvList.OnCellTextChange += new GridViewFennotro._OnCellTextChange(this.dgvList_OnCellTextChange);
+            this.dgvList.OnCellEndEditValue += new GridViewFennotro._OnCellEndEditValue(this.dgvList_OnCellEndEditValue);
+            this.dgvList.OnCurrentCellDoubleClick += new GridViewFennotro._OnCurrentCellDoubleClick(this.dgvList_OnCurrentCellDoubleClick);
+            this.dgvList.OnDeletedRowReturnTag += new GridViewFennotro._OnDeletedRowReturnTag(this.dgvList_OnDeletedRowReturnTag);
+            this.dgvList.OnCurrentCellComboBoxSelectedIndexChanged += new GridViewFennotro._OnCurrentCellComboBoxSelectedIndexChanged(this.dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
+            this.dgvList.OnCurrentCellComboBoxDropDown += new GridViewFennotro._OnCurrentCellComboBoxDropDown(this.dgvList_OnCurrentCellComboBoxDropDown);
+            this.dgvList.OnCurrentCellChangeByEnter += new GridViewFennotro._OnCurrentCellChangeByEnter(this.dgvList_OnCurrentCellChangeByEnter);
             this.dgvList.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_CellContentClick);
             this.dgvList.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvList_DataError);
             this.dgvList.RowLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_RowLeave);
@@ -904,7 +905,7 @@ namespace alleLor
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -935,7 +936,7 @@ namespace alleLor
             // 
             // clmnMablagCheq
             // 
-            this.clmnMablagCheq.ColumnValueType = GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnMablagCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagCheq.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheq.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheq.Filtering = true;
@@ -957,7 +958,7 @@ namespace alleLor
             // 
             // clmnNumCheq
             // 
-            this.clmnNumCheq.ColumnValueType = GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNumCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNumCheq.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumCheq.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumCheq.Filtering = true;
@@ -994,7 +995,7 @@ namespace alleLor
             // clmnTozihat
             // 
             this.clmnTozihat.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnTozihat.ColumnValueType = GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTozihat.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTozihat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTozihat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTozihat.Filtering = true;

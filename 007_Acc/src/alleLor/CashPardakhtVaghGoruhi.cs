@@ -42,7 +42,7 @@ namespace alleLor
         String _SharhFilter1Rows = "";
         bool _ReadOnlyMode = false;
 
-        public override GeneralFRM.AminControl.GridViewAmin GridViewList { get { return dgvList; } }
+        public override GeneralFRM.FennotroControl.GridViewFennotro GridViewList { get { return dgvList; } }
 
         public CashPardakhtVaghGoruhi()
         {

@@ -15,30 +15,30 @@ namespace alleLor
         private GeneralFRM.AminControl.PanelCynevo panelSumCheq;
         private GeneralFRM.AminControl.LabelAmin lblSumCheqIcon;
         private GeneralFRM.AminControl.PanelCynevo panelMablagForm;
-        private GeneralFRM.AminControl.ButtonAmin btnPrintForm;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrintForm;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.TextBoxAmin txtDateRasCheq;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDateRasCheq;
         private GeneralFRM.AminControl.LabelAmin lblDateRasCheq;
-        private GeneralFRM.AminControl.TextBoxAmin txtTedadRuzCheq;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTedadRuzCheq;
         private GeneralFRM.AminControl.LabelAmin lblTedadRuzCheq;
-        private GeneralFRM.AminControl.TextBoxAmin txtCountCheq;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCountCheq;
         private GeneralFRM.AminControl.LabelAmin lblCountCheq;
-        private GeneralFRM.AminControl.TextBoxAmin txtSumCheq;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSumCheq;
         private GeneralFRM.AminControl.LabelAmin lblSumCheq;
-        private GeneralFRM.AminControl.TextBoxAmin txtCountPos;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCountPos;
         private GeneralFRM.AminControl.LabelAmin lblCountPos;
-        private GeneralFRM.AminControl.TextBoxAmin txtSumPos;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSumPos;
         private GeneralFRM.AminControl.LabelAmin lblSumPos;
-        private GeneralFRM.AminControl.TextBoxAmin txtDateRas;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDateRas;
         private GeneralFRM.AminControl.LabelAmin lblDateRas;
-        private GeneralFRM.AminControl.TextBoxAmin txtTedadRuz;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTedadRuz;
         private GeneralFRM.AminControl.LabelAmin lblTedadRuz;
-        private GeneralFRM.AminControl.TextBoxAmin txtTedadArticle;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTedadArticle;
         private GeneralFRM.AminControl.LabelAmin lblTedadArticle;
         private GeneralFRM.AminControl.LabelAmin lblMablagForm;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagForm;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagForm;
 
         public Acc.Cash.CashArticleEditNewFormReadOnlyForm CurrentCashArticleEditNewFormReadOnlyForm
         {
@@ -73,33 +73,33 @@ namespace alleLor
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCashPardakhtGabegaeiForm));
             this.panelSumPos = new GeneralFRM.AminControl.PanelCynevo(this.components);
-            this.txtCountPos = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCountPos = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCountPos = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSumPos = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSumPos = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSumPos = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblSumPosIcon = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.panelSumCheq = new GeneralFRM.AminControl.PanelCynevo(this.components);
-            this.txtDateRasCheq = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtDateRasCheq = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblDateRasCheq = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTedadRuzCheq = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTedadRuzCheq = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTedadRuzCheq = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCountCheq = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCountCheq = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCountCheq = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSumCheq = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSumCheq = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSumCheq = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblSumCheqIcon = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.panelMablagForm = new GeneralFRM.AminControl.PanelCynevo(this.components);
-            this.txtDateRas = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtDateRas = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblDateRas = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTedadRuz = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTedadRuz = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTedadRuz = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTedadArticle = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTedadArticle = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTedadArticle = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblMablagForm = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagForm = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnPrintForm = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtMablagForm = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnPrintForm = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.cashPardakhtCheq1 = new alleLor.CashPardakhtGabegaeiCehq();
             this.cashPardakhtPos1 = new alleLor.CashPardakhtGabegaeiNaghd();
@@ -604,7 +604,7 @@ namespace alleLor
             this.btnPrintForm.CheckRoleClick = true;
             this.btnPrintForm.Image = ((System.Drawing.Image)(resources.GetObject("btnPrintForm.Image")));
 
-            this.btnPrintForm.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print24;
+            this.btnPrintForm.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print24;
             this.btnPrintForm.KeyDownUp2Tab = false;
             this.btnPrintForm.KeyLeftRight2DownUp = true;
             this.btnPrintForm.Location = new System.Drawing.Point(805, 3);
@@ -624,7 +624,7 @@ namespace alleLor
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
 
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(682, 3);
@@ -643,7 +643,7 @@ namespace alleLor
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
 
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok24;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok24;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(928, 3);

@@ -31,19 +31,19 @@ namespace alleLor
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCashPardakhtGoruhiForm));
             this.panelSumPos = new GeneralFRM.AminControl.PanelCynevo(this.components);
-            this.txtSumPos = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSumPos = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSumPos = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblSumPosIcon = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.panelSumCheq = new GeneralFRM.AminControl.PanelCynevo(this.components);
-            this.txtSumCheq = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSumCheq = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSumCheq = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblSumCheqIcon = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.panelMablagForm = new GeneralFRM.AminControl.PanelCynevo(this.components);
             this.lblMablagForm = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagForm = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnPrintForm = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtMablagForm = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnPrintForm = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.cashPardakhtCheq1 = new taldeLio.CashPardakhtCheq();
             this.cashPardakhtPos1 = new alleLor.CashPardakhtVaghGoruhi();
@@ -258,7 +258,7 @@ namespace alleLor
             this.btnPrintForm.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnPrintForm.CheckRoleClick = true;
             this.btnPrintForm.Image = ((System.Drawing.Image)(resources.GetObject("btnPrintForm.Image")));
-            this.btnPrintForm.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.UndoPrint;
+            this.btnPrintForm.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.UndoPrint;
             this.btnPrintForm.KeyDownUp2Tab = false;
             this.btnPrintForm.KeyLeftRight2DownUp = true;
             this.btnPrintForm.Location = new System.Drawing.Point(805, 3);
@@ -277,7 +277,7 @@ namespace alleLor
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Close;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(682, 3);
@@ -295,7 +295,7 @@ namespace alleLor
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(928, 3);
@@ -407,19 +407,19 @@ namespace alleLor
         #endregion
 
         private GeneralFRM.AminControl.PanelCynevo panelSumPos;
-        private GeneralFRM.AminControl.TextBoxAmin txtSumPos;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSumPos;
         private GeneralFRM.AminControl.LabelAmin lblSumPos;
         private GeneralFRM.AminControl.LabelAmin lblSumPosIcon;
         private GeneralFRM.AminControl.PanelCynevo panelSumCheq;
-        private GeneralFRM.AminControl.TextBoxAmin txtSumCheq;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSumCheq;
         private GeneralFRM.AminControl.LabelAmin lblSumCheq;
         private GeneralFRM.AminControl.LabelAmin lblSumCheqIcon;
         private GeneralFRM.AminControl.PanelCynevo panelMablagForm;
         private GeneralFRM.AminControl.LabelAmin lblMablagForm;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagForm;
-        private GeneralFRM.AminControl.ButtonAmin btnPrintForm;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagForm;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrintForm;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private cynevo.renvivex.Cash.New.CashDaryaftPardakhtHead cashDaryaftPardakhtHead1;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private CashPardakhtVaghGoruhi cashPardakhtPos1;

@@ -22,6 +22,7 @@ using cynevo.renvivex.CashPos;
 using cynevo.renvivex.Properties;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility;
+using GeneralFRM.FennotroControl;
 
 namespace syviRo
 {
@@ -112,7 +113,7 @@ namespace syviRo
             int _Row = 0;
             foreach (var axKal in axKalaList)
             {
-                ButtonAmin btn = new ButtonAmin();
+                ButtonFennotro btn = new ButtonFennotro();
                 btn.Name = axKal.Code_Kala;
 
                 // The price is read once, when the buttons are built, for the caption and tooltip.
@@ -230,7 +231,7 @@ namespace syviRo
             FetchMabKol(false);
         }
 
-        private void FetchImageKala(ButtonAmin btn, axKalaha axKal, double _Gimat)
+        private void FetchImageKala(ButtonFennotro btn, axKalaha axKal, double _Gimat)
         {
             axKalahaPicture _PictureOne = new axKalahaPicture();
             _PictureOne.FK_tbl_Kalaha.Code_Kala = axKal.Code_Kala;
@@ -259,7 +260,7 @@ namespace syviRo
             SetTooltip(btn, axKal, _Gimat);
         }
 
-        private void SetTooltip(ButtonAmin btn, axKalaha axKal, double _Gimat)
+        private void SetTooltip(ButtonFennotro btn, axKalaha axKal, double _Gimat)
         {
             toolTip1.SetToolTip(btn, NewListShow.ReturnTooltipSharhKala(axKal, _Gimat));
         }

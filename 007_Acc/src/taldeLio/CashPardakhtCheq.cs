@@ -14,6 +14,7 @@ using CL.General;
 using CL.EntityClasses;
 using BLL;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 using Properties = cynevo.renvivex.Properties;
 
 namespace taldeLio
@@ -26,7 +27,7 @@ namespace taldeLio
         /// <summary>
         /// This exposes the grid to the base class.
         /// </summary>
-        public override GridViewAmin GridViewList
+        public override GridViewFennotro GridViewList
         {
             get { return dgvList; }
         }
@@ -918,17 +919,17 @@ namespace taldeLio
                 // back into the articles nor re-runs validation. The designer already subscribes
                 // them once, so calls must alternate true then false; two false calls in a row
                 // make every handler run twice.
-                dgvList.OnCurrentCellTextChange -= new GridViewAmin._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
-                dgvList.OnCellTextChange -= new GridViewAmin._OnCellTextChange(dgvList_OnCellTextChange);
-                dgvList.OnCellEndEditValue -= new GridViewAmin._OnCellEndEditValue(dgvList_OnCellEndEditValue);
-                dgvList.OnCurrentCellComboBoxSelectedIndexChanged -= new GridViewAmin._OnCurrentCellComboBoxSelectedIndexChanged(dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
+                dgvList.OnCurrentCellTextChange -= new GridViewFennotro._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
+                dgvList.OnCellTextChange -= new GridViewFennotro._OnCellTextChange(dgvList_OnCellTextChange);
+                dgvList.OnCellEndEditValue -= new GridViewFennotro._OnCellEndEditValue(dgvList_OnCellEndEditValue);
+                dgvList.OnCurrentCellComboBoxSelectedIndexChanged -= new GridViewFennotro._OnCurrentCellComboBoxSelectedIndexChanged(dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
             }
             else
             {
-                dgvList.OnCurrentCellTextChange += new GridViewAmin._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
-                dgvList.OnCellTextChange += new GridViewAmin._OnCellTextChange(dgvList_OnCellTextChange);
-                dgvList.OnCellEndEditValue += new GridViewAmin._OnCellEndEditValue(dgvList_OnCellEndEditValue);
-                dgvList.OnCurrentCellComboBoxSelectedIndexChanged += new GridViewAmin._OnCurrentCellComboBoxSelectedIndexChanged(dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
+                dgvList.OnCurrentCellTextChange += new GridViewFennotro._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
+                dgvList.OnCellTextChange += new GridViewFennotro._OnCellTextChange(dgvList_OnCellTextChange);
+                dgvList.OnCellEndEditValue += new GridViewFennotro._OnCellEndEditValue(dgvList_OnCellEndEditValue);
+                dgvList.OnCurrentCellComboBoxSelectedIndexChanged += new GridViewFennotro._OnCurrentCellComboBoxSelectedIndexChanged(dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
             }
         }
 

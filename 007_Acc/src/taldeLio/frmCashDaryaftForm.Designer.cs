@@ -8,8 +8,8 @@ namespace taldeLio
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private cynevo.renvivex.CashPos.Cash.CashDaryaftVaghNaghd cashDaryaftVaghNaghd1;
         private cynevo.renvivex.CashPos.Cash.CashDaryaftCheq cashDaryaftCheq1;
@@ -17,49 +17,49 @@ namespace taldeLio
         private GeneralFRM.AminControl.LabelAmin lblSumVaghNaghdIcon;
         private GeneralFRM.AminControl.LabelAmin lblSumPosIcon;
         private cynevo.renvivex.CashPos.Cash.CashDaryaftPos cashDaryaftPos1;
-        private GeneralFRM.AminControl.ButtonAmin btnPrintForm;
-        private GeneralFRM.AminControl.TextBoxAmin txtSumVaghNaghd;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrintForm;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSumVaghNaghd;
         private GeneralFRM.AminControl.LabelAmin lblSumVaghNaghd;
-        private GeneralFRM.AminControl.TextBoxAmin txtSumCheq;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSumCheq;
         private GeneralFRM.AminControl.LabelAmin lblSumCheq;
-        private GeneralFRM.AminControl.TextBoxAmin txtSumPos;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSumPos;
         private GeneralFRM.AminControl.LabelAmin lblSumPos;
 
         private GeneralFRM.AminControl.LabelAmin lblMablagForm;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagForm;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagForm;
 
         private cynevo.renvivex.Cash.New.CashDaryaftPardakhtHead cashDaryaftPardakhtHead1;
 
-        private GeneralFRM.AminControl.TextBoxAmin txtDateRasCheq;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDateRasCheq;
         private GeneralFRM.AminControl.LabelAmin lblDateRasCheq;
 
-        private GeneralFRM.AminControl.TextBoxAmin txtTedadRuzCheq;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTedadRuzCheq;
         private GeneralFRM.AminControl.LabelAmin lblTedadRuzCheq;
 
-        private GeneralFRM.AminControl.TextBoxAmin txtCountCheq;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCountCheq;
         private GeneralFRM.AminControl.LabelAmin lblCountCheq;
 
-        private GeneralFRM.AminControl.TextBoxAmin txtDateRas;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDateRas;
         private GeneralFRM.AminControl.LabelAmin lblDateRas;
 
-        private GeneralFRM.AminControl.TextBoxAmin txtTedadRuz;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTedadRuz;
         private GeneralFRM.AminControl.LabelAmin lblTedadRuz;
 
-        private GeneralFRM.AminControl.TextBoxAmin txtTedadArticle;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTedadArticle;
         private GeneralFRM.AminControl.LabelAmin lblTedadArticle;
 
-        private GeneralFRM.AminControl.TextBoxAmin txtCountVaghNaghd;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCountVaghNaghd;
         private GeneralFRM.AminControl.LabelAmin lblCountVaghNaghd;
 
-        private GeneralFRM.AminControl.TextBoxAmin txtCountPos;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCountPos;
         private GeneralFRM.AminControl.LabelAmin lblCountPos;
 
         private cynevo.renvivex.Cash.New.CashDaryaftPardakhtFaktorBalance cashDaryaftPardakhtFaktorBalance1;
 
-        private GeneralFRM.AminControl.TextBoxAmin txtCountAqsad;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCountAqsad;
         private GeneralFRM.AminControl.LabelAmin lblCountAqsad;
 
-        private GeneralFRM.AminControl.TextBoxAmin txtSumAqsad;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSumAqsad;
         private GeneralFRM.AminControl.LabelAmin lblSumAqsad;
         private GeneralFRM.AminControl.LabelAmin lblSumAqsatIcon;
         private CashDaryaftAqsat cashDaryaftAqsat1;
@@ -93,47 +93,47 @@ namespace taldeLio
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCashDaryaftForm));
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
-            this.btnPrintForm = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtMablagForm = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnPrintForm = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtMablagForm = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMablagForm = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTedadArticle = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtTedadRuz = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTedadArticle = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtTedadRuz = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTedadArticle = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtDateRas = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtDateRas = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTedadRuz = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblDateRas = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cashDaryaftPardakhtFaktorBalance1 = new cynevo.renvivex.Cash.New.CashDaryaftPardakhtFaktorBalance();
             this.panelSumAqsat = new System.Windows.Forms.TableLayoutPanel();
             this.lblSumAqsatIcon = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCountAqsad = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCountAqsad = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtSumAqsad = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCountAqsad = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtSumAqsad = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSumAqsad = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.panelSumPos = new System.Windows.Forms.TableLayoutPanel();
             this.lblSumPosIcon = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCountPos = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCountPos = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtSumPos = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCountPos = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtSumPos = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSumPos = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.panelSumCheq = new System.Windows.Forms.TableLayoutPanel();
             this.lblSumCheqIcon = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblDateRasCheq = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtDateRasCheq = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtSumCheq = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtDateRasCheq = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtSumCheq = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSumCheq = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblTedadRuzCheq = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTedadRuzCheq = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtCountCheq = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTedadRuzCheq = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtCountCheq = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCountCheq = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.panelSumVaghNaghd = new System.Windows.Forms.TableLayoutPanel();
             this.lblCountVaghNaghd = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCountVaghNaghd = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCountVaghNaghd = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSumVaghNaghdIcon = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSumVaghNaghd = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSumVaghNaghd = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSumVaghNaghd = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cashDaryaftCheq1 = new cynevo.renvivex.CashPos.Cash.CashDaryaftCheq();
             this.cashDaryaftVaghNaghd1 = new cynevo.renvivex.CashPos.Cash.CashDaryaftVaghNaghd();
@@ -153,7 +153,7 @@ namespace taldeLio
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Confirm;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Confirm;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(1131, 3);
@@ -172,7 +172,7 @@ namespace taldeLio
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Close;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(878, 3);
@@ -259,7 +259,7 @@ namespace taldeLio
             this.btnPrintForm.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnPrintForm.CheckRoleClick = true;
             this.btnPrintForm.Image = ((System.Drawing.Image)(resources.GetObject("btnPrintForm.Image")));
-            this.btnPrintForm.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrintForm.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrintForm.KeyDownUp2Tab = false;
             this.btnPrintForm.KeyLeftRight2DownUp = true;
             this.btnPrintForm.Location = new System.Drawing.Point(1005, 3);

@@ -24,18 +24,18 @@ namespace taldeLio
             this.panelSumPos = new GeneralFRM.AminControl.PanelCynevo(this.components);
             this.lblSumPosIcon = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.panelMablagForm = new GeneralFRM.AminControl.PanelCynevo(this.components);
-            this.btnPrintForm = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPrintForm = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtCountPos = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCountPos = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCountPos = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSumPos = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSumPos = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSumPos = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTedadArticle = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTedadArticle = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTedadArticle = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblMablagForm = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagForm = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagForm = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.panelSumPos.SuspendLayout();
             this.panelMablagForm.SuspendLayout();
             this.tableLayoutPanel1.SuspendLayout();
@@ -124,7 +124,7 @@ namespace taldeLio
             this.btnPrintForm.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnPrintForm.CheckRoleClick = true;
             this.btnPrintForm.Image = ((System.Drawing.Image)(resources.GetObject("btnPrintForm.Image")));
-            this.btnPrintForm.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrintForm.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrintForm.KeyDownUp2Tab = false;
             this.btnPrintForm.KeyLeftRight2DownUp = true;
             this.btnPrintForm.Location = new System.Drawing.Point(805, 3);
@@ -143,7 +143,7 @@ namespace taldeLio
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(682, 3);
@@ -161,7 +161,7 @@ namespace taldeLio
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(928, 3);
@@ -398,17 +398,17 @@ namespace taldeLio
         private GeneralFRM.AminControl.PanelCynevo panelSumPos;
         private GeneralFRM.AminControl.LabelAmin lblSumPosIcon;
         private GeneralFRM.AminControl.PanelCynevo panelMablagForm;
-        private GeneralFRM.AminControl.ButtonAmin btnPrintForm;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrintForm;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.TextBoxAmin txtCountPos;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCountPos;
         private GeneralFRM.AminControl.LabelAmin lblCountPos;
-        private GeneralFRM.AminControl.TextBoxAmin txtSumPos;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSumPos;
         private GeneralFRM.AminControl.LabelAmin lblSumPos;
-        private GeneralFRM.AminControl.TextBoxAmin txtTedadArticle;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTedadArticle;
         private GeneralFRM.AminControl.LabelAmin lblTedadArticle;
         private GeneralFRM.AminControl.LabelAmin lblMablagForm;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagForm;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagForm;
     }
 }

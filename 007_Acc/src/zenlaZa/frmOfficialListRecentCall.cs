@@ -12,7 +12,7 @@ namespace zenlaZa
     public class frmOfficialListRecentCall : GeneralFRM.AminControl.FormAmin
     {
         private System.Windows.Forms.Timer timer1;
-        private GeneralFRM.AminControl.GridViewAmin dgvCalls;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvCalls;
         private System.Windows.Forms.Timer timer2;
         private ContextMenuStrip contextMenuStrip1;
         private ToolStripMenuItem ToolStripMenuItemShowDataCustomers;
@@ -232,7 +232,7 @@ namespace zenlaZa
         {
             this.components = new System.ComponentModel.Container();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
-            this.dgvCalls = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvCalls = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnTime = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnContactNumber = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNameCustomer = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -283,7 +283,7 @@ namespace zenlaZa
             // 
             // clmnTime
             // 
-            this.clmnTime.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.PersianDate;
+            this.clmnTime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.PersianDate;
             this.clmnTime.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTime.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTime.Filtering = true;
@@ -304,7 +304,7 @@ namespace zenlaZa
             // 
             // clmnContactNumber
             // 
-            this.clmnContactNumber.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.PersianDate;
+            this.clmnContactNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.PersianDate;
             this.clmnContactNumber.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnContactNumber.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnContactNumber.Filtering = true;
@@ -325,7 +325,7 @@ namespace zenlaZa
             // clmnNameCustomer
             // 
             this.clmnNameCustomer.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameCustomer.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.PersianDate;
+            this.clmnNameCustomer.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.PersianDate;
             this.clmnNameCustomer.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameCustomer.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameCustomer.Filtering = true;

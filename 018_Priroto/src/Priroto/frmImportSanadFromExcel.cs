@@ -14,12 +14,13 @@ namespace Priroto
     using System.Linq;
     using System.Windows.Forms;
     using System.Xml;
+    using GeneralFRM.AminControl;
 
     /// <summary>
     /// Dialog that loads one Excel sheet into a grid, lets the user map its columns to voucher
     /// fields, and then groups the rows into vouchers by voucher number.
     /// </summary>
-    public class frmImportSanadFromExcel : FormFennotro
+    public class frmImportSanadFromExcel : FormAmin
     {
         private List<axReplaceOldCodeByNewCode> _ListReplaceCode = new List<axReplaceOldCodeByNewCode>();
         /// <summary>
@@ -41,11 +42,11 @@ namespace Priroto
         private CheckBoxFennotro ckFirstRowIsHeader;
         private IContainer components;
         private DataGridView dgvData;
-        private GroupBoxFennotro grpHead;
-        private GroupBoxFennotro grpTextFile;
-        private LabelFennotro lblFileName;
-        private LabelFennotro lblInform;
-        private LabelFennotro lblMasirReNeweCode;
+        private GroupBoxAmin grpHead;
+        private GroupBoxAmin grpTextFile;
+        private LabelAmin lblFileName;
+        private LabelAmin lblInform;
+        private LabelAmin lblMasirReNeweCode;
         private List<axHeaderSanad> lstHead;
         private OpenFileDialog openFileDialog;
         private ProgressBar prbSanad;
@@ -605,19 +606,19 @@ namespace Priroto
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnFileName = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtMasirExcelFile = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblFileName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.grpTextFile = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.grpTextFile = new GeneralFRM.AminControl.GroupBoxAmin();
             this.dgvData = new System.Windows.Forms.DataGridView();
             this.txtDateFormatTextFile = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.ckConvertMiladi2ShamsiTextFile = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.btnMasirReNeweCode = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtMasirReNeweCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblMasirReNeweCode = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblMasirReNeweCode = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.ckConvertCodeNewByOldCode = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.grpHead = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpHead = new GeneralFRM.AminControl.GroupBoxAmin();
             this.ckFirstRowIsHeader = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.lblInform = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblInform = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpTextFile.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData)).BeginInit();
             this.grpHead.SuspendLayout();

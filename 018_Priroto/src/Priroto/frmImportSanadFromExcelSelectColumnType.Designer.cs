@@ -31,10 +31,10 @@ namespace Priroto
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtNameColumn = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNameColumn = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNameColumn = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbColumnName = new GeneralFRM.AminControl.ComboBoxAmin();
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -173,12 +173,12 @@ namespace Priroto
 
         private DataGridView _ReturnGrid;
         private DataGridViewColumn _ReturnColumn;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
         private GeneralFRM.AminControl.ComboBoxAmin cmbColumnName;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameColumn;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameColumn;
         private GeneralFRM.AminControl.LabelAmin lblNameColumn;
     }
 }

@@ -19,12 +19,12 @@ namespace GeneralFRM.Forms
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmInsertUpdateDataBase));
-            this.labelFennotro1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtSalMali = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtOnvan = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.labelFennotro2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.labelFennotro2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtNameDataBase = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.labelFennotro3 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.labelFennotro3 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtInform = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
@@ -33,7 +33,7 @@ namespace GeneralFRM.Forms
             this.ckUpdate = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.btnSalMagsad = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtVersion = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblVersion = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblVersion = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.ckShow = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckReplaceData = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.SuspendLayout();
@@ -387,12 +387,12 @@ namespace GeneralFRM.Forms
 
         #endregion
 
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro1;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro1;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtSalMali;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtOnvan;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro2;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro2;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtNameDataBase;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro3;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro3;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtInform;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
@@ -401,7 +401,7 @@ namespace GeneralFRM.Forms
         public GeneralFRM.FennotroControl.CheckBoxFennotro ckInsert;
         public GeneralFRM.FennotroControl.CheckBoxFennotro ckUpdate;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtVersion;
-        private GeneralFRM.FennotroControl.LabelFennotro lblVersion;
+        private GeneralFRM.AminControl.LabelAmin lblVersion;
         public GeneralFRM.FennotroControl.CheckBoxFennotro ckShow;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckReplaceData;
     }

@@ -21,10 +21,11 @@ using cynevo.Setup.Entities.ManageCTL;
 using cynevo.Setup.Entities;
 using CL.User;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmInsertUpdateDataBase : FormFennotro
+    public partial class frmInsertUpdateDataBase : FormAmin
     {
         #region "DEfinitions"
         Assembly _assmbly;

@@ -32,22 +32,22 @@ namespace GeneralFRM.Forms
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSelectYear));
-            this.grpSelectYear = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpSelectYear = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtFilter = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.label1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.label1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.GridList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnSelect = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.clmnSalMali = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnName = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNameDataBase = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSalMali = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnName = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNameDataBase = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.ckInsertMode = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.grpEdit = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpEdit = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtNameDaftar = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblNameDaftar = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblNameDaftar = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnCancelEdit = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOkEdit = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtNewYear = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblSal = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblSal = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.ckControl = new GeneralFRM.FennotroControl.CheckBoxFennotro();
@@ -437,26 +437,26 @@ namespace GeneralFRM.Forms
 
         #endregion
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpSelectYear;
+        private GeneralFRM.AminControl.GroupBoxAmin grpSelectYear;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckInsertMode;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpEdit;
+        private GeneralFRM.AminControl.GroupBoxAmin grpEdit;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.LabelFennotro lblSal;
+        private GeneralFRM.AminControl.LabelAmin lblSal;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtNewYear;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancelEdit;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOkEdit;
         private GeneralFRM.FennotroControl.GridViewFennotro GridList;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtNameDaftar;
-        private GeneralFRM.FennotroControl.LabelFennotro lblNameDaftar;
+        private GeneralFRM.AminControl.LabelAmin lblNameDaftar;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckControl;
         private System.Windows.Forms.ToolTip toolTip1;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckEditMode;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtFilter;
-        private GeneralFRM.FennotroControl.LabelFennotro label1;
+        private GeneralFRM.AminControl.LabelAmin label1;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnSelect;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnSalMali;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnName;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameDataBase;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSalMali;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnName;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameDataBase;
     }
 }

@@ -11,10 +11,11 @@ using cynevo.controls;
 using DALC.DALC;
 using GeneralFRM.FennotroControl;
 using cynevo.report;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmSelectYear : FormFennotro
+    public partial class frmSelectYear : FormAmin
     {
         #region ----------------------------   properties   -------------------------
         /// <summary>

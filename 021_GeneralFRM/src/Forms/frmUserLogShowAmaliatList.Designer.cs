@@ -21,13 +21,13 @@ namespace GeneralFRM.Forms
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmUserLogShowAmaliatList));
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnSharh = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnDateAmaliat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTimeAmaliat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNameKarbar = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNamePc = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnUserPc = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnIp = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnDateAmaliat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTimeAmaliat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNameKarbar = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNamePc = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnUserPc = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnIp = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
             this.SuspendLayout();
@@ -289,12 +289,12 @@ namespace GeneralFRM.Forms
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private System.Windows.Forms.ToolTip toolTip1;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnSharh;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnDateAmaliat;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTimeAmaliat;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameKarbar;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNamePc;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnUserPc;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnIp;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDateAmaliat;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTimeAmaliat;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameKarbar;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNamePc;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnUserPc;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnIp;
     }
 }

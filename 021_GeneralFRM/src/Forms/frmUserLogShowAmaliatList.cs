@@ -10,10 +10,11 @@ using GeneralFRM.FennotroControl;
 
 using CL.General;
 using CL.Security;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmUserLogShowAmaliatList : FormFennotro
+    public partial class frmUserLogShowAmaliatList : FormAmin
     {
         #region "Declare"
 

@@ -13,22 +13,22 @@ namespace GeneralFRM.Forms
     /// Read-only list of all user sign-in and sign-out records. After loading, the row for the
     /// current session is selected.
     /// </summary>
-    public   class frmUserLogShowList : FennotroControl.FormFennotro
+    public   class frmUserLogShowList : AminControl.FormAmin
     {
 
         private FennotroControl.ButtonFennotro btnCancel;
         private FennotroControl.GridViewFennotro dgvList;
         private ToolTip toolTip1;
 
-        private FennotroControl.GridViewTextBoxColumnFennotro clmnRadif;
-        private FennotroControl.GridViewTextBoxColumnFennotro clmnNameKarbar;
-        private FennotroControl.GridViewTextBoxColumnFennotro clmnNamePc;
-        private FennotroControl.GridViewTextBoxColumnFennotro clmnUserPc;
-        private FennotroControl.GridViewTextBoxColumnFennotro clmnIp;
-        private FennotroControl.GridViewTextBoxColumnFennotro clmnDateIn;
-        private FennotroControl.GridViewTextBoxColumnFennotro clmnTimeIn;
-        private FennotroControl.GridViewTextBoxColumnFennotro clmnDateOut;
-        private FennotroControl.GridViewTextBoxColumnFennotro clmnTimeOut;
+        private AminControl.GridViewTextBoxColumnAmin clmnRadif;
+        private AminControl.GridViewTextBoxColumnAmin clmnNameKarbar;
+        private AminControl.GridViewTextBoxColumnAmin clmnNamePc;
+        private AminControl.GridViewTextBoxColumnAmin clmnUserPc;
+        private AminControl.GridViewTextBoxColumnAmin clmnIp;
+        private AminControl.GridViewTextBoxColumnAmin clmnDateIn;
+        private AminControl.GridViewTextBoxColumnAmin clmnTimeIn;
+        private AminControl.GridViewTextBoxColumnAmin clmnDateOut;
+        private AminControl.GridViewTextBoxColumnAmin clmnTimeOut;
         private System.ComponentModel.IContainer components = null;
 
         //---------------
@@ -128,15 +128,15 @@ namespace GeneralFRM.Forms
           System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmUserLogShowList));
           this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
           this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
-          this.clmnRadif = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-          this.clmnNameKarbar = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-          this.clmnNamePc = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-          this.clmnUserPc = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-          this.clmnIp = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-          this.clmnDateIn = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-          this.clmnTimeIn = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-          this.clmnDateOut = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-          this.clmnTimeOut = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+          this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+          this.clmnNameKarbar = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+          this.clmnNamePc = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+          this.clmnUserPc = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+          this.clmnIp = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+          this.clmnDateIn = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+          this.clmnTimeIn = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+          this.clmnDateOut = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+          this.clmnTimeOut = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
           this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
           ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
           this.SuspendLayout();

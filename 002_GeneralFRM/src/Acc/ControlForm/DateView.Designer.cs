@@ -19,7 +19,7 @@ namespace Acc.ControlForm
         {
             this.components = new System.ComponentModel.Container();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.lblDate = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblDate = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnCalender = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtDate = new GeneralFRM.FennotroControl.DateTextBox();
             this.tableLayoutPanel1.SuspendLayout();
@@ -111,7 +111,7 @@ namespace Acc.ControlForm
 
         #endregion
 
-        private GeneralFRM.FennotroControl.LabelFennotro lblDate;
+        private GeneralFRM.AminControl.LabelAmin lblDate;
         internal GeneralFRM.FennotroControl.ButtonFennotro btnCalender;
         private GeneralFRM.FennotroControl.DateTextBox txtDate;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;

@@ -151,10 +151,10 @@ namespace Acc.ControlForm
         {
             if (SaveFormOption)
             {
-                if (ParentForm is GeneralFRM.FennotroControl.FormFennotro)
+                if (ParentForm is GeneralFRM.AminControl.FormAmin)
                 {
                     cynevoControl.FormOptionSet.GetFormOption(ParentForm,
-                        (ParentForm as GeneralFRM.FennotroControl.FormFennotro).CurrentFormTypeCode, txtDate);
+                        (ParentForm as GeneralFRM.AminControl.FormAmin).CurrentFormTypeCode, txtDate);
                 }
                 else
                 {

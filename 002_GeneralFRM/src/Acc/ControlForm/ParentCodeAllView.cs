@@ -17,6 +17,7 @@ using BLL;
 using BLL.LIB.GeneralBLL;
 using cynevo.CacheApp;
 using cynevo.DataSet;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.ControlForm
 {
@@ -92,7 +93,7 @@ namespace Acc.ControlForm
 
         }
 
-        private GridViewAmin GridList;
+        private GridViewFennotro GridList;
         private System.Windows.Forms.PictureBox pictureBox;
         private GridViewTextBoxColumnAmin clmnCode;
         private GridViewTextBoxColumnAmin clmnName;
@@ -1090,7 +1091,7 @@ namespace Acc.ControlForm
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             this.pictureBox = new System.Windows.Forms.PictureBox();
-            this.GridList = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnCode = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnName = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnType = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -1172,7 +1173,7 @@ namespace Acc.ControlForm
             // clmnCode
             // 
             this.clmnCode.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
-            this.clmnCode.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnCode.DefaultCellStyle = dataGridViewCellStyle4;
             this.clmnCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1198,7 +1199,7 @@ namespace Acc.ControlForm
             // clmnName
             // 
             this.clmnName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnName.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.Filtering = true;
@@ -1220,7 +1221,7 @@ namespace Acc.ControlForm
             // 
             // clmnType
             // 
-            this.clmnType.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnType.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnType.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnType.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnType.Filtering = true;

@@ -26,29 +26,29 @@ namespace Acc.ControlForm {
         /// </summary>
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
-            this.lbl110 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbl010 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbl19 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbl09 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbl18 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbl08 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbl17 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbl07 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbl16 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbl06 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbl15 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbl05 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbl14 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbl04 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbl13 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbl03 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbl12 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbl02 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbl11 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbl01 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblHead3 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblHead2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblHead1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lbl110 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbl010 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbl19 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbl09 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbl18 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbl08 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbl17 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbl07 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbl16 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbl06 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbl15 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbl05 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbl14 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbl04 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbl13 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbl03 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbl12 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbl02 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbl11 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbl01 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblHead3 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblHead2 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblHead1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.SuspendLayout();
             // 
             // lbl110
@@ -375,29 +375,29 @@ namespace Acc.ControlForm {
         }
         #endregion
 
-        public GeneralFRM.FennotroControl.LabelFennotro lblHead1;
-        public GeneralFRM.FennotroControl.LabelFennotro lblHead2;
-        public GeneralFRM.FennotroControl.LabelFennotro lblHead3;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl01;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl11;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl12;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl02;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl13;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl03;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl14;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl04;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl15;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl05;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl16;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl06;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl17;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl07;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl18;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl08;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl19;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl09;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl110;
-        public GeneralFRM.FennotroControl.LabelFennotro lbl010;
+        public GeneralFRM.AminControl.LabelAmin lblHead1;
+        public GeneralFRM.AminControl.LabelAmin lblHead2;
+        public GeneralFRM.AminControl.LabelAmin lblHead3;
+        public GeneralFRM.AminControl.LabelAmin lbl01;
+        public GeneralFRM.AminControl.LabelAmin lbl11;
+        public GeneralFRM.AminControl.LabelAmin lbl12;
+        public GeneralFRM.AminControl.LabelAmin lbl02;
+        public GeneralFRM.AminControl.LabelAmin lbl13;
+        public GeneralFRM.AminControl.LabelAmin lbl03;
+        public GeneralFRM.AminControl.LabelAmin lbl14;
+        public GeneralFRM.AminControl.LabelAmin lbl04;
+        public GeneralFRM.AminControl.LabelAmin lbl15;
+        public GeneralFRM.AminControl.LabelAmin lbl05;
+        public GeneralFRM.AminControl.LabelAmin lbl16;
+        public GeneralFRM.AminControl.LabelAmin lbl06;
+        public GeneralFRM.AminControl.LabelAmin lbl17;
+        public GeneralFRM.AminControl.LabelAmin lbl07;
+        public GeneralFRM.AminControl.LabelAmin lbl18;
+        public GeneralFRM.AminControl.LabelAmin lbl08;
+        public GeneralFRM.AminControl.LabelAmin lbl19;
+        public GeneralFRM.AminControl.LabelAmin lbl09;
+        public GeneralFRM.AminControl.LabelAmin lbl110;
+        public GeneralFRM.AminControl.LabelAmin lbl010;
     }
 }
 

@@ -22,9 +22,9 @@ namespace Acc.ControlForm
             this.btnAppend = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOverWrite = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.lbltxt1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblPath = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lbltxt2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lbltxt1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblPath = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lbltxt2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.SuspendLayout();
             // 
             // btnAppend
@@ -157,9 +157,9 @@ namespace Acc.ControlForm
 
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOverWrite;
-        private GeneralFRM.FennotroControl.LabelFennotro lbltxt1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblPath;
-        private GeneralFRM.FennotroControl.LabelFennotro lbltxt2;
+        private GeneralFRM.AminControl.LabelAmin lbltxt1;
+        private GeneralFRM.AminControl.LabelAmin lblPath;
+        private GeneralFRM.AminControl.LabelAmin lbltxt2;
         internal GeneralFRM.FennotroControl.ButtonFennotro btnAppend;
     }
 }

@@ -3,12 +3,13 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.ControlForm
 {
     #region frmExistFile
 
-    public partial class frmExistFile : FormFennotro
+    public partial class frmExistFile : FormAmin
     {
         private String strPath;
         private Boolean bFileExsit;

@@ -19,10 +19,10 @@ namespace Acc.KharidForush
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFaktorShowAlarmEtebarMoshtari));
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.lbltxt1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblNameMablagMande = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblNameMablagEtebar = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblNameKasri = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lbltxt1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblNameMablagMande = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblNameMablagEtebar = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblNameKasri = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtMablagMande = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtMablagEtebar = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtKasri = new GeneralFRM.FennotroControl.TextBoxFennotro();
@@ -233,11 +233,11 @@ namespace Acc.KharidForush
         }
 
         private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
-        private GeneralFRM.FennotroControl.LabelFennotro lbltxt1;
+        private GeneralFRM.AminControl.LabelAmin lbltxt1;
         internal GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.LabelFennotro lblNameMablagMande;
-        private GeneralFRM.FennotroControl.LabelFennotro lblNameMablagEtebar;
-        private GeneralFRM.FennotroControl.LabelFennotro lblNameKasri;
+        private GeneralFRM.AminControl.LabelAmin lblNameMablagMande;
+        private GeneralFRM.AminControl.LabelAmin lblNameMablagEtebar;
+        private GeneralFRM.AminControl.LabelAmin lblNameKasri;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagMande;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagEtebar;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtKasri;

@@ -2,10 +2,11 @@ using System;
 using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
 using cynevo.controls.cynevoControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.KharidForush
 {  
-    public partial class frmFaktorShowAlarmEtebarMoshtari : FormFennotro
+    public partial class frmFaktorShowAlarmEtebarMoshtari : FormAmin
     {
         /// <summary>
         /// The caller reads the outcome from DialogResult: OK to continue, Cancel to stop.

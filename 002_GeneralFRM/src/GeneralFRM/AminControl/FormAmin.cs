@@ -5,7 +5,7 @@ using cynevo.Setup.Utility;
 using CL;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using GeneralFRM.HelpForm;
 using System;
 using System.Collections.Generic;
@@ -13,6 +13,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using GeneralFRM.FennotroControl;
 using KeyDownManage = cynevo.controls.cynevoControl.KeyDownManage;
 
 namespace GeneralFRM.AminControl
@@ -322,7 +323,7 @@ namespace GeneralFRM.AminControl
         [DefaultValue(null)]
         public PaySalMahActive PaySalMahActiveForManage { get; set; } = null;
         [DefaultValue(null)]
-        public GridViewAmin GridForManageUpDown { get; set; } = null;
+        public GridViewFennotro GridForManageUpDown { get; set; } = null;
         [DefaultValue(false)]
         public bool KeyUpDownManage { get; set; } = false;
         [DefaultValue(false)]
@@ -433,7 +434,7 @@ namespace GeneralFRM.AminControl
                 {
                     // With KeyUpDownManage on and the focus outside the grid, Up acts as Shift+Tab
                     // and Down acts as Tab. Otherwise the arrows move the grid row.
-                    if (KeyUpDownManage && !(this.ActiveControl is GridViewAmin))
+                    if (KeyUpDownManage && !(this.ActiveControl is GridViewFennotro))
                     {
                         e.Handled = true;
                         KeyDownManage.SendShiftTabKey();
@@ -452,7 +453,7 @@ namespace GeneralFRM.AminControl
                 if (!(this.ActiveControl is TextRuler.AdvancedTextEditorControl.AdvancedTextEditor)
                     && !(_FocusedControl is ComboBox))
                 {
-                    if (KeyUpDownManage && !(this.ActiveControl is GridViewAmin))
+                    if (KeyUpDownManage && !(this.ActiveControl is GridViewFennotro))
                     {
                         e.Handled = true;
                         KeyDownManage.SendTabKey();
@@ -937,19 +938,19 @@ namespace GeneralFRM.AminControl
         }
 
         /// <summary>
-        /// Registered TextBoxAmin controls are checked first, in TabIndex order, then pay controls.
+        /// Registered TextBoxFennotro controls are checked first, in TabIndex order, then pay controls.
         /// The first failure gets focus and saving is refused. A message is shown only when the
         /// check type is 2, so other failures refuse the save silently.
         /// </summary>
         public bool CheckValueForSave()
         {
             Control _FF = ValueCheckedControl.OrderBy(a => a.TabIndex).FirstOrDefault(item =>
-            item is TextBoxAmin && !((TextBoxAmin)item).ValueCheckedBeforSave());
+            item is TextBoxFennotro && !((TextBoxFennotro)item).ValueCheckedBeforSave());
             if (_FF != null)
             {
                 _FF.FocuseAll();
-                if (((TextBoxAmin)_FF).TypeControlValueCheck == 2)
-                    cynevoControl.ErorInSystem("اطلاعات " + ((TextBoxAmin)_FF).CaptionText + " به درستی وارد نشده است");
+                if (((TextBoxFennotro)_FF).TypeControlValueCheck == 2)
+                    cynevoControl.ErorInSystem("اطلاعات " + ((TextBoxFennotro)_FF).CaptionText + " به درستی وارد نشده است");
                 return false;
             }
             else

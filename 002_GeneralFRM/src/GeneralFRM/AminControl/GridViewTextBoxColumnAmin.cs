@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using cynevo.controls;
 using CL.General;
 using cynevo.Setup.Utility.cynevoUtility;
+using GeneralFRM.FennotroControl;
 
 namespace GeneralFRM.AminControl
 {
@@ -182,8 +183,8 @@ namespace GeneralFRM.AminControl
             }
         }
 
-        [System.ComponentModel.DefaultValue(GridViewTextBoxColumnAminColumnType.None)]
-        public GridViewTextBoxColumnAminColumnType ColumnValueType { get; set; } = GridViewTextBoxColumnAminColumnType.None;
+        [System.ComponentModel.DefaultValue(GridViewTextBoxColumnFennotroColumnType.None)]
+        public GridViewTextBoxColumnFennotroColumnType ColumnValueType { get; set; } = GridViewTextBoxColumnFennotroColumnType.None;
 
 
         [System.ComponentModel.DefaultValue("")]
@@ -226,19 +227,19 @@ namespace GeneralFRM.AminControl
             {
                 switch (ColumnValueType)
                 {
-                    case GridViewTextBoxColumnAminColumnType.Code:
-                    case GridViewTextBoxColumnAminColumnType.Text:
+                    case GridViewTextBoxColumnFennotroColumnType.Code:
+                    case GridViewTextBoxColumnFennotroColumnType.Text:
 
                         SetToolTipFilterText();
 
                         break;
-                    case GridViewTextBoxColumnAminColumnType.Date:
+                    case GridViewTextBoxColumnFennotroColumnType.Date:
 
                         SetToolTipFilterDate();
 
                         break;
-                    case GridViewTextBoxColumnAminColumnType.Nums:
-                    case GridViewTextBoxColumnAminColumnType.Number:
+                    case GridViewTextBoxColumnFennotroColumnType.Nums:
+                    case GridViewTextBoxColumnFennotroColumnType.Number:
 
                         SetToolTipFilterNumber();
 

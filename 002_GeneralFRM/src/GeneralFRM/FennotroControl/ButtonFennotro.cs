@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using cynevo.Setup.Entities;
 using cynevo.resources;
 using static cynevo.controls.cynevoControl;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.FennotroControl
 {
@@ -267,10 +268,10 @@ namespace GeneralFRM.FennotroControl
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
-            FormFennotro _thisFormFennotro1;
-            // This applies only in a foreign language and on a FormFennotro. The first dictionary
+            FormAmin _thisFormFennotro1;
+            // This applies only in a foreign language and on a FormAmin. The first dictionary
             // entry whose KeyItem equals Name wins, and no match keeps the current text.
-            if (ManageLaguageChange.Instance.IsForeignLanguage && (_thisFormFennotro1 = FindForm() as FormFennotro) != null)
+            if (ManageLaguageChange.Instance.IsForeignLanguage && (_thisFormFennotro1 = FindForm() as FormAmin) != null)
             {
                 var xDictionary = (_thisFormFennotro1.Dictionaries.FirstOrDefault(d => d.KeyItem == Name));
                 if (xDictionary != null)
@@ -282,17 +283,17 @@ namespace GeneralFRM.FennotroControl
 
         protected override void OnMouseUp(MouseEventArgs e)
         {
-            FormFennotro _thisFormFennotro;
-            FormFennotro _thisFormFennotro1;
+            FormAmin _thisFormFennotro;
+            FormAmin _thisFormFennotro1;
             // ModifierKeys is compared exactly. Ctrl alone saves this button's entry, Ctrl+Alt
             // saves the whole form's dictionary, and other combinations do nothing.
-            if ((ModifierKeys == Keys.Control) && (e.Button == MouseButtons.Middle) && ((_thisFormFennotro = FindForm() as FormFennotro) != null))
+            if ((ModifierKeys == Keys.Control) && (e.Button == MouseButtons.Middle) && ((_thisFormFennotro = FindForm() as FormAmin) != null))
             {
                 ///اگر دکمه کنترل همراه میدل ماوس باشد دیکشنری را ذخیر کند
                 LanguageSetOption.SaveDictionary(this, _thisFormFennotro);
             }
             else
-                if (((ModifierKeys == (Keys.Control | Keys.Alt)) && (e.Button == MouseButtons.Middle)) && ((_thisFormFennotro1 = FindForm() as FormFennotro) != null))
+                if (((ModifierKeys == (Keys.Control | Keys.Alt)) && (e.Button == MouseButtons.Middle)) && ((_thisFormFennotro1 = FindForm() as FormAmin) != null))
                 {
                     ///اگر دکمه کنترل و آلت همراه میدل ماوس باشد دیکشنری فرم را ذخیر کند
                     LanguageSetOption.SaveDictionary(_thisFormFennotro1);

@@ -14,6 +14,7 @@ using cynevo.Setup;
 using cynevo.controls.Events;
 using System.IO;
 using PrintDataGrid;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.FennotroControl
 {
@@ -76,8 +77,8 @@ namespace GeneralFRM.FennotroControl
             /// </summary>
             public T CurrentRowTagData<T>(DataGridViewRow e) { return (T)Rows[e.Index].Tag; }
 
-        public void SetFormOptionID(FormFennotro frm, int iD) { cynevo.controls.cynevoControl.FormOptionSet.SetFormOptionID(frm,iD ); }
-            public int GetFormOptionID(FormFennotro frm) { return cynevo.controls.cynevoControl.FormOptionSet.GetFormOptionID(frm); }
+        public void SetFormOptionID(FormAmin frm, int iD) { cynevo.controls.cynevoControl.FormOptionSet.SetFormOptionID(frm,iD ); }
+            public int GetFormOptionID(FormAmin frm) { return cynevo.controls.cynevoControl.FormOptionSet.GetFormOptionID(frm); }
 
         public event _OnCurrentRowDownAndUpKeyDown OnCurrentRowDownAndUpKeyDown;
             public event _OnDownControlKeyDown OnDownControlKeyDown;
@@ -312,15 +313,15 @@ namespace GeneralFRM.FennotroControl
         {
             if (e.RowIndex > -1 && e.ColumnIndex > -1)
             {
-                if (Columns[e.ColumnIndex] is GridViewTextBoxColumnFennotro)
+                if (Columns[e.ColumnIndex] is GridViewTextBoxColumnAmin)
                 {
-                    if ((Columns[e.ColumnIndex] as GridViewTextBoxColumnFennotro).FormatColumnCynevo != "")
+                    if ((Columns[e.ColumnIndex] as GridViewTextBoxColumnAmin).FormatColumnCynevo != "")
                     {
                         if (e.Value != null && e.Value.ToString() != "")
                         {
                             try
                             {
-                                e.Value = (Convert.ToDecimal(e.Value)).ToString((Columns[e.ColumnIndex] as GridViewTextBoxColumnFennotro).FormatColumnCynevo);
+                                e.Value = (Convert.ToDecimal(e.Value)).ToString((Columns[e.ColumnIndex] as GridViewTextBoxColumnAmin).FormatColumnCynevo);
                             }
                             catch (Exception)
                             {
@@ -635,9 +636,9 @@ namespace GeneralFRM.FennotroControl
         {
             if (e.ColumnIndex>-1 &&  ModifierKeys.HasFlag( Keys.Alt))
             {
-                if (Columns[e.ColumnIndex] is GridViewTextBoxColumnFennotro)
+                if (Columns[e.ColumnIndex] is GridViewTextBoxColumnAmin)
                 {
-                    if ((Columns[e.ColumnIndex] as GridViewTextBoxColumnFennotro).ColumnValueType == GridViewTextBoxColumnFennotroColumnType.Date)
+                    if ((Columns[e.ColumnIndex] as GridViewTextBoxColumnAmin).ColumnValueType == GridViewTextBoxColumnFennotroColumnType.Date)
                     {
                         foreach (DataGridViewRow  row in Rows)
                         {
@@ -768,11 +769,11 @@ namespace GeneralFRM.FennotroControl
             }
             else if (e.Button == MouseButtons.Middle)
             {
-                if (tls.Tag != null && tls.Tag is GridViewTextBoxColumnFennotro)
+                if (tls.Tag != null && tls.Tag is GridViewTextBoxColumnAmin)
                 {
-                    if ((tls.Tag as GridViewTextBoxColumnFennotro).Visible && (tls.Tag as GridViewTextBoxColumnFennotro).IsSizeColumnByUser)
+                    if ((tls.Tag as GridViewTextBoxColumnAmin).Visible && (tls.Tag as GridViewTextBoxColumnAmin).IsSizeColumnByUser)
                     {
-                        cynevo.controls.cynevoControl.FormOptionSet.SetFormOption(FindForm().Name + Name + (tls.Tag as GridViewTextBoxColumnFennotro).Name, (tls.Tag as GridViewTextBoxColumnFennotro).Width.ToString(), true);
+                        cynevo.controls.cynevoControl.FormOptionSet.SetFormOption(FindForm().Name + Name + (tls.Tag as GridViewTextBoxColumnAmin).Name, (tls.Tag as GridViewTextBoxColumnAmin).Width.ToString(), true);
                         cynevo.controls.cynevoControl.ErorInSystem(1, "اندازه ستون در سیستم ثبت شد");
                     }
                 }
@@ -790,9 +791,9 @@ namespace GeneralFRM.FennotroControl
         /// </summary>
         private void SetPropertiesInDataBase(ToolStripMenuItem tls)
         {
-            if (tls.Tag is GridViewTextBoxColumnFennotro)
+            if (tls.Tag is GridViewTextBoxColumnAmin)
             {
-                GridViewTextBoxColumnFennotro txt = tls.Tag as GridViewTextBoxColumnFennotro;//نام سلولی که قرار است در بانک اطلاعاتی ویرایش شود
+                GridViewTextBoxColumnAmin txt = tls.Tag as GridViewTextBoxColumnAmin;//نام سلولی که قرار است در بانک اطلاعاتی ویرایش شود
                 if (!string.IsNullOrEmpty(txt.NameFieldInSetupString))
                 {
                     if (tls.Checked)
@@ -838,9 +839,9 @@ namespace GeneralFRM.FennotroControl
                 {
                     it.Checked = false;
                 }
-                if (it.Tag is GridViewTextBoxColumnFennotro)
+                if (it.Tag is GridViewTextBoxColumnAmin)
                 {
-                    if ((it.Tag as GridViewTextBoxColumnFennotro).Visible && (it.Tag as GridViewTextBoxColumnFennotro).IsSizeColumnByUser)
+                    if ((it.Tag as GridViewTextBoxColumnAmin).Visible && (it.Tag as GridViewTextBoxColumnAmin).IsSizeColumnByUser)
                         it.ForeColor = Color.Red;
                 }
                 if (Columns[(it.Tag as DataGridViewColumn).Name].Frozen)
@@ -887,21 +888,21 @@ namespace GeneralFRM.FennotroControl
         {
             if (e.Button == MouseButtons.Middle)
             {
-                FormFennotro frmLanguage = FindForm() as FormFennotro;
+                FormAmin frmLanguage = FindForm() as FormAmin;
                 if (frmLanguage != null && ModifierKeys == Keys.Control)
                 {
                     cynevo.controls.cynevoControl.LanguageSetOption.SaveDictionary(Columns[e.ColumnIndex], frmLanguage);
                 }
-                else if (Columns[e.ColumnIndex] is GridViewTextBoxColumnFennotro && !IsNotFilterRows)
+                else if (Columns[e.ColumnIndex] is GridViewTextBoxColumnAmin && !IsNotFilterRows)
                 {
-                    FormFennotro f1 = FindForm() as FormFennotro;
+                    FormAmin f1 = FindForm() as FormAmin;
                     if (f1 != null)
                     {
                         var frm = new GeneralFRM.Forms.frmColumnGridViewFilter(this, Columns[e.ColumnIndex]);
                         frm.Font = FindForm().Font;
                         if (frm.ShowDialog(FindForm()) == DialogResult.OK)
                         {
-                            var clmn = frm.CurrentColumn as GridViewTextBoxColumnFennotro;
+                            var clmn = frm.CurrentColumn as GridViewTextBoxColumnAmin;
                             if (clmn != null && clmn.FilterDataBaseColumnType == FilterDataBaseType.GridView)
                             {
                                 FetchFilter2Rows();
@@ -913,7 +914,7 @@ namespace GeneralFRM.FennotroControl
                         }
                         else
                         {
-                            if (Columns.Cast<DataGridViewColumn>().Where(i => i is GridViewTextBoxColumnFennotro && (i as GridViewTextBoxColumnFennotro).FilterDataBaseColumnType == FilterDataBaseType.SqlServer).ToList().Count > 0)
+                            if (Columns.Cast<DataGridViewColumn>().Where(i => i is GridViewTextBoxColumnAmin && (i as GridViewTextBoxColumnAmin).FilterDataBaseColumnType == FilterDataBaseType.SqlServer).ToList().Count > 0)
                             {
                                 f1.OnEnterSelf();
                             }
@@ -951,13 +952,13 @@ namespace GeneralFRM.FennotroControl
             ReturnRowListForSearch.Clear();
             foreach (DataGridViewColumn clm in Columns)
             {
-                if (clm is GridViewTextBoxColumnFennotro)
+                if (clm is GridViewTextBoxColumnAmin)
                 {
-                    if ((clm as GridViewTextBoxColumnFennotro).FilterDataBaseColumnType == FilterDataBaseType.GridView)
+                    if ((clm as GridViewTextBoxColumnAmin).FilterDataBaseColumnType == FilterDataBaseType.GridView)
                     {
-                        (clm as GridViewTextBoxColumnFennotro).FilterText = "";
-                        (clm as GridViewTextBoxColumnFennotro).FilterNumberAz = 0;
-                        (clm as GridViewTextBoxColumnFennotro).FilterNumberTa = 0;
+                        (clm as GridViewTextBoxColumnAmin).FilterText = "";
+                        (clm as GridViewTextBoxColumnAmin).FilterNumberAz = 0;
+                        (clm as GridViewTextBoxColumnAmin).FilterNumberTa = 0;
                     }
                 }
             }
@@ -980,14 +981,14 @@ namespace GeneralFRM.FennotroControl
             if (IsNotFilterRows)
                 return;
             Visible = false;
-            List<GridViewTextBoxColumnFennotro> clmList = new List<GridViewTextBoxColumnFennotro>();
+            List<GridViewTextBoxColumnAmin> clmList = new List<GridViewTextBoxColumnAmin>();
             foreach (DataGridViewColumn clm in Columns)
             {
-                if (clm is GridViewTextBoxColumnFennotro)
+                if (clm is GridViewTextBoxColumnAmin)
                 {
                     if (CheckIsColumnHasShart(clm))
                     {
-                        clmList.Add(clm as GridViewTextBoxColumnFennotro);
+                        clmList.Add(clm as GridViewTextBoxColumnAmin);
                     }
                 }
 
@@ -1009,7 +1010,7 @@ namespace GeneralFRM.FennotroControl
                 {
 
                     int iCount = 0;
-                    foreach (GridViewTextBoxColumnFennotro clm in clmList)
+                    foreach (GridViewTextBoxColumnAmin clm in clmList)
                     {
                         if (SearchFilter(ReturnValueCell(row, clm),clm))
                         {
@@ -1057,26 +1058,26 @@ namespace GeneralFRM.FennotroControl
         /// </summary>
         private bool CheckIsColumnHasShart(DataGridViewColumn clmn)
         {
-            if ((clmn as GridViewTextBoxColumnFennotro).FilterDataBaseColumnType == FilterDataBaseType.SqlServer)
+            if ((clmn as GridViewTextBoxColumnAmin).FilterDataBaseColumnType == FilterDataBaseType.SqlServer)
                 return false;
-            switch ((clmn as GridViewTextBoxColumnFennotro).ColumnValueType)
+            switch ((clmn as GridViewTextBoxColumnAmin).ColumnValueType)
             {
                 case GridViewTextBoxColumnFennotroColumnType.Code:
-                    return (clmn as GridViewTextBoxColumnFennotro).FilterText != "";
+                    return (clmn as GridViewTextBoxColumnAmin).FilterText != "";
                 case GridViewTextBoxColumnFennotroColumnType.Text:
-                    return (clmn as GridViewTextBoxColumnFennotro).FilterText != "";
+                    return (clmn as GridViewTextBoxColumnAmin).FilterText != "";
                 case GridViewTextBoxColumnFennotroColumnType.Date:
-                    return (clmn as GridViewTextBoxColumnFennotro).GetFilterDateAz() != DefaultValues.DateDefaultValue || (clmn as GridViewTextBoxColumnFennotro).GetFilterDateTa() != DefaultValues.DateDefaultValue;
+                    return (clmn as GridViewTextBoxColumnAmin).GetFilterDateAz() != DefaultValues.DateDefaultValue || (clmn as GridViewTextBoxColumnAmin).GetFilterDateTa() != DefaultValues.DateDefaultValue;
                 case GridViewTextBoxColumnFennotroColumnType.Nums:
-                    return (clmn as GridViewTextBoxColumnFennotro).FilterNumberAz != 0 || (clmn as GridViewTextBoxColumnFennotro).FilterNumberTa != 0;
+                    return (clmn as GridViewTextBoxColumnAmin).FilterNumberAz != 0 || (clmn as GridViewTextBoxColumnAmin).FilterNumberTa != 0;
                 case GridViewTextBoxColumnFennotroColumnType.Number:
-                    return (clmn as GridViewTextBoxColumnFennotro).FilterNumberAz != 0 || (clmn as GridViewTextBoxColumnFennotro).FilterNumberTa != 0;
+                    return (clmn as GridViewTextBoxColumnAmin).FilterNumberAz != 0 || (clmn as GridViewTextBoxColumnAmin).FilterNumberTa != 0;
                 default:
-                    return (clmn as GridViewTextBoxColumnFennotro).FilterText != "";
+                    return (clmn as GridViewTextBoxColumnAmin).FilterText != "";
             }
         }
 
-        private bool SearchFilter(string p,GridViewTextBoxColumnFennotro clm)
+        private bool SearchFilter(string p,GridViewTextBoxColumnAmin clm)
         {
             switch (clm.ColumnValueType)
             {
@@ -1100,13 +1101,13 @@ namespace GeneralFRM.FennotroControl
         /// When only the lower bound is non-zero the upper bound stays 0, and no value passes
         /// unless the lower bound is 0 or below.
         /// </summary>
-        private bool SearchFilterNumber(string p, GridViewTextBoxColumnFennotro clm)
+        private bool SearchFilterNumber(string p, GridViewTextBoxColumnAmin clm)
         {
 
             return cynevoUtility.NumbersTools.ConvertString2Double(p) >= clm.FilterNumberAz && cynevoUtility.NumbersTools.ConvertString2Double(p) <= clm.FilterNumberTa;
         }
 
-        private bool SearchFilterDate(string p, GridViewTextBoxColumnFennotro clm)
+        private bool SearchFilterDate(string p, GridViewTextBoxColumnAmin clm)
         {
 
             return cynevoUtility.DateConvertor.ReturnDate(p) >= clm.GetFilterDateAz() && cynevoUtility.DateConvertor.ReturnDate(p) <= clm.GetFilterDateTa();
@@ -1116,7 +1117,7 @@ namespace GeneralFRM.FennotroControl
         /// Text matching ignores case and all spaces on both sides. For example, the filter "ab c"
         /// matches the cell "A BC" under EqualText.
         /// </summary>
-        private bool SearchFilterText(string p, GridViewTextBoxColumnFennotro clm)
+        private bool SearchFilterText(string p, GridViewTextBoxColumnAmin clm)
         {
             string s1 = clm.FilterText.ToUpper().Replace(" ","");
             string s2 = p.ToUpper().Replace(" ", "");
@@ -1692,7 +1693,7 @@ namespace GeneralFRM.FennotroControl
                 _bControl = false;
                 if (_ComboBoxOnEnter != null)
                 {
-                    ComboBoxFennotro.ShowFormList(_ComboBoxOnEnter, "");
+                    ComboBoxAmin.ShowFormList(_ComboBoxOnEnter, "");
 
                     if (_ComboBoxOnEnter != null)
                     {
@@ -1835,20 +1836,20 @@ namespace GeneralFRM.FennotroControl
         }
 
         /// <summary>
-        /// Macros and history are kept only for GridViewTextBoxColumnFennotro columns whose
+        /// Macros and history are kept only for GridViewTextBoxColumnAmin columns whose
         /// HistoryType is not None, and only for non-empty text.
         /// </summary>
         private void SaveMacro()
         {
             if (CurrentColumn != null )
             {
-                if (CurrentColumn is GridViewTextBoxColumnFennotro)
+                if (CurrentColumn is GridViewTextBoxColumnAmin)
                 {
-                    if ((CurrentColumn as GridViewTextBoxColumnFennotro).HistoryType != HistoyType.None )
+                    if ((CurrentColumn as GridViewTextBoxColumnAmin).HistoryType != HistoyType.None )
                     {
                         if ( _txtOnEnter != null &&  _txtOnEnter.Text != "")
                         {
-                            cynevo.controls.cynevoControl.Histories.InsertMacro((CurrentColumn as GridViewTextBoxColumnFennotro).HistoryType, (CurrentColumn as GridViewTextBoxColumnFennotro).HistoryString, _txtOnEnter.Text);
+                            cynevo.controls.cynevoControl.Histories.InsertMacro((CurrentColumn as GridViewTextBoxColumnAmin).HistoryType, (CurrentColumn as GridViewTextBoxColumnAmin).HistoryString, _txtOnEnter.Text);
                         }
                     }
                 }
@@ -1858,13 +1859,13 @@ namespace GeneralFRM.FennotroControl
         {
             if (CurrentColumn != null)
             {
-                if (CurrentColumn is GridViewTextBoxColumnFennotro)
+                if (CurrentColumn is GridViewTextBoxColumnAmin)
                 {
-                    if ((CurrentColumn as GridViewTextBoxColumnFennotro).HistoryType != HistoyType.None)
+                    if ((CurrentColumn as GridViewTextBoxColumnAmin).HistoryType != HistoyType.None)
                     {
                         if (_txtOnEnter != null)
                         {
-                            cynevo.controls.cynevoControl.Histories.LoadMacro(_txtOnEnter, (CurrentColumn as GridViewTextBoxColumnFennotro).HistoryType, (CurrentColumn as GridViewTextBoxColumnFennotro).HistoryString);
+                            cynevo.controls.cynevoControl.Histories.LoadMacro(_txtOnEnter, (CurrentColumn as GridViewTextBoxColumnAmin).HistoryType, (CurrentColumn as GridViewTextBoxColumnAmin).HistoryString);
                             // The caret is moved to the end so typing continues after the loaded
                             // text rather than replacing it.
                             _txtOnEnter.Select(_txtOnEnter.Text.Length, 0);
@@ -1878,13 +1879,13 @@ namespace GeneralFRM.FennotroControl
         {
             if (CurrentColumn != null)
             {
-                if (CurrentColumn is GridViewTextBoxColumnFennotro)
+                if (CurrentColumn is GridViewTextBoxColumnAmin)
                 {
-                    if ((CurrentColumn as GridViewTextBoxColumnFennotro).HistoryType != HistoyType.None)
+                    if ((CurrentColumn as GridViewTextBoxColumnAmin).HistoryType != HistoyType.None)
                     {
                         if (_txtOnEnter != null)
                         {
-                            cynevo.controls.cynevoControl.Histories.LoadHistory(_txtOnEnter, (CurrentColumn as GridViewTextBoxColumnFennotro).HistoryType, (CurrentColumn as GridViewTextBoxColumnFennotro).HistoryString);
+                            cynevo.controls.cynevoControl.Histories.LoadHistory(_txtOnEnter, (CurrentColumn as GridViewTextBoxColumnAmin).HistoryType, (CurrentColumn as GridViewTextBoxColumnAmin).HistoryString);
                             _txtOnEnter.Select(_txtOnEnter.Text.Length, 0);
                         }
                     }
@@ -1899,20 +1900,20 @@ namespace GeneralFRM.FennotroControl
         {
             if (CurrentColumn != null)
             {
-                if (CurrentColumn is GridViewTextBoxColumnFennotro)
+                if (CurrentColumn is GridViewTextBoxColumnAmin)
                 {
-                    if ((CurrentColumn as GridViewTextBoxColumnFennotro).HistoryType != HistoyType.None)
+                    if ((CurrentColumn as GridViewTextBoxColumnAmin).HistoryType != HistoyType.None)
                     {
                         if (_txtOnEnter != null && _txtOnEnter.Text != "")
                         {
                             if (bCheckChange)
                             {
                                 if (_txtOnEnter.Text != _strTextOnEnter)
-                                    cynevo.controls.cynevoControl.Histories.InsertHistoryCurrentUser((CurrentColumn as GridViewTextBoxColumnFennotro).HistoryType, (CurrentColumn as GridViewTextBoxColumnFennotro).HistoryString, _txtOnEnter.Text);
+                                    cynevo.controls.cynevoControl.Histories.InsertHistoryCurrentUser((CurrentColumn as GridViewTextBoxColumnAmin).HistoryType, (CurrentColumn as GridViewTextBoxColumnAmin).HistoryString, _txtOnEnter.Text);
                             }
                             else
                             {
-                                cynevo.controls.cynevoControl.Histories.InsertHistoryCurrentUser((CurrentColumn as GridViewTextBoxColumnFennotro).HistoryType, (CurrentColumn as GridViewTextBoxColumnFennotro).HistoryString, _txtOnEnter.Text);
+                                cynevo.controls.cynevoControl.Histories.InsertHistoryCurrentUser((CurrentColumn as GridViewTextBoxColumnAmin).HistoryType, (CurrentColumn as GridViewTextBoxColumnAmin).HistoryString, _txtOnEnter.Text);
                             }
                         }
                     }
@@ -2034,7 +2035,7 @@ namespace GeneralFRM.FennotroControl
         {
             if (e.Button == MouseButtons.Right)
             {
-                ComboBoxFennotro.ShowFormList(sender as System.Windows.Forms.ComboBox, "");
+                ComboBoxAmin.ShowFormList(sender as System.Windows.Forms.ComboBox, "");
             }
         }
 
@@ -2060,9 +2061,9 @@ namespace GeneralFRM.FennotroControl
             _ComboBoxOnEnter = null;
             if(FindForm() != null)
             {
-                if(FindForm() is FormFennotro)
+                if(FindForm() is FormAmin)
                 {
-                    (FindForm() as FormFennotro).SetFocusedControl(null);
+                    (FindForm() as FormAmin).SetFocusedControl(null);
                 }
             }
         }
@@ -2071,9 +2072,9 @@ namespace GeneralFRM.FennotroControl
             _ComboBoxOnEnter = sender as System.Windows.Forms.ComboBox;
             if (FindForm() != null)
             {
-                if (FindForm() is FormFennotro)
+                if (FindForm() is FormAmin)
                 {
-                    (FindForm() as FormFennotro).SetFocusedControl(_ComboBoxOnEnter);
+                    (FindForm() as FormAmin).SetFocusedControl(_ComboBoxOnEnter);
                 }
             }
         }
@@ -2097,11 +2098,11 @@ namespace GeneralFRM.FennotroControl
                 e.Handled = true;
                 if (e.KeyChar == Convert.ToChar(Keys.Space))
                 {
-                    ComboBoxFennotro.ShowFormList(sender as ComboBox, "");
+                    ComboBoxAmin.ShowFormList(sender as ComboBox, "");
                 }
                 else
                 {
-                    ComboBoxFennotro.ShowFormList(sender as ComboBox, e.KeyChar.ToString());
+                    ComboBoxAmin.ShowFormList(sender as ComboBox, e.KeyChar.ToString());
                 }
                 if (OnCurrentCellKeyPressByComboBox != null)
                 {
@@ -2186,9 +2187,9 @@ namespace GeneralFRM.FennotroControl
 
             if (e.KeyCode == Keys.Left || e.KeyCode == Keys.Right)
             {
-                if (Columns[CurrentCell.ColumnIndex] is GridViewTextBoxColumnFennotro)
+                if (Columns[CurrentCell.ColumnIndex] is GridViewTextBoxColumnAmin)
                 {
-                    GridViewTextBoxColumnFennotro clm = Columns[CurrentCell.ColumnIndex] as GridViewTextBoxColumnFennotro;
+                    GridViewTextBoxColumnAmin clm = Columns[CurrentCell.ColumnIndex] as GridViewTextBoxColumnAmin;
                     if (clm.ColumnValueType == GridViewTextBoxColumnFennotroColumnType.Code || clm.ColumnValueType == GridViewTextBoxColumnFennotroColumnType.Number)
                     {
                         if (e.KeyCode == Keys.Right)
@@ -2498,7 +2499,7 @@ namespace GeneralFRM.FennotroControl
         #region SetValueCell
         /// <summary>
         /// Writing a zero leaves the cell empty unless the column is a
-        /// GridViewTextBoxColumnFennotro with IsZeroSetValue. The test is on the text "0", so 0.0
+        /// GridViewTextBoxColumnAmin with IsZeroSetValue. The test is on the text "0", so 0.0
         /// (text "0.0") is written as is. A null value is never written, so the cell keeps its old
         /// content.
         /// </summary>
@@ -2515,9 +2516,9 @@ namespace GeneralFRM.FennotroControl
                         {
                             if (val.ToString() == "0")
                             {
-                                if (clmn is GridViewTextBoxColumnFennotro)
+                                if (clmn is GridViewTextBoxColumnAmin)
                                 {
-                                    if ((clmn as GridViewTextBoxColumnFennotro).IsZeroSetValue)
+                                    if ((clmn as GridViewTextBoxColumnAmin).IsZeroSetValue)
                                     {
                                         row.Cells[clmn.Name].Value = val;
                                     }
@@ -2728,13 +2729,13 @@ namespace GeneralFRM.FennotroControl
                 {
                     if (SaveNameclmnForSaveWidth)
                     {
-                        if (e.Column is GridViewTextBoxColumnFennotro)
+                        if (e.Column is GridViewTextBoxColumnAmin)
                         {
-                            if (!string.IsNullOrEmpty((e.Column as GridViewTextBoxColumnFennotro).NameFieldInSetupString))
+                            if (!string.IsNullOrEmpty((e.Column as GridViewTextBoxColumnAmin).NameFieldInSetupString))
                             {
-                                clmnForSaveWidth = e.Column as GridViewTextBoxColumnFennotro;
+                                clmnForSaveWidth = e.Column as GridViewTextBoxColumnAmin;
                             }
-                            else if ((e.Column as GridViewTextBoxColumnFennotro).IsSizeColumnByUser)
+                            else if ((e.Column as GridViewTextBoxColumnAmin).IsSizeColumnByUser)
                             {
                                 cynevo.controls.cynevoControl.FormOptionSet.SetFormOption(FindForm().Name + Name + e.Column.Name, e.Column.Width.ToString(), true);
                                 cynevo.controls.cynevoControl.ErorInSystem(1, "اندازه ستون در سیستم ثبت شد");
@@ -2833,7 +2834,7 @@ namespace GeneralFRM.FennotroControl
         }
 
         [Browsable(false)]
-        GridViewTextBoxColumnFennotro clmnForSaveWidth = null;
+        GridViewTextBoxColumnAmin clmnForSaveWidth = null;
 
         /// <summary>
         /// NameTableProperty selects which settings object holds the column settings. With None
@@ -3311,14 +3312,14 @@ namespace GeneralFRM.FennotroControl
                     frm.Font = FindForm().Font;
                     if (frm.ShowDialog(FindForm()) == DialogResult.OK)
                     {
-                        var clmn = frm.CurrentColumn as GridViewTextBoxColumnFennotro;
+                        var clmn = frm.CurrentColumn as GridViewTextBoxColumnAmin;
                         if (clmn != null && clmn.FilterDataBaseColumnType == FilterDataBaseType.GridView)
                         {
                             FetchFilter2Rows();
                         }
                         else
                         {
-                            var f1 = FindForm() as FormFennotro;
+                            var f1 = FindForm() as FormAmin;
                             if (f1 != null)
                             {
                                 f1.OnEnterSelf();
@@ -3327,9 +3328,9 @@ namespace GeneralFRM.FennotroControl
                     }
                     else
                     {
-                        if ((from GridViewTextBoxColumnFennotro i in from DataGridViewColumn i in Columns where i is GridViewTextBoxColumnFennotro && ((GridViewTextBoxColumnFennotro)i).FilterDataBaseColumnType == FilterDataBaseType.SqlServer select i select i).ToList().Count > 0)
+                        if ((from GridViewTextBoxColumnAmin i in from DataGridViewColumn i in Columns where i is GridViewTextBoxColumnAmin && ((GridViewTextBoxColumnAmin)i).FilterDataBaseColumnType == FilterDataBaseType.SqlServer select i select i).ToList().Count > 0)
                         {
-                            FormFennotro f1 = FindForm() as FormFennotro;
+                            FormAmin f1 = FindForm() as FormAmin;
                             if (f1 != null)
                             {
                                 f1.OnEnterSelf();
@@ -3347,14 +3348,14 @@ namespace GeneralFRM.FennotroControl
             List<GeneralFRM.Forms.frmSummeryColumnsShow.SummeryColumnsShowClass> lst = new List<Forms.frmSummeryColumnsShow.SummeryColumnsShowClass>();
             foreach (DataGridViewColumn col in Columns)
             {
-                if (col is GridViewTextBoxColumnFennotro)
+                if (col is GridViewTextBoxColumnAmin)
                 {
-                    if (((col as GridViewTextBoxColumnFennotro).ColumnValueType == GridViewTextBoxColumnFennotroColumnType.Number || (col as GridViewTextBoxColumnFennotro).ColumnValueType == GridViewTextBoxColumnFennotroColumnType.Time) && col.Visible)
+                    if (((col as GridViewTextBoxColumnAmin).ColumnValueType == GridViewTextBoxColumnFennotroColumnType.Number || (col as GridViewTextBoxColumnAmin).ColumnValueType == GridViewTextBoxColumnFennotroColumnType.Time) && col.Visible)
                     {
                         GeneralFRM.Forms.frmSummeryColumnsShow.SummeryColumnsShowClass it = new GeneralFRM.Forms.frmSummeryColumnsShow.SummeryColumnsShowClass();
                         it.NameColumn = col.Name;
                         it.HeaderTextColumn = col.HeaderText;
-                        it.ColumnType = (col as GridViewTextBoxColumnFennotro).ColumnValueType;
+                        it.ColumnType = (col as GridViewTextBoxColumnAmin).ColumnValueType;
                         lst.Add(it);
                     }
                 }
@@ -3373,16 +3374,16 @@ namespace GeneralFRM.FennotroControl
             List<GeneralFRM.Forms.frmDateRasColumnsShow.MablagRasColumnsShowMablagColumnsProperties> lstMablagProperties = new List<Forms.frmDateRasColumnsShow.MablagRasColumnsShowMablagColumnsProperties>();
             foreach (DataGridViewColumn col in Columns)
             {
-                if (col is GridViewTextBoxColumnFennotro)
+                if (col is GridViewTextBoxColumnAmin)
                 {
-                    if ((col as GridViewTextBoxColumnFennotro).ColumnValueType == GridViewTextBoxColumnFennotroColumnType.Date && col.Visible)
+                    if ((col as GridViewTextBoxColumnAmin).ColumnValueType == GridViewTextBoxColumnFennotroColumnType.Date && col.Visible)
                     {
                         GeneralFRM.Forms.frmDateRasColumnsShow.DateRasColumnsShowDateColumnsProperties dt = new Forms.frmDateRasColumnsShow.DateRasColumnsShowDateColumnsProperties();
                         dt.NameColumnDate = col.Name;
                         dt.HeaderTextColumnDate = col.HeaderText;
                         lstDateProperties.Add(dt);
                     }
-                    else if ((col as GridViewTextBoxColumnFennotro).ColumnValueType == GridViewTextBoxColumnFennotroColumnType.Number && col.Visible)
+                    else if ((col as GridViewTextBoxColumnAmin).ColumnValueType == GridViewTextBoxColumnFennotroColumnType.Number && col.Visible)
                     {
                         GeneralFRM.Forms.frmDateRasColumnsShow.MablagRasColumnsShowMablagColumnsProperties mb = new Forms.frmDateRasColumnsShow.MablagRasColumnsShowMablagColumnsProperties();
                         mb.NameColumnMablag = col.Name;
@@ -3410,9 +3411,9 @@ namespace GeneralFRM.FennotroControl
             {
                 if (clm.Visible)
                 {
-                    if (clm is GridViewTextBoxColumnFennotro)
+                    if (clm is GridViewTextBoxColumnAmin)
                     {
-                        switch ((clm as GridViewTextBoxColumnFennotro).ColumnValueType)
+                        switch ((clm as GridViewTextBoxColumnAmin).ColumnValueType)
                         {
                             case GridViewTextBoxColumnFennotroColumnType.None:
                                 dataTable.Columns.Add(clm.HeaderText, typeof(string));
@@ -3686,13 +3687,13 @@ namespace GeneralFRM.FennotroControl
         /// <summary>
         /// The key joins the form name, its form type code and the grid name, so the same grid on
         /// different form types keeps separate selections. It is built once and cached, and it
-        /// assumes the grid sits on a FormFennotro.
+        /// assumes the grid sits on a FormAmin.
         /// </summary>
         string ReturnIdNameGrid()
         {
             if (idNameGrid == null)
             {
-                idNameGrid = (FindForm() as FormFennotro).Name + (FindForm() as FormFennotro).CurrentFormTypeCode.ToString() + Name;
+                idNameGrid = (FindForm() as FormAmin).Name + (FindForm() as FormAmin).CurrentFormTypeCode.ToString() + Name;
             }
             return idNameGrid;
         }

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using cynevo.Setup.Utility;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.FennotroControl
 {
@@ -293,7 +294,7 @@ namespace GeneralFRM.FennotroControl
         }
         /// <summary>
         /// Restores saved per-form settings and registers the box for the checks run before saving.
-        /// The FormFennotro list is skipped when SetDataCheckTextValueString has already added this
+        /// The FormAmin list is skipped when SetDataCheckTextValueString has already added this
         /// control, which avoids adding it twice. Errors here are swallowed so that creating the
         /// control never fails.
         /// </summary>
@@ -309,9 +310,9 @@ namespace GeneralFRM.FennotroControl
                 {
                     if (TypeControlValueCheck > 0 && this.FindForm() != null)
                     {
-                        if (this.FindForm() is FormFennotro)
+                        if (this.FindForm() is FormAmin)
                         {
-                            (this.FindForm() as FormFennotro).ValueCheckedControl.Add(this);
+                            (this.FindForm() as FormAmin).ValueCheckedControl.Add(this);
                         }
                     }
                 }
@@ -354,7 +355,7 @@ namespace GeneralFRM.FennotroControl
         /// OnCreateControl from adding this control a second time. Calling this method twice still
         /// adds the control twice.
         /// </summary>
-        public void SetDataCheckTextValueString(FormFennotro frm, string _CheckTextValueString , string CaptionText)
+        public void SetDataCheckTextValueString(FormAmin frm, string _CheckTextValueString , string CaptionText)
         {
             this._CheckTextValueString = _CheckTextValueString;
             SetCheckValueType();

@@ -3,6 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.FennotroControl
 {
@@ -10,7 +11,7 @@ namespace GeneralFRM.FennotroControl
     {
         private  TextBoxFennotro txtHours;
         private TextBoxFennotro txtM;
-        private LabelFennotro lbl;
+        private LabelAmin lbl;
 
         /// <summary>
         /// Required designer variable.
@@ -45,7 +46,7 @@ namespace GeneralFRM.FennotroControl
         }
         private void InitializeComponent()
         {
-            this.lbl = new GeneralFRM.FennotroControl.LabelFennotro();
+            this.lbl = new GeneralFRM.AminControl.LabelAmin();
             this.txtM = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtHours = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.SuspendLayout();

@@ -9,6 +9,7 @@ using cynevo.Setup.MessageBoxCynevo;
 using BLL.Pay;
 using CL.EntityClasses.Pay;
 using static cynevo.controls.cynevoControl;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.FennotroControl
 {
@@ -113,11 +114,11 @@ namespace GeneralFRM.FennotroControl
             base.OnCreateControl();
             // The saved checked state is loaded before the caption is chosen.
             LoadSaveFormOptionConfig();
-            FormFennotro _thisFormFennotro1;
+            FormAmin _thisFormFennotro1;
             // A foreign language takes the caption from the form dictionary, otherwise from the
             // naming table. In a foreign language with no matching entry the text stays and the
             // naming table is not consulted.
-            if (ManageLaguageChange.Instance.IsForeignLanguage && (_thisFormFennotro1 = FindForm() as FormFennotro) != null)
+            if (ManageLaguageChange.Instance.IsForeignLanguage && (_thisFormFennotro1 = FindForm() as FormAmin) != null)
             {
                 var xDictionary = (_thisFormFennotro1.Dictionaries.FirstOrDefault(d => d.KeyItem == Name));
                 if (xDictionary != null)
@@ -192,10 +193,10 @@ namespace GeneralFRM.FennotroControl
         {
             if (e.Button == MouseButtons.Middle)
             {
-                FormFennotro _thisFormFennotro;
+                FormAmin _thisFormFennotro;
                 // Ctrl with middle click saves the dictionary entry and skips saving the checked
                 // state, even when SaveFormOption is on.
-                if ((ModifierKeys == Keys.Control) && ((_thisFormFennotro = FindForm() as FormFennotro) != null))
+                if ((ModifierKeys == Keys.Control) && ((_thisFormFennotro = FindForm() as FormAmin) != null))
                 {
                     //اگر دکمه کنترل همراه میدل ماوس باشد دیکشنری را ذخیر کند
                     LanguageSetOption.SaveDictionary(this, _thisFormFennotro);

@@ -5,15 +5,16 @@ namespace GeneralFRM.FennotroControl
     using System.Drawing;
     using System.Windows.Forms;
     using System.Linq;
+    using GeneralFRM.AminControl;
 
     public class frmDictionaryForComboBoxEditItem : Form
     {
         private ButtonFennotro btnCancel;
         private ButtonFennotro btnOk;
-        private GroupBoxFennotro groupBoxFennotro1;
+        private GroupBoxAmin groupBoxFennotro1;
         private GridViewFennotro dgvItems;
         private DataGridViewTextBoxColumn clmnItem;
-        private GridViewTextBoxColumnFennotro clmnValue;
+        private GridViewTextBoxColumnAmin clmnValue;
 
         //#####################################################################################################
 
@@ -26,7 +27,7 @@ namespace GeneralFRM.FennotroControl
         public string Value { get; set; }
 
         //#####################################################################################################
-        public frmDictionaryForComboBoxEditItem(ComboBoxFennotro comboBoxFennotro, string value, Font font)
+        public frmDictionaryForComboBoxEditItem(ComboBoxAmin comboBoxFennotro, string value, Font font)
         {
             InitializeComponent();
             Font = font;
@@ -129,10 +130,10 @@ namespace GeneralFRM.FennotroControl
             DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle3 = new DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmDictionaryForComboBoxEditItem));
-            this.groupBoxFennotro1 = new GroupBoxFennotro();
+            this.groupBoxFennotro1 = new GroupBoxAmin();
             this.dgvItems = new GridViewFennotro();
             this.clmnItem = new DataGridViewTextBoxColumn();
-            this.clmnValue = new GridViewTextBoxColumnFennotro();
+            this.clmnValue = new GridViewTextBoxColumnAmin();
             this.btnOk = new ButtonFennotro();
             this.btnCancel = new ButtonFennotro();
             this.groupBoxFennotro1.SuspendLayout();

@@ -8,20 +8,21 @@ namespace GeneralFRM.FennotroControl
     using CL.General;
     using BLL.Pay;
     using CL.EntityClasses.Pay;
+    using GeneralFRM.AminControl;
 
     /// <summary>
     /// Edits the custom caption stored for one field name. A caption of "@" deletes it; any other
     /// text is inserted.
     /// </summary>
-    public class frmLabelFennotroTextByNamingEdit : FormFennotro
+    public class frmLabelFennotroTextByNamingEdit : FormAmin
     {
         private ButtonFennotro btnCancel;
         private ButtonFennotro btnOk;
-        private GroupBoxFennotro groupBoxFennotro1;
-        private LabelFennotro lblNameSystem;
+        private GroupBoxAmin groupBoxFennotro1;
+        private LabelAmin lblNameSystem;
         private TextBoxFennotro txtNameSystem;
         private TextBoxFennotro txtSharh;
-        private LabelFennotro lblSharh;
+        private LabelAmin lblSharh;
         private ButtonFennotro btnDictionary;
 
         //#####################################################################################################
@@ -41,12 +42,12 @@ namespace GeneralFRM.FennotroControl
             }
         }
 
-        public LabelFennotro ReturnLabelFennotroForDictionary { get; set; }
+        public LabelAmin ReturnLabelFennotroForDictionary { get; set; }
         [DefaultValue(NamingControlDataBase.BED)]
         private NamingControlDataBase _CurrentNamingControlDataBase = NamingControlDataBase.BED;
         public string NameField { get; set; } = "";
         //#####################################################################################################
-        public frmLabelFennotroTextByNamingEdit(NamingControlDataBase _CurrentNamingControlDataBase, string _Namefld, string _defultText, LabelFennotro labelFennotro)
+        public frmLabelFennotroTextByNamingEdit(NamingControlDataBase _CurrentNamingControlDataBase, string _Namefld, string _defultText, LabelAmin labelFennotro)
         {
             InitializeComponent();
             this.NameField = _Namefld;
@@ -114,8 +115,8 @@ namespace GeneralFRM.FennotroControl
 
         private void BtnDictionary_Click(object sender, EventArgs e)
         {
-            // The dictionary is saved only when the label sits on a FormFennotro.
-            if (ReturnLabelFennotroForDictionary.FindForm() is FormFennotro SenderForm)
+            // The dictionary is saved only when the label sits on a FormAmin.
+            if (ReturnLabelFennotroForDictionary.FindForm() is FormAmin SenderForm)
                 cynevo.controls.cynevoControl.LanguageSetOption.SaveDictionary(ReturnLabelFennotroForDictionary, SenderForm);
         }
         //#####################################################################################################
@@ -140,11 +141,11 @@ namespace GeneralFRM.FennotroControl
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmLabelFennotroTextByNamingEdit));
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.groupBoxFennotro1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.groupBoxFennotro1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtSharh = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblSharh = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblSharh = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtNameSystem = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblNameSystem = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblNameSystem = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnDictionary = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBoxFennotro1.SuspendLayout();
             this.SuspendLayout();

@@ -9,6 +9,7 @@ using CL;
 using cynevo.Setup.BLL;
 using cynevo.controls;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
@@ -17,9 +18,9 @@ namespace GeneralFRM.Forms
         double _ReturnMablagArzEkhtelaf = 0;
         long _ReturnMablagEkhtelaf = 0;
         private GridViewFennotro dgv;
-        private GridViewTextBoxColumnFennotro clmnSharh;
-        private GridViewTextBoxColumnFennotro clmnRial;
-        private GridViewTextBoxColumnFennotro clmnArzKol;
+        private GridViewTextBoxColumnAmin clmnSharh;
+        private GridViewTextBoxColumnAmin clmnRial;
+        private GridViewTextBoxColumnAmin clmnArzKol;
         int iRowBed = -1;
         int iRowBes = -1;
         int iRowMande = -1;
@@ -288,9 +289,9 @@ namespace GeneralFRM.Forms
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             this.dgv = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnSharh = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnRial = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnArzKol = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnRial = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnArzKol = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             ((System.ComponentModel.ISupportInitialize)(this.dgv)).BeginInit();
             this.SuspendLayout();
             // 

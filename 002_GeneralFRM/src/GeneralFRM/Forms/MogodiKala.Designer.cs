@@ -21,8 +21,8 @@ namespace GeneralFRM.Forms
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             this.dgv = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnType = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnMablag = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnType = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnMablag = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             ((System.ComponentModel.ISupportInitialize)(this.dgv)).BeginInit();
             this.SuspendLayout();
             // 
@@ -134,7 +134,7 @@ namespace GeneralFRM.Forms
         #endregion
 
         private GeneralFRM.FennotroControl.GridViewFennotro dgv;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnType;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMablag;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnType;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablag;
     }
 }

@@ -8,13 +8,14 @@ using CL.EntityClasses;
 using System.Drawing;
 using System.IO;
 using System.Diagnostics;
+using GeneralFRM.AminControl;
 
 
 
 
 namespace GeneralFRM.Forms
 {
-    public class frmAttachFileToDataBase : FormFennotro
+    public class frmAttachFileToDataBase : FormAmin
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -540,17 +541,17 @@ namespace GeneralFRM.Forms
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.grpTextFile = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpTextFile = new GeneralFRM.AminControl.GroupBoxAmin();
             this.dgvAttach = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnTozihat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNameFile = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.groupBoxFennotro1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.labelFennotro1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.clmnTozihat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNameFile = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.groupBoxFennotro1 = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTozihat = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnFileName = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtFileName = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblFileName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.openFileText = new System.Windows.Forms.OpenFileDialog();
             this.btnView = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -991,13 +992,13 @@ namespace GeneralFRM.Forms
         #endregion
         private ButtonFennotro btnCancel;
         private ButtonFennotro btnDelete;
-        private GroupBoxFennotro grpTextFile;
+        private GroupBoxAmin grpTextFile;
         private GridViewFennotro dgvAttach;
-        private GroupBoxFennotro groupBoxFennotro1;
+        private GroupBoxAmin groupBoxFennotro1;
         internal ButtonFennotro btnFileName;
         TextBoxFennotro txtFileName;
-        LabelFennotro lblFileName;
-        LabelFennotro labelFennotro1;
+        LabelAmin lblFileName;
+        LabelAmin labelFennotro1;
         TextBoxFennotro txtTozihat;
         ButtonFennotro btnOk;
         OpenFileDialog openFileText;
@@ -1015,8 +1016,8 @@ namespace GeneralFRM.Forms
         ToolStripMenuItem ToolStripMenuItemWord;
         ToolStripMenuItem ToolStripMenuItemWordSelectFile;
         ToolStripMenuItem ToolStripMenuItemWordSelectTemplate;
-        private GridViewTextBoxColumnFennotro clmnTozihat;
-        private GridViewTextBoxColumnFennotro clmnNameFile;
+        private GridViewTextBoxColumnAmin clmnTozihat;
+        private GridViewTextBoxColumnAmin clmnNameFile;
         #endregion
     }
 }

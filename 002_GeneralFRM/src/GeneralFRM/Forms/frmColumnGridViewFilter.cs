@@ -8,10 +8,11 @@ using cynevo.PublicClasss;
 using GeneralFRM.FennotroControl.PayControl;
 using cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.Forms.GridView;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmColumnGridViewFilter : FormFennotro
+    public partial class frmColumnGridViewFilter : FormAmin
     {
         GridViewFennotro _Grid;
         public GridViewFennotro Grid
@@ -31,11 +32,11 @@ namespace GeneralFRM.Forms
 
         void SetColumnsGrid()
         {
-            // Only filterable GridViewTextBoxColumnFennotro columns are listed, so every item in
+            // Only filterable GridViewTextBoxColumnAmin columns are listed, so every item in
             // both combos can be cast to that type.
             foreach (DataGridViewColumn CurColumn in _Grid.Columns)
             {
-                if (CurColumn is GridViewTextBoxColumnFennotro && (CurColumn as GridViewTextBoxColumnFennotro).Filtering)
+                if (CurColumn is GridViewTextBoxColumnAmin && (CurColumn as GridViewTextBoxColumnAmin).Filtering)
                 {
                     cmbOnLineSearch.Items.Add(CurColumn);
                     cmbNameColumn.Items.Add(CurColumn);
@@ -49,9 +50,9 @@ namespace GeneralFRM.Forms
                 // filter into the input boxes.
                 cmbNameColumn.SelectedItem = _CurrentColumn;
 
-                if (Grid.FindForm() != null && Grid.FindForm() is FormFennotro)
+                if (Grid.FindForm() != null && Grid.FindForm() is FormAmin)
                 {
-                    FormFennotro frm = Grid.FindForm() as FormFennotro;
+                    FormAmin frm = Grid.FindForm() as FormAmin;
 
                     // The saved quick-search column is restored only when it still exists in the
                     // grid. Checking the box also enables its combo through
@@ -102,46 +103,46 @@ namespace GeneralFRM.Forms
                 // The AND/OR choice belongs to the whole grid, not to the selected column.
                 _Grid.ReturnSearchTypeColumn = (SearchTypeColumn)cmbSearchColumnType.SelectedIndex;
 
-                switch ((cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).ColumnValueType)
+                switch ((cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).ColumnValueType)
                 {
                     case GridViewTextBoxColumnFennotroColumnType.Code:
-                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).FilterText = txtFilterText.Text.Trim();
-                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).SearchColumnType = (FilterTypeColumn)cmbFilterColumnType.SelectedIndex;
+                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).FilterText = txtFilterText.Text.Trim();
+                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).SearchColumnType = (FilterTypeColumn)cmbFilterColumnType.SelectedIndex;
 
                         break;
                     case GridViewTextBoxColumnFennotroColumnType.Text:
-                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).FilterText = txtFilterText.Text.Trim();
-                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).SearchColumnType = (FilterTypeColumn)cmbFilterColumnType.SelectedIndex;
+                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).FilterText = txtFilterText.Text.Trim();
+                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).SearchColumnType = (FilterTypeColumn)cmbFilterColumnType.SelectedIndex;
 
                         break;
                     // Date and number columns always store InText because the match-mode combo is
                     // disabled for them. The range bounds do the filtering.
                     case GridViewTextBoxColumnFennotroColumnType.Date:
-                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).SetFilterDateAz(txtAzDateNew.ReturnDate);
-                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).SetFilterDateTa(txtTaDateNew.ReturnDate);
-                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).SearchColumnType = FilterTypeColumn.InText;
+                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).SetFilterDateAz(txtAzDateNew.ReturnDate);
+                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).SetFilterDateTa(txtTaDateNew.ReturnDate);
+                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).SearchColumnType = FilterTypeColumn.InText;
                         break;
                     case GridViewTextBoxColumnFennotroColumnType.Nums:
-                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).FilterNumberAz = txtAzNumber.TextDouble;
-                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).FilterNumberTa = txtTaNumber.TextDouble;
-                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).SearchColumnType = FilterTypeColumn.InText;
+                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).FilterNumberAz = txtAzNumber.TextDouble;
+                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).FilterNumberTa = txtTaNumber.TextDouble;
+                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).SearchColumnType = FilterTypeColumn.InText;
                         break;
 
                     // Number is handled the same way as Nums.
                     case GridViewTextBoxColumnFennotroColumnType.Number:
-                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).FilterNumberAz = txtAzNumber.TextDouble;
-                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).FilterNumberTa = txtTaNumber.TextDouble;
-                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).SearchColumnType = FilterTypeColumn.InText;
+                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).FilterNumberAz = txtAzNumber.TextDouble;
+                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).FilterNumberTa = txtTaNumber.TextDouble;
+                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).SearchColumnType = FilterTypeColumn.InText;
                         break;
 
                     default:
-                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).FilterText = txtFilterText.Text.Trim();
-                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).SearchColumnType = (FilterTypeColumn)cmbFilterColumnType.SelectedIndex;
+                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).FilterText = txtFilterText.Text.Trim();
+                        (cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).SearchColumnType = (FilterTypeColumn)cmbFilterColumnType.SelectedIndex;
                         break;
                 }
 
                 // Exposes the last committed column to the caller after the dialog closes.
-                var SelectedColumn = cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro;
+                var SelectedColumn = cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin;
                 if (SelectedColumn != null)
                 {
                     CurrentColumn = SelectedColumn;
@@ -156,7 +157,7 @@ namespace GeneralFRM.Forms
         {
             if (cmbNameColumn.SelectedItem != null)
             {
-                if (cmbNameColumn.SelectedItem is GridViewTextBoxColumnFennotro)
+                if (cmbNameColumn.SelectedItem is GridViewTextBoxColumnAmin)
                 {
                     return true;
                 }
@@ -174,12 +175,12 @@ namespace GeneralFRM.Forms
         private void cmbNameColumn_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The sizing button appears only for columns that allow sizing by the user.
-            btnSizeColumn.Visible = (cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).IsSizeColumnByUser;
+            btnSizeColumn.Visible = (cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).IsSizeColumnByUser;
 
-            FetchComboBoxFilterColumnType((cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).ColumnValueType);
+            FetchComboBoxFilterColumnType((cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).ColumnValueType);
             // Columns filtered by SQL Server get a database icon, and the match-mode and AND/OR
             // controls are hidden for them.
-            if ((cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).FilterDataBaseColumnType == FilterDataBaseType.SqlServer)
+            if ((cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).FilterDataBaseColumnType == FilterDataBaseType.SqlServer)
             {
                 pictureBox1.Image = cynevo.controls.Properties.Resources.accept_database;
 
@@ -199,14 +200,14 @@ namespace GeneralFRM.Forms
                 cmbSearchColumnType.Visible = true;
             }
 
-            txtFilterText.Text = (cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).FilterText;
-            txtAzDateNew.Text = DateConvertor.ReturnDate((cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).GetFilterDateAz());
-            txtTaDateNew.Text = DateConvertor.ReturnDate((cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).GetFilterDateTa());
-            txtAzNumber.SetTextDouble((cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).FilterNumberAz);
-            txtTaNumber.SetTextDouble((cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).FilterNumberTa);
+            txtFilterText.Text = (cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).FilterText;
+            txtAzDateNew.Text = DateConvertor.ReturnDate((cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).GetFilterDateAz());
+            txtTaDateNew.Text = DateConvertor.ReturnDate((cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).GetFilterDateTa());
+            txtAzNumber.SetTextDouble((cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).FilterNumberAz);
+            txtTaNumber.SetTextDouble((cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).FilterNumberTa);
             // The combo index is the FilterTypeColumn value, so the order of the four match-mode
             // items must follow that enum.
-            cmbFilterColumnType.SelectedIndex = (int)(cmbNameColumn.SelectedItem as GridViewTextBoxColumnFennotro).SearchColumnType;
+            cmbFilterColumnType.SelectedIndex = (int)(cmbNameColumn.SelectedItem as GridViewTextBoxColumnAmin).SearchColumnType;
         }
 
         /// <summary>
@@ -343,13 +344,13 @@ namespace GeneralFRM.Forms
             {
                 // Resets every filterable column on the grid, not just the selected one. It uses
                 // the default date and zero as "no bound".
-                if (column is GridViewTextBoxColumnFennotro)
+                if (column is GridViewTextBoxColumnAmin)
                 {
-                    (column as GridViewTextBoxColumnFennotro).FilterText = "";
-                    (column as GridViewTextBoxColumnFennotro).SetFilterDateAz(CL.General.DefaultValues.DateDefaultValue);
-                    (column as GridViewTextBoxColumnFennotro).SetFilterDateTa(CL.General.DefaultValues.DateDefaultValue);
-                    (column as GridViewTextBoxColumnFennotro).FilterNumberAz = 0;
-                    (column as GridViewTextBoxColumnFennotro).FilterNumberTa = 0;
+                    (column as GridViewTextBoxColumnAmin).FilterText = "";
+                    (column as GridViewTextBoxColumnAmin).SetFilterDateAz(CL.General.DefaultValues.DateDefaultValue);
+                    (column as GridViewTextBoxColumnAmin).SetFilterDateTa(CL.General.DefaultValues.DateDefaultValue);
+                    (column as GridViewTextBoxColumnAmin).FilterNumberAz = 0;
+                    (column as GridViewTextBoxColumnAmin).FilterNumberTa = 0;
                 }
             }
 
@@ -380,11 +381,11 @@ namespace GeneralFRM.Forms
         {
             // Requires a filterable column to be selected in the quick-search combo. The choice is
             // stored by column Name on the form that hosts the grid.
-            if (ckOnlineSearch.Enabled && cmbOnLineSearch.SelectedItem is GridViewTextBoxColumnFennotro)
+            if (ckOnlineSearch.Enabled && cmbOnLineSearch.SelectedItem is GridViewTextBoxColumnAmin)
             {
-                FormFennotro frm = Grid.FindForm() as FormFennotro;
+                FormAmin frm = Grid.FindForm() as FormAmin;
 
-                frm.SetReturnclmnNumSearch((cmbOnLineSearch.SelectedItem as GridViewTextBoxColumnFennotro).Name);
+                frm.SetReturnclmnNumSearch((cmbOnLineSearch.SelectedItem as GridViewTextBoxColumnAmin).Name);
 
                 DialogResult = DialogResult.OK;
                 Close();
@@ -403,7 +404,7 @@ namespace GeneralFRM.Forms
         {
             // Sizes _CurrentColumn, which is the column passed in or the last one committed with
             // OK. It is not necessarily the column currently shown in the combo.
-            var frmSetSizeCol = new frmColumnGridViewSize(_Grid, _CurrentColumn as GridViewTextBoxColumnFennotro);
+            var frmSetSizeCol = new frmColumnGridViewSize(_Grid, _CurrentColumn as GridViewTextBoxColumnAmin);
             frmSetSizeCol.Font = this.Font;
             frmSetSizeCol.ShowDialog(this);
         }

@@ -9,10 +9,11 @@ using GeneralFRM.FennotroControl;
 using cynevo.Setup.Utility.cynevoUtility;
 using System.Linq;
 using cynevo.DataSet;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmDateRasColumnsShow : FormFennotro
+    public partial class frmDateRasColumnsShow : FormAmin
     {
         private GridViewFennotro _dgvFennotro;
         private List<DataGridViewRow> _ListRows = new List<DataGridViewRow>();

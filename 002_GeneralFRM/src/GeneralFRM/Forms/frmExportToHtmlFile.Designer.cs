@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using CL.EntityClasses;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
@@ -19,7 +20,7 @@ namespace GeneralFRM.Forms
 
         }
 
-        public FormFennotro ReturnFormFennotro
+        public FormAmin ReturnFormFennotro
         {
             get;
             set;
@@ -90,32 +91,32 @@ namespace GeneralFRM.Forms
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmExportToHtmlFile));
-            this.grpProperties = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.lblSizeFontHeaderColumns = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbSizeFontHeaderColumns = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblSizeFont = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbSizeFont = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.grpProperties = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.lblSizeFontHeaderColumns = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbSizeFontHeaderColumns = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblSizeFont = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbSizeFont = new GeneralFRM.AminControl.ComboBoxAmin();
             this.ckShowZeroNumber = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckColorCells = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckShowDateTimeReport = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.btnFileName = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtFileName = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblFileName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblExportType = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbExportType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblExportType = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbExportType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.ckCopyFormats = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckWrapText = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.lblCellpadding = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblCellpadding = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtCellpadding = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblCellspacing = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblCellspacing = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtCellspacing = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblBorder = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblBorder = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtBorder = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.openFileText = new System.Windows.Forms.OpenFileDialog();
             this.progressBarInform = new System.Windows.Forms.ProgressBar();
-            this.lblInform = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblInform = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpProperties.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -609,32 +610,32 @@ namespace GeneralFRM.Forms
 
         #endregion
 
-        private GroupBoxFennotro grpProperties;
+        private GroupBoxAmin grpProperties;
         private ButtonFennotro btnCancel;
         private ButtonFennotro btnOk;
         private OpenFileDialog openFileText;
         private ProgressBar progressBarInform;
-        private LabelFennotro lblInform;
+        private LabelAmin lblInform;
         private TextBoxFennotro txtBorder;
-        private LabelFennotro lblBorder;
+        private LabelAmin lblBorder;
         private CheckBoxFennotro ckWrapText;
-        private LabelFennotro lblCellpadding;
+        private LabelAmin lblCellpadding;
         private TextBoxFennotro txtCellpadding;
-        private LabelFennotro lblCellspacing;
+        private LabelAmin lblCellspacing;
         private TextBoxFennotro txtCellspacing;
         private CheckBoxFennotro ckCopyFormats;
-        private LabelFennotro lblExportType;
-        private ComboBoxFennotro cmbExportType;
+        private LabelAmin lblExportType;
+        private ComboBoxAmin cmbExportType;
         internal ButtonFennotro btnFileName;
         private TextBoxFennotro txtFileName;
-        private LabelFennotro lblFileName;
+        private LabelAmin lblFileName;
         private CheckBoxFennotro ckShowDateTimeReport;
         private CheckBoxFennotro ckColorCells;
         private CheckBoxFennotro ckShowZeroNumber;
-        private LabelFennotro lblSizeFont;
-        private ComboBoxFennotro cmbSizeFont;
-        private LabelFennotro lblSizeFontHeaderColumns;
-        private ComboBoxFennotro cmbSizeFontHeaderColumns;
+        private LabelAmin lblSizeFont;
+        private ComboBoxAmin cmbSizeFont;
+        private LabelAmin lblSizeFontHeaderColumns;
+        private ComboBoxAmin cmbSizeFontHeaderColumns;
 
     }
 }

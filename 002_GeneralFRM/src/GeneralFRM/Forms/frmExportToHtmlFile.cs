@@ -13,13 +13,14 @@ using CL.General;
 using CL.EntityClasses;
 using GeneralFRM.FennotroControl;
 using cynevo.controls;
+using GeneralFRM.AminControl;
 
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmExportToHtmlFile : FormFennotro
+    public partial class frmExportToHtmlFile : FormAmin
     {
-        public frmExportToHtmlFile(FormFennotro _FormFennotro, GridViewFennotro _dgv)
+        public frmExportToHtmlFile(FormAmin _FormFennotro, GridViewFennotro _dgv)
         {
             InitializeComponent();
             this.ReturnGridViewFennotro = _dgv;
@@ -332,9 +333,9 @@ namespace GeneralFRM.Forms
 
         private bool IsColumnAddetToReport(DataGridViewColumn clmn)
         {
-            // Only visible GridViewTextBoxColumnFennotro columns are exported. Every other column
+            // Only visible GridViewTextBoxColumnAmin columns are exported. Every other column
             // type is skipped everywhere.
-            return ((clmn.Visible) && (clmn is GridViewTextBoxColumnFennotro));
+            return ((clmn.Visible) && (clmn is GridViewTextBoxColumnAmin));
         }
         private void AddColumnsHeader(StreamWriter stream, DataGridViewColumn clmn)
         {

@@ -3,10 +3,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using CL.General;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmHistory : FormFennotro
+    public partial class frmHistory : FormAmin
     {
         /// <summary>
         /// Zero is only a placeholder. Both constructors overwrite it before anything reads it.

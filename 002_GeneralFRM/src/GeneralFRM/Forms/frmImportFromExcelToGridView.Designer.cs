@@ -35,13 +35,13 @@ namespace GeneralFRM.Forms
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnFileName = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtMasirExcelFile = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblFileName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.grpTextFile = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.grpTextFile = new GeneralFRM.AminControl.GroupBoxAmin();
             this.dgvData = new System.Windows.Forms.DataGridView();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
-            this.grpHead = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpHead = new GeneralFRM.AminControl.GroupBoxAmin();
             this.ckFirstRowIsHeader = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.lblInform = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblInform = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpTextFile.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData)).BeginInit();
             this.grpHead.SuspendLayout();

@@ -3,9 +3,10 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 namespace GeneralFRM.Forms
 {
-    public partial class frmImportFromExcelToGridView : FormFennotro
+    public partial class frmImportFromExcelToGridView : FormAmin
     {
         /// <summary>
         /// Target grid; the rows read from the file are appended to it, and its columns are what
@@ -22,18 +23,18 @@ namespace GeneralFRM.Forms
         private ButtonFennotro btnOk;
         internal ButtonFennotro btnFileName;
         private TextBoxFennotro txtMasirExcelFile;
-        private LabelFennotro lblFileName;
+        private LabelAmin lblFileName;
         /// <summary>
         /// Copy state: 0 = idle, 1 = copying rows, 2 = cancel requested during a copy. FormClosing
         /// and btnCancel_Click both depend on these three values.
         /// </summary>
         private int _Cancel = 0;
-        private GroupBoxFennotro grpTextFile;
+        private GroupBoxAmin grpTextFile;
         private OpenFileDialog openFileDialog;
-        private GroupBoxFennotro grpHead;
+        private GroupBoxAmin grpHead;
         private DataGridView dgvData;
         private CheckBoxFennotro ckFirstRowIsHeader;
-        private LabelFennotro lblInform;
+        private LabelAmin lblInform;
         public frmImportFromExcelToGridView(GridViewFennotro _Grid)
         {
             InitializeComponent();

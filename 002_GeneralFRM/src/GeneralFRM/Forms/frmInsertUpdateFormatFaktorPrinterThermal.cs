@@ -208,31 +208,31 @@ namespace GeneralFRM.Forms
         }
 
         #region Windows Form Designer generated code
-        private AminControl.ButtonAmin btnCancel;
-        private AminControl.ButtonAmin btnOk;
+        private FennotroControl.ButtonFennotro btnCancel;
+        private FennotroControl.ButtonFennotro btnOk;
         private AminControl.GroupBoxAmin grpPrintSelect;
         private AminControl.LabelAmin lblNameReport;
-        private AminControl.TextBoxAmin txtNameReport;
+        private FennotroControl.TextBoxFennotro txtNameReport;
         private AminControl.LabelAmin lblNumReport;
         private System.Windows.Forms.FontDialog fontDialog1;
-        public AminControl.TextBoxAmin txtNumReport;
+        public FennotroControl.TextBoxFennotro txtNumReport;
         private AminControl.GroupBoxAmin grpSizePage;
    
         private AminControl.LabelAmin lblPrinterName;
         private AminControl.ComboBoxAmin txtPrinterName;
-        private AminControl.CheckBoxAmin ckShowePrintDialog;
+        private FennotroControl.CheckBoxFennotro ckShowePrintDialog;
         private AminControl.LabelAmin lblFormatTypeFormPrintFaktor;
         private AminControl.ComboBoxAmin cmbFormatTypeFormPrintFaktor;
-        private AminControl.CheckBoxAmin ckShenasePardakht;
+        private FennotroControl.CheckBoxFennotro ckShenasePardakht;
         private AminControl.GroupBoxAmin groupBoxAmin1;
         private AminControl.LabelAmin lblOnvan4;
         private AminControl.LabelAmin lblOnvan3;
         private AminControl.LabelAmin lblOnvan2;
         private AminControl.LabelAmin lblOnvan1;
-        private AminControl.TextBoxAmin txtOnvan4;
-        private AminControl.TextBoxAmin txtOnvan3;
-        private AminControl.TextBoxAmin txtOnvan2;
-        private AminControl.TextBoxAmin txtOnvan1;
+        private FennotroControl.TextBoxFennotro txtOnvan4;
+        private FennotroControl.TextBoxFennotro txtOnvan3;
+        private FennotroControl.TextBoxFennotro txtOnvan2;
+        private FennotroControl.TextBoxFennotro txtOnvan1;
         /// <summary>
         /// Required designer variable.
         /// </summary>
@@ -242,28 +242,28 @@ namespace GeneralFRM.Forms
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmInsertUpdateFormatFaktorPrinterThermal));
-            this.btnCancel = new AminControl.ButtonAmin();
-            this.btnOk = new AminControl.ButtonAmin();
+            this.btnCancel = new FennotroControl.ButtonFennotro();
+            this.btnOk = new FennotroControl.ButtonFennotro();
             this.grpPrintSelect = new AminControl.GroupBoxAmin();
             this.groupBoxAmin1 = new AminControl.GroupBoxAmin();
-            this.txtOnvan4 = new AminControl.TextBoxAmin();
+            this.txtOnvan4 = new FennotroControl.TextBoxFennotro();
             this.lblOnvan4 = new AminControl.LabelAmin(this.components);
-            this.txtOnvan3 = new AminControl.TextBoxAmin();
+            this.txtOnvan3 = new FennotroControl.TextBoxFennotro();
             this.lblOnvan3 = new AminControl.LabelAmin(this.components);
-            this.txtOnvan2 = new AminControl.TextBoxAmin();
+            this.txtOnvan2 = new FennotroControl.TextBoxFennotro();
             this.lblOnvan2 = new AminControl.LabelAmin(this.components);
-            this.txtOnvan1 = new AminControl.TextBoxAmin();
+            this.txtOnvan1 = new FennotroControl.TextBoxFennotro();
             this.lblOnvan1 = new AminControl.LabelAmin(this.components);
             this.grpSizePage = new AminControl.GroupBoxAmin();
-            this.ckShenasePardakht = new AminControl.CheckBoxAmin();
+            this.ckShenasePardakht = new FennotroControl.CheckBoxFennotro();
             this.cmbFormatTypeFormPrintFaktor = new AminControl.ComboBoxAmin();
             this.lblFormatTypeFormPrintFaktor = new AminControl.LabelAmin(this.components);
-            this.ckShowePrintDialog = new AminControl.CheckBoxAmin();
+            this.ckShowePrintDialog = new FennotroControl.CheckBoxFennotro();
             this.txtPrinterName = new AminControl.ComboBoxAmin();
             this.lblPrinterName = new AminControl.LabelAmin(this.components);
-            this.txtNumReport = new AminControl.TextBoxAmin();
+            this.txtNumReport = new FennotroControl.TextBoxFennotro();
             this.lblNumReport = new AminControl.LabelAmin(this.components);
-            this.txtNameReport = new AminControl.TextBoxAmin();
+            this.txtNameReport = new FennotroControl.TextBoxFennotro();
             this.lblNameReport = new AminControl.LabelAmin(this.components);
             this.fontDialog1 = new System.Windows.Forms.FontDialog();
             this.grpPrintSelect.SuspendLayout();
@@ -277,7 +277,7 @@ namespace GeneralFRM.Forms
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = AminControl.IconTypeButtonAmin.Esc;
+            this.btnCancel.ImageTypeButtonCynevo = FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -296,7 +296,7 @@ namespace GeneralFRM.Forms
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = AminControl.IconTypeButtonAmin.OK;
+            this.btnOk.ImageTypeButtonCynevo = FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

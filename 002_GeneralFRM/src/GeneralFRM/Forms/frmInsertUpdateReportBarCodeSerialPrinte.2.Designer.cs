@@ -1,9 +1,10 @@
 using System;
 using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 namespace GeneralFRM.Forms
 {
-    public partial class frmInsertUpdateReportBarCodeSerialPrinte : FormFennotro
+    public partial class frmInsertUpdateReportBarCodeSerialPrinte : FormAmin
     {
         private System.ComponentModel.IContainer components = null;
         private void SetPic(System.Windows.Forms.PictureBox picture, string strImage)

@@ -3,7 +3,7 @@ using cynevo.Setup.Utility.cynevoUtility;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmInsertUpdateReportBarCodeSerialPrinte : FennotroControl.FormFennotro
+    public partial class frmInsertUpdateReportBarCodeSerialPrinte : AminControl.FormAmin
     {
         /// <summary>
         /// Runs on every change to the layout number, including each keystroke while typing. The

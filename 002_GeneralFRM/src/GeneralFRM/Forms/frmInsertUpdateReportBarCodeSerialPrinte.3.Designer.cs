@@ -1,6 +1,6 @@
 namespace GeneralFRM.Forms
 {
-    public partial class frmInsertUpdateReportBarCodeSerialPrinte : FennotroControl.FormFennotro
+    public partial class frmInsertUpdateReportBarCodeSerialPrinte : AminControl.FormAmin
     {
         private void InitializeComponentPart2()
         {

@@ -5,10 +5,11 @@ using System.Drawing;
 using GeneralFRM.Forms;
 using CL.General;
 using GeneralFRM.VB.MyExtensions;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmInsertUpdateReportBarCodeSerialPrinte : FormFennotro
+    public partial class frmInsertUpdateReportBarCodeSerialPrinte : FormAmin
     {
 
         #region InitializeComponent

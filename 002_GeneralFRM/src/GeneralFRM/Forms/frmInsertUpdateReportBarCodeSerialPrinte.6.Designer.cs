@@ -1,6 +1,6 @@
 namespace GeneralFRM.Forms
 {
-    partial class frmInsertUpdateReportBarCodeSerialPrinte : GeneralFRM.FennotroControl.FormFennotro
+    partial class frmInsertUpdateReportBarCodeSerialPrinte : GeneralFRM.AminControl.FormAmin
     {
         private void InitializeComponentPart7()
         {

@@ -5,10 +5,11 @@ using CL.General;
 using GeneralFRM.FennotroControl;
 using cynevo.controls;
 using GeneralFRM.Forms.SearchForms;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmInsertUpdateReportBarCodeSerialPrinte: FormFennotro
+    public partial class frmInsertUpdateReportBarCodeSerialPrinte: FormAmin
     {
         #region Methods
 

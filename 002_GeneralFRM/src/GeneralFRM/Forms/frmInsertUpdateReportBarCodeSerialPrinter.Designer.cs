@@ -1,6 +1,6 @@
 namespace GeneralFRM.Forms
 {
-    public partial class frmInsertUpdateReportBarCodeSerialPrinte : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmInsertUpdateReportBarCodeSerialPrinte : GeneralFRM.AminControl.FormAmin
     {
         private void InitializeComponentPart4()
         {

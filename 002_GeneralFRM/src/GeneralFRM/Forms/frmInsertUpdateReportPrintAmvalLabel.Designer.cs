@@ -1,6 +1,6 @@
 namespace GeneralFRM.Forms
 {
-    partial class frmInsertUpdateReportPrintAmvalLabel : GeneralFRM.FennotroControl.FormFennotro
+    partial class frmInsertUpdateReportPrintAmvalLabel : GeneralFRM.AminControl.FormAmin
     {
         private void btnCancel_Click(object sender, System.EventArgs e)
         {

@@ -15,7 +15,7 @@ namespace GeneralFRM.Forms
     /// clears it, and a miss checks it again, so the next press after "not found" starts over from
     /// the beginning.
     /// </summary>
-    public class frmSearch : GeneralFRM.FennotroControl.FormFennotro
+    public class frmSearch : GeneralFRM.AminControl.FormAmin
     {
         private DataGridView _Grid;
         private TreeView _TreeView;
@@ -875,13 +875,13 @@ namespace GeneralFRM.Forms
             this.clmnColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.txtSearch = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.ckAllSearch = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.rbAzBalaBePaeen = new GeneralFRM.FennotroControl.RadioButtonFennotro();
-            this.rbAzPaeenBeBala = new GeneralFRM.FennotroControl.RadioButtonFennotro();
+            this.rbAzBalaBePaeen = new GeneralFRM.AminControl.RadioButtonAmin();
+            this.rbAzPaeenBeBala = new GeneralFRM.AminControl.RadioButtonAmin();
             this.ckNewSearch = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.btnSearch = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.rbShamel = new GeneralFRM.FennotroControl.RadioButtonFennotro();
-            this.rbMosavi = new GeneralFRM.FennotroControl.RadioButtonFennotro();
-            this.grp = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.rbShamel = new GeneralFRM.AminControl.RadioButtonAmin();
+            this.rbMosavi = new GeneralFRM.AminControl.RadioButtonAmin();
+            this.grp = new GeneralFRM.AminControl.GroupBoxAmin();
             this.panel1 = new System.Windows.Forms.Panel();
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             ((System.ComponentModel.ISupportInitialize)(this.GridList)).BeginInit();
@@ -1170,15 +1170,15 @@ namespace GeneralFRM.Forms
         private System.Windows.Forms.DataGridView GridList;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtSearch;
         public GeneralFRM.FennotroControl.CheckBoxFennotro ckAllSearch;
-        public GeneralFRM.FennotroControl.RadioButtonFennotro rbAzBalaBePaeen;
-        public GeneralFRM.FennotroControl.RadioButtonFennotro rbAzPaeenBeBala;
+        public GeneralFRM.AminControl.RadioButtonAmin rbAzBalaBePaeen;
+        public GeneralFRM.AminControl.RadioButtonAmin rbAzPaeenBeBala;
         public GeneralFRM.FennotroControl.CheckBoxFennotro ckNewSearch;
         public GeneralFRM.FennotroControl.ButtonFennotro btnSearch;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnSelected;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmnColumn;
-        public GeneralFRM.FennotroControl.RadioButtonFennotro rbShamel;
-        public GeneralFRM.FennotroControl.RadioButtonFennotro rbMosavi;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grp;
+        public GeneralFRM.AminControl.RadioButtonAmin rbShamel;
+        public GeneralFRM.AminControl.RadioButtonAmin rbMosavi;
+        private GeneralFRM.AminControl.GroupBoxAmin grp;
         private System.Windows.Forms.Panel panel1;
         public GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
     }

@@ -18,8 +18,8 @@ namespace GeneralFRM.Forms
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSelectNotShowReport));
             this.dgvFennotro = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnChecked = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.clmnNameReport = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNameFile = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNameReport = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNameFile = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             ((System.ComponentModel.ISupportInitialize)(this.dgvFennotro)).BeginInit();
@@ -176,7 +176,7 @@ namespace GeneralFRM.Forms
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnChecked;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameReport;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameFile;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameReport;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameFile;
     }
 }

@@ -6,10 +6,11 @@ using CL.EntityClasses;
 using GeneralFRM.FennotroControl;
 using FarsiLibrary.Win;
 using cynevo.controls.cynevoControl;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmSelectNotShowReport : FormFennotro
+    public partial class frmSelectNotShowReport : FormAmin
     {
         private string _strFileNameReport;
         public string FileNameReport

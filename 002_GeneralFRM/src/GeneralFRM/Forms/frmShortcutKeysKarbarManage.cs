@@ -5,7 +5,7 @@ using CL.EntityClasses;
 using cynevo.controls;
 namespace GeneralFRM.Forms
 {
-    public partial class frmShortcutKeysKarbarManage : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmShortcutKeysKarbarManage : GeneralFRM.AminControl.FormAmin
     {
         #region Varibales
         private axKarbarShortcutKeys _CurrentKarbarShortcutKeys;

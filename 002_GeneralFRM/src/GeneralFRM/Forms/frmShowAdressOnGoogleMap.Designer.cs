@@ -30,16 +30,16 @@ namespace GeneralFRM.Forms
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GeneralFRM.Forms.frmShowAdressOnGoogleMap));
             this.gMapControl = new GMap.NET.WindowsForms.GMapControl();
-            this.btnZoomIn = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnZoomOut = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtLngMouse = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtLatMouse = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnZoomIn = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnZoomOut = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtLngMouse = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtLatMouse = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.rbAddress1 = new GeneralFRM.AminControl.RadioButtonAmin();
             this.rbAddress2 = new GeneralFRM.AminControl.RadioButtonAmin();
             this.rbAddress3 = new GeneralFRM.AminControl.RadioButtonAmin();
             this.rbAddress4 = new GeneralFRM.AminControl.RadioButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.SuspendLayout();
             // 
             // gMapControl
@@ -156,7 +156,7 @@ namespace GeneralFRM.Forms
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.OK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(12, 374);
@@ -225,7 +225,7 @@ namespace GeneralFRM.Forms
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Esc;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(12, 400);
@@ -266,16 +266,16 @@ namespace GeneralFRM.Forms
 
         }
         private GMap.NET.WindowsForms.GMapControl gMapControl;
-        private AminControl.ButtonAmin btnZoomIn;
-        private AminControl.ButtonAmin btnZoomOut;
-        private AminControl.TextBoxAmin txtLngMouse;
-        private AminControl.TextBoxAmin txtLatMouse;
-        private AminControl.ButtonAmin btnOk;
+        private FennotroControl.ButtonFennotro btnZoomIn;
+        private FennotroControl.ButtonFennotro btnZoomOut;
+        private FennotroControl.TextBoxFennotro txtLngMouse;
+        private FennotroControl.TextBoxFennotro txtLatMouse;
+        private FennotroControl.ButtonFennotro btnOk;
         private AminControl.RadioButtonAmin rbAddress1;
         private AminControl.RadioButtonAmin rbAddress2;
         private AminControl.RadioButtonAmin rbAddress3;
         private AminControl.RadioButtonAmin rbAddress4;
-        private AminControl.ButtonAmin btnEsc;
+        private FennotroControl.ButtonFennotro btnEsc;
 
         #endregion
     }

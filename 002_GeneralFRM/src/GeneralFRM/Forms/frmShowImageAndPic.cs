@@ -405,8 +405,8 @@ namespace GeneralFRM.Forms
         private System.Windows.Forms.ToolStripTextBox txtCountPic;
         private System.Windows.Forms.ToolStripLabel lblCountPic;
         private System.Windows.Forms.ToolStripButton toolStripOpenByWinButton;
-        private GeneralFRM.AminControl.ButtonAmin btnZoomIn;
-        private GeneralFRM.AminControl.ButtonAmin btnZoomOut;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnZoomIn;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnZoomOut;
         private System.Windows.Forms.ToolStripButton btnEsc;
         /// <summary> 
         /// Clean up any resources being used.
@@ -446,8 +446,8 @@ namespace GeneralFRM.Forms
             this.panel1 = new System.Windows.Forms.Panel();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.trackBar1 = new System.Windows.Forms.TrackBar();
-            this.btnZoomIn = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnZoomOut = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnZoomIn = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnZoomOut = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnEsc = new System.Windows.Forms.ToolStripButton();
             this.toolStrip.SuspendLayout();
             this.contextMenuStripNewLetter.SuspendLayout();

@@ -10,14 +10,15 @@ using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.setup.asset;
 using cynevo.setup.asset.AminReport;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 namespace GeneralFRM.Forms
 {
     public class frmSummeryColumnsShow : FormAmin
     {
         private GroupBoxAmin grpGrid;
-        private GridViewAmin dgvSum;
-        private ButtonAmin btnCancel;
+        private GridViewFennotro dgvSum;
+        private ButtonFennotro btnCancel;
         private GridViewTextBoxColumnAmin clmnShar;
         private GridViewTextBoxColumnAmin clmnMab;
         private IContainer components = null;
@@ -26,7 +27,7 @@ namespace GeneralFRM.Forms
         {
         }
 
-        public frmSummeryColumnsShow(Form form, List<SummeryColumnsShowClass> lst, GridViewAmin dgv)
+        public frmSummeryColumnsShow(Form form, List<SummeryColumnsShowClass> lst, GridViewFennotro dgv)
         {
             InitializeComponent();
             // Counts only the rows actually summed; it becomes the group box caption.
@@ -45,10 +46,10 @@ namespace GeneralFRM.Forms
                     {
                         switch (form1.ColumnType)
                         {
-                            case GridViewTextBoxColumnAminColumnType.Time:
+                            case GridViewTextBoxColumnFennotroColumnType.Time:
                                 form1.SumTimeColumn += ReturnTime(dgv.ReturnValueCell(item, dgv.Columns[form1.NameColumn]));
                                 break;
-                            case GridViewTextBoxColumnAminColumnType.Number:
+                            case GridViewTextBoxColumnFennotroColumnType.Number:
                                 form1.SumNumberColumn+= dgv.ReturnValueCell(item, dgv.Columns[form1.NameColumn]).ConvertString2Double();
                                 break;
                         }
@@ -66,10 +67,10 @@ namespace GeneralFRM.Forms
                     {
                         switch (form1.ColumnType)
                         {
-                            case GridViewTextBoxColumnAminColumnType.Time:
+                            case GridViewTextBoxColumnFennotroColumnType.Time:
                                 form1.SumTimeColumn += ReturnTime(dgv.ReturnValueCell(item, dgv.Columns[form1.NameColumn]));
                                 break;
-                            case GridViewTextBoxColumnAminColumnType.Number:
+                            case GridViewTextBoxColumnFennotroColumnType.Number:
                                 form1.SumNumberColumn += dgv.ReturnValueCell(item, dgv.Columns[form1.NameColumn]).ConvertString2Double();
                                 break;
                         }
@@ -81,7 +82,7 @@ namespace GeneralFRM.Forms
             {
                 switch (w.ColumnType)
                 {
-                    case GridViewTextBoxColumnAminColumnType.Time:
+                    case GridViewTextBoxColumnFennotroColumnType.Time:
                         // A total of a day or more shows the day count before hh:mm:ss, e.g.
                         // 26h30m gives 1 day and 02:30:00.
                         int j = w.SumTimeColumn.Days;
@@ -98,7 +99,7 @@ namespace GeneralFRM.Forms
                                 dgvSum.Rows.Add(w.HeaderTextColumn.TrimEnd(':').Trim()+" :", w.SumTimeColumn.ToString(@"hh\:mm\:ss"));
                         }
                         break;
-                    case GridViewTextBoxColumnAminColumnType.Number:
+                    case GridViewTextBoxColumnFennotroColumnType.Number:
                         dgvSum.Rows.Add(w.HeaderTextColumn.TrimEnd(':').Trim() + " :", w.SumNumberColumn);
                         break;
                 }
@@ -125,7 +126,7 @@ namespace GeneralFRM.Forms
         {
             public string NameColumn { get; set; }
             public string HeaderTextColumn { get; set; }
-            public GridViewTextBoxColumnAminColumnType ColumnType { get; set; }
+            public GridViewTextBoxColumnFennotroColumnType ColumnType { get; set; }
 
             public TimeSpan SumTimeColumn { get; set; }
             public double SumNumberColumn { get; set; }
@@ -134,7 +135,7 @@ namespace GeneralFRM.Forms
             {
                 NameColumn = "";
                 HeaderTextColumn = "";
-                ColumnType = GridViewTextBoxColumnAminColumnType.None;
+                ColumnType = GridViewTextBoxColumnFennotroColumnType.None;
                 SumTimeColumn = TimeSpan.Zero;
                 SumNumberColumn = 0;
             }
@@ -161,10 +162,10 @@ namespace GeneralFRM.Forms
             DataGridViewCellStyle mabStyle = new DataGridViewCellStyle();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(frmSummeryColumnsShow));
             grpGrid = new GroupBoxAmin();
-            dgvSum = new GridViewAmin();
+            dgvSum = new GridViewFennotro();
             clmnShar = new GridViewTextBoxColumnAmin();
             clmnMab = new GridViewTextBoxColumnAmin();
-            btnCancel = new ButtonAmin();
+            btnCancel = new ButtonFennotro();
             grpGrid.SuspendLayout();
             ((ISupportInitialize)dgvSum).BeginInit();
             SuspendLayout();
@@ -216,7 +217,7 @@ namespace GeneralFRM.Forms
             // clmnShar
             // 
             clmnShar.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            clmnShar.ColumnValueType = GridViewTextBoxColumnAminColumnType.None;
+            clmnShar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.None;
             sharStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             clmnShar.DefaultCellStyle = sharStyle;
             clmnShar.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -242,7 +243,7 @@ namespace GeneralFRM.Forms
             // 
             // clmnMab
             // 
-            clmnMab.ColumnValueType = GridViewTextBoxColumnAminColumnType.None;
+            clmnMab.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.None;
             mabStyle.Format = "N0";
             clmnMab.DefaultCellStyle = mabStyle;
             clmnMab.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -273,7 +274,7 @@ namespace GeneralFRM.Forms
             btnCancel.CheckRoleClick = true;
             btnCancel.DialogResult = DialogResult.Cancel;
             btnCancel.Image = (Image)resources.GetObject("btnCancel.Image");
-            btnCancel.ImageTypeButtonCynevo = IconTypeButtonAmin.Esc;
+            btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.Esc;
             btnCancel.ImeMode = ImeMode.NoControl;
             btnCancel.KeyDownUp2Tab = false;
             btnCancel.KeyLeftRight2DownUp = true;

@@ -29,10 +29,10 @@ namespace GeneralFRM.Forms
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GeneralFRM.Forms.frmUpdateReportFromFrmFolder));
-            this.txtMasir = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMasir = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMasir = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtInform = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtInform = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.pgbInform = new System.Windows.Forms.ProgressBar();
             this.SuspendLayout();
             // 
@@ -104,7 +104,7 @@ namespace GeneralFRM.Forms
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Esc;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(349, 249);
@@ -161,10 +161,10 @@ namespace GeneralFRM.Forms
 
         #endregion
 
-        private AminControl.TextBoxAmin txtMasir;
+        private FennotroControl.TextBoxFennotro txtMasir;
         private AminControl.LabelAmin lblMasir;
-        private AminControl.TextBoxAmin txtInform;
-        private AminControl.ButtonAmin btnEsc;
+        private FennotroControl.TextBoxFennotro txtInform;
+        private FennotroControl.ButtonFennotro btnEsc;
         private System.Windows.Forms.ProgressBar pgbInform;
     }
 }

@@ -17,8 +17,8 @@ namespace GeneralFRM.HelpForm
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             this.dgvCynevo = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnKey = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnSharh = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnKey = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             ((System.ComponentModel.ISupportInitialize)(this.dgvCynevo)).BeginInit();
             this.SuspendLayout();
@@ -139,7 +139,7 @@ namespace GeneralFRM.HelpForm
 
         private GeneralFRM.FennotroControl.GridViewFennotro dgvCynevo;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnKey;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnSharh;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnKey;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
     }
 }

@@ -2,10 +2,11 @@ using System;
 using System.Windows.Forms;
 using CL.General;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.HelpForm
 {
-    public partial class frmHelpFormCynevo : FormFennotro
+    public partial class frmHelpFormCynevo : FormAmin
     {
 
         private HelpFormCynevoTypeForm _CurrentHelpFormCynevoTypeForm;

@@ -17,7 +17,7 @@ namespace cynevo.code
             /// Asks the asset card component for the next free card number and shows it in the
             /// given text box. The text box changes only when a non-zero code comes back.
             /// </summary>
-            public static void SetNextCode(GeneralFRM.AminControl.TextBoxAmin txtCodeCartGaranti)
+            public static void SetNextCode(GeneralFRM.FennotroControl.TextBoxFennotro txtCodeCartGaranti)
             {
                 AmAmvalCartDaraei cl = new AmAmvalCartDaraei();
                 // The current text box value is passed in as the starting point, and the component

@@ -42,7 +42,7 @@ namespace cynevo.code
             /// overwritten when the returned code is non-zero, so 0 leaves the user's entry as it
             /// is.
             /// </summary>
-            public static void SetBackCode(GeneralFRM.AminControl.TextBoxAmin txtCodeCartGaranti)
+            public static void SetBackCode(GeneralFRM.FennotroControl.TextBoxFennotro txtCodeCartGaranti)
             {
                 CL.EntityClasses.Amval.AmAmvalCartDaraei amAmval = new CL.EntityClasses.Amval.AmAmvalCartDaraei();
                 amAmval.CodeCartGaranti =  txtCodeCartGaranti.TextInt ;

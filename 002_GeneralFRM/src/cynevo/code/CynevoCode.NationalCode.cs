@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using CL.General;
 
 namespace cynevo.code

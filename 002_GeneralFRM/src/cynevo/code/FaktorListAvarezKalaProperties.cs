@@ -3,6 +3,7 @@ using cynevo.controls;
 using cynevo.Setup.Entities.ManageApp;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.code
 {
@@ -72,7 +73,7 @@ namespace cynevo.code
             /// Grid form of FetchAvarezKala that writes the percentage and amount cells of row iRow
             /// directly.
             /// </summary>
-            public static void FetchAvarezKala(GridViewAmin _dgv, int iRow, System.Windows.Forms.DataGridViewColumn clmnDarSadAvarez, System.Windows.Forms.DataGridViewColumn clmnMablagAvarez, axFaktorType _FaktorType, axKalaha _Kala, string _G1Code, string _G2Code, string _G3Code, string _G4Code, DateTime _DateFaktor,long mablagPasAzTakhfif)
+            public static void FetchAvarezKala(GridViewFennotro _dgv, int iRow, System.Windows.Forms.DataGridViewColumn clmnDarSadAvarez, System.Windows.Forms.DataGridViewColumn clmnMablagAvarez, axFaktorType _FaktorType, axKalaha _Kala, string _G1Code, string _G2Code, string _G3Code, string _G4Code, DateTime _DateFaktor,long mablagPasAzTakhfif)
             {
                 if (_FaktorType.Avarez1EditType == 0)
                 {
@@ -149,7 +150,7 @@ namespace cynevo.code
             /// other cell; with mode 3 an edit in the amount column recalculates the amount from
             /// the percentage, and other columns use the amount.
             /// </summary>
-            public static void FetchFormAvarez(GridViewAmin GridViewFaktor, int iRowNumber,axFaktorType _FaktorType, GridViewTextBoxColumnAmin clmnDarSadTakhfif, GridViewTextBoxColumnAmin clmnMablagAvarez, long mablagPasAzTakhfif)
+            public static void FetchFormAvarez(GridViewFennotro GridViewFaktor, int iRowNumber,axFaktorType _FaktorType, GridViewTextBoxColumnAmin clmnDarSadTakhfif, GridViewTextBoxColumnAmin clmnMablagAvarez, long mablagPasAzTakhfif)
             {
                 if (_FaktorType.Avarez1EditTypeByUser == 0)
                 {
@@ -184,7 +185,7 @@ namespace cynevo.code
             /// A positive levy amount locks the percentage cell; otherwise the cell stays editable
             /// and the column being edited picks the direction.
             /// </summary>
-            private static void FetchFormAvarezByMablagNoEditDarsad(GridViewAmin GridViewFaktor, int iRowNumber, GridViewTextBoxColumnAmin clmnDarSadAvarez, GridViewTextBoxColumnAmin clmnMablagAvarez, long mablagPasAzTakhfif)
+            private static void FetchFormAvarezByMablagNoEditDarsad(GridViewFennotro GridViewFaktor, int iRowNumber, GridViewTextBoxColumnAmin clmnDarSadAvarez, GridViewTextBoxColumnAmin clmnMablagAvarez, long mablagPasAzTakhfif)
             {
                 // When the base after discount is zero nothing is changed, which also avoids
                 // dividing by zero.
@@ -222,7 +223,7 @@ namespace cynevo.code
             /// Works the percentage back from the typed amount, then recomputes the amount from it
             /// so the two cells agree after rounding.
             /// </summary>
-            private static void FetchFormAvarezByMablag(GridViewAmin GridViewFaktor, int iRowNumber, GridViewTextBoxColumnAmin clmnDarSadAvarez, GridViewTextBoxColumnAmin clmnMablagAvarez, long mablagPasAzTakhfif)
+            private static void FetchFormAvarezByMablag(GridViewFennotro GridViewFaktor, int iRowNumber, GridViewTextBoxColumnAmin clmnDarSadAvarez, GridViewTextBoxColumnAmin clmnMablagAvarez, long mablagPasAzTakhfif)
             {
                 if (mablagPasAzTakhfif != 0)
                 {
@@ -239,7 +240,7 @@ namespace cynevo.code
             /// Recomputes the levy amount from the percentage in the cell and the base after
             /// discount.
             /// </summary>
-            private static void FetchFormAvarezByDarsad(GridViewAmin GridViewFaktor, int iRowNumber, GridViewTextBoxColumnAmin clmnDarSadAvarez, GridViewTextBoxColumnAmin clmnMablagAvarez, long mablagPasAzTakhfif)
+            private static void FetchFormAvarezByDarsad(GridViewFennotro GridViewFaktor, int iRowNumber, GridViewTextBoxColumnAmin clmnDarSadAvarez, GridViewTextBoxColumnAmin clmnMablagAvarez, long mablagPasAzTakhfif)
             {
                 long MablagAvarezToShod = CL.EntityClasses.axFaktorArticle.GetTaxAmount(mablagPasAzTakhfif, GridViewFaktor.GetCellValue(iRowNumber, clmnDarSadAvarez));
 

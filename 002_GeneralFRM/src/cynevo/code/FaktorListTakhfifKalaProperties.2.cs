@@ -8,6 +8,7 @@ using GeneralFRM.AminControl;
 using CL.EntityClasses.KharidForush;
 using BLL.KharidForush;
 using CL.EntityClasses;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.code
 {
@@ -74,7 +75,7 @@ namespace cynevo.code
             /// from the invoice type. FetchTakhfif4Kala does the same for slot 4, so both slots
             /// share one rule set.
             /// </summary>
-            public static void FetchTakhfif1Kala(GridViewAmin _dgv, int iRow, DataGridViewColumn clmnDarSadTakhfif, axFaktorType _FaktorType, axKalaha _Kala, string _G1Code, string _G2Code, string _G3Code, string _G4Code, System.DateTime _DateFaktor, axFaktorPardakhtTypeData _PardakhtType)
+            public static void FetchTakhfif1Kala(GridViewFennotro _dgv, int iRow, DataGridViewColumn clmnDarSadTakhfif, axFaktorType _FaktorType, axKalaha _Kala, string _G1Code, string _G2Code, string _G3Code, string _G4Code, System.DateTime _DateFaktor, axFaktorPardakhtTypeData _PardakhtType)
             {
 
                 FetchTakhfifKala(_dgv, iRow, clmnDarSadTakhfif,
@@ -83,7 +84,7 @@ namespace cynevo.code
 
 
             }
-            public static void FetchTakhfif4Kala(GridViewAmin _dgv, int iRow, DataGridViewColumn clmnDarSadTakhfif, axFaktorType _FaktorType, axKalaha _Kala, string _G1Code, string _G2Code, string _G3Code, string _G4Code, System.DateTime _DateFaktor, axFaktorPardakhtTypeData _PardakhtType)
+            public static void FetchTakhfif4Kala(GridViewFennotro _dgv, int iRow, DataGridViewColumn clmnDarSadTakhfif, axFaktorType _FaktorType, axKalaha _Kala, string _G1Code, string _G2Code, string _G3Code, string _G4Code, System.DateTime _DateFaktor, axFaktorPardakhtTypeData _PardakhtType)
             {
 
                 FetchTakhfifKala(_dgv, iRow, clmnDarSadTakhfif,
@@ -99,7 +100,7 @@ namespace cynevo.code
             /// uses the list key passed in. 12 uses the payment type's percent. Types 10, 11 and
             /// any other value leave the cell untouched.
             /// </summary>
-            private static void FetchTakhfifKala(GridViewAmin _dgv, int iRow, DataGridViewColumn clmnDarSadTakhfif,
+            private static void FetchTakhfifKala(GridViewFennotro _dgv, int iRow, DataGridViewColumn clmnDarSadTakhfif,
                                  axFaktorType _FaktorType, int _TakhfifEditType, double _FaktorTypeDarsadTakhfif,
                                  axKalaha _Kala, string _G1Code, string _G2Code, string _G3Code, string _G4Code, System.DateTime _DateFaktor, axFaktorPardakhtTypeData _PardakhtType, int _FK_tbl_FaktorListTakhfifKala)
             {
@@ -222,7 +223,7 @@ namespace cynevo.code
             #endregion
 
             //گروه بندی فاکتورها
-            public static void FetchFormTakhfif(GridViewAmin GridViewFaktor, int iRowNumber, int _TakhfifEditTypeByUser, GridViewTextBoxColumnAmin clmnDarSadTakhfif,
+            public static void FetchFormTakhfif(GridViewFennotro GridViewFaktor, int iRowNumber, int _TakhfifEditTypeByUser, GridViewTextBoxColumnAmin clmnDarSadTakhfif,
                                                 GridViewTextBoxColumnAmin clmnMablagTakhfif, long _MablagArt, long _MablagTakhfifBefore)
             {
                 if (_TakhfifEditTypeByUser == 0)// درسد مجاز است
@@ -299,7 +300,7 @@ namespace cynevo.code
             /// editable again, and the row behaves like mode 3. A zero row amount changes nothing,
             /// so the cell keeps its previous ReadOnly state.
             /// </summary>
-            private static void FetchFormTakhfifByMablagNoEditDarsad(GridViewAmin GridViewFaktor, int iRowNumber, GridViewTextBoxColumnAmin clmnDarSadTakhfif, GridViewTextBoxColumnAmin clmnMablagTakhfif, long _MablagArt, long _MablagTakhfifBefore)
+            private static void FetchFormTakhfifByMablagNoEditDarsad(GridViewFennotro GridViewFaktor, int iRowNumber, GridViewTextBoxColumnAmin clmnDarSadTakhfif, GridViewTextBoxColumnAmin clmnMablagTakhfif, long _MablagArt, long _MablagTakhfifBefore)
             {
                 if (_MablagArt != 0)
                 {
@@ -337,7 +338,7 @@ namespace cynevo.code
                 }
             }
 
-            private static void FetchFormTakhfifByMablag(GridViewAmin GridViewFaktor, int iRowNumber,
+            private static void FetchFormTakhfifByMablag(GridViewFennotro GridViewFaktor, int iRowNumber,
                                                          GridViewTextBoxColumnAmin clmnDarSadTakhfif,
                                                          GridViewTextBoxColumnAmin clmnMablagTakhfif, long _MablagArt)
             {
@@ -356,7 +357,7 @@ namespace cynevo.code
                 }
             }
 
-            private static void FetchFormTakhfifByDarsad(GridViewAmin GridViewFaktor, int iRowNumber, GridViewTextBoxColumnAmin clmnDarSadTakhfif, GridViewTextBoxColumnAmin clmnMablagTakhfif, long _MablagArt)
+            private static void FetchFormTakhfifByDarsad(GridViewFennotro GridViewFaktor, int iRowNumber, GridViewTextBoxColumnAmin clmnDarSadTakhfif, GridViewTextBoxColumnAmin clmnMablagTakhfif, long _MablagArt)
             {
                 double _DarSad = NumbersTools.ConvertString2Double(cynevoControl.FormListGrid.ReturnCellValue(GridViewFaktor, iRowNumber, clmnDarSadTakhfif));
 

@@ -4,6 +4,7 @@ using BLL.Pay;
 using CL.EntityClasses.Pay;
 using BLL.LIB;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.code
 {
@@ -18,7 +19,7 @@ namespace cynevo.code
             /// Maps PageDown to next, PageUp to previous, and the Control variants to first or last
             /// staff member; the box changes only when the component reports Ok.
             /// </summary>
-            public static void GoToNextOrBackPersonel(System.Windows.Forms.KeyEventArgs e, TextBoxAmin txtValue)
+            public static void GoToNextOrBackPersonel(System.Windows.Forms.KeyEventArgs e, TextBoxFennotro txtValue)
             {
                 if (cynevo.controls.cynevoControl.KeyDownManage.PageDown(e))
                 {

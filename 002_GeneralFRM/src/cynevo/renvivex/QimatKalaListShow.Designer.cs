@@ -32,7 +32,7 @@ namespace cynevo.renvivex
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.GridListQimat = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridListQimat = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnName = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnMablag = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDate = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -93,7 +93,7 @@ namespace cynevo.renvivex
             // clmnName
             // 
             this.clmnName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnName.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnName.DefaultCellStyle = dataGridViewCellStyle3;
             this.clmnName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -118,7 +118,7 @@ namespace cynevo.renvivex
             // 
             // clmnMablag
             // 
-            this.clmnMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             dataGridViewCellStyle4.Format = "N0";
             dataGridViewCellStyle4.NullValue = null;
             this.clmnMablag.DefaultCellStyle = dataGridViewCellStyle4;
@@ -146,7 +146,7 @@ namespace cynevo.renvivex
             // 
             // clmnDate
             // 
-            this.clmnDate.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnDate.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.Filtering = true;
@@ -172,7 +172,7 @@ namespace cynevo.renvivex
             // 
             // clmnDateExpire
             // 
-            this.clmnDateExpire.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnDateExpire.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnDateExpire.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateExpire.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateExpire.Filtering = true;
@@ -215,6 +215,6 @@ namespace cynevo.renvivex
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablag;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDate;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDateExpire;
-        public GeneralFRM.AminControl.GridViewAmin GridListQimat;
+        public GeneralFRM.FennotroControl.GridViewFennotro GridListQimat;
     }
 }

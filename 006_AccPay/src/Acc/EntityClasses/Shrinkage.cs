@@ -13,6 +13,7 @@ using CL.Payment;
 using cynevo.controls.cynevoControl;
 using System.Drawing;
 using cynevo.controls.Filter;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.EntityClasses
 {
@@ -50,13 +51,13 @@ namespace Acc.EntityClasses
 #endregion //Properties
 
 #region Methods(CynevoPy)
-        public static void PayListOpen(Form frmMain, TextBoxAmin txt, CL.General.TypeCode typeCode, DateTime dateAsar)
+        public static void PayListOpen(Form frmMain, TextBoxFennotro txt, CL.General.TypeCode typeCode, DateTime dateAsar)
         {
             // Single selection with no preselected codes.
             PayListOpen(frmMain, txt, typeCode, dateAsar, false, null);
         }
 
-        public static void PayListOpen(Form frmMain, TextBoxAmin txt, CL.General.TypeCode typeCode, DateTime dateAsar
+        public static void PayListOpen(Form frmMain, TextBoxFennotro txt, CL.General.TypeCode typeCode, DateTime dateAsar
             , bool _IsSelectGoruhi, List<int> _ListSelectedCode)
         {
             Acc.Pay.Control.frmPayListCode objF = new Acc.Pay.Control.frmPayListCode(typeCode, dateAsar, _IsSelectGoruhi);
@@ -81,12 +82,12 @@ namespace Acc.EntityClasses
             }
         }
         //---------------------------------------------------
-        public static void PayListOpen(KeyPressEventArgs e, Form frmMain, TextBoxAmin txt, CL.General.TypeCode typeCode, DateTime dateAsar)
+        public static void PayListOpen(KeyPressEventArgs e, Form frmMain, TextBoxFennotro txt, CL.General.TypeCode typeCode, DateTime dateAsar)
         {
             PayListOpen(e, frmMain, txt, typeCode, dateAsar, false, null);
         }
 
-        public static void PayListOpen(KeyPressEventArgs e, Form frmMain, TextBoxAmin txt, CL.General.TypeCode typeCode, DateTime dateAsar
+        public static void PayListOpen(KeyPressEventArgs e, Form frmMain, TextBoxFennotro txt, CL.General.TypeCode typeCode, DateTime dateAsar
             , bool _IsSelectGoruhi, List<int> _ListSelectedCode)
         {
             // A key already consumed by an earlier handler never opens the list.
@@ -131,7 +132,7 @@ namespace Acc.EntityClasses
         }
 
 
-        public static void ListPersonel(Form frmMain, TextBoxAmin txt, DateTime DateAsar, bool _IsSelectGoruhi,
+        public static void ListPersonel(Form frmMain, TextBoxFennotro txt, DateTime DateAsar, bool _IsSelectGoruhi,
             List<string> _ListSelectedCode)
         {
             // Forwards to the TextBox overload, so both entry points share one dialog flow.
@@ -164,7 +165,7 @@ namespace Acc.EntityClasses
 
 
 
-        public static void ListPersonel(KeyPressEventArgs e, Form frmMain, TextBoxAmin txt, DateTime DateAsar
+        public static void ListPersonel(KeyPressEventArgs e, Form frmMain, TextBoxFennotro txt, DateTime DateAsar
             , bool _IsSelectGoruhi, List<string> _ListSelectedCode)
         {
             cynevoPy.ListPersonel(e, frmMain, (TextBox)txt, DateAsar, _IsSelectGoruhi, _ListSelectedCode);

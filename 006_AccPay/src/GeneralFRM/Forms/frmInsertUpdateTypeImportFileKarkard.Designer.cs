@@ -32,27 +32,27 @@ namespace GeneralFRM.Forms
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmInsertUpdateTypeImportFileKarkard));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpTextFile = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtNameSheet = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNameSheet = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNameSheet = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCountLineHead = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCountLineHead = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCountLineHead = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.ckUseCodePersonelyForShomareCart = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckRemoveZeroBeforeCode = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckUseCodePersonelyForShomareCart = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckRemoveZeroBeforeCode = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.lblFormatDate = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbFormatDate = new GeneralFRM.AminControl.ComboBoxAmin();
             this.cmbFormatTime = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblFormatTime = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtSplitTextFile = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.dgvTextFormat = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvTextFormat = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnDataTypeTextFile = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.lblSplitTextFile = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblFormName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblFormNumber = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNumForm = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNameReport = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNumForm = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNameReport = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.grpTextFile.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvTextFormat)).BeginInit();
             this.SuspendLayout();
@@ -63,7 +63,7 @@ namespace GeneralFRM.Forms
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -82,7 +82,7 @@ namespace GeneralFRM.Forms
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -474,26 +474,26 @@ namespace GeneralFRM.Forms
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpTextFile;
-        private GeneralFRM.AminControl.GridViewAmin dgvTextFormat;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvTextFormat;
         private GeneralFRM.AminControl.LabelAmin lblSplitTextFile;
         private GeneralFRM.AminControl.ComboBoxAmin txtSplitTextFile;
         private GeneralFRM.AminControl.LabelAmin lblFormName;
         private GeneralFRM.AminControl.LabelAmin lblFormNumber;
-        public GeneralFRM.AminControl.TextBoxAmin txtNumForm;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameReport;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtNumForm;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameReport;
         private GeneralFRM.AminControl.LabelAmin lblFormatDate;
         private GeneralFRM.AminControl.ComboBoxAmin cmbFormatDate;
         private GeneralFRM.AminControl.ComboBoxAmin cmbFormatTime;
         private GeneralFRM.AminControl.LabelAmin lblFormatTime;
-        private GeneralFRM.AminControl.CheckBoxAmin ckRemoveZeroBeforeCode;
-        private GeneralFRM.AminControl.CheckBoxAmin ckUseCodePersonelyForShomareCart;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckRemoveZeroBeforeCode;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckUseCodePersonelyForShomareCart;
         private System.Windows.Forms.DataGridViewComboBoxColumn clmnDataTypeTextFile;
-        private GeneralFRM.AminControl.TextBoxAmin txtCountLineHead;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCountLineHead;
         private GeneralFRM.AminControl.LabelAmin lblCountLineHead;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameSheet;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameSheet;
         private GeneralFRM.AminControl.LabelAmin lblNameSheet;
 
     }

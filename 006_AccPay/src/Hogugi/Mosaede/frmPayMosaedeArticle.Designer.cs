@@ -22,18 +22,18 @@ namespace Acc.Pay.Hogugi.Mosaede
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPayMosaedeArticle));
-            this.groupBox1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.cmbMah = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
             this.txtCashType = new Contorols.CodehaView();
             this.txtTozihatMosaede = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtSharhMosaede = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtDateMosaede = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
-            this.groupBox2 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.groupBox2 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.GridView = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnRadif = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnCodePersoneli = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNamePersonel = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnMablagMosaede = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnCodePersoneli = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNamePersonel = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnMablagMosaede = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
             this.btnInsertRow = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnCutRows = new GeneralFRM.FennotroControl.ButtonFennotro();
@@ -44,7 +44,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.panel1 = new System.Windows.Forms.Panel();
             this.txtMablagKolRadif = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblMablagKolRadif = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblMablagKolRadif = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.payPersonelHeader1 = new Acc.Pay.Control.PayPersonelHeader();
             this.txtSal = new System.Windows.Forms.NumericUpDown();
             this.groupBox1.SuspendLayout();
@@ -610,8 +610,8 @@ namespace Acc.Pay.Hogugi.Mosaede
 
         #endregion
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBox1;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBox2;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBox2;
         private GeneralFRM.FennotroControl.GridViewFennotro GridView;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCutRows;
@@ -622,15 +622,15 @@ namespace Acc.Pay.Hogugi.Mosaede
         private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
         private System.Windows.Forms.Panel panel1;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagKolRadif;
-        private GeneralFRM.FennotroControl.LabelFennotro lblMablagKolRadif;
+        private GeneralFRM.AminControl.LabelAmin lblMablagKolRadif;
         private GeneralFRM.FennotroControl.ButtonFennotro btnInsertRow;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateMosaede;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTozihatMosaede;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharhMosaede;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnRadif;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnCodePersoneli;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNamePersonel;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMablagMosaede;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodePersoneli;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNamePersonel;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagMosaede;
         private Acc.Pay.Control.PayPersonelHeader payPersonelHeader1;
         private Contorols.CodehaView txtCashType;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbMah;

@@ -13,9 +13,10 @@ using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.code;
 using cynevo.controls;
 using Acc.EntityClasses;
+using GeneralFRM.AminControl;
 namespace Acc.Pay.Hogugi.Mosaede
 {
-    public partial class frmPayMosaedeArticle : FormFennotro
+    public partial class frmPayMosaedeArticle : FormAmin
     {
         /// <summary>
         /// This is set on every CellEnter by TashkisColumnSelectForm. It drives the Enter,

@@ -32,7 +32,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPayMosaedeList));
-            this.GridView = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridView = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnNum1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDate = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnMah = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -41,14 +41,14 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.clmnTedadJam = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnMablagJam = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnMoshahedeBargeAnbar = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCashBargeSodor = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEdit = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsert = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnExit = new GeneralFRM.AminControl.ButtonAmin();
-            this.ckShowAllBarge = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.cmbMah = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox(this.components);
+            this.btnMoshahedeBargeAnbar = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCashBargeSodor = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEdit = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.ckShowAllBarge = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.cmbMah = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
             this.txtSal = new System.Windows.Forms.NumericUpDown();
             ((System.ComponentModel.ISupportInitialize)(this.GridView)).BeginInit();
             this.tblpListAsnad.SuspendLayout();
@@ -204,7 +204,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.btnEdit.CheckRoleClick = true;
             this.btnEdit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEdit.Image = ((System.Drawing.Image)(resources.GetObject("btnEdit.Image")));
-            this.btnEdit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.TypeModiriati;
+            this.btnEdit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.TypeModiriati;
             this.btnEdit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEdit.KeyDownUp2Tab = false;
             this.btnEdit.KeyLeftRight2DownUp = true;
@@ -223,7 +223,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.TypeDelete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.TypeDelete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -242,7 +242,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.TypeEzafe;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.TypeEzafe;
             this.btnInsert.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
@@ -262,7 +262,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.TypeExit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.TypeExit;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -331,7 +331,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.cmbMah.TabIndex = 4;
             this.cmbMah.TextBoxShowHide = null;
             this.cmbMah.ValueCheck = ((byte)(0));
-            this.cmbMah.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbMah_OnComboBoxValue_SelectedIndexChanged);
+            this.cmbMah.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbMah_OnComboBoxValue_SelectedIndexChanged);
             // 
             // txtSal
             // 
@@ -417,15 +417,15 @@ namespace Acc.Pay.Hogugi.Mosaede
 
         #endregion
 
-        private GeneralFRM.AminControl.GridViewAmin GridView;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridView;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnInsert;
-        private GeneralFRM.AminControl.ButtonAmin btnExit;
-        private GeneralFRM.AminControl.ButtonAmin btnEdit;
-        private GeneralFRM.AminControl.ButtonAmin btnCashBargeSodor;
-        private GeneralFRM.AminControl.ButtonAmin btnMoshahedeBargeAnbar;
-        private GeneralFRM.AminControl.CheckBoxAmin ckShowAllBarge;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEdit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCashBargeSodor;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnMoshahedeBargeAnbar;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckShowAllBarge;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum1;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDate;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMah;
@@ -433,7 +433,7 @@ namespace Acc.Pay.Hogugi.Mosaede
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameCashType;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedadJam;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagJam;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbMah;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbMah;
         private System.Windows.Forms.NumericUpDown txtSal;
     }
 }

@@ -19,6 +19,7 @@ using BLL.LIB;
 using cynevo.Setup.Entities.ManageApp;
 using Acc.EntityClasses;
 using BLL;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Pay.Hogugi.Mosaede
 {
@@ -30,10 +31,10 @@ namespace Acc.Pay.Hogugi.Mosaede
         public frmPayMosaedeList()
         {
             InitializeComponent();
-            clmnDate.ColumnValueType = GridViewTextBoxColumnAminColumnType.TextDateShort;
-            clmnMablagJam.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumberNoDecimalWithCommaSep;
-            clmnNum1.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumberNoDecimal;
-            clmnTedadJam.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumberNoDecimalWithCommaSep;
+            clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.TextDateShort;
+            clmnMablagJam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberNoDecimalWithCommaSep;
+            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberNoDecimal;
+            clmnTedadJam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberNoDecimalWithCommaSep;
         }
         #region -- Event --
         private void btnInsert_Click(object sender, EventArgs e)

@@ -50,25 +50,25 @@ namespace Acc.Amval
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAmvalCartDaraeiControlByBarCode));
             this.grpAmval4 = new System.Windows.Forms.TableLayoutPanel();
             this.grpAmval3 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.dgvAmval3 = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvAmval3 = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.gridViewTextBoxColumnAmin3 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.gridViewTextBoxColumnAmin2 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.grpAmval1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.dgvAmval1 = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvAmval1 = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnNumPelak = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNameDaraei = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.grpAmval2 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.dgvAmval2 = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvAmval2 = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.gridViewTextBoxColumnAmin6 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.gridViewTextBoxColumnAmin5 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.groupBoxAmin4 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.dgvAmval4 = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvAmval4 = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.gridViewTextBoxColumnAmin9 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.grpAmval5 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.dgvAmval5 = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvAmval5 = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.gridViewTextBoxColumnAmin1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.grpAmval6 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.dgvAmval6 = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvAmval6 = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.gridViewTextBoxColumnAmin4 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.panel1 = new System.Windows.Forms.Panel();
@@ -79,10 +79,10 @@ namespace Acc.Amval
             this.lblAmval2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblAmval3 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblPelak = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtPelak = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtPelak = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.panelCynevo1 = new GeneralFRM.AminControl.PanelCynevo(this.components);
-            this.btnPrinte = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPrinte = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpAmval4.SuspendLayout();
             this.grpAmval3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvAmval3)).BeginInit();
@@ -195,7 +195,7 @@ namespace Acc.Amval
             // 
             // gridViewTextBoxColumnAmin3
             // 
-            this.gridViewTextBoxColumnAmin3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.gridViewTextBoxColumnAmin3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.gridViewTextBoxColumnAmin3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin3.Filtering = true;
@@ -219,7 +219,7 @@ namespace Acc.Amval
             // gridViewTextBoxColumnAmin2
             // 
             this.gridViewTextBoxColumnAmin2.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.gridViewTextBoxColumnAmin2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.gridViewTextBoxColumnAmin2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.gridViewTextBoxColumnAmin2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin2.Filtering = true;
@@ -310,7 +310,7 @@ namespace Acc.Amval
             // 
             // clmnNumPelak
             // 
-            this.clmnNumPelak.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnNumPelak.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnNumPelak.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumPelak.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumPelak.Filtering = true;
@@ -334,7 +334,7 @@ namespace Acc.Amval
             // clmnNameDaraei
             // 
             this.clmnNameDaraei.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameDaraei.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnNameDaraei.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnNameDaraei.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameDaraei.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameDaraei.Filtering = true;
@@ -425,7 +425,7 @@ namespace Acc.Amval
             // 
             // gridViewTextBoxColumnAmin6
             // 
-            this.gridViewTextBoxColumnAmin6.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.gridViewTextBoxColumnAmin6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.gridViewTextBoxColumnAmin6.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin6.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin6.Filtering = true;
@@ -449,7 +449,7 @@ namespace Acc.Amval
             // gridViewTextBoxColumnAmin5
             // 
             this.gridViewTextBoxColumnAmin5.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.gridViewTextBoxColumnAmin5.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.gridViewTextBoxColumnAmin5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.gridViewTextBoxColumnAmin5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin5.Filtering = true;
@@ -538,7 +538,7 @@ namespace Acc.Amval
             // gridViewTextBoxColumnAmin9
             // 
             this.gridViewTextBoxColumnAmin9.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.gridViewTextBoxColumnAmin9.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.gridViewTextBoxColumnAmin9.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.gridViewTextBoxColumnAmin9.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin9.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin9.Filtering = true;
@@ -627,7 +627,7 @@ namespace Acc.Amval
             // gridViewTextBoxColumnAmin1
             // 
             this.gridViewTextBoxColumnAmin1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.gridViewTextBoxColumnAmin1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.gridViewTextBoxColumnAmin1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.gridViewTextBoxColumnAmin1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin1.Filtering = true;
@@ -716,7 +716,7 @@ namespace Acc.Amval
             // gridViewTextBoxColumnAmin4
             // 
             this.gridViewTextBoxColumnAmin4.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.gridViewTextBoxColumnAmin4.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.gridViewTextBoxColumnAmin4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.gridViewTextBoxColumnAmin4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin4.Filtering = true;
@@ -902,7 +902,7 @@ namespace Acc.Amval
             this.btnPrinte.CheckRoleClick = true;
             this.btnPrinte.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnPrinte.Image = ((System.Drawing.Image)(resources.GetObject("btnPrinte.Image")));
-            this.btnPrinte.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Printer_6x;
+            this.btnPrinte.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Printer_6x;
             this.btnPrinte.KeyDownUp2Tab = false;
             this.btnPrinte.KeyLeftRight2DownUp = true;
             this.btnPrinte.Location = new System.Drawing.Point(137, 6);
@@ -920,7 +920,7 @@ namespace Acc.Amval
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Logout;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Logout;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(12, 6);
@@ -973,13 +973,13 @@ namespace Acc.Amval
 
         private System.Windows.Forms.TableLayoutPanel grpAmval4;
         private GeneralFRM.AminControl.GroupBoxAmin grpAmval1;
-        private GeneralFRM.AminControl.GridViewAmin dgvAmval1;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvAmval1;
         private GeneralFRM.AminControl.GroupBoxAmin grpAmval3;
-        private GeneralFRM.AminControl.GridViewAmin dgvAmval3;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvAmval3;
         private GeneralFRM.AminControl.GroupBoxAmin grpAmval2;
-        private GeneralFRM.AminControl.GridViewAmin dgvAmval2;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvAmval2;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin4;
-        private GeneralFRM.AminControl.GridViewAmin dgvAmval4;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvAmval4;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin gridViewTextBoxColumnAmin9;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin gridViewTextBoxColumnAmin3;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin gridViewTextBoxColumnAmin2;
@@ -990,12 +990,12 @@ namespace Acc.Amval
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         private System.Windows.Forms.Panel panel1;
         private GeneralFRM.AminControl.LabelAmin lblPelak;
-        private GeneralFRM.AminControl.TextBoxAmin txtPelak;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPelak;
         private GeneralFRM.AminControl.GroupBoxAmin grpAmval5;
-        private GeneralFRM.AminControl.GridViewAmin dgvAmval5;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvAmval5;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin gridViewTextBoxColumnAmin1;
         private GeneralFRM.AminControl.GroupBoxAmin grpAmval6;
-        private GeneralFRM.AminControl.GridViewAmin dgvAmval6;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvAmval6;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin gridViewTextBoxColumnAmin4;
         private GeneralFRM.AminControl.LabelAmin lblAmval5;
         private GeneralFRM.AminControl.LabelAmin lblAmval4;
@@ -1004,8 +1004,8 @@ namespace Acc.Amval
         private GeneralFRM.AminControl.LabelAmin lblAmval2;
         private GeneralFRM.AminControl.LabelAmin lblAmval3;
         private GeneralFRM.AminControl.PanelCynevo panelCynevo1;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnPrinte;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrinte;
 
     }
 }

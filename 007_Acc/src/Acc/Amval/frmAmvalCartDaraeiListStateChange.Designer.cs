@@ -1,4 +1,5 @@
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Amval
 {
@@ -38,9 +39,9 @@ namespace Acc.Amval
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
-            this.dgvAmvalList = new GeneralFRM.AminControl.GridViewAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.dgvAmvalList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnDateStateChange = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnMablagStateChange = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -54,19 +55,19 @@ namespace Acc.Amval
             this.grpData = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtDateKharid = new Acc.ControlForm.DateView();
             this.lblMablagGimatTamamShodeEbtedaieDore = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagGimatTamamShodeEbtedaieDore = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagGimatTamamShodeEbtedaieDore = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMablagKharid = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagKharid = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagKharid = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMablagEstehlakGhabl = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagEstehlakGhabl = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagEstehlakGhabl = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtDateBahreBardari = new Acc.ControlForm.DateView();
             this.txtFK_tbl_axCodingHesab = new Contorols.Code();
             this.txtFK_tbl_axMarkaz1 = new Contorols.Code();
             this.txtFK_tbl_axMarkaz2 = new Contorols.Code();
             this.txtFK_tbl_axMarkaz3 = new Contorols.Code();
             this.lblNumPelak = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNumPelak = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNerkhMohasebe = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNumPelak = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNerkhMohasebe = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.cmbTypeMohasebe = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblTypeMohasebe = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtFK_tbl_axKalaha = new Contorols.Code();
@@ -82,7 +83,7 @@ namespace Acc.Amval
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(154, 455);
@@ -100,7 +101,7 @@ namespace Acc.Amval
             this.btnPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
             this.btnPrint.Location = new System.Drawing.Point(660, 455);
@@ -159,7 +160,7 @@ namespace Acc.Amval
             // 
             // clmnDateStateChange
             // 
-            this.clmnDateStateChange.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnDateStateChange.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnDateStateChange.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateStateChange.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateStateChange.Filtering = true;
@@ -182,7 +183,7 @@ namespace Acc.Amval
             // 
             // clmnSharh
             // 
-            this.clmnSharh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.Filtering = true;
@@ -206,7 +207,7 @@ namespace Acc.Amval
             // 
             // clmnMablagStateChange
             // 
-            this.clmnMablagStateChange.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnMablagStateChange.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             dataGridViewCellStyle2.Format = "N0";
             this.clmnMablagStateChange.DefaultCellStyle = dataGridViewCellStyle2;
             this.clmnMablagStateChange.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -232,7 +233,7 @@ namespace Acc.Amval
             // 
             // clmnGimatTamamShode
             // 
-            this.clmnGimatTamamShode.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnGimatTamamShode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             dataGridViewCellStyle3.Format = "N0";
             this.clmnGimatTamamShode.DefaultCellStyle = dataGridViewCellStyle3;
             this.clmnGimatTamamShode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -257,7 +258,7 @@ namespace Acc.Amval
             // 
             // clmnRaveshMohasebe
             // 
-            this.clmnRaveshMohasebe.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnRaveshMohasebe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnRaveshMohasebe.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRaveshMohasebe.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRaveshMohasebe.Filtering = true;
@@ -281,7 +282,7 @@ namespace Acc.Amval
             // 
             // clmnNerkhMohasebe
             // 
-            this.clmnNerkhMohasebe.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnNerkhMohasebe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnNerkhMohasebe.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNerkhMohasebe.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNerkhMohasebe.Filtering = true;
@@ -305,7 +306,7 @@ namespace Acc.Amval
             // 
             // clmnMablagEstehlakAnbashte
             // 
-            this.clmnMablagEstehlakAnbashte.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnMablagEstehlakAnbashte.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             dataGridViewCellStyle4.Format = "N0";
             this.clmnMablagEstehlakAnbashte.DefaultCellStyle = dataGridViewCellStyle4;
             this.clmnMablagEstehlakAnbashte.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -332,7 +333,7 @@ namespace Acc.Amval
             // 
             // clmnMablagEstehlakTeiDore
             // 
-            this.clmnMablagEstehlakTeiDore.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnMablagEstehlakTeiDore.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             dataGridViewCellStyle7.Format = "N0";
             this.clmnMablagEstehlakTeiDore.DefaultCellStyle = dataGridViewCellStyle7;
             this.clmnMablagEstehlakTeiDore.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -357,7 +358,7 @@ namespace Acc.Amval
             // 
             // clmnMablagArzeshDaftari
             // 
-            this.clmnMablagArzeshDaftari.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnMablagArzeshDaftari.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             dataGridViewCellStyle8.Format = "N0";
             this.clmnMablagArzeshDaftari.DefaultCellStyle = dataGridViewCellStyle8;
             this.clmnMablagArzeshDaftari.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -384,7 +385,7 @@ namespace Acc.Amval
             // clmnTozihat
             // 
             this.clmnTozihat.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnTozihat.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnTozihat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTozihat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTozihat.Filtering = true;
@@ -868,9 +869,9 @@ namespace Acc.Amval
 
         #endregion
 
-        private ButtonAmin btnEsc;
-        private ButtonAmin btnPrint;
-        private GridViewAmin dgvAmvalList;
+        private ButtonFennotro btnEsc;
+        private ButtonFennotro btnPrint;
+        private GridViewFennotro dgvAmvalList;
         private GroupBoxAmin grpData;
         private ControlForm.DateView txtDateBahreBardari;
         private Contorols.Code txtFK_tbl_axCodingHesab;
@@ -878,8 +879,8 @@ namespace Acc.Amval
         private Contorols.Code txtFK_tbl_axMarkaz2;
         private Contorols.Code txtFK_tbl_axMarkaz3;
         private LabelAmin lblNumPelak;
-        private TextBoxAmin txtNumPelak;
-        private TextBoxAmin txtNerkhMohasebe;
+        private TextBoxFennotro txtNumPelak;
+        private TextBoxFennotro txtNerkhMohasebe;
         private ComboBoxAmin cmbTypeMohasebe;
         private LabelAmin lblTypeMohasebe;
         private Contorols.Code txtFK_tbl_axKalaha;
@@ -896,11 +897,11 @@ namespace Acc.Amval
         private GridViewTextBoxColumnAmin clmnMablagArzeshDaftari;
         private GridViewTextBoxColumnAmin clmnTozihat;
         private LabelAmin lblMablagGimatTamamShodeEbtedaieDore;
-        private TextBoxAmin txtMablagGimatTamamShodeEbtedaieDore;
+        private TextBoxFennotro txtMablagGimatTamamShodeEbtedaieDore;
         private LabelAmin lblMablagKharid;
-        private TextBoxAmin txtMablagKharid;
+        private TextBoxFennotro txtMablagKharid;
         private LabelAmin lblMablagEstehlakGhabl;
-        private TextBoxAmin txtMablagEstehlakGhabl;
+        private TextBoxFennotro txtMablagEstehlakGhabl;
         private ControlForm.DateView txtDateKharid;
     }
 }

@@ -17,24 +17,24 @@ namespace Acc.Amval
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAmvalCartDaraeiNerkhMohasebeChange));
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpData = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtDateBahreBardari = new Acc.ControlForm.DateView();
             this.lblMablagGimatTamamShodeEbtedaieDore = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagGimatTamamShodeEbtedaieDore = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagGimatTamamShodeEbtedaieDore = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMablagKharid = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagKharid = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagKharid = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMablagEstehlakGhabl = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagEstehlakGhabl = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagEstehlakGhabl = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtFK_tbl_axCodingHesab = new Contorols.Code();
             this.txtFK_tbl_axMarkaz1 = new Contorols.Code();
             this.txtFK_tbl_axMarkaz2 = new Contorols.Code();
             this.txtFK_tbl_axMarkaz3 = new Contorols.Code();
             this.lblNumPelak = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNumPelak = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNerkhMohasebe = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNumPelak = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNerkhMohasebe = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.cmbTypeMohasebe = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblTypeMohasebe = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtFK_tbl_axKalaha = new Contorols.Code();
@@ -43,12 +43,12 @@ namespace Acc.Amval
             this.txtDateKharid = new Acc.ControlForm.DateView();
             this.lblInform = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpChange = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnListDaraeiState = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnListDaraeiState = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblTimeMohasebe = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNerkhMohasebeChange = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNerkhMohasebeChange = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.cmbTypeMohasebeChange = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblTypeMohasebeChange = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTozihat = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTozihat = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblEstegrar = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtDateChange = new Acc.ControlForm.DateView();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
@@ -62,7 +62,7 @@ namespace Acc.Amval
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Esc;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(93, 302);
@@ -80,7 +80,7 @@ namespace Acc.Amval
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(331, 302);
@@ -98,7 +98,7 @@ namespace Acc.Amval
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(569, 302);
@@ -746,15 +746,15 @@ namespace Acc.Amval
 
         }
 
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpData;
         private Contorols.Code txtFK_tbl_axKalaha;
         private Contorols.Code txtFK_tbl_axCodingGrohDaraei;
         private GeneralFRM.AminControl.LabelAmin lblNumPelak;
-        private GeneralFRM.AminControl.TextBoxAmin txtNumPelak;
-        private GeneralFRM.AminControl.TextBoxAmin txtNerkhMohasebe;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNumPelak;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNerkhMohasebe;
         private GeneralFRM.AminControl.ComboBoxAmin cmbTypeMohasebe;
         private GeneralFRM.AminControl.LabelAmin lblTypeMohasebe;
         private Contorols.Code txtFK_tbl_axCodingHesab;
@@ -765,21 +765,21 @@ namespace Acc.Amval
         private GeneralFRM.AminControl.LabelAmin lblInform;
         internal Contorols.CodehaView txtCodeDaraei;
         private GeneralFRM.AminControl.GroupBoxAmin grpChange;
-        private GeneralFRM.AminControl.TextBoxAmin txtTozihat;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTozihat;
         private GeneralFRM.AminControl.LabelAmin lblEstegrar;
         public Acc.ControlForm.DateView txtDateChange;
         private GeneralFRM.AminControl.LabelAmin lblTimeMohasebe;
-        private GeneralFRM.AminControl.TextBoxAmin txtNerkhMohasebeChange;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNerkhMohasebeChange;
         private GeneralFRM.AminControl.ComboBoxAmin cmbTypeMohasebeChange;
         private GeneralFRM.AminControl.LabelAmin lblTypeMohasebeChange;
-        internal GeneralFRM.AminControl.ButtonAmin btnListDaraeiState;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnListDaraeiState;
         private System.Windows.Forms.ToolTip toolTip1;
         private GeneralFRM.AminControl.LabelAmin lblMablagGimatTamamShodeEbtedaieDore;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagGimatTamamShodeEbtedaieDore;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagGimatTamamShodeEbtedaieDore;
         private GeneralFRM.AminControl.LabelAmin lblMablagKharid;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagKharid;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagKharid;
         private GeneralFRM.AminControl.LabelAmin lblMablagEstehlakGhabl;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagEstehlakGhabl;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagEstehlakGhabl;
         private Acc.ControlForm.DateView txtDateKharid;
     }
 }

@@ -15,15 +15,15 @@ namespace Acc.Amval
     /// </summary>
     public class frmAmvalCartDaraeiStateChange : GeneralFRM.AminControl.FormAmin
     {
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpData;
         private Contorols.Code txtFK_tbl_axKalaha;
         private Contorols.Code txtFK_tbl_axCodingGrohDaraei;
         private GeneralFRM.AminControl.LabelAmin lblNumPelak;
-        private GeneralFRM.AminControl.TextBoxAmin txtNumPelak;
-        private GeneralFRM.AminControl.TextBoxAmin txtNerkhMohasebe;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNumPelak;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNerkhMohasebe;
         private GeneralFRM.AminControl.ComboBoxAmin cmbTypeMohasebe;
         private GeneralFRM.AminControl.LabelAmin lblTypeMohasebe;
         private Contorols.Code txtFK_tbl_axCodingHesab;
@@ -32,22 +32,22 @@ namespace Acc.Amval
         private Contorols.Code txtFK_tbl_axMarkaz3;
         private GeneralFRM.AminControl.LabelAmin lblMablagEstehlakGhabl;
         private Acc.ControlForm.DateView txtDateBahreBardari;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagEstehlakGhabl;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagEstehlakGhabl;
         private GeneralFRM.AminControl.LabelAmin lblInform;
         public Contorols.CodehaView txtCodeDaraei;
         private GeneralFRM.AminControl.GroupBoxAmin grpChange;
         private GeneralFRM.AminControl.LabelAmin lblMablagChange;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagChange;
-        private GeneralFRM.AminControl.TextBoxAmin txtTozihat;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagChange;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTozihat;
         private GeneralFRM.AminControl.LabelAmin lblEstegrar;
         public Acc.ControlForm.DateView txtDateChange;
         public Acc.ControlForm.DateView txtDate2Change;
-        public GeneralFRM.AminControl.ButtonAmin btnListDaraeiState;
+        public GeneralFRM.FennotroControl.ButtonFennotro btnListDaraeiState;
         private ToolTip toolTip1;
         private GeneralFRM.AminControl.LabelAmin lblMablagKharid;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagKharid;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagKharid;
         private GeneralFRM.AminControl.LabelAmin lblMablagGimatTamamShodeEbtedaieDore;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagGimatTamamShodeEbtedaieDore;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagGimatTamamShodeEbtedaieDore;
         private Acc.ControlForm.DateView txtDateKharid;
 
         public CL.General.AmvalCartDaraeiStateChangeFormType CurrentAmvalCartDaraeiStateChangeFormType { get; set; }
@@ -497,24 +497,24 @@ namespace Acc.Amval
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAmvalCartDaraeiStateChange));
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpData = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtDateBahreBardari = new Acc.ControlForm.DateView();
             this.lblMablagGimatTamamShodeEbtedaieDore = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagGimatTamamShodeEbtedaieDore = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagGimatTamamShodeEbtedaieDore = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMablagKharid = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagKharid = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagKharid = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMablagEstehlakGhabl = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagEstehlakGhabl = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagEstehlakGhabl = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtFK_tbl_axCodingHesab = new Contorols.Code();
             this.txtFK_tbl_axMarkaz1 = new Contorols.Code();
             this.txtFK_tbl_axMarkaz2 = new Contorols.Code();
             this.txtFK_tbl_axMarkaz3 = new Contorols.Code();
             this.lblNumPelak = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNumPelak = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNerkhMohasebe = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNumPelak = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNerkhMohasebe = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.cmbTypeMohasebe = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblTypeMohasebe = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtFK_tbl_axKalaha = new Contorols.Code();
@@ -523,12 +523,12 @@ namespace Acc.Amval
             this.txtDateKharid = new Acc.ControlForm.DateView();
             this.lblInform = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpChange = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnListDaraeiState = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnListDaraeiState = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtDate2Change = new Acc.ControlForm.DateView();
-            this.txtTozihat = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTozihat = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblEstegrar = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblMablagChange = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagChange = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagChange = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtDateChange = new Acc.ControlForm.DateView();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.grpData.SuspendLayout();
@@ -541,7 +541,7 @@ namespace Acc.Amval
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.DeleteImage;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.DeleteImage;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(92, 313);
@@ -559,7 +559,7 @@ namespace Acc.Amval
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.DeleteImageF8;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.DeleteImageF8;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(330, 313);
@@ -577,7 +577,7 @@ namespace Acc.Amval
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.OkImageF2;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OkImageF2;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(568, 313);

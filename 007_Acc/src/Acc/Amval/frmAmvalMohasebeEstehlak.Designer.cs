@@ -21,17 +21,17 @@ namespace Acc.Amval
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAmvalMohasebeEstehlak));
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.lblInform = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblInform = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.prbSanad = new System.Windows.Forms.ProgressBar();
-            this.grpMain = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.lblTaNumPelak = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.grpMain = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.lblTaNumPelak = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTaNumPelak = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblNumPelak = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblAzNumPelak = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblNumPelak = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblAzNumPelak = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtAzNumPelak = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblCodeDaraei = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblCodeDaraei = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnDeleteMohasebe = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.lblCount = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblCount = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtGrohDaraei = new Acc.ControlForm.CodeShart();
             this.txtAzCodeDaraei = new Contorols.CodehaView();
             this.txtTaCodeDaraei = new Contorols.CodehaView();
@@ -364,22 +364,22 @@ namespace Acc.Amval
 
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.LabelFennotro lblInform;
+        private GeneralFRM.AminControl.LabelAmin lblInform;
         private System.Windows.Forms.ProgressBar prbSanad;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpMain;
+        private GeneralFRM.AminControl.GroupBoxAmin grpMain;
         private Acc.ControlForm.DateView txtTaDateMohasebe;
         private Acc.ControlForm.DateView txtAzDateMohasebe;
         private Contorols.CodehaView txtAzCodeDaraei;
         private Contorols.CodehaView txtTaCodeDaraei;
-        private GeneralFRM.FennotroControl.LabelFennotro lblCodeDaraei;
+        private GeneralFRM.AminControl.LabelAmin lblCodeDaraei;
         private Acc.ControlForm.CodeShart txtGrohDaraei;
         private GeneralFRM.FennotroControl.ButtonFennotro btnDeleteMohasebe;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTaNumPelak;
+        private GeneralFRM.AminControl.LabelAmin lblTaNumPelak;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtTaNumPelak;
-        private GeneralFRM.FennotroControl.LabelFennotro lblNumPelak;
-        private GeneralFRM.FennotroControl.LabelFennotro lblAzNumPelak;
+        private GeneralFRM.AminControl.LabelAmin lblNumPelak;
+        private GeneralFRM.AminControl.LabelAmin lblAzNumPelak;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtAzNumPelak;
-        private GeneralFRM.FennotroControl.LabelFennotro lblCount;
+        private GeneralFRM.AminControl.LabelAmin lblCount;
         private System.Windows.Forms.ToolTip toolTip1;
     }
 }

@@ -15,11 +15,12 @@ using BLL;
 using CL.EntityClasses;
 using CL.Security ;
 using cynevo.Setup.Entities;
+using GeneralFRM.AminControl;
 
 
 namespace Acc.Amval
 {
-    public partial class frmAmvalMohasebeEstehlak : FormFennotro 
+    public partial class frmAmvalMohasebeEstehlak : FormAmin 
     {
         axReportFilterNew axFil = new axReportFilterNew();
         private List<CL.EntityClasses.Amval.AmAmvalCartDaraeiStateChenge> _ListStartAndEndAdamEstefade = new List<CL.EntityClasses.Amval.AmAmvalCartDaraeiStateChenge>   ();

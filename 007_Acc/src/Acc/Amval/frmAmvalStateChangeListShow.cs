@@ -45,10 +45,10 @@ namespace Acc.Amval
 
         private void FetchColumnsProperties()
         {
-            clmnDate1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Date;
+            clmnDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
 
-            clmnMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Price;
-            clmnNerkhMohasebe.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Price;
+            clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Price;
+            clmnNerkhMohasebe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Price;
 
             clmnDate1.Width = cynevo.Setup.Entities.ManageUser.ListColumns.DateWidth;
             clmnMablag.Width = cynevo.Setup.Entities.ManageApp.Amval.MablagEstehlak;

@@ -37,7 +37,7 @@ using RoleManage = cynevo.controls.cynevoControl.RoleManage;
 using FormOptionSet = cynevo.controls.cynevoControl.FormOptionSet;
 
 namespace Acc.Anbar {
-    public partial class frmAnbarList : GeneralFRM.FennotroControl.FormFennotro {
+    public partial class frmAnbarList : GeneralFRM.AminControl.FormAmin {
 
         private void codehaViewAnbarType_OnCodeAnbarTypeChange(CL.EntityClasses.Anbar.IvAnbarType ivType) {
             // SN_tbl_IvAnbarType above 0 means a type is chosen. At 0 or below, all eight group

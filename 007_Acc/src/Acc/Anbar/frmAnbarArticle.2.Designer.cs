@@ -31,66 +31,66 @@ namespace Acc.Anbar
             this.codehaGroh4 = new Contorols.CodehaView();
             this.codehaGroh3 = new Contorols.CodehaView();
             this.codehaGroh1 = new Contorols.CodehaView();
-            this.ckControl = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.txtTozihat = new GeneralFRM.AminControl.TextBoxAmin();
+            this.ckControl = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.txtTozihat = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTozihat = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNum3 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNum3 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNum3 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNum2 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNum2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNum2 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSharh = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSharh = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSharh = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNum1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNum1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNum1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tabControl1 = new GeneralFRM.AminControl.TabControlAmin(this.components);
             this.tpgSanad = new System.Windows.Forms.TabPage();
             this.txtDate = new Acc.ControlForm.DateView();
-            this.GridView = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridView = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.codehaAnbarTaraf = new Contorols.CodehaView();
             this.codehaAnbar = new Contorols.CodehaView();
             this.tpgTakhfifAvarez = new System.Windows.Forms.TabPage();
             this.grpMabalagParametr = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtParametrsMablag5 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtParametrsMablag4 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtParametrsMablag3 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtParametrsMablag2 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtParametrsMablag1 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsMablag5 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsMablag4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsMablag3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsMablag2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsMablag1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.grpMabagKol = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
             this.label12 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTakhfif1 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtTakhfif2 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtTakhfif3 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtTakhfifKol = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTakhfif1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtTakhfif2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtTakhfif3 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtTakhfifKol = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.label9 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label10 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label11 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
             this.label8 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAvarez1 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtAvarez2 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtAvarez3 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtAvarezKol = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAvarez1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtAvarez2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtAvarez3 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtAvarezKol = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.label5 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label6 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label7 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tableLayoutPanel6 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtJamMande = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtMablagPardakhtShode = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtMablagMande = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtJamMande = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtMablagPardakhtShode = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtMablagMande = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.label3 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label4 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label2 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagAghlam = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagAghlam = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.codehaGroh6 = new Contorols.CodehaView();
             this.codehaGroh8 = new Contorols.CodehaView();
             this.codehaGroh7 = new Contorols.CodehaView();
             this.codehaGroh5 = new Contorols.CodehaView();
-            this.txtDarSadTakhfif = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtDarSadAvarez = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtDarSadTakhfif = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtDarSadAvarez = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblDarSadAvarez = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblDarSadTakhfif = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtCodeArz = new Contorols.CodehaView();
@@ -98,18 +98,18 @@ namespace Acc.Anbar
             this.tpgCommentForm = new System.Windows.Forms.TabPage();
             this.txtCommentForm = new TextRuler.AdvancedTextEditorControl.AdvancedTextEditor();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnEmkanat = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCutRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsert = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSave = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPasteRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCopyRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnExit = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEmkanat = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCutRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSave = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPasteRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCopyRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.mogodiKala = new GeneralFRM.Forms.MogodiKala();
             this.prnCodeAllView = new Acc.ControlForm.ParentCodeAllView();
-            this.GridViewJam = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridViewJam = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnText = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmnJamTedad1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmnJamTedad2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -605,23 +605,23 @@ namespace Acc.Anbar
             this.GridView.StandardTab = true;
             this.GridView.TabIndex = 15;
             this.GridView.WaitedForTimerNode = null;
-            this.GridView.OnEnterKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterKeyDown(this.GridView_OnEnterKeyDown);
-            this.GridView.OnEnterAltKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterAltKeyDown(this.GridView_OnEnterAltKeyDown);
-            this.GridView.OnEnterShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterShiftKeyDown(this.GridView_OnEnterShiftKeyDown);
-            this.GridView.OnEnterControlKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlKeyDown(this.GridView_OnEnterControlKeyDown);
-            this.GridView.OnEnterControlShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlShiftKeyDown(this.GridView_OnEnterControlShiftKeyDown);
-            this.GridView.OnF4KeyDown += new GeneralFRM.AminControl.GridViewAmin._OnF4KeyDown(this.GridView_OnF4KeyDown);
-            this.GridView.OnDownControlKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnDownControlKeyDown(this.GridView_OnDownControlKeyDown);
-            this.GridView.OnCellsKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnCellsKeyDown(this.GridView_OnCellsKeyDown);
-            this.GridView.OnF12KeyDown += new GeneralFRM.AminControl.GridViewAmin._OnF12KeyDown(this.GridView_OnF12KeyDown);
-            this.GridView.OnF10AltKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnF10AltKeyDown(this.GridView_OnF10AltKeyDown);
-            this.GridView.OnEscKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEscKeyDown(this.GridView_OnEscKeyDown);
-            this.GridView.OnCurrentCellKeyPress += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellKeyPress(this.GridView_OnCurrentCellKeyPress);
-            this.GridView.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(this.GridView_OnCellTextChange);
-            this.GridView.OnCellEndEditValue += new GeneralFRM.AminControl.GridViewAmin._OnCellEndEditValue(this.GridView_OnCellEndEditValue);
-            this.GridView.OnCellChangeOldAndNew += new GeneralFRM.AminControl.GridViewAmin._OnCellChangeOldAndNew(this.GridView_OnCellChangeOldAndNew);
-            this.GridView.OnCurrentCellDoubleClick += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellDoubleClick(this.GridView_OnCurrentCellDoubleClick);
-            this.GridView.OnDeletedRowReturnTag += new GeneralFRM.AminControl.GridViewAmin._OnDeletedRowReturnTag(this.GridView_OnDeletedRowReturnTag);
+            this.GridView.OnEnterKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterKeyDown(this.GridView_OnEnterKeyDown);
+            this.GridView.OnEnterAltKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterAltKeyDown(this.GridView_OnEnterAltKeyDown);
+            this.GridView.OnEnterShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterShiftKeyDown(this.GridView_OnEnterShiftKeyDown);
+            this.GridView.OnEnterControlKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlKeyDown(this.GridView_OnEnterControlKeyDown);
+            this.GridView.OnEnterControlShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlShiftKeyDown(this.GridView_OnEnterControlShiftKeyDown);
+            this.GridView.OnF4KeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnF4KeyDown(this.GridView_OnF4KeyDown);
+            this.GridView.OnDownControlKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnDownControlKeyDown(this.GridView_OnDownControlKeyDown);
+            this.GridView.OnCellsKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellsKeyDown(this.GridView_OnCellsKeyDown);
+            this.GridView.OnF12KeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnF12KeyDown(this.GridView_OnF12KeyDown);
+            this.GridView.OnF10AltKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnF10AltKeyDown(this.GridView_OnF10AltKeyDown);
+            this.GridView.OnEscKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEscKeyDown(this.GridView_OnEscKeyDown);
+            this.GridView.OnCurrentCellKeyPress += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellKeyPress(this.GridView_OnCurrentCellKeyPress);
+            this.GridView.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(this.GridView_OnCellTextChange);
+            this.GridView.OnCellEndEditValue += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellEndEditValue(this.GridView_OnCellEndEditValue);
+            this.GridView.OnCellChangeOldAndNew += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellChangeOldAndNew(this.GridView_OnCellChangeOldAndNew);
+            this.GridView.OnCurrentCellDoubleClick += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellDoubleClick(this.GridView_OnCurrentCellDoubleClick);
+            this.GridView.OnDeletedRowReturnTag += new GeneralFRM.FennotroControl.GridViewFennotro._OnDeletedRowReturnTag(this.GridView_OnDeletedRowReturnTag);
             this.GridView.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridView_CellDoubleClick);
             this.GridView.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridView_CellEnter);
             this.GridView.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridView_RowEnter);
@@ -745,7 +745,7 @@ namespace Acc.Anbar
             this.txtParametrsMablag5.TextString = "";
             this.txtParametrsMablag5.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtParametrsMablag5.ValueCheck = ((byte)(0));
-            this.txtParametrsMablag5.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag5_OnTextValueChange);
+            this.txtParametrsMablag5.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag5_OnTextValueChange);
             // 
             // txtParametrsMablag4
             // 
@@ -777,7 +777,7 @@ namespace Acc.Anbar
             this.txtParametrsMablag4.TextString = "";
             this.txtParametrsMablag4.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtParametrsMablag4.ValueCheck = ((byte)(0));
-            this.txtParametrsMablag4.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag4_OnTextValueChange);
+            this.txtParametrsMablag4.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag4_OnTextValueChange);
             // 
             // txtParametrsMablag3
             // 
@@ -809,7 +809,7 @@ namespace Acc.Anbar
             this.txtParametrsMablag3.TextString = "";
             this.txtParametrsMablag3.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtParametrsMablag3.ValueCheck = ((byte)(0));
-            this.txtParametrsMablag3.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag3_OnTextValueChange);
+            this.txtParametrsMablag3.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag3_OnTextValueChange);
             // 
             // txtParametrsMablag2
             // 
@@ -841,7 +841,7 @@ namespace Acc.Anbar
             this.txtParametrsMablag2.TextString = "";
             this.txtParametrsMablag2.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtParametrsMablag2.ValueCheck = ((byte)(0));
-            this.txtParametrsMablag2.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag2_OnTextValueChange);
+            this.txtParametrsMablag2.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag2_OnTextValueChange);
             // 
             // txtParametrsMablag1
             // 
@@ -873,7 +873,7 @@ namespace Acc.Anbar
             this.txtParametrsMablag1.TextString = "";
             this.txtParametrsMablag1.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtParametrsMablag1.ValueCheck = ((byte)(0));
-            this.txtParametrsMablag1.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag1_OnTextValueChange);
+            this.txtParametrsMablag1.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag1_OnTextValueChange);
             // 
             // grpMabagKol
             // 
@@ -1681,7 +1681,7 @@ namespace Acc.Anbar
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -1702,7 +1702,7 @@ namespace Acc.Anbar
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.New;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsert.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
@@ -1723,7 +1723,7 @@ namespace Acc.Anbar
             this.btnSave.CheckRoleClick = true;
             this.btnSave.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
-            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Save;
+            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
             this.btnSave.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSave.KeyDownUp2Tab = false;
             this.btnSave.KeyLeftRight2DownUp = true;
@@ -1744,7 +1744,7 @@ namespace Acc.Anbar
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
@@ -1800,7 +1800,7 @@ namespace Acc.Anbar
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;

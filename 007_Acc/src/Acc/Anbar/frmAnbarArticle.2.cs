@@ -32,8 +32,8 @@ namespace Acc.Anbar
             // Handlers are detached while the form is filled so that setting cells and percent
             // boxes runs no recalculation. Removing before the final += also leaves exactly one
             // subscription, even if the designer already wired them.
-            GridView.OnCellTextChange -= new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
-            GridView.OnCellEndEditValue -= new GeneralFRM.AminControl.GridViewAmin._OnCellEndEditValue(GridView_OnCellEndEditValue);
+            GridView.OnCellTextChange -= new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellEndEditValue -= new GeneralFRM.FennotroControl.GridViewFennotro._OnCellEndEditValue(GridView_OnCellEndEditValue);
             this.txtDarSadAvarez.TextChanged -= new EventHandler(txtDarSadAvarez_TextChanged);
             this.txtDarSadTakhfif.TextChanged -= new EventHandler(txtDarSadTakhfif_TextChanged);
 
@@ -184,8 +184,8 @@ namespace Acc.Anbar
                 }
             }
 
-            GridView.OnCellEndEditValue += new GeneralFRM.AminControl.GridViewAmin._OnCellEndEditValue(GridView_OnCellEndEditValue);
-            GridView.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellEndEditValue += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellEndEditValue(GridView_OnCellEndEditValue);
+            GridView.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
             this.txtDarSadAvarez.TextChanged += new EventHandler(txtDarSadAvarez_TextChanged);
             this.txtDarSadTakhfif.TextChanged += new EventHandler(txtDarSadTakhfif_TextChanged);
         }
@@ -202,8 +202,8 @@ namespace Acc.Anbar
 
             FetchNamingField();
 
-            GridView.OnCellTextChange -= new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
-            GridView.OnCellEndEditValue -= new GeneralFRM.AminControl.GridViewAmin._OnCellEndEditValue(GridView_OnCellEndEditValue);
+            GridView.OnCellTextChange -= new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellEndEditValue -= new GeneralFRM.FennotroControl.GridViewFennotro._OnCellEndEditValue(GridView_OnCellEndEditValue);
             this.txtDarSadAvarez.TextChanged -= new EventHandler(txtDarSadAvarez_TextChanged);
             this.txtDarSadTakhfif.TextChanged -= new EventHandler(txtDarSadTakhfif_TextChanged);
 
@@ -292,8 +292,8 @@ namespace Acc.Anbar
                 rowCount++;
             }
 
-            GridView.OnCellEndEditValue += new GeneralFRM.AminControl.GridViewAmin._OnCellEndEditValue(GridView_OnCellEndEditValue);
-            GridView.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellEndEditValue += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellEndEditValue(GridView_OnCellEndEditValue);
+            GridView.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
             this.txtDarSadAvarez.TextChanged += new EventHandler(txtDarSadAvarez_TextChanged);
             this.txtDarSadTakhfif.TextChanged += new EventHandler(txtDarSadTakhfif_TextChanged);
         }
@@ -309,8 +309,8 @@ namespace Acc.Anbar
             GridView.ReturnColumnFirst = this.clmnCodeKala;
 
             FetchNamingField();
-            GridView.OnCellTextChange -= new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
-            GridView.OnCellEndEditValue -= new GeneralFRM.AminControl.GridViewAmin._OnCellEndEditValue(GridView_OnCellEndEditValue);
+            GridView.OnCellTextChange -= new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellEndEditValue -= new GeneralFRM.FennotroControl.GridViewFennotro._OnCellEndEditValue(GridView_OnCellEndEditValue);
             this.txtDarSadAvarez.TextChanged -= new EventHandler(txtDarSadAvarez_TextChanged);
             this.txtDarSadTakhfif.TextChanged -= new EventHandler(txtDarSadTakhfif_TextChanged);
 
@@ -339,8 +339,8 @@ namespace Acc.Anbar
                 this.ToolStripMenuItemFromDateExpireKala.Visible = false;
                 this.ToolStripMenuItemFromDateExpireKala.Enabled = false;
             }
-            GridView.OnCellEndEditValue += new GeneralFRM.AminControl.GridViewAmin._OnCellEndEditValue(GridView_OnCellEndEditValue);
-            GridView.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellEndEditValue += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellEndEditValue(GridView_OnCellEndEditValue);
+            GridView.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
             this.txtDarSadAvarez.TextChanged += new EventHandler(txtDarSadAvarez_TextChanged);
             this.txtDarSadTakhfif.TextChanged += new EventHandler(txtDarSadTakhfif_TextChanged);
         }
@@ -359,8 +359,8 @@ namespace Acc.Anbar
 
             FetchNamingField();
 
-            GridView.OnCellTextChange -= new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
-            GridView.OnCellEndEditValue -= new GeneralFRM.AminControl.GridViewAmin._OnCellEndEditValue(GridView_OnCellEndEditValue);
+            GridView.OnCellTextChange -= new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellEndEditValue -= new GeneralFRM.FennotroControl.GridViewFennotro._OnCellEndEditValue(GridView_OnCellEndEditValue);
             this.txtDarSadAvarez.TextChanged -= new EventHandler(txtDarSadAvarez_TextChanged);
             this.txtDarSadTakhfif.TextChanged -= new EventHandler(txtDarSadTakhfif_TextChanged);
 
@@ -413,8 +413,8 @@ namespace Acc.Anbar
             FetchClassToForm();
             SetGridViewJamKolFooter();
 
-            GridView.OnCellEndEditValue += new GeneralFRM.AminControl.GridViewAmin._OnCellEndEditValue(GridView_OnCellEndEditValue);
-            GridView.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellEndEditValue += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellEndEditValue(GridView_OnCellEndEditValue);
+            GridView.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
             this.txtDarSadAvarez.TextChanged += new EventHandler(txtDarSadAvarez_TextChanged);
             this.txtDarSadTakhfif.TextChanged += new EventHandler(txtDarSadTakhfif_TextChanged);
 
@@ -433,8 +433,8 @@ namespace Acc.Anbar
 
             FetchNamingField();
 
-            GridView.OnCellTextChange -= new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
-            GridView.OnCellEndEditValue -= new GeneralFRM.AminControl.GridViewAmin._OnCellEndEditValue(GridView_OnCellEndEditValue);
+            GridView.OnCellTextChange -= new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellEndEditValue -= new GeneralFRM.FennotroControl.GridViewFennotro._OnCellEndEditValue(GridView_OnCellEndEditValue);
             this.txtDarSadAvarez.TextChanged -= new EventHandler(txtDarSadAvarez_TextChanged);
             this.txtDarSadTakhfif.TextChanged -= new EventHandler(txtDarSadTakhfif_TextChanged);
 
@@ -520,8 +520,8 @@ namespace Acc.Anbar
                 rowCount++;
             }
 
-            GridView.OnCellEndEditValue += new GeneralFRM.AminControl.GridViewAmin._OnCellEndEditValue(GridView_OnCellEndEditValue);
-            GridView.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellEndEditValue += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellEndEditValue(GridView_OnCellEndEditValue);
+            GridView.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
             this.txtDarSadAvarez.TextChanged += new EventHandler(txtDarSadAvarez_TextChanged);
             this.txtDarSadTakhfif.TextChanged += new EventHandler(txtDarSadTakhfif_TextChanged);
         }

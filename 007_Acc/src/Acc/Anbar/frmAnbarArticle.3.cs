@@ -17,6 +17,7 @@ using BLL;
 using cynevo.CacheApp;
 using BLL.Anbar;
 using GeneralFRM.AminControl.cynevoControl;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Anbar
 {
@@ -41,8 +42,8 @@ namespace Acc.Anbar
                     // filling the header and rows does not trigger recalculation. They are
                     // reattached only after FetchClassToForm and the totals footer are done.
                     // Removing a handler that was never attached does nothing.
-                    GridView.OnCellTextChange -= new GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
-                    GridView.OnCellEndEditValue -= new GridViewAmin._OnCellEndEditValue(GridView_OnCellEndEditValue);
+                    GridView.OnCellTextChange -= new GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
+                    GridView.OnCellEndEditValue -= new GridViewFennotro._OnCellEndEditValue(GridView_OnCellEndEditValue);
                     this.txtDarSadAvarez.TextChanged -= new System.EventHandler(this.txtDarSadAvarez_TextChanged);
                     this.txtDarSadTakhfif.TextChanged -= new System.EventHandler(this.txtDarSadTakhfif_TextChanged);
 
@@ -92,8 +93,8 @@ namespace Acc.Anbar
                     FetchClassToForm();
                     SetGridViewJamKolFooter();
 
-                    GridView.OnCellTextChange += new GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
-                    GridView.OnCellEndEditValue += new GridViewAmin._OnCellEndEditValue(GridView_OnCellEndEditValue);
+                    GridView.OnCellTextChange += new GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
+                    GridView.OnCellEndEditValue += new GridViewFennotro._OnCellEndEditValue(GridView_OnCellEndEditValue);
                     this.txtDarSadAvarez.TextChanged += new System.EventHandler(this.txtDarSadAvarez_TextChanged);
                     this.txtDarSadTakhfif.TextChanged += new System.EventHandler(this.txtDarSadTakhfif_TextChanged);
 
@@ -130,8 +131,8 @@ namespace Acc.Anbar
 
             // The same handlers are detached during loading as in the other constructor, and
             // reattached only after the rows, locks, totals and baseline are all in place.
-            GridView.OnCellTextChange -= new GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
-            GridView.OnCellEndEditValue -= new GridViewAmin._OnCellEndEditValue(GridView_OnCellEndEditValue);
+            GridView.OnCellTextChange -= new GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellEndEditValue -= new GridViewFennotro._OnCellEndEditValue(GridView_OnCellEndEditValue);
             this.txtDarSadAvarez.TextChanged -= new System.EventHandler(this.txtDarSadAvarez_TextChanged);
             this.txtDarSadTakhfif.TextChanged -= new System.EventHandler(this.txtDarSadTakhfif_TextChanged);
 
@@ -202,8 +203,8 @@ namespace Acc.Anbar
             // makes the loaded state the starting point rather than a user edit.
             _IvAnbarListCheckForChange = new IvAnbarList(ReturnAnbarListInsUpd);
 
-            GridView.OnCellTextChange += new GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
-            GridView.OnCellEndEditValue += new GridViewAmin._OnCellEndEditValue(GridView_OnCellEndEditValue);
+            GridView.OnCellTextChange += new GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellEndEditValue += new GridViewFennotro._OnCellEndEditValue(GridView_OnCellEndEditValue);
             this.txtDarSadAvarez.TextChanged += new System.EventHandler(this.txtDarSadAvarez_TextChanged);
             this.txtDarSadTakhfif.TextChanged += new System.EventHandler(this.txtDarSadTakhfif_TextChanged);
         }

@@ -20,6 +20,7 @@ using CL.General;
 using GeneralFRM;
 using GeneralFRM.AminControl;
 using GeneralFRM.Forms;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Anbar
 {
@@ -58,7 +59,7 @@ namespace Acc.Anbar
                 // cell of the row it reports.
                 if (frm.ActiveControlForm != null)
                 {
-                    if (frm.ActiveControlForm is GridViewAmin)
+                    if (frm.ActiveControlForm is GridViewFennotro)
                     {
                         this.Focus();
                         GridView.Focus();
@@ -85,7 +86,7 @@ namespace Acc.Anbar
                 #region ِActive Controls
                 if (frm.ActiveControlForm != null)
                 {
-                    if (frm.ActiveControlForm is GridViewAmin)
+                    if (frm.ActiveControlForm is GridViewFennotro)
                     {
                         this.Focus();
                         GridView.Focus();
@@ -154,7 +155,7 @@ namespace Acc.Anbar
                 #region ِActive Controls
                 if (frmBox.ActiveControlForm != null)
                 {
-                    if (frmBox.ActiveControlForm is GridViewAmin)
+                    if (frmBox.ActiveControlForm is GridViewFennotro)
                     {
                         this.Focus();
                         GridView.Focus();

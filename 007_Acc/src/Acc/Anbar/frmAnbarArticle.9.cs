@@ -516,7 +516,7 @@ namespace Acc.Anbar
         /// </summary>
         int ReturnReplacedCode(CL.General.TypeCode _typecode)
         {
-            GeneralFRM.AminControl.TextBoxAmin _txt = new GeneralFRM.AminControl.TextBoxAmin();
+            GeneralFRM.FennotroControl.TextBoxFennotro _txt = new GeneralFRM.FennotroControl.TextBoxFennotro();
             NewListShow.LoadListAll(this, _txt, _typecode, -1, "");
             return _txt.TextInt;
         }

@@ -6,7 +6,7 @@ using cynevo.code;
 
 namespace Acc.Anbar
 {
-    public partial class frmAnbarArticle : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmAnbarArticle : GeneralFRM.AminControl.FormAmin
     {
         #region Controls
 
@@ -14,7 +14,7 @@ namespace Acc.Anbar
         public GeneralFRM.FennotroControl.TextBoxFennotro txtNum3;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtNum2;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtNum1;
-        private GeneralFRM.FennotroControl.TabControlFennotro tabControl1;
+        private GeneralFRM.AminControl.TabControlAmin tabControl1;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtTakhfif1;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtTakhfif2;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtTakhfif3;
@@ -44,7 +44,7 @@ namespace Acc.Anbar
         private System.Windows.Forms.DataGridViewTextBoxColumn clmnJamTedad1;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmnJamTedad2;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmnJamTedad3;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnJamMablagArz;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnJamMablagArz;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmnJamMablag;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmnJamTakhfif1;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmnJamAvarez1;
@@ -52,28 +52,28 @@ namespace Acc.Anbar
         #endregion
 
         #region Columns
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnBarcodeKala;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnCodeKala;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnCodeHesab;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMarkaz1;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMarkaz2;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMarkaz3;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnSharh;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNumCabinet;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnSerial;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNum;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnSize;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTedad1;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTedad2;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTedad3;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnGimatArz;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnGimat;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMablag;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnDarsadTakhfif;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMablagTakhfif;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnDarsadAvarez;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMablagAvarez;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMablagMande;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnBarcodeKala;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeKala;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeHesab;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMarkaz1;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMarkaz2;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMarkaz3;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumCabinet;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSerial;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSize;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad1;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad2;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad3;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnGimatArz;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnGimat;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablag;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDarsadTakhfif;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagTakhfif;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDarsadAvarez;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagAvarez;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagMande;
         #endregion
 
         #endregion

@@ -9,13 +9,14 @@ using CL.EntityClasses.KharidForush;
 using cynevo.code;
 using CL.SqlHelper;
 using CL.EntityClasses;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using System.Collections.Generic;
 using Renvivex.GUI.ABZAR;
 using cynevo.controls;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 using cynevo.renvivex.Anbar;
+using GeneralFRM.FennotroControl;
 namespace Acc.Anbar
 {
     public partial class frmAnbarArticle : FormAmin
@@ -188,21 +189,21 @@ namespace Acc.Anbar
         #endregion
         #region "Controls"
         private IContainer components = null;
-        private CheckBoxAmin ckControl;
-        private TextBoxAmin txtTozihat;
+        private CheckBoxFennotro ckControl;
+        private TextBoxFennotro txtTozihat;
         private LabelAmin lblTozihat;
-        public TextBoxAmin txtNum3;
+        public TextBoxFennotro txtNum3;
         private LabelAmin lblNum3;
-        public TextBoxAmin txtNum2;
+        public TextBoxFennotro txtNum2;
         private LabelAmin lblNum2;
-        private TextBoxAmin txtSharh;
+        private TextBoxFennotro txtSharh;
         private LabelAmin lblSharh;
-        public TextBoxAmin txtNum1;
+        public TextBoxFennotro txtNum1;
         private LabelAmin lblNum1;
         private TableLayoutPanel tableLayoutPanel1;
         private TabControlAmin tabControl1;
-        private TextBoxAmin txtDarSadTakhfif;
-        private TextBoxAmin txtDarSadAvarez;
+        private TextBoxFennotro txtDarSadTakhfif;
+        private TextBoxFennotro txtDarSadAvarez;
         private LabelAmin lblDarSadAvarez;
         private LabelAmin lblDarSadTakhfif;
         private TableLayoutPanel tableLayoutPanel2;
@@ -210,45 +211,45 @@ namespace Acc.Anbar
         private TableLayoutPanel tableLayoutPanel3;
         private TableLayoutPanel tableLayoutPanel4;
         private LabelAmin label12;
-        private TextBoxAmin txtTakhfif1;
-        private TextBoxAmin txtTakhfif2;
-        private TextBoxAmin txtTakhfif3;
-        private TextBoxAmin txtTakhfifKol;
+        private TextBoxFennotro txtTakhfif1;
+        private TextBoxFennotro txtTakhfif2;
+        private TextBoxFennotro txtTakhfif3;
+        private TextBoxFennotro txtTakhfifKol;
         private LabelAmin label9;
         private LabelAmin label10;
         private LabelAmin label11;
         private TableLayoutPanel tableLayoutPanel5;
         private LabelAmin label8;
-        private TextBoxAmin txtAvarez1;
-        private TextBoxAmin txtAvarez2;
-        private TextBoxAmin txtAvarez3;
-        private TextBoxAmin txtAvarezKol;
+        private TextBoxFennotro txtAvarez1;
+        private TextBoxFennotro txtAvarez2;
+        private TextBoxFennotro txtAvarez3;
+        private TextBoxFennotro txtAvarezKol;
         private LabelAmin label5;
         private LabelAmin label6;
         private LabelAmin label7;
         private TableLayoutPanel tableLayoutPanel6;
-        private TextBoxAmin txtJamMande;
-        private TextBoxAmin txtMablagPardakhtShode;
-        private TextBoxAmin txtMablagMande;
+        private TextBoxFennotro txtJamMande;
+        private TextBoxFennotro txtMablagPardakhtShode;
+        private TextBoxFennotro txtMablagMande;
         private LabelAmin label3;
         private LabelAmin label4;
         private LabelAmin label1;
         private LabelAmin label2;
-        private TextBoxAmin txtMablagAghlam;
+        private TextBoxFennotro txtMablagAghlam;
         private TableLayoutPanel tblpListAsnad;
-        private ButtonAmin btnExit;
-        private ButtonAmin btnCutRows;
-        private ButtonAmin btnDelete;
-        private ButtonAmin btnInsert;
-        private ButtonAmin btnSave;
-        private ButtonAmin btnPrint;
-        private ButtonAmin btnPasteRows;
-        private ButtonAmin btnCopyRows;
+        private ButtonFennotro btnExit;
+        private ButtonFennotro btnCutRows;
+        private ButtonFennotro btnDelete;
+        private ButtonFennotro btnInsert;
+        private ButtonFennotro btnSave;
+        private ButtonFennotro btnPrint;
+        private ButtonFennotro btnPasteRows;
+        private ButtonFennotro btnCopyRows;
         private GroupBoxAmin grpMabalagParametr;
         private MogodiKala mogodiKala;
         private Acc.ControlForm.ParentCodeAllView prnCodeAllView;
-        private GridViewAmin GridViewJam;
-        internal GridViewAmin GridView;
+        private GridViewFennotro GridViewJam;
+        internal GridViewFennotro GridView;
         internal Contorols.CodehaView codehaAnbar;
         internal TabPage tpgSanad;
         internal TabPage tpgTakhfifAvarez;
@@ -278,7 +279,7 @@ namespace Acc.Anbar
         private DataGridViewTextBoxColumn clmnJamTakhfif1;
         private DataGridViewTextBoxColumn clmnJamAvarez1;
         private DataGridViewTextBoxColumn clmnJamMande;
-        private ButtonAmin btnEmkanat;
+        private ButtonFennotro btnEmkanat;
         private ContextMenuStrip contextMenuStripEmkanat;
         private ToolStripMenuItem ToolStripMenuItemFromBarCode;
         private ToolStripMenuItem ToolStripMenuItemInsertSerialKala;
@@ -349,7 +350,7 @@ namespace Acc.Anbar
             // so the load does not fire edit and recalculation logic. They are attached again at
             // the end of the constructor. Removing a handler that is not attached does nothing, so
             // each handler ends up attached once.
-            GridView.OnCellTextChange -= new GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellTextChange -= new GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
             GridView.OnCellEndEditValue -= GridView_OnCellEndEditValue;
             txtDarSadAvarez.TextChanged -= new EventHandler(txtDarSadAvarez_TextChanged);
             txtDarSadTakhfif.TextChanged -= new EventHandler(txtDarSadTakhfif_TextChanged);
@@ -490,7 +491,7 @@ namespace Acc.Anbar
             #endregion
             #region "Enable Event"
             // The handlers are attached again only after every row and header field has been set.
-            GridView.OnCellTextChange += new GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellTextChange += new GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
             GridView.OnCellEndEditValue += GridView_OnCellEndEditValue;
             txtDarSadAvarez.TextChanged += new EventHandler(txtDarSadAvarez_TextChanged);
             txtDarSadTakhfif.TextChanged += new EventHandler(txtDarSadTakhfif_TextChanged);
@@ -510,24 +511,24 @@ namespace Acc.Anbar
             clmnNumCabinet.NameField = "clmnNumCabinetAnbar";
             clmnSize.NameField = "clmnSizeKalaAnbar";
             // Anbar Article
-            clmnBOM.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnCodeHesab.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnDarsadAvarez.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnDarsadTakhfif.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnGimat.ColumnValueType = GridViewTextBoxColumnAminColumnType.Price;
-            clmnGimatArz.ColumnValueType = GridViewTextBoxColumnAminColumnType.Price;
-            clmnMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnMablagAvarez.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnMablagTakhfif.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnMarkaz1.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnMarkaz2.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnMarkaz3.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnNum.ColumnValueType = GridViewTextBoxColumnAminColumnType.Price;
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnTedad3.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
+            clmnBOM.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnCodeHesab.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnDarsadAvarez.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnDarsadTakhfif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnGimat.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Price;
+            clmnGimatArz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Price;
+            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnMablagAvarez.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnMablagTakhfif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnMarkaz1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnMarkaz2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnMarkaz3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnNum.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Price;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnTedad3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
         }
         #endregion
     }

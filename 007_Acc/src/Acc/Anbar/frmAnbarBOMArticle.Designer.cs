@@ -35,19 +35,19 @@ namespace Acc.Anbar
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarBOMArticle));
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtParametr2 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtParametr1 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtZarib = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtParametr2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametr1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtZarib = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblZarib = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtDate = new Acc.ControlForm.DateView();
             this.lblSharh = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCodeBOM = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCodeBOM = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCodeBOM = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.codeKala = new Contorols.Code();
-            this.txtSharhBOM = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSharhBOM = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.parentCodeAllView2 = new Acc.ControlForm.ParentCodeAllView();
             this.groupBox2 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.GridView = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridView = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -55,13 +55,13 @@ namespace Acc.Anbar
             this.clmnGimat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTozihat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnCutRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSave = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPasteRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCopyRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnExit = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCutRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSave = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPasteRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCopyRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.GridView)).BeginInit();
@@ -119,7 +119,7 @@ namespace Acc.Anbar
             this.txtParametr2.TextString = "";
             this.txtParametr2.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtParametr2.ValueCheck = ((byte)(0));
-            this.txtParametr2.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametr2_OnTextValueChange);
+            this.txtParametr2.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametr2_OnTextValueChange);
             // 
             // txtParametr1
             // 
@@ -152,7 +152,7 @@ namespace Acc.Anbar
             this.txtParametr1.TextString = "";
             this.txtParametr1.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtParametr1.ValueCheck = ((byte)(0));
-            this.txtParametr1.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametr1_OnTextValueChange);
+            this.txtParametr1.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametr1_OnTextValueChange);
             // 
             // txtZarib
             // 
@@ -336,15 +336,15 @@ namespace Acc.Anbar
             this.GridView.StandardTab = true;
             this.GridView.TabIndex = 0;
             this.GridView.WaitedForTimerNode = null;
-            this.GridView.OnEnterKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterKeyDown(this.GridView_OnEnterKeyDown);
-            this.GridView.OnEnterShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterShiftKeyDown(this.GridView_OnEnterShiftKeyDown);
-            this.GridView.OnEnterControlKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlKeyDown(this.GridView_OnEnterControlKeyDown);
-            this.GridView.OnEnterControlShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlShiftKeyDown(this.GridView_OnEnterControlShiftKeyDown);
-            this.GridView.OnF4KeyDown += new GeneralFRM.AminControl.GridViewAmin._OnF4KeyDown(this.GridView_OnF4KeyDown);
-            this.GridView.OnCurrentCellKeyPress += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellKeyPress(this.GridView_OnCurrentCellKeyPress);
-            this.GridView.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(this.GridView_OnCellTextChange);
-            this.GridView.OnCurrentCellDoubleClick += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellDoubleClick(this.GridView_OnCurrentCellDoubleClick);
-            this.GridView.OnDeletedRowReturnTag += new GeneralFRM.AminControl.GridViewAmin._OnDeletedRowReturnTag(this.GridView_OnDeletedRowReturnTag);
+            this.GridView.OnEnterKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterKeyDown(this.GridView_OnEnterKeyDown);
+            this.GridView.OnEnterShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterShiftKeyDown(this.GridView_OnEnterShiftKeyDown);
+            this.GridView.OnEnterControlKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlKeyDown(this.GridView_OnEnterControlKeyDown);
+            this.GridView.OnEnterControlShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlShiftKeyDown(this.GridView_OnEnterControlShiftKeyDown);
+            this.GridView.OnF4KeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnF4KeyDown(this.GridView_OnF4KeyDown);
+            this.GridView.OnCurrentCellKeyPress += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellKeyPress(this.GridView_OnCurrentCellKeyPress);
+            this.GridView.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(this.GridView_OnCellTextChange);
+            this.GridView.OnCurrentCellDoubleClick += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellDoubleClick(this.GridView_OnCurrentCellDoubleClick);
+            this.GridView.OnDeletedRowReturnTag += new GeneralFRM.FennotroControl.GridViewFennotro._OnDeletedRowReturnTag(this.GridView_OnDeletedRowReturnTag);
             this.GridView.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridView_CellEnter);
             this.GridView.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridView_RowEnter);
             this.GridView.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.GridView_RowsAdded);
@@ -454,7 +454,7 @@ namespace Acc.Anbar
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -474,7 +474,7 @@ namespace Acc.Anbar
             this.btnSave.CheckRoleClick = true;
             this.btnSave.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
-            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Save;
+            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
             this.btnSave.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSave.KeyDownUp2Tab = false;
             this.btnSave.KeyLeftRight2DownUp = true;
@@ -494,7 +494,7 @@ namespace Acc.Anbar
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
@@ -547,7 +547,7 @@ namespace Acc.Anbar
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -620,26 +620,26 @@ namespace Acc.Anbar
 
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
         private GeneralFRM.AminControl.GroupBoxAmin groupBox2;
-        private GeneralFRM.AminControl.GridViewAmin GridView;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridView;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
-        private GeneralFRM.AminControl.ButtonAmin btnCutRows;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnSave;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint;
-        private GeneralFRM.AminControl.ButtonAmin btnPasteRows;
-        private GeneralFRM.AminControl.ButtonAmin btnCopyRows;
-        private GeneralFRM.AminControl.ButtonAmin btnExit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCutRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnSave;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPasteRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCopyRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
         private Acc.ControlForm.ParentCodeAllView parentCodeAllView2;
         private GeneralFRM.AminControl.LabelAmin lblSharh;
-        private GeneralFRM.AminControl.TextBoxAmin txtCodeBOM;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCodeBOM;
         private GeneralFRM.AminControl.LabelAmin lblCodeBOM;
-        private GeneralFRM.AminControl.TextBoxAmin txtSharhBOM;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSharhBOM;
         public Contorols.Code codeKala;
         private Acc.ControlForm.DateView txtDate;
-        private GeneralFRM.AminControl.TextBoxAmin txtZarib;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtZarib;
         private GeneralFRM.AminControl.LabelAmin lblZarib;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtParametr1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtParametr2;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtParametr1;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtParametr2;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnKala;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;

@@ -33,7 +33,7 @@ namespace Acc.Anbar
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarBOMList));
             this.parentCodeAllView1 = new Acc.ControlForm.ParentCodeAllView();
-            this.GridView = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridView = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnErsalBom = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnIsLockBOM = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnCodeBOM = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -44,23 +44,23 @@ namespace Acc.Anbar
             this.clmnJamMablag = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNameKarbar = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnErsal = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnErsal = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripDaryaft = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemDaryaftXmlcontextMenuStripDaryaft = new System.Windows.Forms.ToolStripMenuItem();
             this.TextToolStripMenuItemDaryaftTextcontextMenuStripDaryaft = new System.Windows.Forms.ToolStripMenuItem();
-            this.btnDaryaft = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEdit = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsert = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnExit = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnReportTamin = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnLockBOM = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnUnLockBOM = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnReportSarbar = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDaryaft = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEdit = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnReportTamin = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnLockBOM = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnUnLockBOM = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnReportSarbar = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.codeKala1 = new Contorols.Code();
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
             ((System.ComponentModel.ISupportInitialize)(this.GridView)).BeginInit();
             this.tblpListAsnad.SuspendLayout();
             this.contextMenuStripDaryaft.SuspendLayout();
@@ -293,7 +293,7 @@ namespace Acc.Anbar
             this.btnEdit.CheckRoleClick = true;
             this.btnEdit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEdit.Image = ((System.Drawing.Image)(resources.GetObject("btnEdit.Image")));
-            this.btnEdit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Edit2;
+            this.btnEdit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Edit2;
             this.btnEdit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEdit.KeyDownUp2Tab = false;
             this.btnEdit.KeyLeftRight2DownUp = true;
@@ -312,7 +312,7 @@ namespace Acc.Anbar
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -332,7 +332,7 @@ namespace Acc.Anbar
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
             this.btnInsert.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
@@ -352,7 +352,7 @@ namespace Acc.Anbar
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -373,7 +373,7 @@ namespace Acc.Anbar
             this.btnOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnOk.Enabled = false;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -469,7 +469,7 @@ namespace Acc.Anbar
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
             this.btnPrint.Location = new System.Drawing.Point(21, 3);
@@ -540,23 +540,23 @@ namespace Acc.Anbar
         #endregion
 
         private Acc.ControlForm.ParentCodeAllView parentCodeAllView1;
-        private GeneralFRM.AminControl.GridViewAmin GridView;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridView;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnInsert;
-        private GeneralFRM.AminControl.ButtonAmin btnExit;
-        private GeneralFRM.AminControl.ButtonAmin btnEdit;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEdit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         public Contorols.Code codeKala1;
-        private GeneralFRM.AminControl.ButtonAmin btnDaryaft;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDaryaft;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripDaryaft;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemDaryaftXmlcontextMenuStripDaryaft;
         private System.Windows.Forms.ToolStripMenuItem TextToolStripMenuItemDaryaftTextcontextMenuStripDaryaft;
-        private GeneralFRM.AminControl.ButtonAmin btnErsal;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnErsal;
         private System.Windows.Forms.ToolTip toolTip1;
-        private GeneralFRM.AminControl.ButtonAmin btnReportTamin;
-        private GeneralFRM.AminControl.ButtonAmin btnLockBOM;
-        private GeneralFRM.AminControl.ButtonAmin btnUnLockBOM;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnReportTamin;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnLockBOM;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnUnLockBOM;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnErsalBom;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnIsLockBOM;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeBOM;
@@ -566,7 +566,7 @@ namespace Acc.Anbar
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnJamTedad;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnJamMablag;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameKarbar;
-        private GeneralFRM.AminControl.ButtonAmin btnReportSarbar;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnReportSarbar;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint;
     }
 }

@@ -36,13 +36,13 @@ namespace Acc.Anbar
 
             CurrentAnbarBOMListFormMode = _Current;
             
-            clmnJamTedad.ColumnValueType=GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
+            clmnJamTedad.ColumnValueType=GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             // The number of decimals comes from setup. With CountAsharVahed1 = 3 the format is
             // "N3" and 1234.5 shows as 1,234.500.
             clmnJamTedad.DefaultCellStyle.Format = "N" + cynevo.Setup.Entities.ManageApp.Anbar.CountAsharVahed1;
 
-            clmnJamMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
-            clmnDateBOM.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Persian_Date;
+            clmnJamMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnDateBOM.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Persian_Date;
 
             switch (CurrentAnbarBOMListFormMode)
             {
@@ -75,11 +75,11 @@ namespace Acc.Anbar
             CurrentAnbarBOMListFormMode = _Current;
 
 
-            clmnJamTedad.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
+            clmnJamTedad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             clmnJamTedad.DefaultCellStyle.Format = "N" + cynevo.Setup.Entities.ManageApp.Anbar.CountAsharVahed1;
 
-            clmnJamMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
-            clmnDateBOM.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Persian_Date;
+            clmnJamMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnDateBOM.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Persian_Date;
 
             switch (CurrentAnbarBOMListFormMode)
             {

@@ -21,6 +21,7 @@ using GeneralFRM.Forms;
 using Forms = System.Windows.Forms;
 using BLL.Tolid.BOM.Sefaresh;
 using CrystalDecisions.CrystalReports.Engine;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Anbar
 {
@@ -35,15 +36,15 @@ namespace Acc.Anbar
         #region Variable
 
 
-        GridViewAmin GridView;
+        GridViewFennotro GridView;
             
         TableLayoutPanel tblpListAsnad;
-        ButtonAmin btnDelete;
-        ButtonAmin btnInsert;
-        ButtonAmin btnExit;
-        ButtonAmin btnEdit;
-        ButtonAmin btnOk;
-        ButtonAmin btnDaryaft;
+        ButtonFennotro btnDelete;
+        ButtonFennotro btnInsert;
+        ButtonFennotro btnExit;
+        ButtonFennotro btnEdit;
+        ButtonFennotro btnOk;
+        ButtonFennotro btnDaryaft;
         /// <summary>
         /// One menu is attached to both btnDaryaft and btnErsal, so both buttons offer the same two
         /// import choices.
@@ -51,13 +52,13 @@ namespace Acc.Anbar
         ContextMenuStrip contextMenuStripDaryaft;
         ToolStripMenuItem ToolStripMenuItemDaryaftXmlcontextMenuStripDaryaft;
         ToolStripMenuItem TextToolStripMenuItemDaryaftTextcontextMenuStripDaryaft;
-        ButtonAmin btnErsal;
+        ButtonFennotro btnErsal;
         System.Windows.Forms.ToolTip toolTip1;
 
-        ButtonAmin btnReportTamin;
-        ButtonAmin btnLockBOM;
-        ButtonAmin btnUnLockBOM;
-        private ButtonAmin btnReportSarbar;
+        ButtonFennotro btnReportTamin;
+        ButtonFennotro btnLockBOM;
+        ButtonFennotro btnUnLockBOM;
+        private ButtonFennotro btnReportSarbar;
         private DataGridViewCheckBoxColumn clmnErsalBom;
         private DataGridViewCheckBoxColumn clmnIsLockBOM;
         private GridViewTextBoxColumnAmin clmnId;
@@ -72,7 +73,7 @@ namespace Acc.Anbar
         private GridViewTextBoxColumnAmin clmnNameMarkaz1;
         private GridViewTextBoxColumnAmin clmnJamTedad;
         private GridViewTextBoxColumnAmin clmnNameKarbar;
-        ButtonAmin btnPrint;
+        ButtonFennotro btnPrint;
 
         private System.ComponentModel.IContainer components = null;
         #endregion
@@ -101,8 +102,8 @@ namespace Acc.Anbar
         {
             InitializeComponent();
 
-            clmnJamTedad.ColumnValueType = GridViewTextBoxColumnAminColumnType.Long;
-            clmnDateBOM.ColumnValueType = GridViewTextBoxColumnAminColumnType.UserDate;
+            clmnJamTedad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
+            clmnDateBOM.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.UserDate;
         }
                
         private void AnbarBOMSefareshList_Load(object sender, EventArgs e)
@@ -609,7 +610,7 @@ namespace Acc.Anbar
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarBOMSefareshList));
-            this.GridView = new GridViewAmin();
+            this.GridView = new GridViewFennotro();
             this.clmnErsalBom = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnIsLockBOM = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnId = new GridViewTextBoxColumnAmin();
@@ -625,21 +626,21 @@ namespace Acc.Anbar
             this.clmnJamTedad = new GridViewTextBoxColumnAmin();
             this.clmnNameKarbar = new GridViewTextBoxColumnAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnErsal = new ButtonAmin();
+            this.btnErsal = new ButtonFennotro();
             this.contextMenuStripDaryaft = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemDaryaftXmlcontextMenuStripDaryaft = new System.Windows.Forms.ToolStripMenuItem();
             this.TextToolStripMenuItemDaryaftTextcontextMenuStripDaryaft = new System.Windows.Forms.ToolStripMenuItem();
-            this.btnDaryaft = new ButtonAmin();
-            this.btnEdit = new ButtonAmin();
-            this.btnDelete = new ButtonAmin();
-            this.btnInsert = new ButtonAmin();
-            this.btnExit = new ButtonAmin();
-            this.btnOk = new ButtonAmin();
-            this.btnReportTamin = new ButtonAmin();
-            this.btnLockBOM = new ButtonAmin();
-            this.btnUnLockBOM = new ButtonAmin();
-            this.btnReportSarbar = new ButtonAmin();
-            this.btnPrint = new ButtonAmin();
+            this.btnDaryaft = new ButtonFennotro();
+            this.btnEdit = new ButtonFennotro();
+            this.btnDelete = new ButtonFennotro();
+            this.btnInsert = new ButtonFennotro();
+            this.btnExit = new ButtonFennotro();
+            this.btnOk = new ButtonFennotro();
+            this.btnReportTamin = new ButtonFennotro();
+            this.btnLockBOM = new ButtonFennotro();
+            this.btnUnLockBOM = new ButtonFennotro();
+            this.btnReportSarbar = new ButtonFennotro();
+            this.btnPrint = new ButtonFennotro();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.GridView)).BeginInit();
             this.tblpListAsnad.SuspendLayout();
@@ -882,7 +883,7 @@ namespace Acc.Anbar
             this.btnEdit.CheckRoleClick = true;
             this.btnEdit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEdit.Image = ((System.Drawing.Image)(resources.GetObject("btnEdit.Image")));
-            this.btnEdit.ImageTypeButtonCynevo = IconTypeButtonAmin.Edit;
+            this.btnEdit.ImageTypeButtonCynevo = IconTypeButtonFennotro.Edit;
             this.btnEdit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEdit.KeyDownUp2Tab = false;
             this.btnEdit.KeyLeftRight2DownUp = true;
@@ -901,7 +902,7 @@ namespace Acc.Anbar
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -921,7 +922,7 @@ namespace Acc.Anbar
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = IconTypeButtonAmin.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = IconTypeButtonFennotro.Insert;
             this.btnInsert.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
@@ -941,7 +942,7 @@ namespace Acc.Anbar
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = IconTypeButtonAmin.Exit;
+            this.btnExit.ImageTypeButtonCynevo = IconTypeButtonFennotro.Exit;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -962,7 +963,7 @@ namespace Acc.Anbar
             this.btnOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnOk.Enabled = false;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -1038,7 +1039,7 @@ namespace Acc.Anbar
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = IconTypeButtonAmin.Print;
+            this.btnPrint.ImageTypeButtonCynevo = IconTypeButtonFennotro.Print;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
             this.btnPrint.Location = new System.Drawing.Point(21, 3);

@@ -7,10 +7,11 @@ using CL;
 using CL.General;
 using CL.Zaman;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.Anbar
 {
-    public partial class frmAnbarControl : FormFennotro
+    public partial class frmAnbarControl : FormAmin
     {
         /// <summary>
         /// Every check box in grpControl except ckRowsBom raises ckAll_CheckedChanged.
@@ -28,35 +29,35 @@ namespace Acc.Anbar
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
             this.GridList = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnRadifEror = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNumEror = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnDateEror = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnAnbarEror = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnAnbarType = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnSharhEror = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnKalaEror = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.grpVaziat = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.clmnRadifEror = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNumEror = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnDateEror = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnAnbarEror = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnAnbarType = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnSharhEror = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnKalaEror = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.grpVaziat = new GeneralFRM.AminControl.GroupBoxAmin();
             this.ckShowOnlyGimatZero = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.lblAnbar = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblAnbarName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblTypeSanad = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblTypeSanadName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblDateSanad = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblDateSanadName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblTime = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblTimeName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblRadifArtickle = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblNameRadifArtickle = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblInform = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblAnbar = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblAnbarName = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblTypeSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblTypeSanadName = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblDateSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblDateSanadName = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblTime = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblTimeName = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblRadifArtickle = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblNameRadifArtickle = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblInform = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.prbFetch = new System.Windows.Forms.ProgressBar();
-            this.lblCountRadifMoshkel = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.label6 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblNumSanad = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblNumSanadName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblCountRadifMoshkel = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.label6 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblNumSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblNumSanadName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.grpControl = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.lblCountControl = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.grpControl = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.lblCountControl = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtCountControl = new System.Windows.Forms.NumericUpDown();
             this.ckDataGimatSanadUpdate = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckDataListSanadUpdate = new GeneralFRM.FennotroControl.CheckBoxFennotro();
@@ -92,15 +93,15 @@ namespace Acc.Anbar
             this.ckAsnadNoArticle = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.tlpGrid = new System.Windows.Forms.TableLayoutPanel();
             this.dgvChangeGimat = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnRadifChangeGimat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNumChangeGimat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnDateChangeGimat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnAnbarChangeGimat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnAnbarTypeChangeGimat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnKalaChangeGimat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnGimatOldChangeGimat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnGimatNewChangeGimat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.tbgControl = new GeneralFRM.FennotroControl.TabControlFennotro(this.components);
+            this.clmnRadifChangeGimat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNumChangeGimat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnDateChangeGimat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnAnbarChangeGimat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnAnbarTypeChangeGimat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnKalaChangeGimat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnGimatOldChangeGimat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnGimatNewChangeGimat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.tbgControl = new GeneralFRM.AminControl.TabControlAmin(this.components);
             this.tpgControl = new System.Windows.Forms.TabPage();
             this.CodeAnbarShart = new Acc.ControlForm.CodeHaShart();
             this.anbarSanadTypeShart = new Acc.Anbar.ControlAnbar.AnbarSanadTypeShart();

@@ -1,7 +1,7 @@
 namespace Acc.Anbar {
     
     
-    public partial class frmAnbarErsalBOM : global::GeneralFRM.FennotroControl.FormFennotro {
+    public partial class frmAnbarErsalBOM : global::GeneralFRM.AminControl.FormAmin {
 
         // Methods
         protected override void Dispose(bool disposing) {
@@ -13,20 +13,20 @@ namespace Acc.Anbar {
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(global::Acc.Anbar.frmAnbarErsalBOM));
-            this.lblInform = new global::GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblInform = new global::GeneralFRM.AminControl.LabelAmin(this.components);
             this.prbSanad = new System.Windows.Forms.ProgressBar();
             this.btnEsc = new global::GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new global::GeneralFRM.FennotroControl.ButtonFennotro();
-            this.grpMain = new global::GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpMain = new global::GeneralFRM.AminControl.GroupBoxAmin();
             this.ckNameFileDateTime = new global::GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.codeShartKala = new global::Acc.ControlForm.CodeShart();
-            this.lblMasir = new global::GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblMasir = new global::GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnMasir = new global::GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtMasir = new global::GeneralFRM.FennotroControl.TextBoxFennotro();
             this.ckFetchTickErsal = new global::GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckCompress = new global::GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.cmbErsalMogadad = new global::GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblErsalMogadad = new global::GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.cmbErsalMogadad = new global::GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblErsalMogadad = new global::GeneralFRM.AminControl.LabelAmin(this.components);
             this.anbarSanadShart1 = new global::Acc.Anbar.ControlAnbar.AnbarSanadShart();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.grpMain.SuspendLayout();
@@ -325,17 +325,17 @@ namespace Acc.Anbar {
 
         #region Fields
         private System.ComponentModel.IContainer components = null;
-        private global::GeneralFRM.FennotroControl.GroupBoxFennotro grpMain;
-        private global::GeneralFRM.FennotroControl.LabelFennotro lblInform;
+        private global::GeneralFRM.AminControl.GroupBoxAmin grpMain;
+        private global::GeneralFRM.AminControl.LabelAmin lblInform;
         private global::GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private global::GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private global::System.Windows.Forms.ProgressBar prbSanad;
         private global::Acc.Anbar.ControlAnbar.AnbarSanadShart anbarSanadShart1;
-        private global::GeneralFRM.FennotroControl.ComboBoxFennotro cmbErsalMogadad;
-        private global::GeneralFRM.FennotroControl.LabelFennotro lblErsalMogadad;
+        private global::GeneralFRM.AminControl.ComboBoxAmin cmbErsalMogadad;
+        private global::GeneralFRM.AminControl.LabelAmin lblErsalMogadad;
         private global::GeneralFRM.FennotroControl.CheckBoxFennotro ckFetchTickErsal;
         private global::GeneralFRM.FennotroControl.CheckBoxFennotro ckCompress;
-        private global::GeneralFRM.FennotroControl.LabelFennotro lblMasir;
+        private global::GeneralFRM.AminControl.LabelAmin lblMasir;
         internal global::GeneralFRM.FennotroControl.ButtonFennotro btnMasir;
         private global::GeneralFRM.FennotroControl.TextBoxFennotro txtMasir;
         private global::System.Windows.Forms.OpenFileDialog openFileDialog;

@@ -12,7 +12,7 @@ using cynevoReport = cynevo.report.cynevoReport;
 
 namespace Acc.Anbar
 {
-    public partial class frmAnbarErsalBOM : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmAnbarErsalBOM : GeneralFRM.AminControl.FormAmin
     {
         #region Declaration
 

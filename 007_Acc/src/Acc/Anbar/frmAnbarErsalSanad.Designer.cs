@@ -19,14 +19,14 @@ namespace Acc.Anbar
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarErsalSanad));
-            this.lblInform = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblInform = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.prbSanad = new System.Windows.Forms.ProgressBar();
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.grpMain = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpMain = new GeneralFRM.AminControl.GroupBoxAmin();
             this.ckErsalOnlyBargeMoshtariTickAvarez = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckNameFileDateTime = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.lblMasir = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblMasir = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnMasir = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtMasir = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.ckVaheds = new GeneralFRM.FennotroControl.CheckBoxFennotro();
@@ -39,8 +39,8 @@ namespace Acc.Anbar
             this.ckAsnad = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckFetchTickErsal = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckCompress = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.cmbErsalMogadad = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblErsalMogadad = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.cmbErsalMogadad = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblErsalMogadad = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.CodeAnbarShart = new Acc.ControlForm.CodeHaShart();
             this.anbarSanadTypeShart1 = new Acc.Anbar.ControlAnbar.AnbarSanadTypeShart();
             this.anbarSanadShart1 = new Acc.Anbar.ControlAnbar.AnbarSanadShart();
@@ -495,16 +495,16 @@ namespace Acc.Anbar
 
         #endregion
 
-        private GeneralFRM.FennotroControl.LabelFennotro lblInform;
+        private GeneralFRM.AminControl.LabelAmin lblInform;
         private System.Windows.Forms.ProgressBar prbSanad;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpMain;
+        private GeneralFRM.AminControl.GroupBoxAmin grpMain;
         private Acc.ControlForm.CodeHaShart CodeAnbarShart;
         private Acc.Anbar.ControlAnbar.AnbarSanadTypeShart anbarSanadTypeShart1;
         private Acc.Anbar.ControlAnbar.AnbarSanadShart anbarSanadShart1;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbErsalMogadad;
-        private GeneralFRM.FennotroControl.LabelFennotro lblErsalMogadad;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbErsalMogadad;
+        private GeneralFRM.AminControl.LabelAmin lblErsalMogadad;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckFetchTickErsal;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckCompress;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckAsnad;
@@ -515,7 +515,7 @@ namespace Acc.Anbar
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckAnbarTypes;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckVaheds;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckAnbars;
-        private GeneralFRM.FennotroControl.LabelFennotro lblMasir;
+        private GeneralFRM.AminControl.LabelAmin lblMasir;
         internal GeneralFRM.FennotroControl.ButtonFennotro btnMasir;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtMasir;
         private System.Windows.Forms.OpenFileDialog openFileDialog;

@@ -5,7 +5,7 @@ using CL.EntityClasses.Anbar;
 
 namespace Acc.Anbar
 {
-    public partial class frmAnbarErsalSanad : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmAnbarErsalSanad : GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// Copy of cmbErsalMogadad.SelectedIndex, taken on the UI thread in btnOk_Click so the

@@ -13,6 +13,7 @@ using BLL.Anbar;
 using cynevo.controls;
 using Contorols;
 using cynevo.report.cynevoReport;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Anbar
 {
@@ -21,8 +22,8 @@ namespace Acc.Anbar
         #region Fields
         IvAnbarList _ReturnIvAnbarList;
         CodehaView txtCodeForm;
-        ButtonAmin btnOk;
-        ButtonAmin btnEsc;
+        ButtonFennotro btnOk;
+        ButtonFennotro btnEsc;
         private SaveFileDialog saveFileDialog1;
         #endregion
         public IvAnbarList ReturnIvAnbarList { get { return _ReturnIvAnbarList; } set { _ReturnIvAnbarList = value; } }
@@ -216,8 +217,8 @@ namespace Acc.Anbar
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarErsalToForushShobe));
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtCodeForm = new Contorols.CodehaView();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.SuspendLayout();
@@ -227,7 +228,7 @@ namespace Acc.Anbar
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Tayid;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Tayid;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(248, 74);
@@ -246,7 +247,7 @@ namespace Acc.Anbar
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Esc;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(66, 74);

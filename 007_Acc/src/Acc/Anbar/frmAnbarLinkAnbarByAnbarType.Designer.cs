@@ -29,16 +29,16 @@ namespace Acc.Anbar
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarLinkAnbarByAnbarType));
-            this.grpcodeAnbar = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpcodeAnbar = new GeneralFRM.AminControl.GroupBoxAmin();
             this.codeAnbar = new Contorols.CodehaView();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.grpBtn = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpBtn = new GeneralFRM.AminControl.GroupBoxAmin();
             this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.treeResid = new System.Windows.Forms.TreeView();
             this.treeHavale = new System.Windows.Forms.TreeView();
-            this.grpResid = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.grpHavale = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpResid = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.grpHavale = new GeneralFRM.AminControl.GroupBoxAmin();
             this.grpcodeAnbar.SuspendLayout();
             this.grpBtn.SuspendLayout();
             this.grpResid.SuspendLayout();
@@ -233,15 +233,15 @@ namespace Acc.Anbar
 
         #endregion
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpcodeAnbar;
+        private GeneralFRM.AminControl.GroupBoxAmin grpcodeAnbar;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpBtn;
+        private GeneralFRM.AminControl.GroupBoxAmin grpBtn;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         public Contorols.CodehaView codeAnbar;
         private System.Windows.Forms.TreeView treeResid;
         private System.Windows.Forms.TreeView treeHavale;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpResid;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpHavale;
+        private GeneralFRM.AminControl.GroupBoxAmin grpResid;
+        private GeneralFRM.AminControl.GroupBoxAmin grpHavale;
         private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
     }
 }

@@ -8,10 +8,11 @@ using cynevo.Setup.Utility;
 using cynevo.controls;
 using Contorols;
 using BLL.Anbar;
+using GeneralFRM.AminControl;
 
 namespace Acc.Anbar
 {
-    public partial class frmAnbarLinkAnbarByAnbarType : FormFennotro
+    public partial class frmAnbarLinkAnbarByAnbarType : FormAmin
     {
         public frmAnbarLinkAnbarByAnbarType()
         {

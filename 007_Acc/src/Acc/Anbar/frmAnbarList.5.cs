@@ -17,10 +17,11 @@ using zenlaZa;
 using Acc.ControlForm;
 using cynevo.resources.Localization;
 using cynevo.renvivex.Official.Localization;
+using GeneralFRM.AminControl;
 
 namespace Acc.Anbar
 {
-    public partial class frmAnbarList : FormFennotro
+    public partial class frmAnbarList : FormAmin
     {
 
         /// <summary>
@@ -54,42 +55,42 @@ namespace Acc.Anbar
             this.clmnPeivast = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnSodorSanad = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnLockedForm = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.clmnNumSanad = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNumFaktors = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNumSefareshs = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNum2Sefareshs = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNum1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNumSanad = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNumFaktors = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNumSefareshs = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNum2Sefareshs = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNum1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDelete = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.clmnNum2 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNum3 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnDate1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNum2 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNum3 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnDate1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnErsal = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnMoghabel = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.clmnGroh1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnGroh2 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnGroh3 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnGroh4 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnGroh5 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnGroh6 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnGroh7 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnGroh8 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnAnbar = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnAnbarMoghabel = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnSharh = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTedad1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTedad2 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTedad3 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnMablagAghlam = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnMablagMande = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnKarbar = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnFormName = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTedadArticle = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnFilter1Name = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnMablagParametr1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnMablagParametr2 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnMablagParametr3 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnMablagParametr4 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnMablagParametr5 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnGroh1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnGroh2 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnGroh3 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnGroh4 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnGroh5 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnGroh6 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnGroh7 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnGroh8 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnAnbar = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnAnbarMoghabel = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTedad1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTedad2 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTedad3 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnMablagAghlam = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnMablagMande = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnKarbar = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnFormName = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTedadArticle = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnFilter1Name = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnMablagParametr1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnMablagParametr2 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnMablagParametr3 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnMablagParametr4 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnMablagParametr5 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
             this.btnUnLockFormAnbar = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripUnLockBargeAnbar = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -148,7 +149,7 @@ namespace Acc.Anbar
             this.ToolStripMenuItemTaeidcontextMenuStripChangeState = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemNotTaeidcontextMenuStripChangeState = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemOpenStatecontextMenuStripChangeState = new System.Windows.Forms.ToolStripMenuItem();
-            this.tabControl1 = new GeneralFRM.FennotroControl.TabControlFennotro(this.components);
+            this.tabControl1 = new GeneralFRM.AminControl.TabControlAmin(this.components);
             this.tpg1 = new System.Windows.Forms.TabPage();
             this.tpg2 = new System.Windows.Forms.TabPage();
             this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
@@ -158,50 +159,50 @@ namespace Acc.Anbar
             this.txtCodeMarkaz1 = new Contorols.Code();
             this.txtCodeHesab = new Contorols.Code();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.cmbAmountType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblAmountType = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.cmbAmountType = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblAmountType = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tpg3 = new System.Windows.Forms.TabPage();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.panelCynevo1 = new GeneralFRM.FennotroControl.PanelCynevo(this.components);
-            this.lblLinkBySefareshatState = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblLinkByFaktorState = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbLinkBySefareshatState = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.cmbLinkByFaktorState = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.lblLinkBySefareshatState = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblLinkByFaktorState = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbLinkBySefareshatState = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.cmbLinkByFaktorState = new GeneralFRM.AminControl.ComboBoxAmin();
             this.panelCynevo2 = new GeneralFRM.FennotroControl.PanelCynevo(this.components);
             this.cmbFilter1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
-            this.labelFennotro1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbLinkBySanadHesabState = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbLinkBySanadHesabState = new GeneralFRM.AminControl.ComboBoxAmin();
             this.codeGroh5 = new Contorols.CodehaView();
             this.codeGroh6 = new Contorols.CodehaView();
             this.codehaViewAnbar2 = new Contorols.CodehaView();
             this.tpg4 = new System.Windows.Forms.TabPage();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
             this.panelNumKala = new System.Windows.Forms.Panel();
-            this.lblNumKala = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblNumKala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtNumKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.panelNumCabinet = new System.Windows.Forms.Panel();
-            this.lblNumCabinet = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblNumCabinet = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtNumCabinet = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.panelSizeKala = new System.Windows.Forms.Panel();
-            this.lblSizeKala = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblSizeKala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtSizeKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.tpgSharh = new System.Windows.Forms.TabPage();
             this.tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
-            this.lblSharhHead = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblSharhArticle = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblSharhHead = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblSharhArticle = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtSharhArticle = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblTozihatHead = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblTozihatHead = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtSharhHead = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtTozihatHead = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtNum1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblNum1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblNum2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblNum1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblNum2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtNum2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.tpgKarbarEdit = new System.Windows.Forms.TabPage();
-            this.groupBoxFennotro2 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.groupBoxFennotro2 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtEditDateTa = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.txtEditDateAz = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
-            this.groupBoxFennotro1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.groupBoxFennotro1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtInsertDateTa = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.txtInsertDateAz = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.tableLayoutPanel1.SuspendLayout();
@@ -2405,7 +2406,7 @@ namespace Acc.Anbar
             this.TlsButtonPrint = true;
             this.TlsButtonUp = true;
             this.TlsNewLetter = true;
-            this.OnChangeAttachedByRow += new GeneralFRM.FennotroControl.FormFennotro._OnChangeAttachedByRow(this.frmSefareshatList_OnChangeAttachedByRow);
+            this.OnChangeAttachedByRow += new GeneralFRM.AminControl.FormAmin._OnChangeAttachedByRow(this.frmSefareshatList_OnChangeAttachedByRow);
             this.Load += new System.EventHandler(this.AnbarList_Load);
             this.Enter += new System.EventHandler(this.frmAnbarList_Enter);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAnbarList_KeyDown);
@@ -2481,42 +2482,42 @@ namespace Acc.Anbar
         /// header click sorts them, while S and M stay unsortable.
         /// </summary>
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnLockedForm;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNumSanad;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNumFaktors;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNumSefareshs;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNum2Sefareshs;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNum1;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumSanad;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumFaktors;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumSefareshs;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum2Sefareshs;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum1;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnDelete;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNum2;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNum3;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnDate1;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum2;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum3;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDate1;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnErsal;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnMoghabel;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnGroh1;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnGroh2;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnGroh3;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnGroh4;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnGroh5;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnGroh6;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnGroh7;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnGroh8;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnAnbar;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnAnbarMoghabel;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnSharh;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTedad1;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTedad2;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTedad3;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMablagAghlam;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMablagMande;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnKarbar;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnFormName;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTedadArticle;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnFilter1Name;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMablagParametr1;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMablagParametr2;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMablagParametr3;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMablagParametr4;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMablagParametr5;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnGroh1;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnGroh2;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnGroh3;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnGroh4;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnGroh5;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnGroh6;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnGroh7;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnGroh8;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnAnbar;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnAnbarMoghabel;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad1;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad2;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad3;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagAghlam;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagMande;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnKarbar;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnFormName;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedadArticle;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnFilter1Name;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagParametr1;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagParametr2;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagParametr3;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagParametr4;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagParametr5;
         /// <summary>
         /// Fifteen columns: buttons sit only in odd columns 1 to 13, and the even columns are
         /// narrow spacers. Row 0 is a fixed 35-pixel row that holds the pager across all fifteen
@@ -2589,7 +2590,7 @@ namespace Acc.Anbar
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemTaeidcontextMenuStripChangeState;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemNotTaeidcontextMenuStripChangeState;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemOpenStatecontextMenuStripChangeState;
-        private GeneralFRM.FennotroControl.TabControlFennotro tabControl1;
+        private GeneralFRM.AminControl.TabControlAmin tabControl1;
         private System.Windows.Forms.TabPage tpg1;
         private System.Windows.Forms.TabPage tpg2;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;
@@ -2604,51 +2605,51 @@ namespace Acc.Anbar
         /// index 0. The three link-state combos neither save nor preselect (-1). The item order is
         /// the index order, so reordering the strings changes the index each choice returns.
         /// </summary>
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbAmountType;
-        private GeneralFRM.FennotroControl.LabelFennotro lblAmountType;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbAmountType;
+        private GeneralFRM.AminControl.LabelAmin lblAmountType;
         private System.Windows.Forms.TabPage tpg3;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         private GeneralFRM.FennotroControl.PanelCynevo panelCynevo1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblLinkBySefareshatState;
-        private GeneralFRM.FennotroControl.LabelFennotro lblLinkByFaktorState;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbLinkBySefareshatState;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbLinkByFaktorState;
+        private GeneralFRM.AminControl.LabelAmin lblLinkBySefareshatState;
+        private GeneralFRM.AminControl.LabelAmin lblLinkByFaktorState;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbLinkBySefareshatState;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbLinkByFaktorState;
         private GeneralFRM.FennotroControl.PanelCynevo panelCynevo2;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFilter1;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro1;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbLinkBySanadHesabState;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro1;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbLinkBySanadHesabState;
         private Contorols.CodehaView codeGroh5;
         private Contorols.CodehaView codeGroh6;
         private Contorols.CodehaView codehaViewAnbar2;
         private System.Windows.Forms.TabPage tpg4;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
         private System.Windows.Forms.Panel panelNumKala;
-        private GeneralFRM.FennotroControl.LabelFennotro lblNumKala;
+        private GeneralFRM.AminControl.LabelAmin lblNumKala;
         /// <summary>
         /// The three item-field boxes share the HistoryString "NumCheq", so anything keyed on that
         /// string alone cannot tell them apart.
         /// </summary>
         private GeneralFRM.FennotroControl.TextBoxFennotro txtNumKala;
         private System.Windows.Forms.Panel panelNumCabinet;
-        private GeneralFRM.FennotroControl.LabelFennotro lblNumCabinet;
+        private GeneralFRM.AminControl.LabelAmin lblNumCabinet;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtNumCabinet;
         private System.Windows.Forms.Panel panelSizeKala;
-        private GeneralFRM.FennotroControl.LabelFennotro lblSizeKala;
+        private GeneralFRM.AminControl.LabelAmin lblSizeKala;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtSizeKala;
         private System.Windows.Forms.TabPage tpgSharh;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel5;
-        private GeneralFRM.FennotroControl.LabelFennotro lblSharhHead;
-        private GeneralFRM.FennotroControl.LabelFennotro lblSharhArticle;
+        private GeneralFRM.AminControl.LabelAmin lblSharhHead;
+        private GeneralFRM.AminControl.LabelAmin lblSharhArticle;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtSharhArticle;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTozihatHead;
+        private GeneralFRM.AminControl.LabelAmin lblTozihatHead;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtSharhHead;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtTozihatHead;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtNum1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblNum1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblNum2;
+        private GeneralFRM.AminControl.LabelAmin lblNum1;
+        private GeneralFRM.AminControl.LabelAmin lblNum2;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtNum2;
         private System.Windows.Forms.TabPage tpgKarbarEdit;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBoxFennotro2;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro2;
         /// <summary>
         /// The four insert and edit date boxes share the HistoryString "Date2Form" and the
         /// NameField "KharidForushDate2". txtDateAz and txtDateTa share "DateForm". Anything keyed
@@ -2656,7 +2657,7 @@ namespace Acc.Anbar
         /// </summary>
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtEditDateTa;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtEditDateAz;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBoxFennotro1;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro1;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtInsertDateTa;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtInsertDateAz;
 

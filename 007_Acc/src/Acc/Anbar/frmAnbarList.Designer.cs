@@ -1,9 +1,10 @@
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using cynevo.Setup.Entities;
+using GeneralFRM.FennotroControl;
 namespace Acc.Anbar {
     public partial class frmAnbarList : FormAmin {
-        private GridViewAmin GridView;
+        private GridViewFennotro GridView;
         private DataGridViewImageColumn clmnPeivast;
         private DataGridViewCheckBoxColumn clmnSodorSanad;
         private GridViewTextBoxColumnAmin clmnNumSanad;
@@ -93,25 +94,25 @@ namespace Acc.Anbar {
 
             clmnTedadArticle.NameFieldInSetupBool = "HeadTedadArt";
 
-            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnAminColumnType.Mablagh;
-            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Mablagh;
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Mablagh;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Mablagh;
-            clmnTedad3.ColumnValueType = GridViewTextBoxColumnAminColumnType.Mablagh;
-            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnAminColumnType.Mablagh;
-            clmnDate1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-            clmnMablagParametr1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Mablagh;
-            clmnMablagParametr2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Mablagh;
-            clmnMablagParametr3.ColumnValueType = GridViewTextBoxColumnAminColumnType.Mablagh;
-            clmnMablagParametr4.ColumnValueType = GridViewTextBoxColumnAminColumnType.Mablagh;
-            clmnMablagParametr5.ColumnValueType = GridViewTextBoxColumnAminColumnType.Mablagh;
-            clmnNum1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Num;
-            clmnNum2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Num;
-            clmnNum3.ColumnValueType = GridViewTextBoxColumnAminColumnType.Num;
-            clmnNumFaktors.ColumnValueType = GridViewTextBoxColumnAminColumnType.Num;
-            clmnNumSanad.ColumnValueType = GridViewTextBoxColumnAminColumnType.Num;
-            clmnNumSefareshs.ColumnValueType = GridViewTextBoxColumnAminColumnType.Num;
-            clmnNum2Sefareshs.ColumnValueType = GridViewTextBoxColumnAminColumnType.Num;
+            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
+            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
+            clmnTedad3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
+            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
+            clmnDate1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnMablagParametr1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
+            clmnMablagParametr2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
+            clmnMablagParametr3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
+            clmnMablagParametr4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
+            clmnMablagParametr5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
+            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
+            clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
+            clmnNum3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
+            clmnNumFaktors.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
+            clmnNumSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
+            clmnNumSefareshs.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
+            clmnNum2Sefareshs.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
 
             clmnGroh1.HeaderText = ManageApp.Titles.NameGroh1OrHesab;
             clmnGroh2.HeaderText = ManageApp.Titles.NameGroh2OrMarkaz1;

@@ -32,17 +32,17 @@ namespace Acc.Anbar
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarRefreshNums));
             this.grpMain = new GeneralFRM.AminControl.GroupBoxAmin();
             this.lblStartNum = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtStartNum = new GeneralFRM.AminControl.TextBoxAmin();
-            this.ckRefreshEbtaliSanad = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckRefreshNumMoghabel = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.txtStartNum = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.ckRefreshEbtaliSanad = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckRefreshNumMoghabel = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.cmbNumType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblGimatGozari = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtCodeAnbarType = new Contorols.CodehaView();
             this.txtCodeAnbar = new Contorols.CodehaView();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpBtn = new GeneralFRM.AminControl.GroupBoxAmin();
             this.lblInform = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpMain.SuspendLayout();
             this.grpBtn.SuspendLayout();
             this.SuspendLayout();
@@ -214,7 +214,7 @@ namespace Acc.Anbar
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.mnuOk;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.mnuOk;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(222, 16);
@@ -258,7 +258,7 @@ namespace Acc.Anbar
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.mnuClose;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.mnuClose;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(34, 16);
@@ -311,18 +311,18 @@ namespace Acc.Anbar
         #endregion
 
         private GeneralFRM.AminControl.GroupBoxAmin grpMain;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpBtn;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private GeneralFRM.AminControl.LabelAmin lblInform;
         public Contorols.CodehaView txtCodeAnbar;
         public Contorols.CodehaView txtCodeAnbarType;
         private GeneralFRM.AminControl.ComboBoxAmin cmbNumType;
         private GeneralFRM.AminControl.LabelAmin lblGimatGozari;
-        private GeneralFRM.AminControl.CheckBoxAmin ckRefreshNumMoghabel;
-        private GeneralFRM.AminControl.CheckBoxAmin ckRefreshEbtaliSanad;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckRefreshNumMoghabel;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckRefreshEbtaliSanad;
         private GeneralFRM.AminControl.LabelAmin lblStartNum;
-        public GeneralFRM.AminControl.TextBoxAmin txtStartNum;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtStartNum;
 
     }
 }

@@ -19,11 +19,11 @@ namespace Acc.Anbar
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarRestoreSanadGhatei));
-            this.lblInform = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblInform = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.prbSanad = new System.Windows.Forms.ProgressBar();
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.groupBox1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.CodeAnbarShart = new Acc.ControlForm.CodeHaShart();
             this.anbarSanadTypeShart1 = new Acc.Anbar.ControlAnbar.AnbarSanadTypeShart();
             this.anbarSanadShart1 = new Acc.Anbar.ControlAnbar.AnbarSanadShart();
@@ -175,11 +175,11 @@ namespace Acc.Anbar
 
         #endregion
 
-        private GeneralFRM.FennotroControl.LabelFennotro lblInform;
+        private GeneralFRM.AminControl.LabelAmin lblInform;
         private System.Windows.Forms.ProgressBar prbSanad;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBox1;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
         private Acc.Anbar.ControlAnbar.AnbarSanadTypeShart anbarSanadTypeShart1;
         private Acc.Anbar.ControlAnbar.AnbarSanadShart anbarSanadShart1;
         private Acc.ControlForm.CodeHaShart CodeAnbarShart;

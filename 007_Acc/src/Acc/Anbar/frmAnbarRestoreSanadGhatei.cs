@@ -14,7 +14,7 @@ using CL.EntityClasses.Anbar;
 
 namespace Acc.Anbar
 {
-    public partial class frmAnbarRestoreSanadGhatei : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmAnbarRestoreSanadGhatei : GeneralFRM.AminControl.FormAmin
     {
         #region Contractor
         public frmAnbarRestoreSanadGhatei()

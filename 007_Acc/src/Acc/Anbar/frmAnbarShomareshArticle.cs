@@ -35,8 +35,8 @@ namespace Acc.Anbar
 
             // InitializeComponent has already attached this handler. Removing it before adding it
             // leaves exactly one subscription, so each cell edit is handled once.
-            this.GridView.OnCellTextChange -= new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
-            this.GridView.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
+            this.GridView.OnCellTextChange -= new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
+            this.GridView.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
         }
 
         private void SetAnbarShomareshType(AnbarShomareshArticleTypeShomaresh typeShomaresh)
@@ -101,7 +101,7 @@ namespace Acc.Anbar
             // Unsubscribed while the sheet is loaded so that filling cells does not run the
             // cell-change handler against the loaded article objects. It is attached again only
             // after the change baseline has been taken.
-            GridView.OnCellTextChange -= new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellTextChange -= new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
 
             ReturnAnbarShomareshListInsUpd = new IvAnbarShomareshList(_IvList);
             FetchHeaderToScreen();
@@ -110,7 +110,7 @@ namespace Acc.Anbar
             // untouched sheet compares equal to it and closing asks nothing.
             IvAnbarShomareshListCheckForChange = new IvAnbarShomareshList(ReturnAnbarShomareshListInsUpd);
 
-            GridView.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
         }
 
         #region For Load Article
@@ -1194,11 +1194,11 @@ namespace Acc.Anbar
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarShomareshArticle));
             this.grpHead = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtSharh = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtDate = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtNum = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtSharh = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtDate = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtNum = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtCodeAnbar = new Contorols.CodehaView();
-            this.GridView = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridView = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNameKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -1206,16 +1206,16 @@ namespace Acc.Anbar
             this.clmnShomaresh2 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnShomaresh3 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnCutRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsert = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSave = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPasteRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCopyRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnExit = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsertAllKala = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnBarCode = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCutRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSave = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPasteRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCopyRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsertAllKala = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnBarCode = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.prnCodeAllView = new Acc.ControlForm.ParentCodeAllView();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.grpHead.SuspendLayout();
@@ -1266,7 +1266,7 @@ namespace Acc.Anbar
             this.txtSharh.TextString = "";
             this.txtSharh.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtSharh.ValueCheck = ((byte)(0));
-            this.txtSharh.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtSharh_OnTextValueChange);
+            this.txtSharh.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtSharh_OnTextValueChange);
             // 
             // txtDate
             // 
@@ -1293,7 +1293,7 @@ namespace Acc.Anbar
             this.txtDate.TabIndex = 2;
             this.txtDate.TextBoxShowHide = null;
             this.txtDate.ValueCheck = ((byte)(0));
-            this.txtDate.OnDateChange += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate_OnDateChange);
+            this.txtDate.OnDateChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate_OnDateChange);
             // 
             // txtNum
             // 
@@ -1325,7 +1325,7 @@ namespace Acc.Anbar
             this.txtNum.TextString = "";
             this.txtNum.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtNum.ValueCheck = ((byte)(0));
-            this.txtNum.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtNum_OnTextValueChange);
+            this.txtNum.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtNum_OnTextValueChange);
             // 
             // txtCodeAnbar
             // 
@@ -1383,16 +1383,16 @@ namespace Acc.Anbar
             this.GridView.StandardTab = true;
             this.GridView.TabIndex = 1;
             this.GridView.WaitedForTimerNode = null;
-            this.GridView.OnEnterKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterKeyDown(this.GridView_OnEnterKeyDown);
-            this.GridView.OnEnterShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterShiftKeyDown(this.GridView_OnEnterShiftKeyDown);
-            this.GridView.OnEnterControlKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlKeyDown(this.GridView_OnEnterControlKeyDown);
-            this.GridView.OnEnterControlShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlShiftKeyDown(this.GridView_OnEnterControlShiftKeyDown);
-            this.GridView.OnF4KeyDown += new GeneralFRM.AminControl.GridViewAmin._OnF4KeyDown(this.GridView_OnF4KeyDown);
-            this.GridView.OnEscKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEscKeyDown(this.GridView_OnEscKeyDown);
-            this.GridView.OnCurrentCellKeyPress += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellKeyPress(this.GridViewShomaresh_OnCurrentCellKeyPress);
-            this.GridView.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(this.GridView_OnCellTextChange);
-            this.GridView.OnCurrentCellDoubleClick += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellDoubleClick(this.GridView_OnCurrentCellDoubleClick);
-            this.GridView.OnDeletedRowReturnTag += new GeneralFRM.AminControl.GridViewAmin._OnDeletedRowReturnTag(this.GridView_OnDeletedRowReturnTag);
+            this.GridView.OnEnterKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterKeyDown(this.GridView_OnEnterKeyDown);
+            this.GridView.OnEnterShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterShiftKeyDown(this.GridView_OnEnterShiftKeyDown);
+            this.GridView.OnEnterControlKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlKeyDown(this.GridView_OnEnterControlKeyDown);
+            this.GridView.OnEnterControlShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlShiftKeyDown(this.GridView_OnEnterControlShiftKeyDown);
+            this.GridView.OnF4KeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnF4KeyDown(this.GridView_OnF4KeyDown);
+            this.GridView.OnEscKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEscKeyDown(this.GridView_OnEscKeyDown);
+            this.GridView.OnCurrentCellKeyPress += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellKeyPress(this.GridViewShomaresh_OnCurrentCellKeyPress);
+            this.GridView.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(this.GridView_OnCellTextChange);
+            this.GridView.OnCurrentCellDoubleClick += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellDoubleClick(this.GridView_OnCurrentCellDoubleClick);
+            this.GridView.OnDeletedRowReturnTag += new GeneralFRM.FennotroControl.GridViewFennotro._OnDeletedRowReturnTag(this.GridView_OnDeletedRowReturnTag);
             this.GridView.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.GridView_CellMouseDoubleClick);
             this.GridView.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridView_RowEnter);
             this.GridView.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.GridView_RowsAdded);
@@ -1501,7 +1501,7 @@ namespace Acc.Anbar
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -1521,7 +1521,7 @@ namespace Acc.Anbar
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
             this.btnInsert.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
@@ -1541,7 +1541,7 @@ namespace Acc.Anbar
             this.btnSave.CheckRoleClick = true;
             this.btnSave.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
-            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Save;
+            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
             this.btnSave.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSave.KeyDownUp2Tab = false;
             this.btnSave.KeyLeftRight2DownUp = true;
@@ -1561,7 +1561,7 @@ namespace Acc.Anbar
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
@@ -1614,7 +1614,7 @@ namespace Acc.Anbar
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -1727,10 +1727,10 @@ namespace Acc.Anbar
 
         private Contorols.CodehaView txtCodeAnbar;
         private GeneralFRM.AminControl.GroupBoxAmin grpHead;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNum;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDate;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharh;
-        private GeneralFRM.AminControl.GridViewAmin GridView;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNum;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDate;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridView;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeKala;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameKala;
@@ -1738,18 +1738,18 @@ namespace Acc.Anbar
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnShomaresh2;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnShomaresh3;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
-        private GeneralFRM.AminControl.ButtonAmin btnCutRows;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnInsert;
-        private GeneralFRM.AminControl.ButtonAmin btnSave;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint;
-        private GeneralFRM.AminControl.ButtonAmin btnPasteRows;
-        private GeneralFRM.AminControl.ButtonAmin btnCopyRows;
-        private GeneralFRM.AminControl.ButtonAmin btnExit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCutRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnSave;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPasteRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCopyRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
         private Acc.ControlForm.ParentCodeAllView prnCodeAllView;
-        private GeneralFRM.AminControl.ButtonAmin btnInsertAllKala;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsertAllKala;
         private System.Windows.Forms.ToolTip toolTip1;
-        private GeneralFRM.AminControl.ButtonAmin btnBarCode;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnBarCode;
 
         #endregion
     }

@@ -18,17 +18,17 @@ namespace Acc.Anbar
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarShomareshInsertSanadKasrEzafe));
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnInsertSanadEzafeAnbar = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnInsertSanadEzafeAnbar = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtCodeResidAnbar = new Contorols.CodehaView();
-            this.btnInsertSanadKasrAnbar = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnInsertSanadKasrAnbar = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBox2 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtCodeHavaleAnbar = new Contorols.CodehaView();
-            this.txtSharh = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtDate = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
+            this.txtSharh = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtDate = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
             this.groupBox3 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtNum = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
+            this.txtNum = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtCodeAnbar = new Contorols.CodehaView();
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
@@ -41,7 +41,7 @@ namespace Acc.Anbar
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -73,7 +73,7 @@ namespace Acc.Anbar
             this.btnInsertSanadEzafeAnbar.CheckRoleClick = true;
             this.btnInsertSanadEzafeAnbar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnInsertSanadEzafeAnbar.Image = ((System.Drawing.Image)(resources.GetObject("btnInsertSanadEzafeAnbar.Image")));
-            this.btnInsertSanadEzafeAnbar.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Insert;
+            this.btnInsertSanadEzafeAnbar.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
             this.btnInsertSanadEzafeAnbar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsertSanadEzafeAnbar.KeyDownUp2Tab = false;
             this.btnInsertSanadEzafeAnbar.KeyLeftRight2DownUp = true;
@@ -114,7 +114,7 @@ namespace Acc.Anbar
             this.btnInsertSanadKasrAnbar.CheckRoleClick = true;
             this.btnInsertSanadKasrAnbar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnInsertSanadKasrAnbar.Image = ((System.Drawing.Image)(resources.GetObject("btnInsertSanadKasrAnbar.Image")));
-            this.btnInsertSanadKasrAnbar.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Insert;
+            this.btnInsertSanadKasrAnbar.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
             this.btnInsertSanadKasrAnbar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsertSanadKasrAnbar.KeyDownUp2Tab = false;
             this.btnInsertSanadKasrAnbar.KeyLeftRight2DownUp = true;
@@ -320,17 +320,17 @@ namespace Acc.Anbar
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
         private GeneralFRM.AminControl.GroupBoxAmin groupBox2;
         private Contorols.CodehaView txtCodeResidAnbar;
         private Contorols.CodehaView txtCodeHavaleAnbar;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharh;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDate;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDate;
         private GeneralFRM.AminControl.GroupBoxAmin groupBox3;
         private Contorols.CodehaView txtCodeAnbar;
-        private GeneralFRM.AminControl.ButtonAmin btnInsertSanadEzafeAnbar;
-        private GeneralFRM.AminControl.ButtonAmin btnInsertSanadKasrAnbar;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNum;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsertSanadEzafeAnbar;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsertSanadKasrAnbar;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNum;
     }
 }

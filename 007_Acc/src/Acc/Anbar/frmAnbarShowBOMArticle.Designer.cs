@@ -19,14 +19,14 @@ namespace Acc.Anbar
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarShowBOMArticle));
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblSharh = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCodeBOM = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCodeBOM = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCodeBOM = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSharhBOM = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnCodeBOM = new GeneralFRM.AminControl.ButtonAmin();
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.txtSharhBOM = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnCodeBOM = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTedad1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -34,7 +34,7 @@ namespace Acc.Anbar
             this.clmnTedad3 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnGimat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnMablag = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.txtTedad1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTedad1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTedad1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtDate = new Acc.ControlForm.DateView();
             this.txtCodeAnbarType = new Contorols.CodehaView();
@@ -47,7 +47,7 @@ namespace Acc.Anbar
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(507, 343);
@@ -66,7 +66,7 @@ namespace Acc.Anbar
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(196, 343);
@@ -202,7 +202,7 @@ namespace Acc.Anbar
             // 
             // clmnKala
             // 
-            this.clmnKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKala.Filtering = true;
@@ -225,7 +225,7 @@ namespace Acc.Anbar
             // clmnSharh
             // 
             this.clmnSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSharh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.Filtering = true;
@@ -247,7 +247,7 @@ namespace Acc.Anbar
             // 
             // clmnTedad1
             // 
-            this.clmnTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1.Filtering = true;
@@ -269,7 +269,7 @@ namespace Acc.Anbar
             // 
             // clmnTedad2
             // 
-            this.clmnTedad2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad2.Filtering = true;
@@ -291,7 +291,7 @@ namespace Acc.Anbar
             // 
             // clmnTedad3
             // 
-            this.clmnTedad3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTedad3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad3.Filtering = true;
@@ -313,7 +313,7 @@ namespace Acc.Anbar
             // 
             // clmnGimat
             // 
-            this.clmnGimat.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnGimat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGimat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimat.Filtering = true;
@@ -335,7 +335,7 @@ namespace Acc.Anbar
             // 
             // clmnMablag
             // 
-            this.clmnMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablag.Filtering = true;
@@ -515,16 +515,16 @@ namespace Acc.Anbar
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private Contorols.CodehaView txtCodeAnbarType;
         private Acc.ControlForm.DateView txtDate;
         private GeneralFRM.AminControl.LabelAmin lblSharh;
-        private GeneralFRM.AminControl.TextBoxAmin txtCodeBOM;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCodeBOM;
         private GeneralFRM.AminControl.LabelAmin lblCodeBOM;
-        private GeneralFRM.AminControl.TextBoxAmin txtSharhBOM;
-        private GeneralFRM.AminControl.ButtonAmin btnCodeBOM;
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSharhBOM;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodeBOM;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnKala;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad1;
@@ -532,7 +532,7 @@ namespace Acc.Anbar
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad3;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnGimat;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablag;
-        private GeneralFRM.AminControl.TextBoxAmin txtTedad1;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTedad1;
         private GeneralFRM.AminControl.LabelAmin lblTedad1;
         private Contorols.Code txtCodeKala;
     }

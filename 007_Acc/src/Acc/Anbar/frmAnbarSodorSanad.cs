@@ -10,13 +10,14 @@ using cynevo.code;
 using CL;
 using cynevo.controls;
 using cynevo.Curriculums;
+using GeneralFRM.AminControl;
 
 namespace Acc.Anbar
 {
     /// <summary>
     /// Form for صدور سند حسابدای در حسابداری انبار
     /// </summary>
-    public partial class frmAnbarSodorSanad : FormFennotro
+    public partial class frmAnbarSodorSanad : FormAmin
     {
         #region Constructor
 
@@ -265,7 +266,7 @@ namespace Acc.Anbar
         /// <summary>
         /// خالی کردن و مخفی کردن کمبوباکس تفکیک عملیات
         /// </summary>
-        private void ClearTafkikComboBox(ComboBoxFennotro cmb)
+        private void ClearTafkikComboBox(ComboBoxAmin cmb)
         {
             // Clearing the selection first raises SelectedIndexChanged, so the levels below are
             // cleared in turn. It also leaves SelectedItem null, which CheacShart and
@@ -278,7 +279,7 @@ namespace Acc.Anbar
         /// <summary>
         /// پرکردن لیست نوع تفکیک بر اساس انتخاب نوع تفکیک قبلی
         /// </summary>
-        private void FetchItemTafkik(TafkikTypeSodorSanadAnbar tafkikType, ComboBoxFennotro cmb)
+        private void FetchItemTafkik(TafkikTypeSodorSanadAnbar tafkikType, ComboBoxAmin cmb)
         {
             // Only the previous level's type is left out of the next list, not all earlier levels.
             // That is why CheacShart still has to reject repeats.

@@ -4,9 +4,10 @@ namespace Acc.Anbar
     using System.Drawing;
     using System.Windows.Forms;
     using fennoTro.Controls;
+    using GeneralFRM.AminControl;
 
 
-    public partial class frmAnbarType : FormFennotro
+    public partial class frmAnbarType : FormAmin
     {
         private void InitializeComponentPart4()
         {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
-using TabControl = GeneralFRM.FennotroControl.TabControlFennotro;
+using TabControl = GeneralFRM.AminControl.TabControlAmin;
 using CheckBox = GeneralFRM.FennotroControl.CheckBoxFennotro;
 using cynevo.controls;
 using cynevo.code;
@@ -16,7 +16,7 @@ using cynevo.report;
 
 namespace Acc.Anbar
 {
-    public partial class frmAnbarType : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmAnbarType : GeneralFRM.AminControl.FormAmin
     {
 
         /// <summary>

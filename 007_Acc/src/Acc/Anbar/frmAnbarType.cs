@@ -14,29 +14,29 @@ namespace Acc.Anbar
         /// layout or tab order. Windows Forms takes those from control properties and from the
         /// order in which controls are added.
         /// </summary>
-        private GeneralFRM.AminControl.TextBoxAmin txtNameType;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameType;
         private GeneralFRM.AminControl.LabelAmin lblNameType;
         /// <summary>
         /// This code text box is public while its lookup button below is internal. Every code box
         /// paired with a button in this class follows the same split. Any other type can read or
         /// write the box, so renaming it or narrowing its access breaks callers outside the class.
         /// </summary>
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeAnbarType;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeAnbarType;
         /// <summary>
         /// Internal, so code elsewhere in the same assembly can reach this button but other
         /// assemblies cannot. It pairs with txtCodeAnbarType above.
         /// </summary>
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeAnbarType;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeAnbarType;
         private GeneralFRM.AminControl.GroupBoxAmin grpFaktorType;
-        private GeneralFRM.AminControl.TextBoxAmin txtName2Type;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtName2Type;
         private GeneralFRM.AminControl.LabelAmin lblName2Type;
         private GeneralFRM.AminControl.LabelAmin lblCodeAnbarType;
         private GeneralFRM.AminControl.GroupBoxAmin grpBtnForm;
         private GeneralFRM.AminControl.LabelAmin lblInform;
-        private GeneralFRM.AminControl.ButtonAmin btnNewCode;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnNewCode;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.TabControlAmin tabControl1;
         private System.Windows.Forms.TabPage tpgViewSanad;
         private System.Windows.Forms.TabPage tpgPrint;
@@ -46,33 +46,33 @@ namespace Acc.Anbar
         /// labels. The number in the name, not the position, ties a box to its row and to the
         /// lblNameGroh label with the same number.
         /// </summary>
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh8Control;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh8ShowList;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh8;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh7Control;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh7ShowList;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh7;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh6Control;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh6ShowList;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh6;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh5Control;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh5ShowList;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh5;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh4Control;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh4ShowList;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh4;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh3Control;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh3ShowList;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh3;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh2Control;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh2ShowList;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh2;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh8Control;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh8ShowList;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh8;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh7Control;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh7ShowList;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh7;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh6Control;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh6ShowList;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh6;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh5Control;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh5ShowList;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh5;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh4Control;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh4ShowList;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh4;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh3Control;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh3ShowList;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh3;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh2Control;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh2ShowList;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh2;
         private GeneralFRM.AminControl.LabelAmin lblGrohList;
         private GeneralFRM.AminControl.LabelAmin lblGrohControl;
         private GeneralFRM.AminControl.LabelAmin lblGrohVasl;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh1Control;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh1ShowList;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroh1;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh1Control;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh1ShowList;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroh1;
         private GeneralFRM.AminControl.LabelAmin lblNameGroh8;
         private GeneralFRM.AminControl.LabelAmin lblNameGroh7;
         private GeneralFRM.AminControl.LabelAmin lblNameGroh6;
@@ -86,44 +86,44 @@ namespace Acc.Anbar
         /// Groh rows, none has a ShowList counterpart.
         /// </summary>
         private GeneralFRM.AminControl.LabelAmin lblNameMarkaz3;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnMarkaz3Control;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnMarkaz3;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnMarkaz3Control;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnMarkaz3;
         private GeneralFRM.AminControl.LabelAmin lblNameMarkaz2;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnMarkaz2Control;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnMarkaz2;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnMarkaz2Control;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnMarkaz2;
         private GeneralFRM.AminControl.LabelAmin lblNameMarkaz1;
         private GeneralFRM.AminControl.LabelAmin lblMarkazControl;
         private GeneralFRM.AminControl.LabelAmin lblMarkazVasl;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnMarkaz1Control;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnMarkaz1;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnMarkaz1Control;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnMarkaz1;
         private GeneralFRM.AminControl.ComboBoxAmin cmbMohasebeGimat;
         private GeneralFRM.AminControl.LabelAmin lblMohasebeGimat;
         private GeneralFRM.AminControl.ComboBoxAmin cmbTabagheBandi;
         private GeneralFRM.AminControl.LabelAmin lblTabagheBandi;
         private GeneralFRM.AminControl.GroupBoxAmin grpSetting;
         private GeneralFRM.AminControl.GroupBoxAmin grpColumns;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnSize;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnMablagAvarezArticle;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnDarsadAvarezArticle;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnMablagTakhfifArticle;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnDarsadTakhfifArticle;
-        private GeneralFRM.AminControl.CheckBoxAmin ckMohasebeTakhfifArticle;
-        private GeneralFRM.AminControl.CheckBoxAmin ckInsertVirgolGimat;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnGimat_Arz;
-        private GeneralFRM.AminControl.CheckBoxAmin ckMohasebeMablag;
-        private GeneralFRM.AminControl.CheckBoxAmin ckSharh;
-        private GeneralFRM.AminControl.CheckBoxAmin ckMohasebeAvarezArticle;
-        private GeneralFRM.AminControl.CheckBoxAmin ckDate2;
-        private GeneralFRM.AminControl.CheckBoxAmin ckAutoTedad2;
-        private GeneralFRM.AminControl.CheckBoxAmin ckNum3;
-        private GeneralFRM.AminControl.CheckBoxAmin ckAutoDate;
-        private GeneralFRM.AminControl.CheckBoxAmin ckNum2;
-        private GeneralFRM.AminControl.CheckBoxAmin ckAutoNumber;
-        private GeneralFRM.AminControl.CheckBoxAmin ckTozihat;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnBarCodeKala;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnNumKala;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnSerialKala;
-        private GeneralFRM.AminControl.CheckBoxAmin ckMohasebeSize;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnSize;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnMablagAvarezArticle;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnDarsadAvarezArticle;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnMablagTakhfifArticle;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnDarsadTakhfifArticle;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckMohasebeTakhfifArticle;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckInsertVirgolGimat;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnGimat_Arz;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckMohasebeMablag;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckSharh;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckMohasebeAvarezArticle;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckDate2;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckAutoTedad2;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckNum3;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckAutoDate;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckNum2;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckAutoNumber;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckTozihat;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnBarCodeKala;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnNumKala;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnSerialKala;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckMohasebeSize;
         /// <summary>
         /// Contorols is the namespace spelling the type is declared under. Changing it here alone
         /// would stop the reference from compiling. The same holds for the other CodehaView fields.
@@ -141,26 +141,26 @@ namespace Acc.Anbar
         /// These three are independent check boxes, not a radio group, so more than one can be set
         /// at once.
         /// </summary>
-        private GeneralFRM.AminControl.CheckBoxAmin ckTarafMoshtariBaKalaSodorSanad;
-        private GeneralFRM.AminControl.CheckBoxAmin ckTarafMoshtariBeTafkikKala;
-        private GeneralFRM.AminControl.CheckBoxAmin ckTarafKalaBeTafkikKalaNabashad;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz3Bestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz3Bestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz2Bestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz2Bestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz1Bestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz1Bestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeHesabBestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeHesabBestankar;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckTarafMoshtariBaKalaSodorSanad;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckTarafMoshtariBeTafkikKala;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckTarafKalaBeTafkikKalaNabashad;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz3Bestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz3Bestankar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz2Bestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz2Bestankar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz1Bestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz1Bestankar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeHesabBestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeHesabBestankar;
         private GeneralFRM.AminControl.LabelAmin lblSodorSanadBestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz3Bedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz3Bedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz2Bedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz2Bedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz1Bedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz1Bedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeHesabBedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeHesabBedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz3Bedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz3Bedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz2Bedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz2Bedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz1Bedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz1Bedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeHesabBedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeHesabBedehkar;
         private GeneralFRM.AminControl.LabelAmin lblSodorSanadBedehkar;
         /// <summary>
         /// Each of the three Avarez rows holds a name, a Darsad, an account code and three Markaz
@@ -178,41 +178,41 @@ namespace Acc.Anbar
         /// The fields of the three rows are interleaved in declaration order. Match a field to its
         /// row by the digit after Avarez, not by where it sits in the list.
         /// </summary>
-        private GeneralFRM.AminControl.TextBoxAmin txtDarsadAvarez1;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz3Avarez3;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDarsadAvarez1;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz3Avarez3;
         private GeneralFRM.AminControl.LabelAmin lblAvarez2;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz3Avarez3;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz3Avarez3;
         private GeneralFRM.AminControl.LabelAmin lblAvarez3;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz2Avarez3;
-        private GeneralFRM.AminControl.TextBoxAmin txtDarsadAvarez2;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz2Avarez3;
-        private GeneralFRM.AminControl.TextBoxAmin txtDarsadAvarez3;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz1Avarez3;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameAvarez1;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz1Avarez3;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameAvarez2;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz3Avarez2;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameAvarez3;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz3Avarez2;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz2Avarez3;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDarsadAvarez2;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz2Avarez3;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDarsadAvarez3;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz1Avarez3;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameAvarez1;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz1Avarez3;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameAvarez2;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz3Avarez2;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameAvarez3;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz3Avarez2;
         private GeneralFRM.AminControl.LabelAmin lblNameDarsadAvarez;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz2Avarez2;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz2Avarez2;
         private GeneralFRM.AminControl.LabelAmin lblNameNameAvarez;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz2Avarez2;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeHesabAvarez1;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz1Avarez2;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeHesabAvarez2;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz1Avarez2;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeHesabAvarez3;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz3Avarez1;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz2Avarez2;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeHesabAvarez1;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz1Avarez2;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeHesabAvarez2;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz1Avarez2;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeHesabAvarez3;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz3Avarez1;
         private GeneralFRM.AminControl.LabelAmin lblNameCodeHesabAvarez;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz3Avarez1;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeHesabAvarez1;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz2Avarez1;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeHesabAvarez2;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz2Avarez1;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeHesabAvarez3;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz1Avarez1;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz1Avarez1;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz3Avarez1;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeHesabAvarez1;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz2Avarez1;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeHesabAvarez2;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz2Avarez1;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeHesabAvarez3;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz1Avarez1;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz1Avarez1;
         /// <summary>
         /// This Taraf tab repeats the Avarez tab field for field, with Taraf added to every name.
         /// It keeps the same 18 boxes, 12 buttons and access split, so a change to one set usually
@@ -223,41 +223,41 @@ namespace Acc.Anbar
         private GeneralFRM.AminControl.LabelAmin lblNameMarkaz2AvarezTaraf;
         private GeneralFRM.AminControl.LabelAmin lblAvarez1Taraf;
         private GeneralFRM.AminControl.LabelAmin lblNameMarkaz1AvarezTaraf;
-        private GeneralFRM.AminControl.TextBoxAmin txtDarsadAvarez1Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz3Avarez3Taraf;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDarsadAvarez1Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz3Avarez3Taraf;
         private GeneralFRM.AminControl.LabelAmin lblAvarez2Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz3Avarez3Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz3Avarez3Taraf;
         private GeneralFRM.AminControl.LabelAmin lblAvarez3Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz2Avarez3Taraf;
-        private GeneralFRM.AminControl.TextBoxAmin txtDarsadAvarez2Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz2Avarez3Taraf;
-        private GeneralFRM.AminControl.TextBoxAmin txtDarsadAvarez3Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz1Avarez3Taraf;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameAvarez1Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz1Avarez3Taraf;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameAvarez2Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz3Avarez2Taraf;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameAvarez3Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz3Avarez2Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz2Avarez3Taraf;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDarsadAvarez2Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz2Avarez3Taraf;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDarsadAvarez3Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz1Avarez3Taraf;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameAvarez1Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz1Avarez3Taraf;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameAvarez2Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz3Avarez2Taraf;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameAvarez3Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz3Avarez2Taraf;
         private GeneralFRM.AminControl.LabelAmin lblNameDarsadAvarezTaraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz2Avarez2Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz2Avarez2Taraf;
         private GeneralFRM.AminControl.LabelAmin lblNameNameAvarezTaraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz2Avarez2Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeHesabAvarez1Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz1Avarez2Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeHesabAvarez2Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz1Avarez2Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeHesabAvarez3Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz3Avarez1Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz2Avarez2Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeHesabAvarez1Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz1Avarez2Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeHesabAvarez2Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz1Avarez2Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeHesabAvarez3Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz3Avarez1Taraf;
         private GeneralFRM.AminControl.LabelAmin lblNameCodeHesabAvarezTaraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz3Avarez1Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeHesabAvarez1Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz2Avarez1Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeHesabAvarez2Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz2Avarez1Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeHesabAvarez3Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz1Avarez1Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz1Avarez1Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz3Avarez1Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeHesabAvarez1Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz2Avarez1Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeHesabAvarez2Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz2Avarez1Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeHesabAvarez3Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz1Avarez1Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz1Avarez1Taraf;
         /// <summary>
         /// The Takhfif tabs follow the Avarez layout. There are three rows of name, Darsad, account
         /// code and three Markaz codes, plus a Taraf tab with the same shape. Across both tabs that
@@ -270,100 +270,100 @@ namespace Acc.Anbar
         private GeneralFRM.AminControl.LabelAmin lblNameMarkaz2Takhfif;
         private GeneralFRM.AminControl.LabelAmin lblNameMarkaz1Takhfif;
         private GeneralFRM.AminControl.LabelAmin lblTakhfif1;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz3Takhfif3;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz3Takhfif3;
         /// <summary>
         /// The Darsad and name boxes are private even though the code boxes around them are public.
         /// Outside the class only the codes of a Takhfif row can be reached directly.
         /// </summary>
-        private GeneralFRM.AminControl.TextBoxAmin txtDarsadTakhfif1;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz3Takhfif3;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDarsadTakhfif1;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz3Takhfif3;
         private GeneralFRM.AminControl.LabelAmin lblTakhfif2;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz2Takhfif3;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz2Takhfif3;
         private GeneralFRM.AminControl.LabelAmin lblTakhfif3;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz2Takhfif3;
-        private GeneralFRM.AminControl.TextBoxAmin txtDarsadTakhfif2;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz1Takhfif3;
-        private GeneralFRM.AminControl.TextBoxAmin txtDarsadTakhfif3;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz1Takhfif3;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameTakhfif1;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz3Takhfif2;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameTakhfif2;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz3Takhfif2;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameTakhfif3;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz2Takhfif2;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz2Takhfif3;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDarsadTakhfif2;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz1Takhfif3;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDarsadTakhfif3;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz1Takhfif3;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameTakhfif1;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz3Takhfif2;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameTakhfif2;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz3Takhfif2;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameTakhfif3;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz2Takhfif2;
         private GeneralFRM.AminControl.LabelAmin lblNameDarsadTakhfif;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz2Takhfif2;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz2Takhfif2;
         private GeneralFRM.AminControl.LabelAmin lblNameNameTakhfif;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz1Takhfif2;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeHesabTakhfif1;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz1Takhfif2;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeHesabTakhfif2;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz3Takhfif1;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeHesabTakhfif3;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz3Takhfif1;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz1Takhfif2;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeHesabTakhfif1;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz1Takhfif2;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeHesabTakhfif2;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz3Takhfif1;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeHesabTakhfif3;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz3Takhfif1;
         private GeneralFRM.AminControl.LabelAmin lblNameCodeHesabTakhfif;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz2Takhfif1;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeHesabTakhfif1;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz2Takhfif1;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeHesabTakhfif2;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz1Takhfif1;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeHesabTakhfif3;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz1Takhfif1;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz2Takhfif1;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeHesabTakhfif1;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz2Takhfif1;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeHesabTakhfif2;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz1Takhfif1;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeHesabTakhfif3;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz1Takhfif1;
         private System.Windows.Forms.TabPage tpgTarafHesabTakhfifat;
         private GeneralFRM.AminControl.LabelAmin lblNameMarkaz3TakhfifTaraf;
         private GeneralFRM.AminControl.LabelAmin lblNameMarkaz2TakhfifTaraf;
         private GeneralFRM.AminControl.LabelAmin lblNameMarkaz1TakhfifTaraf;
         private GeneralFRM.AminControl.LabelAmin lblTakhfif1Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz3Takhfif3Taraf;
-        private GeneralFRM.AminControl.TextBoxAmin txtDarsadTakhfif1Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz3Takhfif3Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz3Takhfif3Taraf;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDarsadTakhfif1Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz3Takhfif3Taraf;
         private GeneralFRM.AminControl.LabelAmin lblTakhfif2Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz2Takhfif3Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz2Takhfif3Taraf;
         private GeneralFRM.AminControl.LabelAmin lblTakhfif3Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz2Takhfif3Taraf;
-        private GeneralFRM.AminControl.TextBoxAmin txtDarsadTakhfif2Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz1Takhfif3Taraf;
-        private GeneralFRM.AminControl.TextBoxAmin txtDarsadTakhfif3Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz1Takhfif3Taraf;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameTakhfif1Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz3Takhfif2Taraf;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameTakhfif2Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz3Takhfif2Taraf;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameTakhfif3Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz2Takhfif2Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz2Takhfif3Taraf;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDarsadTakhfif2Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz1Takhfif3Taraf;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDarsadTakhfif3Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz1Takhfif3Taraf;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameTakhfif1Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz3Takhfif2Taraf;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameTakhfif2Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz3Takhfif2Taraf;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameTakhfif3Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz2Takhfif2Taraf;
         private GeneralFRM.AminControl.LabelAmin lblNameDarsadTakhfifTaraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz2Takhfif2Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz2Takhfif2Taraf;
         private GeneralFRM.AminControl.LabelAmin lblNameNameTakhfifTaraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz1Takhfif2Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeHesabTakhfif1Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz1Takhfif2Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeHesabTakhfif2Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz3Takhfif1Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeHesabTakhfif3Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz3Takhfif1Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz1Takhfif2Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeHesabTakhfif1Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz1Takhfif2Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeHesabTakhfif2Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz3Takhfif1Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeHesabTakhfif3Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz3Takhfif1Taraf;
         private GeneralFRM.AminControl.LabelAmin lblNameCodeHesabTakhfifTaraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz2Takhfif1Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeHesabTakhfif1Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz2Takhfif1Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeHesabTakhfif2Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz1Takhfif1Taraf;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeHesabTakhfif3Taraf;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz1Takhfif1Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz2Takhfif1Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeHesabTakhfif1Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz2Takhfif1Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeHesabTakhfif2Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz1Takhfif1Taraf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeHesabTakhfif3Taraf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz1Takhfif1Taraf;
         /// <summary>
         /// The header description and the Bedehkar and Bestankar article descriptions are private
         /// text boxes. btnHelpHeader and btnHelpArticle sit beside them as separate buttons.
         /// </summary>
         private System.Windows.Forms.TabPage tpgSharhSanad;
         private GeneralFRM.AminControl.GroupBoxAmin grpSettingSodorSanad;
-        private GeneralFRM.AminControl.ButtonAmin btnHelpArticle;
-        private GeneralFRM.AminControl.ButtonAmin btnHelpHeader;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnHelpArticle;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnHelpHeader;
         private GeneralFRM.AminControl.GroupBoxAmin grpSharhSanad;
         private GeneralFRM.AminControl.LabelAmin label19;
         private GeneralFRM.AminControl.LabelAmin label20;
         private GeneralFRM.AminControl.LabelAmin label21;
-        private GeneralFRM.AminControl.TextBoxAmin txtSharhArticleSanadBedehkar;
-        private GeneralFRM.AminControl.TextBoxAmin txtSharhArticleSanadBestankar;
-        private GeneralFRM.AminControl.TextBoxAmin txtSharhHeaderSanad;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSharhArticleSanadBedehkar;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSharhArticleSanadBestankar;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSharhHeaderSanad;
         /// <summary>
         /// Each of the five Parametr tabs has a Bedehkar side and a Bestankar side. Each side has
         /// an account code and three Markaz codes, every code with a public box and an internal
@@ -378,133 +378,133 @@ namespace Acc.Anbar
         /// carry the same number. Only the Bestankar or Bedehkar suffix separates the two sides.
         /// </summary>
         private GeneralFRM.AminControl.LabelAmin lblParametr1SharhBestankar;
-        private GeneralFRM.AminControl.TextBoxAmin txtParametr1SharhBestankar;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtParametr1SharhBestankar;
         private GeneralFRM.AminControl.LabelAmin lblParametr1SharhBedehkar;
-        private GeneralFRM.AminControl.TextBoxAmin txtParametr1SharhBedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr1CodeMarkaz3Bestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr1CodeMarkaz3Bestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr1CodeMarkaz2Bestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr1CodeMarkaz2Bestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr1CodeMarkaz1Bestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr1CodeMarkaz1Bestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr1CodeHesabBestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr1CodeHesabBestankar;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtParametr1SharhBedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr1CodeMarkaz3Bestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr1CodeMarkaz3Bestankar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr1CodeMarkaz2Bestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr1CodeMarkaz2Bestankar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr1CodeMarkaz1Bestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr1CodeMarkaz1Bestankar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr1CodeHesabBestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr1CodeHesabBestankar;
         private GeneralFRM.AminControl.LabelAmin lblParametr1TarafBestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr1CodeMarkaz3Bedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr1CodeMarkaz3Bedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr1CodeMarkaz2Bedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr1CodeMarkaz2Bedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr1CodeMarkaz1Bedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr1CodeMarkaz1Bedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr1CodeHesabBedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr1CodeHesabBedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr1CodeMarkaz3Bedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr1CodeMarkaz3Bedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr1CodeMarkaz2Bedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr1CodeMarkaz2Bedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr1CodeMarkaz1Bedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr1CodeMarkaz1Bedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr1CodeHesabBedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr1CodeHesabBedehkar;
         private GeneralFRM.AminControl.LabelAmin lblParametr1TarafBedehkar;
         private System.Windows.Forms.TabPage tbgParametr2;
         private GeneralFRM.AminControl.LabelAmin lblParametr2SharhBestankar;
-        private GeneralFRM.AminControl.TextBoxAmin txtParametr2SharhBestankar;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtParametr2SharhBestankar;
         private GeneralFRM.AminControl.LabelAmin lblParametr2SharhBedehkar;
-        private GeneralFRM.AminControl.TextBoxAmin txtParametr2SharhBedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr2CodeMarkaz3Bestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr2CodeMarkaz3Bestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr2CodeMarkaz2Bestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr2CodeMarkaz2Bestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr2CodeMarkaz1Bestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr2CodeMarkaz1Bestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr2CodeHesabBestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr2CodeHesabBestankar;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtParametr2SharhBedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr2CodeMarkaz3Bestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr2CodeMarkaz3Bestankar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr2CodeMarkaz2Bestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr2CodeMarkaz2Bestankar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr2CodeMarkaz1Bestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr2CodeMarkaz1Bestankar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr2CodeHesabBestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr2CodeHesabBestankar;
         private GeneralFRM.AminControl.LabelAmin lblParametr2TarafBestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr2CodeMarkaz3Bedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr2CodeMarkaz3Bedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr2CodeMarkaz2Bedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr2CodeMarkaz2Bedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr2CodeMarkaz1Bedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr2CodeMarkaz1Bedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr2CodeHesabBedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr2CodeHesabBedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr2CodeMarkaz3Bedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr2CodeMarkaz3Bedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr2CodeMarkaz2Bedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr2CodeMarkaz2Bedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr2CodeMarkaz1Bedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr2CodeMarkaz1Bedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr2CodeHesabBedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr2CodeHesabBedehkar;
         private GeneralFRM.AminControl.LabelAmin lblParametr2TarafBedehkar;
         private System.Windows.Forms.TabPage tbgParametr3;
         private GeneralFRM.AminControl.LabelAmin lblParametr3SharhBestankar;
-        private GeneralFRM.AminControl.TextBoxAmin txtParametr3SharhBestankar;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtParametr3SharhBestankar;
         private GeneralFRM.AminControl.LabelAmin lblParametr3SharhBedehkar;
-        private GeneralFRM.AminControl.TextBoxAmin txtParametr3SharhBedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr3CodeMarkaz3Bestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr3CodeMarkaz3Bestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr3CodeMarkaz2Bestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr3CodeMarkaz2Bestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr3CodeMarkaz1Bestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr3CodeMarkaz1Bestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr3CodeHesabBestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr3CodeHesabBestankar;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtParametr3SharhBedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr3CodeMarkaz3Bestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr3CodeMarkaz3Bestankar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr3CodeMarkaz2Bestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr3CodeMarkaz2Bestankar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr3CodeMarkaz1Bestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr3CodeMarkaz1Bestankar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr3CodeHesabBestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr3CodeHesabBestankar;
         private GeneralFRM.AminControl.LabelAmin lblParametr3TarafBestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr3CodeMarkaz3Bedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr3CodeMarkaz3Bedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr3CodeMarkaz2Bedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr3CodeMarkaz2Bedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr3CodeMarkaz1Bedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr3CodeMarkaz1Bedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr3CodeHesabBedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr3CodeHesabBedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr3CodeMarkaz3Bedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr3CodeMarkaz3Bedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr3CodeMarkaz2Bedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr3CodeMarkaz2Bedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr3CodeMarkaz1Bedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr3CodeMarkaz1Bedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr3CodeHesabBedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr3CodeHesabBedehkar;
         private GeneralFRM.AminControl.LabelAmin lblParametr3TarafBedehkar;
         private System.Windows.Forms.TabPage tbgParametr4;
         private GeneralFRM.AminControl.LabelAmin lblParametr4SharhBestankar;
-        private GeneralFRM.AminControl.TextBoxAmin txtParametr4SharhBestankar;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtParametr4SharhBestankar;
         private GeneralFRM.AminControl.LabelAmin lblParametr4SharhBedehkar;
-        private GeneralFRM.AminControl.TextBoxAmin txtParametr4SharhBedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr4CodeMarkaz3Bestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr4CodeMarkaz3Bestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr4CodeMarkaz2Bestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr4CodeMarkaz2Bestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr4CodeMarkaz1Bestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr4CodeMarkaz1Bestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr4CodeHesabBestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr4CodeHesabBestankar;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtParametr4SharhBedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr4CodeMarkaz3Bestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr4CodeMarkaz3Bestankar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr4CodeMarkaz2Bestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr4CodeMarkaz2Bestankar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr4CodeMarkaz1Bestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr4CodeMarkaz1Bestankar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr4CodeHesabBestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr4CodeHesabBestankar;
         private GeneralFRM.AminControl.LabelAmin lblParametr4TarafBestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr4CodeMarkaz3Bedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr4CodeMarkaz3Bedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr4CodeMarkaz2Bedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr4CodeMarkaz2Bedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr4CodeMarkaz1Bedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr4CodeMarkaz1Bedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr4CodeHesabBedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr4CodeHesabBedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr4CodeMarkaz3Bedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr4CodeMarkaz3Bedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr4CodeMarkaz2Bedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr4CodeMarkaz2Bedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr4CodeMarkaz1Bedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr4CodeMarkaz1Bedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr4CodeHesabBedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr4CodeHesabBedehkar;
         private GeneralFRM.AminControl.LabelAmin lblParametr4TarafBedehkar;
         private System.Windows.Forms.TabPage tbgParametr5;
         private GeneralFRM.AminControl.LabelAmin lblParametr5SharhBestankar;
-        private GeneralFRM.AminControl.TextBoxAmin txtParametr5SharhBestankar;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtParametr5SharhBestankar;
         private GeneralFRM.AminControl.LabelAmin lblParametr5SharhBedehkar;
-        private GeneralFRM.AminControl.TextBoxAmin txtParametr5SharhBedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr5CodeMarkaz3Bestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr5CodeMarkaz3Bestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr5CodeMarkaz2Bestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr5CodeMarkaz2Bestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr5CodeMarkaz1Bestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr5CodeMarkaz1Bestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr5CodeHesabBestankar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr5CodeHesabBestankar;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtParametr5SharhBedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr5CodeMarkaz3Bestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr5CodeMarkaz3Bestankar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr5CodeMarkaz2Bestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr5CodeMarkaz2Bestankar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr5CodeMarkaz1Bestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr5CodeMarkaz1Bestankar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr5CodeHesabBestankar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr5CodeHesabBestankar;
         private GeneralFRM.AminControl.LabelAmin lblParametr5TarafBestankar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr5CodeMarkaz3Bedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr5CodeMarkaz3Bedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr5CodeMarkaz2Bedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr5CodeMarkaz2Bedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr5CodeMarkaz1Bedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr5CodeMarkaz1Bedehkar;
-        internal GeneralFRM.AminControl.ButtonAmin btnParametr5CodeHesabBedehkar;
-        public GeneralFRM.AminControl.TextBoxAmin txtParametr5CodeHesabBedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr5CodeMarkaz3Bedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr5CodeMarkaz3Bedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr5CodeMarkaz2Bedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr5CodeMarkaz2Bedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr5CodeMarkaz1Bedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr5CodeMarkaz1Bedehkar;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnParametr5CodeHesabBedehkar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtParametr5CodeHesabBedehkar;
         private GeneralFRM.AminControl.LabelAmin lblParametr5TarafBedehkar;
         /// <summary>
         /// There are ten print rows, each with a name box, a Masir box and a button. All three are
         /// declared from 10 down to 1, and the digit at the end of the name is the row.
         /// </summary>
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintName10;
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintName9;
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintName8;
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintName7;
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintName6;
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintName5;
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintName4;
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintName3;
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintName2;
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintName1;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintName10;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintName9;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintName8;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintName7;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintName6;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintName5;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintName4;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintName3;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintName2;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintName1;
         private GeneralFRM.AminControl.LabelAmin lblPrint10;
         private GeneralFRM.AminControl.LabelAmin lblPrint9;
         private GeneralFRM.AminControl.LabelAmin lblPrint8;
@@ -515,26 +515,26 @@ namespace Acc.Anbar
         private GeneralFRM.AminControl.LabelAmin lblPrint3;
         private GeneralFRM.AminControl.LabelAmin lblPrint2;
         private GeneralFRM.AminControl.LabelAmin lblPrint1;
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintMasir10;
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintMasir9;
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintMasir8;
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintMasir7;
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintMasir6;
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintMasir5;
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintMasir4;
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintMasir3;
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintMasir2;
-        private GeneralFRM.AminControl.TextBoxAmin txtPrintMasir1;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint10;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint9;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint8;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint7;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint6;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint5;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint4;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint3;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint2;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint1;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintMasir10;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintMasir9;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintMasir8;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintMasir7;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintMasir6;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintMasir5;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintMasir4;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintMasir3;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintMasir2;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPrintMasir1;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint10;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint9;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint8;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint7;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint6;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint5;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint4;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint3;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint2;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint1;
         /// <summary>
         /// Only one file dialog is declared for all ten print buttons.
         /// </summary>
@@ -545,7 +545,7 @@ namespace Acc.Anbar
         /// This column box sits apart from the other article amount columns in the list, but it
         /// follows the same ckclmn naming.
         /// </summary>
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnMablagKhalesArticle;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnMablagKhalesArticle;
         private System.Windows.Forms.TabPage tpgSettingSanad;
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
         private Contorols.CodehaView codehaViewGabegaei;
@@ -555,43 +555,43 @@ namespace Acc.Anbar
         /// <summary>
         /// Only Tedad2 and Tedad3 get column boxes here; no ckclmnTedad1 is declared in this class.
         /// </summary>
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnTedad3;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnTedad2;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnTedad3;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnTedad2;
         private GeneralFRM.AminControl.GroupBoxAmin grpFormRialyType;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnNumCabinet;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnSharh;
-        private GeneralFRM.AminControl.CheckBoxAmin ckSodorSanadAnbarType;
-        private GeneralFRM.AminControl.CheckBoxAmin ckDaryaftAnbarType;
-        private GeneralFRM.AminControl.CheckBoxAmin ckErsalAnbarType;
-        private GeneralFRM.AminControl.ButtonAmin btnSodorSanadTakmiliForm;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnNumCabinet;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnSharh;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckSodorSanadAnbarType;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckDaryaftAnbarType;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckErsalAnbarType;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnSodorSanadTakmiliForm;
         /// <summary>
         /// Despite its name, CodeHesab is a label and not a code text box. The two ckclmnCodeHesab
         /// boxes after it follow the plain-and-Control pair used for the Markaz columns.
         /// </summary>
         private GeneralFRM.AminControl.LabelAmin CodeHesab;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnCodeHesabControl;
-        private GeneralFRM.AminControl.CheckBoxAmin ckclmnCodeHesab;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnCodeHesabControl;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckclmnCodeHesab;
         /// <summary>
         /// Public like the code boxes, but it has no lookup button. txtNum2AutoBySystem and
         /// txtNum3AutoBySystem are public in the same way.
         /// </summary>
-        public GeneralFRM.AminControl.TextBoxAmin txtNumAtfSanadHesab;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtNumAtfSanadHesab;
         private GeneralFRM.AminControl.LabelAmin lblNumAtfSanadHesab;
         private GeneralFRM.AminControl.ComboBoxAmin cmbSodorSanadTedad2Type;
         private GeneralFRM.AminControl.LabelAmin lblSodorSanadTedad2Type;
-        private GeneralFRM.AminControl.CheckBoxAmin ckSodorSanadGimatTamamShode;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckSodorSanadGimatTamamShode;
         private GeneralFRM.AminControl.LabelAmin lblChangeAnbarType;
         private GeneralFRM.AminControl.ComboBoxAmin cmbChangeAnbarType;
-        public GeneralFRM.AminControl.TextBoxAmin txtNum3AutoBySystem;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtNum3AutoBySystem;
         private GeneralFRM.AminControl.LabelAmin lblNum3AutoBySystem;
-        public GeneralFRM.AminControl.TextBoxAmin txtNum2AutoBySystem;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtNum2AutoBySystem;
         private GeneralFRM.AminControl.LabelAmin lblNum2AutoBySystem;
         /// <summary>
         /// The with-BOM choice for receipts has a matching control for production returns,
         /// ckIsHavaleBargashtTolidWithoutBOM. Each has its own CodehaView, codehaViewTolid and
         /// codehaViewBargashtTolid.
         /// </summary>
-        private GeneralFRM.AminControl.CheckBoxAmin ckIsResidTolidWithoutBOM;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckIsResidTolidWithoutBOM;
         private GeneralFRM.AminControl.ComboBoxAmin cmbStateTedad1MogodiManfiCodeAnbarType;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
         private GeneralFRM.AminControl.ComboBoxAmin cmbSabtGimatRadifType;
@@ -603,22 +603,22 @@ namespace Acc.Anbar
         /// The Kala side repeats the account-plus-three-Markaz set with the same public box and
         /// internal button split. It also has its own private Sharh box, txtSharhArticleSanadKala.
         /// </summary>
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz3Kala;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz3Kala;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz2Kala;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz2Kala;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeMarkaz1Kala;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz1Kala;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeHesabKala;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeHesabKala;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz3Kala;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz3Kala;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz2Kala;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz2Kala;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeMarkaz1Kala;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz1Kala;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeHesabKala;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeHesabKala;
         private GeneralFRM.AminControl.LabelAmin lblCodeHesabKala;
         private GeneralFRM.AminControl.LabelAmin lblSharhArticleSanadKala;
-        private GeneralFRM.AminControl.TextBoxAmin txtSharhArticleSanadKala;
-        private GeneralFRM.AminControl.CheckBoxAmin ckTarafKalaNotKalaAndTedad;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSharhArticleSanadKala;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckTarafKalaNotKalaAndTedad;
         private Contorols.CodehaView codehaViewBargashtTolid;
-        private GeneralFRM.AminControl.CheckBoxAmin ckIsHavaleBargashtTolidWithoutBOM;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckIsHavaleBargashtTolidWithoutBOM;
         private GeneralFRM.AminControl.LabelAmin lblInfoMoghabel;
-        private GeneralFRM.AminControl.CheckBoxAmin ckUseForGimatSourceResidKala;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckUseForGimatSourceResidKala;
         private System.Windows.Forms.TabPage tpgNumsSetting;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin6;
         /// <summary>
@@ -633,11 +633,11 @@ namespace Acc.Anbar
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
         private GeneralFRM.AminControl.LabelAmin lblControlCodeKalaDublicateType;
         private GeneralFRM.AminControl.ComboBoxAmin cmbControlCodeKalaDublicateType;
-        internal GeneralFRM.AminControl.ButtonAmin btnSelectCodeHesabLinked;
-        private GeneralFRM.AminControl.CheckBoxAmin ckTypeLoadLinkedSefareshForPrintBarge;
-        private GeneralFRM.AminControl.CheckBoxAmin ckTypeLoadLinkedFaktorForPrintBarge;
-        private GeneralFRM.AminControl.CheckBoxAmin ckSodorCartAmvalAnbarType;
-        private GeneralFRM.AminControl.CheckBoxAmin ckSodorSanadAnbarTypeIsOnline;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnSelectCodeHesabLinked;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckTypeLoadLinkedSefareshForPrintBarge;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckTypeLoadLinkedFaktorForPrintBarge;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckSodorCartAmvalAnbarType;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckSodorSanadAnbarTypeIsOnline;
         private GeneralFRM.AminControl.ComboBoxAmin cmbResidTolidWithoutBOMControlType;
         private GeneralFRM.AminControl.ComboBoxAmin cmbSodorSanadCodeArzType;
         private GeneralFRM.AminControl.LabelAmin lblSodorSanadCodeArzType;
@@ -647,9 +647,9 @@ namespace Acc.Anbar
         /// Tedad1 and Tedad2 have parallel serial rules. Each has an edit-only-by-serial check box
         /// and its own sum-type combo. ckSerialKalaAutoNumber is the single setting shared by both.
         /// </summary>
-        private GeneralFRM.AminControl.CheckBoxAmin ckTedad2InsertEditeOnlyBySerialKala;
-        private GeneralFRM.AminControl.CheckBoxAmin ckTedad1InsertEditeOnlyBySerialKala;
-        private GeneralFRM.AminControl.CheckBoxAmin ckSerialKalaAutoNumber;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckTedad2InsertEditeOnlyBySerialKala;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckTedad1InsertEditeOnlyBySerialKala;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckSerialKalaAutoNumber;
         private GeneralFRM.AminControl.ComboBoxAmin cmbSerialKalaInsertSumTedad2Type;
         private GeneralFRM.AminControl.ComboBoxAmin cmbSerialKalaInsertSumTedad1Type;
         private GeneralFRM.AminControl.LabelAmin lblSerialKalaInsertSumTedad2Type;
@@ -663,29 +663,29 @@ namespace Acc.Anbar
         /// The row labels do not follow the row numbers. Row 1 uses lblColumnParameter1, while rows
         /// 2 to 5 use labelAmin5 to labelAmin8, so row n has labelAmin(n+3); row 5 has labelAmin8.
         /// </summary>
-        private GeneralFRM.AminControl.TextBoxAmin txtColumnSizeParameter5;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtColumnSizeParameter5;
         private GeneralFRM.AminControl.ComboBoxAmin cmbColumnTypeParameter5;
         private GeneralFRM.AminControl.LabelAmin labelAmin8;
-        private GeneralFRM.AminControl.TextBoxAmin txtColumnTitleParameter5;
-        private GeneralFRM.AminControl.TextBoxAmin txtColumnSizeParameter4;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtColumnTitleParameter5;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtColumnSizeParameter4;
         private GeneralFRM.AminControl.ComboBoxAmin cmbColumnTypeParameter4;
         private GeneralFRM.AminControl.LabelAmin labelAmin7;
-        private GeneralFRM.AminControl.TextBoxAmin txtColumnTitleParameter4;
-        private GeneralFRM.AminControl.TextBoxAmin txtColumnSizeParameter3;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtColumnTitleParameter4;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtColumnSizeParameter3;
         private GeneralFRM.AminControl.ComboBoxAmin cmbColumnTypeParameter3;
         private GeneralFRM.AminControl.LabelAmin labelAmin6;
-        private GeneralFRM.AminControl.TextBoxAmin txtColumnTitleParameter3;
-        private GeneralFRM.AminControl.TextBoxAmin txtColumnSizeParameter2;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtColumnTitleParameter3;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtColumnSizeParameter2;
         private GeneralFRM.AminControl.ComboBoxAmin cmbColumnTypeParameter2;
         private GeneralFRM.AminControl.LabelAmin labelAmin5;
-        private GeneralFRM.AminControl.TextBoxAmin txtColumnTitleParameter2;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtColumnTitleParameter2;
         private GeneralFRM.AminControl.LabelAmin labelAmin4;
         private GeneralFRM.AminControl.LabelAmin labelAmin3;
         private GeneralFRM.AminControl.LabelAmin labelAmin2;
-        private GeneralFRM.AminControl.TextBoxAmin txtColumnSizeParameter1;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtColumnSizeParameter1;
         private GeneralFRM.AminControl.ComboBoxAmin cmbColumnTypeParameter1;
         private GeneralFRM.AminControl.LabelAmin lblColumnParameter1;
-        private GeneralFRM.AminControl.TextBoxAmin txtColumnTitleParameter1;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtColumnTitleParameter1;
         #endregion
     }
 }

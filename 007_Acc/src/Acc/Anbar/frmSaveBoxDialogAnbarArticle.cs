@@ -18,7 +18,7 @@ using System.Windows.Forms;
 
 namespace Acc.Anbar
 {
-    public partial class frmSaveBoxDialogAnbarArticle : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmSaveBoxDialogAnbarArticle : GeneralFRM.AminControl.FormAmin
     {
         public bool SaveAgile { get; set; }
         public int SN_tbl_frSefareshatListForLink { get; set; } = 0;

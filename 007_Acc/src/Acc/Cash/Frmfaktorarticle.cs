@@ -14,7 +14,7 @@ using CL.General;
 using BLL.Managment;
 using GeneralFRM;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using GeneralFRM.TimePersianPicker;
 using CL.EntityClasses.KharidForush.Samane;
 
@@ -54,6 +54,7 @@ using CL.EntityClasses.KharidForush;
 using BLL.KharidForush;
 using lbm.Core.SystemHelper;
 using lbm;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Cash
 {
@@ -65,13 +66,13 @@ namespace Acc.Cash
         private GeneralFRM.AminControl.GroupBoxAmin grpHeader;
         private System.Windows.Forms.TableLayoutPanel tblpFooterArticle;
         private System.Windows.Forms.TableLayoutPanel tblpButoonArticle;
-        private GeneralFRM.AminControl.ButtonAmin btnExitArticleFaktor;
-        private GeneralFRM.AminControl.ButtonAmin btnDeleteArticleSanad;
-        public GeneralFRM.AminControl.ButtonAmin btnSaveArticleSanad;
-        private GeneralFRM.AminControl.ButtonAmin btnPrintArticleSanad;
-        private GeneralFRM.AminControl.ButtonAmin btnInsertArticleSanad;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExitArticleFaktor;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDeleteArticleSanad;
+        public GeneralFRM.FennotroControl.ButtonFennotro btnSaveArticleSanad;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrintArticleSanad;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsertArticleSanad;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
-        private GeneralFRM.AminControl.GridViewAmin GridViewFaktor;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridViewFaktor;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
@@ -87,39 +88,39 @@ namespace Acc.Cash
         private GeneralFRM.AminControl.LabelAmin lblTakhfif3;
         private GeneralFRM.AminControl.LabelAmin label8;
         private GeneralFRM.AminControl.LabelAmin lblAvarez3;
-        private GeneralFRM.AminControl.TextBoxAmin txtTakhfifKol1;
-        private GeneralFRM.AminControl.TextBoxAmin txtTakhfifKol2;
-        private GeneralFRM.AminControl.TextBoxAmin txtTakhfifKol3;
-        private GeneralFRM.AminControl.TextBoxAmin txtTakhfifKolHame;
-        private GeneralFRM.AminControl.TextBoxAmin txtAvarezKol1;
-        private GeneralFRM.AminControl.TextBoxAmin txtAvarezKol2;
-        private GeneralFRM.AminControl.TextBoxAmin txtAvarezKol3;
-        private GeneralFRM.AminControl.TextBoxAmin txtAvarezKolHame;
-        private GeneralFRM.AminControl.TextBoxAmin txtJamMande;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagPardakhtShode;
-        private GeneralFRM.AminControl.TextBoxAmin txtMabGhabelPardakht;
-        private GeneralFRM.AminControl.TextBoxAmin txtJamMabAghlam;
-        private GeneralFRM.AminControl.TextBoxAmin txtJamTedad1;
-        private GeneralFRM.AminControl.TextBoxAmin txtJamTedad2;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTakhfifKol1;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTakhfifKol2;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTakhfifKol3;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTakhfifKolHame;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtAvarezKol1;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtAvarezKol2;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtAvarezKol3;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtAvarezKolHame;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtJamMande;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagPardakhtShode;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMabGhabelPardakht;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtJamMabAghlam;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtJamTedad1;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtJamTedad2;
         private GeneralFRM.AminControl.LabelAmin lblJamTedad1;
-        private GeneralFRM.AminControl.TextBoxAmin txtJamMablag;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtJamMablag;
         private GeneralFRM.AminControl.LabelAmin lblJamMablag;
-        private GeneralFRM.AminControl.ButtonAmin btnPasteRows;
-        private GeneralFRM.AminControl.ButtonAmin btnCopyRows;
-        private GeneralFRM.AminControl.ButtonAmin btnCutRows;
-        private GeneralFRM.AminControl.ButtonAmin btnEmkanat;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPasteRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCopyRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCutRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEmkanat;
         private GeneralFRM.Forms.MogodiKala mogodiKala;
         private Acc.ControlForm.ParentCodeAllView prnCodeAllView;
         private GeneralFRM.AminControl.TabControlAmin tbcFaktor;
         private System.Windows.Forms.TabPage tbgFaktor;
         private System.Windows.Forms.TabPage tbgParametrs;
-        private GeneralFRM.AminControl.TextBoxAmin txtJamMablagArz;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtJamMablagArz;
         private GeneralFRM.AminControl.LabelAmin lblJamMablagArz;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtParametrsMablag1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtParametrsMablag5;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtParametrsMablag4;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtParametrsMablag3;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtParametrsMablag2;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtParametrsMablag1;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtParametrsMablag5;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtParametrsMablag4;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtParametrsMablag3;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtParametrsMablag2;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripEmkanat;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin ToolStripMenuItemCash;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin ToolStripMenuItemRoundMablag;
@@ -127,16 +128,16 @@ namespace Acc.Cash
         private GeneralFRM.AminControl.ToolStripMenuItemAmin ToolStripMenuItemFromSefareshat;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin ToolStripMenuItemFromAnbar;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel5;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbPardakhTypeNew;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDate2New;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSh2New;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbPardakhTypeNew;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDate2New;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSh2New;
         private System.Windows.Forms.Panel panel1;
         private GeneralFRM.AminControl.LabelAmin lblSh1;
-        public GeneralFRM.AminControl.TextBoxAmin txtSh1;
-        private GeneralFRM.AminControl.CheckBoxAmin ckControl;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharhNew;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtTozihatNew;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSh3New;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtSh1;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckControl;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharhNew;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTozihatNew;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSh3New;
         private System.Windows.Forms.TableLayoutPanel tblDataGroups;
         internal Contorols.CodehaView txtGroh2New;
         internal Contorols.CodehaView txtGroh4New;
@@ -144,14 +145,14 @@ namespace Acc.Cash
         internal Contorols.CodehaView txtGroh1New;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin ToolStripMenuItemUpdateGimatKala;
         private GeneralFRM.AminControl.LabelAmin lblJamMablagPasAzTakhfif;
-        private GeneralFRM.AminControl.TextBoxAmin txtJamMablagPasAzTakhfif;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtJamMablagPasAzTakhfif;
         private Contorols.CodehaView txtCodeAnbar;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin ToolStripMenuItemShowReportMogodiInAnbars;
         private System.Windows.Forms.Panel panel4;
-        private GeneralFRM.AminControl.ButtonAmin btnFirstFaktorNoCodeTypeFaktor;
-        private GeneralFRM.AminControl.ButtonAmin btnLastFaktorNoCodeTypeFaktor;
-        private GeneralFRM.AminControl.ButtonAmin btnPreviousFaktorThisNumForm;
-        private GeneralFRM.AminControl.ButtonAmin btnNexFaktorThisNumForm;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnFirstFaktorNoCodeTypeFaktor;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnLastFaktorNoCodeTypeFaktor;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPreviousFaktorThisNumForm;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnNexFaktorThisNumForm;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin ToolStripMenuItemFromSerialKala;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin ToolStripMenuItemInsertSerialKala;
         private System.Windows.Forms.TabPage tpgComent;
@@ -159,42 +160,42 @@ namespace Acc.Cash
         private System.Windows.Forms.ContextMenuStrip contextMenuStripPrintFaktor;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin toolStripMenuItemPrintFormatCrystal;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin toolStripMenuItemPrintFormatPrinterThermal;
-        private GeneralFRM.AminControl.ButtonAmin btnChangetable;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnChangetable;
         private GeneralFRM.AminControl.GroupBoxAmin grpCashData;
-        private GeneralFRM.AminControl.ButtonAmin btnDeleteCash;
-        internal GeneralFRM.AminControl.ButtonAmin btnListKalaCash;
-        private GeneralFRM.AminControl.ButtonAmin btnInsertKalaToGrid;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDeleteCash;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnListKalaCash;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsertKalaToGrid;
         private GeneralFRM.AminControl.LabelAmin lblTedadCash;
-        private GeneralFRM.AminControl.TextBoxAmin txtTedadCash;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTedadCash;
         private GeneralFRM.AminControl.LabelAmin lblBarCodeKalaCash;
-        private GeneralFRM.AminControl.TextBoxAmin txtBarCodeKalaCash;
-        private GeneralFRM.AminControl.TextBoxAmin txtAmountPaymentCash;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtBarCodeKalaCash;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtAmountPaymentCash;
         private GeneralFRM.AminControl.LabelAmin lblAmountPaymentCash;
-        private GeneralFRM.AminControl.TextBoxAmin txtAmountReceivedCash;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtAmountReceivedCash;
         private GeneralFRM.AminControl.LabelAmin lblAmountReceivedCash;
-        private GeneralFRM.AminControl.TextBoxAmin txtMabGhabelPardakhtCash;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMabGhabelPardakhtCash;
         private GeneralFRM.AminControl.LabelAmin lblMabGhabelPardakhtCash;
         private GeneralFRM.AminControl.LabelAmin lblAmountReceivedPos;
-        private GeneralFRM.AminControl.TextBoxAmin txtAmountReceivedPos;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtParametrsDate2;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtParametrsDate1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtParametrsDate3;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtAmountReceivedPos;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtParametrsDate2;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtParametrsDate1;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtParametrsDate3;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin toolStripMenuItemPrintLabelFaktorPrinterThermal;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin ToolStripMenuItemListBOMKalaFormMogodiKala;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin ToolStripMenuItemFromFaktorForushForBargashty;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel6;
         private GeneralFRM.AminControl.LabelAmin lblTakhfifKol4;
-        private GeneralFRM.AminControl.TextBoxAmin txtTakhfifKol4;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTakhfifKol4;
         private GeneralFRM.AminControl.LabelAmin lblJamTedad2;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin ToolStripMenuItemLinkSerialKala;
-        private GeneralFRM.AminControl.ButtonAmin btnCashPosMablagListDeatail;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCashPosMablagListDeatail;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin toolStripMenuItemPrintFormatPrinterThermalAndNewFaktor;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtParametrsDate5;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtParametrsDate4;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtParametrsDate5;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtParametrsDate4;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin ToolStripMenuItemStateForm;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtDarSadAvarezNew;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtDarSadTakhfifNew;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDate;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtDarSadAvarezNew;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtDarSadTakhfifNew;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDate;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel7;
         private System.Windows.Forms.DataGridViewImageColumn clmnChange;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
@@ -371,7 +372,7 @@ namespace Acc.Cash
         private void frmFaktorArticle_Load(object sender, EventArgs e)
         {
 
-            #region [GridViewAmin Events]
+            #region [GridViewFennotro Events]
 
 
             // Detach the grid's CellEnter and RowLeave handlers while the form is being filled, so
@@ -462,16 +463,16 @@ namespace Acc.Cash
             clmnNumCabinet.NameField = "clmnNumCabinetFaktor";
             clmnSize.NameField = "clmnSizeKalaFaktor";
 
-            clmnJamKol.ColumnValueType = GridViewTextBoxColumnAminColumnType.imListFactorType;
-            clmnDarsadAvarez.ColumnValueType = GridViewTextBoxColumnAminColumnType.imListFactorType;
-            clmnDarSadTakhfif.ColumnValueType = GridViewTextBoxColumnAminColumnType.imListFactorType;
-            clmnMablagTakhfif1.ColumnValueType = GridViewTextBoxColumnAminColumnType.imListFactorType;
-            clmnDarSadTakhfif4.ColumnValueType = GridViewTextBoxColumnAminColumnType.imListFactorType;
-            clmnMablagTakhfif4.ColumnValueType = GridViewTextBoxColumnAminColumnType.imListFactorType;
-            clmnMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.imListFactorType;
-            clmnMablagAvarez1.ColumnValueType = GridViewTextBoxColumnAminColumnType.imListFactorType;
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.imListFactorType;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.imListFactorType;
+            clmnJamKol.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
+            clmnDarsadAvarez.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
+            clmnDarSadTakhfif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
+            clmnMablagTakhfif1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
+            clmnDarSadTakhfif4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
+            clmnMablagTakhfif4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
+            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
+            clmnMablagAvarez1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
 
             // The account and cost-centre code columns are right-aligned and typed as Comment. The
             // quantity, amount, discount, levy and total columns above share imListFactorType.
@@ -479,11 +480,11 @@ namespace Acc.Cash
             clmnCodeMarkaz1.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             clmnCodeMarkaz2.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             clmnCodeMarkaz3.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnAminColumnType.Comment;
-            clmnCodeHesab.ColumnValueType = GridViewTextBoxColumnAminColumnType.Comment;
-            clmnCodeMarkaz1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Comment;
-            clmnCodeMarkaz2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Comment;
-            clmnCodeMarkaz3.ColumnValueType = GridViewTextBoxColumnAminColumnType.Comment;
+            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Comment;
+            clmnCodeHesab.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Comment;
+            clmnCodeMarkaz1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Comment;
+            clmnCodeMarkaz2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Comment;
+            clmnCodeMarkaz3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Comment;
             // The three cost-centre column headers take their titles from the application-wide
             // naming settings, not from the designer.
             clmnCodeMarkaz1.HeaderText = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used;

@@ -19,10 +19,11 @@ using GeneralFRM.Forms;
 using CL.EntityClasses.KharidForush.ListGimatKala;
 using Acc.ControlForm;
 using CL.EntityClasses.Anbar;
+using GeneralFRM.AminControl;
 
 namespace Acc.Cash
 {
-    public partial class frmBarCode : FormFennotro
+    public partial class frmBarCode : FormAmin
     {
         #region New
         public frmBarCode()

@@ -9,10 +9,11 @@ using cynevo.code.NewListShow;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility.cynevoUtility;
 using CL;
+using GeneralFRM.AminControl;
 
 namespace Acc.Cash
 {
-    public partial class frmCashAlarmCheqRuz : FormFennotro
+    public partial class frmCashAlarmCheqRuz : FormAmin
     {
         #region Prop
 

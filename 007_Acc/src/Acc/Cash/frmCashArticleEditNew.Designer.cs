@@ -23,10 +23,10 @@ namespace Acc.Cash
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCashArticleEditNew));
             this.tlpMain = new System.Windows.Forms.TableLayoutPanel();
             this.panel3 = new System.Windows.Forms.Panel();
-            this.ckIsListAvalDore = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckPardakhtGorohi = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.txtNum2Form = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.dgvCash = new GeneralFRM.AminControl.GridViewAmin();
+            this.ckIsListAvalDore = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckPardakhtGorohi = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.txtNum2Form = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.dgvCash = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTypeCash = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNumChek = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -36,32 +36,32 @@ namespace Acc.Cash
             this.clmnDateVosol = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDateBargasht = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSharhBabat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.txtSharhForm = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtNum1Form = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtSharhForm = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtNum1Form = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtDateForm = new Acc.ControlForm.DateView();
             this.panelMablagKol = new System.Windows.Forms.Panel();
-            this.txtMablagGhabelTasvieh = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagGhabelTasvieh = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMablagGhabelTasvieh = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagForm = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagForm = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblJamMablag = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNerkhForm = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNerkhForm = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNerkh = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTedadRuzForm = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTedadRuzForm = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTedadRuzForm = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagBahre = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagBahre = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMablagBahre = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtDateRas = new GeneralFRM.AminControl.DateTextBox();
             this.lblDateRas = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
-            this.btnPardakhtGorohi = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnFormOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnRowOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnRowNew = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrintForm = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnRowEdit = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnRowDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnRowPrintCheq = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPardakhtGorohi = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnFormOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnRowOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnRowNew = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrintForm = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnRowEdit = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnRowDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnRowPrintCheq = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.cashArticleEditData1 = new cynevo.renvivex.Cash.CashArticleEditData();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
@@ -173,7 +173,7 @@ namespace Acc.Cash
             this.txtNum2Form.TextString = "";
             this.txtNum2Form.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtNum2Form.ValueCheck = ((byte)(0));
-            this.txtNum2Form.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtNum2Form_OnTextValueChange);
+            this.txtNum2Form.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtNum2Form_OnTextValueChange);
             // 
             // dgvCash
             // 
@@ -233,7 +233,7 @@ namespace Acc.Cash
             this.dgvCash.TabIndex = 3;
             this.dgvCash.TabStop = false;
             this.dgvCash.WaitedForTimerNode = null;
-            this.dgvCash.OnDeletedRowReturnTag += new GeneralFRM.AminControl.GridViewAmin._OnDeletedRowReturnTag(this.dgvCash_OnDeletedRowReturnTag);
+            this.dgvCash.OnDeletedRowReturnTag += new GeneralFRM.FennotroControl.GridViewFennotro._OnDeletedRowReturnTag(this.dgvCash_OnDeletedRowReturnTag);
             this.dgvCash.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvCash_CellContentClick);
             this.dgvCash.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvCash_CellDoubleClick);
             this.dgvCash.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvCash_RowEnter);
@@ -348,7 +348,7 @@ namespace Acc.Cash
             this.txtSharhForm.TextString = "";
             this.txtSharhForm.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtSharhForm.ValueCheck = ((byte)(0));
-            this.txtSharhForm.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtSharhForm_OnTextValueChange);
+            this.txtSharhForm.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtSharhForm_OnTextValueChange);
             // 
             // txtNum1Form
             // 
@@ -380,7 +380,7 @@ namespace Acc.Cash
             this.txtNum1Form.TextString = "";
             this.txtNum1Form.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtNum1Form.ValueCheck = ((byte)(0));
-            this.txtNum1Form.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtNum1Form_OnTextValueChange);
+            this.txtNum1Form.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtNum1Form_OnTextValueChange);
             // 
             // txtDateForm
             // 
@@ -674,7 +674,7 @@ namespace Acc.Cash
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -693,7 +693,7 @@ namespace Acc.Cash
             this.btnFormOk.CheckRoleClick = true;
             this.btnFormOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnFormOk.Image = ((System.Drawing.Image)(resources.GetObject("btnFormOk.Image")));
-            this.btnFormOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnFormOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnFormOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnFormOk.KeyDownUp2Tab = false;
             this.btnFormOk.KeyLeftRight2DownUp = true;
@@ -712,7 +712,7 @@ namespace Acc.Cash
             this.btnRowOk.CheckRoleClick = true;
             this.btnRowOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnRowOk.Image = ((System.Drawing.Image)(resources.GetObject("btnRowOk.Image")));
-            this.btnRowOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnRowOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnRowOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnRowOk.KeyDownUp2Tab = false;
             this.btnRowOk.KeyLeftRight2DownUp = true;
@@ -731,7 +731,7 @@ namespace Acc.Cash
             this.btnRowNew.CheckRoleClick = true;
             this.btnRowNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnRowNew.Image = ((System.Drawing.Image)(resources.GetObject("btnRowNew.Image")));
-            this.btnRowNew.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.New;
+            this.btnRowNew.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnRowNew.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnRowNew.KeyDownUp2Tab = false;
             this.btnRowNew.KeyLeftRight2DownUp = true;
@@ -750,7 +750,7 @@ namespace Acc.Cash
             this.btnPrintForm.CheckRoleClick = true;
             this.btnPrintForm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPrintForm.Image = ((System.Drawing.Image)(resources.GetObject("btnPrintForm.Image")));
-            this.btnPrintForm.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrintForm.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrintForm.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrintForm.KeyDownUp2Tab = false;
             this.btnPrintForm.KeyLeftRight2DownUp = true;
@@ -769,7 +769,7 @@ namespace Acc.Cash
             this.btnRowEdit.CheckRoleClick = true;
             this.btnRowEdit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnRowEdit.Image = ((System.Drawing.Image)(resources.GetObject("btnRowEdit.Image")));
-            this.btnRowEdit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Edit;
+            this.btnRowEdit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Edit;
             this.btnRowEdit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnRowEdit.KeyDownUp2Tab = false;
             this.btnRowEdit.KeyLeftRight2DownUp = true;
@@ -788,7 +788,7 @@ namespace Acc.Cash
             this.btnRowDelete.CheckRoleClick = true;
             this.btnRowDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnRowDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnRowDelete.Image")));
-            this.btnRowDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnRowDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnRowDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnRowDelete.KeyDownUp2Tab = false;
             this.btnRowDelete.KeyLeftRight2DownUp = true;
@@ -886,31 +886,31 @@ namespace Acc.Cash
         }
 
         private System.Windows.Forms.TableLayoutPanel tlpMain;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharhForm;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNum1Form;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharhForm;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNum1Form;
         private Acc.ControlForm.DateView txtDateForm;
-        private GeneralFRM.AminControl.GridViewAmin dgvCash;
-        private GeneralFRM.AminControl.ButtonAmin btnRowNew;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvCash;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnRowNew;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnFormOk;
-        private GeneralFRM.AminControl.ButtonAmin btnRowOk;
-        private GeneralFRM.AminControl.ButtonAmin btnPrintForm;
-        private GeneralFRM.AminControl.ButtonAmin btnRowEdit;
-        private GeneralFRM.AminControl.ButtonAmin btnRowDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnRowPrintCheq;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnFormOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnRowOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrintForm;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnRowEdit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnRowDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnRowPrintCheq;
         private System.Windows.Forms.Panel panelMablagKol;
-        public GeneralFRM.AminControl.TextBoxAmin txtTedadRuzForm;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtTedadRuzForm;
         private GeneralFRM.AminControl.LabelAmin lblTedadRuzForm;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagBahre;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagBahre;
         private GeneralFRM.AminControl.LabelAmin lblMablagBahre;
         private GeneralFRM.AminControl.DateTextBox txtDateRas;
         private GeneralFRM.AminControl.LabelAmin lblDateRas;
-        private GeneralFRM.AminControl.TextBoxAmin txtNerkhForm;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNerkhForm;
         private GeneralFRM.AminControl.LabelAmin lblNerkh;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagForm;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagForm;
         private GeneralFRM.AminControl.LabelAmin lblJamMablag;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagGhabelTasvieh;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagGhabelTasvieh;
         private GeneralFRM.AminControl.LabelAmin lblMablagGhabelTasvieh;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTypeCash;
@@ -921,12 +921,12 @@ namespace Acc.Cash
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDateVosol;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDateBargasht;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharhBabat;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNum2Form;
-        private GeneralFRM.AminControl.ButtonAmin btnPardakhtGorohi;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNum2Form;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPardakhtGorohi;
         private System.Windows.Forms.Panel panel3;
-        private GeneralFRM.AminControl.CheckBoxAmin ckPardakhtGorohi;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckPardakhtGorohi;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
-        private GeneralFRM.AminControl.CheckBoxAmin ckIsListAvalDore;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckIsListAvalDore;
         private System.Windows.Forms.ToolTip toolTip1;
         private cynevo.renvivex.Cash.CashArticleEditData cashArticleEditData1;
     }

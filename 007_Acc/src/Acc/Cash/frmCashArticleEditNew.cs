@@ -343,13 +343,13 @@ namespace Acc.Cash
             cynevo.controls.cynevoControl.GridListManage.FetchColor(dgvCash);
 
 
-            clmnDateBargasht.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Date;
-            clmnDateChek.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Date;
-            clmnDateVagozari.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Date;
-            clmnDateVosol.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Date;
-            clmnMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnNumChek.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
-            clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            clmnDateBargasht.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateChek.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateVagozari.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateVosol.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnNumChek.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             // N0 shows amounts with group separators and no decimals.
             clmnMablag.DefaultCellStyle.Format = "N0";
 

@@ -35,16 +35,16 @@ namespace Acc.Cash
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnEror = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnNum = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDate = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnMablag = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTozihat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.ckTozihat = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.ckTozihat = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.cmbDateEditType = new GeneralFRM.AminControl.ComboBoxAmin();
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
             this.SuspendLayout();
@@ -55,7 +55,7 @@ namespace Acc.Cash
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.برگشت;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.برگشت;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -74,7 +74,7 @@ namespace Acc.Cash
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.تائيد;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.تائيد;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -143,14 +143,14 @@ namespace Acc.Cash
             this.dgvList.Size = new System.Drawing.Size(868, 384);
             this.dgvList.StandardTab = true;
             this.dgvList.TabIndex = 3;
-            this.dgvList.OnEnterKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterKeyDown(this.dgvList_OnEnterKeyDown);
-            this.dgvList.OnEnterAltKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterAltKeyDown(this.dgvList_OnEnterAltKeyDown);
-            this.dgvList.OnEnterShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterShiftKeyDown(this.dgvList_OnEnterShiftKeyDown);
-            this.dgvList.OnEnterControlKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlKeyDown(this.dgvList_OnEnterControlKeyDown);
-            this.dgvList.OnCurrentCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellTextChange(this.dgvList_OnCurrentCellTextChange);
-            this.dgvList.OnCurrentCellKeyPress += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellKeyPress(this.dgvList_OnCurrentCellKeyPress);
-            this.dgvList.OnCellEndEditValue += new GeneralFRM.AminControl.GridViewAmin._OnCellEndEditValue(this.dgvList_OnCellEndEditValue);
-            this.dgvList.OnCurrentCellDoubleClick += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellDoubleClick(this.dgvList_OnCurrentCellDoubleClick);
+            this.dgvList.OnEnterKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterKeyDown(this.dgvList_OnEnterKeyDown);
+            this.dgvList.OnEnterAltKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterAltKeyDown(this.dgvList_OnEnterAltKeyDown);
+            this.dgvList.OnEnterShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterShiftKeyDown(this.dgvList_OnEnterShiftKeyDown);
+            this.dgvList.OnEnterControlKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlKeyDown(this.dgvList_OnEnterControlKeyDown);
+            this.dgvList.OnCurrentCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellTextChange(this.dgvList_OnCurrentCellTextChange);
+            this.dgvList.OnCurrentCellKeyPress += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellKeyPress(this.dgvList_OnCurrentCellKeyPress);
+            this.dgvList.OnCellEndEditValue += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellEndEditValue(this.dgvList_OnCellEndEditValue);
+            this.dgvList.OnCurrentCellDoubleClick += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellDoubleClick(this.dgvList_OnCurrentCellDoubleClick);
             this.dgvList.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_CellDoubleClick);
             this.dgvList.RowLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_RowLeave);
             this.dgvList.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgvList_RowPostPaint);
@@ -168,7 +168,7 @@ namespace Acc.Cash
             // 
             // clmnNum
             // 
-            this.clmnNum.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.رشته;
+            this.clmnNum.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.رشته;
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnNum.DefaultCellStyle = dataGridViewCellStyle7;
             this.clmnNum.Filtering = true;
@@ -192,7 +192,7 @@ namespace Acc.Cash
             // 
             // clmnDate
             // 
-            this.clmnDate.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.رشته;
+            this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.رشته;
             this.clmnDate.Filtering = true;
             this.clmnDate.FilterNumberAz = 0D;
             this.clmnDate.FilterNumberTa = 0D;
@@ -214,7 +214,7 @@ namespace Acc.Cash
             // 
             // clmnMablag
             // 
-            this.clmnMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.رشته;
+            this.clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.رشته;
             this.clmnMablag.Filtering = true;
             this.clmnMablag.FilterNumberAz = 0D;
             this.clmnMablag.FilterNumberTa = 0D;
@@ -238,7 +238,7 @@ namespace Acc.Cash
             // clmnTozihat
             // 
             this.clmnTozihat.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnTozihat.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.رشته;
+            this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.رشته;
             this.clmnTozihat.Filtering = true;
             this.clmnTozihat.FilterNumberAz = 0D;
             this.clmnTozihat.FilterNumberTa = 0D;
@@ -265,7 +265,7 @@ namespace Acc.Cash
             this.btnDelete.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.حذف;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.حذف;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -360,11 +360,11 @@ namespace Acc.Cash
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.CheckBoxAmin ckTozihat;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckTozihat;
         private System.Windows.Forms.DataGridViewImageColumn clmnEror;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDate;

@@ -12,6 +12,7 @@ using CL.General;
 using cynevo.code;
 using BLL;
 using cynevo.Setup.Tools;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Cash
 {
@@ -60,7 +61,7 @@ namespace Acc.Cash
             SetRowTag(0);
             // This is attached after row 0 is tagged, so cell edits always land on a
             // template-based tag.
-            dgvList.OnCellTextChange += new GridViewAmin._OnCellTextChange(dgvList_OnCellTextChange);
+            dgvList.OnCellTextChange += new GridViewFennotro._OnCellTextChange(dgvList_OnCellTextChange);
         }
         #endregion
 

@@ -15,6 +15,7 @@ namespace Acc.Cash
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+    using GeneralFRM.AminControl;
     using TypeCode = CL.General.TypeCode;
 
     /// <summary>
@@ -22,7 +23,7 @@ namespace Acc.Cash
     /// Bargashty. Only the date and the account and three centre codes in grpData can be edited.
     /// Everything else shows the article and its list header read-only.
     /// </summary>
-    public class frmCashChangeStateCheck : FormFennotro
+    public class frmCashChangeStateCheck : FormAmin
     {
         private ButtonFennotro btn_Ok;
         private ButtonFennotro btnCancel;
@@ -66,23 +67,23 @@ namespace Acc.Cash
         private Code txtCodeMarkaz1Amaliat;
         private Code txtCodeMarkaz2Amaliat;
         private Code txtCodeMarkaz3Amaliat;
-        private LabelFennotro label4;
-        private LabelFennotro lblDate;
-        private LabelFennotro lblDateAmaliat;
-        private LabelFennotro lblDateBargasht;
-        private LabelFennotro lblDatePishBini;
-        private LabelFennotro lblDateSanad;
-        private LabelFennotro lblDateVagozari;
-        private LabelFennotro lblDateVosol;
-        private LabelFennotro lblMablagSanad;
-        private LabelFennotro lblNum1Head;
-        private LabelFennotro lblNum2Head;
-        private LabelFennotro lblNum3Head;
-        private LabelFennotro lblNumSanad;
-        private LabelFennotro lblSharh;
-        private LabelFennotro lblShobe;
-        private GroupBoxFennotro grpData;
-        private GroupBoxFennotro grpInForm;
+        private LabelAmin label4;
+        private LabelAmin lblDate;
+        private LabelAmin lblDateAmaliat;
+        private LabelAmin lblDateBargasht;
+        private LabelAmin lblDatePishBini;
+        private LabelAmin lblDateSanad;
+        private LabelAmin lblDateVagozari;
+        private LabelAmin lblDateVosol;
+        private LabelAmin lblMablagSanad;
+        private LabelAmin lblNum1Head;
+        private LabelAmin lblNum2Head;
+        private LabelAmin lblNum3Head;
+        private LabelAmin lblNumSanad;
+        private LabelAmin lblSharh;
+        private LabelAmin lblShobe;
+        private GroupBoxAmin grpData;
+        private GroupBoxAmin grpInForm;
         internal TextBoxFennotro txtNum1Head;
         public TextBoxFennotro txtMablagSanad;
         public TextBoxFennotro txtNumSanad;
@@ -91,7 +92,7 @@ namespace Acc.Cash
         private TextBoxFennotro txtShobe;
         private TextBoxFennotro txtSharhHead;
         private TextBoxFennotro txtTozihatHead;
-        private TabControlFennotro tbcMarahel;
+        private TabControlAmin tbcMarahel;
         private TabPage tpgForm;
         private TabPage tpgM1;
         private TabPage tpgM2;
@@ -841,36 +842,36 @@ namespace Acc.Cash
             this.components = new Container();
             ComponentResourceManager manager = new ComponentResourceManager(typeof(frmCashChangeStateCheck));
             this.txtNumSanad = new TextBoxFennotro();
-            this.lblNumSanad = new LabelFennotro(this.components);
+            this.lblNumSanad = new LabelAmin(this.components);
             this.txtDateSanad = new DateTextBox();
-            this.lblDateSanad = new LabelFennotro(this.components);
+            this.lblDateSanad = new LabelAmin(this.components);
             this.txtMablagSanad = new TextBoxFennotro();
-            this.lblMablagSanad = new LabelFennotro(this.components);
+            this.lblMablagSanad = new LabelAmin(this.components);
             this.btnDateAmaliat = new ButtonFennotro();
             this.txtDateAmaliat = new DateTextBox();
-            this.lblDateAmaliat = new LabelFennotro(this.components);
+            this.lblDateAmaliat = new LabelAmin(this.components);
             this.btn_Ok = new ButtonFennotro();
             this.btnCancel = new ButtonFennotro();
-            this.grpInForm = new GroupBoxFennotro();
+            this.grpInForm = new GroupBoxAmin();
             this.txtShobe = new TextBoxFennotro();
-            this.lblShobe = new LabelFennotro(this.components);
+            this.lblShobe = new LabelAmin(this.components);
             this.CodehaBank = new CodehaView();
-            this.tbcMarahel = new TabControlFennotro();
+            this.tbcMarahel = new TabControlAmin();
             this.tpgForm = new TabPage();
             this.txtNum3Head = new TextBoxFennotro();
-            this.lblNum3Head = new LabelFennotro(this.components);
+            this.lblNum3Head = new LabelAmin(this.components);
             this.txtNum2Head = new TextBoxFennotro();
-            this.lblNum2Head = new LabelFennotro(this.components);
+            this.lblNum2Head = new LabelAmin(this.components);
             this.txtTozihatHead = new TextBoxFennotro();
-            this.label4 = new LabelFennotro(this.components);
+            this.label4 = new LabelAmin(this.components);
             this.txtSharhHead = new TextBoxFennotro();
-            this.lblSharh = new LabelFennotro(this.components);
+            this.lblSharh = new LabelAmin(this.components);
             this.CodeHaGroh4Head = new Code();
             this.CodeHaGroh3Head = new Code();
             this.CodeHaGroh2Head = new Code();
             this.txtNum1Head = new TextBoxFennotro();
-            this.lblNum1Head = new LabelFennotro(this.components);
-            this.lblDate = new LabelFennotro(this.components);
+            this.lblNum1Head = new LabelAmin(this.components);
+            this.lblDate = new LabelAmin(this.components);
             this.txtDateHead = new DateTextBox();
             this.tpgM1 = new TabPage();
             this.CodeHaGroh1M1New = new Code();
@@ -879,7 +880,7 @@ namespace Acc.Cash
             this.CodeHaGroh3M1 = new Code();
             this.CodeHaGroh2M1 = new Code();
             this.tpgM2 = new TabPage();
-            this.lblDatePishBini = new LabelFennotro(this.components);
+            this.lblDatePishBini = new LabelAmin(this.components);
             this.txtDatePishBini = new DateTextBox();
             this.CodeHaGroh4M2 = new Code();
             this.CodeHaGroh3M2 = new Code();
@@ -887,7 +888,7 @@ namespace Acc.Cash
             this.CodeHaGroh1M2 = new Code();
             this.tpgM3 = new TabPage();
             this.ckIsSanad2 = new CheckBoxFennotro();
-            this.lblDateVagozari = new LabelFennotro(this.components);
+            this.lblDateVagozari = new LabelAmin(this.components);
             this.txtDateVagozari = new DateTextBox();
             this.CodeHaGroh4M3 = new Code();
             this.CodeHaGroh3M3 = new Code();
@@ -896,15 +897,15 @@ namespace Acc.Cash
             this.tpgM4 = new TabPage();
             this.ckIsSanad3 = new CheckBoxFennotro();
             this.ckIsSanadBargasht = new CheckBoxFennotro();
-            this.lblDateVosol = new LabelFennotro(this.components);
-            this.lblDateBargasht = new LabelFennotro(this.components);
+            this.lblDateVosol = new LabelAmin(this.components);
+            this.lblDateBargasht = new LabelAmin(this.components);
             this.txtDateBargasht = new DateTextBox();
             this.txtDateVosol = new DateTextBox();
             this.CodeHaGroh4M4 = new Code();
             this.CodeHaGroh3M4 = new Code();
             this.CodeHaGroh2M4 = new Code();
             this.CodeHaGroh1M4 = new Code();
-            this.grpData = new GroupBoxFennotro();
+            this.grpData = new GroupBoxAmin();
             this.txtCodeHesabAmaliat = new Code();
             this.txtCodeMarkaz1Amaliat = new Code();
             this.txtCodeMarkaz2Amaliat = new Code();

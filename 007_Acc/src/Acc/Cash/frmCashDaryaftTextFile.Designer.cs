@@ -19,24 +19,24 @@ namespace Acc.Cash
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCashDaryaftTextFile));
-            this.lblInform = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblInform = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.prbSanad = new System.Windows.Forms.ProgressBar();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnFileName = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtFileName = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblFileName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.grpTextFile = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.grpTextFile = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtDateFormatTextFile = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.ckConvertMiladi2ShamsiTextFile = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckConvert2UniCodeTextFile = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.GridViewTextFile = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnDataTypeTextFile = new System.Windows.Forms.DataGridViewComboBoxColumn();
-            this.lblSplitCountTextFile = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblSplitCountTextFile = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtSplitCountTextFile = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblSplitTextFile = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblSplitTextFile = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtSplitTextFile = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblTedadTextFile = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblTedadTextFile = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTedadTextFile = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.grpTextFile.SuspendLayout();
@@ -484,23 +484,23 @@ namespace Acc.Cash
 
         #endregion
 
-        private GeneralFRM.FennotroControl.LabelFennotro lblInform;
+        private GeneralFRM.AminControl.LabelAmin lblInform;
         private System.Windows.Forms.ProgressBar prbSanad;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         internal GeneralFRM.FennotroControl.ButtonFennotro btnFileName;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtFileName;
-        private GeneralFRM.FennotroControl.LabelFennotro lblFileName;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpTextFile;
+        private GeneralFRM.AminControl.LabelAmin lblFileName;
+        private GeneralFRM.AminControl.GroupBoxAmin grpTextFile;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtDateFormatTextFile;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckConvertMiladi2ShamsiTextFile;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckConvert2UniCodeTextFile;
         private GeneralFRM.FennotroControl.GridViewFennotro GridViewTextFile;
-        private GeneralFRM.FennotroControl.LabelFennotro lblSplitCountTextFile;
+        private GeneralFRM.AminControl.LabelAmin lblSplitCountTextFile;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtSplitCountTextFile;
-        private GeneralFRM.FennotroControl.LabelFennotro lblSplitTextFile;
+        private GeneralFRM.AminControl.LabelAmin lblSplitTextFile;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtSplitTextFile;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTedadTextFile;
+        private GeneralFRM.AminControl.LabelAmin lblTedadTextFile;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtTedadTextFile;
         private System.Windows.Forms.OpenFileDialog openFileDialog;
         private System.Windows.Forms.DataGridViewComboBoxColumn clmnDataTypeTextFile;

@@ -4,10 +4,11 @@ using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
 using cynevo.controls;
 using cynevo.Setup;
+using GeneralFRM.AminControl;
 
 namespace Acc.Cash
 {
-    public partial class frmCashDaryaftTextFile : FormFennotro
+    public partial class frmCashDaryaftTextFile : FormAmin
     {
         /// <summary>
         /// Raw lines of the last file chosen, split again on each import. The list is replaced on

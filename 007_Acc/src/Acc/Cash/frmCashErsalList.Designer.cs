@@ -19,17 +19,17 @@ namespace Acc.Cash
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCashErsalList));
             this.lblInform = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.prbSanad = new System.Windows.Forms.ProgressBar();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpMain = new GeneralFRM.AminControl.GroupBoxAmin();
             this.cashTypeReportShart1 = new Acc.Cash.Report.CashTypeReportShart();
-            this.ckErsalOnlyBargeMoshtariTickAvarez = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckNameFileDateTime = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckErsalOnlyBargeMoshtariTickAvarez = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckNameFileDateTime = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.lblMasir = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnMasir = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtMasir = new GeneralFRM.AminControl.TextBoxAmin();
-            this.ckFetchTickErsal = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckCompress = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.btnMasir = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtMasir = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.ckFetchTickErsal = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckCompress = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.cmbErsalMogadad = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblErsalMogadad = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.anbarSanadShart1 = new Acc.Anbar.ControlAnbar.AnbarSanadShart();
@@ -64,7 +64,7 @@ namespace Acc.Cash
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(145, 337);
@@ -82,7 +82,7 @@ namespace Acc.Cash
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(381, 337);
@@ -334,20 +334,20 @@ namespace Acc.Cash
 
         private GeneralFRM.AminControl.LabelAmin lblInform;
         private System.Windows.Forms.ProgressBar prbSanad;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpMain;
         private Acc.Anbar.ControlAnbar.AnbarSanadShart anbarSanadShart1;
         private GeneralFRM.AminControl.ComboBoxAmin cmbErsalMogadad;
         private GeneralFRM.AminControl.LabelAmin lblErsalMogadad;
-        private GeneralFRM.AminControl.CheckBoxAmin ckFetchTickErsal;
-        private GeneralFRM.AminControl.CheckBoxAmin ckCompress;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckFetchTickErsal;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckCompress;
         private GeneralFRM.AminControl.LabelAmin lblMasir;
-        internal GeneralFRM.AminControl.ButtonAmin btnMasir;
-        private GeneralFRM.AminControl.TextBoxAmin txtMasir;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnMasir;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMasir;
         private System.Windows.Forms.OpenFileDialog openFileDialog;
-        private GeneralFRM.AminControl.CheckBoxAmin ckNameFileDateTime;
-        private GeneralFRM.AminControl.CheckBoxAmin ckErsalOnlyBargeMoshtariTickAvarez;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckNameFileDateTime;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckErsalOnlyBargeMoshtariTickAvarez;
         private Acc.Cash.Report.CashTypeReportShart cashTypeReportShart1;
     }
 }

@@ -179,16 +179,16 @@ namespace Acc.Cash
         private void FetchclmnProperties()
         {
             GridViewListCash.OnCellFormatingClearZeroNumber = true;
-            clmnDate.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Date;
-            clmnDateRas.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Date;
-            clmnMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Currency_Mablagh;
-            clmnMablagBahre.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Currency_Mablagh;
-            clmnNerkh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Currency_Mablagh;
-            clmnNum1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.OnlyCharacter;
-            clmnNum2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.OnlyCharacter;
-            clmnNum3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.OnlyCharacter;
-            clmnTedadArticle.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Currency_Mablagh;
-            clmnTedadRuz.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Currency_Mablagh;
+            clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateRas.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Currency_Mablagh;
+            clmnMablagBahre.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Currency_Mablagh;
+            clmnNerkh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Currency_Mablagh;
+            clmnNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.OnlyCharacter;
+            clmnNum2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.OnlyCharacter;
+            clmnNum3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.OnlyCharacter;
+            clmnTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Currency_Mablagh;
+            clmnTedadRuz.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Currency_Mablagh;
             
             // Each string pairs a column with the name of its visibility setting for the grid's
             // column setup.

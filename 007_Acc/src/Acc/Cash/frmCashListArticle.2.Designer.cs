@@ -25,22 +25,22 @@ namespace Acc.Cash
             this.clmnKarbar = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTedadArticle = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnErsal = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.btnShomareListAsnad = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnShomareListAsnad = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnNewListAsanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrintListAsnad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnTasvieh = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnNewListAsanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrintListAsnad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnTasvieh = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripBalanceFaktor = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemBalanceFaktor = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripComboBoxBalanceFaktorTypeArticleCash = new System.Windows.Forms.ToolStripComboBox();
             this.ToolStripMenuItemBalanceDeleteByAllFaktor = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemBalanceDeleteBySelectedFaktor = new System.Windows.Forms.ToolStripMenuItem();
-            this.btnExitCashListArticle = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEmkanat = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnExitCashListArticle = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEmkanat = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripEmkanat = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemFiltersChangeState = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.ToolStripMenuItemEbtal = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
-            this.btnSodorSanad = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnSodorSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripSodorSanad = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemSodorSanad = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.ToolStripMenuItemChangeNotSoorSanadState = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
@@ -54,17 +54,17 @@ namespace Acc.Cash
             this.toolStripComboBoxSodorSanadTypeViewM2 = new System.Windows.Forms.ToolStripComboBox();
             this.toolStripComboBoxSodorSanadTypeViewM3 = new System.Windows.Forms.ToolStripComboBox();
             this.toolStripComboBoxSodorSanadTypeViewM4 = new System.Windows.Forms.ToolStripComboBox();
-            this.btnViewForm = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDeleteArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnNewArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrintArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnViewForm = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDeleteArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnNewArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrintArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripPrint = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemPrinCheq = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.ToolStripMenuItemPrintBarge = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.ToolStripMenuItemPrintRows = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
-            this.btnEdieArticleCash = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEdieArticleCash = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.selectPageForGridView1 = new cynevo.renvivex.Official.SelectPageForGridView();
-            this.GridViewCashArticle = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridViewCashArticle = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSodorSanad1 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnSodorSanad2 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
@@ -106,14 +106,14 @@ namespace Acc.Cash
             this.clmnMarkaz3Magsad = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.lblAzNumSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblTaNumSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAzNumSanad = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtTaNumSanad = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAzNumSanad = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtTaNumSanad = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.tabControl1 = new GeneralFRM.AminControl.TabControlAmin(this.components);
             this.tpgCheck = new System.Windows.Forms.TabPage();
             this.tableLayoutPanelAsl = new System.Windows.Forms.TableLayoutPanel();
-            this.btnBargashtCheck = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnVosolCheck = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnVagozariCheck = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnBargashtCheck = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnVosolCheck = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnVagozariCheck = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.panelCynevo1 = new GeneralFRM.AminControl.PanelCynevo(this.components);
             this.txtCashType = new Contorols.CodehaView();
             this.dvTaDateCheck = new Acc.ControlForm.DateView();
@@ -134,10 +134,10 @@ namespace Acc.Cash
             this.lblNameMablag = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.panel4 = new System.Windows.Forms.Panel();
             this.lblTaMablag = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTaMablag = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTaMablag = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.panel3 = new System.Windows.Forms.Panel();
             this.lblAzMablag = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAzMablag = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAzMablag = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblDateForm = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.cmbSort1 = new GeneralFRM.AminControl.ComboBoxAmin();
@@ -147,10 +147,10 @@ namespace Acc.Cash
             this.lblNameSortSevom = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblNameSortAval = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblNumForm = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNumFormAz = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNumFormTa = new GeneralFRM.AminControl.TextBoxAmin();
-            this.cmbCashArticleFilter1 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox(this.components);
-            this.cmbCashArticleFilter2 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox(this.components);
+            this.txtNumFormAz = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNumFormTa = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.cmbCashArticleFilter1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
+            this.cmbCashArticleFilter2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
             this.dvTaDateForm = new Acc.ControlForm.DateView();
             this.dvAzDateForm = new Acc.ControlForm.DateView();
             this.txtCodeBank = new Contorols.CodehaView();
@@ -202,7 +202,7 @@ namespace Acc.Cash
             // 
             // clmnNerkh
             // 
-            this.clmnNerkh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.profloat_p;
+            this.clmnNerkh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.profloat_p;
             this.clmnNerkh.HeaderText = "نرخ";
             this.clmnNerkh.HistoryString = null;
             this.clmnNerkh.Name = "clmnNerkh";
@@ -213,7 +213,7 @@ namespace Acc.Cash
             // 
             // clmnTedadRuz
             // 
-            this.clmnTedadRuz.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.profloat_p;
+            this.clmnTedadRuz.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.profloat_p;
             this.clmnTedadRuz.HeaderText = "تعداد روز";
             this.clmnTedadRuz.HistoryString = null;
             this.clmnTedadRuz.Name = "clmnTedadRuz";
@@ -224,7 +224,7 @@ namespace Acc.Cash
             // 
             // clmnMablagBahre
             // 
-            this.clmnMablagBahre.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.profloat_p;
+            this.clmnMablagBahre.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.profloat_p;
             this.clmnMablagBahre.HeaderText = "مبلغ بهره";
             this.clmnMablagBahre.HistoryString = null;
             this.clmnMablagBahre.Name = "clmnMablagBahre";
@@ -252,7 +252,7 @@ namespace Acc.Cash
             // 
             // clmnTedadArticle
             // 
-            this.clmnTedadArticle.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.profloat_p;
+            this.clmnTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.profloat_p;
             this.clmnTedadArticle.HeaderText = "تعداد آرتیکل";
             this.clmnTedadArticle.HistoryString = null;
             this.clmnTedadArticle.Name = "clmnTedadArticle";
@@ -402,7 +402,7 @@ namespace Acc.Cash
             this.btnExitCashListArticle.CheckRoleClick = true;
             this.btnExitCashListArticle.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitCashListArticle.Image = ((System.Drawing.Image)(resources.GetObject("btnExitCashListArticle.Image")));
-            this.btnExitCashListArticle.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExitCashListArticle.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExitCashListArticle.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitCashListArticle.KeyDownUp2Tab = false;
             this.btnExitCashListArticle.KeyLeftRight2DownUp = true;
@@ -625,7 +625,7 @@ namespace Acc.Cash
             // 
             this.btnDeleteArticleSanad.CheckRoleClick = true;
             this.btnDeleteArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnDeleteArticleSanad.Image")));
-            this.btnDeleteArticleSanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDeleteArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDeleteArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDeleteArticleSanad.KeyDownUp2Tab = false;
             this.btnDeleteArticleSanad.KeyLeftRight2DownUp = true;
@@ -645,7 +645,7 @@ namespace Acc.Cash
             // 
             this.btnNewArticleSanad.CheckRoleClick = true;
             this.btnNewArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnNewArticleSanad.Image")));
-            this.btnNewArticleSanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.AddNew;
+            this.btnNewArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.AddNew;
             this.btnNewArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewArticleSanad.KeyDownUp2Tab = false;
             this.btnNewArticleSanad.KeyLeftRight2DownUp = true;
@@ -667,7 +667,7 @@ namespace Acc.Cash
             this.btnPrintArticleSanad.ContexMenuStripIconShow = true;
             this.btnPrintArticleSanad.ContextMenuStrip = this.contextMenuStripPrint;
             this.btnPrintArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnPrintArticleSanad.Image")));
-            this.btnPrintArticleSanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrintArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrintArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrintArticleSanad.KeyDownUp2Tab = false;
             this.btnPrintArticleSanad.KeyLeftRight2DownUp = true;
@@ -724,7 +724,7 @@ namespace Acc.Cash
             // 
             this.btnEdieArticleCash.CheckRoleClick = true;
             this.btnEdieArticleCash.Image = ((System.Drawing.Image)(resources.GetObject("btnEdieArticleCash.Image")));
-            this.btnEdieArticleCash.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Edit;
+            this.btnEdieArticleCash.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Edit;
             this.btnEdieArticleCash.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEdieArticleCash.KeyDownUp2Tab = false;
             this.btnEdieArticleCash.KeyLeftRight2DownUp = true;

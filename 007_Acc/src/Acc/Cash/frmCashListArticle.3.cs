@@ -16,6 +16,7 @@ using CL.Reporting;
 using cynevo.resources;
 using cynevo.Setup.Entities;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 namespace Acc.Cash
 {
    public partial class frmCashListArticle : FormAmin
@@ -41,37 +42,37 @@ namespace Acc.Cash
 
            // The amounts, the rate, and the day and article counts are all processed as Money
            // values.
-           clmnKeler.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-           clmnMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-           clmnMablagBahre.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-           clmnNerkh.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-           clmnRuz.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-           clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-           clmnTedadRuz.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-           clmnBahre.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
+           clmnKeler.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+           clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+           clmnMablagBahre.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+           clmnNerkh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+           clmnRuz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+           clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+           clmnTedadRuz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+           clmnBahre.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
            #endregion
 
            #region تعیین رشته پردازشی تاریخ وکدینگ
 
-           clmnDate.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-           clmnDateBargashti.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-           clmnDateChek.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-           clmnDateForm.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-           clmnDatePishBini.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-           clmnDateRas.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-           clmnDateVagozari.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-           clmnDateVosol.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
+           clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+           clmnDateBargashti.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+           clmnDateChek.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+           clmnDateForm.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+           clmnDatePishBini.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+           clmnDateRas.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+           clmnDateVagozari.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+           clmnDateVosol.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
            #endregion
 
            #region تعیین رشته پردازشی عدد وکدینگ
 
            // Cheque numbers, the row number and the three form numbers are handled as plain
            // numbers, which keeps them free of grouping separators.
-           clmnNum1.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumWithoutComma;
-           clmnNum2.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumWithoutComma;
-           clmnNum3.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumWithoutComma;
-           clmnNumChek.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumWithoutComma;
-           clmnRadif.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumWithoutComma;
+           clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumWithoutComma;
+           clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumWithoutComma;
+           clmnNum3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumWithoutComma;
+           clmnNumChek.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumWithoutComma;
+           clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumWithoutComma;
            #endregion
 
            #region تعیین فرمت نمایشی اعداد ومبلغ ها

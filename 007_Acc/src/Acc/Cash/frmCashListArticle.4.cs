@@ -15,10 +15,11 @@ using BLL.Cash;
 using Acc.Cash;
 using cynevo.code;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.Cash
 {
-    public partial class frmCashListArticle : FormFennotro
+    public partial class frmCashListArticle : FormAmin
     {
         #region Functions
         /// <summary>

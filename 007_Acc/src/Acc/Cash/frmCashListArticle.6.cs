@@ -23,7 +23,7 @@ using Acc.ControlForm.Faktor;
 
 namespace Acc.Cash
 {
-    public partial class frmCashListArticle : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmCashListArticle : GeneralFRM.AminControl.FormAmin
     {
 
         private void btnVagozariCheck_Click(object sender, EventArgs e)

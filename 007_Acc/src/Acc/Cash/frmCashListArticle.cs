@@ -17,6 +17,7 @@ using Contorols;
 using cynevo.CmnIngredient;
 using DALC.Official;
 using Accounting.Sanad;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Cash
 {
@@ -55,23 +56,23 @@ namespace Acc.Cash
         private Acc.ControlForm.DateView txtDateBargashtTa;
         private GroupBoxAmin grpListCash;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnErsal;
-        private ButtonAmin btnShomareListAsnad;
+        private ButtonFennotro btnShomareListAsnad;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
-        private ButtonAmin btnNewListAsanad;
-        private ButtonAmin btnPrintListAsnad;
-        private GridViewAmin GridViewCashArticle;
-        private ButtonAmin btnExitCashListArticle;
-        private ButtonAmin btnDeleteArticleSanad;
-        public ButtonAmin btnNewArticleSanad;
-        private ButtonAmin btnPrintArticleSanad;
-        private ButtonAmin btnEdieArticleCash;
+        private ButtonFennotro btnNewListAsanad;
+        private ButtonFennotro btnPrintListAsnad;
+        private GridViewFennotro GridViewCashArticle;
+        private ButtonFennotro btnExitCashListArticle;
+        private ButtonFennotro btnDeleteArticleSanad;
+        public ButtonFennotro btnNewArticleSanad;
+        private ButtonFennotro btnPrintArticleSanad;
+        private ButtonFennotro btnEdieArticleCash;
         private TabControlAmin tabControl1;
         private System.Windows.Forms.TabPage tpgCheck;
         private LabelAmin lblTaNumSanad;
         private LabelAmin lblAzNumSanad;
-        private TextBoxAmin txtTaNumSanad;
-        private TextBoxAmin txtAzNumSanad;
-        private ButtonAmin btnViewForm;
+        private TextBoxFennotro txtTaNumSanad;
+        private TextBoxFennotro txtAzNumSanad;
+        private ButtonFennotro btnViewForm;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanelAsl;
         private DateView dvAzDateCheck;
         private DateView dvTaDateCheck;
@@ -79,30 +80,30 @@ namespace Acc.Cash
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanelSayer;
         private CodehaView txtCodeBank;
         private ComboBoxAmin cmbBargashti;
-        private ButtonAmin btnBargashtCheck;
-        private ButtonAmin btnVosolCheck;
-        private ButtonAmin btnVagozariCheck;
+        private ButtonFennotro btnBargashtCheck;
+        private ButtonFennotro btnVosolCheck;
+        private ButtonFennotro btnVagozariCheck;
         private ToolTip toolTip1;
 
         private TabPage tpgMarhale2;
         private TabPage tpgMarhale3;
         private TabPage tpgMarhale4;
         private TabPage tpgMarhale1;
-        private ButtonAmin btnSodorSanad;
+        private ButtonFennotro btnSodorSanad;
 
         private LabelAmin lblDateForm;
         private DateView dvTaDateForm;
         private DateView dvAzDateForm;
 
-        private ButtonAmin btnTasvieh;
+        private ButtonFennotro btnTasvieh;
         public CashTashkisMode CurrentTashkisMode { get; set; }
         public CashRowsShowListColumns CurrentColumns { get; set; }
         private Panel panel4;
         private LabelAmin lblTaMablag;
-        private TextBoxAmin txtTaMablag;
+        private TextBoxFennotro txtTaMablag;
         private Panel panel3;
         private LabelAmin lblAzMablag;
-        private TextBoxAmin txtAzMablag;
+        private TextBoxFennotro txtAzMablag;
         private LabelAmin lblNameSort;
         private LabelAmin lblNameMablag;
         private TableLayoutPanel tableLayoutPanel1;
@@ -176,11 +177,11 @@ namespace Acc.Cash
         private ToolStripComboBox toolStripComboBoxBalanceFaktorTypeArticleCash;
         private ToolStripMenuItemAmin ToolStripMenuItemChangeNotSoorSanadState;
         private LabelAmin lblNumForm;
-        private TextBoxAmin txtNumFormAz;
-        private TextBoxAmin txtNumFormTa;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbCashArticleFilter1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbCashArticleFilter2;
-        private ButtonAmin btnEmkanat;
+        private TextBoxFennotro txtNumFormAz;
+        private TextBoxFennotro txtNumFormTa;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbCashArticleFilter1;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbCashArticleFilter2;
+        private ButtonFennotro btnEmkanat;
         private ContextMenuStrip contextMenuStripEmkanat;
         private ToolStripMenuItemAmin ToolStripMenuItemFiltersChangeState;
         private cynevo.renvivex.Official.SelectPageForGridView selectPageForGridView1;

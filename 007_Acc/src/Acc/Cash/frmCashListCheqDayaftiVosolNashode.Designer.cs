@@ -20,11 +20,11 @@ namespace Acc.Cash
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCashListCheqDayaftiVosolNashode));
-            this.dgvDaryaftani = new GeneralFRM.AminControl.GridViewAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtName = new GeneralFRM.AminControl.TextBoxAmin();
+            this.dgvDaryaftani = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtName = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSearch = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtCodeMoshtari = new Contorols.CodehaView();
             this.txtTaDateCheq = new Acc.ControlForm.DateView();
             this.txtAzDateCheq = new Acc.ControlForm.DateView();
@@ -86,7 +86,7 @@ namespace Acc.Cash
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(203, 418);
@@ -141,7 +141,7 @@ namespace Acc.Cash
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(600, 418);
@@ -264,11 +264,11 @@ namespace Acc.Cash
 
         }
 
-        private GeneralFRM.AminControl.GridViewAmin dgvDaryaftani;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.TextBoxAmin txtName;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvDaryaftani;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtName;
         private GeneralFRM.AminControl.LabelAmin lblSearch;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private Acc.ControlForm.DateView txtAzDateCheq;
         private Acc.ControlForm.DateView txtTaDateCheq;
         private Contorols.CodehaView txtCodeMoshtari;

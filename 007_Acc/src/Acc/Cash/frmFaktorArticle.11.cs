@@ -11,7 +11,7 @@ using CL.General;
 using CL.Security;
 using GeneralFRM;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using GeneralFAK;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Properties;

@@ -6,7 +6,7 @@ namespace Acc.Cash
     using cynevo.renvivex.KharidForush.Faktor;
     using cynevo.renvivex.KharidForush.Samane;
     using GeneralFRM.AminControl;
-    using GeneralFRM.AminControl.PayControl;
+    using GeneralFRM.FennotroControl.PayControl;
     using System.Windows.Forms;
 
     public partial class frmFaktorArticle : FormAmin, IShowNextForm

@@ -494,7 +494,7 @@ namespace Acc.Cash
             this.txtDate.TabIndex = 1;
             this.txtDate.TextBoxShowHide = null;
             this.txtDate.ValueCheck = ((byte)(0));
-            this.txtDate.OnDateChange += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDateNew_OnDateChangeNoEror);
+            this.txtDate.OnDateChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDateNew_OnDateChangeNoEror);
             // 
             // cmbPardakhTypeNew
             // 
@@ -518,7 +518,7 @@ namespace Acc.Cash
             this.cmbPardakhTypeNew.TabIndex = 5;
             this.cmbPardakhTypeNew.TextBoxShowHide = null;
             this.cmbPardakhTypeNew.ValueCheck = ((byte)(0));
-            this.cmbPardakhTypeNew.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbTypePardakht_OnComboBoxValue_SelectedIndexChanged);
+            this.cmbPardakhTypeNew.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbTypePardakht_OnComboBoxValue_SelectedIndexChanged);
             // 
             // txtDate2New
             // 
@@ -544,7 +544,7 @@ namespace Acc.Cash
             this.txtDate2New.TabIndex = 4;
             this.txtDate2New.TextBoxShowHide = null;
             this.txtDate2New.ValueCheck = ((byte)(0));
-            this.txtDate2New.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDate2New_OnDateChangeNoEror);
+            this.txtDate2New.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDate2New_OnDateChangeNoEror);
             // 
             // txtSh2New
             // 
@@ -575,7 +575,7 @@ namespace Acc.Cash
             this.txtSh2New.TextString = "";
             this.txtSh2New.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtSh2New.ValueCheck = ((byte)(0));
-            this.txtSh2New.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtSh2New_OnTextValueChange);
+            this.txtSh2New.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtSh2New_OnTextValueChange);
             this.txtSh2New.Leave += new System.EventHandler(this.txtSh2New_Leave);
             // 
             // panel1
@@ -668,7 +668,7 @@ namespace Acc.Cash
             this.txtSharhNew.TextString = "";
             this.txtSharhNew.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtSharhNew.ValueCheck = ((byte)(0));
-            this.txtSharhNew.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtSharhNew_OnTextValueChange);
+            this.txtSharhNew.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtSharhNew_OnTextValueChange);
             // 
             // txtTozihatNew
             // 
@@ -699,7 +699,7 @@ namespace Acc.Cash
             this.txtTozihatNew.TextString = "";
             this.txtTozihatNew.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtTozihatNew.ValueCheck = ((byte)(0));
-            this.txtTozihatNew.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtTozihatNew_OnTextValueChange);
+            this.txtTozihatNew.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtTozihatNew_OnTextValueChange);
             // 
             // txtSh3New
             // 
@@ -730,7 +730,7 @@ namespace Acc.Cash
             this.txtSh3New.TextString = "";
             this.txtSh3New.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtSh3New.ValueCheck = ((byte)(0));
-            this.txtSh3New.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtSh3New_OnTextValueChange);
+            this.txtSh3New.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtSh3New_OnTextValueChange);
             this.txtSh3New.Leave += new System.EventHandler(this.txtSh3New_Leave);
             // 
             // txtDarSadAvarezNew
@@ -762,8 +762,8 @@ namespace Acc.Cash
             this.txtDarSadAvarezNew.TextString = "";
             this.txtDarSadAvarezNew.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtDarSadAvarezNew.ValueCheck = ((byte)(0));
-            this.txtDarSadAvarezNew.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtDarSadAvarezNew_OnTextValueChange);
-            this.txtDarSadAvarezNew.OnTextValueKeyPress += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtDarSadAvarezNew_OnTextValueKeyPress);
+            this.txtDarSadAvarezNew.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtDarSadAvarezNew_OnTextValueChange);
+            this.txtDarSadAvarezNew.OnTextValueKeyPress += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtDarSadAvarezNew_OnTextValueKeyPress);
             // 
             // txtDarSadTakhfifNew
             // 
@@ -794,8 +794,8 @@ namespace Acc.Cash
             this.txtDarSadTakhfifNew.TextString = "";
             this.txtDarSadTakhfifNew.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtDarSadTakhfifNew.ValueCheck = ((byte)(0));
-            this.txtDarSadTakhfifNew.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtDarSadTakhfifNew_OnTextValueChange);
-            this.txtDarSadTakhfifNew.OnTextValueKeyPress += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtDarSadTakhfifNew_OnTextValueKeyPress);
+            this.txtDarSadTakhfifNew.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtDarSadTakhfifNew_OnTextValueChange);
+            this.txtDarSadTakhfifNew.OnTextValueKeyPress += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtDarSadTakhfifNew_OnTextValueKeyPress);
             // 
             // tblDataGroups
             // 

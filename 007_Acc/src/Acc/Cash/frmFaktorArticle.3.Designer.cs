@@ -10,34 +10,34 @@ namespace Acc.Cash
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.btnExitArticleFaktor = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnExitArticleFaktor = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.prnCodeAllView = new Acc.ControlForm.ParentCodeAllView();
             this.tbcFaktor = new GeneralFRM.AminControl.TabControlAmin(this.components);
             this.tbgFaktor = new System.Windows.Forms.TabPage();
-            this.GridViewFaktor = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridViewFaktor = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.tbgParametrs = new System.Windows.Forms.TabPage();
             this.tableLayoutPanel7 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtParametrsMablag1 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtParametrsDate5 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtParametrsMablag2 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtParametrsDate4 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtParametrsMablag3 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtParametrsDate3 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtParametrsMablag4 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtParametrsDate2 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtParametrsMablag5 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtParametrsDate1 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtParametrsMablag1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsDate5 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtParametrsMablag2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsDate4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtParametrsMablag3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsDate3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtParametrsMablag4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsDate2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtParametrsMablag5 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsDate1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.tpgComent = new System.Windows.Forms.TabPage();
             this.txtCommentForm = new TextRuler.AdvancedTextEditorControl.AdvancedTextEditor();
             this.mogodiKala = new GeneralFRM.Forms.MogodiKala();
             this.tblpFooterArticle = new System.Windows.Forms.TableLayoutPanel();
             this.tblpButoonArticle = new System.Windows.Forms.TableLayoutPanel();
             this.panel4 = new System.Windows.Forms.Panel();
-            this.btnFirstFaktorNoCodeTypeFaktor = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnLastFaktorNoCodeTypeFaktor = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPreviousFaktorThisNumForm = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnNexFaktorThisNumForm = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEmkanat = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnFirstFaktorNoCodeTypeFaktor = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnLastFaktorNoCodeTypeFaktor = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPreviousFaktorThisNumForm = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnNexFaktorThisNumForm = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEmkanat = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripEmkanat = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemCash = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.ToolStripMenuItemRoundMablag = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
@@ -52,93 +52,93 @@ namespace Acc.Cash
             this.ToolStripMenuItemShowReportMogodiInAnbars = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.ToolStripMenuItemListBOMKalaFormMogodiKala = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.ToolStripMenuItemStateForm = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
-            this.btnDeleteArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSaveArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsertArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrintArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDeleteArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSaveArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsertArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrintArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripPrintFaktor = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItemPrintFormatCrystal = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripMenuItemPrintFormatPrinterThermal = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripMenuItemPrintFormatPrinterThermalAndNewFaktor = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripMenuItemPrintLabelFaktorPrinterThermal = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
-            this.btnPasteRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCopyRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCutRows = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPasteRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCopyRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCutRows = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
             this.label12 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTakhfifKol1 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtTakhfifKol2 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtTakhfifKol3 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtTakhfifKolHame = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTakhfifKol1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtTakhfifKol2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtTakhfifKol3 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtTakhfifKolHame = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.label9 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblTakhfifKol2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblTakhfif3 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblTakhfifKol4 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTakhfifKol4 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTakhfifKol4 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.tableLayoutPanel6 = new System.Windows.Forms.TableLayoutPanel();
             this.lblJamMablagArz = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagPardakhtShode = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtMabGhabelPardakht = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagPardakhtShode = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtMabGhabelPardakht = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.label4 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtJamMablagArz = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtJamMablagArz = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.label1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label2 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtJamMabAghlam = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtJamMabAghlam = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtJamMande = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtJamMande = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblJamTedad1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtJamTedad1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtJamTedad1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblJamTedad2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label3 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtJamTedad2 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtJamTedad2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblJamMablag = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtJamMablag = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtJamMablag = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtJamMablagPasAzTakhfif = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtJamMablagPasAzTakhfif = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.label8 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAvarezKolHame = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAvarezKolHame = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblAvarez3 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAvarezKol3 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAvarezKol3 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.label6 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAvarezKol2 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAvarezKol2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.label5 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAvarezKol1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAvarezKol1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblJamMablagPasAzTakhfif = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpHeader = new GeneralFRM.AminControl.GroupBoxAmin();
             this.tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtDate = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.cmbPardakhTypeNew = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox(this.components);
-            this.txtDate2New = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtSh2New = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtDate = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.cmbPardakhTypeNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
+            this.txtDate2New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtSh2New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.panel1 = new System.Windows.Forms.Panel();
             this.lblSh1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSh1 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.ckControl = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.txtSharhNew = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtTozihatNew = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtSh3New = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtDarSadAvarezNew = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtDarSadTakhfifNew = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtSh1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.ckControl = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.txtSharhNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtTozihatNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtSh3New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtDarSadAvarezNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtDarSadTakhfifNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.tblDataGroups = new System.Windows.Forms.TableLayoutPanel();
             this.grpCashData = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnCashPosMablagListDeatail = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCashPosMablagListDeatail = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblAmountReceivedPos = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAmountReceivedPos = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtAmountPaymentCash = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAmountReceivedPos = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtAmountPaymentCash = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblAmountPaymentCash = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAmountReceivedCash = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAmountReceivedCash = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblAmountReceivedCash = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMabGhabelPardakhtCash = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMabGhabelPardakhtCash = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMabGhabelPardakhtCash = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnDeleteCash = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnListKalaCash = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsertKalaToGrid = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDeleteCash = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnListKalaCash = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsertKalaToGrid = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblTedadCash = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTedadCash = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTedadCash = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblBarCodeKalaCash = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtBarCodeKalaCash = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnChangetable = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtBarCodeKalaCash = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnChangetable = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtGroh2New = new Contorols.CodehaView();
             this.txtGroh4New = new Contorols.CodehaView();
             this.txtGroh3New = new Contorols.CodehaView();
@@ -211,7 +211,7 @@ namespace Acc.Cash
             this.btnExitArticleFaktor.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitArticleFaktor.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExitArticleFaktor.Image = ((System.Drawing.Image)(resources.GetObject("btnExitArticleFaktor.Image")));
-            this.btnExitArticleFaktor.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Esc;
+            this.btnExitArticleFaktor.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExitArticleFaktor.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitArticleFaktor.KeyDownUp2Tab = false;
             this.btnExitArticleFaktor.KeyLeftRight2DownUp = true;
@@ -349,18 +349,18 @@ namespace Acc.Cash
             this.GridViewFaktor.StandardTab = true;
             this.GridViewFaktor.TabIndex = 1;
             this.GridViewFaktor.WaitedForTimerNode = null;
-            this.GridViewFaktor.OnEnterKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterKeyDown(this.GridViewFaktor_OnEnterKeyDown);
-            this.GridViewFaktor.OnEnterAltKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterAltKeyDown(this.GridViewFaktor_OnEnterAltKeyDown);
-            this.GridViewFaktor.OnEnterShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterShiftKeyDown(this.GridViewFaktor_OnEnterShiftKeyDown);
-            this.GridViewFaktor.OnEnterControlKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlKeyDown(this.GridViewFaktor_OnEnterControlKeyDown);
-            this.GridViewFaktor.OnEnterControlShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlShiftKeyDown(this.GridViewFaktor_OnEnterControlShiftKeyDown);
-            this.GridViewFaktor.OnF4KeyDown += new GeneralFRM.AminControl.GridViewAmin._OnF4KeyDown(this.GridViewFaktor_OnF4KeyDown);
-            this.GridViewFaktor.OnDownControlKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnDownControlKeyDown(this.GridViewFaktor_OnDownControlKeyDown);
-            this.GridViewFaktor.OnCellsKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnCellsKeyDown(this.GridViewFaktor_OnCellsKeyDown);
-            this.GridViewFaktor.OnF12KeyDown += new GeneralFRM.AminControl.GridViewAmin._OnF12KeyDown(this.GridViewFaktor_OnF12KeyDown);
-            this.GridViewFaktor.OnF10AltKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnF10AltKeyDown(this.GridViewFaktor_OnF10AltKeyDown);
-            this.GridViewFaktor.OnEscKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEscKeyDown(this.GridViewFaktor_OnEscKeyDown);
-            this.GridViewFaktor.OnCurrentCellDoubleClick += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellDoubleClick(this.GridViewFaktor_OnCurrentCellDoubleClick);
+            this.GridViewFaktor.OnEnterKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterKeyDown(this.GridViewFaktor_OnEnterKeyDown);
+            this.GridViewFaktor.OnEnterAltKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterAltKeyDown(this.GridViewFaktor_OnEnterAltKeyDown);
+            this.GridViewFaktor.OnEnterShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterShiftKeyDown(this.GridViewFaktor_OnEnterShiftKeyDown);
+            this.GridViewFaktor.OnEnterControlKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlKeyDown(this.GridViewFaktor_OnEnterControlKeyDown);
+            this.GridViewFaktor.OnEnterControlShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlShiftKeyDown(this.GridViewFaktor_OnEnterControlShiftKeyDown);
+            this.GridViewFaktor.OnF4KeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnF4KeyDown(this.GridViewFaktor_OnF4KeyDown);
+            this.GridViewFaktor.OnDownControlKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnDownControlKeyDown(this.GridViewFaktor_OnDownControlKeyDown);
+            this.GridViewFaktor.OnCellsKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellsKeyDown(this.GridViewFaktor_OnCellsKeyDown);
+            this.GridViewFaktor.OnF12KeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnF12KeyDown(this.GridViewFaktor_OnF12KeyDown);
+            this.GridViewFaktor.OnF10AltKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnF10AltKeyDown(this.GridViewFaktor_OnF10AltKeyDown);
+            this.GridViewFaktor.OnEscKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEscKeyDown(this.GridViewFaktor_OnEscKeyDown);
+            this.GridViewFaktor.OnCurrentCellDoubleClick += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellDoubleClick(this.GridViewFaktor_OnCurrentCellDoubleClick);
             this.GridViewFaktor.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridViewFaktor_CellDoubleClick);
             this.GridViewFaktor.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridViewFaktor_CellEndEdit);
             this.GridViewFaktor.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridViewFaktor_CellEnter);
@@ -445,7 +445,7 @@ namespace Acc.Cash
             this.txtParametrsMablag1.TextString = "";
             this.txtParametrsMablag1.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtParametrsMablag1.ValueCheck = ((byte)(0));
-            this.txtParametrsMablag1.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag_OnTextValueChange);
+            this.txtParametrsMablag1.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag_OnTextValueChange);
             // 
             // txtParametrsDate5
             // 
@@ -471,7 +471,7 @@ namespace Acc.Cash
             this.txtParametrsDate5.TabIndex = 9;
             this.txtParametrsDate5.TextBoxShowHide = null;
             this.txtParametrsDate5.ValueCheck = ((byte)(0));
-            this.txtParametrsDate5.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDate5_OnDateChangeNoEror);
+            this.txtParametrsDate5.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDate5_OnDateChangeNoEror);
             // 
             // txtParametrsMablag2
             // 
@@ -502,7 +502,7 @@ namespace Acc.Cash
             this.txtParametrsMablag2.TextString = "";
             this.txtParametrsMablag2.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtParametrsMablag2.ValueCheck = ((byte)(0));
-            this.txtParametrsMablag2.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag_OnTextValueChange);
+            this.txtParametrsMablag2.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag_OnTextValueChange);
             // 
             // txtParametrsDate4
             // 
@@ -528,7 +528,7 @@ namespace Acc.Cash
             this.txtParametrsDate4.TabIndex = 8;
             this.txtParametrsDate4.TextBoxShowHide = null;
             this.txtParametrsDate4.ValueCheck = ((byte)(0));
-            this.txtParametrsDate4.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDate4_OnDateChangeNoEror);
+            this.txtParametrsDate4.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDate4_OnDateChangeNoEror);
             // 
             // txtParametrsMablag3
             // 
@@ -559,7 +559,7 @@ namespace Acc.Cash
             this.txtParametrsMablag3.TextString = "";
             this.txtParametrsMablag3.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtParametrsMablag3.ValueCheck = ((byte)(0));
-            this.txtParametrsMablag3.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag_OnTextValueChange);
+            this.txtParametrsMablag3.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag_OnTextValueChange);
             // 
             // txtParametrsDate3
             // 
@@ -585,7 +585,7 @@ namespace Acc.Cash
             this.txtParametrsDate3.TabIndex = 7;
             this.txtParametrsDate3.TextBoxShowHide = null;
             this.txtParametrsDate3.ValueCheck = ((byte)(0));
-            this.txtParametrsDate3.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDate3_OnDateChangeNoEror);
+            this.txtParametrsDate3.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDate3_OnDateChangeNoEror);
             // 
             // txtParametrsMablag4
             // 
@@ -616,7 +616,7 @@ namespace Acc.Cash
             this.txtParametrsMablag4.TextString = "";
             this.txtParametrsMablag4.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtParametrsMablag4.ValueCheck = ((byte)(0));
-            this.txtParametrsMablag4.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag_OnTextValueChange);
+            this.txtParametrsMablag4.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag_OnTextValueChange);
             // 
             // txtParametrsDate2
             // 
@@ -642,7 +642,7 @@ namespace Acc.Cash
             this.txtParametrsDate2.TabIndex = 6;
             this.txtParametrsDate2.TextBoxShowHide = null;
             this.txtParametrsDate2.ValueCheck = ((byte)(0));
-            this.txtParametrsDate2.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDate2_OnDateChangeNoEror);
+            this.txtParametrsDate2.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDate2_OnDateChangeNoEror);
             // 
             // txtParametrsMablag5
             // 
@@ -673,7 +673,7 @@ namespace Acc.Cash
             this.txtParametrsMablag5.TextString = "";
             this.txtParametrsMablag5.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtParametrsMablag5.ValueCheck = ((byte)(0));
-            this.txtParametrsMablag5.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag_OnTextValueChange);
+            this.txtParametrsMablag5.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag_OnTextValueChange);
             // 
             // txtParametrsDate1
             // 
@@ -699,7 +699,7 @@ namespace Acc.Cash
             this.txtParametrsDate1.TabIndex = 5;
             this.txtParametrsDate1.TextBoxShowHide = null;
             this.txtParametrsDate1.ValueCheck = ((byte)(0));
-            this.txtParametrsDate1.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDate1_OnDateChangeNoEror);
+            this.txtParametrsDate1.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDate1_OnDateChangeNoEror);
             // 
             // tpgComent
             // 

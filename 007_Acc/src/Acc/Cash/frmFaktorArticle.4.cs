@@ -33,7 +33,7 @@ using GeneralFRM.AminControl;
 using GeneralFRM.AminControl.GenericEventArgs;
 using GeneralFRM.AminControl.Interfaces;
 using GeneralFRM.AminControl.KalaControl;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using GeneralFRM.AminControl.Smart;
 using GeneralFRM.Forms;
 

@@ -33,6 +33,7 @@ using DALC;
 using cynevo.Setup.Entities;
 using CrystalDecisions.CrystalReports.Engine;
 using cynevo.Setup.Utility.cynevoUtility;
+using GeneralFRM.FennotroControl;
 using TypeCode = CL.General.TypeCode;
 
 #endregion
@@ -55,7 +56,7 @@ namespace Acc.Cash
             // Without the "%Select" marker, the string must already be the numeric code.
             if (strCode.Contains("%Select"))
             {
-                TextBoxAmin TextTemp = new TextBoxAmin();
+                TextBoxFennotro TextTemp = new TextBoxFennotro();
                 NewListShow.LoadListAll(this, TextTemp, _typecode, -1, strCode.Replace("%Select", "").Replace("(", "").Replace(")", ""));
                 strCode = TextTemp.Text;
             }
@@ -79,7 +80,7 @@ namespace Acc.Cash
                 .Replace("%Num3", faktorList.Num3.ToString());
             if (strCode.Contains("%Select"))
             {
-                TextBoxAmin TextTemp = new TextBoxAmin();
+                TextBoxFennotro TextTemp = new TextBoxFennotro();
                 NewListShow.LoadListAll(this, TextTemp, _typecode, -1, strCode.Replace("%Select", "").Replace("(", "").Replace(")", ""));
                 strCode = TextTemp.Text;
             }

@@ -10,7 +10,7 @@ namespace Acc.Cash
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.GridViewListFaktor = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridViewListFaktor = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnErsal = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnSodorSanad = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnSerial = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -46,30 +46,30 @@ namespace Acc.Cash
             this.clmnParametrsDate2 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnParametrsDate3 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnEbtalFaktor = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEbtalFaktor = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripDaryaft = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItemDaryaft = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemDaryaftFromHolo = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemDaryaftFromTextFile = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemDaryaftFromRiteilFile = new System.Windows.Forms.ToolStripMenuItem();
             this.panel11 = new System.Windows.Forms.Panel();
-            this.ckDeleteAll = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.btnDeleteListAsanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDaryaftFaktor = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSodorHavale = new GeneralFRM.AminControl.ButtonAmin();
+            this.ckDeleteAll = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.btnDeleteListAsanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDaryaftFaktor = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSodorHavale = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripSodorHavale = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItemSodorHavaleAll = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemSodorHavaleSelectedItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemSodorHavaleThisFaktor = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripComboBoxSodorAnabrTypeView = new System.Windows.Forms.ToolStripComboBox();
-            this.btnNewListAsanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrintListAsnad = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnNewListAsanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrintListAsnad = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripPrint = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemPrintListFaktor = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemPrintArticleFaktor = new System.Windows.Forms.ToolStripMenuItem();
-            this.btnExitFaktorList = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSendFaktors = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSanadView = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnExitFaktorList = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSendFaktors = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSanadView = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuSanad = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItemSodorHavaleMoshahedeSanadAnbar = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSefaresht = new System.Windows.Forms.ToolStripMenuItem();
@@ -82,13 +82,13 @@ namespace Acc.Cash
             this.ToolStripMenuItemSMS = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemSendSMSCustomers = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemShowListSMS = new System.Windows.Forms.ToolStripMenuItem();
-            this.btnSodorSanad = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnSodorSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripSodorSanad = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItemSodorSanadAll = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemSodorSanadSelectedItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemSodorSanadThisFaktor = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripComboBoxSodorSanadTypeView = new System.Windows.Forms.ToolStripComboBox();
-            this.btnEditListAsanad = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEditListAsanad = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.codehaViewGroh4 = new Contorols.CodehaView();
             this.codehaViewGroh3 = new Contorols.CodehaView();
@@ -113,15 +113,15 @@ namespace Acc.Cash
             this.lblNameSortDovom = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblNameSortSevom = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblNameSortAval = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagMandehTa = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtMablagMandehAz = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagMandehTa = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtMablagMandehAz = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.labelAmin2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtDate2Ta = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtDate2Az = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtDate2Ta = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtDate2Az = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.cmbControlState = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblAzMablag = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.cmbPardakhTypeNew = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox(this.components);
+            this.cmbPardakhTypeNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
             this.txtCodeAnbar = new Contorols.CodehaView();
             this.tabPage3 = new System.Windows.Forms.TabPage();
             this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
@@ -1576,7 +1576,7 @@ namespace Acc.Cash
             this.txtDate2Ta.TabIndex = 5;
             this.txtDate2Ta.TextBoxShowHide = null;
             this.txtDate2Ta.ValueCheck = ((byte)(0));
-            this.txtDate2Ta.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDate2_OnDateChangeNoEror);
+            this.txtDate2Ta.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDate2_OnDateChangeNoEror);
             // 
             // txtDate2Az
             // 
@@ -1603,7 +1603,7 @@ namespace Acc.Cash
             this.txtDate2Az.TabIndex = 4;
             this.txtDate2Az.TextBoxShowHide = null;
             this.txtDate2Az.ValueCheck = ((byte)(0));
-            this.txtDate2Az.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDate2_OnDateChangeNoEror);
+            this.txtDate2Az.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDate2_OnDateChangeNoEror);
             // 
             // cmbControlState
             // 
@@ -1661,7 +1661,7 @@ namespace Acc.Cash
             this.cmbPardakhTypeNew.TabIndex = 1;
             this.cmbPardakhTypeNew.TextBoxShowHide = null;
             this.cmbPardakhTypeNew.ValueCheck = ((byte)(0));
-            this.cmbPardakhTypeNew.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbPardakhTypeNew_OnComboBoxValue_SelectedIndexChanged);
+            this.cmbPardakhTypeNew.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbPardakhTypeNew_OnComboBoxValue_SelectedIndexChanged);
             // 
             // txtCodeAnbar
             // 

@@ -25,27 +25,28 @@ using cynevo.resources.Icon;
 using Acc.ControlForm;
 using CL.EntityClasses.KharidForush;
 using SetupProgram.CynevoSetup;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Cash
 {
     public partial class frmFaktorList : FormAmin
     {
         #region Controls
-        private GridViewAmin GridViewListFaktor;
+        private GridViewFennotro GridViewListFaktor;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
-        private ButtonAmin btnExitFaktorList;
-        private ButtonAmin btnSendFaktors;
-        private ButtonAmin btnSodorSanad;
-        private ButtonAmin btnSodorHavale;
-        public ButtonAmin btnEditListAsanad;
-        private ButtonAmin btnSanadView;
-        private ButtonAmin btnDeleteListAsanad;
-        private ButtonAmin btnNewListAsanad;
-        private ButtonAmin btnPrintListAsnad;
-        private ButtonAmin btnDaryaftFaktor;
+        private ButtonFennotro btnExitFaktorList;
+        private ButtonFennotro btnSendFaktors;
+        private ButtonFennotro btnSodorSanad;
+        private ButtonFennotro btnSodorHavale;
+        public ButtonFennotro btnEditListAsanad;
+        private ButtonFennotro btnSanadView;
+        private ButtonFennotro btnDeleteListAsanad;
+        private ButtonFennotro btnNewListAsanad;
+        private ButtonFennotro btnPrintListAsnad;
+        private ButtonFennotro btnDaryaftFaktor;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.Panel panel11;
-        private CheckBoxAmin ckDeleteAll;
+        private CheckBoxFennotro ckDeleteAll;
         private System.Windows.Forms.NumericUpDown txtNumLoadFaktor;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripSodorSanad;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemSodorSanadAll;
@@ -87,16 +88,16 @@ namespace Acc.Cash
         private TabControlAmin tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.TabPage tabPage2;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbPardakhTypeNew;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbPardakhTypeNew;
         private LabelAmin lblAzMablag;
         private ComboBoxAmin cmbControlState;
         private Contorols.CodehaView txtCodeAnbar;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDate2Az;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDate2Ta;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDate2Az;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDate2Ta;
         private LabelAmin labelAmin2;
         private LabelAmin labelAmin1;
-        private TextBoxAmin txtMablagMandehTa;
-        private TextBoxAmin txtMablagMandehAz;
+        private TextBoxFennotro txtMablagMandehTa;
+        private TextBoxFennotro txtMablagMandehAz;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
         private ComboBoxAmin cmbSort1;
         private ComboBoxAmin cmbSort2;
@@ -104,7 +105,7 @@ namespace Acc.Cash
         private LabelAmin lblNameSortDovom;
         private LabelAmin lblNameSortSevom;
         private LabelAmin lblNameSortAval;
-        private ButtonAmin btnEbtalFaktor;
+        private ButtonFennotro btnEbtalFaktor;
         private ComboBoxAmin cmbCanceledType;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemSMS;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemSendSMSCustomers;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Acc.Cash
 {
-    public class frmFaktorPrintSelect : GeneralFRM.FennotroControl.FormFennotro
+    public class frmFaktorPrintSelect : GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// Required designer variable.
@@ -34,9 +34,9 @@ namespace Acc.Cash
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFaktorPrintSelect));
             this.GridViewPrintSelect = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnNamePrintForm = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNameFileForm = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.grpPrintSelect = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.clmnNamePrintForm = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNameFileForm = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.grpPrintSelect = new GeneralFRM.AminControl.GroupBoxAmin();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             ((System.ComponentModel.ISupportInitialize)(this.GridViewPrintSelect)).BeginInit();
@@ -231,11 +231,11 @@ namespace Acc.Cash
 
         private string strSelectReport;
         private int _iSelectPrint;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpPrintSelect;
+        private GeneralFRM.AminControl.GroupBoxAmin grpPrintSelect;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNamePrintForm;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameFileForm;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNamePrintForm;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameFileForm;
 
         public frmFaktorPrintSelect()
         {

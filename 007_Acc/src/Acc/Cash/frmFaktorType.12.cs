@@ -6,7 +6,7 @@ using GeneralFRM.FennotroControl;
 using System.Collections.Generic;
 namespace Acc.Cash
 {
-    public partial class frmFaktorType : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmFaktorType : GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// Lays out the stage-2 warehouse document tab and the service-sheet invoice tab.

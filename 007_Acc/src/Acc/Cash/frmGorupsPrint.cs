@@ -183,25 +183,25 @@ namespace Acc.Cash
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmGorupsPrint));
             this.grpTarkib = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.ckLine = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLine = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbFileName = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtCodeMeli = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtCodeEghtesadi = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtSabtCode = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
+            this.txtCodeMeli = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtCodeEghtesadi = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtSabtCode = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtShahrestan = new GeneralFRM.AminControl.ComboBoxAmin();
             this.txtOstan = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.txtShahr = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtShahr = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblShahr = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblShahrestan = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblOstan = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.cmbCodeParametr4 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbCodeParametr3 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbCodeParametr2 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbCodeParametr1 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
+            this.cmbCodeParametr4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbCodeParametr3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbCodeParametr2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbCodeParametr1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
             this.codeShartGoruh = new Acc.ControlForm.CodeShart();
             this.grpTarkib.SuspendLayout();
             this.groupBox1.SuspendLayout();
@@ -274,7 +274,7 @@ namespace Acc.Cash
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -293,7 +293,7 @@ namespace Acc.Cash
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -1017,26 +1017,26 @@ namespace Acc.Cash
         }
         //-----------------------------------------------------------------------------
         private GeneralFRM.AminControl.GroupBoxAmin grpTarkib;
-        private GeneralFRM.AminControl.CheckBoxAmin ckLine;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckLine;
         private GeneralFRM.AminControl.LabelAmin lblFileName;
         private GeneralFRM.AminControl.ComboBoxAmin cmbFileName;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
         private Acc.ControlForm.CodeShart codeShartGoruh;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbCodeParametr4;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbCodeParametr3;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbCodeParametr2;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbCodeParametr1;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbCodeParametr4;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbCodeParametr3;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbCodeParametr2;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbCodeParametr1;
         private GeneralFRM.AminControl.ComboBoxAmin txtShahrestan;
         private GeneralFRM.AminControl.ComboBoxAmin txtOstan;
-        private GeneralFRM.AminControl.TextBoxAmin txtShahr;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtShahr;
         private GeneralFRM.AminControl.LabelAmin lblShahr;
         private GeneralFRM.AminControl.LabelAmin lblShahrestan;
         private GeneralFRM.AminControl.LabelAmin lblOstan;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeMeli;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeEghtesadi;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSabtCode;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeMeli;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeEghtesadi;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSabtCode;
         //-----------------------------------------------------------------------------		
         #endregion
         #endregion

@@ -15,12 +15,13 @@ using GeneralFRM.FennotroControl;
 using System.Drawing;
 using System.Windows.Forms;
 using cynevo.code;
+using GeneralFRM.AminControl;
 using TypeCode = CL.General.TypeCode;
 using ComponentStatus = BLL.LIB.GeneralBLL.ComponentStatus;
 
 namespace Acc.Cash
 {
-    public partial class frmListCashArticleForBalanceFaktor : FormFennotro
+    public partial class frmListCashArticleForBalanceFaktor : FormAmin
     {
         #region Properties
 

@@ -27,7 +27,7 @@ namespace Acc.Cash
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmListFaktorForBalance));
-            this.dgvFaktorListNotBalanced = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvFaktorListNotBalanced = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnNum1NotBalanced = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNum2NotBalanced = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNum3NotBalanced = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -44,8 +44,8 @@ namespace Acc.Cash
             this.clmnNoeFormNotBalanced = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTedadArticleNotBalanced = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.lblMablagCheq = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagCheq = new GeneralFRM.AminControl.TextBoxAmin();
-            this.dgvFaktorListBalanced = new GeneralFRM.AminControl.GridViewAmin();
+            this.txtMablagCheq = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.dgvFaktorListBalanced = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnNum1Balanced = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNum2Balanced = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNum3Balanced = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -61,28 +61,28 @@ namespace Acc.Cash
             this.clmnTedad1Balanced = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNoeFormBalanced = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTedadArticleBalanced = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.txtMablagTasviehShode = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagTasviehShode = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMablagTasviehShode = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagMandeCheq = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagMandeCheq = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMablagMandeCheq = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagMandeFaktor = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagMandeFaktor = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMablagMandeFaktor = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagTasvieh = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagTasvieh = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMablagTasvieh = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnTasvieh = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnTasvieh = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tblpButoonArticle = new System.Windows.Forms.TableLayoutPanel();
-            this.btnEditFaktorBalance = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEditFaktorNotBalance = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnExitCashListArticle = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDeleteArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtMablagGhabelTasvie = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnEditFaktorBalance = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEditFaktorNotBalance = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExitCashListArticle = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDeleteArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtMablagGhabelTasvie = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMablagGhabelTasvie = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.ckShowAllFaktorTasvieh = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckShowAllFaktorTasvieh = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.txtCodeMoshtari = new Contorols.Code();
             this.lblNumCheq = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNumCheq = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNumCheq = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtDateCheq = new Acc.ControlForm.DateView();
-            this.txtMablagCheqNaghd = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagCheqNaghd = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMablagCheqNaghd = new GeneralFRM.AminControl.LabelAmin(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.dgvFaktorListNotBalanced)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvFaktorListBalanced)).BeginInit();
@@ -164,7 +164,7 @@ namespace Acc.Cash
             // 
             // clmnNum1NotBalanced
             // 
-            this.clmnNum1NotBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNum1NotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum1NotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1NotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1NotBalanced.Filtering = true;
@@ -189,7 +189,7 @@ namespace Acc.Cash
             // 
             // clmnNum2NotBalanced
             // 
-            this.clmnNum2NotBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNum2NotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum2NotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum2NotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum2NotBalanced.Filtering = true;
@@ -214,7 +214,7 @@ namespace Acc.Cash
             // 
             // clmnNum3NotBalanced
             // 
-            this.clmnNum3NotBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNum3NotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum3NotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum3NotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum3NotBalanced.Filtering = true;
@@ -239,7 +239,7 @@ namespace Acc.Cash
             // 
             // clmnDateNotBalanced
             // 
-            this.clmnDateNotBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDateNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateNotBalanced.Filtering = true;
@@ -264,7 +264,7 @@ namespace Acc.Cash
             // 
             // clmnMablagAghlamNotBalanced
             // 
-            this.clmnMablagAghlamNotBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnMablagAghlamNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagAghlamNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagAghlamNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagAghlamNotBalanced.Filtering = true;
@@ -287,7 +287,7 @@ namespace Acc.Cash
             // 
             // clmnMablagPardakhtyByBalanceNotBalance
             // 
-            this.clmnMablagPardakhtyByBalanceNotBalance.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnMablagPardakhtyByBalanceNotBalance.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagPardakhtyByBalanceNotBalance.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagPardakhtyByBalanceNotBalance.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagPardakhtyByBalanceNotBalance.Filtering = true;
@@ -309,7 +309,7 @@ namespace Acc.Cash
             // 
             // clmnMablagMandeNotBalanced
             // 
-            this.clmnMablagMandeNotBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnMablagMandeNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagMandeNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMandeNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMandeNotBalanced.Filtering = true;
@@ -332,7 +332,7 @@ namespace Acc.Cash
             // 
             // clmnGrp1NotBalanced
             // 
-            this.clmnGrp1NotBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnGrp1NotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGrp1NotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp1NotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp1NotBalanced.Filtering = true;
@@ -355,7 +355,7 @@ namespace Acc.Cash
             // 
             // clmnGrp2NotBalanced
             // 
-            this.clmnGrp2NotBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnGrp2NotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGrp2NotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp2NotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp2NotBalanced.Filtering = true;
@@ -378,7 +378,7 @@ namespace Acc.Cash
             // 
             // clmnGrp3NotBalanced
             // 
-            this.clmnGrp3NotBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnGrp3NotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGrp3NotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp3NotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp3NotBalanced.Filtering = true;
@@ -401,7 +401,7 @@ namespace Acc.Cash
             // 
             // clmnGrp4NotBalanced
             // 
-            this.clmnGrp4NotBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnGrp4NotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGrp4NotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp4NotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp4NotBalanced.Filtering = true;
@@ -424,7 +424,7 @@ namespace Acc.Cash
             // 
             // clmnSharhNotBalanced
             // 
-            this.clmnSharhNotBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSharhNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharhNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhNotBalanced.Filtering = true;
@@ -450,7 +450,7 @@ namespace Acc.Cash
             // 
             // clmnTedad1NotBalanced
             // 
-            this.clmnTedad1NotBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTedad1NotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1NotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1NotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1NotBalanced.Filtering = true;
@@ -474,7 +474,7 @@ namespace Acc.Cash
             // 
             // clmnNoeFormNotBalanced
             // 
-            this.clmnNoeFormNotBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNoeFormNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNoeFormNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNoeFormNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNoeFormNotBalanced.Filtering = true;
@@ -497,7 +497,7 @@ namespace Acc.Cash
             // 
             // clmnTedadArticleNotBalanced
             // 
-            this.clmnTedadArticleNotBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTedadArticleNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedadArticleNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedadArticleNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedadArticleNotBalanced.Filtering = true;
@@ -631,7 +631,7 @@ namespace Acc.Cash
             // 
             // clmnNum1Balanced
             // 
-            this.clmnNum1Balanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNum1Balanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum1Balanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1Balanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1Balanced.Filtering = true;
@@ -656,7 +656,7 @@ namespace Acc.Cash
             // 
             // clmnNum2Balanced
             // 
-            this.clmnNum2Balanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNum2Balanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum2Balanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum2Balanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum2Balanced.Filtering = true;
@@ -681,7 +681,7 @@ namespace Acc.Cash
             // 
             // clmnNum3Balanced
             // 
-            this.clmnNum3Balanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNum3Balanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum3Balanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum3Balanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum3Balanced.Filtering = true;
@@ -706,7 +706,7 @@ namespace Acc.Cash
             // 
             // clmnDateBalanced
             // 
-            this.clmnDateBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDateBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateBalanced.Filtering = true;
@@ -731,7 +731,7 @@ namespace Acc.Cash
             // 
             // clmnMablagAghlamBalanced
             // 
-            this.clmnMablagAghlamBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnMablagAghlamBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagAghlamBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagAghlamBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagAghlamBalanced.Filtering = true;
@@ -754,7 +754,7 @@ namespace Acc.Cash
             // 
             // clmnMablagPardakhtyByBalanceBalance
             // 
-            this.clmnMablagPardakhtyByBalanceBalance.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnMablagPardakhtyByBalanceBalance.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagPardakhtyByBalanceBalance.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagPardakhtyByBalanceBalance.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagPardakhtyByBalanceBalance.Filtering = true;
@@ -777,7 +777,7 @@ namespace Acc.Cash
             // 
             // clmnMablagMandeBalanced
             // 
-            this.clmnMablagMandeBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnMablagMandeBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagMandeBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMandeBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMandeBalanced.Filtering = true;
@@ -800,7 +800,7 @@ namespace Acc.Cash
             // 
             // clmnGrp1Balanced
             // 
-            this.clmnGrp1Balanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnGrp1Balanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGrp1Balanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp1Balanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp1Balanced.Filtering = true;
@@ -823,7 +823,7 @@ namespace Acc.Cash
             // 
             // clmnGrp2Balanced
             // 
-            this.clmnGrp2Balanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnGrp2Balanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGrp2Balanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp2Balanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp2Balanced.Filtering = true;
@@ -846,7 +846,7 @@ namespace Acc.Cash
             // 
             // clmnGrp3Balanced
             // 
-            this.clmnGrp3Balanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnGrp3Balanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGrp3Balanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp3Balanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp3Balanced.Filtering = true;
@@ -869,7 +869,7 @@ namespace Acc.Cash
             // 
             // clmnGrp4Balanced
             // 
-            this.clmnGrp4Balanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnGrp4Balanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGrp4Balanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp4Balanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp4Balanced.Filtering = true;
@@ -892,7 +892,7 @@ namespace Acc.Cash
             // 
             // clmnSharhBalanced
             // 
-            this.clmnSharhBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSharhBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharhBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhBalanced.Filtering = true;
@@ -918,7 +918,7 @@ namespace Acc.Cash
             // 
             // clmnTedad1Balanced
             // 
-            this.clmnTedad1Balanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTedad1Balanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1Balanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1Balanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1Balanced.Filtering = true;
@@ -942,7 +942,7 @@ namespace Acc.Cash
             // 
             // clmnNoeFormBalanced
             // 
-            this.clmnNoeFormBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNoeFormBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNoeFormBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNoeFormBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNoeFormBalanced.Filtering = true;
@@ -965,7 +965,7 @@ namespace Acc.Cash
             // 
             // clmnTedadArticleBalanced
             // 
-            this.clmnTedadArticleBalanced.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTedadArticleBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedadArticleBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedadArticleBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedadArticleBalanced.Filtering = true;
@@ -1180,7 +1180,7 @@ namespace Acc.Cash
             this.btnEditFaktorBalance.CheckRoleClick = true;
             this.btnEditFaktorBalance.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEditFaktorBalance.Image = ((System.Drawing.Image)(resources.GetObject("btnEditFaktorBalance.Image")));
-            this.btnEditFaktorBalance.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Edit;
+            this.btnEditFaktorBalance.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Edit;
             this.btnEditFaktorBalance.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEditFaktorBalance.KeyDownUp2Tab = false;
             this.btnEditFaktorBalance.KeyLeftRight2DownUp = true;
@@ -1200,7 +1200,7 @@ namespace Acc.Cash
             this.btnEditFaktorNotBalance.CheckRoleClick = true;
             this.btnEditFaktorNotBalance.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEditFaktorNotBalance.Image = ((System.Drawing.Image)(resources.GetObject("btnEditFaktorNotBalance.Image")));
-            this.btnEditFaktorNotBalance.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Edit;
+            this.btnEditFaktorNotBalance.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Edit;
             this.btnEditFaktorNotBalance.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEditFaktorNotBalance.KeyDownUp2Tab = false;
             this.btnEditFaktorNotBalance.KeyLeftRight2DownUp = true;
@@ -1221,7 +1221,7 @@ namespace Acc.Cash
             this.btnExitCashListArticle.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitCashListArticle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExitCashListArticle.Image = ((System.Drawing.Image)(resources.GetObject("btnExitCashListArticle.Image")));
-            this.btnExitCashListArticle.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExitCashListArticle.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExitCashListArticle.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitCashListArticle.KeyDownUp2Tab = false;
             this.btnExitCashListArticle.KeyLeftRight2DownUp = true;
@@ -1241,7 +1241,7 @@ namespace Acc.Cash
             this.btnDeleteArticleSanad.CheckRoleClick = true;
             this.btnDeleteArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDeleteArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnDeleteArticleSanad.Image")));
-            this.btnDeleteArticleSanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDeleteArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDeleteArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDeleteArticleSanad.KeyDownUp2Tab = false;
             this.btnDeleteArticleSanad.KeyLeftRight2DownUp = true;
@@ -1480,23 +1480,23 @@ namespace Acc.Cash
 
         #endregion
 
-        private GeneralFRM.AminControl.GridViewAmin dgvFaktorListNotBalanced;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvFaktorListNotBalanced;
         private GeneralFRM.AminControl.LabelAmin lblMablagCheq;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagCheq;
-        private GeneralFRM.AminControl.GridViewAmin dgvFaktorListBalanced;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagTasviehShode;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagCheq;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvFaktorListBalanced;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagTasviehShode;
         private GeneralFRM.AminControl.LabelAmin lblMablagTasviehShode;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagMandeCheq;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagMandeCheq;
         private GeneralFRM.AminControl.LabelAmin lblMablagMandeCheq;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagMandeFaktor;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagMandeFaktor;
         private GeneralFRM.AminControl.LabelAmin lblMablagMandeFaktor;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagTasvieh;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagTasvieh;
         private GeneralFRM.AminControl.LabelAmin lblMablagTasvieh;
-        private GeneralFRM.AminControl.ButtonAmin btnTasvieh;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnTasvieh;
         private System.Windows.Forms.TableLayoutPanel tblpButoonArticle;
-        private GeneralFRM.AminControl.ButtonAmin btnExitCashListArticle;
-        private GeneralFRM.AminControl.ButtonAmin btnDeleteArticleSanad;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagGhabelTasvie;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExitCashListArticle;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDeleteArticleSanad;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagGhabelTasvie;
         private GeneralFRM.AminControl.LabelAmin lblMablagGhabelTasvie;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum1NotBalanced;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum2NotBalanced;
@@ -1528,14 +1528,14 @@ namespace Acc.Cash
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad1Balanced;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNoeFormBalanced;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedadArticleBalanced;
-        public GeneralFRM.AminControl.ButtonAmin btnEditFaktorNotBalance;
-        public GeneralFRM.AminControl.ButtonAmin btnEditFaktorBalance;
-        private GeneralFRM.AminControl.CheckBoxAmin ckShowAllFaktorTasvieh;
+        public GeneralFRM.FennotroControl.ButtonFennotro btnEditFaktorNotBalance;
+        public GeneralFRM.FennotroControl.ButtonFennotro btnEditFaktorBalance;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckShowAllFaktorTasvieh;
         private Contorols.Code txtCodeMoshtari;
         private GeneralFRM.AminControl.LabelAmin lblNumCheq;
         private Acc.ControlForm.DateView txtDateCheq;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagCheqNaghd;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagCheqNaghd;
         private GeneralFRM.AminControl.LabelAmin lblMablagCheqNaghd;
-        private GeneralFRM.AminControl.TextBoxAmin txtNumCheq;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNumCheq;
     }
 }

@@ -2,12 +2,13 @@ using System;
 using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
 using cynevo.Setup.Entities.ManageApp;
+using GeneralFRM.AminControl;
 
 namespace Acc.Cash
 {
     using Cash = cynevo.Setup.Entities.ManageApp.Cash;
 
-    public partial class frmManageCash : FormFennotro
+    public partial class frmManageCash : FormAmin
     {
         /// <summary>
         /// Copies every on-screen choice into the static members of the shared Cash settings,

@@ -28,9 +28,10 @@ using cynevo.Cache.structs.Kasbokar;
 using cynevo.Entities.ReportMetaData.Configuration;
 using PardakhtHoghoogh = cynevo.BLL.PardakhtHoghoogh;
 using static cynevo.Setup.Entities.ManageApp.Cash;
+using GeneralFRM.AminControl;
 
 namespace Acc.Cash {
-    public partial class frmManageCash : FormFennotro {
+    public partial class frmManageCash : FormAmin {
         /// <summary>
         /// Copies the saved cash settings into the screen's controls and writes nothing back.
         /// Assigning txtPrintMasirN.Text raises TextChanged whenever the text changes, so this load

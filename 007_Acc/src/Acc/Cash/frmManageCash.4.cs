@@ -19,7 +19,7 @@ using GeneralFRM;
 
 namespace Acc.Cash
 {
-    public partial class frmManageCash : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmManageCash : GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// Lays out the settings controls; the buttons and most article checkboxes route

@@ -10,11 +10,12 @@ using GeneralFRM.FennotroControl;
 using Size = System.Drawing.Size;
 using BLL.BaseInfors;
 using SolriVel;
+using GeneralFRM.AminControl;
 
 
 namespace Acc.Cash
 {
-    public partial class frmManageFaktor : FormFennotro
+    public partial class frmManageFaktor : FormAmin
     {
         /// <summary>
         /// Sets up the column-width, decimal-place, voucher-issuing and next-year carry-over

@@ -1,10 +1,11 @@
 using System.Drawing;
 using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.Cash
 {
-	public partial class frmManageFaktor : FormFennotro {
+	public partial class frmManageFaktor : FormAmin {
 		private void InitializeComponentPart5()
 		{
             this.cmbStateControlEtebarMoshtariSefareshat.Items.AddRange(new object[] {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Acc.Cash
 {
-    public partial class frmManageFaktor : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmManageFaktor : GeneralFRM.AminControl.FormAmin
     {
         #region From:Designer -----------------------------------
         void InitializeComponentPart6()

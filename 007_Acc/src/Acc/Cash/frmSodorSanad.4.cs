@@ -12,6 +12,7 @@ using Acc.controller;
 using Acc.Controller;
 using cynevo.Controller;
 using cynevo.pulse;
+using GeneralFRM.AminControl;
 
 namespace Acc.Cash
 {

@@ -5,20 +5,21 @@ using GeneralFRM.AminControl;
 using GeneralFRM;
 using cynevo.controls;
 using cynevo.Setup.Utility;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Cash
 {
     public partial class frmSodorSanad : FormAmin
     {
         private List<CL.EntityClasses.axHeaderSanad> _ReturnListSanadHead;
-        private ButtonAmin btnCancel;
-        private ButtonAmin btnOk;
-        public TextBoxAmin txtAzNum1;
+        private ButtonFennotro btnCancel;
+        private ButtonFennotro btnOk;
+        public TextBoxFennotro txtAzNum1;
         private LabelAmin lblAzNum1;
-        public TextBoxAmin txtTaNum1;
+        public TextBoxFennotro txtTaNum1;
         private LabelAmin lblTaNum1;
         private GroupBoxAmin grpSodorSanad;
-        private CheckBoxAmin ckUpdateAllFaktorOnLahzeiIsOn;
+        private CheckBoxFennotro ckUpdateAllFaktorOnLahzeiIsOn;
 
         private List<int> _ListIDHeaderSanad = new List<int>();
         public List<int> ListIDHeaderSanad
@@ -39,14 +40,14 @@ namespace Acc.Cash
         private ComboBoxAmin cmbGroupRowsSanad;
         private LabelAmin labelAmin1;
         private int _CountFaktorSaderShode = 0;
-        public CheckBoxAmin ckShowListAsnadHesabdariAfterSodorSanad;
+        public CheckBoxFennotro ckShowListAsnadHesabdariAfterSodorSanad;
         private GroupBoxAmin grpFilter;
         private GroupBoxAmin grpSelected;
         private LabelAmin lblCountFaktor;
-        private TextBoxAmin txtCountFaktor;
+        private TextBoxFennotro txtCountFaktor;
         private bool _NotShowAlarmAfterSodorSanadSuccess = false;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtTaDateNew;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtAzDateNew;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtTaDateNew;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtAzDateNew;
         private IContainer components = null;
 
 

@@ -11,10 +11,11 @@ using BLL.Acc.Controls;
 using CL;
 using CL.General;
 using CL.Report;
+using GeneralFRM.AminControl;
 
 namespace Acc.Cash
 {
-	public partial class frmManageFaktor : FormFennotro
+	public partial class frmManageFaktor : FormAmin
 	{
 		/// <summary>
 		/// Only sets properties, so every control field must already exist before this runs.

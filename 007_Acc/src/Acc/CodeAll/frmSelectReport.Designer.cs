@@ -20,7 +20,7 @@ namespace Acc.CodeAll
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSelectReport));
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.grpPrintSelect = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpPrintSelect = new GeneralFRM.AminControl.GroupBoxAmin();
             this.GridViewPrintSelect = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnNameReport = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.grpPrintSelect.SuspendLayout();
@@ -156,7 +156,7 @@ namespace Acc.CodeAll
 
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpPrintSelect;
+        private GeneralFRM.AminControl.GroupBoxAmin grpPrintSelect;
         private GeneralFRM.FennotroControl.GridViewFennotro GridViewPrintSelect;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmnNameReport;
     }

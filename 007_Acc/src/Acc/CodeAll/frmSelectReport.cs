@@ -1,10 +1,11 @@
 using System;
 using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.CodeAll
 {
-    public partial class frmSelectReport : FormFennotro
+    public partial class frmSelectReport : FormAmin
     {
         #region Properties
 

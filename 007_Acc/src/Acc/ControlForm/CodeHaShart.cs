@@ -9,6 +9,7 @@ using cynevo.code;
 using cynevo.controls.cynevoControl;
 using static CL.General;
 using CL.EntityClasses;
+using GeneralFRM.FennotroControl;
 using TypeCode = CL.General.TypeCode;
 
 namespace Acc.ControlForm
@@ -290,7 +291,7 @@ namespace Acc.ControlForm
         /// <summary>
         /// This handles button clicks and Enter. Code types with no case here open nothing.
         /// </summary>
-        private void frmGrohShowList(TextBoxAmin txt)
+        private void frmGrohShowList(TextBoxFennotro txt)
         {
             switch (_CurrentTypeCode)
             {
@@ -403,7 +404,7 @@ namespace Acc.ControlForm
         /// This refills the name box from the code each time the code text changes. Code types with
         /// no case leave the name box unchanged.
         /// </summary>
-        private void RefreshText(TextBoxAmin txtCode, TextBoxAmin txtName)
+        private void RefreshText(TextBoxFennotro txtCode, TextBoxFennotro txtName)
         {
             switch (_CurrentTypeCode)
             {
@@ -598,19 +599,19 @@ namespace Acc.ControlForm
 
         private void txtAzCode_KeyPress(object sender, KeyPressEventArgs e)
         {
-            frmGrohShowList(sender as TextBoxAmin, e);
+            frmGrohShowList(sender as TextBoxFennotro, e);
         }
 
         private void txtTaCode_KeyPress(object sender, KeyPressEventArgs e)
         {
-            frmGrohShowList(sender as TextBoxAmin, e);
+            frmGrohShowList(sender as TextBoxFennotro, e);
         }
 
         /// <summary>
         /// This is the key-press counterpart of the click handler. It covers more code types than
         /// the click version, and the KeyPressEventArgs are passed on to the list.
         /// </summary>
-        private void frmGrohShowList(TextBoxAmin sender, KeyPressEventArgs e)
+        private void frmGrohShowList(TextBoxFennotro sender, KeyPressEventArgs e)
         {
             switch (_CurrentTypeCode)
             {
@@ -725,12 +726,12 @@ namespace Acc.ControlForm
         #region Component Designer generated code
         private LabelAmin lblTextShart;
         private LabelAmin lblTa;
-        public TextBoxAmin txtTaCode;
-        private ButtonAmin btnTaCode;
-        public TextBoxAmin txtTaName;
-        public TextBoxAmin txtAzCode;
-        private ButtonAmin btnAzCode;
-        public TextBoxAmin txtAzName;
+        public TextBoxFennotro txtTaCode;
+        private ButtonFennotro btnTaCode;
+        public TextBoxFennotro txtTaName;
+        public TextBoxFennotro txtAzCode;
+        private ButtonFennotro btnAzCode;
+        public TextBoxFennotro txtAzName;
         private LabelAmin lblName;
         private LabelAmin label1;
         private IContainer components = null;
@@ -754,12 +755,12 @@ namespace Acc.ControlForm
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CodeHaShart));
             this.lblTextShart = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblTa = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTaCode = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnTaCode = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtTaName = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtAzCode = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnAzCode = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtAzName = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTaCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnTaCode = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtTaName = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtAzCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnAzCode = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtAzName = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.SuspendLayout();

@@ -20,7 +20,7 @@ namespace Acc.ControlForm
             this.components = new System.ComponentModel.Container();
             this.btnCode = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblCode = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.SuspendLayout();
             // 
             // btnCode
@@ -96,6 +96,6 @@ namespace Acc.ControlForm
 
         private GeneralFRM.FennotroControl.ButtonFennotro btnCode;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtCode;
-        private GeneralFRM.FennotroControl.LabelFennotro lblCode;
+        private GeneralFRM.AminControl.LabelAmin lblCode;
     }
 }

@@ -20,9 +20,9 @@ namespace Acc.ControlForm
             this.lblAzDate = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtAzDate = new GeneralFRM.AminControl.DateTextBox();
             this.lblTaDate = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnAzDate = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnAzDate = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtTaDate = new GeneralFRM.AminControl.DateTextBox();
-            this.btnTaDate = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnTaDate = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.SuspendLayout();
             this.lblDateName.AutoSize = true;
             this.lblDateName.ForeColor = System.Drawing.Color.Navy;
@@ -129,8 +129,8 @@ namespace Acc.ControlForm
         private GeneralFRM.AminControl.LabelAmin lblAzDate;
         private GeneralFRM.AminControl.LabelAmin lblTaDate;
         public GeneralFRM.AminControl.DateTextBox txtAzDate;
-        private GeneralFRM.AminControl.ButtonAmin btnAzDate;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnAzDate;
         public GeneralFRM.AminControl.DateTextBox txtTaDate;
-        private GeneralFRM.AminControl.ButtonAmin btnTaDate;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnTaDate;
     }
 }

@@ -7,7 +7,7 @@ using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 using cynevo.code;
 using CL.General;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using cynevo.controls;
 using Priroto.Report;
 using GeneralFRM.AminControl;

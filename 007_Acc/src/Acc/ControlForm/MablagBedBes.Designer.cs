@@ -32,7 +32,7 @@ namespace Acc.ControlForm
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.dgv = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgv = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnType = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnMablag = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             ((System.ComponentModel.ISupportInitialize)(this.dgv)).BeginInit();
@@ -81,7 +81,7 @@ namespace Acc.ControlForm
             // 
             // clmnType
             // 
-            this.clmnType.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnType.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnType.DefaultCellStyle = dataGridViewCellStyle3;
             this.clmnType.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -108,7 +108,7 @@ namespace Acc.ControlForm
             // clmnMablag
             // 
             this.clmnMablag.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             dataGridViewCellStyle4.Format = "N0";
             dataGridViewCellStyle4.NullValue = null;
             this.clmnMablag.DefaultCellStyle = dataGridViewCellStyle4;
@@ -149,7 +149,7 @@ namespace Acc.ControlForm
         #endregion
 
         private CL.General.TypeCode _CurrentTypeCode;
-        private GeneralFRM.AminControl.GridViewAmin dgv;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgv;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnType;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablag;
         private readonly string mablagBedSharh = cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "Debit Amount :" : "مبلغ بدهکار :";

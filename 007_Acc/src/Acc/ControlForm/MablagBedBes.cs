@@ -221,7 +221,7 @@ namespace Acc.ControlForm
         /// opposite the balance. For example, debit 200 and credit 500 put 300 into the debit
         /// column. When debit equals credit, or the account code is empty, nothing is written.
         /// </summary>
-        public void FetchMabMandeFromGardeshToRow(GeneralFRM.AminControl.GridViewAmin grid, CL.EntityClasses.axArticleSanad axArt)
+        public void FetchMabMandeFromGardeshToRow(GeneralFRM.FennotroControl.GridViewFennotro grid, CL.EntityClasses.axArticleSanad axArt)
         {
             try
             {

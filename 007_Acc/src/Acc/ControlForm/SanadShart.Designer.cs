@@ -14,16 +14,16 @@ namespace Acc.ControlForm
         internal GeneralFRM.FennotroControl.ButtonFennotro btnTaShAtf;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtAzShAtf;
         internal GeneralFRM.FennotroControl.ButtonFennotro btnAzShAtf;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTaShAtf;
-        private GeneralFRM.FennotroControl.LabelFennotro lblAzShAtf;
+        private GeneralFRM.AminControl.LabelAmin lblTaShAtf;
+        private GeneralFRM.AminControl.LabelAmin lblAzShAtf;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtTaShSanad;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTaShSanad;
+        private GeneralFRM.AminControl.LabelAmin lblTaShSanad;
         public GeneralFRM.FennotroControl.DateTextBox txtTaDateSanad;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTaDateSanad;
+        private GeneralFRM.AminControl.LabelAmin lblTaDateSanad;
         public GeneralFRM.FennotroControl.DateTextBox txtAzDateSanad;
-        private GeneralFRM.FennotroControl.LabelFennotro lblAzDateSanad;
+        private GeneralFRM.AminControl.LabelAmin lblAzDateSanad;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtAzShSanad;
-        private GeneralFRM.FennotroControl.LabelFennotro lblAzShSanad;
+        private GeneralFRM.AminControl.LabelAmin lblAzShSanad;
         
         public GeneralFRM.FennotroControl.PayControl.DateBoxType CurrentDateBoxType { get; private set; } = GeneralFRM.FennotroControl.PayControl.DateBoxType.Shamsi;
 
@@ -601,19 +601,19 @@ namespace Acc.ControlForm
             this.btnTaShAtf = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnAzShAtf = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtTaShAtf = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblTaShAtf = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblTaShAtf = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtAzShAtf = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblAzShAtf = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblAzShAtf = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnTaListAsnad = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnAzListAsnad = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtTaShSanad = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblTaShSanad = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblTaShSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTaDateSanad = new GeneralFRM.FennotroControl.DateTextBox();
-            this.lblTaDateSanad = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblTaDateSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtAzDateSanad = new GeneralFRM.FennotroControl.DateTextBox();
-            this.lblAzDateSanad = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblAzDateSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtAzShSanad = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblAzShSanad = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblAzShSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnTaListAsnadDate = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnAzListAsnadDate = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.SuspendLayout();

@@ -20,35 +20,35 @@ namespace Acc.ControlForm
             this.components = new System.ComponentModel.Container();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.btnTaShAtf = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnAzShAtf = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtTaShAtf = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnTaShAtf = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnAzShAtf = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtTaShAtf = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTaShAtf = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAzShAtf = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAzShAtf = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblAzShAtf = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnTaListAsnad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnAzListAsnad = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtTaShSanad = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnTaListAsnad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnAzListAsnad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtTaShSanad = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTaShSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTaDateSanad = new GeneralFRM.AminControl.DateTextBox();
             this.lblTaDateSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtAzDateSanad = new GeneralFRM.AminControl.DateTextBox();
             this.lblAzDateSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAzShSanad = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAzShSanad = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblAzShSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnTaListAsnadDate = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnAzListAsnadDate = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnTaListAsnadDate = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnAzListAsnadDate = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tabControl1 = new GeneralFRM.AminControl.TabControlAmin();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.tpgSelectSal = new System.Windows.Forms.TabPage();
             this.ckIsLoadSanadBastanSystemOnMultiDataBase = new System.Windows.Forms.CheckBox();
-            this.btnDateTaMultiDataBase = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDateTaMultiDataBase = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblDateAzMultiDataBase = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtDateAzMultiDataBase = new GeneralFRM.AminControl.DateTextBox();
             this.lblDateTaMultiDataBase = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtDateTaMultiDataBase = new GeneralFRM.AminControl.DateTextBox();
-            this.btnDateAzMultiDataBase = new GeneralFRM.AminControl.ButtonAmin();
-            this.dgvData = new GeneralFRM.AminControl.GridViewAmin();
+            this.btnDateAzMultiDataBase = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.dgvData = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnSelect = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnSalMali = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnName = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -604,7 +604,7 @@ namespace Acc.ControlForm
             // 
             // clmnSalMali
             // 
-            this.clmnSalMali.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSalMali.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.clmnSalMali.DefaultCellStyle = dataGridViewCellStyle2;
             this.clmnSalMali.FillWeight = 80F;
@@ -630,7 +630,7 @@ namespace Acc.ControlForm
             // clmnName
             // 
             this.clmnName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnName.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.Filtering = true;
@@ -671,34 +671,34 @@ namespace Acc.ControlForm
 
         #endregion
 
-        internal GeneralFRM.AminControl.ButtonAmin btnTaShAtf;
-        internal GeneralFRM.AminControl.ButtonAmin btnAzShAtf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnTaShAtf;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnAzShAtf;
         private GeneralFRM.AminControl.LabelAmin lblTaShAtf;
         private GeneralFRM.AminControl.LabelAmin lblAzShAtf;
-        internal GeneralFRM.AminControl.ButtonAmin btnTaListAsnadDate;
-        internal GeneralFRM.AminControl.ButtonAmin btnAzListAsnadDate;
-        internal GeneralFRM.AminControl.ButtonAmin btnTaListAsnad;
-        internal GeneralFRM.AminControl.ButtonAmin btnAzListAsnad;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnTaListAsnadDate;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnAzListAsnadDate;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnTaListAsnad;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnAzListAsnad;
         private GeneralFRM.AminControl.LabelAmin lblTaShSanad;
         private GeneralFRM.AminControl.LabelAmin lblTaDateSanad;
         private GeneralFRM.AminControl.LabelAmin lblAzDateSanad;
         private GeneralFRM.AminControl.LabelAmin lblAzShSanad;
-        public GeneralFRM.AminControl.TextBoxAmin txtTaShAtf;
-        public GeneralFRM.AminControl.TextBoxAmin txtAzShAtf;
-        public GeneralFRM.AminControl.TextBoxAmin txtTaShSanad;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtTaShAtf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtAzShAtf;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtTaShSanad;
         public GeneralFRM.AminControl.DateTextBox txtTaDateSanad;
         public GeneralFRM.AminControl.DateTextBox txtAzDateSanad;
-        public GeneralFRM.AminControl.TextBoxAmin txtAzShSanad;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtAzShSanad;
         private GeneralFRM.AminControl.TabControlAmin tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.TabPage tpgSelectSal;
-        private GeneralFRM.AminControl.GridViewAmin dgvData;
-        internal GeneralFRM.AminControl.ButtonAmin btnDateTaMultiDataBase;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvData;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnDateTaMultiDataBase;
         private GeneralFRM.AminControl.LabelAmin lblDateAzMultiDataBase;
         public GeneralFRM.AminControl.DateTextBox txtDateAzMultiDataBase;
         private GeneralFRM.AminControl.LabelAmin lblDateTaMultiDataBase;
         public GeneralFRM.AminControl.DateTextBox txtDateTaMultiDataBase;
-        internal GeneralFRM.AminControl.ButtonAmin btnDateAzMultiDataBase;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnDateAzMultiDataBase;
         private System.Windows.Forms.CheckBox ckIsLoadSanadBastanSystemOnMultiDataBase;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnSelect;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSalMali;

@@ -7,7 +7,7 @@ using cynevo.code;
 using CL.User;
 using BLL;
 using GeneralFRM.Forms;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using GeneralFRM.AminControl;
 using CL.EntityClasses;
 using cynevo.controls.cynevoControl;

@@ -19,18 +19,18 @@ namespace Acc.ControlForm
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmArz));
-            this.btnClose = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtCodeArz = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnShowList = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtNameArz = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnClose = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtCodeArz = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnShowList = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtNameArz = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNameArz = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCodeArz = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblArzeshArz = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtArzesh = new GeneralFRM.AminControl.TextBoxAmin();
-            this.ckRial = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.txtArzesh = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.ckRial = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.error = new System.Windows.Forms.ErrorProvider(this.components);
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             ((System.ComponentModel.ISupportInitialize)(this.error)).BeginInit();
             this.SuspendLayout();
             // 
@@ -39,7 +39,7 @@ namespace Acc.ControlForm
             resources.ApplyResources(this.btnClose, "btnClose");
             this.btnClose.CheckRoleClick = true;
             this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnClose.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Close;
+            this.btnClose.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
             this.btnClose.KeyDownUp2Tab = false;
             this.btnClose.KeyLeftRight2DownUp = true;
             this.btnClose.Name = "btnClose";
@@ -50,7 +50,7 @@ namespace Acc.ControlForm
             // 
             resources.ApplyResources(this.btnOk, "btnOk");
             this.btnOk.CheckRoleClick = true;
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Name = "btnOk";
@@ -175,7 +175,7 @@ namespace Acc.ControlForm
             // 
             resources.ApplyResources(this.btnDelete, "btnDelete");
             this.btnDelete.CheckRoleClick = true;
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Name = "btnDelete";
@@ -225,17 +225,17 @@ namespace Acc.ControlForm
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnClose;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeArz;
-        internal GeneralFRM.AminControl.ButtonAmin btnShowList;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameArz;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnClose;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeArz;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnShowList;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameArz;
         private GeneralFRM.AminControl.LabelAmin lblNameArz;
         private GeneralFRM.AminControl.LabelAmin lblCodeArz;
         private GeneralFRM.AminControl.LabelAmin lblArzeshArz;
-        public GeneralFRM.AminControl.TextBoxAmin txtArzesh;
-        private GeneralFRM.AminControl.CheckBoxAmin ckRial;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtArzesh;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckRial;
         private System.Windows.Forms.ErrorProvider error;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
     }
 }

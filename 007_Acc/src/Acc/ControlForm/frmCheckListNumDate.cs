@@ -11,6 +11,7 @@ using cynevo.controls;
 using cynevo.code.CynevoCode.GeneralCode;
 using System.Data.SqlClient;
 using cynevo.Setup.Utility;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.ControlForm
 {
@@ -476,13 +477,13 @@ namespace Acc.ControlForm
         #region :: Designer ...
         private System.ComponentModel.IContainer components = null;
 
-        private ButtonAmin btnCancel;
-        private TextBoxAmin txtName;
+        private ButtonFennotro btnCancel;
+        private TextBoxFennotro txtName;
         private LabelAmin lblSearch;
-        private ButtonAmin btnOk;
-        private GridViewAmin GridList;
-        internal CheckBoxAmin ckVosolShode;
-        internal CheckBoxAmin ckVosolNashode;
+        private ButtonFennotro btnOk;
+        private GridViewFennotro GridList;
+        internal CheckBoxFennotro ckVosolShode;
+        internal CheckBoxFennotro ckVosolNashode;
         private GridViewTextBoxColumnAmin clmnNumCheck;
         private GridViewTextBoxColumnAmin clmnDate;
         private GridViewTextBoxColumnAmin clmnMablag;
@@ -500,13 +501,13 @@ namespace Acc.ControlForm
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCheckListNumDate));
-            this.btnCancel = new ButtonAmin();
-            this.txtName = new TextBoxAmin();
+            this.btnCancel = new ButtonFennotro();
+            this.txtName = new TextBoxFennotro();
             this.lblSearch = new LabelAmin(this.components);
-            this.btnOk = new ButtonAmin();
-            this.ckVosolShode = new CheckBoxAmin();
-            this.ckVosolNashode = new CheckBoxAmin();
-            this.GridList = new GridViewAmin();
+            this.btnOk = new ButtonFennotro();
+            this.ckVosolShode = new CheckBoxFennotro();
+            this.ckVosolNashode = new CheckBoxFennotro();
+            this.GridList = new GridViewFennotro();
             this.clmnNumCheck = new GridViewTextBoxColumnAmin();
             this.clmnDate = new GridViewTextBoxColumnAmin();
             this.clmnMablag = new GridViewTextBoxColumnAmin();
@@ -519,7 +520,7 @@ namespace Acc.ControlForm
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Image = ((Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.Cancel;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new Point(28, 347);
@@ -571,7 +572,7 @@ namespace Acc.ControlForm
             this.btnOk.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new Point(193, 347);
@@ -650,7 +651,7 @@ namespace Acc.ControlForm
             // 
             // clmnNumCheck
             // 
-            this.clmnNumCheck.ColumnValueType = default(GridViewTextBoxColumnAminColumnType);
+            this.clmnNumCheck.ColumnValueType = default(GridViewTextBoxColumnFennotroColumnType);
             this.clmnNumCheck.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumCheck.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumCheck.Filtering = true;
@@ -674,7 +675,7 @@ namespace Acc.ControlForm
             // 
             // clmnDate
             // 
-            this.clmnDate.ColumnValueType = default(GridViewTextBoxColumnAminColumnType);
+            this.clmnDate.ColumnValueType = default(GridViewTextBoxColumnFennotroColumnType);
             this.clmnDate.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.Filtering = true;
@@ -699,7 +700,7 @@ namespace Acc.ControlForm
             // clmnMablag
             // 
             this.clmnMablag.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnMablag.ColumnValueType = default(GridViewTextBoxColumnAminColumnType);
+            this.clmnMablag.ColumnValueType = default(GridViewTextBoxColumnFennotroColumnType);
             this.clmnMablag.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablag.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablag.Filtering = true;

@@ -16,9 +16,9 @@ namespace Acc.ControlForm
     /// </summary>
     public class frmCodeHelpForm : GeneralFRM.AminControl.FormAmin
     {
-        private GeneralFRM.AminControl.ButtonAmin btnListCoding;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnEftetah;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnListCoding;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEftetah;
         private GeneralFRM.AminControl.LabelAmin lblInform;
         private GeneralFRM.AminControl.LabelAmin lbltxtCodeHesab;
         private GeneralFRM.AminControl.LabelAmin lbltxtName;
@@ -315,9 +315,9 @@ namespace Acc.ControlForm
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCodeHelpForm));
-            this.btnListCoding = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEftetah = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnListCoding = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEftetah = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblInform = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lbltxtCodeHesab = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lbltxtName = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -346,7 +346,7 @@ namespace Acc.ControlForm
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;

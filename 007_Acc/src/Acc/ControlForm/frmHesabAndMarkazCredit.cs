@@ -89,8 +89,8 @@ namespace Acc.ControlForm
             clmnCodeMarkaz3.Width = cynevo.Setup.Entities.ManageUser.ListColumns.CodeMarkaz3Width;
             clmnCodeMarkaz3.MaxInputLength = cynevo.Setup.Entities.ManageApp.CodingMarkaz3.Len;
 
-            clmnMande.ColumnValueType =GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
-            clmnAmountCredit.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
+            clmnMande.ColumnValueType =GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnAmountCredit.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
 
             // All stored credit rows are loaded. When there are any, the grid and the snapshot are
             // built from the same list, so a freshly opened form compares as unchanged.
@@ -160,14 +160,14 @@ namespace Acc.ControlForm
             // would copy text back into the row tags, which at that moment are the blank entities
             // from RowsAdded, and would refresh the side panels once per cell. It is reattached at
             // the end, so the loop must not leave this method early.
-            GridView.OnCellTextChange -= new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellTextChange -= new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
 
             GridView.Rows.Clear();
             foreach (CL.EntityClasses.axHesabAndMarkazCredit art in _ReturnListHesabAndMarkazCredit)
             {
                 FetchArtToGrid(art);
             }
-            GridView.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
 
         }
         //ریختن ارتیکل در گرید

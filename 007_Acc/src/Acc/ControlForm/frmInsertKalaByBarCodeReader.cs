@@ -17,6 +17,7 @@ namespace Acc.ControlForm {
     using System.ComponentModel;
     using System.Linq;
     using System.Windows.Forms;
+    using GeneralFRM.FennotroControl;
 
     public class frmInsertKalaByBarCodeReader : FormAmin
     {
@@ -26,29 +27,29 @@ namespace Acc.ControlForm {
         /// </summary>
         internal int codeAnbarForSameBarCode;
         internal DateTime dateFormForSameBarCode;
-        private GeneralFRM.AminControl.TextBoxAmin txtBarCodeKala;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtBarCodeKala;
         private LabelAmin lblBarCodeKala;
         private LabelAmin labelAmin2;
-        private GeneralFRM.AminControl.TextBoxAmin txtTedad;
-        private ButtonAmin btnInsertKalaToGrid;
-        private ButtonAmin btnEsc;
-        internal ButtonAmin btnListKala;
-        private CheckBoxAmin ckInsertNewRow;
-        private ButtonAmin btnPrintForm;
-        private ButtonAmin btnDelete;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTedad;
+        private ButtonFennotro btnInsertKalaToGrid;
+        private ButtonFennotro btnEsc;
+        internal ButtonFennotro btnListKala;
+        private CheckBoxFennotro ckInsertNewRow;
+        private ButtonFennotro btnPrintForm;
+        private ButtonFennotro btnDelete;
         private LabelAmin lblTadad1Kala;
         private LabelAmin lblSumTedad1;
-        private ButtonAmin btnSave;
+        private ButtonFennotro btnSave;
         private LabelAmin lblSumTedad2;
         private LabelAmin lblTadad2Kala;
-        private ButtonAmin btnPrintAndNewForm;
-        private CheckBoxAmin ckExitSameBarcode;
+        private ButtonFennotro btnPrintAndNewForm;
+        private CheckBoxFennotro ckExitSameBarcode;
 
         /// <summary>
         /// The caller's grid that every insert and delete edits directly. Rows change as soon as
         /// each scan is handled.
         /// </summary>
-        public GridViewAmin RetrunGridView { get; set; }
+        public GridViewFennotro RetrunGridView { get; set; }
         public InsertKalaByBarCodeReaderTypeForm CurrentInsertKalaByBarCodeReaderTypeForm { get; set; }
         public bool IsFetchTedad2 { get; set; }
         public IvAnbarArticle ReturnIvAnbarArticle { get; set; } = new IvAnbarArticle();
@@ -71,7 +72,7 @@ namespace Acc.ControlForm {
         /// General entry point. The two enums choose between barcode and serial input and which
         /// kind of target grid is filled.
         /// </summary>
-        public frmInsertKalaByBarCodeReader(GridViewAmin _grid, InsertKalaByBarCodeReaderTypeForm _CurrentType,
+        public frmInsertKalaByBarCodeReader(GridViewFennotro _grid, InsertKalaByBarCodeReaderTypeForm _CurrentType,
             InsertKalaByBarCodeOrSerialReaderTypeForm _CurrentBarCodeType)
         {
             this.InitializeComponent();
@@ -144,7 +145,7 @@ namespace Acc.ControlForm {
         /// Store-document entry in barcode mode. The expiry list is shared with the caller and is
         /// added to in place.
         /// </summary>
-        public frmInsertKalaByBarCodeReader(GridViewAmin _grid, IvAnbarList ivList,
+        public frmInsertKalaByBarCodeReader(GridViewFennotro _grid, IvAnbarList ivList,
             List<IvAnbarDateExpireKala> _ListDateExpireUsedInForm)
         {
             this.InitializeComponent();
@@ -163,7 +164,7 @@ namespace Acc.ControlForm {
         /// Serial entry for an existing article and list. Delete and the new-row option are hidden
         /// because serial rows are added one serial at a time.
         /// </summary>
-        public frmInsertKalaByBarCodeReader(GridViewAmin _grid, InsertKalaByBarCodeReaderTypeForm _CurrentType,
+        public frmInsertKalaByBarCodeReader(GridViewFennotro _grid, InsertKalaByBarCodeReaderTypeForm _CurrentType,
             IvAnbarArticle ivArt, IvAnbarList ivList)
         {
             this.InitializeComponent();
@@ -188,7 +189,7 @@ namespace Acc.ControlForm {
         /// Serial entry built from a date, a store code and an item code. It creates the minimal
         /// list and article that the serial lookup and the pick list read.
         /// </summary>
-        public frmInsertKalaByBarCodeReader(GridViewAmin _grid, InsertKalaByBarCodeReaderTypeForm _CurrentType,
+        public frmInsertKalaByBarCodeReader(GridViewFennotro _grid, InsertKalaByBarCodeReaderTypeForm _CurrentType,
             DateTime DateForm, int CodeAnbar, string CodeKala)
         {
             this.InitializeComponent();
@@ -1309,23 +1310,23 @@ namespace Acc.ControlForm {
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.txtBarCodeKala = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtBarCodeKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblBarCodeKala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.labelAmin2 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTedad = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnInsertKalaToGrid = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnListKala = new GeneralFRM.AminControl.ButtonAmin();
-            this.ckInsertNewRow = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.btnPrintForm = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtTedad = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnInsertKalaToGrid = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnListKala = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.ckInsertNewRow = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.btnPrintForm = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblTadad1Kala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblSumTedad1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnSave = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnSave = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblSumTedad2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblTadad2Kala = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnPrintAndNewForm = new GeneralFRM.AminControl.ButtonAmin();
-            this.ckExitSameBarcode = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.btnPrintAndNewForm = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.ckExitSameBarcode = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.SuspendLayout();
             // 
             // txtBarCodeKala

@@ -34,12 +34,12 @@ namespace Acc.ControlForm
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmKalaListShowByCustomStock));
-            this.dgvForm = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvForm = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnCode = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnName = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnShowReport = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSelect = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnShowReport = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSelect = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtDate = new GeneralFRM.AminControl.DateTextBox();
             this.lblDate = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.parentCodeAllView1 = new ParentCodeAllView();
@@ -108,7 +108,7 @@ namespace Acc.ControlForm
             // 
             // clmnCode
             // 
-            this.clmnCode.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnCode.DefaultCellStyle = dataGridViewCellStyle4;
             this.clmnCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -135,7 +135,7 @@ namespace Acc.ControlForm
             // clmnName
             // 
             this.clmnName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnName.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.Filtering = true;
@@ -163,7 +163,7 @@ namespace Acc.ControlForm
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -183,7 +183,7 @@ namespace Acc.ControlForm
             this.btnShowReport.CheckRoleClick = true;
             this.btnShowReport.ForeColor = System.Drawing.Color.Crimson;
             this.btnShowReport.Image = ((System.Drawing.Image)(resources.GetObject("btnShowReport.Image")));
-            this.btnShowReport.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnShowReport.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnShowReport.KeyDownUp2Tab = false;
             this.btnShowReport.KeyLeftRight2DownUp = true;
             this.btnShowReport.Location = new System.Drawing.Point(660, 72);
@@ -203,7 +203,7 @@ namespace Acc.ControlForm
             this.btnSelect.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnSelect.ForeColor = System.Drawing.Color.Blue;
             this.btnSelect.Image = ((System.Drawing.Image)(resources.GetObject("btnSelect.Image")));
-            this.btnSelect.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnSelect.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnSelect.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSelect.KeyDownUp2Tab = false;
             this.btnSelect.KeyLeftRight2DownUp = true;
@@ -339,11 +339,11 @@ namespace Acc.ControlForm
 
         #endregion
 
-        private GeneralFRM.AminControl.GridViewAmin dgvForm;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvForm;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private Contorols.Code txtCodeKala;
-        private GeneralFRM.AminControl.ButtonAmin btnShowReport;
-        private GeneralFRM.AminControl.ButtonAmin btnSelect;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnShowReport;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnSelect;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCode;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnName;
         private GeneralFRM.AminControl.DateTextBox txtDate;

@@ -22,7 +22,7 @@ namespace Acc.ControlForm
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.dgvUp = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvUp = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnUpNum1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnUpNum2 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnUpNum3 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -36,7 +36,7 @@ namespace Acc.ControlForm
             this.clmnUpTedad1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnUpNoeForm = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnUpTedadArticle = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.dgvDown = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvDown = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnLink = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnDownNum1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDownNum2 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -52,22 +52,22 @@ namespace Acc.ControlForm
             this.clmnDownNoeForm = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDownTedadArticle = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tblpButoonArticle = new System.Windows.Forms.TableLayoutPanel();
-            this.btnDeleteAllLink = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsertErtebat = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEditDownForm = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEditUpForm = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnExitCashListArticle = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDeleteErtebat = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDeleteAllLink = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsertErtebat = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEditDownForm = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEditUpForm = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExitCashListArticle = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDeleteErtebat = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.btnShowData = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnShowData = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtCountDown = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCountDown = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbShowFormLinkedType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblShowFormLinkedType = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.panel1 = new System.Windows.Forms.Panel();
             this.txtCountUp = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnMoveAzAndBe = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnMoveAzAndBe = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.cmbDownType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblDownType = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbUpType = new GeneralFRM.AminControl.ComboBoxAmin();
@@ -149,7 +149,7 @@ namespace Acc.ControlForm
             // 
             // clmnUpNum1
             // 
-            this.clmnUpNum1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnUpNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnUpNum1.Filtering = true;
             this.clmnUpNum1.FilterText = "";
             this.clmnUpNum1.HeaderText = "شماره 1";
@@ -168,7 +168,7 @@ namespace Acc.ControlForm
             // 
             // clmnUpNum2
             // 
-            this.clmnUpNum2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnUpNum2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnUpNum2.Filtering = true;
             this.clmnUpNum2.FilterText = "";
             this.clmnUpNum2.HeaderText = "شماره 2";
@@ -187,7 +187,7 @@ namespace Acc.ControlForm
             // 
             // clmnUpNum3
             // 
-            this.clmnUpNum3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnUpNum3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnUpNum3.Filtering = true;
             this.clmnUpNum3.FilterText = "";
             this.clmnUpNum3.HeaderText = "شماره 3";
@@ -206,7 +206,7 @@ namespace Acc.ControlForm
             // 
             // clmnUpDate
             // 
-            this.clmnUpDate.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnUpDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnUpDate.Filtering = true;
             this.clmnUpDate.FilterText = "";
             this.clmnUpDate.HeaderText = "تاریخ";
@@ -225,7 +225,7 @@ namespace Acc.ControlForm
             // 
             // clmnUpMablagAghlam
             // 
-            this.clmnUpMablagAghlam.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnUpMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnUpMablagAghlam.Filtering = true;
             this.clmnUpMablagAghlam.FilterText = "";
             this.clmnUpMablagAghlam.HeaderText = "مبلغ اقلام";
@@ -242,7 +242,7 @@ namespace Acc.ControlForm
             // 
             // clmnUpGrp1
             // 
-            this.clmnUpGrp1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnUpGrp1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnUpGrp1.Filtering = true;
             this.clmnUpGrp1.FilterText = "";
             this.clmnUpGrp1.HeaderText = "گروه 1";
@@ -259,7 +259,7 @@ namespace Acc.ControlForm
             // 
             // clmnUpGrp2
             // 
-            this.clmnUpGrp2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnUpGrp2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnUpGrp2.Filtering = true;
             this.clmnUpGrp2.FilterText = "";
             this.clmnUpGrp2.HeaderText = "گروه 2";
@@ -276,7 +276,7 @@ namespace Acc.ControlForm
             // 
             // clmnUpGrp3
             // 
-            this.clmnUpGrp3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnUpGrp3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnUpGrp3.Filtering = true;
             this.clmnUpGrp3.FilterText = "";
             this.clmnUpGrp3.HeaderText = "گروه 3";
@@ -294,7 +294,7 @@ namespace Acc.ControlForm
             // 
             // clmnUpGrp4
             // 
-            this.clmnUpGrp4.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnUpGrp4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnUpGrp4.Filtering = true;
             this.clmnUpGrp4.FilterText = "";
             this.clmnUpGrp4.HeaderText = "گروه 4";
@@ -313,7 +313,7 @@ namespace Acc.ControlForm
             // clmnUpSharh
             // 
             this.clmnUpSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnUpSharh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnUpSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnUpSharh.Filtering = true;
             this.clmnUpSharh.FilterText = "";
             this.clmnUpSharh.HeaderText = "شرح";
@@ -332,7 +332,7 @@ namespace Acc.ControlForm
             // 
             // clmnUpTedad1
             // 
-            this.clmnUpTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnUpTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnUpTedad1.Filtering = true;
             this.clmnUpTedad1.FilterText = "";
             this.clmnUpTedad1.HeaderText = "تعداد1";
@@ -350,7 +350,7 @@ namespace Acc.ControlForm
             // 
             // clmnUpNoeForm
             // 
-            this.clmnUpNoeForm.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnUpNoeForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnUpNoeForm.Filtering = true;
             this.clmnUpNoeForm.FilterText = "";
             this.clmnUpNoeForm.HeaderText = "نوع فرم";
@@ -367,7 +367,7 @@ namespace Acc.ControlForm
             // 
             // clmnUpTedadArticle
             // 
-            this.clmnUpTedadArticle.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnUpTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnUpTedadArticle.Filtering = true;
             this.clmnUpTedadArticle.FilterText = "";
             this.clmnUpTedadArticle.HeaderText = "تعداد آرتیکل";
@@ -458,7 +458,7 @@ namespace Acc.ControlForm
             // 
             // clmnDownNum1
             // 
-            this.clmnDownNum1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDownNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDownNum1.Filtering = true;
             this.clmnDownNum1.FilterText = "";
             this.clmnDownNum1.HeaderText = "شماره 1";
@@ -477,7 +477,7 @@ namespace Acc.ControlForm
             // 
             // clmnDownNum2
             // 
-            this.clmnDownNum2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDownNum2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDownNum2.Filtering = true;
             this.clmnDownNum2.FilterText = "";
             this.clmnDownNum2.HeaderText = "شماره 2";
@@ -496,7 +496,7 @@ namespace Acc.ControlForm
             // 
             // clmnDownNum3
             // 
-            this.clmnDownNum3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDownNum3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDownNum3.Filtering = true;
             this.clmnDownNum3.FilterText = "";
             this.clmnDownNum3.HeaderText = "شماره 3";
@@ -515,7 +515,7 @@ namespace Acc.ControlForm
             // 
             // clmnDownDate
             // 
-            this.clmnDownDate.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDownDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDownDate.Filtering = true;
             this.clmnDownDate.FilterText = "";
             this.clmnDownDate.HeaderText = "تاریخ";
@@ -534,7 +534,7 @@ namespace Acc.ControlForm
             // 
             // clmnDownMablagAghlam
             // 
-            this.clmnDownMablagAghlam.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDownMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDownMablagAghlam.Filtering = true;
             this.clmnDownMablagAghlam.FilterText = "";
             this.clmnDownMablagAghlam.HeaderText = "مبلغ اقلام";
@@ -551,7 +551,7 @@ namespace Acc.ControlForm
             // 
             // clmnDownGrp1
             // 
-            this.clmnDownGrp1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDownGrp1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDownGrp1.Filtering = true;
             this.clmnDownGrp1.FilterText = "";
             this.clmnDownGrp1.HeaderText = "گروه 1";
@@ -568,7 +568,7 @@ namespace Acc.ControlForm
             // 
             // clmnDownGrp2
             // 
-            this.clmnDownGrp2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDownGrp2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDownGrp2.Filtering = true;
             this.clmnDownGrp2.FilterText = "";
             this.clmnDownGrp2.HeaderText = "گروه 2";
@@ -585,7 +585,7 @@ namespace Acc.ControlForm
             // 
             // clmnDownGrp3
             // 
-            this.clmnDownGrp3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDownGrp3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDownGrp3.Filtering = true;
             this.clmnDownGrp3.FilterText = "";
             this.clmnDownGrp3.HeaderText = "گروه 3";
@@ -603,7 +603,7 @@ namespace Acc.ControlForm
             // 
             // clmnDownGrp4
             // 
-            this.clmnDownGrp4.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDownGrp4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDownGrp4.Filtering = true;
             this.clmnDownGrp4.FilterText = "";
             this.clmnDownGrp4.HeaderText = "گروه 4";
@@ -622,7 +622,7 @@ namespace Acc.ControlForm
             // clmnDownSharh
             // 
             this.clmnDownSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnDownSharh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDownSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDownSharh.Filtering = true;
             this.clmnDownSharh.FilterText = "";
             this.clmnDownSharh.HeaderText = "شرح";
@@ -641,7 +641,7 @@ namespace Acc.ControlForm
             // 
             // clmnDownTedad1
             // 
-            this.clmnDownTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDownTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDownTedad1.Filtering = true;
             this.clmnDownTedad1.FilterText = "";
             this.clmnDownTedad1.HeaderText = "تعداد1";
@@ -659,7 +659,7 @@ namespace Acc.ControlForm
             // 
             // clmnDownNoeForm
             // 
-            this.clmnDownNoeForm.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDownNoeForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDownNoeForm.Filtering = true;
             this.clmnDownNoeForm.FilterText = "";
             this.clmnDownNoeForm.HeaderText = "نوع فرم";
@@ -676,7 +676,7 @@ namespace Acc.ControlForm
             // 
             // clmnDownTedadArticle
             // 
-            this.clmnDownTedadArticle.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDownTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDownTedadArticle.Filtering = true;
             this.clmnDownTedadArticle.FilterText = "";
             this.clmnDownTedadArticle.HeaderText = "تعداد آرتیکل";
@@ -1057,14 +1057,14 @@ namespace Acc.ControlForm
 
         }
 
-        private GeneralFRM.AminControl.GridViewAmin dgvUp;
-        private GeneralFRM.AminControl.GridViewAmin dgvDown;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvUp;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvDown;
         private System.Windows.Forms.TableLayoutPanel tblpButoonArticle;
-        private GeneralFRM.AminControl.ButtonAmin btnExitCashListArticle;
-        private GeneralFRM.AminControl.ButtonAmin btnDeleteErtebat;
-        public GeneralFRM.AminControl.ButtonAmin btnEditUpForm;
-        public GeneralFRM.AminControl.ButtonAmin btnEditDownForm;
-        private GeneralFRM.AminControl.ButtonAmin btnInsertErtebat;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExitCashListArticle;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDeleteErtebat;
+        public GeneralFRM.FennotroControl.ButtonFennotro btnEditUpForm;
+        public GeneralFRM.FennotroControl.ButtonFennotro btnEditDownForm;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsertErtebat;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.Panel panel1;
         private GeneralFRM.AminControl.ComboBoxAmin cmbDownType;
@@ -1102,12 +1102,12 @@ namespace Acc.ControlForm
         private GeneralFRM.AminControl.ComboBoxAmin cmbShowFormLinkedType;
         private GeneralFRM.AminControl.LabelAmin lblShowFormLinkedType;
         private GeneralFRM.AminControl.LabelAmin lblCountUp;
-        private GeneralFRM.AminControl.ButtonAmin btnMoveAzAndBe;
-        private GeneralFRM.AminControl.ButtonAmin btnDeleteAllLink;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnMoveAzAndBe;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDeleteAllLink;
         private GeneralFRM.AminControl.LabelAmin lblCountDown;
         private GeneralFRM.AminControl.LabelAmin txtCountDown;
         private GeneralFRM.AminControl.LabelAmin txtCountUp;
-        private GeneralFRM.AminControl.ButtonAmin btnShowData;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnShowData;
         private System.Windows.Forms.ToolTip toolTip1;
     }
 }

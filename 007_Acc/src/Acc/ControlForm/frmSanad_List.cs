@@ -10,10 +10,11 @@ using CL.EntityClasses;
 using GeneralFRM.FennotroControl;
 using DALC;
 using cynevo.controls.cynevoControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.ControlForm
 {
-    public partial class frmSanad_List : FormFennotro
+    public partial class frmSanad_List : FormAmin
     {
         /// <summary>
         /// Set only in btnOk_Click and exposed through the Return properties.

@@ -8,6 +8,7 @@ namespace Acc.ControlForm
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+    using GeneralFRM.FennotroControl;
     using TypeCode = CL.General.TypeCode;
 
     /// <summary>
@@ -19,12 +20,12 @@ namespace Acc.ControlForm
     {
         private TypeCode _CurrentFormOwner;
         private IContainer components = null;
-        private ButtonAmin btnEftetahHesab;
-        private ButtonAmin btnEsc;
-        private ButtonAmin btnListDerakhti;
-        private ButtonAmin btnNameHesab;
-        private ButtonAmin btnNemodar;
-        private ButtonAmin btnTakmili;
+        private ButtonFennotro btnEftetahHesab;
+        private ButtonFennotro btnEsc;
+        private ButtonFennotro btnListDerakhti;
+        private ButtonFennotro btnNameHesab;
+        private ButtonFennotro btnNemodar;
+        private ButtonFennotro btnTakmili;
         private GroupBoxAmin grpBtn;
         private string strFindCode;
 
@@ -449,12 +450,12 @@ namespace Acc.ControlForm
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(frmSelectListha));
             this.grpBtn = new GroupBoxAmin();
-            this.btnTakmili = new ButtonAmin();
-            this.btnEsc = new ButtonAmin();
-            this.btnEftetahHesab = new ButtonAmin();
-            this.btnNameHesab = new ButtonAmin();
-            this.btnNemodar = new ButtonAmin();
-            this.btnListDerakhti = new ButtonAmin();
+            this.btnTakmili = new ButtonFennotro();
+            this.btnEsc = new ButtonFennotro();
+            this.btnEftetahHesab = new ButtonFennotro();
+            this.btnNameHesab = new ButtonFennotro();
+            this.btnNemodar = new ButtonFennotro();
+            this.btnListDerakhti = new ButtonFennotro();
             this.grpBtn.SuspendLayout();
             base.SuspendLayout();
             this.grpBtn.Controls.Add(this.btnTakmili);
@@ -486,7 +487,7 @@ namespace Acc.ControlForm
             this.btnEsc.DialogResult = DialogResult.Cancel;
             this.btnEsc.FlatAppearance.BorderSize = 0;
             this.btnEsc.Image = (Image) resources.GetObject("btnEsc.Image");
-            this.btnEsc.ImageTypeButtonCynevo = IconTypeButtonAmin.ButtonEscape;
+            this.btnEsc.ImageTypeButtonCynevo = IconTypeButtonFennotro.ButtonEscape;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new Point(0, 0xb2);

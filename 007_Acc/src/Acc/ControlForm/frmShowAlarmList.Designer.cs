@@ -28,9 +28,9 @@ namespace Acc.ControlForm
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmShowAlarmList));
             grp = new GeneralFRM.AminControl.GroupBoxAmin();
-            btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            btnMoshahedeh = new GeneralFRM.AminControl.ButtonAmin();
-            dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            btnMoshahedeh = new GeneralFRM.FennotroControl.ButtonFennotro();
+            dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             grp.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(dgvList)).BeginInit();
@@ -54,7 +54,7 @@ namespace Acc.ControlForm
             btnCancel.CheckRoleClick = true;
             btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             btnCancel.Image = (System.Drawing.Image)resources.GetObject("btnCancel.Image");
-            btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.imgCancle;
+            btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.imgCancle;
             btnCancel.KeyDownUp2Tab = false;
             btnCancel.KeyLeftRight2DownUp = true;
             btnCancel.Location = new System.Drawing.Point(86, 259);
@@ -72,7 +72,7 @@ namespace Acc.ControlForm
             btnMoshahedeh.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             btnMoshahedeh.CheckRoleClick = true;
             btnMoshahedeh.Image = (System.Drawing.Image)resources.GetObject("btnMoshahedeh.Image");
-            btnMoshahedeh.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.View;
+            btnMoshahedeh.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.View;
             btnMoshahedeh.KeyDownUp2Tab = false;
             btnMoshahedeh.KeyLeftRight2DownUp = true;
             btnMoshahedeh.Location = new System.Drawing.Point(373, 259);
@@ -109,7 +109,7 @@ namespace Acc.ControlForm
             // clmnSharh
             // 
             clmnSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            clmnSharh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             clmnSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnSharh.Filtering = true;
@@ -169,9 +169,9 @@ namespace Acc.ControlForm
 
         #endregion
         private GeneralFRM.AminControl.GroupBoxAmin grp;
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnMoshahedeh;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnMoshahedeh;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
     }
 }

@@ -9,7 +9,7 @@ using cynevo.report.cynevoReport;
 
 namespace Acc.ImportForm
 {
-    public partial class frmImportForm : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmImportForm : GeneralFRM.AminControl.FormAmin
     {
         #region[-- Variables --]
         #endregion

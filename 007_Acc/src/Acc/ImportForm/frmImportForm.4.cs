@@ -9,11 +9,12 @@ using CL.EntityClasses.Official;
 using GeneralFRM.FennotroControl;
 using BLL;
 using BLL.Official;
+using GeneralFRM.AminControl;
 #endregion Using
 namespace Acc.ImportForm
 {
     #region صفحه وارد کردن فرم بندها
-    public partial class frmImportForm : FormFennotro
+    public partial class frmImportForm : FormAmin
     {
         #region درج مرکز هزینه های 3 رقمی به  صورت ایمپورت از فایل اکسل
         /// <summary>

@@ -17,6 +17,7 @@ using CL.EntityClasses.Anbar;
 using BLL.Anbar;
 using CL.EntityClasses.Amval;
 using BLL.Amval;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.ImportForm
 {
@@ -597,12 +598,12 @@ namespace Acc.ImportForm
         private bool bClose = false;
         private ImportMode imCurrentImportMode;
         private GroupBoxAmin grpCodeHesab;
-        internal ButtonAmin btnFileName;
-        private TextBoxAmin txtFileName;
+        internal ButtonFennotro btnFileName;
+        private TextBoxFennotro txtFileName;
         private LabelAmin lblFileName;
         private System.Windows.Forms.OpenFileDialog openFileText;
-        private ButtonAmin btnCancel;
-        private ButtonAmin btnOk;
+        private ButtonFennotro btnCancel;
+        private ButtonFennotro btnOk;
         private GroupBoxAmin grpInform;
         private LabelAmin lblCode;
         private LabelAmin lblNameCodeName;
@@ -616,9 +617,9 @@ namespace Acc.ImportForm
         private LabelAmin lblSharh;
         private LabelAmin lblNum1;
         private LabelAmin lblNum1Name;
-        private CheckBoxAmin ckConvertIranSystemToUniCode;
-        private CheckBoxAmin ckUpdateCode;
-        private CheckBoxAmin ckImportFast;
+        private CheckBoxFennotro ckConvertIranSystemToUniCode;
+        private CheckBoxFennotro ckUpdateCode;
+        private CheckBoxFennotro ckImportFast;
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>

@@ -26,9 +26,9 @@ namespace Acc.KharidForush
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             this.grpBtnForm = new GeneralFRM.AminControl.GroupBoxAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSelect = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -41,7 +41,7 @@ namespace Acc.KharidForush
             this.clmnJamKol = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.prnCodeAllView = new Acc.ControlForm.ParentCodeAllView();
             this.lblSh1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSh1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSh1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtDateNew = new Acc.ControlForm.DateView();
             this.grpBtnForm.SuspendLayout();
             this.tblpListAsnad.SuspendLayout();
@@ -83,7 +83,7 @@ namespace Acc.KharidForush
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Esc;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
@@ -102,7 +102,7 @@ namespace Acc.KharidForush
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(781, 3);
@@ -183,7 +183,7 @@ namespace Acc.KharidForush
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.clmnRadif.DefaultCellStyle = dataGridViewCellStyle4;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -214,7 +214,7 @@ namespace Acc.KharidForush
             // 
             // clmnCodeKala
             // 
-            this.clmnCodeKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnCodeKala.DefaultCellStyle = dataGridViewCellStyle5;
             this.clmnCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -241,7 +241,7 @@ namespace Acc.KharidForush
             // clmnSharh
             // 
             this.clmnSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSharh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.Filtering = true;
@@ -266,7 +266,7 @@ namespace Acc.KharidForush
             // 
             // clmnTedad1
             // 
-            this.clmnTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1.Filtering = true;
@@ -290,7 +290,7 @@ namespace Acc.KharidForush
             // 
             // clmnGimat
             // 
-            this.clmnGimat.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnGimat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGimat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimat.Filtering = true;
@@ -313,7 +313,7 @@ namespace Acc.KharidForush
             // 
             // clmnMablag
             // 
-            this.clmnMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablag.Filtering = true;
@@ -337,7 +337,7 @@ namespace Acc.KharidForush
             // 
             // clmnMablagTakhfif1
             // 
-            this.clmnMablagTakhfif1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnMablagTakhfif1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagTakhfif1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagTakhfif1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagTakhfif1.Filtering = true;
@@ -361,7 +361,7 @@ namespace Acc.KharidForush
             // 
             // clmnMablagAvarez1
             // 
-            this.clmnMablagAvarez1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnMablagAvarez1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagAvarez1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagAvarez1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagAvarez1.Filtering = true;
@@ -385,7 +385,7 @@ namespace Acc.KharidForush
             // 
             // clmnJamKol
             // 
-            this.clmnJamKol.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnJamKol.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnJamKol.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnJamKol.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnJamKol.Filtering = true;
@@ -533,9 +533,9 @@ namespace Acc.KharidForush
 
         private GeneralFRM.AminControl.GroupBoxAmin grpBtnForm;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private Acc.ControlForm.ParentCodeAllView prnCodeAllView;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnSelect;
@@ -548,7 +548,7 @@ namespace Acc.KharidForush
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagAvarez1;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnJamKol;
         private GeneralFRM.AminControl.LabelAmin lblSh1;
-        public GeneralFRM.AminControl.TextBoxAmin txtSh1;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtSh1;
         private Acc.ControlForm.DateView txtDateNew;
     }
 }

@@ -16,6 +16,7 @@ using CL.Const;
 
 
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 namespace Acc.KharidForush
 {
     public partial class frmFaktorArticleSelectKharidOrForushForBargashty : FormAmin
@@ -80,11 +81,11 @@ namespace Acc.KharidForush
             }
 
 
-            clmnJamKol.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnMablagAvarez1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnMablagTakhfif1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
+            clmnJamKol.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagAvarez1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagTakhfif1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             // The decimal count from setup is appended to "N", so a count of 2 gives the format
             // "N2".
             clmnTedad1.FormatColumnCynevo = "N"
@@ -96,7 +97,7 @@ namespace Acc.KharidForush
             clmnMablagAvarez1.FormatColumnCynevo = "N0";
             clmnMablagTakhfif1.FormatColumnCynevo = "N0";
             this.clmnCodeKala.Width = cynevo.Setup.Entities.ManageUser.ListColumns.CodeKalaWidth;
-            this.clmnCodeKala.ColumnValueType = GridViewTextBoxColumnAminColumnType.CodeFaktor;
+            this.clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.CodeFaktor;
             // The invoice number and date are shown read-only; only the row ticks can change here.
             this.txtDateNew.ReturnDateStr = _ReturnFaktorList.Date1str;
             this.txtSh1.Text = _ReturnFaktorList.Num1.ToString();

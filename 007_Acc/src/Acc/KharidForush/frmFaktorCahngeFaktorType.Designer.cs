@@ -17,8 +17,8 @@ namespace Acc.KharidForush
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFaktorCahngeFaktorType));
-            this.cmbChangeFaktorType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblChangeFaktorType = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.cmbChangeFaktorType = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblChangeFaktorType = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtCodeAnbar = new Contorols.CodehaView();
@@ -176,8 +176,8 @@ namespace Acc.KharidForush
 
         }
 
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbChangeFaktorType;
-        private GeneralFRM.FennotroControl.LabelFennotro lblChangeFaktorType;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbChangeFaktorType;
+        private GeneralFRM.AminControl.LabelAmin lblChangeFaktorType;
         private Contorols.CodehaView txtCodeForm;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;

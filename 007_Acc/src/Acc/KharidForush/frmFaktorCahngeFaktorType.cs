@@ -25,10 +25,11 @@ using GeneralFRM.FennotroControl;
 using cynevo.resources;
 using BLL.Anbar;
 using CL.General;
+using GeneralFRM.AminControl;
 
 namespace Acc.KharidForush
 {
-    public partial class frmFaktorCahngeFaktorType : FormFennotro
+    public partial class frmFaktorCahngeFaktorType : FormAmin
     {
         /// <summary>
         /// Order mode. The type record is filled from the order's type code and TashkisSefaresh and

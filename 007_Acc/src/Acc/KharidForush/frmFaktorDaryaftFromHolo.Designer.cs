@@ -17,10 +17,10 @@ namespace Acc.KharidForush
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFaktorDaryaftFromHolo));
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnFileName = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtFileName = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnFileName = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtFileName = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.openFileText = new System.Windows.Forms.OpenFileDialog();
             this.grpData = new GeneralFRM.AminControl.GroupBoxAmin();
@@ -42,7 +42,7 @@ namespace Acc.KharidForush
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -61,7 +61,7 @@ namespace Acc.KharidForush
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -337,10 +337,10 @@ namespace Acc.KharidForush
 
         }
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        internal GeneralFRM.AminControl.ButtonAmin btnFileName;
-        private GeneralFRM.AminControl.TextBoxAmin txtFileName;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnFileName;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtFileName;
         private GeneralFRM.AminControl.LabelAmin lblFileName;
         private System.Windows.Forms.OpenFileDialog openFileText;
         private GeneralFRM.AminControl.GroupBoxAmin grpData;

@@ -14,10 +14,11 @@ using ClHisto = CL.General.HistoyType;
 using CL.EntityClasses;
 using System.Reflection;
 using System.IO;
+using GeneralFRM.AminControl;
 
 namespace Acc.KharidForush
 {
-    public partial class frmFaktorDaryaftTextFile : FormFennotro
+    public partial class frmFaktorDaryaftTextFile : FormAmin
     {
         /// <summary>
         /// Holds, for each header, line-item and service field, the zero-based column of the

@@ -2,6 +2,7 @@ using cynevo.Setup.Entities;
 using System;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 namespace Acc.KharidForush
 {
     public partial class frmFaktorListNew : GeneralFRM.AminControl.FormAmin
@@ -86,41 +87,41 @@ namespace Acc.KharidForush
 
             // Amount, quantity, discount, charge and article-count columns all share the
             // ShomareshAmount value type. The parameter amounts below use the same type.
-            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnAminColumnType.ShomareshAmount;
-            clmnMablagAghlamArzi.ColumnValueType = GridViewTextBoxColumnAminColumnType.ShomareshAmount;
-            clmnMablagGhabelPardakht.ColumnValueType = GridViewTextBoxColumnAminColumnType.ShomareshAmount;
-            clmnAmountReceivedCash.ColumnValueType = GridViewTextBoxColumnAminColumnType.ShomareshAmount;
-            clmnAmountReceivedPos.ColumnValueType = GridViewTextBoxColumnAminColumnType.ShomareshAmount;
-            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnAminColumnType.ShomareshAmount;
+            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
+            clmnMablagAghlamArzi.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
+            clmnMablagGhabelPardakht.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
+            clmnAmountReceivedCash.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
+            clmnAmountReceivedPos.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
+            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
 
 
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.ShomareshAmount;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.ShomareshAmount;
-            clmnTakhfifat.ColumnValueType = GridViewTextBoxColumnAminColumnType.ShomareshAmount;
-            clmnAvarez.ColumnValueType = GridViewTextBoxColumnAminColumnType.ShomareshAmount;
-            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnAminColumnType.ShomareshAmount;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
+            clmnTakhfifat.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
+            clmnAvarez.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
+            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
 
 
-            clmnMablagParametr1.ColumnValueType = GridViewTextBoxColumnAminColumnType.ShomareshAmount;
-            clmnMablagParametr2.ColumnValueType = GridViewTextBoxColumnAminColumnType.ShomareshAmount;
-            clmnMablagParametr3.ColumnValueType = GridViewTextBoxColumnAminColumnType.ShomareshAmount;
-            clmnMablagParametr4.ColumnValueType = GridViewTextBoxColumnAminColumnType.ShomareshAmount;
-            clmnMablagParametr5.ColumnValueType = GridViewTextBoxColumnAminColumnType.ShomareshAmount;
+            clmnMablagParametr1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
+            clmnMablagParametr2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
+            clmnMablagParametr3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
+            clmnMablagParametr4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
+            clmnMablagParametr5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
 
 
             // Only the branch-sent column is typed DateTime, to match the time format set above.
             // The two invoice dates are typed Date.
-            clmnFaktorSendFromBranch.ColumnValueType = GridViewTextBoxColumnAminColumnType.DateTime;
-            clmnDate.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-            clmnDate2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
+            clmnFaktorSendFromBranch.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateTime;
+            clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDate2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
 
 
             // Serial and the three free number fields are typed Num. The accounting-document,
             // warehouse-slip and order number columns get no value type here.
-            clmnSerial.ColumnValueType = GridViewTextBoxColumnAminColumnType.Num;
-            clmnNum1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Num;
-            clmnNum2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Num;
-            clmnNum3.ColumnValueType = GridViewTextBoxColumnAminColumnType.Num;
+            clmnSerial.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
+            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
+            clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
+            clmnNum3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
 
             // Group headers come from the application's titles rather than designer text, so they
             // follow whatever names the settings give these groupings.

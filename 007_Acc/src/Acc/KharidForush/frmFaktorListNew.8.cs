@@ -7,6 +7,7 @@ using CL.EntityClasses;
 
 using cynevo.Setup.Utility;
 using cynevo.controls;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.KharidForush
 {
@@ -21,7 +22,7 @@ namespace Acc.KharidForush
             // The match is ordinal and case-sensitive, so "%select" is not treated as a lookup.
             if (strCode.Contains("%Select"))
             {
-                TextBoxAmin txt = new TextBoxAmin();
+                TextBoxFennotro txt = new TextBoxFennotro();
                 // The list writes the chosen code into this temporary text box, and it is read
                 // back below. The "%Select" marker and every parenthesis are removed before the
                 // filter is passed.
@@ -41,7 +42,7 @@ namespace Acc.KharidForush
                     .Replace("%Num3", faktorList.Num3.ToString());
             if (strCode.Contains("%Select"))
             {
-                TextBoxAmin txt = new TextBoxAmin();
+                TextBoxFennotro txt = new TextBoxFennotro();
                 cynevo.code.NewListShow.LoadListAll(this, txt, _typecode,
                     -1, strCode.Replace("%Select", "").Replace("(", "").Replace(")", ""));
                 strCode = txt.Text;

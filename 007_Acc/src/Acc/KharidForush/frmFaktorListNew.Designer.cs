@@ -23,46 +23,46 @@ namespace Acc.KharidForush
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnChangeState = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnChangeState = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripChangeState = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemLevelcontextMenuStripChangeState = new System.Windows.Forms.ToolStripComboBox();
             this.ToolStripMenuItemTaeidcontextMenuStripChangeState = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.ToolStripMenuItemNotTaeidcontextMenuStripChangeState = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.ToolStripMenuItemOpenStatecontextMenuStripChangeState = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
-            this.btnEbtalFaktor = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEbtalFaktor = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripDaryaft = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItemDaryaft = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripMenuItemDaryaftFromHolo = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripMenuItemDaryaftFromTextFile = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripMenuItemDaryaftFromRiteilFile = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.panel11 = new System.Windows.Forms.Panel();
-            this.ckDeleteAll = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckDeleteAll = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.contextMenuStripSelectItem = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.mnuSelectAllRow = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
-            this.btnDeleteListAsanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDaryaftFaktor = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSodorHavale = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDeleteListAsanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDaryaftFaktor = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSodorHavale = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripSodorHavale = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItemSodorHavaleAll = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripMenuItemSodorHavaleSelectedItem = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripMenuItemSodorHavaleThisFaktor = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripMenuItemSodorHavaleThisFaktorOnline = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripComboBoxSodorAnabrTypeView = new System.Windows.Forms.ToolStripComboBox();
-            this.btnNewListAsanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrintListAsnad = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnNewListAsanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrintListAsnad = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripPrint = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemPrintListFaktor = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.ToolStripMenuItemPrintArticleFaktor = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.ToolStripMenuItemPrintListFaktorAndCheq = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.ToolStripMenuItemPrintArticleFaktorAllTypeFaktor = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.ToolStripMenuItemPrintListFaktorNew = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
-            this.btnExitFaktorList = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSendFaktors = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnExitFaktorList = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSendFaktors = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripErsal = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemErsalFaktor = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.ToolStripMenuItemSendTo_cynevo_mivinor = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.ToolStripMenuItemSendTo_SelectedFaktor = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
-            this.btnSanadView = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnSanadView = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuSanad = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItemSodorHavaleMoshahedeSanadAnbar = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripSefaresht = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
@@ -85,16 +85,16 @@ namespace Acc.KharidForush
             this.ToolStripMenuItemShowListSMS = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripErsalToReportFasli = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
-            this.btnSodorSanad = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnSodorSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripSodorSanad = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItemSodorSanadAll = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripMenuItemSodorSanadSelectedItem = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripMenuItemSodorSanadCurrentRow = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripComboBoxSodorSanadTypeView = new System.Windows.Forms.ToolStripComboBox();
-            this.btnEditListAsanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnLockFaktor = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnUnLockFaktor = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSodorResidTolid = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEditListAsanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnLockFaktor = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnUnLockFaktor = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSodorResidTolid = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripSodorResidTolid = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.tlsbtnSodorResidTolid = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripComboBoxSodorResidTolidTypeView = new System.Windows.Forms.ToolStripComboBox();
@@ -115,21 +115,21 @@ namespace Acc.KharidForush
             this.tabControl1 = new GeneralFRM.AminControl.TabControlAmin(this.components);
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.tpgPardakhtType = new System.Windows.Forms.TabPage();
-            this.txtNum2Faktors = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNum2Faktors = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNum2Faktors = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNum1Faktors = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNum1Faktors = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNum1Faktors = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblPardakhtFaktorState = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablagMandehTa = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtMablagMandehAz = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagMandehTa = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtMablagMandehAz = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.labelAmin2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbPardakhtFaktorState = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.cmbPardakhTypeNew = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox(this.components);
+            this.cmbPardakhTypeNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
             this.tabPage2 = new System.Windows.Forms.TabPage();
-            this.txtDarSadAvarezRadif = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtDarSadAvarezRadif = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblDarSadAvarezRadif = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtDarSadAvarezBarge = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtDarSadAvarezBarge = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblDarSadAvarezBarge = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
             this.lblNameSortDovom = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -139,8 +139,8 @@ namespace Acc.KharidForush
             this.cmbSort2 = new GeneralFRM.AminControl.ComboBoxAmin();
             this.cmbSort3 = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblAzMablag = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtDate2Ta = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtDate2Az = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtDate2Ta = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtDate2Az = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.cmbControlState = new GeneralFRM.AminControl.ComboBoxAmin();
             this.txtCodeAnbarRadif = new Contorols.CodehaView();
             this.txtCodeAnbarBarge = new Contorols.CodehaView();
@@ -151,22 +151,22 @@ namespace Acc.KharidForush
             this.txtCodeMarkaz2 = new Contorols.Code();
             this.txtCodeMarkaz1 = new Contorols.Code();
             this.txtCodeHesab = new Contorols.Code();
-            this.txtSharhRadif = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtSharhRadif = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.tpgEdit = new System.Windows.Forms.TabPage();
             this.grpTimeInsertFaktor = new System.Windows.Forms.GroupBox();
-            this.btnFetchFilterTime = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnFetchFilterTime = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblTimeInsertFaktorTa = new System.Windows.Forms.Label();
             this.lblTimeInsertFaktorAz = new System.Windows.Forms.Label();
-            this.txtTimeInsertFaktorAz = new GeneralFRM.AminControl.PayControl.PayHourAndMin();
-            this.txtTimeInsertFaktorTa = new GeneralFRM.AminControl.PayControl.PayHourAndMin();
+            this.txtTimeInsertFaktorAz = new GeneralFRM.FennotroControl.PayControl.PayHourAndMin();
+            this.txtTimeInsertFaktorTa = new GeneralFRM.FennotroControl.PayControl.PayHourAndMin();
             this.grpDateInsertFaktor = new System.Windows.Forms.GroupBox();
-            this.txtDateInsertFaktorTa = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtDateInsertFaktorAz = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtDateInsertFaktorTa = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtDateInsertFaktorAz = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.tpgCashFilter = new System.Windows.Forms.TabPage();
             this.txtDateStartShiftTa = new Acc.ControlForm.DateView();
             this.txtDateStartShiftAz = new Acc.ControlForm.DateView();
             this.codeBarnchAndShift1 = new cynevo.renvivex.ControlAcc.SelectCode.CodeBarnchAndShift();
-            this.GridViewListFaktor = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridViewListFaktor = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnPeivast = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnFaktorSendFromBranch = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnErsal = new System.Windows.Forms.DataGridViewCheckBoxColumn();
@@ -453,7 +453,7 @@ namespace Acc.KharidForush
             this.btnDeleteListAsanad.CheckRoleClick = true;
             this.btnDeleteListAsanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDeleteListAsanad.Image = ((System.Drawing.Image)(resources.GetObject("btnDeleteListAsanad.Image")));
-            this.btnDeleteListAsanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDeleteListAsanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDeleteListAsanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDeleteListAsanad.KeyDownUp2Tab = false;
             this.btnDeleteListAsanad.KeyLeftRight2DownUp = true;
@@ -568,7 +568,7 @@ namespace Acc.KharidForush
             this.btnNewListAsanad.CheckRoleClick = true;
             this.btnNewListAsanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnNewListAsanad.Image = ((System.Drawing.Image)(resources.GetObject("btnNewListAsanad.Image")));
-            this.btnNewListAsanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Add;
+            this.btnNewListAsanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
             this.btnNewListAsanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewListAsanad.KeyDownUp2Tab = false;
             this.btnNewListAsanad.KeyLeftRight2DownUp = true;
@@ -590,7 +590,7 @@ namespace Acc.KharidForush
             this.btnPrintListAsnad.ContextMenuStrip = this.contextMenuStripPrint;
             this.btnPrintListAsnad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPrintListAsnad.Image = ((System.Drawing.Image)(resources.GetObject("btnPrintListAsnad.Image")));
-            this.btnPrintListAsnad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrintListAsnad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrintListAsnad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrintListAsnad.KeyDownUp2Tab = false;
             this.btnPrintListAsnad.KeyLeftRight2DownUp = true;
@@ -667,7 +667,7 @@ namespace Acc.KharidForush
             this.btnExitFaktorList.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitFaktorList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExitFaktorList.Image = ((System.Drawing.Image)(resources.GetObject("btnExitFaktorList.Image")));
-            this.btnExitFaktorList.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Esc;
+            this.btnExitFaktorList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExitFaktorList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitFaktorList.KeyDownUp2Tab = false;
             this.btnExitFaktorList.KeyLeftRight2DownUp = true;
@@ -1023,7 +1023,7 @@ namespace Acc.KharidForush
             this.btnEditListAsanad.CheckRoleClick = true;
             this.btnEditListAsanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEditListAsanad.Image = ((System.Drawing.Image)(resources.GetObject("btnEditListAsanad.Image")));
-            this.btnEditListAsanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Edit;
+            this.btnEditListAsanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Edit;
             this.btnEditListAsanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEditListAsanad.KeyDownUp2Tab = false;
             this.btnEditListAsanad.KeyLeftRight2DownUp = true;
@@ -1630,7 +1630,7 @@ namespace Acc.KharidForush
             this.cmbPardakhTypeNew.TabIndex = 1;
             this.cmbPardakhTypeNew.TextBoxShowHide = null;
             this.cmbPardakhTypeNew.ValueCheck = ((byte)(0));
-            this.cmbPardakhTypeNew.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbPardakhTypeNew_OnComboBoxValue_SelectedIndexChanged);
+            this.cmbPardakhTypeNew.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbPardakhTypeNew_OnComboBoxValue_SelectedIndexChanged);
             // 
             // tabPage2
             // 
@@ -1887,7 +1887,7 @@ namespace Acc.KharidForush
             this.txtDate2Ta.TabIndex = 5;
             this.txtDate2Ta.TextBoxShowHide = null;
             this.txtDate2Ta.ValueCheck = ((byte)(0));
-            this.txtDate2Ta.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDate2_OnDateChangeNoEror);
+            this.txtDate2Ta.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDate2_OnDateChangeNoEror);
             // 
             // txtDate2Az
             // 
@@ -1913,7 +1913,7 @@ namespace Acc.KharidForush
             this.txtDate2Az.TabIndex = 4;
             this.txtDate2Az.TextBoxShowHide = null;
             this.txtDate2Az.ValueCheck = ((byte)(0));
-            this.txtDate2Az.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDate2_OnDateChangeNoEror);
+            this.txtDate2Az.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDate2_OnDateChangeNoEror);
             // 
             // cmbControlState
             // 
@@ -2145,7 +2145,7 @@ namespace Acc.KharidForush
             this.txtSharhRadif.TextString = "";
             this.txtSharhRadif.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtSharhRadif.ValueCheck = ((byte)(0));
-            this.txtSharhRadif.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtSharhRadif_OnTextValueChange);
+            this.txtSharhRadif.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtSharhRadif_OnTextValueChange);
             // 
             // tpgEdit
             // 
@@ -2275,7 +2275,7 @@ namespace Acc.KharidForush
             this.txtDateInsertFaktorTa.TabIndex = 2;
             this.txtDateInsertFaktorTa.TextBoxShowHide = null;
             this.txtDateInsertFaktorTa.ValueCheck = ((byte)(0));
-            this.txtDateInsertFaktorTa.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDateInsertFaktorTa_OnDateChangeNoEror);
+            this.txtDateInsertFaktorTa.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDateInsertFaktorTa_OnDateChangeNoEror);
             // 
             // txtDateInsertFaktorAz
             // 
@@ -2303,7 +2303,7 @@ namespace Acc.KharidForush
             this.txtDateInsertFaktorAz.TabIndex = 0;
             this.txtDateInsertFaktorAz.TextBoxShowHide = null;
             this.txtDateInsertFaktorAz.ValueCheck = ((byte)(0));
-            this.txtDateInsertFaktorAz.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDateInsertFaktorAz_OnDateChangeNoEror);
+            this.txtDateInsertFaktorAz.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDateInsertFaktorAz_OnDateChangeNoEror);
             // 
             // tpgCashFilter
             // 
@@ -2867,9 +2867,9 @@ namespace Acc.KharidForush
 
         #endregion
 
-        private GeneralFRM.AminControl.GridViewAmin GridViewListFaktor;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridViewListFaktor;
         private System.Windows.Forms.ToolTip toolTip1;
-        private GeneralFRM.AminControl.ButtonAmin btnNewListAsanad;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnNewListAsanad;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
@@ -2882,8 +2882,8 @@ namespace Acc.KharidForush
         private Contorols.CodehaView codehaViewFaktorType;
         private GeneralFRM.AminControl.LabelAmin lblNum2Faktors;
         private GeneralFRM.AminControl.LabelAmin lblPardakhtFaktorState;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagMandehTa;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagMandehAz;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagMandehTa;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagMandehAz;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
         private GeneralFRM.AminControl.LabelAmin labelAmin2;
         private GeneralFRM.AminControl.ComboBoxAmin cmbPardakhtFaktorState;
@@ -2899,19 +2899,19 @@ namespace Acc.KharidForush
         private GeneralFRM.AminControl.ComboBoxAmin cmbSort2;
         private GeneralFRM.AminControl.ComboBoxAmin cmbSort3;
         private GeneralFRM.AminControl.LabelAmin lblAzMablag;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDate2Ta;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDate2Az;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDate2Ta;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDate2Az;
         private GeneralFRM.AminControl.ComboBoxAmin cmbControlState;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbPardakhTypeNew;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbPardakhTypeNew;
         private System.Windows.Forms.TabPage tpgPardakhtType;
         private GeneralFRM.AminControl.ComboBoxAmin cmbCanceledType;
         private GeneralFRM.AminControl.ComboBoxAmin cmbIsLockState;
         private Contorols.CodehaView txtCodeAnbarRadif;
         private Contorols.CodehaView txtCodeAnbarBarge;
         private System.Windows.Forms.TabPage tabPage2;
-        private GeneralFRM.AminControl.TextBoxAmin txtDarSadAvarezRadif;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDarSadAvarezRadif;
         private GeneralFRM.AminControl.LabelAmin lblDarSadAvarezRadif;
-        private GeneralFRM.AminControl.TextBoxAmin txtDarSadAvarezBarge;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDarSadAvarezBarge;
         private GeneralFRM.AminControl.LabelAmin lblDarSadAvarezBarge;
         private System.Windows.Forms.TabPage tabPage3;
         private Contorols.Code codehaViewGroh3New;
@@ -2924,15 +2924,15 @@ namespace Acc.KharidForush
         private Contorols.Code txtCodeMarkaz2;
         private Contorols.Code txtCodeMarkaz1;
         private Contorols.Code txtCodeHesab;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharhRadif;
-        private GeneralFRM.AminControl.ButtonAmin btnChangeState;
-        private GeneralFRM.AminControl.ButtonAmin btnEditListAsanad;
-        private GeneralFRM.AminControl.ButtonAmin btnExitFaktorList;
-        private GeneralFRM.AminControl.ButtonAmin btnEbtalFaktor;
-        private GeneralFRM.AminControl.ButtonAmin btnDeleteListAsanad;
-        private GeneralFRM.AminControl.ButtonAmin btnDaryaftFaktor;
-        private GeneralFRM.AminControl.ButtonAmin btnSodorSanad;
-        private GeneralFRM.AminControl.ButtonAmin btnSodorHavale;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharhRadif;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnChangeState;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEditListAsanad;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExitFaktorList;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEbtalFaktor;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDeleteListAsanad;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDaryaftFaktor;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnSodorSanad;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnSodorHavale;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripSodorHavale;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin toolStripMenuItemSodorHavaleAll;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin toolStripMenuItemSodorHavaleThisFaktor;
@@ -2942,9 +2942,9 @@ namespace Acc.KharidForush
         private GeneralFRM.AminControl.ToolStripMenuItemAmin toolStripMenuItemSodorHavaleSelectedItem;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin toolStripMenuItemSodorSanadSelectedItem;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin toolStripMenuItemSodorSanadCurrentRow;
-        private GeneralFRM.AminControl.ButtonAmin btnPrintListAsnad;
-        private GeneralFRM.AminControl.ButtonAmin btnLockFaktor;
-        private GeneralFRM.AminControl.ButtonAmin btnUnLockFaktor;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrintListAsnad;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnLockFaktor;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnUnLockFaktor;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin ToolStripMenuItemFaktorHeadOnlyEdit;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin toolStripSanadTasviehFaktorBargashty;
@@ -2952,17 +2952,17 @@ namespace Acc.KharidForush
         private System.Windows.Forms.GroupBox grpTimeInsertFaktor;
         private System.Windows.Forms.Label lblTimeInsertFaktorTa;
         private System.Windows.Forms.Label lblTimeInsertFaktorAz;
-        private GeneralFRM.AminControl.PayControl.PayHourAndMin txtTimeInsertFaktorAz;
-        private GeneralFRM.AminControl.PayControl.PayHourAndMin txtTimeInsertFaktorTa;
+        private GeneralFRM.FennotroControl.PayControl.PayHourAndMin txtTimeInsertFaktorAz;
+        private GeneralFRM.FennotroControl.PayControl.PayHourAndMin txtTimeInsertFaktorTa;
         private System.Windows.Forms.GroupBox grpDateInsertFaktor;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateInsertFaktorTa;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateInsertFaktorAz;
-        private GeneralFRM.AminControl.ButtonAmin btnFetchFilterTime;
-        private GeneralFRM.AminControl.ButtonAmin btnSendFaktors;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateInsertFaktorTa;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateInsertFaktorAz;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnFetchFilterTime;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnSendFaktors;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripErsal;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin ToolStripMenuItemErsalFaktor;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin ToolStripMenuItemSendTo_cynevo_mivinor;
-        private GeneralFRM.AminControl.ButtonAmin btnSanadView;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnSanadView;
         private System.Windows.Forms.ContextMenuStrip contextMenuSanad;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin toolStripMoshahedeRadifTasvieCash;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin ToolStripMenuItemPrintListFaktor;
@@ -3023,11 +3023,11 @@ namespace Acc.KharidForush
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum1SefareshForm;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum2SefareshForm;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedadArticle;
-        private GeneralFRM.AminControl.TextBoxAmin txtNum2Faktors;
-        private GeneralFRM.AminControl.TextBoxAmin txtNum1Faktors;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNum2Faktors;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNum1Faktors;
         private GeneralFRM.AminControl.LabelAmin lblNum1Faktors;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin ToolStripMenuItemOpenStatecontextMenuStripChangeState;
-        private GeneralFRM.AminControl.ButtonAmin btnSodorResidTolid;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnSodorResidTolid;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripSodorResidTolid;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin tlsbtnSodorResidTolid;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin toolStripSefaresht;
@@ -3048,7 +3048,7 @@ namespace Acc.KharidForush
         private GeneralFRM.AminControl.ToolStripMenuItemAmin toolStripMenuItemDaryaft;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin toolStripMenuItemDaryaftFromTextFile;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin toolStripMenuItemDaryaftFromRiteilFile;
-        private GeneralFRM.AminControl.CheckBoxAmin ckDeleteAll;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckDeleteAll;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripSelectItem;
         private GeneralFRM.AminControl.ToolStripMenuItemAmin mnuSelectAllRow;
         private cynevo.renvivex.ControlAcc.SelectCode.CodeBarnchAndShift codeBarnchAndShift1;

@@ -34,7 +34,7 @@ namespace Acc.KharidForush
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFaktorListSelectKharidOrForushForBargashty));
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnSerial = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNum1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNum2 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -67,15 +67,15 @@ namespace Acc.KharidForush
             this.clmnParametrsDate3 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.grpBtnForm = new GeneralFRM.AminControl.GroupBoxAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnExitFaktorList = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSelectedRow = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnAllRow = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnExitFaktorList = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSelectedRow = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnAllRow = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpHead = new GeneralFRM.AminControl.GroupBoxAmin();
             this.lblSalMali = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbSalMali = new GeneralFRM.AminControl.ComboBoxAmin();
             this.txtCodeKala = new Contorols.Code();
-            this.txtDateTa = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtDateAz = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtDateTa = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtDateAz = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
             this.grpBtnForm.SuspendLayout();
             this.tblpListAsnad.SuspendLayout();
@@ -175,7 +175,7 @@ namespace Acc.KharidForush
             // 
             // clmnSerial
             // 
-            this.clmnSerial.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnSerial.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnSerial.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSerial.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSerial.Filtering = true;
@@ -199,7 +199,7 @@ namespace Acc.KharidForush
             // 
             // clmnNum1
             // 
-            this.clmnNum1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNum1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1.Filtering = true;
@@ -224,7 +224,7 @@ namespace Acc.KharidForush
             // 
             // clmnNum2
             // 
-            this.clmnNum2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnNum2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNum2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum2.Filtering = true;
@@ -249,7 +249,7 @@ namespace Acc.KharidForush
             // 
             // clmnNum3
             // 
-            this.clmnNum3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnNum3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNum3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum3.Filtering = true;
@@ -274,7 +274,7 @@ namespace Acc.KharidForush
             // 
             // clmnDate
             // 
-            this.clmnDate.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnDate.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.Filtering = true;
@@ -299,7 +299,7 @@ namespace Acc.KharidForush
             // 
             // clmnDate2
             // 
-            this.clmnDate2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnDate2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnDate2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate2.Filtering = true;
@@ -321,7 +321,7 @@ namespace Acc.KharidForush
             // 
             // clmnGrp1
             // 
-            this.clmnGrp1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnGrp1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnGrp1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp1.Filtering = true;
@@ -344,7 +344,7 @@ namespace Acc.KharidForush
             // 
             // clmnGrp2
             // 
-            this.clmnGrp2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnGrp2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnGrp2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp2.Filtering = true;
@@ -367,7 +367,7 @@ namespace Acc.KharidForush
             // 
             // clmnGrp3
             // 
-            this.clmnGrp3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnGrp3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnGrp3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp3.Filtering = true;
@@ -390,7 +390,7 @@ namespace Acc.KharidForush
             // 
             // clmnGrp4
             // 
-            this.clmnGrp4.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnGrp4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnGrp4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp4.Filtering = true;
@@ -413,7 +413,7 @@ namespace Acc.KharidForush
             // 
             // clmnSharh
             // 
-            this.clmnSharh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.Filtering = true;
@@ -439,7 +439,7 @@ namespace Acc.KharidForush
             // 
             // clmnTozihat
             // 
-            this.clmnTozihat.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTozihat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTozihat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTozihat.Filtering = true;
@@ -462,7 +462,7 @@ namespace Acc.KharidForush
             // 
             // clmnTedad1
             // 
-            this.clmnTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1.Filtering = true;
@@ -486,7 +486,7 @@ namespace Acc.KharidForush
             // 
             // clmnTedad2
             // 
-            this.clmnTedad2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad2.Filtering = true;
@@ -510,7 +510,7 @@ namespace Acc.KharidForush
             // 
             // clmnMablagAghlam
             // 
-            this.clmnMablagAghlam.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMablagAghlam.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagAghlam.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagAghlam.Filtering = true;
@@ -533,7 +533,7 @@ namespace Acc.KharidForush
             // 
             // clmnMablagGhabelPardakht
             // 
-            this.clmnMablagGhabelPardakht.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnMablagGhabelPardakht.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMablagGhabelPardakht.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagGhabelPardakht.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagGhabelPardakht.Filtering = true;
@@ -555,7 +555,7 @@ namespace Acc.KharidForush
             // 
             // clmnMablagMande
             // 
-            this.clmnMablagMande.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMablagMande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMande.Filtering = true;
@@ -578,7 +578,7 @@ namespace Acc.KharidForush
             // 
             // clmnAmountReceivedPos
             // 
-            this.clmnAmountReceivedPos.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnAmountReceivedPos.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAmountReceivedPos.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAmountReceivedPos.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAmountReceivedPos.Filtering = true;
@@ -600,7 +600,7 @@ namespace Acc.KharidForush
             // 
             // clmnAmountReceivedCash
             // 
-            this.clmnAmountReceivedCash.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnAmountReceivedCash.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAmountReceivedCash.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAmountReceivedCash.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAmountReceivedCash.Filtering = true;
@@ -622,7 +622,7 @@ namespace Acc.KharidForush
             // 
             // clmnKarbar
             // 
-            this.clmnKarbar.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnKarbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKarbar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKarbar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKarbar.Filtering = true;
@@ -645,7 +645,7 @@ namespace Acc.KharidForush
             // 
             // clmnNoeForm
             // 
-            this.clmnNoeForm.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnNoeForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNoeForm.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNoeForm.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNoeForm.Filtering = true;
@@ -668,7 +668,7 @@ namespace Acc.KharidForush
             // 
             // clmnTedadArticle
             // 
-            this.clmnTedadArticle.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTedadArticle.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedadArticle.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedadArticle.Filtering = true;
@@ -692,7 +692,7 @@ namespace Acc.KharidForush
             // 
             // clmnMablagParametr1
             // 
-            this.clmnMablagParametr1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnMablagParametr1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMablagParametr1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagParametr1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagParametr1.Filtering = true;
@@ -714,7 +714,7 @@ namespace Acc.KharidForush
             // 
             // clmnMablagParametr2
             // 
-            this.clmnMablagParametr2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnMablagParametr2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMablagParametr2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagParametr2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagParametr2.Filtering = true;
@@ -736,7 +736,7 @@ namespace Acc.KharidForush
             // 
             // clmnMablagParametr3
             // 
-            this.clmnMablagParametr3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnMablagParametr3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMablagParametr3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagParametr3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagParametr3.Filtering = true;
@@ -758,7 +758,7 @@ namespace Acc.KharidForush
             // 
             // clmnMablagParametr4
             // 
-            this.clmnMablagParametr4.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnMablagParametr4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMablagParametr4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagParametr4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagParametr4.Filtering = true;
@@ -780,7 +780,7 @@ namespace Acc.KharidForush
             // 
             // clmnMablagParametr5
             // 
-            this.clmnMablagParametr5.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnMablagParametr5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMablagParametr5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagParametr5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagParametr5.Filtering = true;
@@ -802,7 +802,7 @@ namespace Acc.KharidForush
             // 
             // clmnParametrsDate1
             // 
-            this.clmnParametrsDate1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnParametrsDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrsDate1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrsDate1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrsDate1.Filtering = true;
@@ -824,7 +824,7 @@ namespace Acc.KharidForush
             // 
             // clmnParametrsDate2
             // 
-            this.clmnParametrsDate2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnParametrsDate2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrsDate2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrsDate2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrsDate2.Filtering = true;
@@ -846,7 +846,7 @@ namespace Acc.KharidForush
             // 
             // clmnParametrsDate3
             // 
-            this.clmnParametrsDate3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnParametrsDate3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrsDate3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrsDate3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrsDate3.Filtering = true;
@@ -904,7 +904,7 @@ namespace Acc.KharidForush
             this.btnExitFaktorList.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitFaktorList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExitFaktorList.Image = ((System.Drawing.Image)(resources.GetObject("btnExitFaktorList.Image")));
-            this.btnExitFaktorList.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExitFaktorList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExitFaktorList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitFaktorList.KeyDownUp2Tab = false;
             this.btnExitFaktorList.KeyLeftRight2DownUp = true;
@@ -1033,7 +1033,7 @@ namespace Acc.KharidForush
             this.txtDateTa.TabIndex = 1;
             this.txtDateTa.TextBoxShowHide = null;
             this.txtDateTa.ValueCheck = ((byte)(0));
-            this.txtDateTa.OnDateChange += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDateTa_OnDateChange);
+            this.txtDateTa.OnDateChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDateTa_OnDateChange);
             // 
             // txtDateAz
             // 
@@ -1061,7 +1061,7 @@ namespace Acc.KharidForush
             this.txtDateAz.TabIndex = 0;
             this.txtDateAz.TextBoxShowHide = null;
             this.txtDateAz.ValueCheck = ((byte)(0));
-            this.txtDateAz.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDateAz_OnDateChangeNoEror);
+            this.txtDateAz.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDateAz_OnDateChangeNoEror);
             // 
             // frmFaktorListSelectKharidOrForushForBargashty
             // 
@@ -1117,10 +1117,10 @@ namespace Acc.KharidForush
 
         #endregion
 
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private GeneralFRM.AminControl.GroupBoxAmin grpBtnForm;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
-        private GeneralFRM.AminControl.ButtonAmin btnExitFaktorList;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExitFaktorList;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSerial;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum1;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum2;
@@ -1151,13 +1151,13 @@ namespace Acc.KharidForush
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnParametrsDate1;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnParametrsDate2;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnParametrsDate3;
-        private GeneralFRM.AminControl.ButtonAmin btnSelectedRow;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnSelectedRow;
         private GeneralFRM.AminControl.GroupBoxAmin grpHead;
         private Contorols.Code txtCodeKala;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateTa;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateAz;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateTa;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateAz;
         private GeneralFRM.AminControl.LabelAmin lblSalMali;
         private GeneralFRM.AminControl.ComboBoxAmin cmbSalMali;
-        private GeneralFRM.AminControl.ButtonAmin btnAllRow;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnAllRow;
     }
 }

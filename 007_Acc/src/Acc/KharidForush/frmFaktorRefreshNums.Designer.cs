@@ -31,15 +31,15 @@ namespace Acc.KharidForush
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFaktorRefreshNums));
             this.grpMain = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtStartRefreshNums = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtStartRefreshNums = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblStartRefreshNums = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbNumType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblGimatGozari = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtCodeType = new Contorols.CodehaView();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpBtn = new GeneralFRM.AminControl.GroupBoxAmin();
             this.lblInform = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpMain.SuspendLayout();
             this.grpBtn.SuspendLayout();
             this.SuspendLayout();
@@ -155,7 +155,7 @@ namespace Acc.KharidForush
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.OK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(220, 19);
@@ -199,7 +199,7 @@ namespace Acc.KharidForush
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(32, 19);
@@ -251,14 +251,14 @@ namespace Acc.KharidForush
         #endregion
 
         private GeneralFRM.AminControl.GroupBoxAmin grpMain;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpBtn;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private GeneralFRM.AminControl.LabelAmin lblInform;
         public Contorols.CodehaView txtCodeType;
         private GeneralFRM.AminControl.ComboBoxAmin cmbNumType;
         private GeneralFRM.AminControl.LabelAmin lblGimatGozari;
-        private GeneralFRM.AminControl.TextBoxAmin txtStartRefreshNums;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtStartRefreshNums;
         private GeneralFRM.AminControl.LabelAmin lblStartRefreshNums;
         
     }

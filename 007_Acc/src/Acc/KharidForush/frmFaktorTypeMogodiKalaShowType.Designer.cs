@@ -2,18 +2,18 @@ namespace Acc.KharidForush
 {
     partial class frmFaktorTypeMogodiKalaShowType
     {
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpHead;
+        private GeneralFRM.AminControl.GroupBoxAmin grpHead;
         internal Contorols.CodehaView txtCodeFaktorType;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpBtnForm;
+        private GeneralFRM.AminControl.GroupBoxAmin grpBtnForm;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBoxFennotro1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblMogodiKalaShowType;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbMogodiKalaShowType;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro1;
+        private GeneralFRM.AminControl.LabelAmin lblMogodiKalaShowType;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbMogodiKalaShowType;
         private Contorols.CodehaView txtFK_tbl_IvAnbarMahsolMogodi;
         private Contorols.CodehaView txtFK_tbl_IvAnbarGhateMogodi;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpMogodi;
+        private GeneralFRM.AminControl.GroupBoxAmin grpMogodi;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -32,18 +32,18 @@ namespace Acc.KharidForush
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFaktorTypeMogodiKalaShowType));
-            this.grpHead = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpHead = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtCodeFaktorType = new Contorols.CodehaView();
-            this.grpBtnForm = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpBtnForm = new GeneralFRM.AminControl.GroupBoxAmin();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.groupBoxFennotro1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.grpMogodi = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.groupBoxFennotro1 = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.grpMogodi = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtFK_tbl_IvAnbarGhateMogodi = new Contorols.CodehaView();
             this.txtFK_tbl_IvAnbarMahsolMogodi = new Contorols.CodehaView();
-            this.lblMogodiKalaShowType = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbMogodiKalaShowType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.lblMogodiKalaShowType = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbMogodiKalaShowType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.grpHead.SuspendLayout();
             this.grpBtnForm.SuspendLayout();
             this.groupBoxFennotro1.SuspendLayout();

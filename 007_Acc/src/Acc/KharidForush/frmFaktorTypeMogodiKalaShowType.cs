@@ -7,7 +7,7 @@ using BLL.LIB;
 
 namespace Acc.KharidForush
 {
-    public partial class frmFaktorTypeMogodiKalaShowType : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmFaktorTypeMogodiKalaShowType : GeneralFRM.AminControl.FormAmin
     {
         #region Constructors
         public frmFaktorTypeMogodiKalaShowType(CL.General.TypeCode _TypeCode, int _iCodeFaktorType)

@@ -10,13 +10,13 @@ using System.Drawing;
 
 namespace Acc.KharidForush
 {
-	public class frmInsertKalaBySerial : GeneralFRM.FennotroControl.FormFennotro
+	public class frmInsertKalaBySerial : GeneralFRM.AminControl.FormAmin
 	{
         private CL.EntityClasses.axKalaha _Kala;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtAzSerialKala;
-        private GeneralFRM.FennotroControl.LabelFennotro lblCodeKala;
+        private GeneralFRM.AminControl.LabelAmin lblCodeKala;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtTaSerialKala;
-        private GeneralFRM.FennotroControl.LabelFennotro label1;
+        private GeneralFRM.AminControl.LabelAmin label1;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.FennotroControl.ButtonFennotro btnGarantyCart;
@@ -206,9 +206,9 @@ namespace Acc.KharidForush
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmInsertKalaBySerial));
             this.txtAzSerialKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblCodeKala = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblCodeKala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTaSerialKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.label1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.label1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnGarantyCart = new GeneralFRM.FennotroControl.ButtonFennotro();

@@ -19,8 +19,8 @@ namespace Acc.KharidForush
             this.tableLayoutPanel7 = new System.Windows.Forms.TableLayoutPanel();
             this.lblSharh = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblTozihat = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSharh = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtTozihat = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSharh = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtTozihat = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.tableLayoutPanel8 = new System.Windows.Forms.TableLayoutPanel();
             this.txtCodeAnbar = new Contorols.CodehaView();
             this.txtGroh1New = new Contorols.CodehaView();
@@ -28,26 +28,26 @@ namespace Acc.KharidForush
             this.txtGroh3New = new Contorols.CodehaView();
             this.txtGroh4New = new Contorols.CodehaView();
             this.tableLayoutPanel9 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtDateNew = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtDarSadAvarez = new GeneralFRM.AminControl.TextBoxAmin();
-            this.cmbPardakhTypeNew = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox(this.components);
-            this.txtDarSadTakhfif = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtDateNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtDarSadAvarez = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.cmbPardakhTypeNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
+            this.txtDarSadTakhfif = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblDarSadAvarez = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblDarSadTakhfif = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSh2 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtSh3 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSh2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtSh3 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSh3 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblSh2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtPotentialCustomer = new Contorols.CodehaView();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.ckControl = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckControl = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.lblSh1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSh1 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtDate2New = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtSh1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtDate2New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.mogodiKala = new GeneralFRM.Forms.MogodiKala();
             this.grpParentView = new GeneralFRM.AminControl.GroupBoxAmin();
             this.prnCodeAllView = new Acc.ControlForm.ParentCodeAllView();
-            this.GridViewFaktor = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridViewFaktor = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnBarCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -84,58 +84,58 @@ namespace Acc.KharidForush
             this.clmnJamKol = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tblpFooterArticle = new System.Windows.Forms.TableLayoutPanel();
             this.tblpButoonArticle = new System.Windows.Forms.TableLayoutPanel();
-            this.btnEmkanat = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnExitArticleFaktor = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDeleteArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSaveArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsertArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrintArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEmkanat = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExitArticleFaktor = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDeleteArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSaveArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsertArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrintArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripPrintSefaresh = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItemPrintFormatCrystal = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripMenuItemPrintFormatPrinterThermal = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
             this.toolStripMenuItemPrintLabelSerialByTermal = new System.Windows.Forms.ToolStripMenuItem();
-            this.btnPasteRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCopyRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCutRows = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPasteRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCopyRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCutRows = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
             this.label12 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTakhfifKol1 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtTakhfifKol2 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtTakhfifKol3 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtTakhfifKolHame = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTakhfifKol1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtTakhfifKol2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtTakhfifKol3 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtTakhfifKolHame = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.label9 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label10 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label11 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblTakhfifKol4 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTakhfifKol4 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTakhfifKol4 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.label8 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAvarezKol1 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtAvarezKol2 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtAvarezKol3 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtAvarezKolHame = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAvarezKol1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtAvarezKol2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtAvarezKol3 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtAvarezKolHame = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.label5 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label6 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label7 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.lblJamMablagPasAzTakhfif = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtJamMablagPasAzTakhfif = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtJamMande = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtMablagPardakhtShode = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtMabGhabelPardakht = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtJamMablagPasAzTakhfif = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtJamMande = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtMablagPardakhtShode = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtMabGhabelPardakht = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.label3 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label4 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtJamMablag = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtJamMablag = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblJamMablag = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtJamTedad1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtJamTedad1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblJamTedad1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtJamTedad2 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtJamTedad2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblJamTedad2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label2 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtJamMabAghlam = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtJamMabAghlam = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.contextMenuStripEmkanat = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemRoundMablag = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemFromBarCode = new System.Windows.Forms.ToolStripMenuItem();
@@ -143,21 +143,21 @@ namespace Acc.KharidForush
             this.tbcForm = new GeneralFRM.AminControl.TabControlAmin(this.components);
             this.tpgData = new System.Windows.Forms.TabPage();
             this.tpgParametrs = new System.Windows.Forms.TabPage();
-            this.txtParametrsString5 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtParametrsString4 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtParametrsString3 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtParametrsString2 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtParametrsString1 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtParametrsDateSefareshat5 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtParametrsDateSefareshat4 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtParametrsDateSefareshat3 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtParametrsDateSefareshat2 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtParametrsDateSefareshat1 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtParametrsMablag5 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtParametrsMablag4 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtParametrsMablag3 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtParametrsMablag2 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtParametrsMablag1 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsString5 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsString4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsString3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsString2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsString1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsDateSefareshat5 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtParametrsDateSefareshat4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtParametrsDateSefareshat3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtParametrsDateSefareshat2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtParametrsDateSefareshat1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtParametrsMablag5 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsMablag4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsMablag3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsMablag2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtParametrsMablag1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.tpgComment = new System.Windows.Forms.TabPage();
             this.txtCommentForm = new TextRuler.AdvancedTextEditorControl.AdvancedTextEditor();
             this.grpHeader.SuspendLayout();
@@ -487,7 +487,7 @@ namespace Acc.KharidForush
             this.txtDateNew.TabIndex = 1;
             this.txtDateNew.TextBoxShowHide = null;
             this.txtDateNew.ValueCheck = CL.General.ValueСheck.Not;
-            this.txtDateNew.OnDateChange += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChange(this.TxtDateNew_OnDateChange);
+            this.txtDateNew.OnDateChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChange(this.TxtDateNew_OnDateChange);
             // 
             // txtDarSadAvarez
             // 
@@ -532,7 +532,7 @@ namespace Acc.KharidForush
             this.cmbPardakhTypeNew.TabIndex = 3;
             this.cmbPardakhTypeNew.TextBoxShowHide = null;
             this.cmbPardakhTypeNew.ValueCheck = CL.General.ValueСheck.Not;
-            this.cmbPardakhTypeNew.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbPardakhTypeNew_OnComboBoxValue_SelectedIndexChanged);
+            this.cmbPardakhTypeNew.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbPardakhTypeNew_OnComboBoxValue_SelectedIndexChanged);
             // 
             // txtDarSadTakhfif
             // 
@@ -875,14 +875,14 @@ namespace Acc.KharidForush
             this.GridViewFaktor.StandardTab = true;
             this.GridViewFaktor.TabIndex = 1;
             this.GridViewFaktor.WaitedForTimerNode = null;
-            this.GridViewFaktor.OnEnterKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterKeyDown(this.GridViewFaktor_OnEnterKeyDown);
-            this.GridViewFaktor.OnEnterAltKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterAltKeyDown(this.GridViewFaktor_OnEnterAltKeyDown);
-            this.GridViewFaktor.OnEnterShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterShiftKeyDown(this.GridViewFaktor_OnEnterShiftKeyDown);
-            this.GridViewFaktor.OnEnterControlKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlKeyDown(this.GridViewFaktor_OnEnterControlKeyDown);
-            this.GridViewFaktor.OnEnterControlShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlShiftKeyDown(this.GridViewFaktor_OnEnterControlShiftKeyDown);
-            this.GridViewFaktor.OnF4KeyDown += new GeneralFRM.AminControl.GridViewAmin._OnF4KeyDown(this.GridViewFaktor_OnF4KeyDown);
-            this.GridViewFaktor.OnF12KeyDown += new GeneralFRM.AminControl.GridViewAmin._OnF12KeyDown(this.GridViewFaktor_OnF12KeyDown);
-            this.GridViewFaktor.OnCurrentCellDoubleClick += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellDoubleClick(this.GridViewFaktor_OnCurrentCellDoubleClick);
+            this.GridViewFaktor.OnEnterKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterKeyDown(this.GridViewFaktor_OnEnterKeyDown);
+            this.GridViewFaktor.OnEnterAltKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterAltKeyDown(this.GridViewFaktor_OnEnterAltKeyDown);
+            this.GridViewFaktor.OnEnterShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterShiftKeyDown(this.GridViewFaktor_OnEnterShiftKeyDown);
+            this.GridViewFaktor.OnEnterControlKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlKeyDown(this.GridViewFaktor_OnEnterControlKeyDown);
+            this.GridViewFaktor.OnEnterControlShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlShiftKeyDown(this.GridViewFaktor_OnEnterControlShiftKeyDown);
+            this.GridViewFaktor.OnF4KeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnF4KeyDown(this.GridViewFaktor_OnF4KeyDown);
+            this.GridViewFaktor.OnF12KeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnF12KeyDown(this.GridViewFaktor_OnF12KeyDown);
+            this.GridViewFaktor.OnCurrentCellDoubleClick += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellDoubleClick(this.GridViewFaktor_OnCurrentCellDoubleClick);
             this.GridViewFaktor.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridViewFaktor_CellEndEdit);
             this.GridViewFaktor.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridViewFaktor_CellEnter);
             this.GridViewFaktor.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridViewFaktor_CellValueChanged);
@@ -1175,7 +1175,7 @@ namespace Acc.KharidForush
             this.btnExitArticleFaktor.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitArticleFaktor.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExitArticleFaktor.Image = ((System.Drawing.Image)(resources.GetObject("btnExitArticleFaktor.Image")));
-            this.btnExitArticleFaktor.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExitArticleFaktor.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExitArticleFaktor.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitArticleFaktor.KeyDownUp2Tab = false;
             this.btnExitArticleFaktor.KeyLeftRight2DownUp = true;
@@ -1194,7 +1194,7 @@ namespace Acc.KharidForush
             this.btnDeleteArticleSanad.CheckRoleClick = true;
             this.btnDeleteArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDeleteArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnDeleteArticleSanad.Image")));
-            this.btnDeleteArticleSanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDeleteArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDeleteArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDeleteArticleSanad.KeyDownUp2Tab = false;
             this.btnDeleteArticleSanad.KeyLeftRight2DownUp = true;
@@ -1214,7 +1214,7 @@ namespace Acc.KharidForush
             this.btnSaveArticleSanad.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnSaveArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSaveArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnSaveArticleSanad.Image")));
-            this.btnSaveArticleSanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Save;
+            this.btnSaveArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
             this.btnSaveArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSaveArticleSanad.KeyDownUp2Tab = false;
             this.btnSaveArticleSanad.KeyLeftRight2DownUp = true;
@@ -1233,7 +1233,7 @@ namespace Acc.KharidForush
             this.btnInsertArticleSanad.CheckRoleClick = true;
             this.btnInsertArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnInsertArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnInsertArticleSanad.Image")));
-            this.btnInsertArticleSanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Add;
+            this.btnInsertArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
             this.btnInsertArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsertArticleSanad.KeyDownUp2Tab = false;
             this.btnInsertArticleSanad.KeyLeftRight2DownUp = true;
@@ -1254,7 +1254,7 @@ namespace Acc.KharidForush
             this.btnPrintArticleSanad.ContextMenuStrip = this.contextMenuStripPrintSefaresh;
             this.btnPrintArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPrintArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnPrintArticleSanad.Image")));
-            this.btnPrintArticleSanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrintArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrintArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrintArticleSanad.KeyDownUp2Tab = false;
             this.btnPrintArticleSanad.KeyLeftRight2DownUp = true;
@@ -2154,7 +2154,7 @@ namespace Acc.KharidForush
             this.txtParametrsString5.TextString = "";
             this.txtParametrsString5.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtParametrsString5.ValueCheck = CL.General.ValueСheck.Not;
-            this.txtParametrsString5.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsString5_OnTextValueChange);
+            this.txtParametrsString5.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsString5_OnTextValueChange);
             // 
             // txtParametrsString4
             // 
@@ -2185,7 +2185,7 @@ namespace Acc.KharidForush
             this.txtParametrsString4.TextString = "";
             this.txtParametrsString4.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtParametrsString4.ValueCheck = CL.General.ValueСheck.Not;
-            this.txtParametrsString4.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsString4_OnTextValueChange);
+            this.txtParametrsString4.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsString4_OnTextValueChange);
             // 
             // txtParametrsString3
             // 
@@ -2216,7 +2216,7 @@ namespace Acc.KharidForush
             this.txtParametrsString3.TextString = "";
             this.txtParametrsString3.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtParametrsString3.ValueCheck = CL.General.ValueСheck.Not;
-            this.txtParametrsString3.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsString3_OnTextValueChange);
+            this.txtParametrsString3.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsString3_OnTextValueChange);
             // 
             // txtParametrsString2
             // 
@@ -2247,7 +2247,7 @@ namespace Acc.KharidForush
             this.txtParametrsString2.TextString = "";
             this.txtParametrsString2.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtParametrsString2.ValueCheck = CL.General.ValueСheck.Not;
-            this.txtParametrsString2.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsString2_OnTextValueChange);
+            this.txtParametrsString2.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsString2_OnTextValueChange);
             // 
             // txtParametrsString1
             // 
@@ -2278,7 +2278,7 @@ namespace Acc.KharidForush
             this.txtParametrsString1.TextString = "";
             this.txtParametrsString1.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtParametrsString1.ValueCheck = CL.General.ValueСheck.Not;
-            this.txtParametrsString1.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsString1_OnTextValueChange);
+            this.txtParametrsString1.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsString1_OnTextValueChange);
             // 
             // txtParametrsDateSefareshat5
             // 
@@ -2304,7 +2304,7 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat5.TabIndex = 14;
             this.txtParametrsDateSefareshat5.TextBoxShowHide = null;
             this.txtParametrsDateSefareshat5.ValueCheck = CL.General.ValueСheck.Not;
-            this.txtParametrsDateSefareshat5.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDateSefareshat5_OnDateChangeNoEror);
+            this.txtParametrsDateSefareshat5.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDateSefareshat5_OnDateChangeNoEror);
             // 
             // txtParametrsDateSefareshat4
             // 
@@ -2330,7 +2330,7 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat4.TabIndex = 13;
             this.txtParametrsDateSefareshat4.TextBoxShowHide = null;
             this.txtParametrsDateSefareshat4.ValueCheck = CL.General.ValueСheck.Not;
-            this.txtParametrsDateSefareshat4.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDateSefareshat4_OnDateChangeNoEror);
+            this.txtParametrsDateSefareshat4.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDateSefareshat4_OnDateChangeNoEror);
             // 
             // txtParametrsDateSefareshat3
             // 
@@ -2356,7 +2356,7 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat3.TabIndex = 12;
             this.txtParametrsDateSefareshat3.TextBoxShowHide = null;
             this.txtParametrsDateSefareshat3.ValueCheck = CL.General.ValueСheck.Not;
-            this.txtParametrsDateSefareshat3.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDateSefareshat3_OnDateChangeNoEror);
+            this.txtParametrsDateSefareshat3.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDateSefareshat3_OnDateChangeNoEror);
             // 
             // txtParametrsDateSefareshat2
             // 
@@ -2382,7 +2382,7 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat2.TabIndex = 11;
             this.txtParametrsDateSefareshat2.TextBoxShowHide = null;
             this.txtParametrsDateSefareshat2.ValueCheck = CL.General.ValueСheck.Not;
-            this.txtParametrsDateSefareshat2.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDateSefareshat2_OnDateChangeNoEror);
+            this.txtParametrsDateSefareshat2.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDateSefareshat2_OnDateChangeNoEror);
             // 
             // txtParametrsDateSefareshat1
             // 
@@ -2408,7 +2408,7 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat1.TabIndex = 10;
             this.txtParametrsDateSefareshat1.TextBoxShowHide = null;
             this.txtParametrsDateSefareshat1.ValueCheck = CL.General.ValueСheck.Not;
-            this.txtParametrsDateSefareshat1.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDateSefareshat1_OnDateChangeNoEror);
+            this.txtParametrsDateSefareshat1.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtParametrsDateSefareshat1_OnDateChangeNoEror);
             // 
             // txtParametrsMablag5
             // 
@@ -2439,7 +2439,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag5.TextString = "";
             this.txtParametrsMablag5.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtParametrsMablag5.ValueCheck = CL.General.ValueСheck.Not;
-            this.txtParametrsMablag5.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag5_OnTextValueChange);
+            this.txtParametrsMablag5.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag5_OnTextValueChange);
             // 
             // txtParametrsMablag4
             // 
@@ -2470,7 +2470,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag4.TextString = "";
             this.txtParametrsMablag4.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtParametrsMablag4.ValueCheck = CL.General.ValueСheck.Not;
-            this.txtParametrsMablag4.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag4_OnTextValueChange);
+            this.txtParametrsMablag4.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag4_OnTextValueChange);
             // 
             // txtParametrsMablag3
             // 
@@ -2501,7 +2501,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag3.TextString = "";
             this.txtParametrsMablag3.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtParametrsMablag3.ValueCheck = CL.General.ValueСheck.Not;
-            this.txtParametrsMablag3.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag3_OnTextValueChange);
+            this.txtParametrsMablag3.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag3_OnTextValueChange);
             // 
             // txtParametrsMablag2
             // 
@@ -2532,7 +2532,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag2.TextString = "";
             this.txtParametrsMablag2.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtParametrsMablag2.ValueCheck = CL.General.ValueСheck.Not;
-            this.txtParametrsMablag2.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag2_OnTextValueChange);
+            this.txtParametrsMablag2.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag2_OnTextValueChange);
             // 
             // txtParametrsMablag1
             // 
@@ -2563,7 +2563,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag1.TextString = "";
             this.txtParametrsMablag1.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtParametrsMablag1.ValueCheck = CL.General.ValueСheck.Not;
-            this.txtParametrsMablag1.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag1_OnTextValueChange);
+            this.txtParametrsMablag1.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtParametrsMablag1_OnTextValueChange);
             // 
             // tpgComment
             // 

@@ -1,6 +1,6 @@
 namespace Acc.KharidForush
 {
-    public class frmSefareshatKalaState : GeneralFRM.FennotroControl.FormFennotro
+    public class frmSefareshatKalaState : GeneralFRM.AminControl.FormAmin
     {
        
         private CL.EntityClasses.frSefareshatList _ReturnSefareshatList;
@@ -14,7 +14,7 @@ namespace Acc.KharidForush
         /// <summary>
         /// Contorl header
         /// </summary>
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpHeader;
+        private GeneralFRM.AminControl.GroupBoxAmin grpHeader;
         private System.Windows.Forms.TableLayoutPanel tblpFooterArticle;
         private System.Windows.Forms.TableLayoutPanel tblpButoonArticle;
         private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
@@ -23,7 +23,7 @@ namespace Acc.KharidForush
         private GeneralFRM.FennotroControl.GridViewFennotro GridViewFaktor;
         private GeneralFRM.Forms.MogodiKala mogodiKala;
         private Acc.ControlForm.ParentCodeAllView prnCodeAllView;
-        private GeneralFRM.FennotroControl.TabControlFennotro tbcFaktor;
+        private GeneralFRM.AminControl.TabControlAmin tbcFaktor;
         private System.Windows.Forms.TabPage tbgFaktor;
         private System.Windows.Forms.TabPage tbgParametrs;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtParametrsMablag1;
@@ -37,7 +37,7 @@ namespace Acc.KharidForush
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSh2New;
         private Acc.ControlForm.DateView txtDateNew;
         private System.Windows.Forms.Panel panel1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblSh1;
+        private GeneralFRM.AminControl.LabelAmin lblSh1;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtSh1;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckControl;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharhNew;
@@ -54,15 +54,15 @@ namespace Acc.KharidForush
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtParametrsDate2;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtParametrsDate1;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtParametrsDate3;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnRadif;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnCodeKala;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnSharh;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTedad1SefareshKharid;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTedad1SefareshForush;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTedad1ResidAnbar;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTedad1HavaleAnbar;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTedad1FaktorKharid;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTedad1FaktorForush;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeKala;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad1SefareshKharid;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad1SefareshForush;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad1ResidAnbar;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad1HavaleAnbar;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad1FaktorKharid;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad1FaktorForush;
 
         public CL.EntityClasses.frSefareshatList ReturnSefareshatList
         {
@@ -208,18 +208,18 @@ namespace Acc.KharidForush
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.prnCodeAllView = new Acc.ControlForm.ParentCodeAllView();
-            this.tbcFaktor = new GeneralFRM.FennotroControl.TabControlFennotro();
+            this.tbcFaktor = new GeneralFRM.AminControl.TabControlAmin();
             this.tbgFaktor = new System.Windows.Forms.TabPage();
             this.GridViewFaktor = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnRadif = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnCodeKala = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnSharh = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTedad1SefareshKharid = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTedad1SefareshForush = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTedad1ResidAnbar = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTedad1HavaleAnbar = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTedad1FaktorKharid = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTedad1FaktorForush = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTedad1SefareshKharid = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTedad1SefareshForush = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTedad1ResidAnbar = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTedad1HavaleAnbar = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTedad1FaktorKharid = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTedad1FaktorForush = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tbgParametrs = new System.Windows.Forms.TabPage();
             this.txtParametrsDate3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
             this.txtParametrsDate2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
@@ -236,14 +236,14 @@ namespace Acc.KharidForush
             this.tblpButoonArticle = new System.Windows.Forms.TableLayoutPanel();
             this.btnSaveArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnPrintArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.grpHeader = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpHeader = new GeneralFRM.AminControl.GroupBoxAmin();
             this.tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
             this.cmbPardakhTypeNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
             this.txtDate2New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
             this.txtSh2New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtDateNew = new Acc.ControlForm.DateView();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.lblSh1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblSh1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtSh1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.ckControl = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.txtSharhNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();

@@ -6,8 +6,8 @@ namespace Acc.KharidForush {
     using cynevo.renvivex;
 
     public partial class frmSefareshatList : GeneralFRM.AminControl.FormAmin {
-        private GeneralFRM.AminControl.GridViewAmin GridView;
-        private GeneralFRM.AminControl.ButtonAmin btnPrintListAsnad;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridView;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrintListAsnad;
         public Contorols.CodehaView codehaViewGroh4;
         public Contorols.CodehaView codehaViewGroh3;
         public Contorols.CodehaView codehaViewGroh2;
@@ -60,8 +60,8 @@ namespace Acc.KharidForush {
 
         }
 
-        private GeneralFRM.AminControl.TextBoxAmin txtNum2Faktors;
-        private GeneralFRM.AminControl.TextBoxAmin txtNum1Faktors;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNum2Faktors;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNum1Faktors;
         private GeneralFRM.AminControl.ComboBoxAmin cmbDeclineState;
         /// <summary>
         /// Line counts last seen in the two number boxes. The TextChanged handlers compare against

@@ -19,6 +19,7 @@ using BLL.Fanni;
 using cynevo.Accounting.Entity.List;
 using cynevo.T.resources;
 using cynevo.ACC.resources;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.KharidForush
 {
@@ -48,16 +49,16 @@ namespace Acc.KharidForush
             clmnGrp4.HeaderText = ManageApp.Titles.NameGroh4OrMarkaz3;
             // The five custom amount columns are typed Numeric here. All other value types are set
             // in FetchNameForm.
-            clmnMablagParametr1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnMablagParametr2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnMablagParametr3.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnMablagParametr4.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnMablagParametr5.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnParametrsDateSefareshat1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-            clmnParametrsDateSefareshat2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-            clmnParametrsDateSefareshat3.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-            clmnParametrsDateSefareshat4.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-            clmnParametrsDateSefareshat5.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
+            clmnMablagParametr1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnMablagParametr2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnMablagParametr3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnMablagParametr4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnMablagParametr5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnParametrsDateSefareshat1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnParametrsDateSefareshat2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnParametrsDateSefareshat3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnParametrsDateSefareshat4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnParametrsDateSefareshat5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
 
             // Each of these keys is spelled exactly like the ManageApp.Faktor width property read
             // for that column further down. For example, clmnMablagMande pairs with
@@ -512,20 +513,20 @@ namespace Acc.KharidForush
             // Amounts and quantities are Numeric, the two standard dates are Date, and serials and
             // document numbers are Int. This typing complements the custom-field typing in
             // FetchGridViewclmn.
-            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnDate.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-            clmnDate2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-            clmnSerial.ColumnValueType = GridViewTextBoxColumnAminColumnType.Int;
-            clmnNum1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Int;
-            clmnNum2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Int;
-            clmnNum3.ColumnValueType = GridViewTextBoxColumnAminColumnType.Int;
-            clmnNumFaktor.ColumnValueType = GridViewTextBoxColumnAminColumnType.Int;
-            clmnNumBargeAnbar.ColumnValueType = GridViewTextBoxColumnAminColumnType.Int;
-            clmnNumBargeSefaresh.ColumnValueType = GridViewTextBoxColumnAminColumnType.Int;
+            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDate2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnSerial.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
+            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
+            clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
+            clmnNum3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
+            clmnNumFaktor.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
+            clmnNumBargeAnbar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
+            clmnNumBargeSefaresh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
 
         }
         #endregion

@@ -18,10 +18,11 @@ using static Acc.Cash.GeneralFAK;
 using Acc.Anbar;
 using BLL.OperationStatus;
 using Acc.ImportForm;
+using GeneralFRM.AminControl;
 
 namespace Acc.KharidForush
 {
-    public partial class frmSefareshatList : FormFennotro
+    public partial class frmSefareshatList : FormAmin
     {
         #region Variables
 

@@ -141,7 +141,7 @@ namespace Acc.KharidForush
             {
                 // This text box is never placed on the form. It only receives the code picked in
                 // the list, which is then read back from its Text.
-                GeneralFRM.AminControl.TextBoxAmin txtCodeForReplaceCodeOperation = new GeneralFRM.AminControl.TextBoxAmin();
+                GeneralFRM.FennotroControl.TextBoxFennotro txtCodeForReplaceCodeOperation = new GeneralFRM.FennotroControl.TextBoxFennotro();
                 cynevo.code.NewListShow.LoadListAll(this, txtCodeForReplaceCodeOperation, _typecode, -1, strCode.Replace("%Select", "").Replace("(", "").Replace(")", ""));
                 strCode = txtCodeForReplaceCodeOperation.Text;
             }
@@ -158,7 +158,7 @@ namespace Acc.KharidForush
 
             if (strCode.Contains("%Select"))
             {
-                GeneralFRM.AminControl.TextBoxAmin txtCodeForReplaceCodeOperation = new GeneralFRM.AminControl.TextBoxAmin();
+                GeneralFRM.FennotroControl.TextBoxFennotro txtCodeForReplaceCodeOperation = new GeneralFRM.FennotroControl.TextBoxFennotro();
                 cynevo.code.NewListShow.LoadListAll(this, txtCodeForReplaceCodeOperation, _typecode, -1, strCode.Replace("%Select", "").Replace("(", "").Replace(")", ""));
                 strCode = txtCodeForReplaceCodeOperation.Text;
             }

@@ -12,25 +12,26 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.KharidForush
 {
     public partial class frmSefareshatList : FormAmin
     {
-        private GridViewAmin GridView;
+        private GridViewFennotro GridView;
         private TableLayoutPanel tblpListAsnad;
-        private ButtonAmin btnExitFaktorList;
-        private ButtonAmin btnSendFaktors;
-        private ButtonAmin btnSodorSanad;
-        private ButtonAmin btnChangeState;
-        public ButtonAmin btnEditListAsanad;
-        private ButtonAmin btnMoshkhasat;
-        private ButtonAmin btnDeleteListAsanad;
-        private ButtonAmin btnNewListAsanad;
-        private ButtonAmin btnPrintListAsnad;
-        private ButtonAmin btnDaryaftFaktor;
+        private ButtonFennotro btnExitFaktorList;
+        private ButtonFennotro btnSendFaktors;
+        private ButtonFennotro btnSodorSanad;
+        private ButtonFennotro btnChangeState;
+        public ButtonFennotro btnEditListAsanad;
+        private ButtonFennotro btnMoshkhasat;
+        private ButtonFennotro btnDeleteListAsanad;
+        private ButtonFennotro btnNewListAsanad;
+        private ButtonFennotro btnPrintListAsnad;
+        private ButtonFennotro btnDaryaftFaktor;
         private Panel panel11;
-        private CheckBoxAmin ckDeleteAll;
+        private CheckBoxFennotro ckDeleteAll;
         private TableLayoutPanel tableLayoutPanel1;
         private TableLayoutPanel tableLayoutPanel2;
         private Panel panel1;
@@ -97,7 +98,7 @@ namespace Acc.KharidForush
         private LabelAmin lblSefareshatKalaStateByHavaleFilter;
         private ComboBoxAmin cmbControlState;
         private TableLayoutPanel tableLayoutPanel5;
-        private ButtonAmin btnReportStateSefareshBeTafkikBarge;
+        private ButtonFennotro btnReportStateSefareshBeTafkikBarge;
         private ComboBoxAmin cmbTypeSelectForReportStateSefaresh;
         private ToolStripMenuItemAmin toolStripLinkSefareshByFormResidAnbar;
         private ToolStripMenuItemAmin toolStripLinkSefareshByFormHavaleAnbar;
@@ -109,11 +110,11 @@ namespace Acc.KharidForush
         private ToolStripSeparator toolStripSeparator6;
         private ToolStripMenuItemColumnSelectAmin ToolStripMenuItemSodorBargeSefaresh1;
         private ToolStripMenuItem ToolStripMenuItemViewBargeSefaresh;
-        private ButtonAmin btnPrint;
+        private ButtonFennotro btnPrint;
         private ContextMenuStrip contextMenuStripPrint;
         private ToolStripMenuItem ToolStripMenuItemPrintListSefaresh;
-        private ButtonAmin btnLockFaktor;
-        private ButtonAmin btnUnLockFaktor;
+        private ButtonFennotro btnLockFaktor;
+        private ButtonFennotro btnUnLockFaktor;
         private DataGridViewImageColumn clmnPeivast;
         private DataGridViewCheckBoxColumn clmnErsal;
         private DataGridViewCheckBoxColumn clmnSodorFaktor;
@@ -155,9 +156,9 @@ namespace Acc.KharidForush
         private ToolStripMenuItem ToolStripMenuItemPrintListVizhe;
         private TableLayoutPanel tableLayoutPanel6;
         private cynevo.renvivex.Official.SelectPageForGridView selectPageForGridView1;
-        private TextBoxAmin txtNum2Faktors;
+        private TextBoxFennotro txtNum2Faktors;
         private LabelAmin lblNum2Faktors;
-        private TextBoxAmin txtNum1Faktors;
+        private TextBoxFennotro txtNum1Faktors;
         private LabelAmin lblNum1Faktors;
         private ToolStripMenuItemAmin toolStripMenuItemDecline;
         private ComboBoxAmin cmbDeclineState;

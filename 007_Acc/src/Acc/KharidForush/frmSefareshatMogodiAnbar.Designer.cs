@@ -24,10 +24,10 @@ namespace Acc.KharidForush
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             this.tblpFooterArticle = new System.Windows.Forms.TableLayoutPanel();
             this.tblpButoonArticle = new System.Windows.Forms.TableLayoutPanel();
-            this.btnExit = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSaveArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSaveArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpHeader = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.GridViewFaktor = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridViewFaktor = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -35,8 +35,8 @@ namespace Acc.KharidForush
             this.clmnTedad1FaktorForush = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnMande = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtDate = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtCountOfError = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtDate = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtCountOfError = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtCodeAnbar = new Contorols.CodehaView();
             this.tblpFooterArticle.SuspendLayout();
             this.tblpButoonArticle.SuspendLayout();
@@ -88,7 +88,7 @@ namespace Acc.KharidForush
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -107,7 +107,7 @@ namespace Acc.KharidForush
             this.btnSaveArticleSanad.CheckRoleClick = true;
             this.btnSaveArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSaveArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnSaveArticleSanad.Image")));
-            this.btnSaveArticleSanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Save;
+            this.btnSaveArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
             this.btnSaveArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSaveArticleSanad.KeyDownUp2Tab = false;
             this.btnSaveArticleSanad.KeyLeftRight2DownUp = true;
@@ -369,9 +369,9 @@ namespace Acc.KharidForush
         private GeneralFRM.AminControl.GroupBoxAmin grpHeader;
         private System.Windows.Forms.TableLayoutPanel tblpFooterArticle;
         private System.Windows.Forms.TableLayoutPanel tblpButoonArticle;
-        private GeneralFRM.AminControl.ButtonAmin btnExit;
-        public GeneralFRM.AminControl.ButtonAmin btnSaveArticleSanad;
-        private GeneralFRM.AminControl.GridViewAmin GridViewFaktor;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
+        public GeneralFRM.FennotroControl.ButtonFennotro btnSaveArticleSanad;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridViewFaktor;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeKala;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
@@ -380,7 +380,7 @@ namespace Acc.KharidForush
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMande;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
         private Contorols.CodehaView txtCodeAnbar;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDate;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCountOfError;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDate;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCountOfError;
     }
 }

@@ -6,7 +6,7 @@ using Contorols;
 using CL;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using cynevo.Setup.Entities;
 using cynevo.Setup;
 using cynevo.Setup.Utility;

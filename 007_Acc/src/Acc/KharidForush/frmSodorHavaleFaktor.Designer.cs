@@ -22,14 +22,14 @@ namespace Acc.KharidForush
             this.grpShart = new GeneralFRM.AminControl.GroupBoxAmin();
             this.cmbLockType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTaNum1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTaNum1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTaNum1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAzNum1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAzNum1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblAzNum1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.dateShart1 = new Acc.ControlForm.DateShart();
             this.codehaViewFaktorType = new Contorols.CodehaView();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.prbSanad = new System.Windows.Forms.ProgressBar();
             this.lblInfo = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpShart.SuspendLayout();
@@ -187,7 +187,7 @@ namespace Acc.KharidForush
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -206,7 +206,7 @@ namespace Acc.KharidForush
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -280,12 +280,12 @@ namespace Acc.KharidForush
 
         private GeneralFRM.AminControl.GroupBoxAmin grpShart;
         private Acc.ControlForm.DateShart dateShart1;
-        public GeneralFRM.AminControl.TextBoxAmin txtTaNum1;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtTaNum1;
         private GeneralFRM.AminControl.LabelAmin lblTaNum1;
-        public GeneralFRM.AminControl.TextBoxAmin txtAzNum1;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtAzNum1;
         private GeneralFRM.AminControl.LabelAmin lblAzNum1;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private System.Windows.Forms.ProgressBar prbSanad;
         internal Contorols.CodehaView codehaViewFaktorType;
         private GeneralFRM.AminControl.LabelAmin lblInfo;

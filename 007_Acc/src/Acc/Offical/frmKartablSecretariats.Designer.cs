@@ -33,15 +33,15 @@ namespace Acc.Offical
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemNewArchive = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemDeleteArchive = new System.Windows.Forms.ToolStripMenuItem();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnArchive = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnArchive = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStripArchive = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.btnViewLetter = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnNewLetterExternalReceive = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnForwardLetter = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnViewLetter = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnNewLetterExternalReceive = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnForwardLetter = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tlpKol = new System.Windows.Forms.TableLayoutPanel();
-            this.dgvListLetters = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvListLetters = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnAttacheCount = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnLetterNumberIn = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDateLetterIn = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -51,11 +51,11 @@ namespace Acc.Offical
             this.clmnTitleLetter = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnPrivateType = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.btnFax = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnFax = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.selectedPersonelsTo = new GeneralFRM.AminControl.Offical.SelectedPersonels();
             this.selectedPersonelsCC = new GeneralFRM.AminControl.Offical.SelectedPersonels();
-            this.btnNewLetterExternalSent = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnNewLetterExternalSent = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tbcHeader = new GeneralFRM.AminControl.TabControlAmin();
             this.tpgInform = new System.Windows.Forms.TabPage();
             this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
@@ -67,27 +67,27 @@ namespace Acc.Offical
             this.lblDateStr = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tpgMoshtari = new System.Windows.Forms.TabPage();
             this.officialSelectHashtag1 = new cynevo.oc.Hashtag.OfficialSelectHashtag();
-            this.ckKarbarReciverCC = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckKarbarReciver = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckKarbarSender = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckKarbarReciverCC = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckKarbarReciver = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckKarbarSender = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.officialSelectedProject1 = new Acc.Offical.Control.OfficialSelectedProject();
             this.selectedPersonels1 = new GeneralFRM.AminControl.Offical.SelectedPersonels();
             this.tpgSharh = new System.Windows.Forms.TabPage();
             this.lblAttachedFileCount = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbAttachedFileCount = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.txtLetterNumber = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtDateCreatAz = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
+            this.txtLetterNumber = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtDateCreatAz = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
             this.cmbPrivateType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblPrivateType = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblDescriptionAndSubjectLetter = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtDescriptionAndSubjectLetter = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtDescriptionLetter = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtDescriptionAndSubjectLetter = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtDescriptionLetter = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblDescriptionLetter = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSubjectLetter = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSubjectLetter = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSubjectLetter = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtDateCreatTa = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
+            this.txtDateCreatTa = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
-            this.ckShowAllLetter = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckShowAllLetter = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.treeView1 = new System.Windows.Forms.TreeView();
             this.selectPageForGridView1 = new cynevo.renvivex.Official.SelectPageForGridView();
             this.contextMenuStrip1.SuspendLayout();
@@ -130,7 +130,7 @@ namespace Acc.Offical
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -172,7 +172,7 @@ namespace Acc.Offical
             this.btnViewLetter.CheckRoleClick = true;
             this.btnViewLetter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnViewLetter.Image = ((System.Drawing.Image)(resources.GetObject("btnViewLetter.Image")));
-            this.btnViewLetter.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.View;
+            this.btnViewLetter.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.View;
             this.btnViewLetter.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnViewLetter.KeyDownUp2Tab = false;
             this.btnViewLetter.KeyLeftRight2DownUp = true;
@@ -191,7 +191,7 @@ namespace Acc.Offical
             this.btnNewLetterExternalReceive.CheckRoleClick = true;
             this.btnNewLetterExternalReceive.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnNewLetterExternalReceive.Image = ((System.Drawing.Image)(resources.GetObject("btnNewLetterExternalReceive.Image")));
-            this.btnNewLetterExternalReceive.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.New;
+            this.btnNewLetterExternalReceive.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNewLetterExternalReceive.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewLetterExternalReceive.KeyDownUp2Tab = false;
             this.btnNewLetterExternalReceive.KeyLeftRight2DownUp = true;
@@ -211,7 +211,7 @@ namespace Acc.Offical
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnEsc.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
@@ -325,7 +325,7 @@ namespace Acc.Offical
             // 
             // clmnAttacheCount
             // 
-            this.clmnAttacheCount.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnAttacheCount.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnAttacheCount.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAttacheCount.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAttacheCount.Filtering = true;
@@ -348,7 +348,7 @@ namespace Acc.Offical
             // 
             // clmnLetterNumberIn
             // 
-            this.clmnLetterNumberIn.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnLetterNumberIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnLetterNumberIn.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnLetterNumberIn.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnLetterNumberIn.Filtering = true;
@@ -373,7 +373,7 @@ namespace Acc.Offical
             // 
             // clmnDateLetterIn
             // 
-            this.clmnDateLetterIn.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDateLetterIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateLetterIn.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateLetterIn.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateLetterIn.Filtering = true;
@@ -398,7 +398,7 @@ namespace Acc.Offical
             // 
             // clmnNameIn
             // 
-            this.clmnNameIn.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNameIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameIn.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameIn.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameIn.Filtering = true;
@@ -423,7 +423,7 @@ namespace Acc.Offical
             // 
             // clmnSecretriatsName
             // 
-            this.clmnSecretriatsName.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSecretriatsName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSecretriatsName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSecretriatsName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSecretriatsName.Filtering = true;
@@ -447,7 +447,7 @@ namespace Acc.Offical
             // 
             // clmnindicator
             // 
-            this.clmnindicator.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnindicator.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnindicator.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnindicator.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnindicator.Filtering = true;
@@ -471,7 +471,7 @@ namespace Acc.Offical
             // clmnTitleLetter
             // 
             this.clmnTitleLetter.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnTitleLetter.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTitleLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTitleLetter.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTitleLetter.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTitleLetter.Filtering = true;
@@ -493,7 +493,7 @@ namespace Acc.Offical
             // 
             // clmnPrivateType
             // 
-            this.clmnPrivateType.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnPrivateType.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPrivateType.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPrivateType.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPrivateType.Filtering = true;
@@ -927,7 +927,7 @@ namespace Acc.Offical
             this.txtLetterNumber.TextBoxShowHide = null;
             this.txtLetterNumber.TextString = "";
             this.txtLetterNumber.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtLetterNumber.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtLetterNumber_OnTextValueChange);
+            this.txtLetterNumber.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtLetterNumber_OnTextValueChange);
             // 
             // txtDateCreatAz
             // 
@@ -1274,11 +1274,11 @@ namespace Acc.Offical
 
         #endregion
 
-        private GeneralFRM.AminControl.GridViewAmin dgvListLetters;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvListLetters;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private System.Windows.Forms.TableLayoutPanel tlpKol;
-        private GeneralFRM.AminControl.ButtonAmin btnViewLetter;
-        private GeneralFRM.AminControl.ButtonAmin btnForwardLetter;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnViewLetter;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnForwardLetter;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemNewArchive;
@@ -1289,9 +1289,9 @@ namespace Acc.Offical
         private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonelsCC;
         private GeneralFRM.AminControl.TabControlAmin tbcHeader;
         private System.Windows.Forms.TabPage tpgSharh;
-        private GeneralFRM.AminControl.TextBoxAmin txtDescriptionLetter;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDescriptionLetter;
         private GeneralFRM.AminControl.LabelAmin lblDescriptionLetter;
-        private GeneralFRM.AminControl.TextBoxAmin txtSubjectLetter;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSubjectLetter;
         private GeneralFRM.AminControl.LabelAmin lblSubjectLetter;
         private System.Windows.Forms.TabPage tpgInform;
         private GeneralFRM.AminControl.LabelAmin lblDate;
@@ -1299,19 +1299,19 @@ namespace Acc.Offical
         private GeneralFRM.AminControl.LabelAmin txtDateMiladi;
         private GeneralFRM.AminControl.LabelAmin txtDateStr;
         private GeneralFRM.AminControl.LabelAmin lblDescriptionAndSubjectLetter;
-        private GeneralFRM.AminControl.TextBoxAmin txtDescriptionAndSubjectLetter;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDescriptionAndSubjectLetter;
         private GeneralFRM.AminControl.ComboBoxAmin cmbPrivateType;
         private GeneralFRM.AminControl.LabelAmin lblPrivateType;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateCreatAz;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateCreatTa;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtLetterNumber;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateCreatAz;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateCreatTa;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtLetterNumber;
         private GeneralFRM.AminControl.ComboBoxAmin cmbAttachedFileCount;
         private GeneralFRM.AminControl.LabelAmin lblAttachedFileCount;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
         private System.Windows.Forms.TabPage tpgMoshtari;
-        private GeneralFRM.AminControl.CheckBoxAmin ckKarbarReciverCC;
-        private GeneralFRM.AminControl.CheckBoxAmin ckKarbarReciver;
-        private GeneralFRM.AminControl.CheckBoxAmin ckKarbarSender;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckKarbarReciverCC;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckKarbarReciver;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckKarbarSender;
         private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonels1;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnAttacheCount;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnLetterNumberIn;
@@ -1327,12 +1327,12 @@ namespace Acc.Offical
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;
         private Acc.Offical.Control.SelectIndicators selectIndicators1;
         private Acc.Offical.Control.SelectSecretariats selectSecretariats1;
-        public GeneralFRM.AminControl.CheckBoxAmin ckShowAllLetter;
+        public GeneralFRM.FennotroControl.CheckBoxFennotro ckShowAllLetter;
         public System.Windows.Forms.TreeView treeView1;
-        public GeneralFRM.AminControl.ButtonAmin btnNewLetterExternalReceive;
-        public GeneralFRM.AminControl.ButtonAmin btnDelete;
-        public GeneralFRM.AminControl.ButtonAmin btnArchive;
-        public GeneralFRM.AminControl.ButtonAmin btnNewLetterExternalSent;
-        public GeneralFRM.AminControl.ButtonAmin btnFax;
+        public GeneralFRM.FennotroControl.ButtonFennotro btnNewLetterExternalReceive;
+        public GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        public GeneralFRM.FennotroControl.ButtonFennotro btnArchive;
+        public GeneralFRM.FennotroControl.ButtonFennotro btnNewLetterExternalSent;
+        public GeneralFRM.FennotroControl.ButtonFennotro btnFax;
     }
 }

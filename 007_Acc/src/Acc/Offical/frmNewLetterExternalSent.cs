@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using cynevo.controls;
 using GeneralFRM.AminControl;
 using GeneralFRM.AminControl.Offical;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using Acc.Offical.Control;
 using BLL.Official;
 using Acc.Offical.CRM.Event;
@@ -12,6 +12,7 @@ using cynevo.code.NewListShow;
 using cynevo.renvivex.Properties;
 using System.Collections.Generic;
 using System.Linq;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical
 {
@@ -25,14 +26,14 @@ namespace Acc.Offical
         private CL.EntityClasses.Official.OfficialLetterForShowList _ReturnOfficialLetterForShowList;
         private CL.EntityClasses.Official.OfficialInternalLetterFollowUp _ReturnFollowUp;
         private PayLabelAndTextBox txtSubjectLetter;
-        private ButtonAmin btnCancel;
-        private ButtonAmin btnOk;
+        private ButtonFennotro btnCancel;
+        private ButtonFennotro btnOk;
         private SelectedPersonels selectedPersonelsCC;
         private SelectedPersonels selectedPersonelsBcc;
-        private ButtonAmin btnIsDrafts;
-        private ButtonAmin btnShowInWord;
+        private ButtonFennotro btnIsDrafts;
+        private ButtonFennotro btnShowInWord;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private ButtonAmin btnSignature;
+        private ButtonFennotro btnSignature;
         private GroupBoxAmin groupBoxAmin2;
         private LabelAmin labelAmin3;
         private ComboBoxAmin cmbPrivateType;
@@ -51,7 +52,7 @@ namespace Acc.Offical
         private cynevo.oc.Control.SelectSignaturePersonels selectSignaturePersonels;
         private cynevo.oc.Control.SelectSignaturePersonels cmbSenderLetter;
         public AttacheFileNew attacheFileNew1;
-        private ButtonAmin btnSendLetter;
+        private ButtonFennotro btnSendLetter;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripSendeLetter;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemSendByDeliveryAgent;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemSendByCourier;
@@ -553,7 +554,7 @@ namespace Acc.Offical
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
         private cynevo.oc.Hashtag.OfficialSelectHashtag officialSelectHashtag1;
         private Acc.Offical.Control.OfficialSelectedProject officialSelectedProject1;
-        private ButtonAmin btnFollowUp;
+        private ButtonFennotro btnFollowUp;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem mnuToday;
         private System.Windows.Forms.ToolStripMenuItem mnuTomorrow;
@@ -564,7 +565,7 @@ namespace Acc.Offical
         private System.Windows.Forms.ToolStripMenuItem mnuComplete;
         private System.Windows.Forms.ToolStripMenuItem mnuFollowUpDelete;
         private System.Windows.Forms.ToolTip toolTip1;
-        private ButtonAmin btnOkAndLinkEvent;
+        private ButtonFennotro btnOkAndLinkEvent;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip2;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemLinkEvent;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemNewEvent;
@@ -869,8 +870,8 @@ namespace Acc.Offical
             this.cmbPrivateType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.labelAmin3 = new LabelAmin(this.components);
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.btnFollowUp = new ButtonAmin();
-            this.btnSendLetter = new ButtonAmin();
+            this.btnFollowUp = new ButtonFennotro();
+            this.btnSendLetter = new ButtonFennotro();
             this.contextMenuStripSendeLetter = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemSendByDeliveryAgent = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemSendByCourier = new System.Windows.Forms.ToolStripMenuItem();
@@ -879,12 +880,12 @@ namespace Acc.Offical
             this.ارسالنامهتوسطایمیلToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.ToolStripMenuItemSendListLetter = new System.Windows.Forms.ToolStripMenuItem();
-            this.btnOk = new ButtonAmin();
-            this.btnShowInWord = new ButtonAmin();
-            this.btnIsDrafts = new ButtonAmin();
-            this.btnCancel = new ButtonAmin();
-            this.btnSignature = new ButtonAmin();
-            this.btnOkAndLinkEvent = new ButtonAmin();
+            this.btnOk = new ButtonFennotro();
+            this.btnShowInWord = new ButtonFennotro();
+            this.btnIsDrafts = new ButtonFennotro();
+            this.btnCancel = new ButtonFennotro();
+            this.btnSignature = new ButtonFennotro();
+            this.btnOkAndLinkEvent = new ButtonFennotro();
             this.grpSignature = new GroupBoxAmin();
             this.selectSignaturePersonels = new cynevo.oc.Control.SelectSignaturePersonels();
             this.cmbSenderLetter = new cynevo.oc.Control.SelectSignaturePersonels();
@@ -1390,7 +1391,7 @@ namespace Acc.Offical
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.ReturnValue;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.ReturnValue;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -1444,7 +1445,7 @@ namespace Acc.Offical
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Close;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;

@@ -18,19 +18,19 @@ namespace Acc.Offical
         List<OfficialLetterLinkedLetter> _ReplyAndForwardLetterLinkList;
 
         private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonelsTo;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateExpire;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtTitleLetter;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateExpire;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTitleLetter;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin2;
         private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonelsCC;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin3;
         private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonelsBCC;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateExpireCC;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtTitleLetterCC;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateExpireBCC;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtTitleLetterBCC;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateExpireCC;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTitleLetterCC;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateExpireBCC;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTitleLetterBCC;
         private System.ComponentModel.IContainer components = null;
 
         public frmOfficalForwardLetter(OfficialLetterForShowList _ReturnOfficial)
@@ -155,18 +155,18 @@ namespace Acc.Offical
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficalForwardLetter));
             this.selectedPersonelsTo = new GeneralFRM.AminControl.Offical.SelectedPersonels();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtDateExpire = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
-            this.txtTitleLetter = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
+            this.txtDateExpire = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
+            this.txtTitleLetter = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.groupBoxAmin2 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtDateExpireCC = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
-            this.txtTitleLetterCC = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
+            this.txtDateExpireCC = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
+            this.txtTitleLetterCC = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.selectedPersonelsCC = new GeneralFRM.AminControl.Offical.SelectedPersonels();
             this.groupBoxAmin3 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtDateExpireBCC = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
-            this.txtTitleLetterBCC = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
+            this.txtDateExpireBCC = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
+            this.txtTitleLetterBCC = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.selectedPersonelsBCC = new GeneralFRM.AminControl.Offical.SelectedPersonels();
             this.groupBoxAmin1.SuspendLayout();
             this.groupBoxAmin2.SuspendLayout();
@@ -192,7 +192,7 @@ namespace Acc.Offical
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnEsc.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
@@ -210,7 +210,7 @@ namespace Acc.Offical
             // 
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -259,7 +259,7 @@ namespace Acc.Offical
             this.txtDateExpire.SizeLabel = 100F;
             this.txtDateExpire.TabIndex = 1;
             this.txtDateExpire.TextBoxShowHide = null;
-            this.txtDateExpire.OnDateChange += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDateExpire_OnDateChange);
+            this.txtDateExpire.OnDateChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDateExpire_OnDateChange);
             // 
             // txtTitleLetter
             // 
@@ -289,7 +289,7 @@ namespace Acc.Offical
             this.txtTitleLetter.TextBoxShowHide = null;
             this.txtTitleLetter.TextString = "";
             this.txtTitleLetter.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtTitleLetter.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtTitleLetter_OnTextValueChange);
+            this.txtTitleLetter.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtTitleLetter_OnTextValueChange);
             // 
             // groupBoxAmin2
             // 
@@ -326,7 +326,7 @@ namespace Acc.Offical
             this.txtDateExpireCC.SizeLabel = 100F;
             this.txtDateExpireCC.TabIndex = 14;
             this.txtDateExpireCC.TextBoxShowHide = null;
-            this.txtDateExpireCC.OnDateChange += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDateExpireCC_OnDateChange);
+            this.txtDateExpireCC.OnDateChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDateExpireCC_OnDateChange);
             // 
             // txtTitleLetterCC
             // 
@@ -356,7 +356,7 @@ namespace Acc.Offical
             this.txtTitleLetterCC.TextBoxShowHide = null;
             this.txtTitleLetterCC.TextString = "";
             this.txtTitleLetterCC.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtTitleLetterCC.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtTitleLetterCC_OnTextValueChange);
+            this.txtTitleLetterCC.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtTitleLetterCC_OnTextValueChange);
             // 
             // selectedPersonelsCC
             // 
@@ -407,7 +407,7 @@ namespace Acc.Offical
             this.txtDateExpireBCC.SizeLabel = 100F;
             this.txtDateExpireBCC.TabIndex = 22;
             this.txtDateExpireBCC.TextBoxShowHide = null;
-            this.txtDateExpireBCC.OnDateChange += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDateExpireBCC_OnDateChange);
+            this.txtDateExpireBCC.OnDateChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDateExpireBCC_OnDateChange);
             // 
             // txtTitleLetterBCC
             // 
@@ -437,7 +437,7 @@ namespace Acc.Offical
             this.txtTitleLetterBCC.TextBoxShowHide = null;
             this.txtTitleLetterBCC.TextString = "";
             this.txtTitleLetterBCC.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtTitleLetterBCC.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtTitleLetterBCC_OnTextValueChange);
+            this.txtTitleLetterBCC.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtTitleLetterBCC_OnTextValueChange);
             // 
             // selectedPersonelsBCC
             // 

@@ -32,23 +32,23 @@ namespace Acc.Offical
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficialIndicators));
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.ckIsInActiveIndicator = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckIsInActiveIndicator = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.lblTypeNewNumberLetter = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbTypeNewNumberLetter = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.txtExampleFormatNumberLetter = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtExampleFormatNumberLetter = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblExampleFormatNumberLetter = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblFormatNumberLetter = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtFormatNumberLetter = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtFormatNumberLetter = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblStartNumberLetterFrom = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtStartNumberLetterFrom = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtStartNumberLetterFrom = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.cmbFK_tbl_OfficialSecretriats = new Acc.Offical.Control.SelectSecretariats();
-            this.txtCodeIndicators = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtNameIndicators = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.btnCodeIndicators = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsert = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtCodeIndicators = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtNameIndicators = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.btnCodeIndicators = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBox1.SuspendLayout();
             this.groupBoxAmin1.SuspendLayout();
             this.SuspendLayout();
@@ -276,9 +276,9 @@ namespace Acc.Offical
             this.txtCodeIndicators.TextBoxShowHide = null;
             this.txtCodeIndicators.TextString = "";
             this.txtCodeIndicators.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCodeIndicators.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeIndicators_OnTextValueChange);
-            this.txtCodeIndicators.OnTextValueKeyPress += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeIndicators_OnTextValueKeyPress);
-            this.txtCodeIndicators.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeIndicators_OnTextValueKeyDown);
+            this.txtCodeIndicators.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeIndicators_OnTextValueChange);
+            this.txtCodeIndicators.OnTextValueKeyPress += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeIndicators_OnTextValueKeyPress);
+            this.txtCodeIndicators.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeIndicators_OnTextValueKeyDown);
             // 
             // txtNameIndicators
             // 
@@ -330,7 +330,7 @@ namespace Acc.Offical
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(12, 317);
@@ -348,7 +348,7 @@ namespace Acc.Offical
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(241, 284);
@@ -366,7 +366,7 @@ namespace Acc.Offical
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(241, 317);
@@ -384,7 +384,7 @@ namespace Acc.Offical
             this.btnInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
             this.btnInsert.Location = new System.Drawing.Point(12, 284);
@@ -446,23 +446,23 @@ namespace Acc.Offical
         #endregion
 
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
-        private GeneralFRM.AminControl.ButtonAmin btnCodeIndicators;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNameIndicators;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeIndicators;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnInsert;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodeIndicators;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNameIndicators;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeIndicators;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
-        private GeneralFRM.AminControl.TextBoxAmin txtStartNumberLetterFrom;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtStartNumberLetterFrom;
         private Control.SelectSecretariats cmbFK_tbl_OfficialSecretriats;
         private GeneralFRM.AminControl.LabelAmin lblStartNumberLetterFrom;
-        private GeneralFRM.AminControl.TextBoxAmin txtExampleFormatNumberLetter;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtExampleFormatNumberLetter;
         private GeneralFRM.AminControl.LabelAmin lblExampleFormatNumberLetter;
         private GeneralFRM.AminControl.LabelAmin lblFormatNumberLetter;
-        private GeneralFRM.AminControl.TextBoxAmin txtFormatNumberLetter;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtFormatNumberLetter;
         private GeneralFRM.AminControl.LabelAmin lblTypeNewNumberLetter;
         private GeneralFRM.AminControl.ComboBoxAmin cmbTypeNewNumberLetter;
-        private GeneralFRM.AminControl.CheckBoxAmin ckIsInActiveIndicator;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckIsInActiveIndicator;
     }
 }

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 namespace Acc.Offical
 {
     partial class frmOfficialLetterLinked
@@ -36,7 +37,7 @@ namespace Acc.Offical
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficialLetterLinked));
-            this.dgvListLetters = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvListLetters = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnPeivast = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSender = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDateAdd = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -44,8 +45,8 @@ namespace Acc.Offical
             this.clmnSubject = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDescription = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnViewLetter = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnViewLetter = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.selectedPersonelsTo = new GeneralFRM.AminControl.Offical.SelectedPersonels();
             this.selectedPersonelsCC = new GeneralFRM.AminControl.Offical.SelectedPersonels();
@@ -119,7 +120,7 @@ namespace Acc.Offical
             // 
             // clmnPeivast
             // 
-            this.clmnPeivast.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnPeivast.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnPeivast.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPeivast.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPeivast.Filtering = true;
@@ -144,7 +145,7 @@ namespace Acc.Offical
             // 
             // clmnSender
             // 
-            this.clmnSender.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnSender.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnSender.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSender.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSender.Filtering = true;
@@ -167,7 +168,7 @@ namespace Acc.Offical
             // 
             // clmnDateAdd
             // 
-            this.clmnDateAdd.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnDateAdd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnDateAdd.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateAdd.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateAdd.Filtering = true;
@@ -190,7 +191,7 @@ namespace Acc.Offical
             // 
             // clmnNum
             // 
-            this.clmnNum.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnNum.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnNum.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum.Filtering = true;
@@ -213,7 +214,7 @@ namespace Acc.Offical
             // 
             // clmnSubject
             // 
-            this.clmnSubject.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnSubject.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnSubject.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSubject.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSubject.Filtering = true;
@@ -237,7 +238,7 @@ namespace Acc.Offical
             // clmnDescription
             // 
             this.clmnDescription.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnDescription.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnDescription.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnDescription.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDescription.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDescription.Filtering = true;
@@ -284,7 +285,7 @@ namespace Acc.Offical
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Back;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Back;
             this.btnEsc.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
@@ -302,7 +303,7 @@ namespace Acc.Offical
             this.btnViewLetter.CheckRoleClick = true;
             this.btnViewLetter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnViewLetter.Image = ((System.Drawing.Image)(resources.GetObject("btnViewLetter.Image")));
-            this.btnViewLetter.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Repast;
+            this.btnViewLetter.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Repast;
             this.btnViewLetter.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnViewLetter.KeyDownUp2Tab = false;
             this.btnViewLetter.KeyLeftRight2DownUp = true;
@@ -408,7 +409,7 @@ namespace Acc.Offical
 
         }
 
-        private GridViewAmin dgvListLetters;
+        private GridViewFennotro dgvListLetters;
         private GridViewTextBoxColumnAmin clmnPeivast;
         private GridViewTextBoxColumnAmin clmnSender;
         private GridViewTextBoxColumnAmin clmnDateAdd;
@@ -417,8 +418,8 @@ namespace Acc.Offical
         private GridViewTextBoxColumnAmin clmnDescription;
         private GeneralFRM.AminControl.Offical.ShowLetterReplyInfo showLetterReplyInfo1;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnViewLetter;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnViewLetter;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonelsTo;
         private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonelsCC;

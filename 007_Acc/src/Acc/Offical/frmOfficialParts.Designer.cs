@@ -30,17 +30,17 @@ namespace Acc.Offical
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficialParts));
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnIsSelected = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnCode = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnName = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.txtCodeParts = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtNameParts = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.btnCodeParts = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsert = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtCodeParts = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtNameParts = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.btnCodeParts = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
             this.SuspendLayout();
@@ -92,7 +92,7 @@ namespace Acc.Offical
             // 
             // clmnCode
             // 
-            this.clmnCode.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCode.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCode.Filtering = true;
@@ -118,7 +118,7 @@ namespace Acc.Offical
             // clmnName
             // 
             this.clmnName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnName.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.Filtering = true;
@@ -166,9 +166,9 @@ namespace Acc.Offical
             this.txtCodeParts.TextBoxShowHide = null;
             this.txtCodeParts.TextString = "";
             this.txtCodeParts.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCodeParts.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeParts_OnTextValueChange);
-            this.txtCodeParts.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeParts_OnTextValueKeyDown);
-            this.txtCodeParts.OnTextValueKeyPress += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeParts_OnTextValueKeyPress);
+            this.txtCodeParts.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeParts_OnTextValueChange);
+            this.txtCodeParts.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeParts_OnTextValueKeyDown);
+            this.txtCodeParts.OnTextValueKeyPress += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeParts_OnTextValueKeyPress);
             // 
             // txtNameParts
             // 
@@ -220,7 +220,7 @@ namespace Acc.Offical
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(12, 378);
@@ -238,7 +238,7 @@ namespace Acc.Offical
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Save;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(241, 347);
@@ -256,7 +256,7 @@ namespace Acc.Offical
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(241, 378);
@@ -274,7 +274,7 @@ namespace Acc.Offical
             this.btnInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cut;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cut;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
             this.btnInsert.Location = new System.Drawing.Point(12, 347);
@@ -336,14 +336,14 @@ namespace Acc.Offical
         #endregion
 
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
-        private GeneralFRM.AminControl.ButtonAmin btnCodeParts;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNameParts;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeParts;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnInsert;
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodeParts;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNameParts;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeParts;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnIsSelected;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCode;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnName;

@@ -1,6 +1,6 @@
 using CL.General;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 
 namespace Acc.Offical
 {
@@ -21,17 +21,17 @@ namespace Acc.Offical
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficialPosts));
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnIsSelected = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnCode = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnName = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.txtCodePosts = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtNamePosts = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.btnCodePosts = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsert = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtCodePosts = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtNamePosts = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.btnCodePosts = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
             this.SuspendLayout();
@@ -83,7 +83,7 @@ namespace Acc.Offical
             // 
             // clmnCode
             // 
-            this.clmnCode.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnCode.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCode.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCode.Filtering = true;
@@ -109,7 +109,7 @@ namespace Acc.Offical
             // clmnName
             // 
             this.clmnName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnName.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnName.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.Filtering = true;
@@ -157,9 +157,9 @@ namespace Acc.Offical
             this.txtCodePosts.TextBoxShowHide = null;
             this.txtCodePosts.TextString = "";
             this.txtCodePosts.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCodePosts.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodePosts_OnTextValueChange);
-            this.txtCodePosts.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodePosts_OnTextValueKeyDown);
-            this.txtCodePosts.OnTextValueKeyPress += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodePosts_OnTextValueKeyPress);
+            this.txtCodePosts.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodePosts_OnTextValueChange);
+            this.txtCodePosts.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodePosts_OnTextValueKeyDown);
+            this.txtCodePosts.OnTextValueKeyPress += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodePosts_OnTextValueKeyPress);
             // 
             // txtNamePosts
             // 
@@ -211,7 +211,7 @@ namespace Acc.Offical
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Esc;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(12, 376);
@@ -229,7 +229,7 @@ namespace Acc.Offical
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(241, 345);
@@ -247,7 +247,7 @@ namespace Acc.Offical
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(241, 376);
@@ -265,7 +265,7 @@ namespace Acc.Offical
             this.btnInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
             this.btnInsert.Location = new System.Drawing.Point(12, 345);
@@ -324,14 +324,14 @@ namespace Acc.Offical
         }
 
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
-        private GeneralFRM.AminControl.ButtonAmin btnCodePosts;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNamePosts;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodePosts;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnInsert;
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodePosts;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNamePosts;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodePosts;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnIsSelected;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCode;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnName;

@@ -19,14 +19,14 @@ namespace Acc.Offical
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficialSecretriats));
-            this.groupBox1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.labelFennotro1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbLetterNumberTypeSecretriats = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbLetterNumberTypeSecretriats = new GeneralFRM.AminControl.ComboBoxAmin();
             this.btnBackgroundLetter = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnIsSelected = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.clmnCode = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnName = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnCode = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnName = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.txtCodeSecretriats = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtNameSecretriats = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.btnCodeSecretriats = new GeneralFRM.FennotroControl.ButtonFennotro();
@@ -378,7 +378,7 @@ namespace Acc.Offical
 
         #endregion
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBox1;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCodeSecretriats;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
@@ -388,10 +388,10 @@ namespace Acc.Offical
         private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
         private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnIsSelected;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnCode;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnName;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCode;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnName;
         private GeneralFRM.FennotroControl.ButtonFennotro btnBackgroundLetter;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbLetterNumberTypeSecretriats;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro1;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbLetterNumberTypeSecretriats;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro1;
     }
 }

@@ -15,7 +15,7 @@ using BLL.Official;
 namespace Acc.Offical
 {
     /// فرم ثبت و تصحیح دبیرخانه 
-    public partial class frmOfficialSecretriats : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmOfficialSecretriats : GeneralFRM.AminControl.FormAmin
     {
         public frmOfficialSecretriats()
         {

@@ -19,11 +19,12 @@ using CL.DataAccessLayer.Official;
 using CL.BusinessLayer.System;
 using cynevo.code;
 using CL.BusinessLayer.Oc.BazaryabiNarkh;
+using GeneralFRM.AminControl;
 
 
 namespace Acc.Report
 {
-    public partial class frmRasGiriDate : FormFennotro
+    public partial class frmRasGiriDate : FormAmin
     {
 
         #region Variable

@@ -610,7 +610,7 @@ namespace Acc.Report
 
         }
 
-        void FetchCheckBoxClickArz(GeneralFRM.AminControl.CheckBoxAmin ck)
+        void FetchCheckBoxClickArz(GeneralFRM.FennotroControl.CheckBoxFennotro ck)
         {
             axReportMoror axMoroCurr = ck.Tag as axReportMoror;
             if (ck.Checked)
@@ -637,7 +637,7 @@ namespace Acc.Report
             ck.Focus();            
         }
 
-        void FetchCheckBoxClickHesab(GeneralFRM.AminControl.CheckBoxAmin ck)
+        void FetchCheckBoxClickHesab(GeneralFRM.FennotroControl.CheckBoxFennotro ck)
         {
             axReportMoror axMoroCurr = ck.Tag as axReportMoror;
             if (ck.Checked)
@@ -696,7 +696,7 @@ namespace Acc.Report
             ck.Focus();
         }
 
-        void FetchCheckBoxClickMarkaz1(GeneralFRM.AminControl.CheckBoxAmin ck)
+        void FetchCheckBoxClickMarkaz1(GeneralFRM.FennotroControl.CheckBoxFennotro ck)
         {
             axReportMoror axMoroCurr = ck.Tag as axReportMoror;
             if (ck.Checked)

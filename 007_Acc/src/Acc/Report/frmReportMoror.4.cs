@@ -12,13 +12,14 @@ using cynevo.Setup.Entities;
 using cynevo.Setup.GeneralSetup;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.pulse;
+using GeneralFRM.FennotroControl;
 using TypeCode = CL.General.TypeCode;
 
 namespace Acc.Report
 {
     public partial class frmReportMoror : FormAmin
     {
-        void FetchCheckBoxClickMarkaz2(CheckBoxAmin ck)
+        void FetchCheckBoxClickMarkaz2(CheckBoxFennotro ck)
         {
             // Each level checkbox must carry its axReportMoror in Tag; this object is the filter
             // entry pushed to and removed from the lists below.
@@ -100,7 +101,7 @@ namespace Acc.Report
             ck.Focus();
         }
 
-        void FetchCheckBoxClickMarkaz3(CheckBoxAmin ck)
+        void FetchCheckBoxClickMarkaz3(CheckBoxFennotro ck)
         {
             // Same flow as the Markaz2 handler, but with the Markaz3 coding lengths, list and name
             // lookup.
@@ -161,7 +162,7 @@ namespace Acc.Report
         }
 
 
-        void FetchCheckBoxClickKala(CheckBoxAmin ck)
+        void FetchCheckBoxClickKala(CheckBoxFennotro ck)
         {
             axReportMoror reportMoror = ck.Tag as axReportMoror;
             if (ck.Checked == true)
@@ -246,112 +247,112 @@ namespace Acc.Report
         {
             // All level checkboxes of one code type share a single handler; the level comes from
             // the Tag, not from which control raised the event.
-            FetchCheckBoxClickHesab(sender as CheckBoxAmin);
+            FetchCheckBoxClickHesab(sender as CheckBoxFennotro);
         }
 
         private void ckHesabMo1_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickHesab(sender as CheckBoxAmin);
+            FetchCheckBoxClickHesab(sender as CheckBoxFennotro);
         }
 
         private void ckHesabMo2_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickHesab(sender as CheckBoxAmin);
+            FetchCheckBoxClickHesab(sender as CheckBoxFennotro);
         }
 
         private void ckHesabMo3_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickHesab(sender as CheckBoxAmin);
+            FetchCheckBoxClickHesab(sender as CheckBoxFennotro);
         }
         private void ckHesabMo4_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickHesab(sender as CheckBoxAmin);
+            FetchCheckBoxClickHesab(sender as CheckBoxFennotro);
         }
 
         private void ckKalaKol_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickKala(sender as CheckBoxAmin);
+            FetchCheckBoxClickKala(sender as CheckBoxFennotro);
         }
 
         private void ckKalaMo1_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickKala(sender as CheckBoxAmin);
+            FetchCheckBoxClickKala(sender as CheckBoxFennotro);
         }
 
         private void ckKalaMo2_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickKala(sender as CheckBoxAmin);
+            FetchCheckBoxClickKala(sender as CheckBoxFennotro);
         }
 
         private void ckKalaMo3_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickKala(sender as CheckBoxAmin);
+            FetchCheckBoxClickKala(sender as CheckBoxFennotro);
         }
 
         private void ckKalaMo4_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickKala(sender as CheckBoxAmin);
+            FetchCheckBoxClickKala(sender as CheckBoxFennotro);
         }
 
         private void ckMarkaz1Kol_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz1(sender as CheckBoxAmin);
+            FetchCheckBoxClickMarkaz1(sender as CheckBoxFennotro);
         }
 
         private void ckMarkaz1Mo1_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz1(sender as CheckBoxAmin);
+            FetchCheckBoxClickMarkaz1(sender as CheckBoxFennotro);
         }
 
         private void ckMarkaz1Mo2_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz1(sender as CheckBoxAmin);
+            FetchCheckBoxClickMarkaz1(sender as CheckBoxFennotro);
         }
 
         private void ckMarkaz1Mo3_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz1(sender as CheckBoxAmin);
+            FetchCheckBoxClickMarkaz1(sender as CheckBoxFennotro);
         }
 
         private void ckMarkaz2Kol_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz2(sender as CheckBoxAmin);
+            FetchCheckBoxClickMarkaz2(sender as CheckBoxFennotro);
         }
 
         private void ckMarkaz2Mo1_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz2(sender as CheckBoxAmin);
+            FetchCheckBoxClickMarkaz2(sender as CheckBoxFennotro);
         }
 
         private void ckMarkaz2Mo2_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz2(sender as CheckBoxAmin);
+            FetchCheckBoxClickMarkaz2(sender as CheckBoxFennotro);
         }
 
 
         private void ckMarkaz2Mo3_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz2(sender as CheckBoxAmin);
+            FetchCheckBoxClickMarkaz2(sender as CheckBoxFennotro);
         }
 
         private void ckMarkaz3Kol_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz3(sender as CheckBoxAmin);
+            FetchCheckBoxClickMarkaz3(sender as CheckBoxFennotro);
         }
 
         private void ckMarkaz3Mo1_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz3(sender as CheckBoxAmin);
+            FetchCheckBoxClickMarkaz3(sender as CheckBoxFennotro);
         }
 
         private void ckMarkaz3Mo2_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz3(sender as CheckBoxAmin);
+            FetchCheckBoxClickMarkaz3(sender as CheckBoxFennotro);
         }
 
         private void ckMarkaz3Mo3_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz3(sender as CheckBoxAmin);
+            FetchCheckBoxClickMarkaz3(sender as CheckBoxFennotro);
         }
         private void btnSanad_Click(object sender, EventArgs e)
         {

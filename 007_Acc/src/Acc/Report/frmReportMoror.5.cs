@@ -12,6 +12,7 @@ using cynevo.report.cynevoReport;
 using cynevo.Setup.Entities;
 using cynevo.controls;
 using cynevo.Setup.Enums;
+using GeneralFRM.FennotroControl;
 using TypeCode = CL.General.TypeCode;
 
 namespace Acc.Report
@@ -572,7 +573,7 @@ namespace Acc.Report
         }
         private void ckBeTafkikArz_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickArz(sender as CheckBoxAmin);
+            FetchCheckBoxClickArz(sender as CheckBoxFennotro);
         }
         private void ckRizRadifFaktorhaGardesh_CheckedChanged(object sender, EventArgs e)
         {

@@ -1,10 +1,11 @@
 using System.Windows.Forms;
 
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.Report
 {
-	public partial class frmReportMoror : FormFennotro
+	public partial class frmReportMoror : FormAmin
 	{
 		#region Methods
 
@@ -17,20 +18,20 @@ namespace Acc.Report
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmReportMoror));
 			this.dgvForm = new GridViewFennotro();
 			this.clmnControl = new System.Windows.Forms.DataGridViewImageColumn();
-			this.clmnRadif = new GridViewTextBoxColumnFennotro();
-			this.clmnDate = new GridViewTextBoxColumnFennotro();
-			this.clmnNum = new GridViewTextBoxColumnFennotro();
-			this.clmnNumAtf = new GridViewTextBoxColumnFennotro();
-			this.clmnCode = new GridViewTextBoxColumnFennotro();
-			this.clmnName = new GridViewTextBoxColumnFennotro();
-			this.clmnArzGardeshBed = new GridViewTextBoxColumnFennotro();
-			this.clmnArzGardeshBes = new GridViewTextBoxColumnFennotro();
-			this.clmnArzMandehBed = new GridViewTextBoxColumnFennotro();
-			this.clmnArzMandehBes = new GridViewTextBoxColumnFennotro();
-			this.clmnGardeshBed = new GridViewTextBoxColumnFennotro();
-			this.clmnGardeshBes = new GridViewTextBoxColumnFennotro();
-			this.clmnMandeBed = new GridViewTextBoxColumnFennotro();
-			this.clmnMandeBes = new GridViewTextBoxColumnFennotro();
+			this.clmnRadif = new GridViewTextBoxColumnAmin();
+			this.clmnDate = new GridViewTextBoxColumnAmin();
+			this.clmnNum = new GridViewTextBoxColumnAmin();
+			this.clmnNumAtf = new GridViewTextBoxColumnAmin();
+			this.clmnCode = new GridViewTextBoxColumnAmin();
+			this.clmnName = new GridViewTextBoxColumnAmin();
+			this.clmnArzGardeshBed = new GridViewTextBoxColumnAmin();
+			this.clmnArzGardeshBes = new GridViewTextBoxColumnAmin();
+			this.clmnArzMandehBed = new GridViewTextBoxColumnAmin();
+			this.clmnArzMandehBes = new GridViewTextBoxColumnAmin();
+			this.clmnGardeshBed = new GridViewTextBoxColumnAmin();
+			this.clmnGardeshBes = new GridViewTextBoxColumnAmin();
+			this.clmnMandeBed = new GridViewTextBoxColumnAmin();
+			this.clmnMandeBes = new GridViewTextBoxColumnAmin();
 			this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
 			this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
 			this.ckRizRadifFaktorhaGardesh = new CheckBoxFennotro();
@@ -40,12 +41,12 @@ namespace Acc.Report
 			this.ckMarkaz3Mo3 = new CheckBoxFennotro();
 			this.ckMarkaz2Mo3 = new CheckBoxFennotro();
 			this.ckMarkaz1Mo3 = new CheckBoxFennotro();
-			this.cmbArzType = new ComboBoxFennotro();
+			this.cmbArzType = new ComboBoxAmin();
 			this.ckBeTafkikArz = new CheckBoxFennotro();
 			this.ckKalaKol = new CheckBoxFennotro();
 			this.ckMarkaz1Mo1 = new CheckBoxFennotro();
 			this.ckMarkaz2Mo2 = new CheckBoxFennotro();
-			this.lblHeadHesab = new LabelFennotro(this.components);
+			this.lblHeadHesab = new LabelAmin(this.components);
 			this.ckHesabKol = new CheckBoxFennotro();
 			this.ckHesabMo1 = new CheckBoxFennotro();
 			this.ckHesabMo2 = new CheckBoxFennotro();
@@ -62,10 +63,10 @@ namespace Acc.Report
 			this.ckHesabMo4 = new CheckBoxFennotro();
 			this.ckKalaMo3 = new CheckBoxFennotro();
 			this.ckKalaMo4 = new CheckBoxFennotro();
-			this.lblHeadMarkaz3 = new LabelFennotro(this.components);
-			this.lblHeadMarkaz2 = new LabelFennotro(this.components);
-			this.lblHeadMarkaz1 = new LabelFennotro(this.components);
-			this.lblHeadKala = new LabelFennotro(this.components);
+			this.lblHeadMarkaz3 = new LabelAmin(this.components);
+			this.lblHeadMarkaz2 = new LabelAmin(this.components);
+			this.lblHeadMarkaz1 = new LabelAmin(this.components);
+			this.lblHeadKala = new LabelAmin(this.components);
 			this.btnRefresh = new ButtonFennotro();
 			this.btnUndo = new ButtonFennotro();
 			this.btnSanad = new ButtonFennotro();

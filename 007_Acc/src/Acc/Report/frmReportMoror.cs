@@ -20,6 +20,7 @@ using Cynevo.Bl.Classes;
 using BLL.BlMain.Securitys;
 using BLL.BlMain.Extensions;
 using CL.BlObjectsLight;
+using GeneralFRM.FennotroControl;
 using Setup = cynevo.Setup;
 using TypeCode = CL.General.TypeCode;
 
@@ -27,50 +28,50 @@ namespace Acc.Report
 {
     public partial class frmReportMoror : FormAmin
     {
-        private GridViewAmin dgvForm;
+        private GridViewFennotro dgvForm;
         private TableLayoutPanel tableLayoutPanel1;
         private TableLayoutPanel tableLayoutPanel2;
-        private CheckBoxAmin ckHesabKol;
-        private CheckBoxAmin ckHesabMo1;
-        private CheckBoxAmin ckHesabMo2;
-        private CheckBoxAmin ckHesabMo3;
-        private CheckBoxAmin ckHesabMo4;
-        private CheckBoxAmin ckKalaKol;
-        private CheckBoxAmin ckKalaMo1;
-        private CheckBoxAmin ckKalaMo2;
-        private CheckBoxAmin ckMarkaz3Kol;
-        private CheckBoxAmin ckMarkaz2Kol;
-        private CheckBoxAmin ckMarkaz1Kol;
-        private CheckBoxAmin ckMarkaz1Mo1;
-        private CheckBoxAmin ckMarkaz3Mo1;
-        private CheckBoxAmin ckMarkaz2Mo1;
-        private CheckBoxAmin ckMarkaz1Mo2;
-        private CheckBoxAmin ckMarkaz2Mo2;
-        private CheckBoxAmin ckMarkaz3Mo2;
-        private CheckBoxAmin ckKalaMo3;
-        private CheckBoxAmin ckKalaMo4;
+        private CheckBoxFennotro ckHesabKol;
+        private CheckBoxFennotro ckHesabMo1;
+        private CheckBoxFennotro ckHesabMo2;
+        private CheckBoxFennotro ckHesabMo3;
+        private CheckBoxFennotro ckHesabMo4;
+        private CheckBoxFennotro ckKalaKol;
+        private CheckBoxFennotro ckKalaMo1;
+        private CheckBoxFennotro ckKalaMo2;
+        private CheckBoxFennotro ckMarkaz3Kol;
+        private CheckBoxFennotro ckMarkaz2Kol;
+        private CheckBoxFennotro ckMarkaz1Kol;
+        private CheckBoxFennotro ckMarkaz1Mo1;
+        private CheckBoxFennotro ckMarkaz3Mo1;
+        private CheckBoxFennotro ckMarkaz2Mo1;
+        private CheckBoxFennotro ckMarkaz1Mo2;
+        private CheckBoxFennotro ckMarkaz2Mo2;
+        private CheckBoxFennotro ckMarkaz3Mo2;
+        private CheckBoxFennotro ckKalaMo3;
+        private CheckBoxFennotro ckKalaMo4;
         private LabelAmin lblHeadHesab;
         private LabelAmin lblHeadMarkaz1;
         private LabelAmin lblHeadMarkaz2;
         private LabelAmin lblHeadMarkaz3;
         private LabelAmin lblHeadKala;
-        private ButtonAmin btnSanad;
-        private ButtonAmin btnRefresh;
+        private ButtonFennotro btnSanad;
+        private ButtonFennotro btnRefresh;
         private Acc.ControlForm.SanadShart sanadShart1;
         private TableLayoutPanel tableLayoutPanel3;
-        private CheckBoxAmin ckGardesh;
-        private ButtonAmin btnEsc;
-        private ButtonAmin btnUndo;
+        private CheckBoxFennotro ckGardesh;
+        private ButtonFennotro btnEsc;
+        private ButtonFennotro btnUndo;
         private Acc.ControlForm.ParentCodeAllView parentCodeAllView1;
-        private ButtonAmin btnPrinte;
-        private CheckBoxAmin ckBeTafkikArz;
+        private ButtonFennotro btnPrinte;
+        private CheckBoxFennotro ckBeTafkikArz;
         private ComboBoxAmin cmbArzType;
-        private CheckBoxAmin ckKalaMo5;
-        private CheckBoxAmin ckHesabMo5;
-        private CheckBoxAmin ckMarkaz3Mo3;
-        private CheckBoxAmin ckMarkaz2Mo3;
-        private CheckBoxAmin ckMarkaz1Mo3;
-        private CheckBoxAmin ckRizRadifFaktorhaGardesh;
+        private CheckBoxFennotro ckKalaMo5;
+        private CheckBoxFennotro ckHesabMo5;
+        private CheckBoxFennotro ckMarkaz3Mo3;
+        private CheckBoxFennotro ckMarkaz2Mo3;
+        private CheckBoxFennotro ckMarkaz1Mo3;
+        private CheckBoxFennotro ckRizRadifFaktorhaGardesh;
         private ToolTip toolTip1;
         private ContextMenuStrip contextMenuStrip1;
         private DataGridViewImageColumn clmnControl;
@@ -97,7 +98,7 @@ namespace Acc.Report
         private ToolStripMenuItem tlsControlType2;
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripMenuItem tlsControlType0;
-        private ButtonAmin btnFilter;
+        private ButtonFennotro btnFilter;
         private ContextMenuStrip contextMenuStripFilters;
         private ToolStripMenuItem tlsFilterControlArticle;
         private ToolStripMenuItem tlsFilterControlType1;
@@ -195,21 +196,21 @@ namespace Acc.Report
 
             // Amount columns are typed as decimal, the date column as a date, and the number and
             // row columns as integers.
-            clmnArzGardeshBed.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnArzGardeshBes.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnArzMandehBed.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnArzMandehBes.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnArzGardeshBed.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnArzGardeshBes.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnArzMandehBed.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnArzMandehBes.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
 
-            clmnGardeshBed.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnGardeshBes.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnGardeshBed.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnGardeshBes.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
 
-            clmnMandeBes.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnMandeBed.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnMandeBes.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnMandeBed.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
 
-            clmnDate.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-            clmnNum.ColumnValueType = GridViewTextBoxColumnAminColumnType.Integer;
-            clmnNumAtf.ColumnValueType = GridViewTextBoxColumnAminColumnType.Integer;
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnAminColumnType.Integer;
+            clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnNum.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Integer;
+            clmnNumAtf.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Integer;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Integer;
 
             // The header of this number column comes from the configured title rather than the
             // designer text.

@@ -18,18 +18,18 @@ namespace Acc.Report
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmTypeMainReport));
-            this.grpTypeTaraz = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.rbTarazMar3 = new GeneralFRM.FennotroControl.RadioButtonFennotro();
-            this.rbTarazMar2 = new GeneralFRM.FennotroControl.RadioButtonFennotro();
-            this.rbTarazMar1 = new GeneralFRM.FennotroControl.RadioButtonFennotro();
-            this.rbTarazHesab = new GeneralFRM.FennotroControl.RadioButtonFennotro();
-            this.grpSathTaraz = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.rbSathMooen4 = new GeneralFRM.FennotroControl.RadioButtonFennotro();
-            this.rbSathMooen3 = new GeneralFRM.FennotroControl.RadioButtonFennotro();
-            this.rbSathMooen2 = new GeneralFRM.FennotroControl.RadioButtonFennotro();
-            this.rbSathMooen1 = new GeneralFRM.FennotroControl.RadioButtonFennotro();
-            this.rbSathKol = new GeneralFRM.FennotroControl.RadioButtonFennotro();
-            this.grpBtnForm = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpTypeTaraz = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.rbTarazMar3 = new GeneralFRM.AminControl.RadioButtonAmin();
+            this.rbTarazMar2 = new GeneralFRM.AminControl.RadioButtonAmin();
+            this.rbTarazMar1 = new GeneralFRM.AminControl.RadioButtonAmin();
+            this.rbTarazHesab = new GeneralFRM.AminControl.RadioButtonAmin();
+            this.grpSathTaraz = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.rbSathMooen4 = new GeneralFRM.AminControl.RadioButtonAmin();
+            this.rbSathMooen3 = new GeneralFRM.AminControl.RadioButtonAmin();
+            this.rbSathMooen2 = new GeneralFRM.AminControl.RadioButtonAmin();
+            this.rbSathMooen1 = new GeneralFRM.AminControl.RadioButtonAmin();
+            this.rbSathKol = new GeneralFRM.AminControl.RadioButtonAmin();
+            this.grpBtnForm = new GeneralFRM.AminControl.GroupBoxAmin();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpTypeTaraz.SuspendLayout();
@@ -247,18 +247,18 @@ namespace Acc.Report
 
         #endregion
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpTypeTaraz;
-        private GeneralFRM.FennotroControl.RadioButtonFennotro rbTarazHesab;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpSathTaraz;
-        private GeneralFRM.FennotroControl.RadioButtonFennotro rbTarazMar3;
-        private GeneralFRM.FennotroControl.RadioButtonFennotro rbTarazMar2;
-        private GeneralFRM.FennotroControl.RadioButtonFennotro rbTarazMar1;
-        private GeneralFRM.FennotroControl.RadioButtonFennotro rbSathMooen4;
-        private GeneralFRM.FennotroControl.RadioButtonFennotro rbSathMooen3;
-        private GeneralFRM.FennotroControl.RadioButtonFennotro rbSathMooen2;
-        private GeneralFRM.FennotroControl.RadioButtonFennotro rbSathMooen1;
-        private GeneralFRM.FennotroControl.RadioButtonFennotro rbSathKol;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpBtnForm;
+        private GeneralFRM.AminControl.GroupBoxAmin grpTypeTaraz;
+        private GeneralFRM.AminControl.RadioButtonAmin rbTarazHesab;
+        private GeneralFRM.AminControl.GroupBoxAmin grpSathTaraz;
+        private GeneralFRM.AminControl.RadioButtonAmin rbTarazMar3;
+        private GeneralFRM.AminControl.RadioButtonAmin rbTarazMar2;
+        private GeneralFRM.AminControl.RadioButtonAmin rbTarazMar1;
+        private GeneralFRM.AminControl.RadioButtonAmin rbSathMooen4;
+        private GeneralFRM.AminControl.RadioButtonAmin rbSathMooen3;
+        private GeneralFRM.AminControl.RadioButtonAmin rbSathMooen2;
+        private GeneralFRM.AminControl.RadioButtonAmin rbSathMooen1;
+        private GeneralFRM.AminControl.RadioButtonAmin rbSathKol;
+        private GeneralFRM.AminControl.GroupBoxAmin grpBtnForm;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
     }

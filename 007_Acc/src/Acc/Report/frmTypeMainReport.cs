@@ -6,7 +6,7 @@ using TypeCode = CL.General.TypeCode;
 
 namespace Acc.Report
 {
-    public partial class frmTypeMainReport : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmTypeMainReport : GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// Callers set these before showing the dialog; Load and CheckTypeAndSath read them.

@@ -9,7 +9,7 @@ namespace Acc.Report
     /// <summary>
     /// گزارشات ویژه
     /// </summary>
-    public partial class frmVizheReport : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmVizheReport : GeneralFRM.AminControl.FormAmin
     {
        
         public frmVizheReport()

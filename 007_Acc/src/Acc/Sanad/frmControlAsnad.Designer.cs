@@ -23,26 +23,26 @@ namespace Acc.Sanad
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             this.grpControl = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnInvertSelect = new GeneralFRM.AminControl.ButtonAmin();
-            this.ckMahiatHesab = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckMablagArz = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckCodeArz = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckMablag = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckTedad2 = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckTedad1 = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckDateAtf = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckNumAtf = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckAsnadDate = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckCodeKala = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckCodeMar3 = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckCodeMar2 = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckCodeMar1 = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckCodeHesab = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckAsnadNoMablag = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckAsnadNoTaraz = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckAsnadNoArticle = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnInvertSelect = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.ckMahiatHesab = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckMablagArz = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckCodeArz = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckMablag = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckTedad2 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckTedad1 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckDateAtf = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckNumAtf = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckAsnadDate = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckCodeKala = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckCodeMar3 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckCodeMar2 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckCodeMar1 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckCodeHesab = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckAsnadNoMablag = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckAsnadNoTaraz = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckAsnadNoArticle = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.lblTime = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblTimeName = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -59,7 +59,7 @@ namespace Acc.Sanad
             this.lblNumSanadControl = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpList = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.GridList = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNumSanad = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDateSanad = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -69,10 +69,10 @@ namespace Acc.Sanad
             this.grpGhatei = new GeneralFRM.AminControl.GroupBoxAmin();
             this.rbSelectedSanad = new GeneralFRM.AminControl.RadioButtonAmin();
             this.lblInformGhatei = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnNumListAsnad = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtNumSanad = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnNumListAsnad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtNumSanad = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.rbOnlyNumSanad = new GeneralFRM.AminControl.RadioButtonAmin();
-            this.btnTaListAsnadDate = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnTaListAsnadDate = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtTaDateSanad = new GeneralFRM.AminControl.DateTextBox();
             this.rbTaSanadMovaghat = new GeneralFRM.AminControl.RadioButtonAmin();
             this.rbAllAsnadMovaghat = new GeneralFRM.AminControl.RadioButtonAmin();
@@ -419,7 +419,7 @@ namespace Acc.Sanad
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -438,7 +438,7 @@ namespace Acc.Sanad
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -731,7 +731,7 @@ namespace Acc.Sanad
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -756,7 +756,7 @@ namespace Acc.Sanad
             // 
             // clmnNumSanad
             // 
-            this.clmnNumSanad.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNumSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNumSanad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumSanad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumSanad.Filtering = true;
@@ -781,7 +781,7 @@ namespace Acc.Sanad
             // 
             // clmnDateSanad
             // 
-            this.clmnDateSanad.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDateSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateSanad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateSanad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateSanad.Filtering = true;
@@ -806,7 +806,7 @@ namespace Acc.Sanad
             // 
             // clmnCodeHesab
             // 
-            this.clmnCodeHesab.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnCodeHesab.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCodeHesab.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeHesab.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeHesab.Filtering = true;
@@ -831,7 +831,7 @@ namespace Acc.Sanad
             // clmnSharh
             // 
             this.clmnSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSharh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.Filtering = true;
@@ -1074,22 +1074,22 @@ namespace Acc.Sanad
         #endregion
 
         private GeneralFRM.AminControl.GroupBoxAmin grpControl;
-        private GeneralFRM.AminControl.CheckBoxAmin ckAsnadNoTaraz;
-        private GeneralFRM.AminControl.CheckBoxAmin ckAsnadNoArticle;
-        private GeneralFRM.AminControl.CheckBoxAmin ckAsnadNoMablag;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.CheckBoxAmin ckCodeMar1;
-        private GeneralFRM.AminControl.CheckBoxAmin ckCodeHesab;
-        private GeneralFRM.AminControl.CheckBoxAmin ckCodeKala;
-        private GeneralFRM.AminControl.CheckBoxAmin ckCodeMar3;
-        private GeneralFRM.AminControl.CheckBoxAmin ckCodeMar2;
-        private GeneralFRM.AminControl.CheckBoxAmin ckAsnadDate;
-        private GeneralFRM.AminControl.CheckBoxAmin ckDateAtf;
-        private GeneralFRM.AminControl.CheckBoxAmin ckNumAtf;
-        private GeneralFRM.AminControl.CheckBoxAmin ckMablag;
-        private GeneralFRM.AminControl.CheckBoxAmin ckTedad2;
-        private GeneralFRM.AminControl.CheckBoxAmin ckTedad1;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckAsnadNoTaraz;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckAsnadNoArticle;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckAsnadNoMablag;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckCodeMar1;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckCodeHesab;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckCodeKala;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckCodeMar3;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckCodeMar2;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckAsnadDate;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckDateAtf;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckNumAtf;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckMablag;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckTedad2;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckTedad1;
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
         private GeneralFRM.AminControl.LabelAmin lblNumSanadControl;
         private GeneralFRM.AminControl.LabelAmin label1;
@@ -1102,7 +1102,7 @@ namespace Acc.Sanad
         private System.Windows.Forms.ProgressBar prbFetch;
         private GeneralFRM.AminControl.LabelAmin lblInform;
         private GeneralFRM.AminControl.GroupBoxAmin grpList;
-        private GeneralFRM.AminControl.GridViewAmin GridList;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridList;
         private GeneralFRM.AminControl.LabelAmin lblRadifArtickle;
         private GeneralFRM.AminControl.LabelAmin lblNameRadifArtickle;
         private GeneralFRM.AminControl.LabelAmin lblTime;
@@ -1116,16 +1116,16 @@ namespace Acc.Sanad
         private GeneralFRM.AminControl.GroupBoxAmin grpGhatei;
         private GeneralFRM.AminControl.RadioButtonAmin rbAllAsnadMovaghat;
         private GeneralFRM.AminControl.RadioButtonAmin rbTaSanadMovaghat;
-        internal GeneralFRM.AminControl.ButtonAmin btnTaListAsnadDate;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnTaListAsnadDate;
         public GeneralFRM.AminControl.DateTextBox txtTaDateSanad;
         private GeneralFRM.AminControl.RadioButtonAmin rbOnlyNumSanad;
-        internal GeneralFRM.AminControl.ButtonAmin btnNumListAsnad;
-        public GeneralFRM.AminControl.TextBoxAmin txtNumSanad;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnNumListAsnad;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtNumSanad;
         private GeneralFRM.AminControl.LabelAmin lblInformGhatei;
-        private GeneralFRM.AminControl.CheckBoxAmin ckMablagArz;
-        private GeneralFRM.AminControl.CheckBoxAmin ckCodeArz;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckMablagArz;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckCodeArz;
         private GeneralFRM.AminControl.RadioButtonAmin rbSelectedSanad;
-        private GeneralFRM.AminControl.CheckBoxAmin ckMahiatHesab;
-        private GeneralFRM.AminControl.ButtonAmin btnInvertSelect;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckMahiatHesab;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInvertSelect;
     }
 }

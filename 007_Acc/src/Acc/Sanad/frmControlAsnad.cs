@@ -49,9 +49,9 @@ namespace Acc.Sanad
             this.clmnNumSanad.Width = ManageUser.ListColumns.NumsWidth;
             // Column value types are set after InitializeComponent, replacing the Text type the
             // designer assigns.
-            this.clmnDateSanad.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Date;
-            this.clmnNumSanad.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Code;
-            this.clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Code;
+            this.clmnDateSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            this.clmnNumSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
             
         }
 

@@ -7,25 +7,26 @@ using GeneralFRM.FennotroControl;
 using cynevo.controls;
 using CL.General;
 using BLL;
+using GeneralFRM.AminControl;
 namespace Acc.Sanad
 {
-    public class frmEdghamAsnad : FormFennotro
+    public class frmEdghamAsnad : FormAmin
     {
         private GeneralFRM.FennotroControl.ButtonFennotro btnClose;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpEdgham;
+        private GeneralFRM.AminControl.GroupBoxAmin grpEdgham;
         public GeneralFRM.FennotroControl.DateTextBox txtLastDateSanadGhateiShode;
-        private GeneralFRM.FennotroControl.LabelFennotro lblLastDateSanadGhatei;
+        private GeneralFRM.AminControl.LabelAmin lblLastDateSanadGhatei;
         private Acc.ControlForm.SanadShart sanadShart1;
         private Acc.ControlForm.DateView dateView1;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBoxFennotro1;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro1;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckMoveLinkToNewSanad;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpDate;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpSelectedSanad;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro2;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTedadSanadSelected;
+        private GeneralFRM.AminControl.GroupBoxAmin grpDate;
+        private GeneralFRM.AminControl.GroupBoxAmin grpSelectedSanad;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro2;
+        private GeneralFRM.AminControl.LabelAmin lblTedadSanadSelected;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtTedadSanadSelected;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbDeleteAsnadState;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbDeleteAsnadState;
         private System.ComponentModel.IContainer components = null;
 
         CL.EntityClasses.axHeaderSanad _LastSanadGhatei = new CL.EntityClasses.axHeaderSanad();
@@ -327,17 +328,17 @@ namespace Acc.Sanad
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmEdghamAsnad));
             this.btnClose = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.grpEdgham = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.groupBoxFennotro1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.cmbDeleteAsnadState = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.grpEdgham = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.groupBoxFennotro1 = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.cmbDeleteAsnadState = new GeneralFRM.AminControl.ComboBoxAmin();
             this.ckMoveLinkToNewSanad = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.dateView1 = new Acc.ControlForm.DateView();
             this.txtLastDateSanadGhateiShode = new GeneralFRM.FennotroControl.DateTextBox();
-            this.lblLastDateSanadGhatei = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.grpDate = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.grpSelectedSanad = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.labelFennotro2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblTedadSanadSelected = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblLastDateSanadGhatei = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.grpDate = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.grpSelectedSanad = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.labelFennotro2 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblTedadSanadSelected = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTedadSanadSelected = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.sanadShart1 = new Acc.ControlForm.SanadShart();
             this.grpEdgham.SuspendLayout();

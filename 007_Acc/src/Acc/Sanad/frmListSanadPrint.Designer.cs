@@ -30,11 +30,11 @@ namespace Acc.Sanad
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmListSanadPrint));
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpSodorSanad = new GeneralFRM.AminControl.GroupBoxAmin();
             this.grpSelectedSanad = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtCountSanad = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCountSanad = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCountSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbFilterType = new GeneralFRM.AminControl.ComboBoxAmin();
@@ -54,7 +54,7 @@ namespace Acc.Sanad
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin._9;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro._9;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -74,7 +74,7 @@ namespace Acc.Sanad
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin._1;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro._1;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -297,8 +297,8 @@ namespace Acc.Sanad
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpSodorSanad;
         private System.Windows.Forms.OpenFileDialog openFileDialog;
         private GeneralFRM.AminControl.LabelAmin lblNoePrint;
@@ -308,7 +308,7 @@ namespace Acc.Sanad
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
         private GeneralFRM.AminControl.ComboBoxAmin cmbFilterType;
         private GeneralFRM.AminControl.GroupBoxAmin grpSelectedSanad;
-        private GeneralFRM.AminControl.TextBoxAmin txtCountSanad;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCountSanad;
         private GeneralFRM.AminControl.LabelAmin lblCountSanad;
     }
 }

@@ -19,7 +19,7 @@ namespace Acc.Sanad
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMoveSanad));
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpMove = new GeneralFRM.AminControl.GroupBoxAmin();
             this.lblNewNumSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblNamNewNumSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -31,8 +31,8 @@ namespace Acc.Sanad
             this.lblUp = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblNameDown = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblNameUp = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnDown = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnUp = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDown = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnUp = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.grpMove.SuspendLayout();
             this.SuspendLayout();
@@ -43,7 +43,7 @@ namespace Acc.Sanad
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -282,10 +282,10 @@ namespace Acc.Sanad
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.AminControl.GroupBoxAmin grpMove;
-        private GeneralFRM.AminControl.ButtonAmin btnUp;
-        private GeneralFRM.AminControl.ButtonAmin btnDown;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnUp;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDown;
         private GeneralFRM.AminControl.LabelAmin lblNameUp;
         private GeneralFRM.AminControl.LabelAmin lblNameDown;
         private GeneralFRM.AminControl.LabelAmin lblUp;

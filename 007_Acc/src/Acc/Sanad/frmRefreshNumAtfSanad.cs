@@ -11,16 +11,17 @@ using GeneralFRM;
 using GeneralFRM.AminControl;
 using CL.General;
 using Ini.Ini;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Sanad
 {
     public class frmRefreshNumAtfSanad : FormAmin
     {
         private GroupBoxAmin grpMain;
-        private ButtonAmin btnOk;
+        private ButtonFennotro btnOk;
         private GroupBoxAmin grpBtn;
-        private ButtonAmin btnEsc;
-        private TextBoxAmin txtStartRefreshNums;
+        private ButtonFennotro btnEsc;
+        private TextBoxFennotro txtStartRefreshNums;
         private LabelAmin lblStartRefreshNums;
         private System.ComponentModel.IContainer components = null;
 
@@ -77,11 +78,11 @@ namespace Acc.Sanad
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmRefreshNumAtfSanad));
             this.grpMain = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtStartRefreshNums = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtStartRefreshNums = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblStartRefreshNums = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpBtn = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpMain.SuspendLayout();
             this.grpBtn.SuspendLayout();
             this.SuspendLayout();
@@ -139,7 +140,7 @@ namespace Acc.Sanad
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(216, 19);
@@ -169,7 +170,7 @@ namespace Acc.Sanad
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(36, 19);

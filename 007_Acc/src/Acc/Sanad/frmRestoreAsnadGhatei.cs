@@ -6,6 +6,7 @@ using cynevo.controls;
 using cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 
 namespace Acc.Sanad
@@ -20,16 +21,16 @@ namespace Acc.Sanad
         private DateTime _dtStart;
 
         private GroupBoxAmin grpRestore;
-        internal ButtonAmin btnNumListAsnad;
-        public TextBoxAmin txtNumSanad;
+        internal ButtonFennotro btnNumListAsnad;
+        public TextBoxFennotro txtNumSanad;
         private RadioButtonAmin rbOnlyNumSanad;
-        internal ButtonAmin btnAzListAsnadDate;
+        internal ButtonFennotro btnAzListAsnadDate;
         public DateTextBox txtAzDateSanad;
         private RadioButtonAmin rbAzSanadGhatei;
         private RadioButtonAmin rbAllAsnadGhatei;
 
-        private ButtonAmin btnCancel;
-        private ButtonAmin btnOk;
+        private ButtonFennotro btnCancel;
+        private ButtonFennotro btnOk;
         private GroupBoxAmin groupBox1;
         private LabelAmin lblTime;
         private LabelAmin lblTimeName;
@@ -295,15 +296,15 @@ namespace Acc.Sanad
             this.grpRestore = new GeneralFRM.AminControl.GroupBoxAmin();
             this.label1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbStateSanad = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.btnNumListAsnad = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtNumSanad = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnNumListAsnad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtNumSanad = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.rbOnlyNumSanad = new GeneralFRM.AminControl.RadioButtonAmin();
-            this.btnAzListAsnadDate = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnAzListAsnadDate = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtAzDateSanad = new GeneralFRM.AminControl.DateTextBox();
             this.rbAzSanadGhatei = new GeneralFRM.AminControl.RadioButtonAmin();
             this.rbAllAsnadGhatei = new GeneralFRM.AminControl.RadioButtonAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.lblTime = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblTimeName = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -490,7 +491,7 @@ namespace Acc.Sanad
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.ChangeCansleButton;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.ChangeCansleButton;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -509,7 +510,7 @@ namespace Acc.Sanad
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

@@ -23,27 +23,27 @@ namespace Acc.Sanad
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSanadArticleInsertBOMKala));
             this.groupBox2 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.GridView = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridView = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTedad1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnMablag = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnInsert = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtMablag = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtMablag = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMablag = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTedad = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTedad = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblArtRadifWidth = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnCodeBOM = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCodeBOM = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtDate = new Acc.ControlForm.DateView();
             this.lblSharh = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCodeBOM = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCodeBOM = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCodeBOM = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.codeKala = new Contorols.Code();
-            this.txtSharhBOM = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtSharhBOM = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.GridView)).BeginInit();
             this.groupBox1.SuspendLayout();
@@ -87,11 +87,11 @@ namespace Acc.Sanad
             this.GridView.Size = new System.Drawing.Size(798, 303);
             this.GridView.StandardTab = true;
             this.GridView.TabIndex = 0;
-            this.GridView.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(this.GridView_OnCellTextChange);
+            this.GridView.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(this.GridView_OnCellTextChange);
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -115,7 +115,7 @@ namespace Acc.Sanad
             // 
             // clmnKala
             // 
-            this.clmnKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnKala.DefaultCellStyle = dataGridViewCellStyle1;
             this.clmnKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -141,7 +141,7 @@ namespace Acc.Sanad
             // clmnSharh
             // 
             this.clmnSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSharh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.Filtering = true;
@@ -164,7 +164,7 @@ namespace Acc.Sanad
             // 
             // clmnTedad1
             // 
-            this.clmnTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle2.Format = "N0";
             dataGridViewCellStyle2.NullValue = null;
             this.clmnTedad1.DefaultCellStyle = dataGridViewCellStyle2;
@@ -190,7 +190,7 @@ namespace Acc.Sanad
             // 
             // clmnMablag
             // 
-            this.clmnMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle3.Format = "N0";
             this.clmnMablag.DefaultCellStyle = dataGridViewCellStyle3;
             this.clmnMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -460,7 +460,7 @@ namespace Acc.Sanad
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -479,7 +479,7 @@ namespace Acc.Sanad
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -548,22 +548,22 @@ namespace Acc.Sanad
         #endregion
 
         private GeneralFRM.AminControl.GroupBoxAmin groupBox2;
-        private GeneralFRM.AminControl.GridViewAmin GridView;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridView;
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
         private Acc.ControlForm.DateView txtDate;
         private GeneralFRM.AminControl.LabelAmin lblSharh;
-        private GeneralFRM.AminControl.TextBoxAmin txtCodeBOM;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCodeBOM;
         private GeneralFRM.AminControl.LabelAmin lblCodeBOM;
         public Contorols.Code codeKala;
-        private GeneralFRM.AminControl.TextBoxAmin txtSharhBOM;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeBOM;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablag;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSharhBOM;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeBOM;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablag;
         private GeneralFRM.AminControl.LabelAmin lblMablag;
-        private GeneralFRM.AminControl.TextBoxAmin txtTedad;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTedad;
         private GeneralFRM.AminControl.LabelAmin lblArtRadifWidth;
-        private GeneralFRM.AminControl.ButtonAmin btnInsert;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnKala;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;

@@ -12,6 +12,7 @@ using BLL;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses;
 using cynevo.Setup.Entities.ManageApp;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Sanad
 {
@@ -19,11 +20,11 @@ namespace Acc.Sanad
     {
         #region Variables
         private DataGridViewRow _ReturnRowMain;
-        private GridViewAmin _ReturnGridForFetchArticle;
+        private GridViewFennotro _ReturnGridForFetchArticle;
         #endregion
 
         #region Constructors
-        public frmSanadArticleInsertBOMKala(GridViewAmin grid, DataGridViewRow rowMain)
+        public frmSanadArticleInsertBOMKala(GridViewFennotro grid, DataGridViewRow rowMain)
         {
             InitializeComponent();
             GridView.ReturnColumnFirst = clmnKala;
@@ -36,7 +37,7 @@ namespace Acc.Sanad
             set { _ReturnRowMain = value; }
         }
 
-        public GridViewAmin ReturnGridForFetchArticle
+        public GridViewFennotro ReturnGridForFetchArticle
         {
             get { return _ReturnGridForFetchArticle; }
             set { _ReturnGridForFetchArticle = value; }

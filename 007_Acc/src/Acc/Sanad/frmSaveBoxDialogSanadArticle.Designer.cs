@@ -10,9 +10,9 @@ namespace Acc.Sanad
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        private GeneralFRM.AminControl.TextBoxAmin txtInform;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtInform;
         private System.Windows.Forms.ProgressBar pgbInform;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
 
         /// <summary>
         /// Clean up any resources being used.
@@ -36,9 +36,9 @@ namespace Acc.Sanad
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSaveBoxDialogSanadArticle));
-            this.txtInform = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtInform = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.pgbInform = new System.Windows.Forms.ProgressBar();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.SuspendLayout();
             // 
             // txtInform
@@ -83,7 +83,7 @@ namespace Acc.Sanad
             this.btnOk.CheckRoleClick = true;
             this.btnOk.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.WithOutImage;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.WithOutImage;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(123, 221);

@@ -12,6 +12,7 @@ using GeneralFRM.AminControl;
 using Acc.ControlForm;
 using cynevo.pulse;
 using GeneralFRM.Helper;
+using GeneralFRM.FennotroControl;
 using DataSetDataColumn = cynevo.DataSet.DataSetCynevoTableAdapters.DataColumn;
 using DataSetSanad = cynevo.DataSet.DataSetSanad;
 
@@ -88,29 +89,29 @@ namespace Acc.Sanad
             #endregion
 
             #region ValidCells
-            clmnHesab.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnKala.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnMarkaz1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnMarkaz2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnMarkaz3.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnNumCheq.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnHesab.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnMarkaz1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnMarkaz2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnMarkaz3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnNumCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
 
-            clmnDateCheq.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            clmnMablagArz.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            clmnArzeshArz.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            clmnMablagBedehkar.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            clmnMablagBestankar.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
+            clmnDateCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnMablagArz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnArzeshArz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnMablagBedehkar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnMablagBestankar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
 
             // This overrides the Decimal type set above, so the cheque date column ends up as
             // PersianDate.
-            clmnDateCheq.ColumnValueType = GridViewTextBoxColumnAminColumnType.PersianDate;
+            clmnDateCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianDate;
             // This overrides the Decimal type set above, so the cheque number column takes text
             // without special characters.
-            clmnNumCheq.ColumnValueType = GridViewTextBoxColumnAminColumnType.StringWithoutSpecialCharacters;
+            clmnNumCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.StringWithoutSpecialCharacters;
 
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnAminColumnType.StringWithoutSpecialCharacters;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.StringWithoutSpecialCharacters;
             #endregion
 
             #region Setup Columns

@@ -27,10 +27,11 @@ using cynevo.Setup.Entities;
 using cynevo.code.CynevoCode;
 using gControlFunction.Control;
 using cynevo.Setup.Entities.EntityView_Sanad;
+using GeneralFRM.AminControl;
 
 namespace Acc.Sanad
 {
-    public partial class frmaxSanadArticleNew : FormFennotro
+    public partial class frmaxSanadArticleNew : FormAmin
     {
         #region Methods
 

@@ -8,6 +8,7 @@ using cynevo.controls;
 using cynevo.Setup.Entities;
 using CL.EntityClasses;
 using GeneralFRM.Forms;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Sanad
 {
@@ -186,22 +187,22 @@ namespace Acc.Sanad
         private void AddGridViewEvantBeforLoad()
         {
             GridViewArticleSanad.SelectionChanged += new EventHandler(GridViewArticleSanad_SelectionChanged);
-            GridViewArticleSanad.OnEnterKeyDown += new GridViewAmin._OnEnterKeyDown(GridViewArticleSanad_OnEnterKeyDown);
-            GridViewArticleSanad.OnEnterShiftKeyDown += new GridViewAmin._OnEnterShiftKeyDown(GridViewArticleSanad_OnEnterShiftKeyDown);
-            GridViewArticleSanad.OnEnterControlKeyDown += new GridViewAmin._OnEnterControlKeyDown(GridViewArticleSanad_OnEnterControlKeyDown);
-            GridViewArticleSanad.OnEnterControlShiftKeyDown += new GridViewAmin._OnEnterControlShiftKeyDown(GridViewArticleSanad_OnEnterControlShiftKeyDown);
+            GridViewArticleSanad.OnEnterKeyDown += new GridViewFennotro._OnEnterKeyDown(GridViewArticleSanad_OnEnterKeyDown);
+            GridViewArticleSanad.OnEnterShiftKeyDown += new GridViewFennotro._OnEnterShiftKeyDown(GridViewArticleSanad_OnEnterShiftKeyDown);
+            GridViewArticleSanad.OnEnterControlKeyDown += new GridViewFennotro._OnEnterControlKeyDown(GridViewArticleSanad_OnEnterControlKeyDown);
+            GridViewArticleSanad.OnEnterControlShiftKeyDown += new GridViewFennotro._OnEnterControlShiftKeyDown(GridViewArticleSanad_OnEnterControlShiftKeyDown);
             GridViewArticleSanad.CellDoubleClick += new DataGridViewCellEventHandler(GridViewArticleSanad_CellDoubleClick);
-            GridViewArticleSanad.OnCurrentCellDoubleClick += new GridViewAmin._OnCurrentCellDoubleClick(GridViewArticleSanad_OnCurrentCellDoubleClick);
-            GridViewArticleSanad.OnF12KeyDown += new GridViewAmin._OnF12KeyDown(GridViewArticleSanad_OnF12KeyDown);
-            GridViewArticleSanad.OnF10AltKeyDown += new GridViewAmin._OnF10AltKeyDown(GridViewArticleSanad_OnF10AltKeyDown);
-            GridViewArticleSanad.OnCurrentCellKeyPress += new GridViewAmin._OnCurrentCellKeyPress(GridViewArticleSanad_OnCurrentCellKeyPress);
+            GridViewArticleSanad.OnCurrentCellDoubleClick += new GridViewFennotro._OnCurrentCellDoubleClick(GridViewArticleSanad_OnCurrentCellDoubleClick);
+            GridViewArticleSanad.OnF12KeyDown += new GridViewFennotro._OnF12KeyDown(GridViewArticleSanad_OnF12KeyDown);
+            GridViewArticleSanad.OnF10AltKeyDown += new GridViewFennotro._OnF10AltKeyDown(GridViewArticleSanad_OnF10AltKeyDown);
+            GridViewArticleSanad.OnCurrentCellKeyPress += new GridViewFennotro._OnCurrentCellKeyPress(GridViewArticleSanad_OnCurrentCellKeyPress);
             GridViewArticleSanad.RowsAdded += new DataGridViewRowsAddedEventHandler(GridViewArticleSanad_RowsAdded);
             GridViewArticleSanad.Enter += new EventHandler(GridViewArticleSanad_Enter);
             GridViewArticleSanad.Leave += new EventHandler(GridViewArticleSanad_Leave);
-            GridViewArticleSanad.OnCellsKeyDown += new GridViewAmin._OnCellsKeyDown(GridViewArticleSanad_OnCellsKeyDown);
-            GridViewArticleSanad.OnCellsKeyUp += new GridViewAmin._OnCellsKeyUp(GridViewArticleSanad_OnCellsKeyUp);
-            GridViewArticleSanad.OnDownControlKeyDown += new GridViewAmin._OnDownControlKeyDown(GridViewArticleSanad_OnDownControlKeyDown);
-            GridViewArticleSanad.OnF4KeyDown += new GridViewAmin._OnF4KeyDown(GridViewArticleSanad_OnF4KeyDown);
+            GridViewArticleSanad.OnCellsKeyDown += new GridViewFennotro._OnCellsKeyDown(GridViewArticleSanad_OnCellsKeyDown);
+            GridViewArticleSanad.OnCellsKeyUp += new GridViewFennotro._OnCellsKeyUp(GridViewArticleSanad_OnCellsKeyUp);
+            GridViewArticleSanad.OnDownControlKeyDown += new GridViewFennotro._OnDownControlKeyDown(GridViewArticleSanad_OnDownControlKeyDown);
+            GridViewArticleSanad.OnF4KeyDown += new GridViewFennotro._OnF4KeyDown(GridViewArticleSanad_OnF4KeyDown);
 
             GridViewArticleSanad.ReturnColumnFirst = clmnHesab;
 
@@ -215,11 +216,11 @@ namespace Acc.Sanad
         /// </summary>
         private void RemoveGridViewEvantBeforLoad()
         {
-            GridViewArticleSanad.OnCurrentCellTextChange -= new GridViewAmin._OnCurrentCellTextChange(GridViewArticleSanad_OnCurrentCellTextChange);
-            GridViewArticleSanad.OnDeletedRowReturnTag -= new GridViewAmin._OnDeletedRowReturnTag(GridViewArticleSanad_OnDeletedRowReturnTag);
-            GridViewArticleSanad.OnCellTextChange -= new GridViewAmin._OnCellTextChange(GridViewArticleSanad_OnCellTextChange);
+            GridViewArticleSanad.OnCurrentCellTextChange -= new GridViewFennotro._OnCurrentCellTextChange(GridViewArticleSanad_OnCurrentCellTextChange);
+            GridViewArticleSanad.OnDeletedRowReturnTag -= new GridViewFennotro._OnDeletedRowReturnTag(GridViewArticleSanad_OnDeletedRowReturnTag);
+            GridViewArticleSanad.OnCellTextChange -= new GridViewFennotro._OnCellTextChange(GridViewArticleSanad_OnCellTextChange);
             GridViewArticleSanad.CellEnter -= new DataGridViewCellEventHandler(GridViewArticleSanad_CellEnter);
-            GridViewArticleSanad.OnCellChangeOldAndNew -= new GridViewAmin._OnCellChangeOldAndNew(GridViewArticleSanad_OnCellChangeOldAndNew);
+            GridViewArticleSanad.OnCellChangeOldAndNew -= new GridViewFennotro._OnCellChangeOldAndNew(GridViewArticleSanad_OnCellChangeOldAndNew);
             GridViewArticleSanad.RowEnter -= new DataGridViewCellEventHandler(GridViewArticleSanad_RowEnter);
             GridViewArticleSanad.RowLeave -= new DataGridViewCellEventHandler(GridViewArticleSanad_RowLeave);
             GridViewArticleSanad.CellEndEdit -= new DataGridViewCellEventHandler(GridViewArticleSanad_CellEndEdit);
@@ -227,11 +228,11 @@ namespace Acc.Sanad
 
         private void AddGridViewEvantAfterLoad()
         {
-            GridViewArticleSanad.OnCurrentCellTextChange += new GridViewAmin._OnCurrentCellTextChange(GridViewArticleSanad_OnCurrentCellTextChange);
-            GridViewArticleSanad.OnDeletedRowReturnTag += new GridViewAmin._OnDeletedRowReturnTag(GridViewArticleSanad_OnDeletedRowReturnTag);
-            GridViewArticleSanad.OnCellTextChange += new GridViewAmin._OnCellTextChange(GridViewArticleSanad_OnCellTextChange);
+            GridViewArticleSanad.OnCurrentCellTextChange += new GridViewFennotro._OnCurrentCellTextChange(GridViewArticleSanad_OnCurrentCellTextChange);
+            GridViewArticleSanad.OnDeletedRowReturnTag += new GridViewFennotro._OnDeletedRowReturnTag(GridViewArticleSanad_OnDeletedRowReturnTag);
+            GridViewArticleSanad.OnCellTextChange += new GridViewFennotro._OnCellTextChange(GridViewArticleSanad_OnCellTextChange);
             GridViewArticleSanad.CellEnter += new DataGridViewCellEventHandler(GridViewArticleSanad_CellEnter);
-            GridViewArticleSanad.OnCellChangeOldAndNew += new GridViewAmin._OnCellChangeOldAndNew(GridViewArticleSanad_OnCellChangeOldAndNew);
+            GridViewArticleSanad.OnCellChangeOldAndNew += new GridViewFennotro._OnCellChangeOldAndNew(GridViewArticleSanad_OnCellChangeOldAndNew);
             GridViewArticleSanad.RowEnter += new DataGridViewCellEventHandler(GridViewArticleSanad_RowEnter);
             GridViewArticleSanad.RowLeave += new DataGridViewCellEventHandler(GridViewArticleSanad_RowLeave);
             GridViewArticleSanad.CellEndEdit += new DataGridViewCellEventHandler(GridViewArticleSanad_CellEndEdit); 
@@ -598,7 +599,7 @@ namespace Acc.Sanad
         #region کنترل های فرم
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
-        private TextBoxAmin txtSharhSanad;
+        private TextBoxFennotro txtSharhSanad;
         private LabelAmin lblSharhSanad;
         private LabelAmin lblShSanad;
         private LabelAmin lblShAtfSanad;
@@ -606,30 +607,30 @@ namespace Acc.Sanad
         private LabelAmin lblTypeSanad;
         private ComboBoxAmin cmbModeSanad;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private ButtonAmin btnExitArticleSanad;
-        private ButtonAmin btnPasteRows;
-        private ButtonAmin btnPrintArticleSanad;
-        private ButtonAmin btnCutRows;
-        private ButtonAmin btnCopyRows;
-        public ButtonAmin btnSaveArticleSanad;
-        private ButtonAmin btnInsertArticleSanad;
-        private ButtonAmin btnDeleteArticleSanad;
+        private ButtonFennotro btnExitArticleSanad;
+        private ButtonFennotro btnPasteRows;
+        private ButtonFennotro btnPrintArticleSanad;
+        private ButtonFennotro btnCutRows;
+        private ButtonFennotro btnCopyRows;
+        public ButtonFennotro btnSaveArticleSanad;
+        private ButtonFennotro btnInsertArticleSanad;
+        private ButtonFennotro btnDeleteArticleSanad;
         private System.Windows.Forms.Panel panel1;
-        private ButtonAmin btnLastCode;
-        private ButtonAmin btnFirstCode;
-        private ButtonAmin btnPreviosCode;
-        private ButtonAmin btnNexCode;
+        private ButtonFennotro btnLastCode;
+        private ButtonFennotro btnFirstCode;
+        private ButtonFennotro btnPreviosCode;
+        private ButtonFennotro btnNexCode;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
         private Acc.ControlForm.ParentCodeAllView prnCodeAllView;
         private MogodiKala mogodiKala;
         private Acc.ControlForm.MablagBedBes MabBedBes;
-        private GridViewAmin GridViewArticleSanad;
+        private GridViewFennotro GridViewArticleSanad;
         private MablagSanadEkhtelaf EkhtelafSanadMablag;
         public Acc.ControlForm.DateView txtDate;
-        public TextBoxAmin txtNumSanad;
-        public TextBoxAmin txtNumAtf;
+        public TextBoxFennotro txtNumSanad;
+        public TextBoxFennotro txtNumAtf;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;
-        private ButtonAmin btnSystemMain;
+        private ButtonFennotro btnSystemMain;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripLinkedForm;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemFishs;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemAnbars;
@@ -653,7 +654,7 @@ namespace Acc.Sanad
         private GridViewTextBoxColumnAmin clmnArzeshArz;
         private GridViewTextBoxColumnAmin clmnMablagBedehkar;
         private GridViewTextBoxColumnAmin clmnMablagBestankar;
-        public TextBoxAmin txtPeivast;
+        public TextBoxFennotro txtPeivast;
         private System.ComponentModel.IContainer components = null;
 
         #endregion

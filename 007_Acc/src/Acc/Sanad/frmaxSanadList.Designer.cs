@@ -12,7 +12,7 @@ namespace Acc.Sanad
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmaxSanadList));
-			this.GridViewListSanad = new GeneralFRM.AminControl.GridViewAmin();
+			this.GridViewListSanad = new GeneralFRM.FennotroControl.GridViewFennotro();
 			this.clmnPeivastFile = new System.Windows.Forms.DataGridViewImageColumn();
 			this.clmnIsErsal = new System.Windows.Forms.DataGridViewCheckBoxColumn();
 			this.clmnNumSanad = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -35,38 +35,38 @@ namespace Acc.Sanad
 			this.clmnSystemOwner = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
 			this.clmnFilter1Sanad = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
 			this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-			this.btnGhateiKardanAsnad = new GeneralFRM.AminControl.ButtonAmin();
+			this.btnGhateiKardanAsnad = new GeneralFRM.FennotroControl.ButtonFennotro();
 			this.contextMenuStripGhateiKardanAsnad = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.ToolStripMenuItemGhateiKardanSelectedSanad = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
 			this.ToolStripMenuItemGhateiKardanRadifFaal = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
-			this.btnStateSanad = new GeneralFRM.AminControl.ButtonAmin();
-			this.btnMoshahedeSanad = new GeneralFRM.AminControl.ButtonAmin();
-			this.btnEdgham = new GeneralFRM.AminControl.ButtonAmin();
+			this.btnStateSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+			this.btnMoshahedeSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+			this.btnEdgham = new GeneralFRM.FennotroControl.ButtonFennotro();
 			this.contextMenuStripEdghamAsnad = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.ToolStripMenuItemEdghamAsnad = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
 			this.ToolStripMenuItemEdghamAsnadSelected = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
-			this.btnReceiveListAsnad = new GeneralFRM.AminControl.ButtonAmin();
+			this.btnReceiveListAsnad = new GeneralFRM.FennotroControl.ButtonFennotro();
 			this.contextMenuStripSodorSanad = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.ToolStripMenuItemImportData = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
 			this.ToolStripMenuItemImportFromText = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
 			this.ToolStripMenuItemImportFromExcel = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
-			this.btnShomareListAsnad = new GeneralFRM.AminControl.ButtonAmin();
+			this.btnShomareListAsnad = new GeneralFRM.FennotroControl.ButtonFennotro();
 			this.contextMenuRefreshNumSanad = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.ToolStripMenuItemNumSanad = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
 			this.ToolStripMenuItemNumAtf = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
-			this.btnNewListAsanad = new GeneralFRM.AminControl.ButtonAmin();
-			this.btnPrintListAsnad = new GeneralFRM.AminControl.ButtonAmin();
-			this.btnExitAsnadList = new GeneralFRM.AminControl.ButtonAmin();
-			this.btnSendListAsnad = new GeneralFRM.AminControl.ButtonAmin();
+			this.btnNewListAsanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+			this.btnPrintListAsnad = new GeneralFRM.FennotroControl.ButtonFennotro();
+			this.btnExitAsnadList = new GeneralFRM.FennotroControl.ButtonFennotro();
+			this.btnSendListAsnad = new GeneralFRM.FennotroControl.ButtonFennotro();
 			this.contextMenuStripErsalAsnad = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.ToolStripMenuItemErsalAsnad = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
 			this.ToolStripMenuItemErsalAsnadSelected = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
-			this.btnMoveListAsnad = new GeneralFRM.AminControl.ButtonAmin();
-			this.btnSystemMain = new GeneralFRM.AminControl.ButtonAmin();
-			this.btnEditListAsanad = new GeneralFRM.AminControl.ButtonAmin();
+			this.btnMoveListAsnad = new GeneralFRM.FennotroControl.ButtonFennotro();
+			this.btnSystemMain = new GeneralFRM.FennotroControl.ButtonFennotro();
+			this.btnEditListAsanad = new GeneralFRM.FennotroControl.ButtonFennotro();
 			this.panel1 = new System.Windows.Forms.Panel();
-			this.ckDeleteAll = new GeneralFRM.AminControl.CheckBoxAmin();
-			this.btnDeleteListAsanad = new GeneralFRM.AminControl.ButtonAmin();
+			this.ckDeleteAll = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+			this.btnDeleteListAsanad = new GeneralFRM.FennotroControl.ButtonFennotro();
 			this.tlpKol = new System.Windows.Forms.TableLayoutPanel();
 			this.tbcSharhSanad = new GeneralFRM.AminControl.TabControlAmin(this.components);
 			this.tpgListAsnad = new System.Windows.Forms.TabPage();
@@ -76,37 +76,37 @@ namespace Acc.Sanad
 			this.txtLastDateSanadGhateiShode = new GeneralFRM.AminControl.DateTextBox();
 			this.lblLastDateSanadGhatei = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.tpgDateAndNum = new System.Windows.Forms.TabPage();
-			this.txtShAtfTa = new GeneralFRM.AminControl.TextBoxAmin();
+			this.txtShAtfTa = new GeneralFRM.FennotroControl.TextBoxFennotro();
 			this.lblTaShAtf = new GeneralFRM.AminControl.LabelAmin(this.components);
-			this.txtShAtfAz = new GeneralFRM.AminControl.TextBoxAmin();
+			this.txtShAtfAz = new GeneralFRM.FennotroControl.TextBoxFennotro();
 			this.lblAzShAtf = new GeneralFRM.AminControl.LabelAmin(this.components);
-			this.txtShSanadTa = new GeneralFRM.AminControl.TextBoxAmin();
+			this.txtShSanadTa = new GeneralFRM.FennotroControl.TextBoxFennotro();
 			this.lblTaShSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
-			this.txtShSanadAz = new GeneralFRM.AminControl.TextBoxAmin();
+			this.txtShSanadAz = new GeneralFRM.FennotroControl.TextBoxFennotro();
 			this.lblAzShSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
-			this.txtDateSanadTa = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-			this.txtDateSanadAz = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+			this.txtDateSanadTa = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+			this.txtDateSanadAz = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
 			this.tpgSharhSanad = new System.Windows.Forms.TabPage();
-			this.txtSharhArticle = new GeneralFRM.AminControl.TextBoxAmin();
+			this.txtSharhArticle = new GeneralFRM.FennotroControl.TextBoxFennotro();
 			this.lblSharhArticle = new GeneralFRM.AminControl.LabelAmin(this.components);
-			this.txtSharhSanad = new GeneralFRM.AminControl.TextBoxAmin();
+			this.txtSharhSanad = new GeneralFRM.FennotroControl.TextBoxFennotro();
 			this.lblSharhSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.tpgMabaleg = new System.Windows.Forms.TabPage();
 			this.groupBoxAmin5 = new GeneralFRM.AminControl.GroupBoxAmin();
-			this.txtMablagArzArticleAz = new GeneralFRM.AminControl.TextBoxAmin();
+			this.txtMablagArzArticleAz = new GeneralFRM.FennotroControl.TextBoxFennotro();
 			this.lblMablagArzArticleAz = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.lblMablagArzArticleTa = new GeneralFRM.AminControl.LabelAmin(this.components);
-			this.txtMablagArzArticleTa = new GeneralFRM.AminControl.TextBoxAmin();
+			this.txtMablagArzArticleTa = new GeneralFRM.FennotroControl.TextBoxFennotro();
 			this.groupBoxAmin4 = new GeneralFRM.AminControl.GroupBoxAmin();
-			this.txtMablagArticleAz = new GeneralFRM.AminControl.TextBoxAmin();
+			this.txtMablagArticleAz = new GeneralFRM.FennotroControl.TextBoxFennotro();
 			this.lblMablagArticleAz = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.lblMablagArticleTa = new GeneralFRM.AminControl.LabelAmin(this.components);
-			this.txtMablagArticleTa = new GeneralFRM.AminControl.TextBoxAmin();
+			this.txtMablagArticleTa = new GeneralFRM.FennotroControl.TextBoxFennotro();
 			this.groupBoxAmin3 = new GeneralFRM.AminControl.GroupBoxAmin();
-			this.txtMablagSanadAz = new GeneralFRM.AminControl.TextBoxAmin();
+			this.txtMablagSanadAz = new GeneralFRM.FennotroControl.TextBoxFennotro();
 			this.lblMablagSanadAz = new GeneralFRM.AminControl.LabelAmin(this.components);
 			this.lblMablagSanadTa = new GeneralFRM.AminControl.LabelAmin(this.components);
-			this.txtMablagSanadTa = new GeneralFRM.AminControl.TextBoxAmin();
+			this.txtMablagSanadTa = new GeneralFRM.FennotroControl.TextBoxFennotro();
 			this.tpgCode = new System.Windows.Forms.TabPage();
 			this.txtCodeHesab = new Acc.ControlForm.CodeShart();
 			this.txtCodeKala = new Acc.ControlForm.CodeShart();
@@ -115,28 +115,28 @@ namespace Acc.Sanad
 			this.txtCodeMarkaz1 = new Acc.ControlForm.CodeShart();
 			this.tpgSystemOwner = new System.Windows.Forms.TabPage();
 			this.grpVaziat = new GeneralFRM.AminControl.GroupBoxAmin();
-			this.ckVaziatDaem = new GeneralFRM.AminControl.CheckBoxAmin();
-			this.ckVaziatMovaghat = new GeneralFRM.AminControl.CheckBoxAmin();
-			this.ckVaziatPishNevis = new GeneralFRM.AminControl.CheckBoxAmin();
+			this.ckVaziatDaem = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+			this.ckVaziatMovaghat = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+			this.ckVaziatPishNevis = new GeneralFRM.FennotroControl.CheckBoxFennotro();
 			this.grpSystem = new GeneralFRM.AminControl.GroupBoxAmin();
-			this.ckSystemAmval = new GeneralFRM.AminControl.CheckBoxAmin();
-			this.ckSystemHesab = new GeneralFRM.AminControl.CheckBoxAmin();
-			this.ckSystemAnbar = new GeneralFRM.AminControl.CheckBoxAmin();
-			this.ckSystemCash = new GeneralFRM.AminControl.CheckBoxAmin();
-			this.ckSystemForush = new GeneralFRM.AminControl.CheckBoxAmin();
-			this.ckSystemPay = new GeneralFRM.AminControl.CheckBoxAmin();
-			this.cmbFilter1Sanad = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox(this.components);
+			this.ckSystemAmval = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+			this.ckSystemHesab = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+			this.ckSystemAnbar = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+			this.ckSystemCash = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+			this.ckSystemForush = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+			this.ckSystemPay = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+			this.cmbFilter1Sanad = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
 			this.tpgKarbarEdit = new System.Windows.Forms.TabPage();
 			this.groupBoxAmin2 = new GeneralFRM.AminControl.GroupBoxAmin();
-			this.txtEditDateTa = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-			this.txtEditDateAz = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+			this.txtEditDateTa = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+			this.txtEditDateAz = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
 			this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
-			this.txtInsertDateTa = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-			this.txtInsertDateAz = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+			this.txtInsertDateTa = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+			this.txtInsertDateAz = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
 			this.tpgMerge = new System.Windows.Forms.TabPage();
-			this.btnDeleteSourceOfMerge = new GeneralFRM.AminControl.ButtonAmin();
+			this.btnDeleteSourceOfMerge = new GeneralFRM.FennotroControl.ButtonFennotro();
 			this.lblMergeInfo = new GeneralFRM.AminControl.LabelAmin(this.components);
-			this.btnMerge = new GeneralFRM.AminControl.ButtonAmin();
+			this.btnMerge = new GeneralFRM.FennotroControl.ButtonFennotro();
 			this.cmbMergeState = new GeneralFRM.AminControl.ComboBoxAmin();
 			this.contextMenuStripLinkedForm = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.ToolStripMenuItemFaktors = new GeneralFRM.AminControl.ToolStripMenuItemAmin();
@@ -682,7 +682,7 @@ namespace Acc.Sanad
 			this.btnNewListAsanad.CheckRoleClick = true;
 			this.btnNewListAsanad.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.btnNewListAsanad.Image = ((System.Drawing.Image)(resources.GetObject("btnNewListAsanad.Image")));
-			this.btnNewListAsanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Add;
+			this.btnNewListAsanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
 			this.btnNewListAsanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.btnNewListAsanad.KeyDownUp2Tab = false;
 			this.btnNewListAsanad.KeyLeftRight2DownUp = true;
@@ -702,7 +702,7 @@ namespace Acc.Sanad
 			this.btnPrintListAsnad.CheckRoleClick = true;
 			this.btnPrintListAsnad.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.btnPrintListAsnad.Image = ((System.Drawing.Image)(resources.GetObject("btnPrintListAsnad.Image")));
-			this.btnPrintListAsnad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+			this.btnPrintListAsnad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
 			this.btnPrintListAsnad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.btnPrintListAsnad.KeyDownUp2Tab = false;
 			this.btnPrintListAsnad.KeyLeftRight2DownUp = true;
@@ -723,7 +723,7 @@ namespace Acc.Sanad
 			this.btnExitAsnadList.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			this.btnExitAsnadList.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.btnExitAsnadList.Image = ((System.Drawing.Image)(resources.GetObject("btnExitAsnadList.Image")));
-			this.btnExitAsnadList.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+			this.btnExitAsnadList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
 			this.btnExitAsnadList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.btnExitAsnadList.KeyDownUp2Tab = false;
 			this.btnExitAsnadList.KeyLeftRight2DownUp = true;
@@ -817,7 +817,7 @@ namespace Acc.Sanad
 			this.btnEditListAsanad.CheckRoleClick = true;
 			this.btnEditListAsanad.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.btnEditListAsanad.Image = ((System.Drawing.Image)(resources.GetObject("btnEditListAsanad.Image")));
-			this.btnEditListAsanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.edit;
+			this.btnEditListAsanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.edit;
 			this.btnEditListAsanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.btnEditListAsanad.KeyDownUp2Tab = false;
 			this.btnEditListAsanad.KeyLeftRight2DownUp = true;
@@ -866,7 +866,7 @@ namespace Acc.Sanad
 			this.btnDeleteListAsanad.CheckRoleClick = true;
 			this.btnDeleteListAsanad.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.btnDeleteListAsanad.Image = ((System.Drawing.Image)(resources.GetObject("btnDeleteListAsanad.Image")));
-			this.btnDeleteListAsanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+			this.btnDeleteListAsanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
 			this.btnDeleteListAsanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.btnDeleteListAsanad.KeyDownUp2Tab = false;
 			this.btnDeleteListAsanad.KeyLeftRight2DownUp = true;
@@ -1182,7 +1182,7 @@ namespace Acc.Sanad
 			this.txtDateSanadTa.TabIndex = 7;
 			this.txtDateSanadTa.TextBoxShowHide = null;
 			this.txtDateSanadTa.ValueCheck = ((byte)(0));
-			this.txtDateSanadTa.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDateSanadTa_OnDateChangeNoEror);
+			this.txtDateSanadTa.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDateSanadTa_OnDateChangeNoEror);
 			// 
 			// txtDateSanadAz
 			// 
@@ -1209,7 +1209,7 @@ namespace Acc.Sanad
 			this.txtDateSanadAz.TabIndex = 6;
 			this.txtDateSanadAz.TextBoxShowHide = null;
 			this.txtDateSanadAz.ValueCheck = ((byte)(0));
-			this.txtDateSanadAz.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDateSanadAz_OnDateChangeNoEror);
+			this.txtDateSanadAz.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDateSanadAz_OnDateChangeNoEror);
 			// 
 			// tpgSharhSanad
 			// 
@@ -1873,7 +1873,7 @@ namespace Acc.Sanad
 			this.cmbFilter1Sanad.TabIndex = 2;
 			this.cmbFilter1Sanad.TextBoxShowHide = null;
 			this.cmbFilter1Sanad.ValueCheck = ((byte)(0));
-			this.cmbFilter1Sanad.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbFilter1Sanad_OnComboBoxValue_SelectedIndexChanged);
+			this.cmbFilter1Sanad.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbFilter1Sanad_OnComboBoxValue_SelectedIndexChanged);
 			// 
 			// tpgKarbarEdit
 			// 
@@ -1924,7 +1924,7 @@ namespace Acc.Sanad
 			this.txtEditDateTa.TabIndex = 1;
 			this.txtEditDateTa.TextBoxShowHide = null;
 			this.txtEditDateTa.ValueCheck = ((byte)(0));
-			this.txtEditDateTa.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtEditDateTa_OnDateChangeNoEror);
+			this.txtEditDateTa.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtEditDateTa_OnDateChangeNoEror);
 			// 
 			// txtEditDateAz
 			// 
@@ -1951,7 +1951,7 @@ namespace Acc.Sanad
 			this.txtEditDateAz.TabIndex = 0;
 			this.txtEditDateAz.TextBoxShowHide = null;
 			this.txtEditDateAz.ValueCheck = ((byte)(0));
-			this.txtEditDateAz.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtEditDateAz_OnDateChangeNoEror);
+			this.txtEditDateAz.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtEditDateAz_OnDateChangeNoEror);
 			// 
 			// groupBoxAmin1
 			// 
@@ -1990,7 +1990,7 @@ namespace Acc.Sanad
 			this.txtInsertDateTa.TabIndex = 1;
 			this.txtInsertDateTa.TextBoxShowHide = null;
 			this.txtInsertDateTa.ValueCheck = ((byte)(0));
-			this.txtInsertDateTa.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtInsertDateTa_OnDateChangeNoEror);
+			this.txtInsertDateTa.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtInsertDateTa_OnDateChangeNoEror);
 			// 
 			// txtInsertDateAz
 			// 
@@ -2017,7 +2017,7 @@ namespace Acc.Sanad
 			this.txtInsertDateAz.TabIndex = 0;
 			this.txtInsertDateAz.TextBoxShowHide = null;
 			this.txtInsertDateAz.ValueCheck = ((byte)(0));
-			this.txtInsertDateAz.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtInsertDateAz_OnDateChangeNoEror);
+			this.txtInsertDateAz.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtInsertDateAz_OnDateChangeNoEror);
 			// 
 			// tpgMerge
 			// 
@@ -2039,7 +2039,7 @@ namespace Acc.Sanad
 			this.btnDeleteSourceOfMerge.CheckRoleClick = true;
 			this.btnDeleteSourceOfMerge.Enabled = false;
 			this.btnDeleteSourceOfMerge.Image = ((System.Drawing.Image)(resources.GetObject("btnDeleteSourceOfMerge.Image")));
-			this.btnDeleteSourceOfMerge.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+			this.btnDeleteSourceOfMerge.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
 			this.btnDeleteSourceOfMerge.KeyDownUp2Tab = false;
 			this.btnDeleteSourceOfMerge.KeyLeftRight2DownUp = true;
 			this.btnDeleteSourceOfMerge.Location = new System.Drawing.Point(229, 8);
@@ -2067,7 +2067,7 @@ namespace Acc.Sanad
 			this.btnMerge.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnMerge.CheckRoleClick = true;
 			this.btnMerge.Image = ((System.Drawing.Image)(resources.GetObject("btnMerge.Image")));
-			this.btnMerge.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Batch;
+			this.btnMerge.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Batch;
 			this.btnMerge.KeyDownUp2Tab = false;
 			this.btnMerge.KeyLeftRight2DownUp = true;
 			this.btnMerge.Location = new System.Drawing.Point(411, 8);

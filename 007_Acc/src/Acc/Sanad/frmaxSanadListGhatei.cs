@@ -14,6 +14,7 @@ using cynevo.pulse;
 using Priroto;
 using Cash.Entities;
 using cynevo.renvivex.Properties;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Sanad
 {
@@ -23,15 +24,15 @@ namespace Acc.Sanad
     /// </summary>
     public class frmaxSanadListGhatei : FormAmin
     {
-        private CheckBoxAmin ckLoadAsnadMovaghat;
+        private CheckBoxFennotro ckLoadAsnadMovaghat;
         private LabelAmin lblNameCountAsnadMovaghat;
-        private GridViewAmin GridViewListSanad;
+        private GridViewFennotro GridViewListSanad;
         private GroupBoxAmin grpBtnForm;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
-        public ButtonAmin btnMoshahedeSanad;
-        private ButtonAmin btnPrintListAsnad;
-        private ButtonAmin btnExitAsnadList;
-        private ButtonAmin btnSendListAsnad;
+        public ButtonFennotro btnMoshahedeSanad;
+        private ButtonFennotro btnPrintListAsnad;
+        private ButtonFennotro btnExitAsnadList;
+        private ButtonFennotro btnSendListAsnad;
         private LabelAmin lblCountAsnadMovaghat;
         private DataGridViewImageColumn clmnPeivastFile;
         private DataGridViewCheckBoxColumn clmnIsErsal;
@@ -69,12 +70,12 @@ namespace Acc.Sanad
             this.clmnPeivastFile.DefaultCellStyle.NullValue = null;
             cynevoControl.GridListManage.FetchColor(GridViewListSanad);
             _CurrentSanadListGhateiFormType = _Current;
-            clmnMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.DecimalAmin;
-            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnAminColumnType.DecimalAmin;
-            clmnDateSanad.ColumnValueType = GridViewTextBoxColumnAminColumnType.DateAmin;
-            clmnNum2Sanad.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumberAmin_Short;
-            clmnNumSanad.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumberAmin_Short;
-            clmnPeivast.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumberAmin_Short;
+            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DecimalAmin;
+            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DecimalAmin;
+            clmnDateSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateAmin;
+            clmnNum2Sanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberAmin_Short;
+            clmnNumSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberAmin_Short;
+            clmnPeivast.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberAmin_Short;
             switch (_CurrentSanadListGhateiFormType)
             {
                 case SanadListGhateiFormType.SanadGhatei:
@@ -717,15 +718,15 @@ namespace Acc.Sanad
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmaxSanadListGhatei));
-            this.ckLoadAsnadMovaghat = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLoadAsnadMovaghat = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.lblNameCountAsnadMovaghat = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.GridViewListSanad = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridViewListSanad = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.grpBtnForm = new GeneralFRM.AminControl.GroupBoxAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnMoshahedeSanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrintListAsnad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnExitAsnadList = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSendListAsnad = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnMoshahedeSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrintListAsnad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExitAsnadList = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSendListAsnad = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblCountAsnadMovaghat = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.clmnPeivastFile = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnIsErsal = new System.Windows.Forms.DataGridViewCheckBoxColumn();
@@ -872,7 +873,7 @@ namespace Acc.Sanad
             this.btnMoshahedeSanad.CheckRoleClick = true;
             this.btnMoshahedeSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnMoshahedeSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnMoshahedeSanad.Image")));
-            this.btnMoshahedeSanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Show;
+            this.btnMoshahedeSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Show;
             this.btnMoshahedeSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnMoshahedeSanad.KeyDownUp2Tab = false;
             this.btnMoshahedeSanad.KeyLeftRight2DownUp = true;
@@ -892,7 +893,7 @@ namespace Acc.Sanad
             this.btnPrintListAsnad.CheckRoleClick = true;
             this.btnPrintListAsnad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPrintListAsnad.Image = ((System.Drawing.Image)(resources.GetObject("btnPrintListAsnad.Image")));
-            this.btnPrintListAsnad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrintListAsnad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrintListAsnad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrintListAsnad.KeyDownUp2Tab = false;
             this.btnPrintListAsnad.KeyLeftRight2DownUp = true;
@@ -913,7 +914,7 @@ namespace Acc.Sanad
             this.btnExitAsnadList.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitAsnadList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExitAsnadList.Image = ((System.Drawing.Image)(resources.GetObject("btnExitAsnadList.Image")));
-            this.btnExitAsnadList.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExitAsnadList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExitAsnadList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitAsnadList.KeyDownUp2Tab = false;
             this.btnExitAsnadList.KeyLeftRight2DownUp = true;

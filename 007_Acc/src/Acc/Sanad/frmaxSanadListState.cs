@@ -9,7 +9,7 @@ using CL.General;
 
 namespace Acc.Sanad
 {
-    public partial class frmaxSanadListState : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmaxSanadListState : GeneralFRM.AminControl.FormAmin
      {
         axHeaderSanad _ReturnHeaderSanad;
         public axHeaderSanad ReturnHeaderSanad

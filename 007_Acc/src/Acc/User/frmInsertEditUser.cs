@@ -10,30 +10,31 @@ using CL.General;
 using cynevo.code;
 using CL;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.User
 {
-    public partial class frmInsertEditUser : FormFennotro
+    public partial class frmInsertEditUser : FormAmin
     {
         private List<CL.Security.Roles> _ClipBoardListForCopy;
         private Int32 _ClipBoardSystemForCopy;
         private Boolean bByKyboard;
-        private GroupBoxFennotro grpBtn;
-        private GroupBoxFennotro grpControl;
-        private LabelFennotro label1;
+        private GroupBoxAmin grpBtn;
+        private GroupBoxAmin grpControl;
+        private LabelAmin label1;
         private TextBoxFennotro txtPasword;
-        private LabelFennotro lblPasword;
-        private LabelFennotro lblCodeKarbar;
+        private LabelAmin lblPasword;
+        private LabelAmin lblCodeKarbar;
         private TextBoxFennotro txtCodeKarbar;
-        private GroupBoxFennotro groupBox1;
-        private LabelFennotro lblInform;
+        private GroupBoxAmin groupBox1;
+        private LabelAmin lblInform;
         private TableLayoutPanel tableLayoutPanel1;
         private TreeView treeFaktorKharid;
         private TableLayoutPanel tableLayoutPanel2;
         private TreeView treeFroshEmkanat;
         private TreeView treeFroshPeikarebandi;
-        private LabelFennotro lblLanguage;
-        private TabControlFennotro tpcUser;
+        private LabelAmin lblLanguage;
+        private TabControlAmin tpcUser;
         private TabPage tpgHesab;
         private TabPage tpgForosh;
         private TableLayoutPanel tableLayoutPanel5;
@@ -77,7 +78,7 @@ namespace Acc.User
         private CheckBoxFennotro ckIsActive;
         private TabPage tpgSystem;
         private ImageList imageList;
-        private GroupBoxFennotro grpSystem;
+        private GroupBoxAmin grpSystem;
         private ListView lstSystem;
         private TabPage tpgAmval;
         private TableLayoutPanel tableLayoutPanel11;
@@ -157,7 +158,7 @@ namespace Acc.User
         private ToolStripMenuItem ToolStripMenuItemListPersonel;
         private ToolStripSeparator toolStripSeparator10;
         private ToolStripMenuItem ToolStripMenuItemFaxModemNumber;
-        private GroupBoxFennotro groupBoxFennotro1;
+        private GroupBoxAmin groupBoxFennotro1;
         private CheckBoxFennotro ckIsUserPrintReportSupress;
         private CheckBoxFennotro ckIsUserExportReportSupress;
         private CheckBoxFennotro ckIsKarbarTedadi;
@@ -176,7 +177,7 @@ namespace Acc.User
         private TreeView treeOfficialAppointment;
         private CheckBoxFennotro ckInsertDictionaryLanguage;
         private TextBoxFennotro txtWebIdentity;
-        private LabelFennotro lblWebIdentity;
+        private LabelAmin lblWebIdentity;
         private TabPage tpgTolid;
         private TableLayoutPanel tableLayoutPanel20;
         private TreeView treeTolidSanad;

@@ -21,8 +21,8 @@ namespace Acc.User
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.treeViewCodeSelect = new System.Windows.Forms.TreeView();
             this.txtNameKarbar = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.label1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblCodeKarbar = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.label1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblCodeKarbar = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtCodeKarbar = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.SuspendLayout();
             // 
@@ -191,8 +191,8 @@ namespace Acc.User
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private System.Windows.Forms.TreeView treeViewCodeSelect;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtNameKarbar;
-        private GeneralFRM.FennotroControl.LabelFennotro label1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblCodeKarbar;
+        private GeneralFRM.AminControl.LabelAmin label1;
+        private GeneralFRM.AminControl.LabelAmin lblCodeKarbar;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtCodeKarbar;
     }
 }

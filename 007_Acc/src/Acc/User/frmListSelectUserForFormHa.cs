@@ -6,7 +6,7 @@ using BLL;
 
 namespace Acc.User
 {
-    public partial class frmListSelectUserForFormHa : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmListSelectUserForFormHa : GeneralFRM.AminControl.FormAmin
     {
         private ListSelectUserForFormHaTypeForm _CurrentListSelectUserForFormHaTypeForm ;
 

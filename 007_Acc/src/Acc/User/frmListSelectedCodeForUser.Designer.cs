@@ -30,14 +30,14 @@ namespace Acc.User
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmListSelectedCodeForUser));
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.treeViewCodeSelect = new System.Windows.Forms.TreeView();
-            this.txtNameKarbar = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNameKarbar = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.label1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCodeKarbar = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCodeKarbar = new GeneralFRM.AminControl.TextBoxAmin();
-            this.ckAddNoCodeToList = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.txtCodeKarbar = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.ckAddNoCodeToList = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.SuspendLayout();
             // 
             // btnCancel
@@ -45,7 +45,7 @@ namespace Acc.User
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.btnIcon_DeleteRed;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnIcon_DeleteRed;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -62,7 +62,7 @@ namespace Acc.User
             // 
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.btnIcon_OK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnIcon_OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -221,13 +221,13 @@ namespace Acc.User
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private System.Windows.Forms.TreeView treeViewCodeSelect;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameKarbar;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameKarbar;
         private GeneralFRM.AminControl.LabelAmin label1;
         private GeneralFRM.AminControl.LabelAmin lblCodeKarbar;
-        private GeneralFRM.AminControl.TextBoxAmin txtCodeKarbar;
-        private GeneralFRM.AminControl.CheckBoxAmin ckAddNoCodeToList;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCodeKarbar;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckAddNoCodeToList;
     }
 }

@@ -19,8 +19,8 @@ namespace Acc.User
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmListSelectedCodeForUserNew));
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.treeViewCodeSelect = new System.Windows.Forms.TreeView();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemAllOpen = new System.Windows.Forms.ToolStripMenuItem();
@@ -32,11 +32,11 @@ namespace Acc.User
             this.ToolStripMenuItemSath5Open = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemSath6Open = new System.Windows.Forms.ToolStripMenuItem();
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
-            this.txtName = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtName = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCode = new GeneralFRM.AminControl.TextBoxAmin();
-            this.ckAddNoCodeToList = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.ckAddNoCodeToList = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.contextMenuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -45,7 +45,7 @@ namespace Acc.User
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = ((GeneralFRM.AminControl.IconTypeButtonAmin)(9));
+            this.btnCancel.ImageTypeButtonCynevo = ((GeneralFRM.FennotroControl.IconTypeButtonFennotro)(9));
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -63,7 +63,7 @@ namespace Acc.User
             // 
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = ((GeneralFRM.AminControl.IconTypeButtonAmin)(1));
+            this.btnOk.ImageTypeButtonCynevo = ((GeneralFRM.FennotroControl.IconTypeButtonFennotro)(1));
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -307,14 +307,14 @@ namespace Acc.User
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private System.Windows.Forms.TreeView treeViewCodeSelect;
-        private GeneralFRM.AminControl.TextBoxAmin txtName;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtName;
         private GeneralFRM.AminControl.LabelAmin lblName;
         private GeneralFRM.AminControl.LabelAmin lblCode;
-        private GeneralFRM.AminControl.TextBoxAmin txtCode;
-        private GeneralFRM.AminControl.CheckBoxAmin ckAddNoCodeToList;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCode;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckAddNoCodeToList;
         private System.Windows.Forms.ImageList imageList1;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemAllOpen;

@@ -32,12 +32,12 @@ namespace Acc.User
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSelectSystemInMain));
-            this.grpBtn = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpBtn = new GeneralFRM.AminControl.GroupBoxAmin();
             this.tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.imageList = new System.Windows.Forms.ImageList(this.components);
-            this.grpSystem = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpSystem = new GeneralFRM.AminControl.GroupBoxAmin();
             this.ckSaveMainSystem = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.lstSystem = new System.Windows.Forms.ListView();
             this.grpBtn.SuspendLayout();
@@ -224,12 +224,12 @@ namespace Acc.User
 
         #endregion
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpBtn;
+        private GeneralFRM.AminControl.GroupBoxAmin grpBtn;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel5;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private System.Windows.Forms.ImageList imageList;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpSystem;
+        private GeneralFRM.AminControl.GroupBoxAmin grpSystem;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckSaveMainSystem;
         private System.Windows.Forms.ListView lstSystem;
     }

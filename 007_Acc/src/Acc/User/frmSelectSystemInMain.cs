@@ -11,7 +11,7 @@ using cynevo.controls;
 
 namespace Acc.User
 {
-    public partial class frmSelectSystemInMain : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmSelectSystemInMain : GeneralFRM.AminControl.FormAmin
     {
         #region قسمت بدست آوران نامها
         static string ReturnTextSystemHesab()

@@ -13,10 +13,11 @@ using cynevo.Setup.Entities;
 using BLL.Languages;
 using CL.EntityClasses;
 using cynevo.pulse;
+using GeneralFRM.AminControl;
 
 namespace Acc.User
 {
-    public partial class frmUserForm : FormFennotro
+    public partial class frmUserForm : FormAmin
     {
         #region fild
         public KarbarClass CurrentUserOnApp { get; set; }

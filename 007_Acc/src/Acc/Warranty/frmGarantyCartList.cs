@@ -50,12 +50,12 @@ namespace Acc.Warranty
             clmnNameKala.NameFieldInSetupString = "GarantyCartLstNameKala";
 
 
-            clmnDateFaktor.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Date;
-            clmnDateGarantyEnd.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Date;
-            clmnDateGarantyStart.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Date;
-            clmnNumFaktor.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
-            clmnNumGaranty.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
-            clmnSerialKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            clmnDateFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateGarantyEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateGarantyStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnNumFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            clmnNumGaranty.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            clmnSerialKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
 
 
 

@@ -20,11 +20,11 @@ namespace Acc.Warranty
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmListCartGaranty));
             this.GridList = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnSerialKala = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNumGaranty = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNameKala = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSerialKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNumGaranty = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNameKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.txtName = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblSearch = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblSearch = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             ((System.ComponentModel.ISupportInitialize)(this.GridList)).BeginInit();
@@ -249,11 +249,11 @@ namespace Acc.Warranty
         #endregion
 
         private GeneralFRM.FennotroControl.GridViewFennotro GridList;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnSerialKala;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNumGaranty;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameKala;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSerialKala;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumGaranty;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameKala;
         internal GeneralFRM.FennotroControl.TextBoxFennotro txtName;
-        private GeneralFRM.FennotroControl.LabelFennotro lblSearch;
+        private GeneralFRM.AminControl.LabelAmin lblSearch;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
     }

@@ -7,7 +7,7 @@ namespace Acc.Warranty
     /// <summary>
     /// فرم نمایش لیست کارت گارانتی
     /// </summary>
-    public partial class frmListCartGaranty : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmListCartGaranty : GeneralFRM.AminControl.FormAmin
     {
         #region " Fields "
 

@@ -27,6 +27,7 @@ using cynevo.controls;
 using GeneralFRM.AminControl;
 using cynevo.Setup.Utility.cynevoUtility;
 using Acc.Cash;
+using GeneralFRM.FennotroControl;
 
 #endregion
 namespace Acc.Warranty
@@ -394,7 +395,7 @@ namespace Acc.Warranty
         /// row; on the last row the grid is first grown by one row, so the move never falls off the
         /// end.
         /// </summary>
-        void GotoNextCell(GridViewAmin GridViewFaktor)
+        void GotoNextCell(GridViewFennotro GridViewFaktor)
         {
             int iColumnIndex = GridViewFaktor.CurrentCell.ColumnIndex;
             int iRowIndex = GridViewFaktor.CurrentCell.RowIndex;
@@ -690,7 +691,7 @@ namespace Acc.Warranty
         {
             if (strCode.Contains("%Select"))
             {
-                TextBoxAmin txt = new TextBoxAmin();
+                TextBoxFennotro txt = new TextBoxFennotro();
                 cynevo.code.NewListShow.LoadListAll(this, txt, _typecode, -1, strCode.Replace("%Select", "").Replace("(", "").Replace(")", ""));
                 strCode = txt.Text;
             }

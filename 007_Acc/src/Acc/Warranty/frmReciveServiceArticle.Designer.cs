@@ -14,27 +14,27 @@ namespace Acc.Warranty
             this.grpHeader = new GeneralFRM.AminControl.GroupBoxAmin();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
             this.panel1 = new GeneralFRM.AminControl.PanelCynevo(this.components);
-            this.txtNum1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNum1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNum1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblWarrantyType = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnDate = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtWarrantyType = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnDate = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtWarrantyType = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblDate = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtDate = new GeneralFRM.AminControl.DateTextBox();
-            this.txtNum3 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNum3 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.label3 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label32 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNum2 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNum2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.panel2 = new GeneralFRM.AminControl.PanelCynevo(this.components);
             this.lblEndGaranti = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtEndGaranti = new GeneralFRM.AminControl.DateTextBox();
             this.lblSerialKala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label30 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNumFaktor = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnSerialKala = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtNumFaktor = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnSerialKala = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblNumGaranty = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSerialKala = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNumGaranty = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSerialKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNumGaranty = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.label31 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtDateFaktor = new GeneralFRM.AminControl.DateTextBox();
             this.lblVaziatGaranty = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -42,46 +42,46 @@ namespace Acc.Warranty
             this.tbcInform = new GeneralFRM.AminControl.TabControlAmin();
             this.tpgInformSharh = new System.Windows.Forms.TabPage();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtSharh4New = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtTozihatNew = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtSharh2New = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtSharh3New = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtStateSharhNew = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtErorSharhNew = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtSharh1New = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
+            this.txtSharh4New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtTozihatNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtSharh2New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtSharh3New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtStateSharhNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtErorSharhNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtSharh1New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.tpgInformGaneby = new System.Windows.Forms.TabPage();
-            this.GridViewGanebiKala = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridViewGanebiKala = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnGanebyCode = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnGanebySharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnGanebyTedad1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tpgMoshtri = new System.Windows.Forms.TabPage();
-            this.GridViewTamas = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridViewTamas = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnTamasDate = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTamasSubject = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmnTamasGavab = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tpgParametrs = new System.Windows.Forms.TabPage();
-            this.txtMablagParametr11 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtMablagParametr12 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtMablagParametr10 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtMablagParametr8 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtMablagParametr5 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtMablagParametr9 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtMablagParametr6 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtMablagParametr7 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtMablagParametr4 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtMablagParametr3 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtMablagParametr2 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtMablagParametr1 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
+            this.txtMablagParametr11 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtMablagParametr12 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtMablagParametr10 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtMablagParametr8 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtMablagParametr5 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtMablagParametr9 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtMablagParametr6 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtMablagParametr7 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtMablagParametr4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtMablagParametr3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtMablagParametr2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtMablagParametr1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.panelCynevo1 = new GeneralFRM.AminControl.PanelCynevo(this.components);
-            this.txtDate1 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
-            this.txtDate8 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
-            this.txtDate7 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
-            this.txtDate6 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
-            this.txtDate5 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
-            this.txtDate4 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
-            this.txtDate3 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
-            this.txtDate2 = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
+            this.txtDate1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
+            this.txtDate8 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
+            this.txtDate7 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
+            this.txtDate6 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
+            this.txtDate5 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
+            this.txtDate4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
+            this.txtDate3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
+            this.txtDate2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
             this.codeKala = new Contorols.Code();
             this.code1 = new Contorols.Code();
             this.code2 = new Contorols.Code();
@@ -93,33 +93,33 @@ namespace Acc.Warranty
             this.code8 = new Contorols.Code();
             this.selectedPersonels1 = new GeneralFRM.AminControl.Offical.SelectedPersonels();
             this.panel3 = new GeneralFRM.AminControl.PanelCynevo(this.components);
-            this.cmbFilter10 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFilter9 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFilter8 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFilter7 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFilter6 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFilter1 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFilter2 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFilter3 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFilter4 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFilter5 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFilter1Appointment = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFilter2Appointment = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
+            this.cmbFilter10 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFilter9 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFilter8 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFilter7 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFilter6 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFilter1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFilter2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFilter3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFilter4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFilter5 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFilter1Appointment = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFilter2Appointment = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
             this.panelCynevo2 = new GeneralFRM.AminControl.PanelCynevo(this.components);
-            this.txtTime1 = new GeneralFRM.AminControl.PayControl.PayLabelAndHourAndMin();
-            this.txtTime8 = new GeneralFRM.AminControl.PayControl.PayLabelAndHourAndMin();
-            this.txtTime7 = new GeneralFRM.AminControl.PayControl.PayLabelAndHourAndMin();
-            this.txtTime6 = new GeneralFRM.AminControl.PayControl.PayLabelAndHourAndMin();
-            this.txtTime5 = new GeneralFRM.AminControl.PayControl.PayLabelAndHourAndMin();
-            this.txtTime4 = new GeneralFRM.AminControl.PayControl.PayLabelAndHourAndMin();
-            this.txtTime3 = new GeneralFRM.AminControl.PayControl.PayLabelAndHourAndMin();
-            this.txtTime2 = new GeneralFRM.AminControl.PayControl.PayLabelAndHourAndMin();
+            this.txtTime1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin();
+            this.txtTime8 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin();
+            this.txtTime7 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin();
+            this.txtTime6 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin();
+            this.txtTime5 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin();
+            this.txtTime4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin();
+            this.txtTime3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin();
+            this.txtTime2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin();
             this.txtPotentialCustomerCode = new Contorols.CodehaView();
-            this.btnPrintArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnFaktor = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSefareshat = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPrintArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnFaktor = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSefareshat = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpHeader.SuspendLayout();
             this.tableLayoutPanel3.SuspendLayout();
             this.panel1.SuspendLayout();
@@ -974,7 +974,7 @@ namespace Acc.Warranty
             // 
             // clmnGanebyCode
             // 
-            this.clmnGanebyCode.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBox;
+            this.clmnGanebyCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnGanebyCode.DefaultCellStyle = dataGridViewCellStyle4;
             this.clmnGanebyCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1000,7 +1000,7 @@ namespace Acc.Warranty
             // clmnGanebySharh
             // 
             this.clmnGanebySharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnGanebySharh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBox;
+            this.clmnGanebySharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
             this.clmnGanebySharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGanebySharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGanebySharh.Filtering = true;
@@ -1024,7 +1024,7 @@ namespace Acc.Warranty
             // 
             // clmnGanebyTedad1
             // 
-            this.clmnGanebyTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBox;
+            this.clmnGanebyTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
             this.clmnGanebyTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGanebyTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGanebyTedad1.Filtering = true;
@@ -1086,7 +1086,7 @@ namespace Acc.Warranty
             // 
             // clmnTamasDate
             // 
-            this.clmnTamasDate.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBox;
+            this.clmnTamasDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnTamasDate.DefaultCellStyle = dataGridViewCellStyle5;
             this.clmnTamasDate.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1572,7 +1572,7 @@ namespace Acc.Warranty
             this.txtDate1.SizeLabel = 100F;
             this.txtDate1.TabIndex = 16;
             this.txtDate1.TextBoxShowHide = null;
-            this.txtDate1.OnDateChange += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate1_OnDateChange);
+            this.txtDate1.OnDateChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate1_OnDateChange);
             // 
             // txtDate8
             // 
@@ -1597,7 +1597,7 @@ namespace Acc.Warranty
             this.txtDate8.SizeLabel = 100F;
             this.txtDate8.TabIndex = 30;
             this.txtDate8.TextBoxShowHide = null;
-            this.txtDate8.OnDateChange += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate1_OnDateChange);
+            this.txtDate8.OnDateChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate1_OnDateChange);
             // 
             // txtDate7
             // 
@@ -1622,7 +1622,7 @@ namespace Acc.Warranty
             this.txtDate7.SizeLabel = 100F;
             this.txtDate7.TabIndex = 28;
             this.txtDate7.TextBoxShowHide = null;
-            this.txtDate7.OnDateChange += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate1_OnDateChange);
+            this.txtDate7.OnDateChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate1_OnDateChange);
             // 
             // txtDate6
             // 
@@ -1647,7 +1647,7 @@ namespace Acc.Warranty
             this.txtDate6.SizeLabel = 100F;
             this.txtDate6.TabIndex = 26;
             this.txtDate6.TextBoxShowHide = null;
-            this.txtDate6.OnDateChange += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate1_OnDateChange);
+            this.txtDate6.OnDateChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate1_OnDateChange);
             // 
             // txtDate5
             // 
@@ -1672,7 +1672,7 @@ namespace Acc.Warranty
             this.txtDate5.SizeLabel = 100F;
             this.txtDate5.TabIndex = 24;
             this.txtDate5.TextBoxShowHide = null;
-            this.txtDate5.OnDateChange += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate1_OnDateChange);
+            this.txtDate5.OnDateChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate1_OnDateChange);
             // 
             // txtDate4
             // 
@@ -1697,7 +1697,7 @@ namespace Acc.Warranty
             this.txtDate4.SizeLabel = 100F;
             this.txtDate4.TabIndex = 22;
             this.txtDate4.TextBoxShowHide = null;
-            this.txtDate4.OnDateChange += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate1_OnDateChange);
+            this.txtDate4.OnDateChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate1_OnDateChange);
             // 
             // txtDate3
             // 
@@ -1722,7 +1722,7 @@ namespace Acc.Warranty
             this.txtDate3.SizeLabel = 100F;
             this.txtDate3.TabIndex = 20;
             this.txtDate3.TextBoxShowHide = null;
-            this.txtDate3.OnDateChange += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate1_OnDateChange);
+            this.txtDate3.OnDateChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate1_OnDateChange);
             // 
             // txtDate2
             // 
@@ -1747,7 +1747,7 @@ namespace Acc.Warranty
             this.txtDate2.SizeLabel = 100F;
             this.txtDate2.TabIndex = 18;
             this.txtDate2.TextBoxShowHide = null;
-            this.txtDate2.OnDateChange += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate1_OnDateChange);
+            this.txtDate2.OnDateChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate1_OnDateChange);
             // 
             // codeKala
             // 
@@ -2059,7 +2059,7 @@ namespace Acc.Warranty
             this.cmbFilter1.Size = new System.Drawing.Size(276, 25);
             this.cmbFilter1.SizeLabel = 100F;
             this.cmbFilter1.TabIndex = 9;
-            this.cmbFilter1.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbFilterS_OnComboBoxValue_SelectedIndexChanged);
+            this.cmbFilter1.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbFilterS_OnComboBoxValue_SelectedIndexChanged);
             // 
             // cmbFilter2
             // 
@@ -2077,7 +2077,7 @@ namespace Acc.Warranty
             this.cmbFilter2.Size = new System.Drawing.Size(276, 25);
             this.cmbFilter2.SizeLabel = 100F;
             this.cmbFilter2.TabIndex = 10;
-            this.cmbFilter2.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbFilterS_OnComboBoxValue_SelectedIndexChanged);
+            this.cmbFilter2.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbFilterS_OnComboBoxValue_SelectedIndexChanged);
             // 
             // cmbFilter3
             // 
@@ -2095,7 +2095,7 @@ namespace Acc.Warranty
             this.cmbFilter3.Size = new System.Drawing.Size(276, 25);
             this.cmbFilter3.SizeLabel = 100F;
             this.cmbFilter3.TabIndex = 11;
-            this.cmbFilter3.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbFilterS_OnComboBoxValue_SelectedIndexChanged);
+            this.cmbFilter3.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbFilterS_OnComboBoxValue_SelectedIndexChanged);
             // 
             // cmbFilter4
             // 
@@ -2113,7 +2113,7 @@ namespace Acc.Warranty
             this.cmbFilter4.Size = new System.Drawing.Size(276, 25);
             this.cmbFilter4.SizeLabel = 100F;
             this.cmbFilter4.TabIndex = 12;
-            this.cmbFilter4.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbFilterS_OnComboBoxValue_SelectedIndexChanged);
+            this.cmbFilter4.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbFilterS_OnComboBoxValue_SelectedIndexChanged);
             // 
             // cmbFilter5
             // 
@@ -2131,7 +2131,7 @@ namespace Acc.Warranty
             this.cmbFilter5.Size = new System.Drawing.Size(276, 25);
             this.cmbFilter5.SizeLabel = 100F;
             this.cmbFilter5.TabIndex = 13;
-            this.cmbFilter5.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbFilterS_OnComboBoxValue_SelectedIndexChanged);
+            this.cmbFilter5.OnComboBoxValue_SelectedIndexChanged += new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox._OnComboBoxValue_SelectedIndexChanged(this.cmbFilterS_OnComboBoxValue_SelectedIndexChanged);
             // 
             // cmbFilter1Appointment
             // 
@@ -2203,7 +2203,7 @@ namespace Acc.Warranty
             this.txtTime1.Size = new System.Drawing.Size(176, 24);
             this.txtTime1.SizeLabel = 100F;
             this.txtTime1.TabIndex = 17;
-            this.txtTime1.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndHourAndMin._OnTextValueChange(this.txtTimes_OnTextValueChange);
+            this.txtTime1.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin._OnTextValueChange(this.txtTimes_OnTextValueChange);
             // 
             // txtTime8
             // 
@@ -2221,7 +2221,7 @@ namespace Acc.Warranty
             this.txtTime8.Size = new System.Drawing.Size(176, 24);
             this.txtTime8.SizeLabel = 100F;
             this.txtTime8.TabIndex = 31;
-            this.txtTime8.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndHourAndMin._OnTextValueChange(this.txtTimes_OnTextValueChange);
+            this.txtTime8.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin._OnTextValueChange(this.txtTimes_OnTextValueChange);
             // 
             // txtTime7
             // 
@@ -2239,7 +2239,7 @@ namespace Acc.Warranty
             this.txtTime7.Size = new System.Drawing.Size(176, 24);
             this.txtTime7.SizeLabel = 100F;
             this.txtTime7.TabIndex = 29;
-            this.txtTime7.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndHourAndMin._OnTextValueChange(this.txtTimes_OnTextValueChange);
+            this.txtTime7.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin._OnTextValueChange(this.txtTimes_OnTextValueChange);
             // 
             // txtTime6
             // 
@@ -2257,7 +2257,7 @@ namespace Acc.Warranty
             this.txtTime6.Size = new System.Drawing.Size(176, 24);
             this.txtTime6.SizeLabel = 100F;
             this.txtTime6.TabIndex = 27;
-            this.txtTime6.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndHourAndMin._OnTextValueChange(this.txtTimes_OnTextValueChange);
+            this.txtTime6.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin._OnTextValueChange(this.txtTimes_OnTextValueChange);
             // 
             // txtTime5
             // 
@@ -2275,7 +2275,7 @@ namespace Acc.Warranty
             this.txtTime5.Size = new System.Drawing.Size(176, 24);
             this.txtTime5.SizeLabel = 100F;
             this.txtTime5.TabIndex = 25;
-            this.txtTime5.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndHourAndMin._OnTextValueChange(this.txtTimes_OnTextValueChange);
+            this.txtTime5.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin._OnTextValueChange(this.txtTimes_OnTextValueChange);
             // 
             // txtTime4
             // 
@@ -2293,7 +2293,7 @@ namespace Acc.Warranty
             this.txtTime4.Size = new System.Drawing.Size(176, 24);
             this.txtTime4.SizeLabel = 100F;
             this.txtTime4.TabIndex = 23;
-            this.txtTime4.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndHourAndMin._OnTextValueChange(this.txtTimes_OnTextValueChange);
+            this.txtTime4.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin._OnTextValueChange(this.txtTimes_OnTextValueChange);
             // 
             // txtTime3
             // 
@@ -2311,7 +2311,7 @@ namespace Acc.Warranty
             this.txtTime3.Size = new System.Drawing.Size(176, 24);
             this.txtTime3.SizeLabel = 100F;
             this.txtTime3.TabIndex = 21;
-            this.txtTime3.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndHourAndMin._OnTextValueChange(this.txtTimes_OnTextValueChange);
+            this.txtTime3.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin._OnTextValueChange(this.txtTimes_OnTextValueChange);
             // 
             // txtTime2
             // 
@@ -2329,7 +2329,7 @@ namespace Acc.Warranty
             this.txtTime2.Size = new System.Drawing.Size(176, 24);
             this.txtTime2.SizeLabel = 100F;
             this.txtTime2.TabIndex = 19;
-            this.txtTime2.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndHourAndMin._OnTextValueChange(this.txtTimes_OnTextValueChange);
+            this.txtTime2.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndHourAndMin._OnTextValueChange(this.txtTimes_OnTextValueChange);
             // 
             // txtPotentialCustomerCode
             // 
@@ -2354,7 +2354,7 @@ namespace Acc.Warranty
             this.btnPrintArticleSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnPrintArticleSanad.CheckRoleClick = true;
             this.btnPrintArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnPrintArticleSanad.Image")));
-            this.btnPrintArticleSanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrintArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrintArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrintArticleSanad.KeyDownUp2Tab = false;
             this.btnPrintArticleSanad.KeyLeftRight2DownUp = true;
@@ -2376,7 +2376,7 @@ namespace Acc.Warranty
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Abort2;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Abort2;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -2396,7 +2396,7 @@ namespace Acc.Warranty
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

@@ -14,7 +14,8 @@ using CL.EntityClasses;
 using cynevo.pulse;
 using CL.Security;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Warranty
 {
@@ -868,8 +869,8 @@ namespace Acc.Warranty
             txtMablagParametr12.SetTextLong(warRecHead.MablagParametr12);
 
             //***********************Ganeby Kala
-            GridViewGanebiKala.OnCellTextChange -= new GridViewAmin._OnCellTextChange(GridViewGanebiKala_OnCellTextChange);
-            GridViewGanebiKala.OnDeletedRowReturnTag -= new GridViewAmin._OnDeletedRowReturnTag(GridViewGanebiKala_OnDeletedRowReturnTag);
+            GridViewGanebiKala.OnCellTextChange -= new GridViewFennotro._OnCellTextChange(GridViewGanebiKala_OnCellTextChange);
+            GridViewGanebiKala.OnDeletedRowReturnTag -= new GridViewFennotro._OnDeletedRowReturnTag(GridViewGanebiKala_OnDeletedRowReturnTag);
             // Rows are rebuilt from the reloaded head, so any missing-part rows not yet saved are
             // dropped.
             GridViewGanebiKala.Rows.Clear();
@@ -880,12 +881,12 @@ namespace Acc.Warranty
                 // entity back for this row.
                 row.Tag = item;
             }
-            GridViewGanebiKala.OnDeletedRowReturnTag += new GridViewAmin._OnDeletedRowReturnTag(GridViewGanebiKala_OnDeletedRowReturnTag);
-            GridViewGanebiKala.OnCellTextChange += new GridViewAmin._OnCellTextChange(GridViewGanebiKala_OnCellTextChange);
+            GridViewGanebiKala.OnDeletedRowReturnTag += new GridViewFennotro._OnDeletedRowReturnTag(GridViewGanebiKala_OnDeletedRowReturnTag);
+            GridViewGanebiKala.OnCellTextChange += new GridViewFennotro._OnCellTextChange(GridViewGanebiKala_OnCellTextChange);
 
             //*******************************Tamas
-            GridViewTamas.OnCellTextChange -= new GridViewAmin._OnCellTextChange(GridViewTamas_OnCellTextChange);
-            GridViewTamas.OnDeletedRowReturnTag -= new GridViewAmin._OnDeletedRowReturnTag(GridViewTamas_OnDeletedRowReturnTag);
+            GridViewTamas.OnCellTextChange -= new GridViewFennotro._OnCellTextChange(GridViewTamas_OnCellTextChange);
+            GridViewTamas.OnDeletedRowReturnTag -= new GridViewFennotro._OnDeletedRowReturnTag(GridViewTamas_OnDeletedRowReturnTag);
             // Rows are rebuilt from the reloaded head, so any contact rows not yet saved are
             // dropped.
             GridViewTamas.Rows.Clear();
@@ -894,8 +895,8 @@ namespace Acc.Warranty
                 DataGridViewRow row = GridViewTamas.Rows[GridViewTamas.Rows.Add(new object[]{item.DateTamasstr,item.SharhTamas,item.ResultTamas})];
                 row.Tag = item;
             }
-            GridViewTamas.OnDeletedRowReturnTag += new GridViewAmin._OnDeletedRowReturnTag(GridViewTamas_OnDeletedRowReturnTag);
-            GridViewTamas.OnCellTextChange += new GridViewAmin._OnCellTextChange(GridViewTamas_OnCellTextChange);
+            GridViewTamas.OnDeletedRowReturnTag += new GridViewFennotro._OnDeletedRowReturnTag(GridViewTamas_OnDeletedRowReturnTag);
+            GridViewTamas.OnCellTextChange += new GridViewFennotro._OnCellTextChange(GridViewTamas_OnCellTextChange);
         }
     }
 }

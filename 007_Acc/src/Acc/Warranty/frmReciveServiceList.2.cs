@@ -6,7 +6,7 @@ using GeneralFRM.FennotroControl;
 
 namespace Acc.Warranty
 {
-    public partial class frmReciveServiceList : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmReciveServiceList : GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// Shown only when ManageApp.Warranty.LstSodorFaktor is true. Its width is never set here,

@@ -7,22 +7,22 @@ namespace Anbar.Forms
         /// </summary>
         private System.ComponentModel.IContainer components = null;
         private GeneralFRM.AminControl.GroupBoxAmin grpcodeAnbar;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpBtn;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
         private GeneralFRM.AminControl.LabelAmin lblGimatGozari;
         private GeneralFRM.AminControl.ComboBoxAmin cmbGimatGozari;
         public Contorols.CodehaView codeAnbar;
-        public GeneralFRM.AminControl.TextBoxAmin txtNum3JoinByOtherAnbar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtNum3JoinByOtherAnbar;
         private GeneralFRM.AminControl.LabelAmin lblNum3JoinByOtherAnbar;
-        public GeneralFRM.AminControl.TextBoxAmin txtNum2JoinByOtherAnbar;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtNum2JoinByOtherAnbar;
         private GeneralFRM.AminControl.LabelAmin lblNum2JoinByOtherAnbar;
-        private GeneralFRM.AminControl.CheckBoxAmin ckControlNum3BargeAnbar;
-        private GeneralFRM.AminControl.CheckBoxAmin ckControlNum2BargeAnbar;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckControlNum3BargeAnbar;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckControlNum2BargeAnbar;
         private GeneralFRM.AminControl.ComboBoxAmin cmbStateTedad1MogodiManfiCodeAnbar;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
-        private GeneralFRM.AminControl.ButtonAmin btnLinkByResidHavale;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnLinkByResidHavale;
         private GeneralFRM.AminControl.TabControlAmin tabControl1;
         private System.Windows.Forms.TabPage tpgAnbar;
         private System.Windows.Forms.TabPage tpgMali;
@@ -30,7 +30,7 @@ namespace Anbar.Forms
         private Contorols.Code txtCodeMarkaz2;
         private Contorols.Code txtCodeMarkaz1;
         private Contorols.Code txtCodeHesab;
-        private GeneralFRM.AminControl.ButtonAmin btnSelectCodeKala;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnSelectCodeKala;
 
 
 
@@ -61,27 +61,27 @@ namespace Anbar.Forms
             this.codeAnbar = new Contorols.CodehaView();
             this.tabControl1 = new GeneralFRM.AminControl.TabControlAmin();
             this.tpgAnbar = new System.Windows.Forms.TabPage();
-            this.btnSelectCodeKala = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnSelectCodeKala = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.cmbStateTedad1MogodiManfiCodeAnbar = new GeneralFRM.AminControl.ComboBoxAmin();
             this.cmbGimatGozari = new GeneralFRM.AminControl.ComboBoxAmin();
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblGimatGozari = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.ckControlNum3BargeAnbar = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckControlNum2BargeAnbar = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.txtNum3JoinByOtherAnbar = new GeneralFRM.AminControl.TextBoxAmin();
+            this.ckControlNum3BargeAnbar = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckControlNum2BargeAnbar = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.txtNum3JoinByOtherAnbar = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNum3JoinByOtherAnbar = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblNum2JoinByOtherAnbar = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNum2JoinByOtherAnbar = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNum2JoinByOtherAnbar = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.tpgMali = new System.Windows.Forms.TabPage();
             this.txtCodeMarkaz3 = new Contorols.Code();
             this.txtCodeMarkaz2 = new Contorols.Code();
             this.txtCodeMarkaz1 = new Contorols.Code();
             this.txtCodeHesab = new Contorols.Code();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpBtn = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnLinkByResidHavale = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnLinkByResidHavale = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpcodeAnbar.SuspendLayout();
             this.tabControl1.SuspendLayout();
             this.tpgAnbar.SuspendLayout();
@@ -437,7 +437,7 @@ namespace Anbar.Forms
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.btnFinish2_home_Image;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnFinish2_home_Image;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(221, 12);
@@ -483,7 +483,7 @@ namespace Anbar.Forms
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.btnCancel_Image;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnCancel_Image;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(23, 43);
@@ -501,7 +501,7 @@ namespace Anbar.Forms
             this.btnDelete.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.btnPublicDxSearchDeleteFindText_6218_32;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnPublicDxSearchDeleteFindText_6218_32;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(23, 12);

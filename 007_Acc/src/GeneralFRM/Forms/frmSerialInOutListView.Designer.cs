@@ -33,17 +33,17 @@ namespace GeneralFRM.Forms
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSerialInOutListView));
             this.txtSerialKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblCodeKala = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblCodeKala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.dgvSerial = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
-            this.labelFennotro1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbSerialKalaState = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbSerialKalaState = new GeneralFRM.AminControl.ComboBoxAmin();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.clmnSerial = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnKala = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNameKala = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTedad1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSerial = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNameKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTedad1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSpliteSerial = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnDeleteSpliteSerial = new System.Windows.Forms.DataGridViewImageColumn();
             ((System.ComponentModel.ISupportInitialize)(this.dgvSerial)).BeginInit();
@@ -279,11 +279,11 @@ namespace GeneralFRM.Forms
         #endregion
         private GeneralFRM.FennotroControl.GridViewFennotro dgvSerial;
         private System.Windows.Forms.ToolTip toolTip1;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro1;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnSerial;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnKala;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameKala;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTedad1;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro1;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSerial;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnKala;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameKala;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad1;
         private System.Windows.Forms.DataGridViewImageColumn clmnSpliteSerial;
         private System.Windows.Forms.DataGridViewImageColumn clmnDeleteSpliteSerial;
     }

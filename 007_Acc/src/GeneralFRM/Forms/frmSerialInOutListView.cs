@@ -17,11 +17,11 @@ using cynevo.renvivex.Anbar.SpliteSerial;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmSerialInOutListView : GeneralFRM.FennotroControl .FormFennotro
+    public partial class frmSerialInOutListView : GeneralFRM.AminControl .FormAmin
     {
         private GeneralFRM.FennotroControl.TextBoxFennotro txtSerialKala;
-        private GeneralFRM.FennotroControl.LabelFennotro lblCodeKala;
-        public GeneralFRM.FennotroControl.ComboBoxFennotro cmbSerialKalaState;
+        private GeneralFRM.AminControl.LabelAmin lblCodeKala;
+        public GeneralFRM.AminControl.ComboBoxAmin cmbSerialKalaState;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         public DateTime DateForm { get; set; }

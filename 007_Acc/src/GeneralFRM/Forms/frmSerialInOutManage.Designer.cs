@@ -30,27 +30,27 @@ namespace GeneralFRM.Forms
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSerialInOutManage));
-            this.txtAzSerialKala = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAzSerialKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCodeKala = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTaSerialKala = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTaSerialKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.label1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.dgvSerial = new GeneralFRM.AminControl.GridViewAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.dgvSerial = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSerial = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTedad1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.btnInsert = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtTedad = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtTedad = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTedad = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDeleteAll = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDeleteAll = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrintAll = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrintAll = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.serialPort1 = new System.IO.Ports.SerialPort(this.components);
-            this.ckControlSerialKala = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckByCrystal = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckControlSerialKala = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckByCrystal = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             ((System.ComponentModel.ISupportInitialize)(this.dgvSerial)).BeginInit();
             this.SuspendLayout();
             // 
@@ -140,7 +140,7 @@ namespace GeneralFRM.Forms
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -159,7 +159,7 @@ namespace GeneralFRM.Forms
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -198,13 +198,13 @@ namespace GeneralFRM.Forms
             this.dgvSerial.Size = new System.Drawing.Size(350, 307);
             this.dgvSerial.StandardTab = true;
             this.dgvSerial.TabIndex = 8;
-            this.dgvSerial.OnCellsKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnCellsKeyDown(this.dgvSerial_OnCellsKeyDown);
-            this.dgvSerial.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(this.dgvSerial_OnCellTextChange);
+            this.dgvSerial.OnCellsKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellsKeyDown(this.dgvSerial_OnCellsKeyDown);
+            this.dgvSerial.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(this.dgvSerial_OnCellTextChange);
             this.dgvSerial.SelectionChanged += new System.EventHandler(this.dgvSerial_SelectionChanged);
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxTextColumn;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxTextColumn;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -229,7 +229,7 @@ namespace GeneralFRM.Forms
             // clmnSerial
             // 
             this.clmnSerial.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSerial.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxTextColumn;
+            this.clmnSerial.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxTextColumn;
             this.clmnSerial.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSerial.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSerial.Filtering = true;
@@ -252,7 +252,7 @@ namespace GeneralFRM.Forms
             // 
             // clmnTedad1
             // 
-            this.clmnTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxTextColumn;
+            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxTextColumn;
             this.clmnTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1.Filtering = true;
@@ -332,7 +332,7 @@ namespace GeneralFRM.Forms
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -368,7 +368,7 @@ namespace GeneralFRM.Forms
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
@@ -492,26 +492,26 @@ namespace GeneralFRM.Forms
 
         #endregion
 
-        private AminControl.TextBoxAmin txtAzSerialKala;
+        private FennotroControl.TextBoxFennotro txtAzSerialKala;
         private AminControl.LabelAmin lblCodeKala;
-        private AminControl.TextBoxAmin txtTaSerialKala;
+        private FennotroControl.TextBoxFennotro txtTaSerialKala;
         private AminControl.LabelAmin label1;
-        private AminControl.ButtonAmin btnCancel;
-        private AminControl.ButtonAmin btnOk;
-        private AminControl.GridViewAmin dgvSerial;
-        private AminControl.ButtonAmin btnInsert;
-        private AminControl.TextBoxAmin txtTedad;
+        private FennotroControl.ButtonFennotro btnCancel;
+        private FennotroControl.ButtonFennotro btnOk;
+        private FennotroControl.GridViewFennotro dgvSerial;
+        private FennotroControl.ButtonFennotro btnInsert;
+        private FennotroControl.TextBoxFennotro txtTedad;
         private AminControl.LabelAmin lblTedad;
-        private AminControl.ButtonAmin btnDelete;
-        private AminControl.ButtonAmin btnDeleteAll;
+        private FennotroControl.ButtonFennotro btnDelete;
+        private FennotroControl.ButtonFennotro btnDeleteAll;
         private System.Windows.Forms.ToolTip toolTip1;
         private AminControl.GridViewTextBoxColumnAmin clmnRadif;
         private AminControl.GridViewTextBoxColumnAmin clmnSerial;
         private AminControl.GridViewTextBoxColumnAmin clmnTedad1;
-        private AminControl.ButtonAmin btnPrint;
-        private AminControl.ButtonAmin btnPrintAll;
+        private FennotroControl.ButtonFennotro btnPrint;
+        private FennotroControl.ButtonFennotro btnPrintAll;
         private System.IO.Ports.SerialPort serialPort1;
-        private AminControl.CheckBoxAmin ckControlSerialKala;
-        private AminControl.CheckBoxAmin ckByCrystal;
+        private FennotroControl.CheckBoxFennotro ckControlSerialKala;
+        private FennotroControl.CheckBoxFennotro ckByCrystal;
     }
 }

@@ -32,18 +32,18 @@ namespace GeneralFRM.Forms
 		{
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSerialLinkByOutArticle));
-            this.txtAzSerialKala = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAzSerialKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCodeKala = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.dgvSerial = new GeneralFRM.AminControl.GridViewAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.dgvSerial = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSerial = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTedad1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.btnInsert = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
-            this.btnListKala = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnListKala = new GeneralFRM.FennotroControl.ButtonFennotro();
             ((System.ComponentModel.ISupportInitialize)(this.dgvSerial)).BeginInit();
             this.SuspendLayout();
             // 
@@ -88,7 +88,7 @@ namespace GeneralFRM.Forms
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Esc;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -107,7 +107,7 @@ namespace GeneralFRM.Forms
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.F2;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.F2;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -149,7 +149,7 @@ namespace GeneralFRM.Forms
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRadif.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -174,7 +174,7 @@ namespace GeneralFRM.Forms
             // clmnSerial
             // 
             this.clmnSerial.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSerial.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSerial.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSerial.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSerial.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSerial.Filtering = true;
@@ -197,7 +197,7 @@ namespace GeneralFRM.Forms
             // 
             // clmnTedad1
             // 
-            this.clmnTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1.Filtering = true;
@@ -238,7 +238,7 @@ namespace GeneralFRM.Forms
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -307,17 +307,17 @@ namespace GeneralFRM.Forms
             this.PerformLayout();
         }
 
-        private GeneralFRM.AminControl.TextBoxAmin txtAzSerialKala;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtAzSerialKala;
         private GeneralFRM.AminControl.LabelAmin lblCodeKala;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.GridViewAmin dgvSerial;
-        private GeneralFRM.AminControl.ButtonAmin btnInsert;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvSerial;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
         private System.Windows.Forms.ToolTip toolTip1;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSerial;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad1;
-        internal GeneralFRM.AminControl.ButtonAmin btnListKala;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnListKala;
 	}
 }

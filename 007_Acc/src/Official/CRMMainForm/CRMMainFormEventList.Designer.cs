@@ -21,16 +21,16 @@ namespace Official.CRMMainForm
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.dgvListEvent = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.lblHead = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblHead = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.selectPageForGridView1 = new cynevo.renvivex.Official.SelectPageForGridView();
             this.clmnImage = new System.Windows.Forms.DataGridViewImageColumn();
-            this.clmnStart = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTitleAppointment = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNameCompanies = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnFilter1Event = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnRepeatDate = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnMizanTakhir = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnCreator = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnStart = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTitleAppointment = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNameCompanies = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnFilter1Event = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnRepeatDate = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnMizanTakhir = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnCreator = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tableLayoutPanel2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvListEvent)).BeginInit();
             this.SuspendLayout();
@@ -323,15 +323,15 @@ namespace Official.CRMMainForm
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         private GeneralFRM.FennotroControl.GridViewFennotro dgvListEvent;
-        private GeneralFRM.FennotroControl.LabelFennotro lblHead;
+        private GeneralFRM.AminControl.LabelAmin lblHead;
         private cynevo.renvivex.Official.SelectPageForGridView selectPageForGridView1;
         private System.Windows.Forms.DataGridViewImageColumn clmnImage;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnStart;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTitleAppointment;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameCompanies;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnFilter1Event;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnRepeatDate;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMizanTakhir;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnCreator;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnStart;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTitleAppointment;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameCompanies;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnFilter1Event;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRepeatDate;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMizanTakhir;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCreator;
     }
 }

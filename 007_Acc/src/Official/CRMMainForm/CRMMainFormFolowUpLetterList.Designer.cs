@@ -22,7 +22,7 @@ namespace Official.CRMMainForm
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.dgvListLetters = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvListLetters = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnAttacheCount = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnFlag = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnPriorityType = new System.Windows.Forms.DataGridViewImageColumn();
@@ -166,7 +166,7 @@ namespace Official.CRMMainForm
             // 
             // clmnLetterNumber
             // 
-            this.clmnLetterNumber.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnLetterNumber.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnLetterNumber.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnLetterNumber.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnLetterNumber.Filtering = true;
@@ -191,7 +191,7 @@ namespace Official.CRMMainForm
             // 
             // clmnDateCreated
             // 
-            this.clmnDateCreated.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnDateCreated.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnDateCreated.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateCreated.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateCreated.Filtering = true;
@@ -216,7 +216,7 @@ namespace Official.CRMMainForm
             // 
             // clmnName
             // 
-            this.clmnName.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnName.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.Filtering = true;
@@ -242,7 +242,7 @@ namespace Official.CRMMainForm
             // clmnSubjectLetter
             // 
             this.clmnSubjectLetter.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSubjectLetter.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnSubjectLetter.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnSubjectLetter.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSubjectLetter.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSubjectLetter.Filtering = true;
@@ -266,7 +266,7 @@ namespace Official.CRMMainForm
             // 
             // clmnTitleLetter
             // 
-            this.clmnTitleLetter.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnTitleLetter.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnTitleLetter.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTitleLetter.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTitleLetter.Filtering = true;
@@ -290,7 +290,7 @@ namespace Official.CRMMainForm
             // 
             // clmnDateExpire
             // 
-            this.clmnDateExpire.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnDateExpire.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnDateExpire.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateExpire.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateExpire.Filtering = true;
@@ -314,7 +314,7 @@ namespace Official.CRMMainForm
             // 
             // clmnTypeLetter
             // 
-            this.clmnTypeLetter.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnTypeLetter.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnTypeLetter.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTypeLetter.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTypeLetter.Filtering = true;
@@ -464,7 +464,7 @@ namespace Official.CRMMainForm
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private GeneralFRM.AminControl.LabelAmin lblHead;
         private cynevo.renvivex.Official.SelectPageForGridView selectPageForGridView1;
-        private GeneralFRM.AminControl.GridViewAmin dgvListLetters;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvListLetters;
         private System.Windows.Forms.DataGridViewImageColumn clmnAttacheCount;
         private System.Windows.Forms.DataGridViewImageColumn clmnFlag;
         private System.Windows.Forms.DataGridViewImageColumn clmnPriorityType;

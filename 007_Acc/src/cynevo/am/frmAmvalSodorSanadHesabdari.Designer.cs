@@ -22,22 +22,22 @@ namespace cynevo.am
             this.grpMain = new GeneralFRM.AminControl.GroupBoxAmin();
             this.grpCountDaraei = new GeneralFRM.AminControl.GroupBoxAmin();
             this.lblCountDaraei = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCountDaraei = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCountDaraei = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.grpFilter = new GeneralFRM.AminControl.GroupBoxAmin();
             this.lblCodeDaraei = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTaCodeDaraei = new Contorols.CodehaView();
             this.lblTaNumPelak = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTaNumPelak = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTaNumPelak = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtGrohDaraei = new Acc.ControlForm.CodeShart();
             this.lblNumPelak = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAzNumPelak = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAzNumPelak = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblAzNumPelak = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtAzCodeDaraei = new Contorols.CodehaView();
-            this.ckShowListAsnadHesabdariAfterSodorSanad = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckShowListAsnadHesabdariAfterSodorSanad = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.txtAzDateMohasebe = new Acc.ControlForm.DateView();
             this.txtTaDateMohasebe = new Acc.ControlForm.DateView();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpMain.SuspendLayout();
             this.grpCountDaraei.SuspendLayout();
             this.grpFilter.SuspendLayout();
@@ -371,7 +371,7 @@ namespace cynevo.am
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -390,7 +390,7 @@ namespace cynevo.am
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -447,8 +447,8 @@ namespace cynevo.am
             this.ResumeLayout(false);
         }
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.LabelAmin lblInform;
         private System.Windows.Forms.ProgressBar prbSanad;
         private GeneralFRM.AminControl.GroupBoxAmin grpMain;
@@ -459,14 +459,14 @@ namespace cynevo.am
         private GeneralFRM.AminControl.LabelAmin lblCodeDaraei;
         private Acc.ControlForm.CodeShart txtGrohDaraei;
         private GeneralFRM.AminControl.LabelAmin lblTaNumPelak;
-        private GeneralFRM.AminControl.TextBoxAmin txtTaNumPelak;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTaNumPelak;
         private GeneralFRM.AminControl.LabelAmin lblNumPelak;
         private GeneralFRM.AminControl.LabelAmin lblAzNumPelak;
-        private GeneralFRM.AminControl.TextBoxAmin txtAzNumPelak;
-        public GeneralFRM.AminControl.CheckBoxAmin ckShowListAsnadHesabdariAfterSodorSanad;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtAzNumPelak;
+        public GeneralFRM.FennotroControl.CheckBoxFennotro ckShowListAsnadHesabdariAfterSodorSanad;
         private GeneralFRM.AminControl.GroupBoxAmin grpCountDaraei;
         private GeneralFRM.AminControl.GroupBoxAmin grpFilter;
         private GeneralFRM.AminControl.LabelAmin lblCountDaraei;
-        private GeneralFRM.AminControl.TextBoxAmin txtCountDaraei;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCountDaraei;
     }
 }

@@ -45,10 +45,10 @@ namespace cynevo.bg
             clmnEzafi.FormatColumnCynevo = "N0";
             clmnKasri.FormatColumnCynevo = "N0";
 
-            clmnAmountApproved.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.ColumnValueNumber;
-            clmnAmountProposal.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.ColumnValueNumber;
-            clmnEzafi.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.ColumnValueNumber;
-            clmnKasri.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.ColumnValueNumber;
+            clmnAmountApproved.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnValueNumber;
+            clmnAmountProposal.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnValueNumber;
+            clmnEzafi.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnValueNumber;
+            clmnKasri.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnValueNumber;
 
             clmnCodeHesab.Width = ManageUser.ListColumns.CodeHesabWidth;
             clmnCodeHesab.MaxInputLength = ManageApp.CodingHesab.Len;

@@ -9,6 +9,7 @@ using GeneralFRM.AminControl;
 using CL;
 using BLL.Budget;
 using CL.EntityClasses.Budget;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.bg
 {
@@ -40,13 +41,13 @@ namespace cynevo.bg
             clmnVosoli3Mah.FormatColumnCynevo = "N0";
             clmnVosoli9Mah.FormatColumnCynevo = "N0";
 
-            clmnAmountApproved.ColumnValueType = GridViewTextBoxColumnAminColumnType.Long;
-            clmnAmountProposal.ColumnValueType = GridViewTextBoxColumnAminColumnType.Long;
-            clmnMosavabOld.ColumnValueType = GridViewTextBoxColumnAminColumnType.Long;
-            clmnVosoliOld.ColumnValueType = GridViewTextBoxColumnAminColumnType.Long;
-            clmnSumOld.ColumnValueType = GridViewTextBoxColumnAminColumnType.Long;
-            clmnVosoli3Mah.ColumnValueType = GridViewTextBoxColumnAminColumnType.Long;
-            clmnVosoli9Mah.ColumnValueType = GridViewTextBoxColumnAminColumnType.Long;
+            clmnAmountApproved.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
+            clmnAmountProposal.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
+            clmnMosavabOld.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
+            clmnVosoliOld.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
+            clmnSumOld.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
+            clmnVosoli3Mah.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
+            clmnVosoli9Mah.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
 
             
             clmnCodeHesab.Width = Setup.Entities.ManageUser.ListColumns.CodeHesabWidth;

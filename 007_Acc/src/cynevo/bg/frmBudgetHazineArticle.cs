@@ -17,6 +17,7 @@ using cynevo.controls.cynevoControl.Charts;
 using CL.EntityClasses.Acc;
 using CL.EntityClasses.Budget;
 using BLL.Budget;
+using GeneralFRM.FennotroControl;
 namespace cynevo.bg
 {
     public partial class frmBudgetHazineArticle : FormAmin
@@ -48,10 +49,10 @@ namespace cynevo.bg
            
 
 
-            clmnAmountApproved.ColumnValueType = GridViewTextBoxColumnAminColumnType.BigIntInputNC;
-            clmnAmountProposal.ColumnValueType = GridViewTextBoxColumnAminColumnType.BigIntInputNC;
-            clmnMosavabOld.ColumnValueType = GridViewTextBoxColumnAminColumnType.BigIntInputNC;
-            clmnVosoliOld.ColumnValueType = GridViewTextBoxColumnAminColumnType.BigIntInputNC;
+            clmnAmountApproved.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.BigIntInputNC;
+            clmnAmountProposal.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.BigIntInputNC;
+            clmnMosavabOld.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.BigIntInputNC;
+            clmnVosoliOld.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.BigIntInputNC;
 
 
 

@@ -13,21 +13,21 @@ namespace cynevo.bg
     {
         
         private GeneralFRM.AminControl.GroupBoxAmin grpCodeHesab;
-        internal GeneralFRM.AminControl.ButtonAmin btnCode;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCode;
         private GeneralFRM.AminControl.LabelAmin lblName;
         private GeneralFRM.AminControl.LabelAmin lblCodeMarkaz;
-        internal GeneralFRM.AminControl.TextBoxAmin txtCode;
-        private GeneralFRM.AminControl.TextBoxAmin txtName;
+        internal GeneralFRM.FennotroControl.TextBoxFennotro txtCode;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtName;
         private GeneralFRM.AminControl.LabelAmin lblCode;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnNewCode;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnNewCode;
         private GeneralFRM.AminControl.ComboBoxAmin cmbTashkis;
         private GeneralFRM.AminControl.LabelAmin labelAmin2;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
         private System.Windows.Forms.ToolTip toolTip1;
-        internal GeneralFRM.AminControl.ButtonAmin btnHesabsLinked;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnHesabsLinked;
         private GeneralFRM.AminControl.LabelAmin labelAmin3;
 
         private IContainer components = null;
@@ -233,21 +233,21 @@ namespace cynevo.bg
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmInsertEditBudgetType));
             this.grpCodeHesab = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnHesabsLinked = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnHesabsLinked = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.labelAmin3 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbTashkis = new GeneralFRM.AminControl.ComboBoxAmin();
             this.labelAmin2 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnNewCode = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtName = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtCode = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnCode = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnNewCode = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtName = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnCode = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCodeMarkaz = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.grpCodeHesab.SuspendLayout();
             this.SuspendLayout();
@@ -338,7 +338,7 @@ namespace cynevo.bg
             this.btnNewCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNewCode.CheckRoleClick = true;
             this.btnNewCode.Image = ((System.Drawing.Image)(resources.GetObject("btnNewCode.Image")));
-            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Find;
+            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Find;
             this.btnNewCode.KeyDownUp2Tab = false;
             this.btnNewCode.KeyLeftRight2DownUp = true;
             this.btnNewCode.Location = new System.Drawing.Point(471, 12);
@@ -478,7 +478,7 @@ namespace cynevo.bg
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Close;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(109, 145);
@@ -496,7 +496,7 @@ namespace cynevo.bg
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Save;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(485, 145);
@@ -514,7 +514,7 @@ namespace cynevo.bg
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(296, 145);

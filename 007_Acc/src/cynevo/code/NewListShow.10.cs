@@ -343,7 +343,7 @@ namespace cynevo.code
             /// linked invoices gives "تعداد 3 فاکتور". A zero count disables the button and shows
             /// the system name instead.
             /// </summary>
-            public static void SetButtonText(GeneralFRM.AminControl.ButtonAmin btnSystemMain, axHeaderSanad axHead)
+            public static void SetButtonText(GeneralFRM.FennotroControl.ButtonFennotro btnSystemMain, axHeaderSanad axHead)
             {
                 switch ((StaticData.MainSystem)axHead.SystemOwner)
                 {

@@ -20,6 +20,7 @@ namespace cynevo.code
     using System.Linq;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
+    using GeneralFRM.FennotroControl;
     using TypeCode = CL.General.TypeCode;
 
     public partial class NewListShow
@@ -155,7 +156,7 @@ namespace cynevo.code
                 // replaces the whole template before placeholder substitution.
                 if (strCode.Contains("%Select"))
                 {
-                    TextBoxAmin txt = new TextBoxAmin();
+                    TextBoxFennotro txt = new TextBoxFennotro();
                     NewListShow.LoadListAll(frmMain, txt, _typecode, -1, strCode.Replace("%Select", "").Replace("(", "").Replace(")", ""));
                     strCode = txt.Text;
                 }
@@ -321,12 +322,12 @@ namespace cynevo.code
         /// </summary>
         public class PeikIxledor
         {
-            public static void ShowListPeik(Form frmMain, TextBoxAmin txt)
+            public static void ShowListPeik(Form frmMain, TextBoxFennotro txt)
             {
                 NewListShow.ListNameOpen(frmMain, txt, CynevoCode.PeikIxledor.ReturnTypePeik());
             }
 
-            public static void ShowListPeik(Form frmMain, TextBoxAmin txt, KeyPressEventArgs e)
+            public static void ShowListPeik(Form frmMain, TextBoxFennotro txt, KeyPressEventArgs e)
             {
                 NewListShow.ListNameOpen(e, frmMain, txt, CynevoCode.PeikIxledor.ReturnTypePeik(), 0);
             }
@@ -346,12 +347,12 @@ namespace cynevo.code
                 return itemList;
             }
 
-            public static void ShowListMiz(Form frmMain, TextBoxAmin txt)
+            public static void ShowListMiz(Form frmMain, TextBoxFennotro txt)
             {
                 ShowListMiz(frmMain, txt, ' ');
             }
 
-            public static void ShowListMiz(Form frmMain, TextBoxAmin txt, KeyPressEventArgs e)
+            public static void ShowListMiz(Form frmMain, TextBoxFennotro txt, KeyPressEventArgs e)
             {
                 // A key already handled elsewhere is ignored. The list opens only when
                 // FilterNumbricKeyPrees marks the key as handled. That key then becomes the list's
@@ -366,7 +367,7 @@ namespace cynevo.code
                 }
             }
 
-            public static void ShowListMiz(Form frmMain, TextBoxAmin txt, char _char)
+            public static void ShowListMiz(Form frmMain, TextBoxFennotro txt, char _char)
             {
                 frmListMizIxledor ixledor = new frmListMizIxledor();
                 // Preset with the current text so the list can start at the code already entered.
@@ -403,12 +404,12 @@ namespace cynevo.code
         /// </summary>
         public class GarsonIxledor
         {
-            public static void ShowListGarson(Form frmMain, TextBoxAmin txt)
+            public static void ShowListGarson(Form frmMain, TextBoxFennotro txt)
             {
                 NewListShow.ListNameOpen(frmMain, txt, CynevoCode.GarsonIxledor.ReturnTypeGarson());
             }
 
-            public static void ShowListGarson(Form frmMain, TextBoxAmin txt, KeyPressEventArgs e)
+            public static void ShowListGarson(Form frmMain, TextBoxFennotro txt, KeyPressEventArgs e)
             {
                 NewListShow.ListNameOpen(e, frmMain, txt, CynevoCode.GarsonIxledor.ReturnTypeGarson(), 0);
             }
@@ -419,12 +420,12 @@ namespace cynevo.code
         /// </summary>
         public class MoshtariIxledor
         {
-            public static void ShowListMoshtari(Form frmMain, TextBoxAmin txt)
+            public static void ShowListMoshtari(Form frmMain, TextBoxFennotro txt)
             {
                 ShowListMoshtari(frmMain, txt, ListMoshtariIxledorFilterMode.All, ' ');
             }
 
-            public static void ShowListMoshtari(Form frmMain, TextBoxAmin txt, KeyPressEventArgs e)
+            public static void ShowListMoshtari(Form frmMain, TextBoxFennotro txt, KeyPressEventArgs e)
             {
                 if (!e.Handled)
                 {
@@ -438,7 +439,7 @@ namespace cynevo.code
                 }
             }
 
-            public static void ShowListMoshtari(Form frmMain, TextBoxAmin txt, ListMoshtariIxledorFilterMode TypeSelect, char _char)
+            public static void ShowListMoshtari(Form frmMain, TextBoxFennotro txt, ListMoshtariIxledorFilterMode TypeSelect, char _char)
             {
                 frmListMoshtariIxledor ixledor = new frmListMoshtariIxledor();
                 ixledor.ReturnCode = txt.Text;

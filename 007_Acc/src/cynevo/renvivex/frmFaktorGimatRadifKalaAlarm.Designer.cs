@@ -30,16 +30,16 @@ namespace cynevo.renvivex
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFaktorGimatRadifKalaAlarm));
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.lblQimatControl = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.labelAmin4 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblQimatRadif = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNameKala = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNameKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNameKala = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCodeKala = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCodeKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCodeKala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.groupBoxAmin2 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.qimatKalaListShow1 = new QimatKalaListShow();
@@ -53,7 +53,7 @@ namespace cynevo.renvivex
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(58, 386);
@@ -71,7 +71,7 @@ namespace cynevo.renvivex
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(272, 386);
@@ -284,12 +284,12 @@ namespace cynevo.renvivex
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameKala;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameKala;
         private GeneralFRM.AminControl.LabelAmin lblNameKala;
-        private GeneralFRM.AminControl.TextBoxAmin txtCodeKala;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCodeKala;
         private GeneralFRM.AminControl.LabelAmin lblCodeKala;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin2;
         private QimatKalaListShow qimatKalaListShow1;

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using GeneralFRM;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex
 {
@@ -135,8 +136,8 @@ namespace cynevo.renvivex
         #region Designer
 
         private IContainer components = null;
-        private ButtonAmin btnCancel;
-        private ButtonAmin btnOk;
+        private ButtonFennotro btnCancel;
+        private ButtonFennotro btnOk;
         private GroupBoxAmin groupBoxAmin1;
         private ComboBoxAmin cmbShareType;
         private LabelAmin lblShareType;
@@ -154,8 +155,8 @@ namespace cynevo.renvivex
         {
             this.components = new Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(frmFaktorListShareTakhfifAvarezToArticleType));
-            this.btnCancel = new ButtonAmin();
-            this.btnOk = new ButtonAmin();
+            this.btnCancel = new ButtonFennotro();
+            this.btnOk = new ButtonFennotro();
             this.groupBoxAmin1 = new GroupBoxAmin();
             this.cmbShareType = new ComboBoxAmin();
             this.lblShareType = new LabelAmin(this.components);
@@ -168,7 +169,7 @@ namespace cynevo.renvivex
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Image = (Image)resources.GetObject("btnCancel.Image");
-            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.Cancel;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new Point(89, 108);
@@ -186,7 +187,7 @@ namespace cynevo.renvivex
             this.btnOk.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = (Image)resources.GetObject("btnOk.Image");
-            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new Point(262, 108);

@@ -20,24 +20,24 @@ namespace cynevo.renvivex
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmKalaCashGoruh));
             this.grpcodeAnbar = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtRowsCount = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtRowsCount = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblRowsCount = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtColumnsCount = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtColumnsCount = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblColumnsCount = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtName = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtName = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblName = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCode = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnCode = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnCode = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpBtn = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnInsert = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpCode = new GeneralFRM.AminControl.GroupBoxAmin();
             this.treeViewSelectNodeState1 = new cynevo.renvivex.Control.TreeViewSelectNodeState();
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtTozihat = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTozihat = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.grpcodeAnbar.SuspendLayout();
             this.grpBtn.SuspendLayout();
             this.grpCode.SuspendLayout();
@@ -242,7 +242,7 @@ namespace cynevo.renvivex
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(363, 12);
@@ -273,7 +273,7 @@ namespace cynevo.renvivex
             this.btnInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
             this.btnInsert.Location = new System.Drawing.Point(246, 12);
@@ -292,7 +292,7 @@ namespace cynevo.renvivex
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(12, 12);
@@ -310,7 +310,7 @@ namespace cynevo.renvivex
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(129, 12);
@@ -428,23 +428,23 @@ namespace cynevo.renvivex
         #endregion
 
         private GeneralFRM.AminControl.GroupBoxAmin grpcodeAnbar;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpBtn;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.TextBoxAmin txtName;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtName;
         private GeneralFRM.AminControl.LabelAmin lblName;
-        public GeneralFRM.AminControl.TextBoxAmin txtCode;
-        internal GeneralFRM.AminControl.ButtonAmin btnCode;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCode;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCode;
         private GeneralFRM.AminControl.LabelAmin lblCode;
-        private GeneralFRM.AminControl.ButtonAmin btnInsert;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
         private GeneralFRM.AminControl.GroupBoxAmin grpCode;
-        public GeneralFRM.AminControl.TextBoxAmin txtColumnsCount;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtColumnsCount;
         private GeneralFRM.AminControl.LabelAmin lblColumnsCount;
-        public GeneralFRM.AminControl.TextBoxAmin txtRowsCount;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtRowsCount;
         private GeneralFRM.AminControl.LabelAmin lblRowsCount;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
-        private GeneralFRM.AminControl.TextBoxAmin txtTozihat;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTozihat;
         private cynevo.renvivex.Control.TreeViewSelectNodeState treeViewSelectNodeState1;
     }
 }

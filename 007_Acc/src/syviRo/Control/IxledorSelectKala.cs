@@ -54,7 +54,7 @@ namespace syviRo.Control
             get;
             set;
         }
-        public GeneralFRM.AminControl.GridViewAmin ReturnGridViewData
+        public GeneralFRM.FennotroControl.GridViewFennotro ReturnGridViewData
         {
             get;
             set;
@@ -85,7 +85,7 @@ namespace syviRo.Control
         /// </summary>
         /// <param name="dgvData">دیتا گرید ویوی فاکتور فروش باید وارد گردد</param>
         /// <param name="_faktype">عمیلیات یک فاکتور</param>
-        public void FetchButtonHead(GeneralFRM.AminControl.GridViewAmin dgvData, CL.EntityClasses.axFaktorType _faktype)
+        public void FetchButtonHead(GeneralFRM.FennotroControl.GridViewFennotro dgvData, CL.EntityClasses.axFaktorType _faktype)
         {
             // Kept for later product fetches, which price each product by this invoice type.
             ReturnGridViewData = dgvData;

@@ -7,30 +7,30 @@ namespace syviRo.Control
     public class frmFaktorArticleEdit : GeneralFRM.AminControl.FormAmin
     {
         private readonly DataGridViewRow _ReturnRow;
-        private readonly GeneralFRM.AminControl.GridViewAmin _ReturnGrid;
+        private readonly GeneralFRM.FennotroControl.GridViewFennotro _ReturnGrid;
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
         private GeneralFRM.AminControl.LabelAmin lblCodeKala;
-        private GeneralFRM.AminControl.TextBoxAmin txtCodeKala;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameKala;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCodeKala;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameKala;
         private GeneralFRM.AminControl.LabelAmin lblNameKala;
         private GeneralFRM.AminControl.LabelAmin lblMablag;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablag;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablag;
         private GeneralFRM.AminControl.LabelAmin lblQimat;
-        private GeneralFRM.AminControl.TextBoxAmin txtQimat;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtQimat;
         private GeneralFRM.AminControl.LabelAmin lblTedad1;
-        private GeneralFRM.AminControl.TextBoxAmin txtTedad1;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnKasr;
-        private GeneralFRM.AminControl.ButtonAmin btnEzafe;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTedad1;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnKasr;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEzafe;
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// row must belong to dgv. Edits are made in place on the row's Tag object and its cells.
         /// </summary>
-        public frmFaktorArticleEdit(GeneralFRM.AminControl.GridViewAmin dgv, DataGridViewRow row)
+        public frmFaktorArticleEdit(GeneralFRM.FennotroControl.GridViewFennotro dgv, DataGridViewRow row)
         {
             InitializeComponent();
             _ReturnRow = row;
@@ -128,21 +128,21 @@ namespace syviRo.Control
         {
             this.components = new System.ComponentModel.Container();
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnKasr = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEzafe = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnKasr = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEzafe = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblMablag = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMablag = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablag = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblQimat = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtQimat = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtQimat = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTedad1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTedad1 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNameKala = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTedad1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNameKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNameKala = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCodeKala = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCodeKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCodeKala = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBoxAmin1.SuspendLayout();
             this.SuspendLayout();
             // 

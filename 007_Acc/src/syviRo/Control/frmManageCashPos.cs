@@ -24,8 +24,8 @@ namespace syviRo.Control
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
         private GeneralFRM.AminControl.ComboBoxAmin cmbFormatTypeFormPrintFaktorIxledorOut;
         private GeneralFRM.AminControl.LabelAmin lblFormatTypeFormPrintFaktorIxledorOut;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private GeneralFRM.AminControl.ComboBoxAmin txtPrinterNameFormPrintFaktorIxledorOut;
         private GeneralFRM.AminControl.LabelAmin lblPrinterNameFormPrintFaktorIxledorOut;
         private GeneralFRM.AminControl.ComboBoxAmin txtPrinterNameFormPrintFaktorIxledorIn;
@@ -39,11 +39,11 @@ namespace syviRo.Control
         private GeneralFRM.AminControl.ComboBoxAmin cmbIxledorSelectKalaBarcodeType;
         private GeneralFRM.AminControl.ComboBoxAmin cmbTypeMohasebeRentDeliveryManFromRentSector;
         private GeneralFRM.AminControl.LabelAmin lblTypeMohasebeRentDeliveryManFromRentSector;
-        private GeneralFRM.AminControl.ButtonAmin btnManageFaktor;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnManageFaktor;
         private GeneralFRM.AminControl.GroupBoxAmin grpCodes;
         private GeneralFRM.AminControl.LabelAmin lblTimeLastFaktorByNewFaktorMin;
         private GeneralFRM.AminControl.LabelAmin lblTimeLastFaktorByNewFaktor;
-        private GeneralFRM.AminControl.TextBoxAmin txtTimeLastFaktorByNewFaktor;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTimeLastFaktorByNewFaktor;
         private System.ComponentModel.IContainer components = null;
 
         public frmManageCashPos()
@@ -197,7 +197,7 @@ namespace syviRo.Control
             this.txtCodeHesabSandogh = new Contorols.CodehaView();
             this.cmbTypeMohasebeRentDeliveryManFromRentSector = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblTypeMohasebeRentDeliveryManFromRentSector = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.ckPrintFormByCrystalReport = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckPrintFormByCrystalReport = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.groupBoxAmin2 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.cmbIxledorSelectKalaTooltipType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.cmbIxledorSelectKalaQimatType = new GeneralFRM.AminControl.ComboBoxAmin();
@@ -211,15 +211,15 @@ namespace syviRo.Control
             this.lblPrinterNameFormPrintFaktorIxledorIn = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbFormatTypeFormPrintFaktorIxledorOut = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblFormatTypeFormPrintFaktorIxledorOut = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnManageFaktor = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnManageFaktor = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpCodes = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.ckControlDateOfLastFaktorDateTime = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckControlDateOfLastFaktorDateTime = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.lblTimeLastFaktorByNewFaktorMin = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblTimeLastFaktorByNewFaktor = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTimeLastFaktorByNewFaktor = new GeneralFRM.AminControl.TextBoxAmin();
-            this.ckNameInSharhRow = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.txtTimeLastFaktorByNewFaktor = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.ckNameInSharhRow = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.groupBoxAmin1.SuspendLayout();
             this.groupBoxAmin2.SuspendLayout();
             this.grpCodes.SuspendLayout();
@@ -722,9 +722,9 @@ namespace syviRo.Control
             this.ResumeLayout(false);
         }
 
-        private GeneralFRM.AminControl.CheckBoxAmin ckPrintFormByCrystalReport;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckPrintFormByCrystalReport;
         private Contorols.CodehaView txtCodeHesabSandogh;
-        private GeneralFRM.AminControl.CheckBoxAmin ckControlDateOfLastFaktorDateTime;
-        private GeneralFRM.AminControl.CheckBoxAmin ckNameInSharhRow;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckControlDateOfLastFaktorDateTime;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckNameInSharhRow;
     }
 }

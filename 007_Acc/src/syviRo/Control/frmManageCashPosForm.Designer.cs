@@ -1,5 +1,6 @@
 using GeneralFRM.AminControl;
 using cynevo.renvivex.Control;
+using GeneralFRM.FennotroControl;
 
 namespace syviRo.Control
 {
@@ -32,8 +33,8 @@ namespace syviRo.Control
         private void InitializeComponent()
         {
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.gadavelSelectCode1 = new cynevo.renvivex.Control.GadavelSelectCode();
             this.SuspendLayout();
             // 
@@ -120,8 +121,8 @@ namespace syviRo.Control
         #endregion
 
         private GroupBoxAmin groupBoxAmin1;
-        private ButtonAmin btnOk;
-        private ButtonAmin btnEsc;
+        private ButtonFennotro btnOk;
+        private ButtonFennotro btnEsc;
         private GadavelSelectCode gadavelSelectCode1;
     }
 }

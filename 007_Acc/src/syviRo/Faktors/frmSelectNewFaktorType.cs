@@ -79,7 +79,7 @@ namespace syviRo.Faktors
             // example, 5 types give 4 row styles, so 3 * 100 + 50 = 350.
             tableLayoutPanelButton.Height = ((tableLayoutPanelButton.RowStyles.Count - 1) * 100) + 50;
 
-            GeneralFRM.AminControl.ButtonAmin buttonEsc = new GeneralFRM.AminControl.ButtonAmin();
+            GeneralFRM.FennotroControl.ButtonFennotro buttonEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             buttonEsc.Name = "";
             buttonEsc.Text = "صرفنظر  ESC";
 
@@ -99,7 +99,7 @@ namespace syviRo.Faktors
 
             foreach (axFaktorType TarafHesab in All) 
             {
-                GeneralFRM.AminControl.ButtonAmin button = new GeneralFRM.AminControl.ButtonAmin();
+                GeneralFRM.FennotroControl.ButtonFennotro button = new GeneralFRM.FennotroControl.ButtonFennotro();
                 button.Name = TarafHesab.CodeFaktorType.ToString();
                 button.Text = TarafHesab.NameFaktorType;
                 button.Size = new Size(108, 98);

@@ -15,6 +15,7 @@ using cynevo.renvivex.Properties;
 using cynevo.resources;
 using CL.EntityClasses;
 using static cynevo.controls.cynevoControl;
+using GeneralFRM.FennotroControl;
 
 namespace taldeLio.PardakhtGabegaeiSandogh
 {
@@ -44,7 +45,7 @@ namespace taldeLio.PardakhtGabegaeiSandogh
 
         private bool _ReadOnlyMode = false;
 
-        public override GridViewAmin GridViewList
+        public override GridViewFennotro GridViewList
         {
             get { return dgvList; }
         }

@@ -5,10 +5,11 @@ using cynevo.controls;
 using CL.EntityClasses;
 using BLL;
 using cynevo.controls.Properties;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.FennotroControl.AdvanceTextEditor
 {
-    public partial class frmHistoryCommentForms : FormFennotro
+    public partial class frmHistoryCommentForms : FormAmin
     {
         /// <summary>
         /// The type passed in scopes every load, save, new code, delete and lookup in this dialog

@@ -30,15 +30,15 @@ namespace GeneralFRM.FennotroControl.AdvanceTextEditor
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmHistoryCommentForms));
-            this.groupBoxFennotro1 = new cynevo.controls.GroupBoxFennotro();
+            this.groupBoxFennotro1 = new cynevo.controls.GroupBoxAmin();
             this.txtHistoryCommentFormOnvan = new cynevo.controls.TextBoxFennotro();
-            this.lblHistoryCommentFormOnvan = new cynevo.controls.LabelFennotro(this.components);
+            this.lblHistoryCommentFormOnvan = new cynevo.controls.LabelAmin(this.components);
             this.btnCodeHistoryCommentForms = new cynevo.controls.ButtonFennotro();
             this.txtCodeHistoryCommentForms = new cynevo.controls.TextBoxFennotro();
-            this.lblCodeHistoryCommentForms = new cynevo.controls.LabelFennotro(this.components);
-            this.groupBoxFennotro2 = new cynevo.controls.GroupBoxFennotro();
+            this.lblCodeHistoryCommentForms = new cynevo.controls.LabelAmin(this.components);
+            this.groupBoxFennotro2 = new cynevo.controls.GroupBoxAmin();
             this.txtHistoryCommentForm = new TextRuler.AdvancedTextEditorControl.AdvancedTextEditor();
-            this.groupBoxFennotro3 = new cynevo.controls.GroupBoxFennotro();
+            this.groupBoxFennotro3 = new cynevo.controls.GroupBoxAmin();
             this.btnNewCode = new cynevo.controls.ButtonFennotro();
             this.btnCancel = new cynevo.controls.ButtonFennotro();
             this.btnDelete = new cynevo.controls.ButtonFennotro();
@@ -293,15 +293,15 @@ namespace GeneralFRM.FennotroControl.AdvanceTextEditor
 
         #endregion
 
-        private cynevo.controls.GroupBoxFennotro groupBoxFennotro1;
+        private cynevo.controls.GroupBoxAmin groupBoxFennotro1;
         private cynevo.controls.TextBoxFennotro txtCodeHistoryCommentForms;
-        private cynevo.controls.LabelFennotro lblCodeHistoryCommentForms;
-        private cynevo.controls.GroupBoxFennotro groupBoxFennotro2;
+        private cynevo.controls.LabelAmin lblCodeHistoryCommentForms;
+        private cynevo.controls.GroupBoxAmin groupBoxFennotro2;
         private TextRuler.AdvancedTextEditorControl.AdvancedTextEditor txtHistoryCommentForm;
-        private cynevo.controls.GroupBoxFennotro groupBoxFennotro3;
+        private cynevo.controls.GroupBoxAmin groupBoxFennotro3;
         internal cynevo.controls.ButtonFennotro btnCodeHistoryCommentForms;
         private cynevo.controls.TextBoxFennotro txtHistoryCommentFormOnvan;
-        private cynevo.controls.LabelFennotro lblHistoryCommentFormOnvan;
+        private cynevo.controls.LabelAmin lblHistoryCommentFormOnvan;
         private cynevo.controls.ButtonFennotro btnNewCode;
         private cynevo.controls.ButtonFennotro btnCancel;
         private cynevo.controls.ButtonFennotro btnDelete;

@@ -4,10 +4,11 @@ using System.Windows.Forms;
 using BLL.Official;
 using CL.EntityClasses.Official;
 using cynevo.controls.cynevoControl;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.FennotroControl.Offical
 {
-    public partial class frmOfficialSelectMultiCompaniesForLinkByContactNumber : FormFennotro
+    public partial class frmOfficialSelectMultiCompaniesForLinkByContactNumber : FormAmin
     {
         public frmOfficialSelectMultiCompaniesForLinkByContactNumber(string _ContactNumber)
         {

@@ -31,11 +31,11 @@ namespace GeneralFRM.FennotroControl.Offical
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficialSelectMultiCompaniesForLinkByContactNumber));
             this.btnCancel = new cynevo.controls.cynevoControl.ButtonFennotro();
             this.btnOk = new cynevo.controls.cynevoControl.ButtonFennotro();
-            this.grpPrintSelect = new cynevo.controls.cynevoControl.GroupBoxFennotro();
+            this.grpPrintSelect = new cynevo.controls.cynevoControl.GroupBoxAmin();
             this.GridViewSelectReport = new cynevo.controls.cynevoControl.GridViewFennotro();
-            this.clmnCode = new cynevo.controls.cynevoControl.GridViewTextBoxColumnFennotro();
-            this.clmnName = new cynevo.controls.cynevoControl.GridViewTextBoxColumnFennotro();
-            this.clmnType = new cynevo.controls.cynevoControl.GridViewTextBoxColumnFennotro();
+            this.clmnCode = new cynevo.controls.cynevoControl.GridViewTextBoxColumnAmin();
+            this.clmnName = new cynevo.controls.cynevoControl.GridViewTextBoxColumnAmin();
+            this.clmnType = new cynevo.controls.cynevoControl.GridViewTextBoxColumnAmin();
             this.grpPrintSelect.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.GridViewSelectReport)).BeginInit();
             this.SuspendLayout();
@@ -239,10 +239,10 @@ namespace GeneralFRM.FennotroControl.Offical
 
         private cynevo.controls.cynevoControl.ButtonFennotro btnCancel;
         private cynevo.controls.cynevoControl.ButtonFennotro btnOk;
-        private cynevo.controls.cynevoControl.GroupBoxFennotro grpPrintSelect;
+        private cynevo.controls.cynevoControl.GroupBoxAmin grpPrintSelect;
         private cynevo.controls.cynevoControl.GridViewFennotro GridViewSelectReport;
-        private cynevo.controls.cynevoControl.GridViewTextBoxColumnFennotro clmnCode;
-        private cynevo.controls.cynevoControl.GridViewTextBoxColumnFennotro clmnName;
-        private cynevo.controls.cynevoControl.GridViewTextBoxColumnFennotro clmnType;
+        private cynevo.controls.cynevoControl.GridViewTextBoxColumnAmin clmnCode;
+        private cynevo.controls.cynevoControl.GridViewTextBoxColumnAmin clmnName;
+        private cynevo.controls.cynevoControl.GridViewTextBoxColumnAmin clmnType;
     }
 }

@@ -1,4 +1,5 @@
 using cynevo.controls;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.FennotroControl.Offical
 {
@@ -23,10 +24,10 @@ namespace GeneralFRM.FennotroControl.Offical
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             this.btnCancel = new ButtonFennotro();
             this.btnOk = new ButtonFennotro();
-            this.grpPrintSelect = new GroupBoxFennotro();
+            this.grpPrintSelect = new GroupBoxAmin();
             this.GridViewSelectReport = new GridViewFennotro();
-            this.clmnNamePrintForm = new GridViewTextBoxColumnFennotro();
-            this.clmnNameFileForm = new GridViewTextBoxColumnFennotro();
+            this.clmnNamePrintForm = new GridViewTextBoxColumnAmin();
+            this.clmnNameFileForm = new GridViewTextBoxColumnAmin();
             this.grpPrintSelect.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.GridViewSelectReport)).BeginInit();
             this.SuspendLayout();
@@ -213,9 +214,9 @@ namespace GeneralFRM.FennotroControl.Offical
 
         private ButtonFennotro btnCancel;
         private ButtonFennotro btnOk;
-        private GroupBoxFennotro grpPrintSelect;
+        private GroupBoxAmin grpPrintSelect;
         private GridViewFennotro GridViewSelectReport;
-        private GridViewTextBoxColumnFennotro clmnNamePrintForm;
-        private GridViewTextBoxColumnFennotro clmnNameFileForm;
+        private GridViewTextBoxColumnAmin clmnNamePrintForm;
+        private GridViewTextBoxColumnAmin clmnNameFileForm;
     }
 }

@@ -5,10 +5,11 @@ using System.Windows.Forms;
 using cynevo.controls;
 using cynevo.report.cynevoReport;
 using cynevo.Setup.Entities;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.FennotroControl.Offical
 {
-    public partial class frmSelectWordTemplate : FormFennotro
+    public partial class frmSelectWordTemplate : FormAmin
     {
         #region Properies
 

@@ -1,3 +1,4 @@
+using GeneralFRM.AminControl;
 namespace GeneralFRM.FennotroControl.PayControl
 {
     partial class PayHourAndMin
@@ -31,7 +32,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             this.components = new System.ComponentModel.Container();
             this.txtMin = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtHour = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblNoghte = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblNoghte = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.SuspendLayout();
             // 
             // txtMin
@@ -106,7 +107,7 @@ namespace GeneralFRM.FennotroControl.PayControl
         }
 
         #endregion
-        private LabelFennotro lblNoghte;
+        private LabelAmin lblNoghte;
         public TextBoxFennotro txtHour;
         public TextBoxFennotro txtMin;
     }

@@ -1,3 +1,4 @@
+using GeneralFRM.AminControl;
 namespace GeneralFRM.FennotroControl.PayControl
 {
     partial class PayLabelAndCheckBox
@@ -30,7 +31,7 @@ namespace GeneralFRM.FennotroControl.PayControl
         {
             this.components = new System.ComponentModel.Container();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.lblSharh = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblSharh = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.ckValue = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.tableLayoutPanel1.SuspendLayout();
             this.SuspendLayout();
@@ -99,7 +100,7 @@ namespace GeneralFRM.FennotroControl.PayControl
 
         #endregion
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        public LabelFennotro lblSharh;
+        public LabelAmin lblSharh;
         private CheckBoxFennotro ckValue;
     }
 }

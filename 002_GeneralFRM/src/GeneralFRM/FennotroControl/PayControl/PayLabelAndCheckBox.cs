@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using cynevo.controls.PayControl;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.FennotroControl.PayControl
 {
@@ -191,11 +192,11 @@ namespace GeneralFRM.FennotroControl.PayControl
 
 
 
-            // The host form is expected to be a FormFennotro. The control registers itself in the
+            // The host form is expected to be a FormAmin. The control registers itself in the
             // form's PayNaminListUserControl before its naming is loaded.
             if ((FindForm() != null))
             {
-                (FindForm() as FormFennotro).PayNaminListUserControl.Add(this);
+                (FindForm() as FormAmin).PayNaminListUserControl.Add(this);
             }
             LoadNaming();
         }
@@ -239,7 +240,7 @@ namespace GeneralFRM.FennotroControl.PayControl
                     // TabStop is cleared only when the form's PayNamingEditModeForm is not Normal.
                     if (_ReturnNaming.NameForm == "")
                     {
-                        if ((FindForm() as FormFennotro).PayNamingEditModeForm != FormFennotro.PayNamingEnum.Normal)
+                        if ((FindForm() as FormAmin).PayNamingEditModeForm != FormAmin.PayNamingEnum.Normal)
                         {
                             TabStop = false;
                         }

@@ -10,12 +10,13 @@ using cynevo.controls;
 using cynevo.controls.PayControl;
 using BLL.Pay;
 using BLL;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.FennotroControl.PayControl
 {
     public class PayLabelAndComboBox : cynevo.controls.PayControl.PayControlGeneral, IPayControlGeneral
     {
-        public ComboBoxFennotro cmbValue;
+        public ComboBoxAmin cmbValue;
         private System.ComponentModel.IContainer components = null;
         private bool _CheckFreeShowListByEnterKey = false;
         [System.ComponentModel.DefaultValue(false)]
@@ -50,7 +51,7 @@ namespace GeneralFRM.FennotroControl.PayControl
         {
 
             InitializeComponent();
-            cmbValue = new ComboBoxFennotro();
+            cmbValue = new ComboBoxAmin();
             cmbValue.AllowDrop = true;
             cmbValue.Dock = DockStyle.Fill;
             cmbValue.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -120,7 +121,7 @@ namespace GeneralFRM.FennotroControl.PayControl
         {
             container.Add(this);
             InitializeComponent();
-            cmbValue = new ComboBoxFennotro();
+            cmbValue = new ComboBoxAmin();
             cmbValue.AllowDrop = true;
             cmbValue.Dock = DockStyle.Fill;
             cmbValue.DropDownStyle = ComboBoxStyle.DropDownList;

@@ -15,6 +15,7 @@ using BLL.Pay;
 using CL.EntityClasses.Lading;
 using cynevo.controls.PayControl;
 using cynevo.Setup.Utility;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.FennotroControl.PayControl
 {
@@ -248,7 +249,7 @@ namespace GeneralFRM.FennotroControl.PayControl
                 }
 
                 FetchToEditNaming();
-                ((this.FindForm() as FormFennotro)).PayNamingEditModeForm = PayNamingEditMode.SharedPayNamingEditMode;
+                ((this.FindForm() as FormAmin)).PayNamingEditModeForm = PayNamingEditMode.SharedPayNamingEditMode;
             }
         }
 

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using cynevo.controls;
 using CL.EntityClasses.Pay;
 using CL.General;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.FennotroControl.PayControl
 {
@@ -11,7 +12,7 @@ namespace GeneralFRM.FennotroControl.PayControl
 	/// Dialog for one payroll lookup table, picked by the type string; every load, save, delete and
 	/// next-code call is scoped to that type and to the database mode.
 	/// </summary>
-	public class frmPayGadavel : FormFennotro
+	public class frmPayGadavel : FormAmin
 	{
 		#region Parametrs property
 		private string _GadvalType;
@@ -23,9 +24,9 @@ namespace GeneralFRM.FennotroControl.PayControl
         }
         private GadavelControlDataBase _CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseLocal;
 		#endregion
-		private LabelFennotro lblCode;
+		private LabelAmin lblCode;
 		public TextBoxFennotro txtCode;
-		private LabelFennotro lblSharh;
+		private LabelAmin lblSharh;
 		private TextBoxFennotro txtSharh;
 		private ButtonFennotro btnNewCode;
 		private ButtonFennotro btnCancel;
@@ -33,7 +34,7 @@ namespace GeneralFRM.FennotroControl.PayControl
 		private ButtonFennotro btnOk;
 		internal ButtonFennotro btnCode;
 		#region MyRegion
-		private GroupBoxFennotro groupBox1;
+		private GroupBoxAmin groupBox1;
 		private PayLabelAndTextBox txtGadavelCodeMarkaz3;
 		private PayLabelAndTextBox txtGadavelCodeMarkaz2;
 		private PayLabelAndTextBox txtGadavelCodeMarkaz1;
@@ -230,16 +231,16 @@ namespace GeneralFRM.FennotroControl.PayControl
 		{
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPayGadavel));
-            this.lblCode = new cynevo.controls.LabelFennotro(this.components);
+            this.lblCode = new cynevo.controls.LabelAmin(this.components);
             this.txtCode = new cynevo.controls.TextBoxFennotro();
             this.btnCode = new cynevo.controls.ButtonFennotro();
             this.txtSharh = new cynevo.controls.TextBoxFennotro();
-            this.lblSharh = new cynevo.controls.LabelFennotro(this.components);
+            this.lblSharh = new cynevo.controls.LabelAmin(this.components);
             this.btnNewCode = new cynevo.controls.ButtonFennotro();
             this.btnCancel = new cynevo.controls.ButtonFennotro();
             this.btnDelete = new cynevo.controls.ButtonFennotro();
             this.btnOk = new cynevo.controls.ButtonFennotro();
-            this.groupBox1 = new cynevo.controls.GroupBoxFennotro();
+            this.groupBox1 = new cynevo.controls.GroupBoxAmin();
             this.txtGadavelCodeMarkaz3 = new CL.General.PayLabelAndTextBox();
             this.txtGadavelCodeMarkaz2 = new CL.General.PayLabelAndTextBox();
             this.txtGadavelCodeMarkaz1 = new CL.General.PayLabelAndTextBox();

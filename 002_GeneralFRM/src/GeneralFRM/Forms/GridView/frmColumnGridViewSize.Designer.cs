@@ -33,11 +33,11 @@ namespace GeneralFRM.Forms.GridView
             this.lblNameColumnTitle = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblNameColumn = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblSizeColumn = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSize = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSize = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBoxAmin1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -124,7 +124,7 @@ namespace GeneralFRM.Forms.GridView
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Esc;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(14, 131);
@@ -142,7 +142,7 @@ namespace GeneralFRM.Forms.GridView
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.OK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(226, 131);
@@ -160,7 +160,7 @@ namespace GeneralFRM.Forms.GridView
             this.btnDelete.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(120, 131);
@@ -217,10 +217,10 @@ namespace GeneralFRM.Forms.GridView
         private GeneralFRM.AminControl.LabelAmin lblNameColumnTitle;
         private GeneralFRM.AminControl.LabelAmin lblNameColumn;
         private GeneralFRM.AminControl.LabelAmin lblSizeColumn;
-        private GeneralFRM.AminControl.TextBoxAmin txtSize;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSize;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
     }
 }

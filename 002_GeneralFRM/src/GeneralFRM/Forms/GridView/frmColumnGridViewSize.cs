@@ -2,15 +2,16 @@ using System;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using cynevo.controls;
+using GeneralFRM.FennotroControl;
 using KeyDownManage = cynevo.controls.cynevoControl.KeyDownManage;
 
 namespace GeneralFRM.Forms.GridView
 {
     public partial class frmColumnGridViewSize : FormAmin
     {
-        private GridViewAmin _ReturnGridView;
+        private GridViewFennotro _ReturnGridView;
         private GridViewTextBoxColumnAmin _ReturnColumn;
-        public frmColumnGridViewSize(GridViewAmin _dgv, GridViewTextBoxColumnAmin _clmn)
+        public frmColumnGridViewSize(GridViewFennotro _dgv, GridViewTextBoxColumnAmin _clmn)
         {
             InitializeComponent();
             _ReturnGridView = _dgv;

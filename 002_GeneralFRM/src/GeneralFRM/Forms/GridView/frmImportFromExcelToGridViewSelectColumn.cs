@@ -2,19 +2,20 @@ using System;
 using System.Windows.Forms;
 using cynevo.controls;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms.GridView
 {
-    public class frmImportFromExcelToGridViewSelectColumn : FormFennotro
+    public class frmImportFromExcelToGridViewSelectColumn : FormAmin
     {
 
         DataGridView _ReturnGrid;
         DataGridViewColumn _ReturnColumn;
         ButtonFennotro btnCancel;
         ButtonFennotro btnOk;
-        GroupBoxFennotro groupBox1;
-        LabelFennotro labelFennotro1;
-        ComboBoxFennotro cmbColumnName;
+        GroupBoxAmin groupBox1;
+        LabelAmin labelFennotro1;
+        ComboBoxAmin cmbColumnName;
         System.ComponentModel.IContainer components = null;
 
         public frmImportFromExcelToGridViewSelectColumn(DataGridView dgv , DataGridViewColumn clmn  , DataGridView dgvSource )
@@ -88,9 +89,9 @@ namespace GeneralFRM.Forms.GridView
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmImportFromExcelToGridViewSelectColumn));
             btnCancel = new ButtonFennotro();
             btnOk = new ButtonFennotro();
-            groupBox1 = new GroupBoxFennotro();
-            cmbColumnName = new ComboBoxFennotro();
-            labelFennotro1 = new LabelFennotro(components);
+            groupBox1 = new GroupBoxAmin();
+            cmbColumnName = new ComboBoxAmin();
+            labelFennotro1 = new LabelAmin(components);
             groupBox1.SuspendLayout();
             SuspendLayout();
             // 

@@ -7,6 +7,7 @@ namespace cynevo.controls.Control
     using cynevo.Setup.Utility.cynevoUtility;
     using cynevo.Setup.Utility;
     using GeneralFRM.FennotroControl;
+    using GeneralFRM.AminControl;
 
     /// <summary>
     /// Panel of ten optional report parameters. Parameters 1–5 are date fields and 6–10 are
@@ -18,16 +19,16 @@ namespace cynevo.controls.Control
         private global::Acc.ControlForm.DateView Parameter4;
         private global::Acc.ControlForm.DateView Parameter2;
         private TextBoxFennotro Parameter6;
-        private LabelFennotro labelFennotro1;
+        private LabelAmin labelFennotro1;
         private Acc.ControlForm.DateView Parameter1;
         private Acc.ControlForm.DateView Parameter3;
-        private LabelFennotro labelFennotro2;
+        private LabelAmin labelFennotro2;
         private TextBoxFennotro Parameter7;
-        private LabelFennotro labelFennotro3;
+        private LabelAmin labelFennotro3;
         private TextBoxFennotro Parameter8;
-        private LabelFennotro labelFennotro4;
+        private LabelAmin labelFennotro4;
         private TextBoxFennotro Parameter9;
-        private LabelFennotro labelFennotro5;
+        private LabelAmin labelFennotro5;
         private TextBoxFennotro Parameter10;
         private IContainer components = null;
 
@@ -98,16 +99,16 @@ namespace cynevo.controls.Control
             this.Parameter4 = new global::Acc.ControlForm.DateView();
             this.Parameter2 = new global::Acc.ControlForm.DateView();
             this.Parameter6 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.labelFennotro1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.Parameter1 = new global::Acc.ControlForm.DateView();
             this.Parameter3 = new global::Acc.ControlForm.DateView();
-            this.labelFennotro2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.labelFennotro2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.Parameter7 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.labelFennotro3 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.labelFennotro3 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.Parameter8 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.labelFennotro4 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.labelFennotro4 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.Parameter9 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.labelFennotro5 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.labelFennotro5 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.Parameter10 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.SuspendLayout();
             // 

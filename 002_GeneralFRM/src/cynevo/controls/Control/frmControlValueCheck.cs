@@ -11,21 +11,22 @@ namespace cynevo.controls.Control
     using cynevo.Setup;
     using cynevoControl;
     using GeneralFRM.FennotroControl;
+    using GeneralFRM.AminControl;
 
     /// <summary>
     /// Dialog that sets the value-check mode for one named control. The choice is saved through
     /// axControlValueCheckComponent and mirrored in
     /// Setup.CynevoSettingItem.ReturnControlValueCheck, which is keyed by control name.
     /// </summary>
-    public class frmControlValueCheck : FormFennotro
+    public class frmControlValueCheck : FormAmin
     {
         private string _NameControlValueCheck;
         private ButtonFennotro btnCancel;
         private ButtonFennotro btnOk;
         private IContainer components = null;
-        private GroupBoxFennotro grpCaption;
-        private LabelFennotro lblValueCheck;
-        private ComboBoxFennotro cmbValueCheck;
+        private GroupBoxAmin grpCaption;
+        private LabelAmin lblValueCheck;
+        private ComboBoxAmin cmbValueCheck;
 
         /// <summary>
         /// سازنده ای برای تنظیم کنترلها
@@ -134,9 +135,9 @@ namespace cynevo.controls.Control
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmControlValueCheck));
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.grpCaption = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.lblValueCheck = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbValueCheck = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.grpCaption = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.lblValueCheck = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbValueCheck = new GeneralFRM.AminControl.ComboBoxAmin();
             this.grpCaption.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -22,45 +22,45 @@ namespace cynevo.controls.PayControl
         private NamingControlDataBase _CurrentNamingControlDataBase;
         private Point _OldPoint;
         private System.ComponentModel.IContainer components = null;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpCaption;
         private GeneralFRM.AminControl.LabelAmin lblNameSystem;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameSystem;
-        private GeneralFRM.AminControl.TextBoxAmin txtSharh;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameSystem;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSharh;
         private GeneralFRM.AminControl.LabelAmin lblSharh;
         private GeneralFRM.AminControl.GroupBoxAmin grpLocation;
-        private GeneralFRM.AminControl.TextBoxAmin txtLocationY;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtLocationY;
         private GeneralFRM.AminControl.LabelAmin lblLocationY;
-        private GeneralFRM.AminControl.TextBoxAmin txtLocationX;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtLocationX;
         private GeneralFRM.AminControl.LabelAmin lblLocationX;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
         private GeneralFRM.AminControl.LabelAmin lblValueCheck;
         private GeneralFRM.AminControl.ComboBoxAmin cmbValueCheck;
-        private GeneralFRM.AminControl.ButtonAmin btnInsert;
-        private GeneralFRM.AminControl.ButtonAmin btnDictionary;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDictionary;
         public UserControl CurrentUserControl { get; }
 
-        public frmPayControlChangeData(GeneralFRM.AminControl.PayControl.PayLabelAndCheckBox _Control)
+        public frmPayControlChangeData(GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox _Control)
         {
             this.InitializeComponent();
             this.CurrentUserControl = _Control;
-            this._ReturnNaming = (this.CurrentUserControl as GeneralFRM.AminControl.PayControl.PayLabelAndCheckBox).ReturnNaming;
-            this._CurrentNamingControlDataBase = (this.CurrentUserControl as GeneralFRM.AminControl.PayControl.PayLabelAndCheckBox).CurrentNamingControlDataBase;
+            this._ReturnNaming = (this.CurrentUserControl as GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox).ReturnNaming;
+            this._CurrentNamingControlDataBase = (this.CurrentUserControl as GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox).CurrentNamingControlDataBase;
             // This constructor hides the check level and never fills the location fields, so that
             // group stays disabled.
             this.cmbValueCheck.Visible = false;
             this.lblValueCheck.Visible = false;
-            this.txtNameSystem.Text = (this.CurrentUserControl as GeneralFRM.AminControl.PayControl.PayLabelAndCheckBox).LabelText;
-            new pyNamingComponent().LoadNaming((this.CurrentUserControl as GeneralFRM.AminControl.PayControl.PayLabelAndCheckBox).ReturnNaming, (this.CurrentUserControl as GeneralFRM.AminControl.PayControl.PayLabelAndCheckBox).CurrentNamingControlDataBase);
+            this.txtNameSystem.Text = (this.CurrentUserControl as GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox).LabelText;
+            new pyNamingComponent().LoadNaming((this.CurrentUserControl as GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox).ReturnNaming, (this.CurrentUserControl as GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox).CurrentNamingControlDataBase);
             // There are three states: no saved row (serial 0) shows "@", a saved row with an empty
             // caption offers btnInsert, and a saved row with a caption loads the caption and its
             // check level.
-            if ((this.CurrentUserControl as GeneralFRM.AminControl.PayControl.PayLabelAndCheckBox).ReturnNaming.SN_tbl_pyNaming == 0)
+            if ((this.CurrentUserControl as GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox).ReturnNaming.SN_tbl_pyNaming == 0)
             {
                 this.txtSharh.Text = "@";
             }
-            else if ((this.CurrentUserControl as GeneralFRM.AminControl.PayControl.PayLabelAndCheckBox).ReturnNaming.NameForm == "")
+            else if ((this.CurrentUserControl as GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox).ReturnNaming.NameForm == "")
             {
                 this.btnDelete.Visible = false;
                 this.btnInsert.Visible = true;
@@ -69,8 +69,8 @@ namespace cynevo.controls.PayControl
             {
                 this.btnDelete.Visible = true;
                 this.btnInsert.Visible = false;
-                this.txtSharh.Text = (this.CurrentUserControl as GeneralFRM.AminControl.PayControl.PayLabelAndCheckBox).ReturnNaming.NameForm;
-                this.cmbValueCheck.SelectedIndexByByte((this.CurrentUserControl as GeneralFRM.AminControl.PayControl.PayLabelAndCheckBox).ReturnNaming.ValueCheck);
+                this.txtSharh.Text = (this.CurrentUserControl as GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox).ReturnNaming.NameForm;
+                this.cmbValueCheck.SelectedIndexByByte((this.CurrentUserControl as GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox).ReturnNaming.ValueCheck);
             }
         }
 
@@ -250,7 +250,7 @@ namespace cynevo.controls.PayControl
                 }
                 else
                 {
-                    GeneralFRM.AminControl.PayControl.PayLabelAndCheckBox box = this.CurrentUserControl as GeneralFRM.AminControl.PayControl.PayLabelAndCheckBox;
+                    GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox box = this.CurrentUserControl as GeneralFRM.FennotroControl.PayControl.PayLabelAndCheckBox;
                     if (box != null)
                     {
                         cynevoControl.LanguageSetOption.SaveDictionary(box.lblSharh, form);
@@ -287,23 +287,23 @@ namespace cynevo.controls.PayControl
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPayControlChangeData));
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpCaption = new GeneralFRM.AminControl.GroupBoxAmin();
             this.lblValueCheck = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbValueCheck = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.txtSharh = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSharh = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSharh = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNameSystem = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNameSystem = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNameSystem = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpLocation = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtLocationY = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtLocationY = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblLocationY = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtLocationX = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtLocationX = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblLocationX = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsert = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDictionary = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDictionary = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpCaption.SuspendLayout();
             this.grpLocation.SuspendLayout();
             base.SuspendLayout();
@@ -311,7 +311,7 @@ namespace cynevo.controls.PayControl
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Image = (Image) resources.GetObject("btnCancel.Image");
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Esc;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new Point(12, 0xdb);
@@ -326,7 +326,7 @@ namespace cynevo.controls.PayControl
             this.btnOk.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = (Image) resources.GetObject("btnOk.Image");
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.OK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new Point(0x15f, 0xdb);
@@ -461,7 +461,7 @@ namespace cynevo.controls.PayControl
             this.btnDelete.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = (Image) resources.GetObject("btnDelete.Image");
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new Point(0xf1, 0xdb);
@@ -476,7 +476,7 @@ namespace cynevo.controls.PayControl
             this.btnInsert.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Image = (Image) resources.GetObject("btnInsert.Image");
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.New;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
             this.btnInsert.Location = new Point(0xf1, 0xdb);
@@ -493,7 +493,7 @@ namespace cynevo.controls.PayControl
             this.btnDictionary.CheckRoleClick = true;
             this.btnDictionary.DialogResult = DialogResult.Cancel;
             this.btnDictionary.Image = (Image) resources.GetObject("btnDictionary.Image");
-            this.btnDictionary.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Edit;
+            this.btnDictionary.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Edit;
             this.btnDictionary.KeyDownUp2Tab = false;
             this.btnDictionary.KeyLeftRight2DownUp = true;
             this.btnDictionary.Location = new Point(0x7a, 0xdb);

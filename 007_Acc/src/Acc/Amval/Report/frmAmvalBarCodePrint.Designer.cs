@@ -32,14 +32,14 @@ namespace Acc.Amval.Report
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBoxAmin2 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.grptermal = new GeneralFRM.AminControl.GroupBoxAmin();
             this.cmbFileNameTermal = new GeneralFRM.AminControl.ComboBoxAmin();
             this.grpGrid = new GeneralFRM.AminControl.GroupBoxAmin();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.dgvBarCode = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvBarCode = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnIsPrinted = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnBarCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -58,7 +58,7 @@ namespace Acc.Amval.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.CROSS;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.CROSS;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -77,7 +77,7 @@ namespace Acc.Amval.Report
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.OK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -194,7 +194,7 @@ namespace Acc.Amval.Report
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.clmnRadif.DefaultCellStyle = dataGridViewCellStyle2;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -227,7 +227,7 @@ namespace Acc.Amval.Report
             // 
             // clmnBarCodeKala
             // 
-            this.clmnBarCodeKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnBarCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnBarCodeKala.DefaultCellStyle = dataGridViewCellStyle3;
             this.clmnBarCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -253,7 +253,7 @@ namespace Acc.Amval.Report
             // clmnNameAmval
             // 
             this.clmnNameAmval.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameAmval.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnNameAmval.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnNameAmval.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameAmval.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameAmval.Filtering = true;
@@ -276,7 +276,7 @@ namespace Acc.Amval.Report
             // 
             // clmnNumPelak
             // 
-            this.clmnNumPelak.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnNumPelak.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnNumPelak.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumPelak.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumPelak.Filtering = true;
@@ -336,13 +336,13 @@ namespace Acc.Amval.Report
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin2;
         private GeneralFRM.AminControl.GroupBoxAmin grptermal;
         private GeneralFRM.AminControl.ComboBoxAmin cmbFileNameTermal;
         private GeneralFRM.AminControl.GroupBoxAmin grpGrid;
-        private GeneralFRM.AminControl.GridViewAmin dgvBarCode;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvBarCode;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnIsPrinted;

@@ -11,7 +11,7 @@ using DALC.Amval;
 
 namespace Acc.Amval.Report
 {
-    public partial class frmAmvalReportEstehlakDaraei : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmAmvalReportEstehlakDaraei : GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// The report kind picks the report file pattern and the window title. An unlisted kind

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Acc.Anbar.AnbarTolid
 {
-    public partial class frmAnbarTolidArticle : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmAnbarTolidArticle : GeneralFRM.AminControl.FormAmin
     {
         ColumnFormAnbarTolid _CurrentColumn;
 

@@ -19,7 +19,7 @@ namespace Acc.Anbar.AnbarTolid
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarTolidList));
-            this.GridView = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridView = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnDateBOM = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNameKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -30,12 +30,12 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnAnbarMabda = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnAnbarMagsad = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnMoshahedeBargeAnbar = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSodorResidTolid = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEdit = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsert = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnExit = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnMoshahedeBargeAnbar = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSodorResidTolid = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEdit = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
             ((System.ComponentModel.ISupportInitialize)(this.GridView)).BeginInit();
             this.tblpListAsnad.SuspendLayout();
             this.SuspendLayout();
@@ -80,7 +80,7 @@ namespace Acc.Anbar.AnbarTolid
             // 
             // clmnDateBOM
             // 
-            this.clmnDateBOM.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDateBOM.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateBOM.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateBOM.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateBOM.Filtering = true;
@@ -103,7 +103,7 @@ namespace Acc.Anbar.AnbarTolid
             // 
             // clmnCodeKala
             // 
-            this.clmnCodeKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.Filtering = true;
@@ -127,7 +127,7 @@ namespace Acc.Anbar.AnbarTolid
             // clmnNameKala
             // 
             this.clmnNameKala.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.Filtering = true;
@@ -150,7 +150,7 @@ namespace Acc.Anbar.AnbarTolid
             // 
             // clmnJamTedad
             // 
-            this.clmnJamTedad.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnJamTedad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnJamTedad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnJamTedad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnJamTedad.Filtering = true;
@@ -173,7 +173,7 @@ namespace Acc.Anbar.AnbarTolid
             // 
             // clmnJamMablag
             // 
-            this.clmnJamMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnJamMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle1.Format = "N0";
             this.clmnJamMablag.DefaultCellStyle = dataGridViewCellStyle1;
             this.clmnJamMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -199,7 +199,7 @@ namespace Acc.Anbar.AnbarTolid
             // 
             // clmnNum1Anbar
             // 
-            this.clmnNum1Anbar.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNum1Anbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum1Anbar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1Anbar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1Anbar.Filtering = true;
@@ -222,7 +222,7 @@ namespace Acc.Anbar.AnbarTolid
             // 
             // clmnNameTypeAnbar
             // 
-            this.clmnNameTypeAnbar.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNameTypeAnbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameTypeAnbar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameTypeAnbar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameTypeAnbar.Filtering = true;
@@ -245,7 +245,7 @@ namespace Acc.Anbar.AnbarTolid
             // 
             // clmnAnbarMabda
             // 
-            this.clmnAnbarMabda.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnAnbarMabda.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnAnbarMabda.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAnbarMabda.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAnbarMabda.Filtering = true;
@@ -269,7 +269,7 @@ namespace Acc.Anbar.AnbarTolid
             // 
             // clmnAnbarMagsad
             // 
-            this.clmnAnbarMagsad.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnAnbarMagsad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnAnbarMagsad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAnbarMagsad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAnbarMagsad.Filtering = true;
@@ -354,7 +354,7 @@ namespace Acc.Anbar.AnbarTolid
             this.btnEdit.CheckRoleClick = true;
             this.btnEdit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEdit.Image = ((System.Drawing.Image)(resources.GetObject("btnEdit.Image")));
-            this.btnEdit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Edit;
+            this.btnEdit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Edit;
             this.btnEdit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEdit.KeyDownUp2Tab = false;
             this.btnEdit.KeyLeftRight2DownUp = true;
@@ -373,7 +373,7 @@ namespace Acc.Anbar.AnbarTolid
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -392,7 +392,7 @@ namespace Acc.Anbar.AnbarTolid
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
             this.btnInsert.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
@@ -412,7 +412,7 @@ namespace Acc.Anbar.AnbarTolid
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -479,13 +479,13 @@ namespace Acc.Anbar.AnbarTolid
 
         #endregion
 
-        private GeneralFRM.AminControl.GridViewAmin GridView;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridView;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnInsert;
-        private GeneralFRM.AminControl.ButtonAmin btnExit;
-        private GeneralFRM.AminControl.ButtonAmin btnEdit;
-        private GeneralFRM.AminControl.ButtonAmin btnSodorResidTolid;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEdit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnSodorResidTolid;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDateBOM;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeKala;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameKala;
@@ -495,6 +495,6 @@ namespace Acc.Anbar.AnbarTolid
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameTypeAnbar;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnAnbarMabda;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnAnbarMagsad;
-        private GeneralFRM.AminControl.ButtonAmin btnMoshahedeBargeAnbar;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnMoshahedeBargeAnbar;
     }
 }

@@ -19,10 +19,10 @@ namespace Acc.Anbar.AnbarTolid
             InitializeComponent();
             cynevo.controls.cynevoControl.GridListManage.FetchColor(this.GridView);
             // These value types replace the Text type set in the designer.
-            this.clmnDateBOM.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.PersianDatetime;
-            this.clmnJamMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
-            this.clmnJamTedad.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
-            this.clmnNum1Anbar.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Numeric;
+            this.clmnDateBOM.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.PersianDatetime;
+            this.clmnJamMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            this.clmnJamTedad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            this.clmnNum1Anbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Numeric;
 
             // Widths come from the user and app settings and replace the designer widths.
             this.clmnNameTypeAnbar.Width = cynevo.Setup.Entities.ManageApp.Anbar.AnbarHeadFormTypeWidth;

@@ -23,19 +23,19 @@ namespace Acc.Anbar.BOM
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarBOMReportTaminMogodiKala));
-            this.dgvBOM = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvBOM = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNameKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTedad = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.btnExit = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.treeViewAnbar = new System.Windows.Forms.TreeView();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCodeBOM = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtCodeBOM = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCodeBOM = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtCodeBOM = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCodeBOM = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSharhBOM = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSharhBOM = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTedadSefaresh = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTedadSefaresh = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTedadSefaresh = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtDate = new Acc.ControlForm.DateView();
             this.txtCodeKala = new Contorols.Code();
             ((System.ComponentModel.ISupportInitialize)(this.dgvBOM)).BeginInit();
@@ -94,12 +94,12 @@ namespace Acc.Anbar.BOM
             this.dgvBOM.Size = new System.Drawing.Size(889, 382);
             this.dgvBOM.TabIndex = 10;
             this.dgvBOM.TabStop = false;
-            this.dgvBOM.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(this.GridView_OnCellTextChange);
+            this.dgvBOM.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(this.GridView_OnCellTextChange);
             this.dgvBOM.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvBOM_CellDoubleClick);
             // 
             // clmnCodeKala
             // 
-            this.clmnCodeKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnCodeKala.DefaultCellStyle = dataGridViewCellStyle4;
             this.clmnCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -125,7 +125,7 @@ namespace Acc.Anbar.BOM
             // clmnNameKala
             // 
             this.clmnNameKala.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.Filtering = true;
@@ -149,7 +149,7 @@ namespace Acc.Anbar.BOM
             // 
             // clmnTedad
             // 
-            this.clmnTedad.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTedad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad.Filtering = true;
@@ -175,7 +175,7 @@ namespace Acc.Anbar.BOM
             this.btnExit.CheckRoleClick = true;
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -207,7 +207,7 @@ namespace Acc.Anbar.BOM
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Enabled = false;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -442,17 +442,17 @@ namespace Acc.Anbar.BOM
 
         #endregion
 
-        private GeneralFRM.AminControl.GridViewAmin dgvBOM;
-        private GeneralFRM.AminControl.ButtonAmin btnExit;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvBOM;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
         public Contorols.Code txtCodeKala;
         private System.Windows.Forms.TreeView treeViewAnbar;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        internal GeneralFRM.AminControl.ButtonAmin btnCodeBOM;
-        private GeneralFRM.AminControl.TextBoxAmin txtCodeBOM;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeBOM;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCodeBOM;
         private GeneralFRM.AminControl.LabelAmin lblCodeBOM;
-        private GeneralFRM.AminControl.TextBoxAmin txtSharhBOM;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSharhBOM;
         private GeneralFRM.AminControl.LabelAmin lblTedadSefaresh;
-        private GeneralFRM.AminControl.TextBoxAmin txtTedadSefaresh;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTedadSefaresh;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeKala;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameKala;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad;

@@ -16,6 +16,7 @@ using cynevo.code;
 using CL.General;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Anbar.BOM
 {
@@ -271,7 +272,7 @@ namespace Acc.Anbar.BOM
                                                                 ToolTipText = "کد : " + _Anbar.CodeAnbar.ToString(),
                                                                 Name = ReturnColumnName(_Anbar.CodeAnbar.ToString()),
                                                                 ColumnValueType =
-                                                                    GridViewTextBoxColumnAminColumnType.Double,
+                                                                    GridViewTextBoxColumnFennotroColumnType.Double,
                                                                 Width =
                                                                     cynevo.Setup.Entities.ManageApp.Anbar.AnbarArtTedad1Width +
                                                                     15
@@ -291,7 +292,7 @@ namespace Acc.Anbar.BOM
                 HeaderText = "جمع موجودی",
                 Name = "clmnSumMogodi",
                 ColumnValueType =
-                    GridViewTextBoxColumnAminColumnType.Double,
+                    GridViewTextBoxColumnFennotroColumnType.Double,
                 Width =
                     cynevo.Setup.Entities.ManageApp.Anbar.AnbarArtTedad1Width +
                     15
@@ -304,7 +305,7 @@ namespace Acc.Anbar.BOM
                 HeaderText = "کسری موجودی",
                 Name = "clmnKasri",
                 ColumnValueType =
-                    GridViewTextBoxColumnAminColumnType.Double,
+                    GridViewTextBoxColumnFennotroColumnType.Double,
                 Width =
                     cynevo.Setup.Entities.ManageApp.Anbar.AnbarArtTedad1Width +
                     15

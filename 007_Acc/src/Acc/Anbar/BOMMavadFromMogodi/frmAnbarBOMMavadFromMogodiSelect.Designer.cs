@@ -33,13 +33,13 @@ namespace Acc.Anbar.BOMMavadFromMogodi
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarBOMMavadFromMogodiSelect));
-            this.dgvBOM = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvBOM = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNameKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnBOMCode = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTedad = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             ((System.ComponentModel.ISupportInitialize)(this.dgvBOM)).BeginInit();
             this.SuspendLayout();
             // 
@@ -96,14 +96,14 @@ namespace Acc.Anbar.BOMMavadFromMogodi
             this.dgvBOM.Size = new System.Drawing.Size(889, 334);
             this.dgvBOM.TabIndex = 10;
             this.dgvBOM.TabStop = false;
-            this.dgvBOM.OnEnterKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterKeyDown(this.dgvBOM_OnEnterKeyDown);
-            this.dgvBOM.OnEnterShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterShiftKeyDown(this.dgvBOM_OnEnterShiftKeyDown);
-            this.dgvBOM.OnEnterControlKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlKeyDown(this.dgvBOM_OnEnterControlKeyDown);
-            this.dgvBOM.OnCellsKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnCellsKeyDown(this.dgvBOM_OnCellsKeyDown);
+            this.dgvBOM.OnEnterKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterKeyDown(this.dgvBOM_OnEnterKeyDown);
+            this.dgvBOM.OnEnterShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterShiftKeyDown(this.dgvBOM_OnEnterShiftKeyDown);
+            this.dgvBOM.OnEnterControlKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlKeyDown(this.dgvBOM_OnEnterControlKeyDown);
+            this.dgvBOM.OnCellsKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellsKeyDown(this.dgvBOM_OnCellsKeyDown);
             // 
             // clmnCodeKala
             // 
-            this.clmnCodeKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnCodeKala.DefaultCellStyle = dataGridViewCellStyle4;
             this.clmnCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -129,7 +129,7 @@ namespace Acc.Anbar.BOMMavadFromMogodi
             // clmnNameKala
             // 
             this.clmnNameKala.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNameKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.Filtering = true;
@@ -153,7 +153,7 @@ namespace Acc.Anbar.BOMMavadFromMogodi
             // 
             // clmnBOMCode
             // 
-            this.clmnBOMCode.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnBOMCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnBOMCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBOMCode.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBOMCode.Filtering = true;
@@ -175,7 +175,7 @@ namespace Acc.Anbar.BOMMavadFromMogodi
             // 
             // clmnTedad
             // 
-            this.clmnTedad.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnTedad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTedad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad.Filtering = true;
@@ -200,7 +200,7 @@ namespace Acc.Anbar.BOMMavadFromMogodi
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Accept;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Accept;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(542, 347);
@@ -218,7 +218,7 @@ namespace Acc.Anbar.BOMMavadFromMogodi
             this.btnEsc.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(180, 347);
@@ -281,12 +281,12 @@ namespace Acc.Anbar.BOMMavadFromMogodi
 
         #endregion
 
-        private GeneralFRM.AminControl.GridViewAmin dgvBOM;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvBOM;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeKala;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameKala;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnBOMCode;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
     }
 }

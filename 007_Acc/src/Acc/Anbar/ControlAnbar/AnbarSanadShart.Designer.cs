@@ -18,10 +18,10 @@ namespace Acc.Anbar.ControlAnbar
             this.components = new System.ComponentModel.Container();
             this.dateViewAz = new Acc.ControlForm.DateView();
             this.dateViewTa = new Acc.ControlForm.DateView();
-            this.txtNumAz = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNumAz = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNumAz = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblNumTa = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNumTa = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNumTa = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.SuspendLayout();
             // 
             // dateViewAz
@@ -153,7 +153,7 @@ namespace Acc.Anbar.ControlAnbar
         private GeneralFRM.AminControl.LabelAmin lblNumTa;
         public Acc.ControlForm.DateView dateViewAz;
         public Acc.ControlForm.DateView dateViewTa;
-        public GeneralFRM.AminControl.TextBoxAmin txtNumAz;
-        public GeneralFRM.AminControl.TextBoxAmin txtNumTa;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtNumAz;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtNumTa;
     }
 }

@@ -19,8 +19,8 @@ namespace Acc.Anbar.ControlAnbar
             this.codehaViewHavaleAz = new Contorols.CodehaView();
             this.codehaViewResidTa = new Contorols.CodehaView();
             this.codehaViewResidAz = new Contorols.CodehaView();
-            this.ckResid = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckHavale = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckResid = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckHavale = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.SuspendLayout();
             // 
             // codehaViewHavaleTa
@@ -138,7 +138,7 @@ namespace Acc.Anbar.ControlAnbar
         private Contorols.CodehaView codehaViewResidTa;
         private Contorols.CodehaView codehaViewHavaleAz;
         private Contorols.CodehaView codehaViewHavaleTa;
-        private GeneralFRM.AminControl.CheckBoxAmin ckResid;
-        private GeneralFRM.AminControl.CheckBoxAmin ckHavale;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckResid;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckHavale;
     }
 }

@@ -159,21 +159,21 @@ namespace Acc.Anbar.ControlAnbar
 
         #region Fields (2) 
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private System.ComponentModel.IContainer components = null;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
         private GeneralFRM.AminControl.LabelAmin labelAmin2;
         private OpenFileDialog openFileDialog;
         private GeneralFRM.AminControl.GroupBoxAmin grpBascol;
-        private GeneralFRM.AminControl.TextBoxAmin txtVaznMashinPor;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtVaznMashinPor;
         private GeneralFRM.AminControl.LabelAmin lblVaznMashinPor;
-        private GeneralFRM.AminControl.TextBoxAmin txtMashinFree;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMashinFree;
         private GeneralFRM.AminControl.LabelAmin lblMashinFree;
-        private GeneralFRM.AminControl.TextBoxAmin txtVaznKhales;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtVaznKhales;
         private GeneralFRM.AminControl.LabelAmin lblVaznKhales;
         private SerialPort serialPort1;
-        private GeneralFRM.AminControl.ButtonAmin btnReadVazn;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnReadVazn;
         private Timer timer1;
 
         #endregion Fields 
@@ -193,20 +193,20 @@ namespace Acc.Anbar.ControlAnbar
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarImportDataFromBascol));
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.labelAmin2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.grpBascol = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtVaznKhales = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtVaznKhales = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblVaznKhales = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtVaznMashinPor = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtVaznMashinPor = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblVaznMashinPor = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMashinFree = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMashinFree = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMashinFree = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.serialPort1 = new System.IO.Ports.SerialPort(this.components);
-            this.btnReadVazn = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnReadVazn = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.grpBascol.SuspendLayout();
             this.SuspendLayout();
@@ -217,7 +217,7 @@ namespace Acc.Anbar.ControlAnbar
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.CancelX;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.CancelX;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -236,7 +236,7 @@ namespace Acc.Anbar.ControlAnbar
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.OkTick;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OkTick;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

@@ -19,23 +19,23 @@ namespace Acc.Anbar.ControlAnbar
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarImportFromTozinFile));
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpMain = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtCodeHavale = new Contorols.CodehaView();
             this.txtCodeResid = new Contorols.CodehaView();
             this.txtCodeAnbar = new Contorols.CodehaView();
             this.cmbImportResidHavaleFilter = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.txtCountOut = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCountOut = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCountOut = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCountIn = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCountIn = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCountIn = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCountRadif = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCountRadif = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCountRadif = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTaDate = new Acc.ControlForm.DateView();
             this.txtAzDate = new Acc.ControlForm.DateView();
-            this.btnFileName = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtFileName = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnFileName = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtFileName = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.labelAmin2 = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -51,7 +51,7 @@ namespace Acc.Anbar.ControlAnbar
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -70,7 +70,7 @@ namespace Acc.Anbar.ControlAnbar
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -473,24 +473,24 @@ namespace Acc.Anbar.ControlAnbar
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpMain;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
         private GeneralFRM.AminControl.LabelAmin labelAmin2;
         private GeneralFRM.AminControl.LabelAmin lblInform;
         private System.Windows.Forms.ProgressBar progressBarInform;
-        internal GeneralFRM.AminControl.ButtonAmin btnFileName;
-        private GeneralFRM.AminControl.TextBoxAmin txtFileName;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnFileName;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtFileName;
         private GeneralFRM.AminControl.LabelAmin lblFileName;
         private System.Windows.Forms.OpenFileDialog openFileDialog;
         private Acc.ControlForm.DateView txtTaDate;
         private Acc.ControlForm.DateView txtAzDate;
-        private GeneralFRM.AminControl.TextBoxAmin txtCountRadif;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCountRadif;
         private GeneralFRM.AminControl.LabelAmin lblCountRadif;
-        private GeneralFRM.AminControl.TextBoxAmin txtCountOut;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCountOut;
         private GeneralFRM.AminControl.LabelAmin lblCountOut;
-        private GeneralFRM.AminControl.TextBoxAmin txtCountIn;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCountIn;
         private GeneralFRM.AminControl.LabelAmin lblCountIn;
         private GeneralFRM.AminControl.ComboBoxAmin cmbImportResidHavaleFilter;
         private Contorols.CodehaView txtCodeAnbar;

@@ -10,6 +10,7 @@ using BLL.LIB;
 using BLL.Anbar;
 using cynevo.controls.cynevoControl;
 using cynevo.controls;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Anbar.ControlAnbar
 {
@@ -21,9 +22,9 @@ namespace Acc.Anbar.ControlAnbar
         /// Stays 0 unless the caller sets it or a row is confirmed.
         /// </summary>
         private int _ReturnCodeBOM;
-        private GridViewAmin GridView;
-        private ButtonAmin btnOk;
-        private ButtonAmin btnEsc;
+        private GridViewFennotro GridView;
+        private ButtonFennotro btnOk;
+        private ButtonFennotro btnEsc;
         private GridViewTextBoxColumnAmin clmnCodeBOM;
         private GridViewTextBoxColumnAmin clmnSharh;
         private GridViewTextBoxColumnAmin clmnDate;
@@ -40,7 +41,7 @@ namespace Acc.Anbar.ControlAnbar
             GridListManage.FetchColor(this.GridView);
             // This runs after InitializeComponent, so it overrides the Text value type the
             // designer gives the date column.
-            clmnDate.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
+            clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
         }
 
         #endregion Ctor
@@ -153,12 +154,12 @@ namespace Acc.Anbar.ControlAnbar
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarListBOMKala));
-            this.GridView = new GridViewAmin();
+            this.GridView = new GridViewFennotro();
             this.clmnCodeBOM = new GridViewTextBoxColumnAmin();
             this.clmnSharh = new GridViewTextBoxColumnAmin();
             this.clmnDate = new GridViewTextBoxColumnAmin();
-            this.btnOk = new ButtonAmin();
-            this.btnEsc = new ButtonAmin();
+            this.btnOk = new ButtonFennotro();
+            this.btnEsc = new ButtonFennotro();
             this.codeKala = new Contorols.Code();
             ((System.ComponentModel.ISupportInitialize)(this.GridView)).BeginInit();
             this.SuspendLayout();
@@ -195,7 +196,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             // clmnCodeBOM
             // 
-            this.clmnCodeBOM.ColumnValueType = GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnCodeBOM.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCodeBOM.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeBOM.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeBOM.Filtering = true;
@@ -220,7 +221,7 @@ namespace Acc.Anbar.ControlAnbar
             // clmnSharh
             // 
             this.clmnSharh.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSharh.ColumnValueType = GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSharh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharh.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.Filtering = true;
@@ -243,7 +244,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             // clmnDate
             // 
-            this.clmnDate.ColumnValueType = GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDate.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.Filtering = true;
@@ -270,7 +271,7 @@ namespace Acc.Anbar.ControlAnbar
             this.btnOk.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(294, 397);
@@ -289,7 +290,7 @@ namespace Acc.Anbar.ControlAnbar
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = IconTypeButtonAmin.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = IconTypeButtonFennotro.Cancel;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(96, 397);

@@ -20,7 +20,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtCodeKala = new Contorols.Code();
             this.groupBox2 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.GridView = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridView = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodeAnbar = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -29,13 +29,13 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.clmnNoghteBohrani = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSaghfBalaieMogodi = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnCutRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSave = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPasteRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCopyRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnExit = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCutRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSave = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPasteRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCopyRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.GridView)).BeginInit();
@@ -113,21 +113,21 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.GridView.Size = new System.Drawing.Size(917, 290);
             this.GridView.StandardTab = true;
             this.GridView.TabIndex = 0;
-            this.GridView.OnEnterKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterKeyDown(this.GridView_OnEnterKeyDown);
-            this.GridView.OnEnterShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterShiftKeyDown(this.GridView_OnEnterShiftKeyDown);
-            this.GridView.OnEnterControlKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlKeyDown(this.GridView_OnEnterControlKeyDown);
-            this.GridView.OnEnterControlShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlShiftKeyDown(this.GridView_OnEnterControlShiftKeyDown);
-            this.GridView.OnCurrentCellKeyPress += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellKeyPress(this.GridView_OnCurrentCellKeyPress);
-            this.GridView.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(this.GridView_OnCellTextChange);
-            this.GridView.OnCurrentCellDoubleClick += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellDoubleClick(this.GridView_OnCurrentCellDoubleClick);
-            this.GridView.OnDeletedRowReturnTag += new GeneralFRM.AminControl.GridViewAmin._OnDeletedRowReturnTag(this.GridView_OnDeletedRowReturnTag);
+            this.GridView.OnEnterKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterKeyDown(this.GridView_OnEnterKeyDown);
+            this.GridView.OnEnterShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterShiftKeyDown(this.GridView_OnEnterShiftKeyDown);
+            this.GridView.OnEnterControlKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlKeyDown(this.GridView_OnEnterControlKeyDown);
+            this.GridView.OnEnterControlShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlShiftKeyDown(this.GridView_OnEnterControlShiftKeyDown);
+            this.GridView.OnCurrentCellKeyPress += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellKeyPress(this.GridView_OnCurrentCellKeyPress);
+            this.GridView.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(this.GridView_OnCellTextChange);
+            this.GridView.OnCurrentCellDoubleClick += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellDoubleClick(this.GridView_OnCurrentCellDoubleClick);
+            this.GridView.OnDeletedRowReturnTag += new GeneralFRM.FennotroControl.GridViewFennotro._OnDeletedRowReturnTag(this.GridView_OnDeletedRowReturnTag);
             this.GridView.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridView_CellEnter);
             this.GridView.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.GridView_RowsAdded);
             this.GridView.SelectionChanged += new System.EventHandler(this.GridView_SelectionChanged);
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -151,7 +151,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             // 
             // clmnCodeAnbar
             // 
-            this.clmnCodeAnbar.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnCodeAnbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnCodeAnbar.DefaultCellStyle = dataGridViewCellStyle1;
             this.clmnCodeAnbar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -177,7 +177,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             // clmnSharh
             // 
             this.clmnSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSharh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.Filtering = true;
@@ -200,7 +200,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             // 
             // clmnNumCabinet
             // 
-            this.clmnNumCabinet.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNumCabinet.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNumCabinet.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumCabinet.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumCabinet.Filtering = true;
@@ -222,7 +222,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             // 
             // clmnSaghfTagdidSefaresh
             // 
-            this.clmnSaghfTagdidSefaresh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSaghfTagdidSefaresh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSaghfTagdidSefaresh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSaghfTagdidSefaresh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSaghfTagdidSefaresh.Filtering = true;
@@ -244,7 +244,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             // 
             // clmnNoghteBohrani
             // 
-            this.clmnNoghteBohrani.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNoghteBohrani.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNoghteBohrani.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNoghteBohrani.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNoghteBohrani.Filtering = true;
@@ -266,7 +266,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             // 
             // clmnSaghfBalaieMogodi
             // 
-            this.clmnSaghfBalaieMogodi.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSaghfBalaieMogodi.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSaghfBalaieMogodi.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSaghfBalaieMogodi.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSaghfBalaieMogodi.Filtering = true;
@@ -333,7 +333,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -353,7 +353,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.btnSave.CheckRoleClick = true;
             this.btnSave.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
-            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Save;
+            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
             this.btnSave.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSave.KeyDownUp2Tab = false;
             this.btnSave.KeyLeftRight2DownUp = true;
@@ -373,7 +373,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
@@ -426,7 +426,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -495,15 +495,15 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
 
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
         private GeneralFRM.AminControl.GroupBoxAmin groupBox2;
-        private GeneralFRM.AminControl.GridViewAmin GridView;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridView;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
-        private GeneralFRM.AminControl.ButtonAmin btnCutRows;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnSave;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint;
-        private GeneralFRM.AminControl.ButtonAmin btnPasteRows;
-        private GeneralFRM.AminControl.ButtonAmin btnCopyRows;
-        private GeneralFRM.AminControl.ButtonAmin btnExit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCutRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnSave;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPasteRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCopyRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
         private Contorols.Code txtCodeKala;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeAnbar;

@@ -12,19 +12,20 @@ using cynevo.code;
 using cynevo.controls;
 using static cynevo.controls.cynevoControl;
 using CL.EntityClasses.Anbar.Shomaresh;
+using GeneralFRM.AminControl;
 
 namespace Acc.Anbar.DateExpireKala
 {
-    public class frmAnbarDateExpireKalaInsertEdit : GeneralFRM.FennotroControl.FormFennotro
+    public class frmAnbarDateExpireKalaInsertEdit : GeneralFRM.AminControl.FormAmin
     {
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
         private DataGridViewImageColumn clmnEror;
-        private GridViewTextBoxColumnFennotro clmnDateExpireKala;
-        private GridViewTextBoxColumnFennotro clmnTedad1;
-        private GridViewTextBoxColumnFennotro clmnTozihat;
+        private GridViewTextBoxColumnAmin clmnDateExpireKala;
+        private GridViewTextBoxColumnAmin clmnTedad1;
+        private GridViewTextBoxColumnAmin clmnTozihat;
 
         public bool FormIsReadOnly { get; set; } = false;
         public IvAnbarArticle ReturnIvAnbarArticle { get; set; } = new IvAnbarArticle();
@@ -400,9 +401,9 @@ namespace Acc.Anbar.DateExpireKala
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnEror = new System.Windows.Forms.DataGridViewImageColumn();
-            this.clmnDateExpireKala = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTedad1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTozihat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDateExpireKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTedad1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTozihat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
             this.SuspendLayout();

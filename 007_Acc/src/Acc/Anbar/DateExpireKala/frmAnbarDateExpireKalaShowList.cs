@@ -28,13 +28,14 @@ using cynevo.Acc.Query;
 using cynevo.mivinor;
 using cynevo.Anbar.Queries.Const;
 using BLL.Anbar;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Anbar.DateExpireKala {
     public partial class frmAnbarDateExpireKalaShowList : FormAmin {
 
         public frmAnbarDateExpireKalaShowList(IvAnbarArticle ivArt, IvAnbarList ivHead, List<IvAnbarDateExpireKala> _ListDateExpireUsedInForm) {
             InitializeComponent();
-            clmnDateExpireKala.ColumnValueType = GridViewTextBoxColumnAminColumnType.DateShamsi;
+            clmnDateExpireKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateShamsi;
             clmnTedad1.HeaderText = Titles.NameTedad1Used;
             // A null NullValue leaves image cells blank instead of showing the missing-image icon.
             clmnEror.DefaultCellStyle.NullValue = null;
@@ -49,7 +50,7 @@ namespace Acc.Anbar.DateExpireKala {
             if (_ReturnIvAnbarArticle.DateExpireKalaList == null) {
                 _ReturnIvAnbarArticle.DateExpireKalaList = new List<IvAnbarDateExpireKala>();
             }
-            dgvList.OnCellTextChange += new GridViewAmin._OnCellTextChange(dgvList_OnCellTextChange);
+            dgvList.OnCellTextChange += new GridViewFennotro._OnCellTextChange(dgvList_OnCellTextChange);
         }
 
         List<IvAnbarDateExpireKala> _ReturnListDateExpireUsedInForm = null;

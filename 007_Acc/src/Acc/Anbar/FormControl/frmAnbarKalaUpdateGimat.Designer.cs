@@ -24,7 +24,7 @@ namespace Acc.Anbar.FormControl
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarKalaUpdateGimat));
             this.grpGrid = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNameKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnGimatOld = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -32,13 +32,13 @@ namespace Acc.Anbar.FormControl
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbTypeGimat = new GeneralFRM.AminControl.ComboBoxAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnInsertAllKala = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnAfzaieshSelectedRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnAfzaieshAllRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSave = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnExit = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnInsertAllKala = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnAfzaieshSelectedRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnAfzaieshAllRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSave = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpHead = new GeneralFRM.AminControl.GroupBoxAmin();
             this.prnCodeAllView = new Acc.ControlForm.ParentCodeAllView();
             this.grpGrid.SuspendLayout();
@@ -102,7 +102,7 @@ namespace Acc.Anbar.FormControl
             // 
             // clmnCodeKala
             // 
-            this.clmnCodeKala.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnCodeKala.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnCodeKala.DefaultCellStyle = dataGridViewCellStyle2;
             this.clmnCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -128,7 +128,7 @@ namespace Acc.Anbar.FormControl
             // clmnNameKala
             // 
             this.clmnNameKala.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameKala.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnNameKala.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnNameKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.Filtering = true;
@@ -151,7 +151,7 @@ namespace Acc.Anbar.FormControl
             // 
             // clmnGimatOld
             // 
-            this.clmnGimatOld.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnGimatOld.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             dataGridViewCellStyle3.Format = "N0";
             this.clmnGimatOld.DefaultCellStyle = dataGridViewCellStyle3;
             this.clmnGimatOld.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -177,7 +177,7 @@ namespace Acc.Anbar.FormControl
             // 
             // clmnGimatKala
             // 
-            this.clmnGimatKala.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnGimatKala.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             dataGridViewCellStyle4.Format = "N0";
             this.clmnGimatKala.DefaultCellStyle = dataGridViewCellStyle4;
             this.clmnGimatKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -325,7 +325,7 @@ namespace Acc.Anbar.FormControl
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -346,7 +346,7 @@ namespace Acc.Anbar.FormControl
             this.btnSave.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSave.ForeColor = System.Drawing.Color.Red;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
-            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Save;
+            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
             this.btnSave.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSave.KeyDownUp2Tab = false;
             this.btnSave.KeyLeftRight2DownUp = true;
@@ -367,7 +367,7 @@ namespace Acc.Anbar.FormControl
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -387,7 +387,7 @@ namespace Acc.Anbar.FormControl
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
             this.btnPrint.Location = new System.Drawing.Point(707, 38);
@@ -468,22 +468,22 @@ namespace Acc.Anbar.FormControl
         #endregion
 
         private GeneralFRM.AminControl.GroupBoxAmin grpGrid;
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
         private GeneralFRM.AminControl.ComboBoxAmin cmbTypeGimat;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
-        private GeneralFRM.AminControl.ButtonAmin btnInsertAllKala;
-        private GeneralFRM.AminControl.ButtonAmin btnAfzaieshSelectedRows;
-        private GeneralFRM.AminControl.ButtonAmin btnAfzaieshAllRows;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnSave;
-        private GeneralFRM.AminControl.ButtonAmin btnExit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsertAllKala;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnAfzaieshSelectedRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnAfzaieshAllRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnSave;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
         private GeneralFRM.AminControl.GroupBoxAmin grpHead;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeKala;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameKala;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnGimatOld;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnGimatKala;
         private Acc.ControlForm.ParentCodeAllView prnCodeAllView;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint;
     }
 }

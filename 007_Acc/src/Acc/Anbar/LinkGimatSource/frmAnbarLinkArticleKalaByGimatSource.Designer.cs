@@ -37,9 +37,9 @@ namespace Acc.Anbar.LinkGimatSource
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             this.grpBtnForm = new GeneralFRM.AminControl.GroupBoxAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -48,7 +48,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnMablag = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.prnCodeAllView = new Acc.ControlForm.ParentCodeAllView();
             this.lblSh1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSh1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSh1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtDateNew = new Acc.ControlForm.DateView();
             this.grpBtnForm.SuspendLayout();
             this.tblpListAsnad.SuspendLayout();
@@ -90,7 +90,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.EscClose;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.EscClose;
             this.btnEsc.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
@@ -109,7 +109,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.SaveOK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.SaveOK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(781, 3);
@@ -184,7 +184,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.clmnRadif.DefaultCellStyle = dataGridViewCellStyle4;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -209,7 +209,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             // clmnCodeKala
             // 
-            this.clmnCodeKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnCodeKala.DefaultCellStyle = dataGridViewCellStyle5;
             this.clmnCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -236,7 +236,7 @@ namespace Acc.Anbar.LinkGimatSource
             // clmnSharh
             // 
             this.clmnSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSharh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.Filtering = true;
@@ -261,7 +261,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             // clmnTedad1
             // 
-            this.clmnTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1.Filtering = true;
@@ -285,7 +285,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             // clmnGimat
             // 
-            this.clmnGimat.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnGimat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGimat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimat.Filtering = true;
@@ -308,7 +308,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             // clmnMablag
             // 
-            this.clmnMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablag.Filtering = true;
@@ -455,12 +455,12 @@ namespace Acc.Anbar.LinkGimatSource
 
         private GeneralFRM.AminControl.GroupBoxAmin grpBtnForm;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private Acc.ControlForm.ParentCodeAllView prnCodeAllView;
         private GeneralFRM.AminControl.LabelAmin lblSh1;
-        public GeneralFRM.AminControl.TextBoxAmin txtSh1;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtSh1;
         private Acc.ControlForm.DateView txtDateNew;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeKala;

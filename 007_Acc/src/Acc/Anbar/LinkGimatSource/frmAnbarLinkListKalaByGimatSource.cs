@@ -11,6 +11,7 @@ using GeneralFRM.AminControl;
 using BLL.LIB;
 using CL.General;
 using CL;
+using GeneralFRM.FennotroControl;
 namespace Acc.Anbar.LinkGimatSource
 {
     /// <summary>
@@ -113,17 +114,17 @@ namespace Acc.Anbar.LinkGimatSource
             clmnMablagAghlam.NameFieldInSetupString = "AnbarHeadMablagAghlamWidth";
             clmnFormName.NameFieldInSetupString = "AnbarHeadFormTypeWidth";
             clmnTedadArticle.NameFieldInSetupBool = "HeadTedadArt";
-            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
+            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
 
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
 
-            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
+            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
 
-            clmnDate1.ColumnValueType = GridViewTextBoxColumnAminColumnType.DateMilady;
-            clmnNum1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnNum2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnNum3.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
+            clmnDate1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateMilady;
+            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             clmnGroh1.HeaderText = cynevo.Setup.Entities.ManageApp.Titles.NameGroh1OrHesab;
             clmnGroh2.HeaderText = cynevo.Setup.Entities.ManageApp.Titles.NameGroh2OrMarkaz1;
             clmnGroh3.HeaderText = cynevo.Setup.Entities.ManageApp.Titles.NameGroh3OrMarkaz2;
@@ -298,7 +299,7 @@ namespace Acc.Anbar.LinkGimatSource
             // Handlers are detached while the query runs so that changes made during loading
             // cannot start a nested reload. Removing a handler that was never attached, as on the
             // first call, does nothing.
-            txtDate.OnDateChangeNoEror -= new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(txtDate_OnDateChangeNoEror);
+            txtDate.OnDateChangeNoEror -= new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(txtDate_OnDateChangeNoEror);
             txtCodeKala.OnCodeChange -= new Contorols.Code._OnCodeChange(txtCodeKala_OnCodeChange);
             txtCodeAnbar.OnCodeChange -= new Contorols.CodehaView._OnCodeChange(txtCodeAnbar_OnCodeChange);
 
@@ -322,7 +323,7 @@ namespace Acc.Anbar.LinkGimatSource
 
             // Handlers are always reattached here, which is also where they are attached for the
             // first time.
-            txtDate.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(txtDate_OnDateChangeNoEror);
+            txtDate.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(txtDate_OnDateChangeNoEror);
             txtCodeKala.OnCodeChange += new Contorols.Code._OnCodeChange(txtCodeKala_OnCodeChange);
             txtCodeAnbar.OnCodeChange += new Contorols.CodehaView._OnCodeChange(txtCodeAnbar_OnCodeChange);
         }
@@ -450,7 +451,7 @@ namespace Acc.Anbar.LinkGimatSource
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarLinkListKalaByGimatSource));
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnSerial = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNum1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNum2 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -472,12 +473,12 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTedadArticle = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.grpBtnForm = new GeneralFRM.AminControl.GroupBoxAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnExitFaktorList = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSelectedRow = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnExitFaktorList = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSelectedRow = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpHead = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtCodeAnbar = new Contorols.CodehaView();
             this.txtCodeKala = new Contorols.Code();
-            this.txtDate = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
+            this.txtDate = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
             this.grpBtnForm.SuspendLayout();
             this.tblpListAsnad.SuspendLayout();
@@ -563,7 +564,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnSerial.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSerial.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnSerial.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxReadOnly;
+            this.clmnSerial.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
             this.clmnSerial.Filtering = true;
             this.clmnSerial.FilterNumberAz = 0;
             this.clmnSerial.FilterNumberTa = 0;
@@ -587,7 +588,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnNum1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnNum1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxReadOnly;
+            this.clmnNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
             this.clmnNum1.Filtering = true;
             this.clmnNum1.FilterNumberAz = 0;
             this.clmnNum1.FilterNumberTa = 0;
@@ -612,7 +613,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnNum2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnNum2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxReadOnly;
+            this.clmnNum2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
             this.clmnNum2.Filtering = true;
             this.clmnNum2.FilterNumberAz = 0;
             this.clmnNum2.FilterNumberTa = 0;
@@ -637,7 +638,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnNum3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnNum3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxReadOnly;
+            this.clmnNum3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
             this.clmnNum3.Filtering = true;
             this.clmnNum3.FilterNumberAz = 0;
             this.clmnNum3.FilterNumberTa = 0;
@@ -662,7 +663,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnDate1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnDate1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxReadOnly;
+            this.clmnDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
             this.clmnDate1.Filtering = true;
             this.clmnDate1.FilterNumberAz = 0;
             this.clmnDate1.FilterNumberTa = 0;
@@ -687,7 +688,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnDate2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnDate2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxReadOnly;
+            this.clmnDate2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
             this.clmnDate2.Filtering = true;
             this.clmnDate2.FilterNumberAz = 0;
             this.clmnDate2.FilterNumberTa = 0;
@@ -709,7 +710,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnAnbar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAnbar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnAnbar.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxReadOnly;
+            this.clmnAnbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
             this.clmnAnbar.Filtering = true;
             this.clmnAnbar.FilterNumberAz = 0;
             this.clmnAnbar.FilterNumberTa = 0;
@@ -731,7 +732,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnAnbarMoghabel.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAnbarMoghabel.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnAnbarMoghabel.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxReadOnly;
+            this.clmnAnbarMoghabel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
             this.clmnAnbarMoghabel.Filtering = true;
             this.clmnAnbarMoghabel.FilterNumberAz = 0;
             this.clmnAnbarMoghabel.FilterNumberTa = 0;
@@ -753,7 +754,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnGroh1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGroh1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnGroh1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxReadOnly;
+            this.clmnGroh1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
             this.clmnGroh1.Filtering = true;
             this.clmnGroh1.FilterNumberAz = 0;
             this.clmnGroh1.FilterNumberTa = 0;
@@ -776,7 +777,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnGroh2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGroh2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnGroh2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxReadOnly;
+            this.clmnGroh2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
             this.clmnGroh2.Filtering = true;
             this.clmnGroh2.FilterNumberAz = 0;
             this.clmnGroh2.FilterNumberTa = 0;
@@ -799,7 +800,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnGroh3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGroh3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnGroh3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxReadOnly;
+            this.clmnGroh3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
             this.clmnGroh3.Filtering = true;
             this.clmnGroh3.FilterNumberAz = 0;
             this.clmnGroh3.FilterNumberTa = 0;
@@ -822,7 +823,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnGroh4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGroh4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnGroh4.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxReadOnly;
+            this.clmnGroh4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
             this.clmnGroh4.Filtering = true;
             this.clmnGroh4.FilterNumberAz = 0;
             this.clmnGroh4.FilterNumberTa = 0;
@@ -846,7 +847,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.clmnSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnSharh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxReadOnly;
+            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
             this.clmnSharh.Filtering = true;
             this.clmnSharh.FilterNumberAz = 0;
             this.clmnSharh.FilterNumberTa = 0;
@@ -871,7 +872,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnTozihat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTozihat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnTozihat.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxReadOnly;
+            this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
             this.clmnTozihat.Filtering = true;
             this.clmnTozihat.FilterNumberAz = 0;
             this.clmnTozihat.FilterNumberTa = 0;
@@ -894,7 +895,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxReadOnly;
+            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
             this.clmnTedad1.Filtering = true;
             this.clmnTedad1.FilterNumberAz = 0;
             this.clmnTedad1.FilterNumberTa = 0;
@@ -918,7 +919,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnTedad2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxReadOnly;
+            this.clmnTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
             this.clmnTedad2.Filtering = true;
             this.clmnTedad2.FilterNumberAz = 0;
             this.clmnTedad2.FilterNumberTa = 0;
@@ -942,7 +943,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnMablagAghlam.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagAghlam.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnMablagAghlam.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxReadOnly;
+            this.clmnMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
             this.clmnMablagAghlam.Filtering = true;
             this.clmnMablagAghlam.FilterNumberAz = 0;
             this.clmnMablagAghlam.FilterNumberTa = 0;
@@ -965,7 +966,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnFormName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFormName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnFormName.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxReadOnly;
+            this.clmnFormName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
             this.clmnFormName.Filtering = true;
             this.clmnFormName.FilterNumberAz = 0;
             this.clmnFormName.FilterNumberTa = 0;
@@ -988,7 +989,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnTedadArticle.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedadArticle.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnTedadArticle.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextBoxReadOnly;
+            this.clmnTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
             this.clmnTedadArticle.Filtering = true;
             this.clmnTedadArticle.FilterNumberAz = 0;
             this.clmnTedadArticle.FilterNumberTa = 0;
@@ -1045,7 +1046,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.btnExitFaktorList.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitFaktorList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExitFaktorList.Image = ((System.Drawing.Image)(resources.GetObject("btnExitFaktorList.Image")));
-            this.btnExitFaktorList.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExitFaktorList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExitFaktorList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitFaktorList.KeyDownUp2Tab = false;
             this.btnExitFaktorList.KeyLeftRight2DownUp = true;
@@ -1063,7 +1064,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.btnSelectedRow.CheckRoleClick = true;
             this.btnSelectedRow.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSelectedRow.Image = ((System.Drawing.Image)(resources.GetObject("btnSelectedRow.Image")));
-            this.btnSelectedRow.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Selected;
+            this.btnSelectedRow.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Selected;
             this.btnSelectedRow.KeyDownUp2Tab = false;
             this.btnSelectedRow.KeyLeftRight2DownUp = true;
             this.btnSelectedRow.Location = new System.Drawing.Point(781, 3);
@@ -1204,14 +1205,14 @@ namespace Acc.Anbar.LinkGimatSource
 
         }
 
-        private GridViewAmin dgvList;
+        private GridViewFennotro dgvList;
         private GroupBoxAmin grpBtnForm;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
-        private ButtonAmin btnExitFaktorList;
-        private ButtonAmin btnSelectedRow;
+        private ButtonFennotro btnExitFaktorList;
+        private ButtonFennotro btnSelectedRow;
         GroupBoxAmin grpHead;
         Contorols.Code txtCodeKala;
-        GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDate;
+        GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDate;
         Contorols.CodehaView txtCodeAnbar; 
         private GridViewTextBoxColumnAmin clmnSerial;
         private GridViewTextBoxColumnAmin clmnNum1;

@@ -61,7 +61,7 @@ namespace Acc.Anbar.Report
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnKolTedad2Mande;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnKolTedad3Mande;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnKolMablagMande;
-        private GeneralFRM.AminControl.ButtonAmin btnColumnsSelect;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnColumnsSelect;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemClmnsAvalDoreIn;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemClmnTedad2;

@@ -19,7 +19,7 @@ namespace Acc.Anbar.Report
     ///  به نام یکتا
     /// فرم گزارش ورود و خروج کالا
     /// </summary>
-    public partial class frmAnbarReportInOutKala : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmAnbarReportInOutKala : GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// Layout stays suspended until every control is added and configured, so sizes and
@@ -29,18 +29,18 @@ namespace Acc.Anbar.Report
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarReportInOutKala));
-            this.grpShart = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpShart = new GeneralFRM.AminControl.GroupBoxAmin();
             this.codeTypeShartNew1 = new Acc.ControlForm.CodeTypeShartNew();
             this.txtLastDateSanadAnbar = new Acc.ControlForm.DateView();
-            this.cmbSerialKalaState = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.cmbSerialKalaState = new GeneralFRM.AminControl.ComboBoxAmin();
             this.btnTaSerialKala = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.lblTaSerialKala = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblTaSerialKala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTaSerialKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblSerialKala = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblSerialKala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnAzSerialKala = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.lblAzSerialKala = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblAzSerialKala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtAzSerialKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.tpcShart = new GeneralFRM.FennotroControl.TabControlFennotro();
+            this.tpcShart = new GeneralFRM.AminControl.TabControlAmin();
             this.tpgPage1 = new System.Windows.Forms.TabPage();
             this.codeShartHesabRadif = new Acc.ControlForm.CodeShart();
             this.codeShartMarkaz3Radif = new Acc.ControlForm.CodeShart();
@@ -52,24 +52,24 @@ namespace Acc.Anbar.Report
             this.codeShart3 = new Acc.ControlForm.CodeShart();
             this.tpgPage2 = new System.Windows.Forms.TabPage();
             this.txtNumKalaTa = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblNumKalaTa = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblNumKalaAz = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.labelFennotro1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblMablag = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblNumKalaTa = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblNumKalaAz = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblMablag = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtNumKalaAz = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblNumKala = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblNumKala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtMablagTa = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtMablagAz = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblMablagTa = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblMablagAz = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblMablagTa = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblMablagAz = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtFani = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblFani = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblFani = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtNameKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblNameKala = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblNameKala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtSharhArticle = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblSharhArticle = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbControl = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblNoeControl = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblSharhArticle = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbControl = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblNoeControl = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.codeShart8 = new Acc.ControlForm.CodeShart();
             this.codeShart9 = new Acc.ControlForm.CodeShart();
             this.codeShart10 = new Acc.ControlForm.CodeShart();
@@ -77,25 +77,25 @@ namespace Acc.Anbar.Report
             this.codeAnbarShart = new Acc.ControlForm.CodeHaShart();
             this.CodeShartDate = new Acc.ControlForm.DateShart();
             this.CodeShartKala = new Acc.ControlForm.CodeShart();
-            this.grpTarkib = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.cmbCodeKalaStateType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.grpTarkib = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.cmbCodeKalaStateType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.ckMororReport = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.lblTarkibAmodi = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblTarkibAmodi = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.ckLoadMablag = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.cmbTarkibAmodi = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.cmbTarkibAmodi = new GeneralFRM.AminControl.ComboBoxAmin();
             this.ckLoadTedad3 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.lblTarkibOfoghi = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbTarkibOfoghi = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.lblTarkibOfoghi = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbTarkibOfoghi = new GeneralFRM.AminControl.ComboBoxAmin();
             this.ckLoadTedad2 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.lblTartibType = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbTartibType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblTartibReport = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbTartibReport = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.lblTartibType = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbTartibType = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblTartibReport = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbTartibReport = new GeneralFRM.AminControl.ComboBoxAmin();
             this.ckLine = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.lblFileName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbFileName = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.grpMororRizGardesh = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.tabControl1 = new GeneralFRM.FennotroControl.TabControlFennotro();
+            this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbFileName = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.grpMororRizGardesh = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.tabControl1 = new GeneralFRM.AminControl.TabControlAmin();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.ckBarCodeKalaRizGardesh = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckNameKalaRizGardesh = new GeneralFRM.FennotroControl.CheckBoxFennotro();
@@ -113,7 +113,7 @@ namespace Acc.Anbar.Report
             this.ckVahed2NameRizGardesh = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckVahed1NameRizGardesh = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckFanniRizGardesh = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.grpMororKardeks = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpMororKardeks = new GeneralFRM.AminControl.GroupBoxAmin();
             this.ckKardeksBarCodeKala = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckKardeksKolDoreMande = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckKardeksKolDoreOut = new GeneralFRM.FennotroControl.CheckBoxFennotro();
@@ -127,7 +127,7 @@ namespace Acc.Anbar.Report
             this.ckKardeksVahed2Name = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckKardeksVahed1Name = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckKardeksFanni = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.grpclmnMoror = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpclmnMoror = new GeneralFRM.AminControl.GroupBoxAmin();
             this.ckMablagMande = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckTedad3Mande = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckTedad2Mande = new GeneralFRM.FennotroControl.CheckBoxFennotro();

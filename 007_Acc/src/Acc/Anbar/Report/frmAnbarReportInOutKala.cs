@@ -6,8 +6,9 @@ namespace Acc.Anbar.Report
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;
+    using GeneralFRM.AminControl;
 
-    public partial class frmAnbarReportInOutKala : FormFennotro
+    public partial class frmAnbarReportInOutKala : FormAmin
     {
         /// <summary>
         /// The report type given to the constructor. It decides which filters and column options
@@ -15,17 +16,17 @@ namespace Acc.Anbar.Report
         /// user's choices are saved.
         /// </summary>
         private AnbarReportInOutKala _CurrentAnbarReportInOutKala;
-        private GroupBoxFennotro grpShart;
+        private GroupBoxAmin grpShart;
         private Acc.ControlForm.DateShart CodeShartDate;
-        private GroupBoxFennotro grpTarkib;
-        private LabelFennotro lblTartibType;
-        private ComboBoxFennotro cmbTartibType;
-        private LabelFennotro lblTartibReport;
-        private ComboBoxFennotro cmbTartibReport;
+        private GroupBoxAmin grpTarkib;
+        private LabelAmin lblTartibType;
+        private ComboBoxAmin cmbTartibType;
+        private LabelAmin lblTartibReport;
+        private ComboBoxAmin cmbTartibReport;
         private CheckBoxFennotro ckLine;
-        private LabelFennotro lblFileName;
-        private ComboBoxFennotro cmbFileName;
-        private TabControlFennotro tpcShart;
+        private LabelAmin lblFileName;
+        private ComboBoxAmin cmbFileName;
+        private TabControlAmin tpcShart;
         private TabPage tpgPage1;
         private Acc.ControlForm.CodeShart codeShartMarkaz3Radif;
         private Acc.ControlForm.CodeShart codeShartMarkaz2Radif;
@@ -39,25 +40,25 @@ namespace Acc.Anbar.Report
         private Acc.ControlForm.CodeShart codeShart9;
         private Acc.ControlForm.CodeShart codeShart10;
         private Acc.ControlForm.CodeShart codeShart11;
-        private ComboBoxFennotro cmbControl;
-        private LabelFennotro lblNoeControl;
+        private ComboBoxAmin cmbControl;
+        private LabelAmin lblNoeControl;
         private TextBoxFennotro txtNameKala;
-        private LabelFennotro lblNameKala;
+        private LabelAmin lblNameKala;
         private TextBoxFennotro txtSharhArticle;
-        private LabelFennotro lblSharhArticle;
+        private LabelAmin lblSharhArticle;
         private TextBoxFennotro txtFani;
-        private LabelFennotro lblFani;
+        private LabelAmin lblFani;
         private ButtonFennotro btnCancel;
         private ButtonFennotro btnOk;
         private CheckBoxFennotro ckLoadMablag;
         private CheckBoxFennotro ckLoadTedad3;
         private CheckBoxFennotro ckLoadTedad2;
         private Acc.ControlForm.CodeShart codeShartHesabRadif;
-        private LabelFennotro lblTarkibAmodi;
-        private ComboBoxFennotro cmbTarkibAmodi;
-        private LabelFennotro lblTarkibOfoghi;
-        private ComboBoxFennotro cmbTarkibOfoghi;
-        private GroupBoxFennotro grpclmnMoror;
+        private LabelAmin lblTarkibAmodi;
+        private ComboBoxAmin cmbTarkibAmodi;
+        private LabelAmin lblTarkibOfoghi;
+        private ComboBoxAmin cmbTarkibOfoghi;
+        private GroupBoxAmin grpclmnMoror;
         private CheckBoxFennotro ckMablagMande;
         private CheckBoxFennotro ckTedad3Mande;
         private CheckBoxFennotro ckTedad2Mande;
@@ -71,15 +72,15 @@ namespace Acc.Anbar.Report
         private CheckBoxFennotro ckTedad2In;
         private CheckBoxFennotro ckTedad1In;
         internal ButtonFennotro btnTaSerialKala;
-        private LabelFennotro lblTaSerialKala;
+        private LabelAmin lblTaSerialKala;
         private TextBoxFennotro txtTaSerialKala;
-        private LabelFennotro lblSerialKala;
+        private LabelAmin lblSerialKala;
         internal ButtonFennotro btnAzSerialKala;
-        private LabelFennotro lblAzSerialKala;
+        private LabelAmin lblAzSerialKala;
         private TextBoxFennotro txtAzSerialKala;
-        public ComboBoxFennotro cmbSerialKalaState;
+        public ComboBoxAmin cmbSerialKalaState;
         private CheckBoxFennotro ckMororReport;
-        private GroupBoxFennotro grpMororRizGardesh;
+        private GroupBoxAmin grpMororRizGardesh;
         private CheckBoxFennotro ckNameGroh8RizGardesh;
         private CheckBoxFennotro ckNameGroh7RizGardesh;
         private CheckBoxFennotro ckNameGroh6RizGardesh;
@@ -104,7 +105,7 @@ namespace Acc.Anbar.Report
         private CheckBoxFennotro ckCodeMarkaz1RadifRizGardesh;
         private CheckBoxFennotro ckNameHesabRadifRizGardesh;
         private CheckBoxFennotro ckCodeHesabRadifRizGardesh;
-        private GroupBoxFennotro grpMororKardeks;
+        private GroupBoxAmin grpMororKardeks;
         private CheckBoxFennotro ckKardeksKolDoreMande;
         private CheckBoxFennotro ckKardeksKolDoreOut;
         private CheckBoxFennotro ckKardeksKolDoreIn;
@@ -118,23 +119,23 @@ namespace Acc.Anbar.Report
         private CheckBoxFennotro ckKardeksVahed1Name;
         private CheckBoxFennotro ckKardeksFanni;
         private Acc.ControlForm.DateView txtLastDateSanadAnbar;
-        private ComboBoxFennotro cmbCodeKalaStateType;
+        private ComboBoxAmin cmbCodeKalaStateType;
         public Acc.ControlForm.CodeShart CodeShartKala;
         public Acc.ControlForm.CodeHaShart codeAnbarShart;
         private Acc.ControlForm.CodeTypeShartNew codeTypeShartNew1;
         private CheckBoxFennotro ckKardeksBarCodeKala;
         private TextBoxFennotro txtMablagTa;
         private TextBoxFennotro txtMablagAz;
-        private LabelFennotro lblMablagTa;
-        private LabelFennotro lblMablagAz;
+        private LabelAmin lblMablagTa;
+        private LabelAmin lblMablagAz;
         private TextBoxFennotro txtNumKalaTa;
-        private LabelFennotro lblNumKalaTa;
-        private LabelFennotro lblNumKalaAz;
-        private LabelFennotro labelFennotro1;
-        private LabelFennotro lblMablag;
+        private LabelAmin lblNumKalaTa;
+        private LabelAmin lblNumKalaAz;
+        private LabelAmin labelFennotro1;
+        private LabelAmin lblMablag;
         private TextBoxFennotro txtNumKalaAz;
-        private LabelFennotro lblNumKala;
-        private TabControlFennotro tabControl1;
+        private LabelAmin lblNumKala;
+        private TabControlAmin tabControl1;
         private TabPage tabPage1;
         private CheckBoxFennotro ckBarCodeKalaRizGardesh;
         private CheckBoxFennotro ckNameKalaRizGardesh;

@@ -28,11 +28,11 @@ namespace Acc.Anbar.Report
             this.CodeShartDate = new Acc.ControlForm.DateShart();
             this.CodeShartKala = new Acc.ControlForm.CodeShart();
             this.grpTarkib = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.ckLine = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLine = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbFileName = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpShart.SuspendLayout();
             this.grpTarkib.SuspendLayout();
             this.SuspendLayout();
@@ -285,7 +285,7 @@ namespace Acc.Anbar.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -305,7 +305,7 @@ namespace Acc.Anbar.Report
             this.btnOk.CheckRoleClick = true;
             this.btnOk.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -367,12 +367,12 @@ namespace Acc.Anbar.Report
         private Acc.ControlForm.CodeShart codeShart4;
         private Acc.ControlForm.CodeShart codeShart2;
         private Acc.ControlForm.CodeShart codeShart3;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private Acc.ControlForm.DateView txtLastDateSanadAnbar;
         public Acc.ControlForm.CodeShart CodeShartKala;
         public Acc.ControlForm.CodeHaShart codeAnbarShart;
         private Acc.ControlForm.CodeTypeShartNew codeTypeShartNew1;
-        private GeneralFRM.AminControl.CheckBoxAmin ckLine;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckLine;
     }
 }

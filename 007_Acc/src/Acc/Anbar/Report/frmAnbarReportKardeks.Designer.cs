@@ -17,8 +17,8 @@ namespace Acc.Anbar.Report
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarReportKardeks));
-            this.grpTarkib = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.grpMororKardeks = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpTarkib = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.grpMororKardeks = new GeneralFRM.AminControl.GroupBoxAmin();
             this.ckKardeksBarCodeKala = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckKardeksKolDoreMande = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckKardeksKolDoreOut = new GeneralFRM.FennotroControl.CheckBoxFennotro();
@@ -32,20 +32,20 @@ namespace Acc.Anbar.Report
             this.ckKardeksVahed2Name = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckKardeksVahed1Name = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckKardeksFanni = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.cmbCodeKalaStateType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.cmbCodeKalaStateType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.ckMororReport = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckLoadMablag = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckLoadTedad3 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckLoadTedad2 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.lblTartibType = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbTartibType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblTartibReport = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbTartibReport = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.lblTartibType = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbTartibType = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblTartibReport = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbTartibReport = new GeneralFRM.AminControl.ComboBoxAmin();
             this.ckLine = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.lblFileName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbFileName = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.grpMororRizGardesh = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.tabControl1 = new GeneralFRM.FennotroControl.TabControlFennotro();
+            this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbFileName = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.grpMororRizGardesh = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.tabControl1 = new GeneralFRM.AminControl.TabControlAmin();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.ckBarCodeKalaRizGardesh = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckNameKalaRizGardesh = new GeneralFRM.FennotroControl.CheckBoxFennotro();
@@ -89,7 +89,7 @@ namespace Acc.Anbar.Report
             this.ckCodeHesabRadifRizGardesh = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.grpShart = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpShart = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtLastDateSanadAnbar = new Acc.ControlForm.DateView();
             this.codeAnbarShart = new Acc.ControlForm.CodeHaShart();
             this.CodeShartDate = new Acc.ControlForm.DateShart();
@@ -1454,24 +1454,24 @@ namespace Acc.Anbar.Report
 
         }
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpTarkib;
+        private GeneralFRM.AminControl.GroupBoxAmin grpTarkib;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckLine;
-        private GeneralFRM.FennotroControl.LabelFennotro lblFileName;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbFileName;
+        private GeneralFRM.AminControl.LabelAmin lblFileName;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbFileName;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpShart;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTartibReport;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbTartibReport;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTartibType;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbTartibType;
+        private GeneralFRM.AminControl.GroupBoxAmin grpShart;
+        private GeneralFRM.AminControl.LabelAmin lblTartibReport;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbTartibReport;
+        private GeneralFRM.AminControl.LabelAmin lblTartibType;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbTartibType;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckLoadMablag;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckLoadTedad3;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckLoadTedad2;
         public Acc.ControlForm.CodeShart CodeShartKala;
         public Acc.ControlForm.CodeHaShart codeAnbarShart;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckMororReport;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpMororKardeks;
+        private GeneralFRM.AminControl.GroupBoxAmin grpMororKardeks;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckKardeksAvalDoreIn;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckKardeksVahed2Name;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckKardeksVahed1Name;
@@ -1484,8 +1484,8 @@ namespace Acc.Anbar.Report
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckKardeksTeyDoreIn;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckKardeksAvalDoreMande;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckKardeksAvalDoreOut;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpMororRizGardesh;
-        private GeneralFRM.FennotroControl.TabControlFennotro tabControl1;
+        private GeneralFRM.AminControl.GroupBoxAmin grpMororRizGardesh;
+        private GeneralFRM.AminControl.TabControlAmin tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckSanadTypeRizGardesh;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckDate1RizGardesh;
@@ -1527,7 +1527,7 @@ namespace Acc.Anbar.Report
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckNameKalaRizGardesh;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckCodeKalaRizGardesh;
         private Acc.ControlForm.DateView txtLastDateSanadAnbar;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbCodeKalaStateType;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbCodeKalaStateType;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckBarCodeKalaRizGardesh;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckKardeksBarCodeKala;
         public Acc.ControlForm.DateShart CodeShartDate;

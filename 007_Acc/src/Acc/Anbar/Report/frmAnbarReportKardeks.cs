@@ -18,7 +18,7 @@ using CrystalDecisions.Windows.Forms;
 
 namespace Acc.Anbar.Report
 {
-    public partial class frmAnbarReportKardeks : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmAnbarReportKardeks : GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// Set only by the constructor before InitializeComponent and SetProperties run. Every

@@ -22,10 +22,11 @@ using BLL.MEQReport;
 using CL.General;
 using BLL.PublicClass;
 using cynevo.BLL;
+using GeneralFRM.AminControl;
 
 namespace Acc.Anbar.Report
 {
-    public class frmAnbarReportMoror : FormFennotro
+    public class frmAnbarReportMoror : FormAmin
     {
         #region Property
 
@@ -359,7 +360,7 @@ namespace Acc.Anbar.Report
         {
             if (_clmnTedad1Mande)
             {
-                GridViewTextBoxColumnFennotro clmn = new GridViewTextBoxColumnFennotro();
+                GridViewTextBoxColumnAmin clmn = new GridViewTextBoxColumnAmin();
                 clmn.HeaderText = item.Name2 + Environment.NewLine + ManageApp.Titles.NameTedad1Used + " مانده "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "Tedad1MANDE";
@@ -370,7 +371,7 @@ namespace Acc.Anbar.Report
             }
             if (_clmnTedad2Mande)
             {
-                GridViewTextBoxColumnFennotro clmn = new GridViewTextBoxColumnFennotro();
+                GridViewTextBoxColumnAmin clmn = new GridViewTextBoxColumnAmin();
                 clmn.HeaderText = item.Name2 + Environment.NewLine + ManageApp.Titles.NameTedad2Used + " مانده "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "Tedad2MANDE";
@@ -381,7 +382,7 @@ namespace Acc.Anbar.Report
             }
             if (_clmnTedad3Mande)
             {
-                GridViewTextBoxColumnFennotro clmn = new GridViewTextBoxColumnFennotro();
+                GridViewTextBoxColumnAmin clmn = new GridViewTextBoxColumnAmin();
                 clmn.HeaderText = item.Name2 + Environment.NewLine + ManageApp.Titles.NameTedad3Used + " مانده "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "Tedad3MANDE";
@@ -394,7 +395,7 @@ namespace Acc.Anbar.Report
             // one, plus the same 15-pixel margin.
             if (_clmnMablagMande)
             {
-                GridViewTextBoxColumnFennotro clmn = new GridViewTextBoxColumnFennotro();
+                GridViewTextBoxColumnAmin clmn = new GridViewTextBoxColumnAmin();
                 clmn.HeaderText = item.Name2 + Environment.NewLine + "مبلغ مانده";
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "MablagMANDE";
@@ -413,7 +414,7 @@ namespace Acc.Anbar.Report
         {
             if (_clmnTedad1Out)
             {
-                GridViewTextBoxColumnFennotro clmn = new GridViewTextBoxColumnFennotro();
+                GridViewTextBoxColumnAmin clmn = new GridViewTextBoxColumnAmin();
                 clmn.HeaderText = item.Name2 + Environment.NewLine + ManageApp.Titles.NameTedad1Used + " خروج "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "Tedad1OUT";
@@ -424,7 +425,7 @@ namespace Acc.Anbar.Report
             }
             if (_clmnTedad2Out)
             {
-                GridViewTextBoxColumnFennotro clmn = new GridViewTextBoxColumnFennotro();
+                GridViewTextBoxColumnAmin clmn = new GridViewTextBoxColumnAmin();
                 clmn.HeaderText = item.Name2 + Environment.NewLine + ManageApp.Titles.NameTedad2Used + " خروج "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "Tedad2OUT";
@@ -435,7 +436,7 @@ namespace Acc.Anbar.Report
             }
             if (_clmnTedad3Out)
             {
-                GridViewTextBoxColumnFennotro clmn = new GridViewTextBoxColumnFennotro();
+                GridViewTextBoxColumnAmin clmn = new GridViewTextBoxColumnAmin();
                 clmn.HeaderText = item.Name2 + Environment.NewLine + ManageApp.Titles.NameTedad3Used + " خروج "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "Tedad3OUT";
@@ -446,7 +447,7 @@ namespace Acc.Anbar.Report
             }
             if (_clmnMablagOut)
             {
-                GridViewTextBoxColumnFennotro clmn = new GridViewTextBoxColumnFennotro();
+                GridViewTextBoxColumnAmin clmn = new GridViewTextBoxColumnAmin();
                 clmn.HeaderText = item.Name2 + Environment.NewLine + "مبلغ خروج";
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "MablagOUT";
@@ -465,7 +466,7 @@ namespace Acc.Anbar.Report
         {
             if (_clmnTedad1In)
             {
-                GridViewTextBoxColumnFennotro clmn = new GridViewTextBoxColumnFennotro();
+                GridViewTextBoxColumnAmin clmn = new GridViewTextBoxColumnAmin();
                 clmn.HeaderText = item.Name2 + Environment.NewLine + ManageApp.Titles.NameTedad1Used + " ورود "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "Tedad1IN";
@@ -476,7 +477,7 @@ namespace Acc.Anbar.Report
             }
             if (_clmnTedad2In)
             {
-                GridViewTextBoxColumnFennotro clmn = new GridViewTextBoxColumnFennotro();
+                GridViewTextBoxColumnAmin clmn = new GridViewTextBoxColumnAmin();
                 clmn.HeaderText = item.Name2 + Environment.NewLine + ManageApp.Titles.NameTedad2Used + " ورود "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "Tedad2IN";
@@ -487,7 +488,7 @@ namespace Acc.Anbar.Report
             }
             if (_clmnTedad3In)
             {
-                GridViewTextBoxColumnFennotro clmn = new GridViewTextBoxColumnFennotro();
+                GridViewTextBoxColumnAmin clmn = new GridViewTextBoxColumnAmin();
                 clmn.HeaderText = item.Name2 + Environment.NewLine + ManageApp.Titles.NameTedad3Used + " ورود "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "Tedad3IN";
@@ -498,7 +499,7 @@ namespace Acc.Anbar.Report
             }
             if (_clmnMablagIn)
             {
-                GridViewTextBoxColumnFennotro clmn = new GridViewTextBoxColumnFennotro();
+                GridViewTextBoxColumnAmin clmn = new GridViewTextBoxColumnAmin();
                 clmn.HeaderText = item.Name2 + Environment.NewLine + "مبلغ ورود "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "MablagIN";
@@ -546,9 +547,9 @@ namespace Acc.Anbar.Report
             DataGridViewCellStyle codeStyle = new DataGridViewCellStyle();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(frmAnbarReportMoror));
             this.dgvForm = new GridViewFennotro();
-            this.clmnRadif = new GridViewTextBoxColumnFennotro();
-            this.clmnCode = new GridViewTextBoxColumnFennotro();
-            this.clmnName = new GridViewTextBoxColumnFennotro();
+            this.clmnRadif = new GridViewTextBoxColumnAmin();
+            this.clmnCode = new GridViewTextBoxColumnAmin();
+            this.clmnName = new GridViewTextBoxColumnAmin();
             this.btnCancel = new ButtonFennotro();
             ((ISupportInitialize)(this.dgvForm)).BeginInit();
             this.SuspendLayout();
@@ -725,9 +726,9 @@ namespace Acc.Anbar.Report
 
         private GridViewFennotro dgvForm;
         private ButtonFennotro btnCancel;
-        private GridViewTextBoxColumnFennotro clmnRadif;
-        private GridViewTextBoxColumnFennotro clmnCode;
-        private GridViewTextBoxColumnFennotro clmnName;
+        private GridViewTextBoxColumnAmin clmnRadif;
+        private GridViewTextBoxColumnAmin clmnCode;
+        private GridViewTextBoxColumnAmin clmnName;
 
         #endregion Designer
     }

@@ -31,6 +31,7 @@ using BLL.CynevoCheckCodeS;
 using BLL.Reports;
 using de = GeneralFRM.AminControl;
 using cynevo.code.CynevoCode;
+using GeneralFRM.FennotroControl;
 using TypeCode = CL.General.TypeCode;
 
 namespace Acc.Anbar.Report
@@ -227,7 +228,7 @@ namespace Acc.Anbar.Report
         /// عملیات کش کردن کامبوز باکس در فتچ چک باکس حساب
         /// </summary>
         /// <param name="ck"></param>
-        void FetchCheckBoxClickHesab(CheckBoxAmin ck)
+        void FetchCheckBoxClickHesab(CheckBoxFennotro ck)
         {
             // The combo lock is refreshed from the checkbox states, which already reflect this
             // click.
@@ -334,7 +335,7 @@ namespace Acc.Anbar.Report
         /// عملیات کش کردن کامبوز باکس در فتچ چک باکس مرکز 1
         /// </summary>
         /// <param name="ck"></param>
-        void FetchCheckBoxClickMarkaz1(CheckBoxAmin ck)
+        void FetchCheckBoxClickMarkaz1(CheckBoxFennotro ck)
         {
             FetchEnableMarkaz1ComboBox();
 
@@ -408,7 +409,7 @@ namespace Acc.Anbar.Report
         /// عملیات کش کردن کامبوز باکس در فتچ چک باکس مرکز 2
         /// </summary>
         /// <param name="ck"></param>
-        void FetchCheckBoxClickMarkaz2(CheckBoxAmin ck)
+        void FetchCheckBoxClickMarkaz2(CheckBoxFennotro ck)
         {
             FetchEnableMarkaz2ComboBox();
 
@@ -478,7 +479,7 @@ namespace Acc.Anbar.Report
         /// عملیات کش کردن کامبوز باکس در فتچ چک باکس مرکز 3
         /// </summary>
         /// <param name="ck"></param>
-        void FetchCheckBoxClickMarkaz3(CheckBoxAmin ck)
+        void FetchCheckBoxClickMarkaz3(CheckBoxFennotro ck)
         {
             FetchEnableMarkaz3ComboBox();
 
@@ -614,7 +615,7 @@ namespace Acc.Anbar.Report
         /// عولیات کش کردن کامبوزباکس در فتچ چک باکس کالا
         /// </summary>
         /// <param name="ck"></param>
-        void FetchCheckBoxClickKala(CheckBoxAmin ck)
+        void FetchCheckBoxClickKala(CheckBoxFennotro ck)
         {
             // Unlike the account and cost-centre handlers, this one does not refresh a filter-type
             // combo.

@@ -196,129 +196,129 @@ namespace Acc.Anbar.Report
      
         private void ckKalaKol_CheckedChanged(object sender, EventArgs e)
         {
-            // Every handler in this region passes its sender on as a CheckBoxAmin. A sender of any
+            // Every handler in this region passes its sender on as a CheckBoxFennotro. A sender of any
             // other type arrives as null.
-            FetchCheckBoxClickKala(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickKala(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckKalaMo1_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickKala(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickKala(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckKalaMo2_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickKala(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickKala(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckKalaMo3_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickKala(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickKala(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckKalaMo4_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickKala(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickKala(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckKalaMo5_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickKala(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickKala(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckKalaMo6_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickKala(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickKala(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckHesabKol_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickHesab(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickHesab(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckHesabMo1_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickHesab(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickHesab(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckHesabMo2_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickHesab(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickHesab(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckHesabMo3_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickHesab(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickHesab(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckHesabMo4_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickHesab(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickHesab(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckHesabMo5_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickHesab(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickHesab(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckMarkaz1Kol_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz1(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickMarkaz1(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckMarkaz1Mo1_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz1(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickMarkaz1(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckMarkaz1Mo2_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz1(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickMarkaz1(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckMarkaz1Mo3_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz1(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickMarkaz1(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckMarkaz2Kol_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz2(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickMarkaz2(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckMarkaz2Mo1_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz2(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickMarkaz2(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckMarkaz2Mo2_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz2(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickMarkaz2(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckMarkaz2Mo3_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz2(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickMarkaz2(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckMarkaz3Kol_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz3(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickMarkaz3(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckMarkaz3Mo1_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz3(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickMarkaz3(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckMarkaz3Mo2_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz3(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickMarkaz3(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
 
         private void ckMarkaz3Mo3_CheckedChanged(object sender, EventArgs e)
         {
-            FetchCheckBoxClickMarkaz3(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickMarkaz3(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
         #endregion
 

@@ -180,13 +180,13 @@ namespace Acc.Anbar.Report
 
         private void ckAnbarCode_CheckedChanged(object sender, EventArgs e) 
         {
-            FetchCheckBoxClickAnbar(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickAnbar(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
         /// <summary>
         /// The checkbox Tag holds the axReportMoror level object. Remove finds the same instance
         /// that Add stored, so the Tag must not be replaced while the box is checked.
         /// </summary>
-        private void FetchCheckBoxClickAnbar(GeneralFRM.AminControl.CheckBoxAmin ck) 
+        private void FetchCheckBoxClickAnbar(GeneralFRM.FennotroControl.CheckBoxFennotro ck) 
         {
             CL.EntityClasses.axReportMoror RepMoroValue = ck.Tag as CL.EntityClasses.axReportMoror;
             if (ck.Checked)

@@ -29,6 +29,7 @@ using Hesabrsi.Reports.AnbarReports.Hesab;
 using Hesabrsi.Reports.AnbarReports.HesabProperty;
 using cynevo.Setup.Entities.Massage;
 using System.Windows;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Anbar.Report
 {
@@ -36,47 +37,47 @@ namespace Acc.Anbar.Report
     {
         private TableLayoutPanel tableLayoutPanel2;
         private TreeView treeViewAnbar;
-        private GridViewAmin dgvForm;
+        private GridViewFennotro dgvForm;
         private TableLayoutPanel tableLayoutPanel1;
-        private CheckBoxAmin ckKalaMo5;
-        private CheckBoxAmin ckGardesh;
-        private CheckBoxAmin ckHesabMo5;
-        private CheckBoxAmin ckMarkaz3Mo3;
-        private CheckBoxAmin ckMarkaz2Mo3;
-        private CheckBoxAmin ckMarkaz1Mo3;
-        private CheckBoxAmin ckKalaKol;
-        private CheckBoxAmin ckMarkaz1Mo1;
-        private CheckBoxAmin ckMarkaz2Mo2;
-        private CheckBoxAmin ckHesabKol;
-        private CheckBoxAmin ckHesabMo1;
-        private CheckBoxAmin ckHesabMo2;
-        private CheckBoxAmin ckHesabMo3;
-        private CheckBoxAmin ckMarkaz3Kol;
-        private CheckBoxAmin ckKalaMo1;
-        private CheckBoxAmin ckKalaMo2;
-        private CheckBoxAmin ckMarkaz1Kol;
-        private CheckBoxAmin ckMarkaz3Mo1;
-        private CheckBoxAmin ckMarkaz1Mo2;
-        private CheckBoxAmin ckMarkaz2Mo1;
-        private CheckBoxAmin ckMarkaz3Mo2;
-        private CheckBoxAmin ckMarkaz2Kol;
-        private CheckBoxAmin ckHesabMo4;
-        private CheckBoxAmin ckKalaMo3;
-        private CheckBoxAmin ckKalaMo4;
+        private CheckBoxFennotro ckKalaMo5;
+        private CheckBoxFennotro ckGardesh;
+        private CheckBoxFennotro ckHesabMo5;
+        private CheckBoxFennotro ckMarkaz3Mo3;
+        private CheckBoxFennotro ckMarkaz2Mo3;
+        private CheckBoxFennotro ckMarkaz1Mo3;
+        private CheckBoxFennotro ckKalaKol;
+        private CheckBoxFennotro ckMarkaz1Mo1;
+        private CheckBoxFennotro ckMarkaz2Mo2;
+        private CheckBoxFennotro ckHesabKol;
+        private CheckBoxFennotro ckHesabMo1;
+        private CheckBoxFennotro ckHesabMo2;
+        private CheckBoxFennotro ckHesabMo3;
+        private CheckBoxFennotro ckMarkaz3Kol;
+        private CheckBoxFennotro ckKalaMo1;
+        private CheckBoxFennotro ckKalaMo2;
+        private CheckBoxFennotro ckMarkaz1Kol;
+        private CheckBoxFennotro ckMarkaz3Mo1;
+        private CheckBoxFennotro ckMarkaz1Mo2;
+        private CheckBoxFennotro ckMarkaz2Mo1;
+        private CheckBoxFennotro ckMarkaz3Mo2;
+        private CheckBoxFennotro ckMarkaz2Kol;
+        private CheckBoxFennotro ckHesabMo4;
+        private CheckBoxFennotro ckKalaMo3;
+        private CheckBoxFennotro ckKalaMo4;
         private LabelAmin lblHeadKala;
-        private ButtonAmin btnRefresh;
-        private ButtonAmin btnUndo;
-        private ButtonAmin btnSanad;
+        private ButtonFennotro btnRefresh;
+        private ButtonFennotro btnUndo;
+        private ButtonFennotro btnSanad;
         private TableLayoutPanel tableLayoutPanel3;
         private ParentCodeAllView parentCodeAllView1;
         private AnbarSanadShart sanadShart1;
-        private ButtonAmin btnPrinte;
-        private ButtonAmin btnEsc;
+        private ButtonFennotro btnPrinte;
+        private ButtonFennotro btnEsc;
         private Panel panelTypeMablag;
-        private CheckBoxAmin ckTedad2Show;
+        private CheckBoxFennotro ckTedad2Show;
         private ContextMenuStrip contextMenuStrip1;
-        private CheckBoxAmin ckMablagColumn;
-        private CheckBoxAmin ckAnbarCode;
+        private CheckBoxFennotro ckMablagColumn;
+        private CheckBoxFennotro ckAnbarCode;
         private TabControlAmin tabControl1;
         private TabPage tabPage1;
         private TabPage tabPage2;
@@ -84,7 +85,7 @@ namespace Acc.Anbar.Report
         private PanelCynevo panelCynevo1;
         private ComboBoxAmin cmbCodeKalaStateType;
         private LabelAmin lblCodeKalaStateType;
-        private ButtonAmin btnColumn;
+        private ButtonFennotro btnColumn;
         private ContextMenuStrip contextMenuStripColumns;
         private ToolStripMenuItem toolStripMenuItemVahed1;
         private ToolStripMenuItem toolStripMenuItemVahed2;
@@ -94,8 +95,8 @@ namespace Acc.Anbar.Report
         private ComboBoxAmin cmbMarkaz2FilterType;
         private ComboBoxAmin cmbMarkaz1FilterType;
         private ComboBoxAmin cmbHesabFilterType;
-        private ButtonAmin btnFilter;
-        private CheckBoxAmin ckKalaMo6;
+        private ButtonFennotro btnFilter;
+        private CheckBoxFennotro ckKalaMo6;
         private ToolStripSeparator toolStripSeparator2;
         private ToolStripMenuItem toolStripMenuItemNum2;
         private ToolStripSeparator toolStripSeparator3;
@@ -279,23 +280,23 @@ namespace Acc.Anbar.Report
             // down.
             clmnCode.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
-            clmnMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnMablagOut.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnTedad1Out.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnTedadMande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnTedad2Out.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnTedad2Mande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnDate.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
+            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagOut.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad1Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedadMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad2Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad2Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
             // Document numbers and the row counter are typed BigNumber, while quantities and
             // amounts are typed Number.
-            clmnNum.ColumnValueType = GridViewTextBoxColumnAminColumnType.BigNumber;
-            clmnNum2.ColumnValueType = GridViewTextBoxColumnAminColumnType.BigNumber;
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnAminColumnType.BigNumber;
+            clmnNum.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.BigNumber;
+            clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.BigNumber;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.BigNumber;
 
-            clmnCode.ColumnValueType = GridViewTextBoxColumnAminColumnType.Code;
+            clmnCode.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Code;
 
             // Headers follow the unit titles the application is configured with. The out columns
             // add " خروج" and the balance columns add " مانده" to the same title, so renaming a

@@ -21,7 +21,7 @@ namespace Acc.Anbar.Report
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarReportMororKaredks));
-            this.GridViewList = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridViewList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnBarCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -65,10 +65,10 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad2Mande = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnKolTedad3Mande = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnKolMablagMande = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnControl = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnControl = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.reportShartHeader1 = new Acc.ControlForm.ReportShartHeader();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.tlsBarCodeKala = new GeneralFRM.AminControl.ToolStripMenuItemColumnSelectAmin(this.components);
@@ -91,7 +91,7 @@ namespace Acc.Anbar.Report
             this.ToolStripMenuItemClmnsEndDoreIn = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemClmnsEndDoreOut = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemClmnsEndDoreMande = new System.Windows.Forms.ToolStripMenuItem();
-            this.btnColumnsSelect = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnColumnsSelect = new GeneralFRM.FennotroControl.ButtonFennotro();
             ((System.ComponentModel.ISupportInitialize)(this.GridViewList)).BeginInit();
             this.contextMenuStrip1.SuspendLayout();
             this.SuspendLayout();
@@ -202,7 +202,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -226,7 +226,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnCodeKala
             // 
-            this.clmnCodeKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.Filtering = true;
@@ -249,7 +249,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnBarCodeKala
             // 
-            this.clmnBarCodeKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnBarCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnBarCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBarCodeKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBarCodeKala.Filtering = true;
@@ -273,7 +273,7 @@ namespace Acc.Anbar.Report
             // clmnNameKala
             // 
             this.clmnNameKala.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnNameKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.Filtering = true;
@@ -297,7 +297,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnVahed1Name
             // 
-            this.clmnVahed1Name.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnVahed1Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnVahed1Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed1Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed1Name.Filtering = true;
@@ -320,7 +320,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnVahed2Name
             // 
-            this.clmnVahed2Name.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnVahed2Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnVahed2Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed2Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed2Name.Filtering = true;
@@ -343,7 +343,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnFani
             // 
-            this.clmnFani.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnFani.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnFani.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFani.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFani.Filtering = true;
@@ -366,7 +366,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalTedad1In
             // 
-            this.clmnAvalTedad1In.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnAvalTedad1In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnAvalTedad1In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad1In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad1In.Filtering = true;
@@ -389,7 +389,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalTedad2In
             // 
-            this.clmnAvalTedad2In.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnAvalTedad2In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnAvalTedad2In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad2In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad2In.Filtering = true;
@@ -412,7 +412,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalTedad3In
             // 
-            this.clmnAvalTedad3In.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnAvalTedad3In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnAvalTedad3In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad3In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad3In.Filtering = true;
@@ -435,7 +435,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalMablagIn
             // 
-            this.clmnAvalMablagIn.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnAvalMablagIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnAvalMablagIn.DividerWidth = 2;
             this.clmnAvalMablagIn.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalMablagIn.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -459,7 +459,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalTedad1Out
             // 
-            this.clmnAvalTedad1Out.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnAvalTedad1Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnAvalTedad1Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad1Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad1Out.Filtering = true;
@@ -483,7 +483,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalTedad2Out
             // 
-            this.clmnAvalTedad2Out.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnAvalTedad2Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnAvalTedad2Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad2Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad2Out.Filtering = true;
@@ -507,7 +507,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalTedad3Out
             // 
-            this.clmnAvalTedad3Out.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnAvalTedad3Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnAvalTedad3Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad3Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad3Out.Filtering = true;
@@ -530,7 +530,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalMablagOut
             // 
-            this.clmnAvalMablagOut.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnAvalMablagOut.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnAvalMablagOut.DividerWidth = 2;
             this.clmnAvalMablagOut.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalMablagOut.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -555,7 +555,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalTedad1Mande
             // 
-            this.clmnAvalTedad1Mande.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnAvalTedad1Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnAvalTedad1Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad1Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad1Mande.Filtering = true;
@@ -579,7 +579,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalTedad2Mande
             // 
-            this.clmnAvalTedad2Mande.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnAvalTedad2Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnAvalTedad2Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad2Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad2Mande.Filtering = true;
@@ -603,7 +603,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalTedad3Mande
             // 
-            this.clmnAvalTedad3Mande.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnAvalTedad3Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnAvalTedad3Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad3Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad3Mande.Filtering = true;
@@ -626,7 +626,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalMablagMande
             // 
-            this.clmnAvalMablagMande.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnAvalMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnAvalMablagMande.DividerWidth = 5;
             this.clmnAvalMablagMande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalMablagMande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -651,7 +651,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyTedad1In
             // 
-            this.clmnTeyTedad1In.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnTeyTedad1In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnTeyTedad1In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad1In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad1In.Filtering = true;
@@ -675,7 +675,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyTedad2In
             // 
-            this.clmnTeyTedad2In.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnTeyTedad2In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnTeyTedad2In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad2In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad2In.Filtering = true;
@@ -699,7 +699,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyTedad3In
             // 
-            this.clmnTeyTedad3In.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnTeyTedad3In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnTeyTedad3In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad3In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad3In.Filtering = true;
@@ -722,7 +722,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyMablagIn
             // 
-            this.clmnTeyMablagIn.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnTeyMablagIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnTeyMablagIn.DividerWidth = 2;
             this.clmnTeyMablagIn.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyMablagIn.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -747,7 +747,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyTedad1Out
             // 
-            this.clmnTeyTedad1Out.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnTeyTedad1Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnTeyTedad1Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad1Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad1Out.Filtering = true;
@@ -771,7 +771,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyTedad2Out
             // 
-            this.clmnTeyTedad2Out.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnTeyTedad2Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnTeyTedad2Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad2Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad2Out.Filtering = true;
@@ -795,7 +795,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyTedad3Out
             // 
-            this.clmnTeyTedad3Out.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnTeyTedad3Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnTeyTedad3Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad3Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad3Out.Filtering = true;
@@ -818,7 +818,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyMablagOut
             // 
-            this.clmnTeyMablagOut.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnTeyMablagOut.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnTeyMablagOut.DividerWidth = 2;
             this.clmnTeyMablagOut.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyMablagOut.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -843,7 +843,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyTedad1Mande
             // 
-            this.clmnTeyTedad1Mande.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnTeyTedad1Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnTeyTedad1Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad1Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad1Mande.Filtering = true;
@@ -867,7 +867,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyTedad2Mande
             // 
-            this.clmnTeyTedad2Mande.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnTeyTedad2Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnTeyTedad2Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad2Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad2Mande.Filtering = true;
@@ -891,7 +891,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyTedad3Mande
             // 
-            this.clmnTeyTedad3Mande.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnTeyTedad3Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnTeyTedad3Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad3Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad3Mande.Filtering = true;
@@ -914,7 +914,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyMablagMande
             // 
-            this.clmnTeyMablagMande.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnTeyMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnTeyMablagMande.DividerWidth = 5;
             this.clmnTeyMablagMande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyMablagMande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -939,7 +939,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolTedad1In
             // 
-            this.clmnKolTedad1In.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnKolTedad1In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnKolTedad1In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad1In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad1In.Filtering = true;
@@ -963,7 +963,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolTedad2In
             // 
-            this.clmnKolTedad2In.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnKolTedad2In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnKolTedad2In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad2In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad2In.Filtering = true;
@@ -987,7 +987,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolTedad3In
             // 
-            this.clmnKolTedad3In.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnKolTedad3In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnKolTedad3In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad3In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad3In.Filtering = true;
@@ -1010,7 +1010,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolMablagIn
             // 
-            this.clmnKolMablagIn.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnKolMablagIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnKolMablagIn.DividerWidth = 2;
             this.clmnKolMablagIn.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolMablagIn.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1035,7 +1035,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolTedad1Out
             // 
-            this.clmnKolTedad1Out.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnKolTedad1Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnKolTedad1Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad1Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad1Out.Filtering = true;
@@ -1059,7 +1059,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolTedad2Out
             // 
-            this.clmnKolTedad2Out.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnKolTedad2Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnKolTedad2Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad2Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad2Out.Filtering = true;
@@ -1083,7 +1083,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolTedad3Out
             // 
-            this.clmnKolTedad3Out.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnKolTedad3Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnKolTedad3Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad3Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad3Out.Filtering = true;
@@ -1106,7 +1106,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolMablagOut
             // 
-            this.clmnKolMablagOut.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnKolMablagOut.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnKolMablagOut.DividerWidth = 2;
             this.clmnKolMablagOut.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolMablagOut.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1131,7 +1131,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolTedad1Mande
             // 
-            this.clmnKolTedad1Mande.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnKolTedad1Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnKolTedad1Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad1Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad1Mande.Filtering = true;
@@ -1155,7 +1155,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolTedad2Mande
             // 
-            this.clmnKolTedad2Mande.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnKolTedad2Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnKolTedad2Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad2Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad2Mande.Filtering = true;
@@ -1179,7 +1179,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolTedad3Mande
             // 
-            this.clmnKolTedad3Mande.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnKolTedad3Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnKolTedad3Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad3Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad3Mande.Filtering = true;
@@ -1202,7 +1202,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolMablagMande
             // 
-            this.clmnKolMablagMande.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.All;
+            this.clmnKolMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
             this.clmnKolMablagMande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolMablagMande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolMablagMande.Filtering = true;
@@ -1230,7 +1230,7 @@ namespace Acc.Anbar.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.AcceptCancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.AcceptCancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -1249,7 +1249,7 @@ namespace Acc.Anbar.Report
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Accept;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Accept;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -1268,7 +1268,7 @@ namespace Acc.Anbar.Report
             this.btnPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;

@@ -6,6 +6,7 @@ using GeneralFRM.AminControl;
 using cynevo.Accounting.BLL;
 using cynevo.Controls;
 using cynevo.Setup.Entities;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Anbar.Report
 {
@@ -88,43 +89,43 @@ namespace Acc.Anbar.Report
 
             // Quantities and amounts are typed Double so the "N" formats below take effect. A
             // numeric format string is ignored for a cell whose value is a string.
-            clmnAvalMablagIn.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnAvalMablagMande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnAvalMablagOut.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnAvalTedad1In.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnAvalTedad1Mande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnAvalTedad1Out.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnAvalTedad2In.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnAvalTedad2Mande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnAvalTedad2Out.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnAvalTedad3In.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnAvalTedad3Mande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnAvalTedad3Out.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnKolMablagIn.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnKolMablagMande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnKolMablagOut.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnKolTedad1In.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnKolTedad1Mande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnKolTedad1Out.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnKolTedad2In.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnKolTedad2Mande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnKolTedad2Out.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnKolTedad3In.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnKolTedad3Mande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnKolTedad3Out.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnTeyMablagIn.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnTeyMablagMande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnTeyMablagOut.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnTeyTedad1In.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnTeyTedad1Mande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnTeyTedad1Out.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnTeyTedad2In.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnTeyTedad2Mande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnTeyTedad2Out.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnTeyTedad3In.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnTeyTedad3Mande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnTeyTedad3Out.ColumnValueType = GridViewTextBoxColumnAminColumnType.Double;
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnAminColumnType.Int;
+            clmnAvalMablagIn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnAvalMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnAvalMablagOut.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnAvalTedad1In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnAvalTedad1Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnAvalTedad1Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnAvalTedad2In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnAvalTedad2Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnAvalTedad2Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnAvalTedad3In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnAvalTedad3Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnAvalTedad3Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnKolMablagIn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnKolMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnKolMablagOut.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnKolTedad1In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnKolTedad1Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnKolTedad1Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnKolTedad2In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnKolTedad2Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnKolTedad2Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnKolTedad3In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnKolTedad3Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnKolTedad3Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnTeyMablagIn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnTeyMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnTeyMablagOut.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnTeyTedad1In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnTeyTedad1Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnTeyTedad1Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnTeyTedad2In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnTeyTedad2Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnTeyTedad2Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnTeyTedad3In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnTeyTedad3Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnTeyTedad3Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
 
 
             // Amounts are shown with no decimals and with group separators. The value is rounded
@@ -140,8 +141,8 @@ namespace Acc.Anbar.Report
             clmnKolMablagOut.DefaultCellStyle.Format = "N0";
             // Code and barcode are typed String so leading zeros survive and they are not
             // reformatted as numbers.
-            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnBarCodeKala.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
+            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnBarCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
 
             // The decimal count comes from unit 1's setting. For example, CountAsharVahed1 = 3
             // gives "N3", which shows 12.5 as "12.500". All nine unit 1 columns must use the same

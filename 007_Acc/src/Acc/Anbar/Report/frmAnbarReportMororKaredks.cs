@@ -5,6 +5,7 @@ using cynevo.DataSet;
 using cynevo.controls.cynevoControl;
 using CL.EntityClasses;
 using CL.General;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Anbar.Report
 {
@@ -32,13 +33,13 @@ namespace Acc.Anbar.Report
             set { _ReturnReportColumns = value; }
         }
 
-        private GridViewAmin GridViewList;
-        private ButtonAmin btnCancel;
-        private ButtonAmin btnOk;
-        private ButtonAmin btnPrint;
+        private GridViewFennotro GridViewList;
+        private ButtonFennotro btnCancel;
+        private ButtonFennotro btnOk;
+        private ButtonFennotro btnPrint;
         public Acc.ControlForm.ReportShartHeader reportShartHeader1;
-        private ButtonAmin btnControl;
-        private ButtonAmin btnColumnsSelect;
+        private ButtonFennotro btnControl;
+        private ButtonFennotro btnColumnsSelect;
         private ContextMenuStrip contextMenuStrip1;
         private ToolStripMenuItemColumnSelectAmin tlsBarCodeKala;
         private ToolStripMenuItemColumnSelectAmin tlsVahed1Name;

@@ -11,22 +11,23 @@ namespace Acc.Anbar.Report
     using System.Drawing;
     using System.Windows.Forms;
     using Acc.ControlForm;
+    using GeneralFRM.AminControl;
 
-    public class frmAnbarReportTolidKala : FormFennotro
+    public class frmAnbarReportTolidKala : FormAmin
     {
-        private GroupBoxFennotro grpShart;
+        private GroupBoxAmin grpShart;
         private CodeHaShart txtCodeAnbarAvalieShart;
         private DateShart CodeShartDate;
         private CodeShart txtCodeKalaAvalieShart;
-        private GroupBoxFennotro grpTarkib;
-        private LabelFennotro lblTartibType;
-        private ComboBoxFennotro cmbTartibType;
-        private LabelFennotro lblTartibReport;
-        private ComboBoxFennotro cmbTartibReport;
+        private GroupBoxAmin grpTarkib;
+        private LabelAmin lblTartibType;
+        private ComboBoxAmin cmbTartibType;
+        private LabelAmin lblTartibReport;
+        private ComboBoxAmin cmbTartibReport;
         private CheckBoxFennotro ckLine;
-        private LabelFennotro lblFileName;
-        private ComboBoxFennotro cmbFileName;
-        private TabControlFennotro tpcShart;
+        private LabelAmin lblFileName;
+        private ComboBoxAmin cmbFileName;
+        private TabControlAmin tpcShart;
         private TabPage tpgPage1;
         private CodeShart txtMarkaz3Shart;
         private CodeShart txtMarkaz2Shart;
@@ -46,18 +47,18 @@ namespace Acc.Anbar.Report
         private CheckBoxFennotro ckLoadTedad3;
         private CheckBoxFennotro ckLoadTedad2;
         private CodeShart txtHesabShart;
-        private TabControlFennotro tbcKalaTolid;
+        private TabControlAmin tbcKalaTolid;
         private TabPage tpgTolidKalaGanebi;
         private TabPage tpgTolidKalaBOM;
         private CodeHaShart txtCodeAnbarTolidShart;
         private CodeShart txtCodeKalaTolidShart;
         private TextBoxFennotro txtAzCodeBOM;
-        private LabelFennotro lblCodeBOM;
+        private LabelAmin lblCodeBOM;
         internal ButtonFennotro btnAzCodeBOM;
-        private ComboBoxFennotro cmbCodeKalaStateTypeAvalie;
-        private ComboBoxFennotro cmbCodeKalaStateTypeTolid;
-        private LabelFennotro lblCodeKalaStateTypeAvalie;
-        private LabelFennotro lblCodeKalaStateTypeTolid;
+        private ComboBoxAmin cmbCodeKalaStateTypeAvalie;
+        private ComboBoxAmin cmbCodeKalaStateTypeTolid;
+        private LabelAmin lblCodeKalaStateTypeAvalie;
+        private LabelAmin lblCodeKalaStateTypeTolid;
         private IContainer components = null;
 
         public frmAnbarReportTolidKala()
@@ -257,22 +258,22 @@ namespace Acc.Anbar.Report
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarReportTolidKala));
-            this.grpShart = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.tbcKalaTolid = new GeneralFRM.FennotroControl.TabControlFennotro();
+            this.grpShart = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.tbcKalaTolid = new GeneralFRM.AminControl.TabControlAmin();
             this.tpgTolidKalaGanebi = new System.Windows.Forms.TabPage();
-            this.lblCodeKalaStateTypeAvalie = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbCodeKalaStateTypeAvalie = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.lblCodeKalaStateTypeAvalie = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbCodeKalaStateTypeAvalie = new GeneralFRM.AminControl.ComboBoxAmin();
             this.txtCodeAnbarAvalieShart = new Acc.ControlForm.CodeHaShart();
             this.txtCodeKalaAvalieShart = new Acc.ControlForm.CodeShart();
             this.tpgTolidKalaBOM = new System.Windows.Forms.TabPage();
-            this.lblCodeKalaStateTypeTolid = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbCodeKalaStateTypeTolid = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.lblCodeKalaStateTypeTolid = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbCodeKalaStateTypeTolid = new GeneralFRM.AminControl.ComboBoxAmin();
             this.btnAzCodeBOM = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtAzCodeBOM = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblCodeBOM = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblCodeBOM = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtCodeAnbarTolidShart = new Acc.ControlForm.CodeHaShart();
             this.txtCodeKalaTolidShart = new Acc.ControlForm.CodeShart();
-            this.tpcShart = new GeneralFRM.FennotroControl.TabControlFennotro();
+            this.tpcShart = new GeneralFRM.AminControl.TabControlAmin();
             this.tpgPage1 = new System.Windows.Forms.TabPage();
             this.txtHesabShart = new Acc.ControlForm.CodeShart();
             this.txtMarkaz3Shart = new Acc.ControlForm.CodeShart();
@@ -288,17 +289,17 @@ namespace Acc.Anbar.Report
             this.txtGroh6Shart = new Acc.ControlForm.CodeShart();
             this.txtGroh7Shart = new Acc.ControlForm.CodeShart();
             this.CodeShartDate = new Acc.ControlForm.DateShart();
-            this.grpTarkib = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpTarkib = new GeneralFRM.AminControl.GroupBoxAmin();
             this.ckLoadMablag = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckLoadTedad3 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckLoadTedad2 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.lblTartibType = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbTartibType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblTartibReport = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbTartibReport = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.lblTartibType = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbTartibType = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblTartibReport = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbTartibReport = new GeneralFRM.AminControl.ComboBoxAmin();
             this.ckLine = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.lblFileName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbFileName = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbFileName = new GeneralFRM.AminControl.ComboBoxAmin();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpShart.SuspendLayout();

@@ -19,28 +19,28 @@ namespace Acc.Anbar.Report
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarShomareshReport));
-            this.grpTarkib = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.cmbCodeKalaStateType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblTartibType = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbTartibType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblTartibReport = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbTartibReport = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.grpTarkib = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.cmbCodeKalaStateType = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblTartibType = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbTartibType = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblTartibReport = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbTartibReport = new GeneralFRM.AminControl.ComboBoxAmin();
             this.ckLine = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.lblFileName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbFileName = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbFileName = new GeneralFRM.AminControl.ComboBoxAmin();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.grpShart = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpShart = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtFani = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblFani = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblFani = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtSayer3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtSayer2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtSayer1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtEsteghrar3New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtEsteghrar2New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtEsteghrar1New = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
-            this.labelFennotro1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbTypeReport = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbTypeReport = new GeneralFRM.AminControl.ComboBoxAmin();
             this.CodeShartKala = new Acc.ControlForm.CodeShart();
             this.grpTarkib.SuspendLayout();
             this.grpShart.SuspendLayout();
@@ -581,20 +581,20 @@ namespace Acc.Anbar.Report
 
         #endregion
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpTarkib;
+        private GeneralFRM.AminControl.GroupBoxAmin grpTarkib;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckLine;
-        private GeneralFRM.FennotroControl.LabelFennotro lblFileName;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbFileName;
+        private GeneralFRM.AminControl.LabelAmin lblFileName;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbFileName;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpShart;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTartibReport;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbTartibReport;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTartibType;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbTartibType;
+        private GeneralFRM.AminControl.GroupBoxAmin grpShart;
+        private GeneralFRM.AminControl.LabelAmin lblTartibReport;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbTartibReport;
+        private GeneralFRM.AminControl.LabelAmin lblTartibType;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbTartibType;
         public Acc.ControlForm.CodeShart CodeShartKala;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro1;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbTypeReport;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro1;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbTypeReport;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtEsteghrar3New;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtEsteghrar2New;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtEsteghrar1New;
@@ -602,7 +602,7 @@ namespace Acc.Anbar.Report
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSayer2;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSayer1;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtFani;
-        private GeneralFRM.FennotroControl.LabelFennotro lblFani;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbCodeKalaStateType;
+        private GeneralFRM.AminControl.LabelAmin lblFani;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbCodeKalaStateType;
     }
 }

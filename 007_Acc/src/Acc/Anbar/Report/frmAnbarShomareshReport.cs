@@ -15,7 +15,7 @@ namespace Acc.Anbar.Report
     /// از فرم ذیل جهت فراخوانی گزارشات مربوط به انبار گردانی استفاده می گردد
     /// </summary>
     public partial class frmAnbarShomareshReport :
-        GeneralFRM.FennotroControl.FormFennotro
+        GeneralFRM.AminControl.FormAmin
     {
         public CL.EntityClasses.Anbar.IvAnbarShomareshList IvAnbarShomareshListForReport
         {

@@ -20,25 +20,25 @@ namespace Acc.Anbar.Shomaresh
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarShomareshInsertKalaByBarCode));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.txtBarCodeKala = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtBarCodeKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblBarCodeKala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.labelAmin2 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTedad = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnInsertKalaToGrid = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnListKala = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtTedad = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnInsertKalaToGrid = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnListKala = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblTadad1Kala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblSumTedad1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpEror = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnBarCode = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnMessage = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTedad = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.lblColumnName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbColumnName = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.btnSearch = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnSearch = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpEror.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
             this.SuspendLayout();
@@ -125,7 +125,7 @@ namespace Acc.Anbar.Shomaresh
             this.btnInsertKalaToGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsertKalaToGrid.CheckRoleClick = true;
             this.btnInsertKalaToGrid.Image = ((System.Drawing.Image)(resources.GetObject("btnInsertKalaToGrid.Image")));
-            this.btnInsertKalaToGrid.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Add;
+            this.btnInsertKalaToGrid.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
             this.btnInsertKalaToGrid.KeyDownUp2Tab = false;
             this.btnInsertKalaToGrid.KeyLeftRight2DownUp = true;
             this.btnInsertKalaToGrid.Location = new System.Drawing.Point(229, 10);
@@ -145,7 +145,7 @@ namespace Acc.Anbar.Shomaresh
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(5, 10);
@@ -179,7 +179,7 @@ namespace Acc.Anbar.Shomaresh
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(117, 10);
@@ -269,7 +269,7 @@ namespace Acc.Anbar.Shomaresh
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -292,7 +292,7 @@ namespace Acc.Anbar.Shomaresh
             // 
             // clmnBarCode
             // 
-            this.clmnBarCode.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnBarCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnBarCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBarCode.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBarCode.Filtering = true;
@@ -317,7 +317,7 @@ namespace Acc.Anbar.Shomaresh
             // clmnMessage
             // 
             this.clmnMessage.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnMessage.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnMessage.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMessage.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMessage.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMessage.Filtering = true;
@@ -340,7 +340,7 @@ namespace Acc.Anbar.Shomaresh
             // 
             // clmnTedad
             // 
-            this.clmnTedad.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTedad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad.Filtering = true;
@@ -455,24 +455,24 @@ namespace Acc.Anbar.Shomaresh
 
         #endregion
 
-        private GeneralFRM.AminControl.TextBoxAmin txtBarCodeKala;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtBarCodeKala;
         private GeneralFRM.AminControl.LabelAmin lblBarCodeKala;
         private GeneralFRM.AminControl.LabelAmin labelAmin2;
-        private GeneralFRM.AminControl.TextBoxAmin txtTedad;
-        private GeneralFRM.AminControl.ButtonAmin btnInsertKalaToGrid;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        internal GeneralFRM.AminControl.ButtonAmin btnListKala;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTedad;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsertKalaToGrid;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnListKala;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
         private GeneralFRM.AminControl.LabelAmin lblTadad1Kala;
         private GeneralFRM.AminControl.LabelAmin lblSumTedad1;
         private GeneralFRM.AminControl.GroupBoxAmin grpEror;
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnBarCode;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMessage;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad;
         private GeneralFRM.AminControl.LabelAmin lblColumnName;
         private GeneralFRM.AminControl.ComboBoxAmin cmbColumnName;
-        private GeneralFRM.AminControl.ButtonAmin btnSearch;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnSearch;
     }
 }

@@ -10,19 +10,20 @@ using cynevo.Setup;
 using BLL;
 using cynevo.Setup.Utility;
 using cynevo.code;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Anbar.Shomaresh
 {
     public partial class frmAnbarShomareshInsertKalaByBarCode : FormAmin
     {
-        private GridViewAmin _RetrunGridView;
-        public GridViewAmin RetrunGridView
+        private GridViewFennotro _RetrunGridView;
+        public GridViewFennotro RetrunGridView
         {
             get { return _RetrunGridView; }
             set { _RetrunGridView = value; }
         }
 
-        public frmAnbarShomareshInsertKalaByBarCode(GridViewAmin _grid)
+        public frmAnbarShomareshInsertKalaByBarCode(GridViewFennotro _grid)
         {
             InitializeComponent();
 

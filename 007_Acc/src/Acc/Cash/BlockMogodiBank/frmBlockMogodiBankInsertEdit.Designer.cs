@@ -29,14 +29,14 @@ namespace Acc.Cash.BlockMogodiBank
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmBlockMogodiBankInsertEdit));
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtBankCode = new Contorols.Code();
-            this.txtMablagBlockMogodiBank = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtTozihatBlockMogodiBank = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtNum1BlockMogodiBank = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtDate1BlockMogodiBank = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
+            this.txtMablagBlockMogodiBank = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtTozihatBlockMogodiBank = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtNum1BlockMogodiBank = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtDate1BlockMogodiBank = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -46,7 +46,7 @@ namespace Acc.Cash.BlockMogodiBank
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.CloseDialog;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.CloseDialog;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -65,7 +65,7 @@ namespace Acc.Cash.BlockMogodiBank
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Save;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -252,13 +252,13 @@ namespace Acc.Cash.BlockMogodiBank
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDate1BlockMogodiBank;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtTozihatBlockMogodiBank;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNum1BlockMogodiBank;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagBlockMogodiBank;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDate1BlockMogodiBank;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTozihatBlockMogodiBank;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNum1BlockMogodiBank;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagBlockMogodiBank;
         private Contorols.Code txtBankCode;
     }
 }

@@ -17,10 +17,10 @@ namespace Acc.Cash.DasteCheq
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmDasteCheqDerakhti));
             this.treDerakht = new System.Windows.Forms.TreeView();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnClose = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnClose = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.cmbDasteCheqState = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.ckShowByBankTafkik = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckShowByBankTafkik = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.SuspendLayout();
             // 
             // treDerakht
@@ -42,7 +42,7 @@ namespace Acc.Cash.DasteCheq
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(253, 414);
@@ -61,7 +61,7 @@ namespace Acc.Cash.DasteCheq
             this.btnClose.CheckRoleClick = true;
             this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnClose.Image = ((System.Drawing.Image)(resources.GetObject("btnClose.Image")));
-            this.btnClose.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnClose.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnClose.KeyDownUp2Tab = false;
             this.btnClose.KeyLeftRight2DownUp = true;
             this.btnClose.Location = new System.Drawing.Point(39, 414);
@@ -151,9 +151,9 @@ namespace Acc.Cash.DasteCheq
         }
 
         private System.Windows.Forms.TreeView treDerakht;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.ButtonAmin btnClose;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnClose;
         private GeneralFRM.AminControl.ComboBoxAmin cmbDasteCheqState;
-        private GeneralFRM.AminControl.CheckBoxAmin ckShowByBankTafkik;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckShowByBankTafkik;
     }
 }

@@ -8,6 +8,7 @@ using CL;
 using CL.EntityClasses;
 using cynevo.controls.cynevoControl;
 using System.Collections.Generic;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Cash.DasteCheq
 {
@@ -15,14 +16,14 @@ namespace Acc.Cash.DasteCheq
     {
         private GeneralFRM.AminControl.GroupBoxAmin grpGrid;
         private GeneralFRM.AminControl.LabelAmin label1;
-        private GeneralFRM.AminControl.TextBoxAmin txtNumCheq;
-        private GeneralFRM.AminControl.GridViewAmin GridViewList;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNumCheq;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridViewList;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
         private GeneralFRM.AminControl.ComboBoxAmin cmbBankList;
-        private GeneralFRM.AminControl.ButtonAmin btnCodeGharadadType;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeDasteCheq;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodeGharadadType;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeDasteCheq;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumCheq;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharhDasteCheq;
@@ -65,8 +66,8 @@ namespace Acc.Cash.DasteCheq
             this.cmbBankList.SelectedIndexChanged += new EventHandler(cmbBankList_SelectedIndexChanged);
 
             // Overrides the String type set in InitializeComponent for these two columns.
-            this.clmnCodeDasteCheq.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumberNonMomayez;
-            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumberNonMomayez;
+            this.clmnCodeDasteCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberNonMomayez;
+            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberNonMomayez;
             this.clmnNumCheq.IsSizeColumnByUser = true;
             this.clmnCodeDasteCheq.IsSizeColumnByUser = true;
             this.clmnRadif.IsSizeColumnByUser = true;
@@ -271,19 +272,19 @@ namespace Acc.Cash.DasteCheq
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmDasteCheqList));
             this.grpGrid = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnCodeGharadadType = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtCodeDasteCheq = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
+            this.btnCodeGharadadType = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtCodeDasteCheq = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbBankList = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.GridViewList = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridViewList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnNumCheq = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSharhDasteCheq = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodeDasteCheq = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.txtNumCheq = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNumCheq = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.label1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpGrid.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.GridViewList)).BeginInit();
             this.SuspendLayout();
@@ -349,8 +350,8 @@ namespace Acc.Cash.DasteCheq
             this.txtCodeDasteCheq.TextBoxShowHide = null;
             this.txtCodeDasteCheq.TextString = "";
             this.txtCodeDasteCheq.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCodeDasteCheq.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeDasteCheq_OnTextValueChange);
-            this.txtCodeDasteCheq.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeDasteCheq_OnTextValueKeyDown);
+            this.txtCodeDasteCheq.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeDasteCheq_OnTextValueChange);
+            this.txtCodeDasteCheq.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeDasteCheq_OnTextValueKeyDown);
             // 
             // labelAmin1
             // 
@@ -426,7 +427,7 @@ namespace Acc.Cash.DasteCheq
             // 
             // clmnNumCheq
             // 
-            this.clmnNumCheq.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnNumCheq.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnNumCheq.DefaultCellStyle = dataGridViewCellStyle2;
             this.clmnNumCheq.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -451,7 +452,7 @@ namespace Acc.Cash.DasteCheq
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.clmnRadif.DefaultCellStyle = dataGridViewCellStyle3;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -477,7 +478,7 @@ namespace Acc.Cash.DasteCheq
             // clmnSharhDasteCheq
             // 
             this.clmnSharhDasteCheq.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSharhDasteCheq.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnSharhDasteCheq.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnSharhDasteCheq.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhDasteCheq.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhDasteCheq.Filtering = true;
@@ -500,7 +501,7 @@ namespace Acc.Cash.DasteCheq
             // 
             // clmnCodeDasteCheq
             // 
-            this.clmnCodeDasteCheq.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnCodeDasteCheq.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.clmnCodeDasteCheq.DefaultCellStyle = dataGridViewCellStyle4;
             this.clmnCodeDasteCheq.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -565,7 +566,7 @@ namespace Acc.Cash.DasteCheq
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(250, 375);
@@ -583,7 +584,7 @@ namespace Acc.Cash.DasteCheq
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(503, 375);

@@ -33,23 +33,23 @@ namespace Acc.Cash.DasteCheq
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmInsertDasteCheq));
-            this.grpCode = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpCode = new GeneralFRM.AminControl.GroupBoxAmin();
             this.cashVizheBankSelect1 = new cynevo.renvivex.Cash.CashVizheBankSelect();
             this.lblTedadSerialDasteCheq = new System.Windows.Forms.Label();
             this.txtPishSerialDasteCheq = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.dgvSerial = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnSerialDasteCheq = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnRadif = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSerialDasteCheq = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnIsCanceledCurrentSerialCheq = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.clmnCheqState = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNameMoshtari = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnMablag = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnDateCheq = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnDateVosolBargasht = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnCheqState = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNameMoshtari = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnMablag = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnDateCheq = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnDateVosolBargasht = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.txtNameShobe = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtCodeBank = new Contorols.CodehaView();
             this.txtDateTahvilDasteCheq = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
-            this.cmbTedadSerialDasteCheq = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.cmbTedadSerialDasteCheq = new GeneralFRM.AminControl.ComboBoxAmin();
             this.txtTaSerialDasteCheq = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtAzSerialDasteCheq = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtSharhDasteCheq = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
@@ -817,12 +817,12 @@ namespace Acc.Cash.DasteCheq
 
         #endregion
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpCode;
+        private GeneralFRM.AminControl.GroupBoxAmin grpCode;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeDasteCheq;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharhDasteCheq;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCodeGharadadType;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTaSerialDasteCheq;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbTedadSerialDasteCheq;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbTedadSerialDasteCheq;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateTahvilDasteCheq;
         private Contorols.CodehaView txtCodeBank;
         private GeneralFRM.FennotroControl.GridViewFennotro dgvSerial;
@@ -843,14 +843,14 @@ namespace Acc.Cash.DasteCheq
         private System.Windows.Forms.Label lblTedadSerialDasteCheq;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.GroupBox groupBox2;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnSerialDasteCheq;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnRadif;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSerialDasteCheq;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnIsCanceledCurrentSerialCheq;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnCheqState;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameMoshtari;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMablag;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnDateCheq;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnDateVosolBargasht;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCheqState;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameMoshtari;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablag;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDateCheq;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDateVosolBargasht;
         public GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtAzSerialDasteCheq;
         private cynevo.renvivex.Cash.CashVizheBankSelect cashVizheBankSelect1;
     }

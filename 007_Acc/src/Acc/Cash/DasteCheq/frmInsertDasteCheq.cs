@@ -15,10 +15,11 @@ using CL.EntityClasses;
 using cynevo.controls.PayControl;
 using cynevo.Setup.Utility.cynevoUtility;
 using Contorols;
+using GeneralFRM.AminControl;
 
 namespace Acc.Cash.DasteCheq
 {
-    public partial class frmInsertDasteCheq :FormFennotro
+    public partial class frmInsertDasteCheq :FormAmin
     {
         public frmInsertDasteCheq()
         {

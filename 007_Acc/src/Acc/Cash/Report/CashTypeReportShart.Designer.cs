@@ -17,8 +17,8 @@ namespace Acc.Cash.Report
 
         private void InitializeComponent()
         {
-            this.ckPardakht = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckDaryaft = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckPardakht = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckDaryaft = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.codehaViewTaPardakht = new Contorols.CodehaView();
             this.codehaViewAzPardakht = new Contorols.CodehaView();
             this.codehaViewTaDayaft = new Contorols.CodehaView();
@@ -131,8 +131,8 @@ namespace Acc.Cash.Report
 
         #endregion
 
-        private GeneralFRM.AminControl.CheckBoxAmin ckPardakht;
-        private GeneralFRM.AminControl.CheckBoxAmin ckDaryaft;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckPardakht;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckDaryaft;
         public Contorols.CodehaView codehaViewTaPardakht;
         public Contorols.CodehaView codehaViewAzPardakht;
         public Contorols.CodehaView codehaViewTaDayaft;

@@ -6,10 +6,11 @@ using System.Windows.Forms;
 using cynevo.DataSet;
 using GeneralFRM.FennotroControl;
 using cynevo.controls;
+using GeneralFRM.AminControl;
 
 namespace Acc.Cash.Report
 {
-    public partial class frmCashReportBaravordNaghdinegi : FormFennotro
+    public partial class frmCashReportBaravordNaghdinegi : FormAmin
     {
 
         public frmCashReportBaravordNaghdinegi()

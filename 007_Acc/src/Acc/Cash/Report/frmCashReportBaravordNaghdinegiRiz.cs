@@ -54,17 +54,17 @@ namespace Acc.Cash.Report
             clmnCashType.Width = 200;
 
 
-            clmnDateCheq.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.DateTime;
-            clmnDateForm.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.DateTime;
+            clmnDateCheq.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.DateTime;
+            clmnDateForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.DateTime;
 
-            clmnMablagBedehkar.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Price;
-            clmnMablagBestankar.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Price;
-            clmnMablagMande.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Price;
+            clmnMablagBedehkar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Price;
+            clmnMablagBestankar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Price;
+            clmnMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Price;
 
-            clmnNumCheq.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
-            clmnNumForm.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
+            clmnNumCheq.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNumForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
 
-            clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
+            clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
 
 
             // These widths replace the ones set just above, so the three money columns end up 20

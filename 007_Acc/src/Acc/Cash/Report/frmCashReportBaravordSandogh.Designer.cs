@@ -26,13 +26,13 @@ namespace Acc.Cash.Report
             this.lblTaDate = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblAzDate = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblDateName = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.btnShowAvalDoreRizGardesh = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnShowAllRizGardesh = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrinte = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.dgvForm = new GeneralFRM.AminControl.GridViewAmin();
+            this.btnShowAvalDoreRizGardesh = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnShowAllRizGardesh = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrinte = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.dgvForm = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodeBank = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNameBank = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -134,7 +134,7 @@ namespace Acc.Cash.Report
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(354, 1);
@@ -195,7 +195,7 @@ namespace Acc.Cash.Report
             this.btnPrinte.CheckRoleClick = true;
             this.btnPrinte.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnPrinte.Image = ((System.Drawing.Image)(resources.GetObject("btnPrinte.Image")));
-            this.btnPrinte.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrinte.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrinte.KeyDownUp2Tab = false;
             this.btnPrinte.KeyLeftRight2DownUp = true;
             this.btnPrinte.Location = new System.Drawing.Point(137, 7);
@@ -214,7 +214,7 @@ namespace Acc.Cash.Report
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(9, 7);
@@ -273,7 +273,7 @@ namespace Acc.Cash.Report
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -296,7 +296,7 @@ namespace Acc.Cash.Report
             // 
             // clmnCodeBank
             // 
-            this.clmnCodeBank.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnCodeBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnCodeBank.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeBank.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeBank.Filtering = true;
@@ -320,7 +320,7 @@ namespace Acc.Cash.Report
             // clmnNameBank
             // 
             this.clmnNameBank.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameBank.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnNameBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNameBank.DividerWidth = 5;
             this.clmnNameBank.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameBank.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -343,7 +343,7 @@ namespace Acc.Cash.Report
             // 
             // clmnMablagMandeAvalDore
             // 
-            this.clmnMablagMandeAvalDore.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnMablagMandeAvalDore.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMablagMandeAvalDore.DividerWidth = 5;
             this.clmnMablagMandeAvalDore.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMandeAvalDore.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -366,7 +366,7 @@ namespace Acc.Cash.Report
             // 
             // clmnMablagBedehkar
             // 
-            this.clmnMablagBedehkar.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnMablagBedehkar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMablagBedehkar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagBedehkar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagBedehkar.Filtering = true;
@@ -389,7 +389,7 @@ namespace Acc.Cash.Report
             // 
             // clmnMablagBestankar
             // 
-            this.clmnMablagBestankar.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnMablagBestankar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMablagBestankar.DividerWidth = 5;
             this.clmnMablagBestankar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagBestankar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -413,7 +413,7 @@ namespace Acc.Cash.Report
             // 
             // clmnMablagMande
             // 
-            this.clmnMablagMande.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.None;
+            this.clmnMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMablagMande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMande.Filtering = true;
@@ -478,12 +478,12 @@ namespace Acc.Cash.Report
         #endregion
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private System.Windows.Forms.Panel panel2;
-        private GeneralFRM.AminControl.GridViewAmin dgvForm;
-        private GeneralFRM.AminControl.ButtonAmin btnPrinte;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvForm;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrinte;
         private System.Windows.Forms.Panel panel1;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private Acc.ControlForm.DateShart txtShartDate;
         private GeneralFRM.AminControl.LabelAmin lblTaDate;
         private GeneralFRM.AminControl.LabelAmin lblAzDate;
@@ -495,7 +495,7 @@ namespace Acc.Cash.Report
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagBedehkar;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagBestankar;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagMande;
-        private GeneralFRM.AminControl.ButtonAmin btnShowAllRizGardesh;
-        private GeneralFRM.AminControl.ButtonAmin btnShowAvalDoreRizGardesh;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnShowAllRizGardesh;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnShowAvalDoreRizGardesh;
     }
 }

@@ -11,6 +11,7 @@ using cynevo.Setup.Entities;
 using cynevo.Setup.Utility.cynevoUtility;
 using Acc.ControlForm;
 using CL;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Cash.Report
 {
@@ -64,10 +65,10 @@ namespace Acc.Cash.Report
             clmnMablagMande.DefaultCellStyle.Format = "N0";
 
             // برای اینکه قسمت مانده همیشه در تناسب با هم جمع و تفریق شوند
-            clmnMablagMandeAvalDore.ColumnValueType = GridViewTextBoxColumnAminColumnType.MablagZeroInsert;
-            clmnMablagBedehkar.ColumnValueType = GridViewTextBoxColumnAminColumnType.MablagZeroInsert;
-            clmnMablagBestankar.ColumnValueType = GridViewTextBoxColumnAminColumnType.MablagZeroInsert;
-            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnAminColumnType.MablagZeroInsert;
+            clmnMablagMandeAvalDore.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.MablagZeroInsert;
+            clmnMablagBedehkar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.MablagZeroInsert;
+            clmnMablagBestankar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.MablagZeroInsert;
+            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.MablagZeroInsert;
         }
 
         #endregion

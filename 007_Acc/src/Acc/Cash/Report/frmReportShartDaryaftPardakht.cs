@@ -12,7 +12,7 @@ using cynevo.DataSet;
 
 namespace Acc.Cash.Report
 {
-    public partial class frmReportShartDaryaftPardakht : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmReportShartDaryaftPardakht : GeneralFRM.AminControl.FormAmin
     {
         private ReportMode _CurrentReportMode = ReportMode.DaryaftPardakht;
 

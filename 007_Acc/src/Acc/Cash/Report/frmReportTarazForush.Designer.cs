@@ -18,17 +18,17 @@ namespace Acc.Cash.Report
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmReportTarazForush));
             this.grpTarkib = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.ckCalculateBeginingAmount = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckCalculateBeginingAmount = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.lblFlagControlType = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbFlagControlType = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.ckEdghamRowsOfCash = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckEdghamRowsOfFaktor = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckMorurReport = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckLine = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckEdghamRowsOfCash = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckEdghamRowsOfFaktor = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckMorurReport = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckLine = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbFileName = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.crystalReportParameter1 = new cynevo.controls.Control.CrystalReportParameter();
             this.txtHesab = new Acc.ControlForm.CodeShart();
@@ -206,7 +206,7 @@ namespace Acc.Cash.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -225,7 +225,7 @@ namespace Acc.Cash.Report
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -424,11 +424,11 @@ namespace Acc.Cash.Report
         }
 
         private GeneralFRM.AminControl.GroupBoxAmin grpTarkib;
-        private GeneralFRM.AminControl.CheckBoxAmin ckLine;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckLine;
         private GeneralFRM.AminControl.LabelAmin lblFileName;
         private GeneralFRM.AminControl.ComboBoxAmin cmbFileName;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
         private Acc.ControlForm.CodeShart txtMarkaz3;
         private Acc.ControlForm.CodeShart txtMarkaz2;
@@ -437,11 +437,11 @@ namespace Acc.Cash.Report
         private Acc.ControlForm.DateShart txtDate;
         private Acc.ControlForm.CodeShart txtHesab;
         private cynevo.controls.Control.CrystalReportParameter crystalReportParameter1;
-        private GeneralFRM.AminControl.CheckBoxAmin ckMorurReport;
-        private GeneralFRM.AminControl.CheckBoxAmin ckEdghamRowsOfFaktor;
-        private GeneralFRM.AminControl.CheckBoxAmin ckEdghamRowsOfCash;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckMorurReport;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckEdghamRowsOfFaktor;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckEdghamRowsOfCash;
         private GeneralFRM.AminControl.LabelAmin lblFlagControlType;
         private GeneralFRM.AminControl.ComboBoxAmin cmbFlagControlType;
-        private GeneralFRM.AminControl.CheckBoxAmin ckCalculateBeginingAmount;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckCalculateBeginingAmount;
     }
 }

@@ -8,10 +8,11 @@ using GeneralFRM.FennotroControl;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using BLL.LIB;
+using GeneralFRM.AminControl;
 
 namespace Acc.KharidForush.AnbarListSelectFromSefaresh
 {
-    public partial class frmAnbarListLinkedBySefareshSelect : FormFennotro
+    public partial class frmAnbarListLinkedBySefareshSelect : FormAmin
     {
         /// <summary>
         /// Takes the order whose linked slips are listed and the invoice type that picks the slip

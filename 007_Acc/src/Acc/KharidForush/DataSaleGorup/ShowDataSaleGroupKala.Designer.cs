@@ -29,7 +29,7 @@ namespace Acc.KharidForush.DataSaleGorup
         private void InitializeComponent()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTedad1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTedad1Ok = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -69,7 +69,7 @@ namespace Acc.KharidForush.DataSaleGorup
             // clmnSharh
             // 
             this.clmnSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSharh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.StringType;
+            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.StringType;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnSharh.DefaultCellStyle = dataGridViewCellStyle1;
             this.clmnSharh.Filtering = true;
@@ -88,7 +88,7 @@ namespace Acc.KharidForush.DataSaleGorup
             // 
             // clmnTedad1
             // 
-            this.clmnTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.StringType;
+            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.StringType;
             this.clmnTedad1.Filtering = true;
             this.clmnTedad1.FilterText = "";
             this.clmnTedad1.HeaderText = "تعداد سفارش";
@@ -105,7 +105,7 @@ namespace Acc.KharidForush.DataSaleGorup
             // 
             // clmnTedad1Ok
             // 
-            this.clmnTedad1Ok.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.StringType;
+            this.clmnTedad1Ok.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.StringType;
             this.clmnTedad1Ok.Filtering = true;
             this.clmnTedad1Ok.FilterText = "";
             this.clmnTedad1Ok.HeaderText = "تعداد تائید شده";
@@ -136,7 +136,7 @@ namespace Acc.KharidForush.DataSaleGorup
 
         #endregion
 
-        public GeneralFRM.AminControl.GridViewAmin dgvList;
+        public GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad1;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad1Ok;

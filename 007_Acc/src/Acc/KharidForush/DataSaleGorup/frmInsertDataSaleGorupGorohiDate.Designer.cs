@@ -29,11 +29,11 @@ namespace Acc.KharidForush.DataSaleGorup
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmInsertDataSaleGorupGorohiDate));
-            this.txtDate = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.cmbParametr1 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
+            this.txtDate = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.cmbParametr1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBoxAmin1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -67,7 +67,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Remove;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Remove;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(73, 91);
@@ -113,7 +113,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.btnOk.CheckRoleClick = true;
             this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.OK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(306, 91);
@@ -160,10 +160,10 @@ namespace Acc.KharidForush.DataSaleGorup
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        public GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDate;
-        public GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbParametr1;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        public GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDate;
+        public GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbParametr1;
     }
 }

@@ -31,10 +31,10 @@ namespace Acc.KharidForush.DataSaleGorup
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMogodiDataSaleGorup));
             this.dgvSerial = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnDate = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnCodeKala = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNameKala = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnMogodi = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnDate = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNameKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnMogodi = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.txtDate = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
             this.txtTedad1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
@@ -371,10 +371,10 @@ namespace Acc.KharidForush.DataSaleGorup
 
         private GeneralFRM.FennotroControl.GridViewFennotro dgvSerial;
         private System.Windows.Forms.ToolTip toolTip1;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnDate;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnCodeKala;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameKala;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMogodi;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDate;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeKala;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameKala;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMogodi;
         private Contorols.Code txtCodeKala;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDate;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTedad1;

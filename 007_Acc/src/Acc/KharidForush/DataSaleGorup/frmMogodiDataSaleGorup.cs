@@ -14,7 +14,7 @@ using CL.General;
 
 namespace Acc.KharidForush.DataSaleGorup
 {
-    public partial class frmMogodiDataSaleGorup : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmMogodiDataSaleGorup : GeneralFRM.AminControl.FormAmin
     {
         public frmMogodiDataSaleGorup()
         {

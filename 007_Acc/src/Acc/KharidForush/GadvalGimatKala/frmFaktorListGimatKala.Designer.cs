@@ -30,18 +30,18 @@ namespace Acc.KharidForush.GadvalGimatKala
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFaktorListGimatKala));
-            this.lblCode = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.btnCode = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtSharh = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblSharh = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblSharh = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnNewCode = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.groupBox1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.lblGimatKalaType = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbGimatKalaType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.lblGimatKalaType = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbGimatKalaType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
 
@@ -299,7 +299,7 @@ namespace Acc.KharidForush.GadvalGimatKala
 
         #endregion
 
-        private GeneralFRM.FennotroControl.LabelFennotro lblGimatKalaType;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbGimatKalaType;
+        private GeneralFRM.AminControl.LabelAmin lblGimatKalaType;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbGimatKalaType;
     }
 }

@@ -4,17 +4,17 @@ using System.Windows.Forms;
 
 namespace Acc.KharidForush.GadvalGimatKala
 {
-    public partial class frmFaktorListGimatKala : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmFaktorListGimatKala : GeneralFRM.AminControl.FormAmin
     {
-        private GeneralFRM.FennotroControl.LabelFennotro lblCode;
+        private GeneralFRM.AminControl.LabelAmin lblCode;
         internal GeneralFRM.FennotroControl.ButtonFennotro btnCode;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtSharh;
-        private GeneralFRM.FennotroControl.LabelFennotro lblSharh;
+        private GeneralFRM.AminControl.LabelAmin lblSharh;
         private GeneralFRM.FennotroControl.ButtonFennotro btnNewCode;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBox1;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtCode;
         /// <summary>
         /// Price groups are the mode used unless the constructor is given another one.

@@ -4,18 +4,18 @@ namespace Acc.KharidForush.ListGimatKala
     {
         private System.ComponentModel.IContainer components = null;
 
-        private GeneralFRM.AminControl.TextBoxAmin txtBarCodeKala;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtBarCodeKala;
         private GeneralFRM.AminControl.LabelAmin lblBarCodeKala;
-        private GeneralFRM.AminControl.ButtonAmin btnInsertKalaToGrid;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        internal GeneralFRM.AminControl.ButtonAmin btnListKala;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsertKalaToGrid;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnListKala;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
         private GeneralFRM.AminControl.LabelAmin lblGimatKalaType;
         private GeneralFRM.AminControl.ComboBoxAmin cmbGimatKalaType;
         private GeneralFRM.AminControl.ComboBoxAmin cmbTakhfifKalaType;
         private GeneralFRM.AminControl.LabelAmin lblTakhfifKalaType;
-        private GeneralFRM.AminControl.CheckBoxAmin ckUpdateGimatKalaExist;
-        private GeneralFRM.AminControl.CheckBoxAmin ckUpdateTakhfifKalaExist;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckUpdateGimatKalaExist;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckUpdateTakhfifKalaExist;
 
         protected override void Dispose(bool disposing)
         {
@@ -32,18 +32,18 @@ namespace Acc.KharidForush.ListGimatKala
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFaktorListGimatInsertKalaByBarCode));
-            this.txtBarCodeKala = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtBarCodeKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblBarCodeKala = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnInsertKalaToGrid = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnListKala = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnInsertKalaToGrid = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnListKala = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblGimatKalaType = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbGimatKalaType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.cmbTakhfifKalaType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblTakhfifKalaType = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.ckUpdateGimatKalaExist = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckUpdateTakhfifKalaExist = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckUpdateGimatKalaExist = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckUpdateTakhfifKalaExist = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.SuspendLayout();
             // 
             // txtBarCodeKala
@@ -88,7 +88,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.btnInsertKalaToGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsertKalaToGrid.CheckRoleClick = true;
             this.btnInsertKalaToGrid.Image = ((System.Drawing.Image)(resources.GetObject("btnInsertKalaToGrid.Image")));
-            this.btnInsertKalaToGrid.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Add;
+            this.btnInsertKalaToGrid.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
             this.btnInsertKalaToGrid.KeyDownUp2Tab = false;
             this.btnInsertKalaToGrid.KeyLeftRight2DownUp = true;
             this.btnInsertKalaToGrid.Location = new System.Drawing.Point(223, 7);
@@ -108,7 +108,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(9, 7);
@@ -142,7 +142,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(116, 7);

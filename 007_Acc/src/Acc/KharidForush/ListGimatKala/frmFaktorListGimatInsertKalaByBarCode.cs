@@ -21,10 +21,10 @@ namespace Acc.KharidForush.ListGimatKala
 {
     public partial class frmFaktorListGimatInsertKalaByBarCode : GeneralFRM.AminControl.FormAmin
     {
-        private GeneralFRM.AminControl.GridViewAmin _RetrunGridView;
+        private GeneralFRM.FennotroControl.GridViewFennotro _RetrunGridView;
         private FaktorListGimatInsertKalaByBarCodeFormType _CurrentFaktorListGimatInsertKalaByBarCodeFormType;
 
-        public GeneralFRM.AminControl.GridViewAmin RetrunGridView
+        public GeneralFRM.FennotroControl.GridViewFennotro RetrunGridView
         {
             get { return _RetrunGridView; }
             set { _RetrunGridView = value; }
@@ -38,7 +38,7 @@ namespace Acc.KharidForush.ListGimatKala
 
         #region Constractor ..........................
 
-        public frmFaktorListGimatInsertKalaByBarCode(GeneralFRM.AminControl.GridViewAmin _grid, FaktorListGimatInsertKalaByBarCodeFormType _Current)
+        public frmFaktorListGimatInsertKalaByBarCode(GeneralFRM.FennotroControl.GridViewFennotro _grid, FaktorListGimatInsertKalaByBarCodeFormType _Current)
         {
             InitializeComponent();
             _RetrunGridView = _grid;

@@ -23,26 +23,26 @@ namespace Acc.KharidForush.ListGimatKala
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFaktorListGimatKalaArticle));
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtSharhHead = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtNum1 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtSharhHead = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtNum1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.parentCodeAllView2 = new Acc.ControlForm.ParentCodeAllView();
             this.groupBox2 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.GridView = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridView = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnGimat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnInsertAllKala = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnAfzaieshSelectedRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnAfzaieshAllRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCutRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSave = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPasteRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCopyRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnExit = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnInsertAllKala = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnAfzaieshSelectedRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnAfzaieshAllRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCutRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSave = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPasteRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCopyRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.qimatKalaListShow1 = new cynevo.renvivex.QimatKalaListShow();
             this.txtFaktorListGimatKala = new Contorols.CodehaView();
             this.txtDateExpire = new Acc.ControlForm.DateView();
@@ -98,7 +98,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.txtSharhHead.TextString = "";
             this.txtSharhHead.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtSharhHead.ValueCheck = ((byte)(0));
-            this.txtSharhHead.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtSharhHead_OnTextValueChange);
+            this.txtSharhHead.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtSharhHead_OnTextValueChange);
             // 
             // txtNum1
             // 
@@ -130,7 +130,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.txtNum1.TextString = "";
             this.txtNum1.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtNum1.ValueCheck = ((byte)(0));
-            this.txtNum1.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtNum1_OnTextValueChange);
+            this.txtNum1.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtNum1_OnTextValueChange);
             // 
             // parentCodeAllView2
             // 
@@ -204,14 +204,14 @@ namespace Acc.KharidForush.ListGimatKala
             this.GridView.StandardTab = true;
             this.GridView.TabIndex = 0;
             this.GridView.WaitedForTimerNode = null;
-            this.GridView.OnEnterKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterKeyDown(this.GridView_OnEnterKeyDown);
-            this.GridView.OnEnterShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterShiftKeyDown(this.GridView_OnEnterShiftKeyDown);
-            this.GridView.OnEnterControlKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlKeyDown(this.GridView_OnEnterControlKeyDown);
-            this.GridView.OnEnterControlShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlShiftKeyDown(this.GridView_OnEnterControlShiftKeyDown);
-            this.GridView.OnCurrentCellKeyPress += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellKeyPress(this.GridView_OnCurrentCellKeyPress);
-            this.GridView.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(this.GridView_OnCellTextChange);
-            this.GridView.OnCurrentCellDoubleClick += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellDoubleClick(this.GridView_OnCurrentCellDoubleClick);
-            this.GridView.OnDeletedRowReturnTag += new GeneralFRM.AminControl.GridViewAmin._OnDeletedRowReturnTag(this.GridView_OnDeletedRowReturnTag);
+            this.GridView.OnEnterKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterKeyDown(this.GridView_OnEnterKeyDown);
+            this.GridView.OnEnterShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterShiftKeyDown(this.GridView_OnEnterShiftKeyDown);
+            this.GridView.OnEnterControlKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlKeyDown(this.GridView_OnEnterControlKeyDown);
+            this.GridView.OnEnterControlShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlShiftKeyDown(this.GridView_OnEnterControlShiftKeyDown);
+            this.GridView.OnCurrentCellKeyPress += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellKeyPress(this.GridView_OnCurrentCellKeyPress);
+            this.GridView.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(this.GridView_OnCellTextChange);
+            this.GridView.OnCurrentCellDoubleClick += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellDoubleClick(this.GridView_OnCurrentCellDoubleClick);
+            this.GridView.OnDeletedRowReturnTag += new GeneralFRM.FennotroControl.GridViewFennotro._OnDeletedRowReturnTag(this.GridView_OnDeletedRowReturnTag);
             this.GridView.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridView_CellEnter);
             this.GridView.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridView_RowEnter);
             this.GridView.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.GridView_RowsAdded);
@@ -352,7 +352,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -372,7 +372,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.btnSave.CheckRoleClick = true;
             this.btnSave.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
-            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Save;
+            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
             this.btnSave.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSave.KeyDownUp2Tab = false;
             this.btnSave.KeyLeftRight2DownUp = true;
@@ -392,7 +392,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
@@ -445,7 +445,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -585,15 +585,15 @@ namespace Acc.KharidForush.ListGimatKala
 
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
         private GeneralFRM.AminControl.GroupBoxAmin groupBox2;
-        private GeneralFRM.AminControl.GridViewAmin GridView;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridView;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
-        private GeneralFRM.AminControl.ButtonAmin btnCutRows;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnSave;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint;
-        private GeneralFRM.AminControl.ButtonAmin btnPasteRows;
-        private GeneralFRM.AminControl.ButtonAmin btnCopyRows;
-        private GeneralFRM.AminControl.ButtonAmin btnExit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCutRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnSave;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPasteRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCopyRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
         private Acc.ControlForm.ParentCodeAllView parentCodeAllView2;
         private Acc.ControlForm.DateView txtDateStart;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
@@ -601,12 +601,12 @@ namespace Acc.KharidForush.ListGimatKala
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnGimat;
         private Acc.ControlForm.DateView txtDateExpire;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharhHead;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNum1;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharhHead;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNum1;
         private Contorols.CodehaView txtFaktorListGimatKala;
-        private GeneralFRM.AminControl.ButtonAmin btnAfzaieshAllRows;
-        private GeneralFRM.AminControl.ButtonAmin btnAfzaieshSelectedRows;
-        private GeneralFRM.AminControl.ButtonAmin btnInsertAllKala;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnAfzaieshAllRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnAfzaieshSelectedRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsertAllKala;
         private cynevo.renvivex.QimatKalaListShow qimatKalaListShow1;
     }
 }

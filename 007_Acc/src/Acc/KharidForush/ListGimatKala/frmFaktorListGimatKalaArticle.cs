@@ -17,6 +17,7 @@ using cynevo.pulse;
 using System.Drawing;
 using BLL;
 using CL.EntityClasses;
+using GeneralFRM.FennotroControl;
 namespace Acc.KharidForush.ListGimatKala
 {
     public partial class frmFaktorListGimatKalaArticle : GeneralFRM.AminControl.FormAmin
@@ -117,7 +118,7 @@ namespace Acc.KharidForush.ListGimatKala
                 {
                     Name = $"arz{axArz.CodeArz}",
                     HeaderText = axArz.NameArz,
-                    ColumnValueType = GridViewTextBoxColumnAminColumnType.Gimat,
+                    ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Gimat,
                     Tag = axArz.CodeArz
                 };
                 GridView.Columns.Add(colArz);

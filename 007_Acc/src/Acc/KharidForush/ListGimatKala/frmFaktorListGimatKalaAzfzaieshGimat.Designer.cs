@@ -30,20 +30,20 @@ namespace Acc.KharidForush.ListGimatKala
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFaktorListGimatKalaAzfzaieshGimat));
-            this.txtDarsadAfzaiesh = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtDarsadAfzaiesh = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblDarsadAfzaiesh = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCountRow = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCountRows = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCountRows = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.grpAfzayesh = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtValueAfzaiesh = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtValueAfzaiesh = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblValueAfzaiesh = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpKahesh = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtValueKahesh = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtValueKahesh = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblValueKahesh = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblDarsadKahesh = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtDarsadKahesh = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtDarsadKahesh = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtRoundGimatRaghamAshar = new System.Windows.Forms.NumericUpDown();
             this.lblRoundGimatRaghamAshar = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.groupBoxAmin3 = new GeneralFRM.AminControl.GroupBoxAmin();
@@ -83,7 +83,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -102,7 +102,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -433,20 +433,20 @@ namespace Acc.KharidForush.ListGimatKala
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.TextBoxAmin txtDarsadAfzaiesh;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDarsadAfzaiesh;
         private GeneralFRM.AminControl.LabelAmin lblDarsadAfzaiesh;
         private GeneralFRM.AminControl.LabelAmin lblCountRow;
-        private GeneralFRM.AminControl.TextBoxAmin txtCountRows;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCountRows;
         private GeneralFRM.AminControl.GroupBoxAmin grpAfzayesh;
-        private GeneralFRM.AminControl.TextBoxAmin txtValueAfzaiesh;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtValueAfzaiesh;
         private GeneralFRM.AminControl.LabelAmin lblValueAfzaiesh;
         private GeneralFRM.AminControl.GroupBoxAmin grpKahesh;
-        private GeneralFRM.AminControl.TextBoxAmin txtValueKahesh;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtValueKahesh;
         private GeneralFRM.AminControl.LabelAmin lblValueKahesh;
         private GeneralFRM.AminControl.LabelAmin lblDarsadKahesh;
-        private GeneralFRM.AminControl.TextBoxAmin txtDarsadKahesh;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDarsadKahesh;
         private System.Windows.Forms.NumericUpDown txtRoundGimatRaghamAshar;
         private GeneralFRM.AminControl.LabelAmin lblRoundGimatRaghamAshar;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin3;

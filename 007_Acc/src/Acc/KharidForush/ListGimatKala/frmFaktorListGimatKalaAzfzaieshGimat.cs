@@ -8,6 +8,7 @@ using cynevo.controls.cynevoControl;
 using CL.Strings.Data.TypeNames;
 using CL.Strings.Data.MethodNames;
 using cynevo.controls.UserControl;
+using GeneralFRM.FennotroControl;
 using NumbersTools = cynevo.Setup.Utility.cynevoUtility.NumbersTools;
 
 namespace Acc.KharidForush.ListGimatKala
@@ -58,7 +59,7 @@ namespace Acc.KharidForush.ListGimatKala
         /// <summary>
         /// نوع جدول که برای آپدیت به فرم فراخوانی شده
         /// </summary>
-        GridViewAmin _dgv;
+        GridViewFennotro _dgv;
 
         /// <summary>
         /// تعیین نوع اکتیو بودن سطرها
@@ -79,7 +80,7 @@ namespace Acc.KharidForush.ListGimatKala
         /// <param name="dgv">جدول که برای آپدیت به ویزارد فراخوانی شده</param>
         /// <param name="_Current">تعیین نوع اکتیو بودن سطرها</param>
         /// <param name="_CurrentFormMode">تعیین نوع فرم</param>
-        public frmFaktorListGimatKalaAzfzaieshGimat(GridViewAmin dgv, FaktorListGimatKalaAzfzaieshGimatTypeMode _Current, FaktorListGimatKalaAzfzaieshGimatFormMode _CurrentFormMode)
+        public frmFaktorListGimatKalaAzfzaieshGimat(GridViewFennotro dgv, FaktorListGimatKalaAzfzaieshGimatTypeMode _Current, FaktorListGimatKalaAzfzaieshGimatFormMode _CurrentFormMode)
         {
             // InitializeComponent has to run first because the mode switch below sets text and
             // visibility on the designer's controls.

@@ -17,6 +17,7 @@ using CL.General;
 using CL.Security;
 using GeneralFRM.AminControl;
 using cynevo.renvivex.CodeForm.ListFeeArz;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.KharidForush.ListGimatKala
 {
@@ -34,11 +35,11 @@ namespace Acc.KharidForush.ListGimatKala
             clmnDateExpire.Width = ManageUser.ListColumns.DateWidth;
             clmnNumShomaresh.Width = ManageUser.ListColumns.NumsWidth;
 
-            clmnDateShomaresh.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-            clmnDateExpire.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-            clmnNumShomaresh.ColumnValueType = GridViewTextBoxColumnAminColumnType.Num;
+            clmnDateShomaresh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateExpire.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnNumShomaresh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
 
-            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumNoComa;
+            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumNoComa;
             FetchRoleKarbar();
         }
 

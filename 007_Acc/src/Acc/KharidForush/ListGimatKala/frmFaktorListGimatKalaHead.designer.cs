@@ -31,16 +31,16 @@ namespace Acc.KharidForush.ListGimatKala
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFaktorListGimatKalaHead));
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnNewFromSelected = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnNew = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnExit = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEdit = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrintBarCode = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsertNewByArz = new GeneralFRM.AminControl.ButtonAmin();
-            this.ckShowOnlyMoaserBargeOnDate = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.btnNewFromSelected = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnNew = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEdit = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrintBarCode = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsertNewByArz = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.ckShowOnlyMoaserBargeOnDate = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.txtDateFaktor = new Acc.ControlForm.DateView();
             this.txtFaktorListGimatKala = new Contorols.CodehaView();
             this.clmnByArz = new System.Windows.Forms.DataGridViewCheckBoxColumn();
@@ -149,7 +149,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.btnNew.CheckRoleClick = true;
             this.btnNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnNew.Image = ((System.Drawing.Image)(resources.GetObject("btnNew.Image")));
-            this.btnNew.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.New;
+            this.btnNew.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNew.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNew.KeyDownUp2Tab = false;
             this.btnNew.KeyLeftRight2DownUp = true;
@@ -168,7 +168,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -188,7 +188,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -207,7 +207,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.btnEdit.CheckRoleClick = true;
             this.btnEdit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEdit.Image = ((System.Drawing.Image)(resources.GetObject("btnEdit.Image")));
-            this.btnEdit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Modify;
+            this.btnEdit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Modify;
             this.btnEdit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEdit.KeyDownUp2Tab = false;
             this.btnEdit.KeyLeftRight2DownUp = true;
@@ -411,17 +411,17 @@ namespace Acc.KharidForush.ListGimatKala
         #endregion
 
         private Contorols.CodehaView txtFaktorListGimatKala;
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
-        private GeneralFRM.AminControl.ButtonAmin btnNewFromSelected;
-        private GeneralFRM.AminControl.ButtonAmin btnNew;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnExit;
-        private GeneralFRM.AminControl.ButtonAmin btnEdit;
-        private GeneralFRM.AminControl.CheckBoxAmin ckShowOnlyMoaserBargeOnDate;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnNewFromSelected;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnNew;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEdit;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckShowOnlyMoaserBargeOnDate;
         private Acc.ControlForm.DateView txtDateFaktor;
-        private GeneralFRM.AminControl.ButtonAmin btnPrintBarCode;
-        private GeneralFRM.AminControl.ButtonAmin btnInsertNewByArz;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrintBarCode;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsertNewByArz;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnByArz;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumShomaresh;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDateShomaresh;

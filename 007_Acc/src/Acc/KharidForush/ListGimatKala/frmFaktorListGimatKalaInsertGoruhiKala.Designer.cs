@@ -18,14 +18,14 @@ namespace Acc.KharidForush.ListGimatKala
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFaktorListGimatKalaInsertGoruhiKala));
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.lblTypeKala = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblTypeKala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.CodeShartKala = new Acc.ControlForm.CodeShart();
-            this.groupBox2 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.cmbCodeKalaTakhfifType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblCodeKalaTakhfifType = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbCodeKalaGimatType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblCodeKalaGimatType = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbCodeKalaStateType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.groupBox2 = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.cmbCodeKalaTakhfifType = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblCodeKalaTakhfifType = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbCodeKalaGimatType = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblCodeKalaGimatType = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbCodeKalaStateType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBox2.SuspendLayout();
             this.SuspendLayout();
@@ -264,14 +264,14 @@ namespace Acc.KharidForush.ListGimatKala
         }
 
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTypeKala;
+        private GeneralFRM.AminControl.LabelAmin lblTypeKala;
         public Acc.ControlForm.CodeShart CodeShartKala;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBox2;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBox2;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbCodeKalaStateType;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbCodeKalaGimatType;
-        private GeneralFRM.FennotroControl.LabelFennotro lblCodeKalaGimatType;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbCodeKalaTakhfifType;
-        private GeneralFRM.FennotroControl.LabelFennotro lblCodeKalaTakhfifType;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbCodeKalaStateType;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbCodeKalaGimatType;
+        private GeneralFRM.AminControl.LabelAmin lblCodeKalaGimatType;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbCodeKalaTakhfifType;
+        private GeneralFRM.AminControl.LabelAmin lblCodeKalaTakhfifType;
     }
 }

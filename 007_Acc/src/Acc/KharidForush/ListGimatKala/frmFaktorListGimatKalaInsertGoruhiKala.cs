@@ -9,10 +9,11 @@ using cynevo.resources;
 using CL.EntityClasses;
 using CL;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.KharidForush.ListGimatKala
 {
-    public partial class frmFaktorListGimatKalaInsertGoruhiKala : FormFennotro
+    public partial class frmFaktorListGimatKalaInsertGoruhiKala : FormAmin
     {
         /// <summary>
         /// Selects which loader OK runs, which source combo is shown, and which Return* members

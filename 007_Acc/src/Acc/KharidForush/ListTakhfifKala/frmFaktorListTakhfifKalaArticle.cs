@@ -9,6 +9,7 @@ using Acc.ControlForm;
 using cynevo.pulse;
 using cynevo.controls;
 using cynevo.DataSet;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.KharidForush.ListTakhfifKala
 {
@@ -918,7 +919,7 @@ namespace Acc.KharidForush.ListTakhfifKala
         }
         private void btnPasteRows_Click(object sender, EventArgs e)
         {
-            GridView.PasteSelectedRows((ButtonAmin)null);
+            GridView.PasteSelectedRows((ButtonFennotro)null);
         }
         private void txtDateStart_OnDateChange(DateTime DateMiladi, string DateShamsi)
         {

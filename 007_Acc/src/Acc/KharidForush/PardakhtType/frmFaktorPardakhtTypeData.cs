@@ -9,23 +9,23 @@ namespace Acc.KharidForush.PardakhtType
     /// <summary>
     /// فرم اطلاعات پرداخت فاکتور خرید فروش
     /// </summary>
-    public class frmFaktorPardakhtTypeData : GeneralFRM.FennotroControl.FormFennotro
+    public class frmFaktorPardakhtTypeData : GeneralFRM.AminControl.FormAmin
     {
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpcodeAnbar;
+        private GeneralFRM.AminControl.GroupBoxAmin grpcodeAnbar;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpBtn;
+        private GeneralFRM.AminControl.GroupBoxAmin grpBtn;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private System.ComponentModel.IContainer components = null;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbPardakhTypeNew;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBoxFennotro1;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro1;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtDarsadTakhfifPardakht;
-        private GeneralFRM.FennotroControl.LabelFennotro lblDarsadTakhfifPardakht;
+        private GeneralFRM.AminControl.LabelAmin lblDarsadTakhfifPardakht;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtTedadRuzPardakht;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTedadRuzPardakht;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTakhfifOut;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbTakhfifKalaType;
-        private GeneralFRM.FennotroControl.LabelFennotro lblGimatForusKalaType;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbGimatForusKalaType;
+        private GeneralFRM.AminControl.LabelAmin lblTedadRuzPardakht;
+        private GeneralFRM.AminControl.LabelAmin lblTakhfifOut;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbTakhfifKalaType;
+        private GeneralFRM.AminControl.LabelAmin lblGimatForusKalaType;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbGimatForusKalaType;
 
         public frmFaktorPardakhtTypeData()
         {
@@ -118,20 +118,20 @@ namespace Acc.KharidForush.PardakhtType
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFaktorPardakhtTypeData));
-            this.grpcodeAnbar = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpcodeAnbar = new GeneralFRM.AminControl.GroupBoxAmin();
             this.cmbPardakhTypeNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.grpBtn = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpBtn = new GeneralFRM.AminControl.GroupBoxAmin();
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.groupBoxFennotro1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.lblTakhfifOut = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbTakhfifKalaType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.groupBoxFennotro1 = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.lblTakhfifOut = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbTakhfifKalaType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.txtDarsadTakhfifPardakht = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblDarsadTakhfifPardakht = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblDarsadTakhfifPardakht = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTedadRuzPardakht = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblTedadRuzPardakht = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblGimatForusKalaType = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbGimatForusKalaType = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.lblTedadRuzPardakht = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblGimatForusKalaType = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbGimatForusKalaType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.grpcodeAnbar.SuspendLayout();
             this.grpBtn.SuspendLayout();
             this.groupBoxFennotro1.SuspendLayout();

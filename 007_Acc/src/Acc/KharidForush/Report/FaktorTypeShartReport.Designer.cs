@@ -1,6 +1,7 @@
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
 using CL.General;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.KharidForush.Report
 {
@@ -33,10 +34,10 @@ namespace Acc.KharidForush.Report
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.ckOut = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckOut = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.lblNameOut = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtAzOut = new Contorols.CodehaView();
-            this.ckIn = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckIn = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.lblNameIn = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtAzIn = new Contorols.CodehaView();
             this.txtTaOut = new Contorols.CodehaView();
@@ -185,8 +186,8 @@ namespace Acc.KharidForush.Report
         private Contorols.CodehaView txtAzIn;
         private LabelAmin lblNameIn;
         private Contorols.CodehaView txtTaIn;
-        private CheckBoxAmin ckIn;
-        private CheckBoxAmin ckOut;
+        private CheckBoxFennotro ckIn;
+        private CheckBoxFennotro ckOut;
         private Contorols.CodehaView txtTaOut;
         private LabelAmin lblNameOut;
         private Contorols.CodehaView txtAzOut;

@@ -4,6 +4,7 @@ using cynevo.controls;
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
+using GeneralFRM.AminControl;
 
 namespace Acc.KharidForush.Report
 {
@@ -11,17 +12,17 @@ namespace Acc.KharidForush.Report
     /// Dialog for creating, loading, saving and deleting amount kinds for purchase and sales
     /// reports. Each kind is keyed by its numeric code, and the code textbox drives loading.
     /// </summary>
-    public class frmKharidForushInsertEditeTypeMablagReport : GeneralFRM.FennotroControl.FormFennotro
+    public class frmKharidForushInsertEditeTypeMablagReport : GeneralFRM.AminControl.FormAmin
     {
         #region UI
-        private LabelFennotro lblCode;
+        private LabelAmin lblCode;
         private TextBoxFennotro txtSharhTypeMablag;
-        private LabelFennotro lblSharh;
+        private LabelAmin lblSharh;
         private ButtonFennotro btnNewCode;
         private ButtonFennotro btnCancel;
         private ButtonFennotro btnDelete;
         private ButtonFennotro btnOk;
-        private GroupBoxFennotro groupBox1;
+        private GroupBoxAmin groupBox1;
         #endregion
 
         /// <summary>
@@ -208,15 +209,15 @@ namespace Acc.KharidForush.Report
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmKharidForushInsertEditeTypeMablagReport));
-            this.lblCode = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtCodeTypeMablag = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtSharhTypeMablag = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblSharh = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblSharh = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnNewCode = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.groupBox1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.ckEzafeAvarez4 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckKasrTakhfif4 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckEzafeAvarez3 = new GeneralFRM.FennotroControl.CheckBoxFennotro();

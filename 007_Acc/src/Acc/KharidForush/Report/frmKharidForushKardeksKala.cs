@@ -14,6 +14,7 @@ using BLL;
 using cynevo.renvivex.ControlAcc.SelectCode;
 using cynevo.pulse;
 using CL.Security;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.KharidForush.Report
 {
@@ -532,13 +533,13 @@ namespace Acc.KharidForush.Report
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmKharidForushKardeksKala));
             this.grpTarkib = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.ckMorurReport = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.btnMakeFileReportFasli = new GeneralFRM.AminControl.ButtonAmin();
-            this.ckLine = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckMorurReport = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.btnMakeFileReportFasli = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.ckLine = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbFileName = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpForm = new GeneralFRM.AminControl.GroupBoxAmin();
             this.sanadShart1 = new cynevo.renvivex.ControlAcc.SelectCode.SanadShartKharidForush();
             this.tabControl1 = new GeneralFRM.AminControl.TabControlAmin(this.components);
@@ -558,16 +559,16 @@ namespace Acc.KharidForush.Report
             this.txtCodeMarkaz1 = new Acc.ControlForm.CodeShart();
             this.tpgRowFilter = new System.Windows.Forms.TabPage();
             this.lblSizeKala = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNameKala = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtSizeKala = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNameKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtSizeKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNameKala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblNumCabinet = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtFani = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNumCabinet = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtFani = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNumCabinet = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblFani = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblNumKala = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSharhArticle = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNumKala = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSharhArticle = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNumKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSharhArticle = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tpgCash = new System.Windows.Forms.TabPage();
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
@@ -682,7 +683,7 @@ namespace Acc.KharidForush.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Close;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -701,7 +702,7 @@ namespace Acc.KharidForush.Report
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -1372,12 +1373,12 @@ namespace Acc.KharidForush.Report
 
         #endregion
         private GroupBoxAmin grpTarkib;
-        private CheckBoxAmin ckLine;
+        private CheckBoxFennotro ckLine;
         private LabelAmin lblFileName;
-        private ButtonAmin btnCancel;
-        private ButtonAmin btnOk;
+        private ButtonFennotro btnCancel;
+        private ButtonFennotro btnOk;
         private GroupBoxAmin grpForm;
-        private ButtonAmin btnMakeFileReportFasli;
+        private ButtonFennotro btnMakeFileReportFasli;
         private ComboBoxAmin cmbInactiveCodeType;
         private LabelAmin lblInactiveCodeType;
         private CodeTypeShartNew codeTypeShartNew1;
@@ -1387,19 +1388,19 @@ namespace Acc.KharidForush.Report
         public CodeShart CodeShartGroh2;
         public CodeShart CodeShartGroh1;
         private LabelAmin lblNumKala;
-        private TextBoxAmin txtNumKala;
+        private TextBoxFennotro txtNumKala;
         private LabelAmin lblNumCabinet;
-        private TextBoxAmin txtNumCabinet;
+        private TextBoxFennotro txtNumCabinet;
         private LabelAmin lblSizeKala;
-        private TextBoxAmin txtSizeKala;
+        private TextBoxFennotro txtSizeKala;
         private TabControlAmin tabControl1;
         private System.Windows.Forms.TabPage tpgReport;
         private System.Windows.Forms.TabPage tpgRowFilter;
-        private TextBoxAmin txtFani;
+        private TextBoxFennotro txtFani;
         private LabelAmin lblFani;
-        private TextBoxAmin txtSharhArticle;
+        private TextBoxFennotro txtSharhArticle;
         private LabelAmin lblSharhArticle;
-        private TextBoxAmin txtNameKala;
+        private TextBoxFennotro txtNameKala;
         private LabelAmin lblNameKala;
         private System.Windows.Forms.TabPage tpgRowCodeFilter;
         private CodeShart txtCodeHesasb;
@@ -1414,7 +1415,7 @@ namespace Acc.KharidForush.Report
         private System.Windows.Forms.TabPage tpgCash;
         private GroupBoxAmin groupBoxAmin1;
         private cynevo.renvivex.ControlAcc.SelectCode.CodeBranchFilter codeBranchFilter1;
-        private CheckBoxAmin ckMorurReport;
+        private CheckBoxFennotro ckMorurReport;
         private cynevo.renvivex.ControlAcc.SelectCode.SanadShartKharidForush sanadShart1;
     }
 }

@@ -15,6 +15,7 @@ using cynevo.DataSet;
 using BLL;
 using cynevo.code.NewListShow;
 using System.IO;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.KharidForush.Report
 {
@@ -119,9 +120,9 @@ namespace Acc.KharidForush.Report
 
             // These columns are switched to numeric after the designer sets them as strings, so
             // they sort and filter as numbers.
-            this.clmnAvarezArzeshAfzoodeh.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            this.clmnMaliatArzeshAfzoodeh.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            this.clmnPrice.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
+            this.clmnAvarezArzeshAfzoodeh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            this.clmnMaliatArzeshAfzoodeh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            this.clmnPrice.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
         }
 

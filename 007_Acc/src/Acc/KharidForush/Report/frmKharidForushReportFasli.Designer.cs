@@ -18,28 +18,28 @@ namespace Acc.KharidForush.Report
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnForush = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnKharid = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnForush = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnKharid = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.cmbKalaType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblKalaType = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.ckGroupMoshtari = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckGroupMoshtari = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.labelAmin5 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbMablagType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.cmbSharhType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.labelAmin4 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtDarsadAvarez = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtDarsadAvarez = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.labelAmin3 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.labelAmin2 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtDarsadArzeshAfzode = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtDarsadArzeshAfzode = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtKalaKhadamatName = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtKalaKhadamatName = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblKalaKhadamatName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpSelectdFaktor = new GeneralFRM.AminControl.GroupBoxAmin();
             this.lblFaktors = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblTedadFaktorSelected = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTedadFaktorSelected = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTedadFaktorSelected = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.groupBoxAmin2 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.groupBoxAmin1.SuspendLayout();
             this.grpSelectdFaktor.SuspendLayout();
@@ -460,17 +460,17 @@ namespace Acc.KharidForush.Report
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnForush;
-        private GeneralFRM.AminControl.ButtonAmin btnKharid;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnForush;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnKharid;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
-        private GeneralFRM.AminControl.TextBoxAmin txtKalaKhadamatName;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtKalaKhadamatName;
         private GeneralFRM.AminControl.LabelAmin lblKalaKhadamatName;
         private GeneralFRM.AminControl.LabelAmin labelAmin3;
         private GeneralFRM.AminControl.LabelAmin labelAmin2;
-        private GeneralFRM.AminControl.TextBoxAmin txtDarsadArzeshAfzode;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDarsadArzeshAfzode;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
-        private GeneralFRM.AminControl.TextBoxAmin txtDarsadAvarez;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtDarsadAvarez;
         private GeneralFRM.AminControl.ComboBoxAmin cmbSharhType;
         private GeneralFRM.AminControl.LabelAmin labelAmin4;
         private GeneralFRM.AminControl.ComboBoxAmin cmbMablagType;
@@ -478,8 +478,8 @@ namespace Acc.KharidForush.Report
         private GeneralFRM.AminControl.GroupBoxAmin grpSelectdFaktor;
         private GeneralFRM.AminControl.LabelAmin lblFaktors;
         private GeneralFRM.AminControl.LabelAmin lblTedadFaktorSelected;
-        private GeneralFRM.AminControl.TextBoxAmin txtTedadFaktorSelected;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGroupMoshtari;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTedadFaktorSelected;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGroupMoshtari;
         private GeneralFRM.AminControl.ComboBoxAmin cmbKalaType;
         private GeneralFRM.AminControl.LabelAmin lblKalaType;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin2;

@@ -33,9 +33,9 @@ namespace Acc.KharidForush.SefareshatKalaState
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.btnExit = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tblpFooterArticle = new System.Windows.Forms.TableLayoutPanel();
-            this.GridViewFaktor = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridViewFaktor = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnID = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNum1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDate = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -50,8 +50,8 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1FaktorKharid = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTedad1FaktorForush = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tblpButoonArticle = new System.Windows.Forms.TableLayoutPanel();
-            this.btnPrintArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnStart = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPrintArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnStart = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.lblSefareshatKalaStateByResidFilter = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblSefareshatKalaStateByHavaleFilter = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -75,7 +75,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -172,7 +172,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // clmnID
             // 
-            this.clmnID.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnID.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnID.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnID.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnID.Filtering = true;
@@ -195,7 +195,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // clmnNum1
             // 
-            this.clmnNum1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1.Filtering = true;
@@ -218,7 +218,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // clmnDate
             // 
-            this.clmnDate.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDate.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.Filtering = true;
@@ -241,7 +241,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // clmnCodeMoshtari
             // 
-            this.clmnCodeMoshtari.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnCodeMoshtari.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCodeMoshtari.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeMoshtari.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeMoshtari.Filtering = true;
@@ -264,7 +264,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // clmnNameMoshtari
             // 
             this.clmnNameMoshtari.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameMoshtari.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNameMoshtari.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameMoshtari.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameMoshtari.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameMoshtari.Filtering = true;
@@ -287,7 +287,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // clmnCodeKala
             // 
-            this.clmnCodeKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnCodeKala.DefaultCellStyle = dataGridViewCellStyle4;
             this.clmnCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -313,7 +313,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // clmnNameKala
             // 
             this.clmnNameKala.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.Filtering = true;
@@ -337,7 +337,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // clmnTedad1SefareshKharid
             // 
-            this.clmnTedad1SefareshKharid.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTedad1SefareshKharid.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1SefareshKharid.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1SefareshKharid.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1SefareshKharid.Filtering = true;
@@ -361,7 +361,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // clmnTedad1SefareshForush
             // 
-            this.clmnTedad1SefareshForush.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTedad1SefareshForush.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1SefareshForush.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1SefareshForush.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1SefareshForush.Filtering = true;
@@ -383,7 +383,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // clmnTedad1ResidAnbar
             // 
-            this.clmnTedad1ResidAnbar.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTedad1ResidAnbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1ResidAnbar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1ResidAnbar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1ResidAnbar.Filtering = true;
@@ -405,7 +405,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // clmnTedad1HavaleAnbar
             // 
-            this.clmnTedad1HavaleAnbar.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTedad1HavaleAnbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1HavaleAnbar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1HavaleAnbar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1HavaleAnbar.Filtering = true;
@@ -427,7 +427,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // clmnTedad1FaktorKharid
             // 
-            this.clmnTedad1FaktorKharid.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTedad1FaktorKharid.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1FaktorKharid.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1FaktorKharid.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1FaktorKharid.Filtering = true;
@@ -449,7 +449,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // clmnTedad1FaktorForush
             // 
-            this.clmnTedad1FaktorForush.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTedad1FaktorForush.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1FaktorForush.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1FaktorForush.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1FaktorForush.Filtering = true;
@@ -495,7 +495,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.btnPrintArticleSanad.CheckRoleClick = true;
             this.btnPrintArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPrintArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnPrintArticleSanad.Image")));
-            this.btnPrintArticleSanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrintArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrintArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrintArticleSanad.KeyDownUp2Tab = false;
             this.btnPrintArticleSanad.KeyLeftRight2DownUp = true;
@@ -514,7 +514,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.btnStart.CheckRoleClick = true;
             this.btnStart.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnStart.Image = ((System.Drawing.Image)(resources.GetObject("btnStart.Image")));
-            this.btnStart.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Regester;
+            this.btnStart.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Regester;
             this.btnStart.KeyDownUp2Tab = false;
             this.btnStart.KeyLeftRight2DownUp = true;
             this.btnStart.Location = new System.Drawing.Point(855, 3);
@@ -793,9 +793,9 @@ namespace Acc.KharidForush.SefareshatKalaState
 
         private System.Windows.Forms.TableLayoutPanel tblpFooterArticle;
         private System.Windows.Forms.TableLayoutPanel tblpButoonArticle;
-        private GeneralFRM.AminControl.ButtonAmin btnExit;
-        private GeneralFRM.AminControl.ButtonAmin btnPrintArticleSanad;
-        private GeneralFRM.AminControl.GridViewAmin GridViewFaktor;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrintArticleSanad;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridViewFaktor;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private GeneralFRM.AminControl.LabelAmin lblSefareshatKalaStateByResidFilter;
         private GeneralFRM.AminControl.LabelAmin lblSefareshatKalaStateByHavaleFilter;
@@ -805,7 +805,7 @@ namespace Acc.KharidForush.SefareshatKalaState
         private GeneralFRM.AminControl.ComboBoxAmin cmbSefareshatKalaStateByHavaleFilter;
         private GeneralFRM.AminControl.ComboBoxAmin cmbSefareshatKalaStateByKharidFilter;
         private GeneralFRM.AminControl.ComboBoxAmin cmbSefareshatKalaStateByForushFilter;
-        private GeneralFRM.AminControl.ButtonAmin btnStart;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnStart;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnID;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum1;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDate;

@@ -27,6 +27,7 @@ using cynevo.Setup.Entities;
 using BLL.KharidForush;
 using CL.Ax.Tashilat;
 using CL.Khazen.Asnad;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.KharidForush.SefareshatKalaState
 {
@@ -111,8 +112,8 @@ namespace Acc.KharidForush.SefareshatKalaState
 
             // These value types replace the Text type set in the designer. They must run after
             // InitializeComponent, which the constructor ensures.
-            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnAminColumnType.Integer;
-            clmnCodeMoshtari.ColumnValueType = GridViewTextBoxColumnAminColumnType.Integer;
+            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Integer;
+            clmnCodeMoshtari.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Integer;
             // The decimal count comes from settings; with CountAsharTedad1 = 2 the format is "N2",
             // showing 1234.5 as 1,234.50.
             clmnTedad1FaktorForush.DefaultCellStyle.Format = "N" + ManageApp.Hesabdari.CountAsharTedad1.ToString();
@@ -133,15 +134,15 @@ namespace Acc.KharidForush.SefareshatKalaState
 
             clmnCodeKala.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             clmnCodeMoshtari.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            clmnDate.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-            clmnID.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumberKol;
-            clmnNum1.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumberKol;
-            clmnTedad1FaktorForush.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnTedad1FaktorKharid.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnTedad1HavaleAnbar.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnTedad1ResidAnbar.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnTedad1SefareshForush.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
-            clmnTedad1SefareshKharid.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
+            clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnID.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberKol;
+            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberKol;
+            clmnTedad1FaktorForush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad1FaktorKharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad1HavaleAnbar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad1ResidAnbar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad1SefareshForush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad1SefareshKharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
             // Headers are rebuilt from the configured quantity name, replacing the designer text.
             clmnTedad1SefareshKharid.HeaderText = ManageApp.Titles.NameTedad1Used + " سفارش داده شده";

@@ -29,14 +29,14 @@ namespace Acc.Offical.CRM
         private void InitializeComponent()
         {
             this.grpData = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtSharh2Parametr = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtMablagParametr2 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtSharh1Parametr = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtMablagParametr1 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtTimeEnd = new GeneralFRM.AminControl.PayControl.PayHourAndMin();
-            this.txtDateEnd = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
-            this.txtTimeStart = new GeneralFRM.AminControl.PayControl.PayHourAndMin();
-            this.txtDateStart = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
+            this.txtSharh2Parametr = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtMablagParametr2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtSharh1Parametr = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtMablagParametr1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtTimeEnd = new GeneralFRM.FennotroControl.PayControl.PayHourAndMin();
+            this.txtDateEnd = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
+            this.txtTimeStart = new GeneralFRM.FennotroControl.PayControl.PayHourAndMin();
+            this.txtDateStart = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
             this.grpText = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtDecisionMeeting = new TextRuler.AdvancedTextEditorControl.AdvancedTextEditor();
             this.attacheFileNew1 = new GeneralFRM.AminControl.Offical.AttacheFileNew();
@@ -308,17 +308,17 @@ namespace Acc.Offical.CRM
 
         #endregion
         private GeneralFRM.AminControl.GroupBoxAmin grpData;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateStart;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateStart;
         private GeneralFRM.AminControl.GroupBoxAmin grpText;
         private TextRuler.AdvancedTextEditorControl.AdvancedTextEditor txtDecisionMeeting;
-        private GeneralFRM.AminControl.PayControl.PayHourAndMin txtTimeStart;
-        private GeneralFRM.AminControl.PayControl.PayHourAndMin txtTimeEnd;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateEnd;
+        private GeneralFRM.FennotroControl.PayControl.PayHourAndMin txtTimeStart;
+        private GeneralFRM.FennotroControl.PayControl.PayHourAndMin txtTimeEnd;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateEnd;
         private GeneralFRM.AminControl.Offical.AttacheFileNew attacheFileNew1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharh2Parametr;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagParametr2;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharh1Parametr;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagParametr1;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh2Parametr;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagParametr2;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh1Parametr;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagParametr1;
 
     }
 }

@@ -17,19 +17,19 @@ namespace Acc.Offical.CRM
         {
             this.components = new System.ComponentModel.Container();
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.cmbFK_tbl_GadavelFilter2 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.cmbFK_tbl_GadavelFilter1 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
+            this.cmbFK_tbl_GadavelFilter2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.cmbFK_tbl_GadavelFilter1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
             this.officialSelectHashtag1 = new cynevo.oc.Hashtag.OfficialSelectHashtag();
             this.officialSelectedProject1 = new Acc.Offical.Control.OfficialSelectedProject();
             this.officialCompaniesSelect = new OfficialCallsCompaniesSelect();
             this.selectedPersonels = new GeneralFRM.AminControl.Offical.SelectedPersonels();
-            this.txtTimeEnd = new GeneralFRM.AminControl.PayControl.PayHourAndMin();
-            this.txtDateEnd = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
-            this.txtTimeStart = new GeneralFRM.AminControl.PayControl.PayHourAndMin();
-            this.txtDateStart = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
-            this.txtCommentAppointment = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTimeEnd = new GeneralFRM.FennotroControl.PayControl.PayHourAndMin();
+            this.txtDateEnd = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
+            this.txtTimeStart = new GeneralFRM.FennotroControl.PayControl.PayHourAndMin();
+            this.txtDateStart = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
+            this.txtCommentAppointment = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCommentAppointment = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTitleAppointment = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTitleAppointment = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTitleAppointment = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
@@ -297,19 +297,19 @@ namespace Acc.Offical.CRM
         }
 
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
-        private GeneralFRM.AminControl.TextBoxAmin txtCommentAppointment;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCommentAppointment;
         private GeneralFRM.AminControl.LabelAmin lblCommentAppointment;
         private GeneralFRM.AminControl.LabelAmin lblTitleAppointment;
-        private GeneralFRM.AminControl.PayControl.PayHourAndMin txtTimeStart;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateStart;
-        private GeneralFRM.AminControl.PayControl.PayHourAndMin txtTimeEnd;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateEnd;
-        public GeneralFRM.AminControl.TextBoxAmin txtTitleAppointment;
+        private GeneralFRM.FennotroControl.PayControl.PayHourAndMin txtTimeStart;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateStart;
+        private GeneralFRM.FennotroControl.PayControl.PayHourAndMin txtTimeEnd;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateEnd;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtTitleAppointment;
         private GeneralFRM.AminControl.Offical.SelectedPersonels selectedPersonels;
         private OfficialCallsCompaniesSelect officialCompaniesSelect;
         private Acc.Offical.Control.OfficialSelectedProject officialSelectedProject1;
         private cynevo.oc.Hashtag.OfficialSelectHashtag officialSelectHashtag1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFK_tbl_GadavelFilter2;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFK_tbl_GadavelFilter1;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_GadavelFilter2;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_GadavelFilter1;
     }
 }

@@ -29,13 +29,13 @@ namespace Acc.Offical.CRM
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OfficialCallsCompaniesSelect));
-            this.txtNameCompanies = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtCode = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNameCompanies = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.cmbCompaniesType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.btnReportTotal = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnNewMoshtari = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCode = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnReportTotal = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnNewMoshtari = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCode = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -205,12 +205,12 @@ namespace Acc.Offical.CRM
         }
 
         #endregion
-        public GeneralFRM.AminControl.TextBoxAmin txtNameCompanies;
-        private GeneralFRM.AminControl.ButtonAmin btnCode;
-        public GeneralFRM.AminControl.TextBoxAmin txtCode;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtNameCompanies;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCode;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCode;
         public GeneralFRM.AminControl.ComboBoxAmin cmbCompaniesType;
-        private GeneralFRM.AminControl.ButtonAmin btnNewMoshtari;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnNewMoshtari;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.ButtonAmin btnReportTotal;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnReportTotal;
     }
 }

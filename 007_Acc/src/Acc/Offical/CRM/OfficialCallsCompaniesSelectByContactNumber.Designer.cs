@@ -18,7 +18,7 @@ namespace Acc.Offical.CRM
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.lblContactNumber = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblContactNumber = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnContactNumberAdd = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtContactNumber = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.SuspendLayout();
@@ -96,7 +96,7 @@ namespace Acc.Offical.CRM
 
         #endregion
 
-        private GeneralFRM.FennotroControl.LabelFennotro lblContactNumber;
+        private GeneralFRM.AminControl.LabelAmin lblContactNumber;
         private GeneralFRM.FennotroControl.ButtonFennotro btnContactNumberAdd;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtContactNumber;
     }

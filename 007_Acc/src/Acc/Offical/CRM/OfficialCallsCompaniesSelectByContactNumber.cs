@@ -9,6 +9,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using GeneralFRM.AminControl;
 
 namespace Acc.Offical.CRM
 {
@@ -245,14 +246,14 @@ namespace Acc.Offical.CRM
 
         /// <summary>
         /// Turns off the form's own Enter handling while focus is inside this control, so Enter
-        /// reaches the KeyDown lookup. When there is no hosting FormFennotro, this is skipped.
+        /// reaches the KeyDown lookup. When there is no hosting FormAmin, this is skipped.
         /// </summary>
         private void OfficialCallsCompaniesSelectByContactNumber_Enter(object sender, EventArgs e)
         {
             #region غیرقابل انتخاب کردن اینتر
-            if (this.FindForm() != null && this.FindForm() is FormFennotro)
+            if (this.FindForm() != null && this.FindForm() is FormAmin)
             {
-                (this.FindForm() as FormFennotro).KeyEnterManage = false;
+                (this.FindForm() as FormAmin).KeyEnterManage = false;
             }
             #endregion
         }
@@ -263,9 +264,9 @@ namespace Acc.Offical.CRM
         private void OfficialCallsCompaniesSelectByContactNumber_Leave(object sender, EventArgs e)
         {
             #region قابل انتخاب کردن اینتر
-            if (this.FindForm() != null && this.FindForm() is FormFennotro)
+            if (this.FindForm() != null && this.FindForm() is FormAmin)
             {
-                (this.FindForm() as FormFennotro).KeyEnterManage = true;
+                (this.FindForm() as FormAmin).KeyEnterManage = true;
             }
             #endregion
         }

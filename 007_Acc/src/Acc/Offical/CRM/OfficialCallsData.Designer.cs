@@ -30,28 +30,28 @@ namespace Acc.Offical.CRM
         {
             this.components = new System.ComponentModel.Container();
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtCallInsertType = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCallInsertType = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.officialSelectHashtag1 = new cynevo.oc.Hashtag.OfficialSelectHashtag();
             this.officialSelectedProject1 = new Acc.Offical.Control.OfficialSelectedProject();
-            this.ckIsTransferCallInternally = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.txtCallTime = new GeneralFRM.AminControl.TextBoxAmin();
+            this.ckIsTransferCallInternally = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.txtCallTime = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCallTime = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtExternalLineNumber = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtExternalLineNumber = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblExternalLineNumber = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtInternalLineNumber = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtInternalLineNumber = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblInternalLineNumber = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCallType = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.officialCallsCompaniesSelectByContactNumber1 = new Acc.Offical.CRM.OfficialCallsCompaniesSelectByContactNumber();
             this.officialCallsCompaniesSelect1 = new Acc.Offical.CRM.OfficialCallsCompaniesSelect();
             this.officialCallsResultsTypeSelect1 = new Acc.Offical.CRM.OfficialCallsResultsTypeSelect();
             this.officialCallsType1 = new Acc.Offical.CRM.OfficialCallsType();
-            this.txtTime = new GeneralFRM.AminControl.PayControl.PayHourAndMin();
+            this.txtTime = new GeneralFRM.FennotroControl.PayControl.PayHourAndMin();
             this.cmbPersonels = new cynevo.oc.Control.SelectSignaturePersonels();
-            this.txtResultsCall = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtResultsCall = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblResultsCall = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTitleCall = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTitleCall = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTitleCall = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtDateCall = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
+            this.txtDateCall = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -473,27 +473,27 @@ namespace Acc.Offical.CRM
         #endregion
 
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
-        private GeneralFRM.AminControl.TextBoxAmin txtResultsCall;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtResultsCall;
         private GeneralFRM.AminControl.LabelAmin lblResultsCall;
-        private GeneralFRM.AminControl.TextBoxAmin txtTitleCall;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTitleCall;
         private GeneralFRM.AminControl.LabelAmin lblTitleCall;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateCall;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateCall;
         private cynevo.oc.Control.SelectSignaturePersonels cmbPersonels;
-        private GeneralFRM.AminControl.PayControl.PayHourAndMin txtTime;
+        private GeneralFRM.FennotroControl.PayControl.PayHourAndMin txtTime;
         private OfficialCallsCompaniesSelect officialCallsCompaniesSelect1;
         private OfficialCallsType officialCallsType1;
         private OfficialCallsResultsTypeSelect officialCallsResultsTypeSelect1;
         private OfficialCallsCompaniesSelectByContactNumber officialCallsCompaniesSelectByContactNumber1;
         private GeneralFRM.AminControl.LabelAmin lblCallType;
-        private GeneralFRM.AminControl.TextBoxAmin txtInternalLineNumber;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtInternalLineNumber;
         private GeneralFRM.AminControl.LabelAmin lblInternalLineNumber;
-        private GeneralFRM.AminControl.TextBoxAmin txtExternalLineNumber;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtExternalLineNumber;
         private GeneralFRM.AminControl.LabelAmin lblExternalLineNumber;
-        private GeneralFRM.AminControl.TextBoxAmin txtCallTime;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCallTime;
         private GeneralFRM.AminControl.LabelAmin lblCallTime;
-        private GeneralFRM.AminControl.CheckBoxAmin ckIsTransferCallInternally;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckIsTransferCallInternally;
         private Acc.Offical.Control.OfficialSelectedProject officialSelectedProject1;
         private cynevo.oc.Hashtag.OfficialSelectHashtag officialSelectHashtag1;
-        private GeneralFRM.AminControl.TextBoxAmin txtCallInsertType;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCallInsertType;
     }
 }

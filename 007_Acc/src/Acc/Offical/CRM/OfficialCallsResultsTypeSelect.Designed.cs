@@ -31,10 +31,10 @@ namespace Acc.Offical.CRM
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.txtNameResultsType = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtCodeResultsType = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNameResultsType = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtCodeResultsType = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCodeResultsType = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnCodeResultsType = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCodeResultsType = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.SuspendLayout();
             // 
             // txtNameResultsType
@@ -137,13 +137,13 @@ namespace Acc.Offical.CRM
         #endregion
 
         private GeneralFRM.AminControl.LabelAmin lblCodeResultsType;
-        private GeneralFRM.AminControl.ButtonAmin btnCodeResultsType;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameResultsType;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodeResultsType;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameResultsType;
         /// <summary>
         /// Public so the hosting form can read or set the code directly; the name box stays private
         /// and read-only and is filled only from the code.
         /// </summary>
-        public GeneralFRM.AminControl.TextBoxAmin txtCodeResultsType;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCodeResultsType;
 
     }
 }

@@ -10,6 +10,7 @@ using CL.EntityClasses.Pay;
 using CL.Enum;
 using GeneralFRM.AminControl;
 using GeneralFRM.Helper;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical.CRM
 {
@@ -17,8 +18,8 @@ namespace Acc.Offical.CRM
     {
         #region FieldAndProperty
         private OfficialAppointment _ReturnOfficialAppointment;
-        private ButtonAmin btnEsc;
-        private ButtonAmin btnOk;
+        private ButtonFennotro btnEsc;
+        private ButtonFennotro btnOk;
         private OfficialAppointmentDecisionMeetingControl officialAppointmentDecisionMeetingControl1;
         private IContainer components = null;
         public OfficialAppointment ReturnOfficialAppointment
@@ -80,8 +81,8 @@ namespace Acc.Offical.CRM
             pyGadavel pyGadavel2 = new pyGadavel();
             OfficialLetter officialLetter1 = new OfficialLetter();
             OfficialLetter officialLetter2 = new OfficialLetter();
-            btnEsc = new ButtonAmin();
-            btnOk = new ButtonAmin();
+            btnEsc = new ButtonFennotro();
+            btnOk = new ButtonFennotro();
             officialAppointmentDecisionMeetingControl1 = new OfficialAppointmentDecisionMeetingControl();
             SuspendLayout();
             // 
@@ -91,7 +92,7 @@ namespace Acc.Offical.CRM
             btnEsc.CheckRoleClick = true;
             btnEsc.DialogResult = DialogResult.Cancel;
             btnEsc.Image = (Image)resources.GetObject("btnEsc.Image");
-            btnEsc.ImageTypeButtonCynevo = IconTypeButtonAmin.Cancel;
+            btnEsc.ImageTypeButtonCynevo = IconTypeButtonFennotro.Cancel;
             btnEsc.KeyDownUp2Tab = false;
             btnEsc.KeyLeftRight2DownUp = true;
             btnEsc.Location = new Point(190, 447);
@@ -108,7 +109,7 @@ namespace Acc.Offical.CRM
             btnOk.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             btnOk.CheckRoleClick = true;
             btnOk.Image = (Image)resources.GetObject("btnOk.Image");
-            btnOk.ImageTypeButtonCynevo = IconTypeButtonAmin.Ok;
+            btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.Ok;
             btnOk.KeyDownUp2Tab = false;
             btnOk.KeyLeftRight2DownUp = true;
             btnOk.Location = new Point(505, 447);

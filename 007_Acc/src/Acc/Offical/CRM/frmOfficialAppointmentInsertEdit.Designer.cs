@@ -32,8 +32,8 @@ namespace Acc.Offical.CRM {
             CL.EntityClasses.Pay.pyGadavel pyGadavel2 = new CL.EntityClasses.Pay.pyGadavel();
             CL.EntityClasses.Official.OfficialLetter officialLetter1 = new CL.EntityClasses.Official.OfficialLetter();
             CL.EntityClasses.Official.OfficialLetter officialLetter2 = new CL.EntityClasses.Official.OfficialLetter();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.officialAppointmentInsertEditControl1 = new Acc.Offical.CRM.OfficialAppointmentInsertEditControl();
             this.SuspendLayout();
             // 
@@ -43,7 +43,7 @@ namespace Acc.Offical.CRM {
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.cancel;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(56, 345);
@@ -61,7 +61,7 @@ namespace Acc.Offical.CRM {
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(371, 345);
@@ -206,8 +206,8 @@ namespace Acc.Offical.CRM {
         }
 
         #endregion
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private OfficialAppointmentInsertEditControl officialAppointmentInsertEditControl1;
     }
 }

@@ -21,6 +21,7 @@ using BLL;
 using GeneralFRM.AminControl.Offical;
 using BLL.LIB;
 using Acc.Offical.Control;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical.CRM
 {
@@ -39,14 +40,14 @@ namespace Acc.Offical.CRM
             clmnAmount1.DefaultCellStyle.Format = "N0";
             clmnAmount2.DefaultCellStyle.Format = "N0";
 
-            this.clmnAmount1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
-            this.clmnAmount2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
-            this.clmnAttachCount.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
-            this.clmnEnd.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Date;
-            this.clmnStart.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Date;
-            this.clmnEndPrimary.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Date;
-            this.clmnStartPrimary.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Date;
-            this.clmnTime.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Time;
+            this.clmnAmount1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            this.clmnAmount2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            this.clmnAttachCount.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            this.clmnEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            this.clmnStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            this.clmnEndPrimary.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            this.clmnStartPrimary.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            this.clmnTime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Time;
 
             this.clmnAmount1.NameField = "ApointmentMablag1";
             this.clmnAmount2.NameField = "ApointmentMablag2";
@@ -1029,7 +1030,7 @@ namespace Acc.Offical.CRM
             // narrowed by the rest of the string. Otherwise the setting is the code itself.
             if (strCode.Contains("%Select"))
             {
-                TextBoxAmin txt = new TextBoxAmin();
+                TextBoxFennotro txt = new TextBoxFennotro();
                 cynevo.code.NewListShow.LoadListAll(this, txt, CL.General.TypeCode.Warranty, -1, strCode.Replace("%Select", ""));
                 // The picked code is read back from the throwaway text box.
                 strCode = txt.Text;

@@ -22,7 +22,7 @@ namespace Acc.Offical.CRM
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnForwardCall = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.tabControl1 = new GeneralFRM.FennotroControl.TabControlFennotro();
+            this.tabControl1 = new GeneralFRM.AminControl.TabControlAmin();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.btnRefresh = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnLinkByEvent = new GeneralFRM.FennotroControl.ButtonFennotro();
@@ -210,7 +210,7 @@ namespace Acc.Offical.CRM
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
         private GeneralFRM.FennotroControl.ButtonFennotro btnForwardCall;
-        private GeneralFRM.FennotroControl.TabControlFennotro tabControl1;
+        private GeneralFRM.AminControl.TabControlAmin tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
         private GeneralFRM.FennotroControl.ButtonFennotro btnRefresh;
         private GeneralFRM.FennotroControl.ButtonFennotro btnLinkByEvent;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 namespace Acc.Offical.CRM
 {
-    public partial class frmOfficialCallsArticle : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmOfficialCallsArticle : GeneralFRM.AminControl.FormAmin
     {
         public frmOfficialCallsArticle()
         {

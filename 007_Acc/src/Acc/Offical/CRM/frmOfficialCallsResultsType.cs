@@ -11,23 +11,23 @@ namespace Acc.Offical.CRM
     public class frmOfficialCallsResultsType : GeneralFRM.AminControl.FormAmin
     {
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
-        private GeneralFRM.AminControl.ButtonAmin btnCodeResultsType;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnInsert;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodeResultsType;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameResultsType;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameResultsType;
         private GeneralFRM.AminControl.LabelAmin labelAmin2;
-        private GeneralFRM.AminControl.TextBoxAmin txtCodeResultsType;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCodeResultsType;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
-        private GeneralFRM.AminControl.TextBoxAmin txtResultsCallSampleSharh;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtResultsCallSampleSharh;
         private GeneralFRM.AminControl.LabelAmin labelAmin5;
         private GeneralFRM.AminControl.ComboBoxAmin cmbResultsCallState;
         private GeneralFRM.AminControl.LabelAmin labelAmin4;
         private GeneralFRM.AminControl.LabelAmin labelAmin3;
         private GeneralFRM.AminControl.ComboBoxAmin cmbResultsCallType;
-        private GeneralFRM.AminControl.CheckBoxAmin ckResultsCallControlSharh;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckResultsCallControlSharh;
         private System.ComponentModel.IContainer components = null;
 
         public frmOfficialCallsResultsType()
@@ -223,22 +223,22 @@ namespace Acc.Offical.CRM
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficialCallsResultsType));
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtResultsCallSampleSharh = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtResultsCallSampleSharh = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.labelAmin5 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbResultsCallState = new GeneralFRM.AminControl.ComboBoxAmin();
             this.labelAmin4 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.labelAmin3 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbResultsCallType = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.ckResultsCallControlSharh = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.txtNameResultsType = new GeneralFRM.AminControl.TextBoxAmin();
+            this.ckResultsCallControlSharh = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.txtNameResultsType = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.labelAmin2 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCodeResultsType = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCodeResultsType = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnCodeResultsType = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsert = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCodeResultsType = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBox1.SuspendLayout();
             this.groupBoxAmin1.SuspendLayout();
             this.SuspendLayout();
@@ -491,7 +491,7 @@ namespace Acc.Offical.CRM
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.BackArrow;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.BackArrow;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(12, 276);
@@ -509,7 +509,7 @@ namespace Acc.Offical.CRM
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(241, 245);
@@ -527,7 +527,7 @@ namespace Acc.Offical.CRM
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(241, 276);
@@ -545,7 +545,7 @@ namespace Acc.Offical.CRM
             this.btnInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.New;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
             this.btnInsert.Location = new System.Drawing.Point(12, 245);

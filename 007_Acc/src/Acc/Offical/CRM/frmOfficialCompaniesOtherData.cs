@@ -11,6 +11,7 @@ using CL.EntityClasses.Official;
 using Acc.Offical;
 using cynevo.oc.PotentialCustomerContact;
 using cynevo.controls.cynevoControl;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical.CRM
 {
@@ -20,7 +21,7 @@ namespace Acc.Offical.CRM
         private OfficialCallsCompaniesSelect officialCallsCompaniesSelect1;
         private GroupBoxAmin groupBoxAmin1;
         private GroupBoxAmin grpContactNumber;
-        private ButtonAmin btnEsc;
+        private ButtonFennotro btnEsc;
         private ContactCompanyFieldPanel contactCompanyFieldPanelContactNumber;
         private IContainer components = null;
 
@@ -106,7 +107,7 @@ namespace Acc.Offical.CRM
             this.groupBoxAmin1 = new GroupBoxAmin();
             this.grpContactNumber = new GroupBoxAmin();
             this.contactCompanyFieldPanelContactNumber = new ContactCompanyFieldPanel();
-            this.btnEsc = new ButtonAmin();
+            this.btnEsc = new ButtonFennotro();
             this.grpCode.SuspendLayout();
             this.groupBoxAmin1.SuspendLayout();
             this.grpContactNumber.SuspendLayout();
@@ -174,7 +175,7 @@ namespace Acc.Offical.CRM
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = DialogResult.Cancel;
             this.btnEsc.Image = (Image)resources.GetObject("btnEsc.Image");
-            this.btnEsc.ImageTypeButtonCynevo = IconTypeButtonAmin.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = IconTypeButtonFennotro.Exit;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new Point(155, 412);

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace Acc.Offical.CRM
 {
-    public partial class frmOfficialSmsArticle : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmOfficialSmsArticle : GeneralFRM.AminControl.FormAmin
     {
         #region " Properties & Members "
 

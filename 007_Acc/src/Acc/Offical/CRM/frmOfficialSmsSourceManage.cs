@@ -12,20 +12,20 @@ namespace Acc.Offical.CRM
     public class frmOfficialSmsSourceManage : FormAmin
     {
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
-        private GeneralFRM.AminControl.ButtonAmin btnCodeSMSSourceManage;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNameSMSSourceManage;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeSMSSourceManage;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnInsert;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodeSMSSourceManage;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNameSMSSourceManage;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeSMSSourceManage;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
         private GeneralFRM.AminControl.GroupBoxAmin grpMain;
         private GeneralFRM.AminControl.LabelAmin lblLineNumberSourceManage;
-        private GeneralFRM.AminControl.TextBoxAmin txtLineNumberSourceManage;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtLineNumberSourceManage;
         private GeneralFRM.AminControl.LabelAmin lblPasswordSourceManage;
-        private GeneralFRM.AminControl.TextBoxAmin txtPasswordSourceManage;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPasswordSourceManage;
         private GeneralFRM.AminControl.LabelAmin lblUserNameSourceManage;
-        private GeneralFRM.AminControl.TextBoxAmin txtUserNameSourceManage;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtUserNameSourceManage;
         private GeneralFRM.AminControl.LabelAmin lblCompanyServiceSourceType;
         private GeneralFRM.AminControl.ComboBoxAmin cmbCompanyServiceSourceType;
         private System.ComponentModel.IContainer components = null;
@@ -217,22 +217,22 @@ namespace Acc.Offical.CRM
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficialSmsSourceManage));
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtCodeSMSSourceManage = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtNameSMSSourceManage = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.btnCodeSMSSourceManage = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsert = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtCodeSMSSourceManage = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtNameSMSSourceManage = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.btnCodeSMSSourceManage = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpMain = new GeneralFRM.AminControl.GroupBoxAmin();
             this.lblCompanyServiceSourceType = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbCompanyServiceSourceType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblLineNumberSourceManage = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtLineNumberSourceManage = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtLineNumberSourceManage = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblPasswordSourceManage = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtPasswordSourceManage = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtPasswordSourceManage = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblUserNameSourceManage = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtUserNameSourceManage = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtUserNameSourceManage = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.groupBox1.SuspendLayout();
             this.grpMain.SuspendLayout();
             this.SuspendLayout();
@@ -280,9 +280,9 @@ namespace Acc.Offical.CRM
             this.txtCodeSMSSourceManage.TextString = "";
             this.txtCodeSMSSourceManage.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCodeSMSSourceManage.ValueCheck = ((byte)(0));
-            this.txtCodeSMSSourceManage.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeSMSSourceManage_OnTextValueChange);
-            this.txtCodeSMSSourceManage.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeSMSSourceManage_OnTextValueKeyDown);
-            this.txtCodeSMSSourceManage.OnTextValueKeyPress += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeSMSSourceManage_OnTextValueKeyPress);
+            this.txtCodeSMSSourceManage.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeSMSSourceManage_OnTextValueChange);
+            this.txtCodeSMSSourceManage.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeSMSSourceManage_OnTextValueKeyDown);
+            this.txtCodeSMSSourceManage.OnTextValueKeyPress += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeSMSSourceManage_OnTextValueKeyPress);
             // 
             // txtNameSMSSourceManage
             // 
@@ -337,7 +337,7 @@ namespace Acc.Offical.CRM
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Esc;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(12, 376);
@@ -355,7 +355,7 @@ namespace Acc.Offical.CRM
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(241, 345);
@@ -373,7 +373,7 @@ namespace Acc.Offical.CRM
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(241, 376);
@@ -391,7 +391,7 @@ namespace Acc.Offical.CRM
             this.btnInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
             this.btnInsert.Location = new System.Drawing.Point(12, 345);

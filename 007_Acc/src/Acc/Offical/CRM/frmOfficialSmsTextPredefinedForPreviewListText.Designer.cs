@@ -1,5 +1,6 @@
 using CL.General;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.Offical.CRM
 {
@@ -21,12 +22,12 @@ namespace Acc.Offical.CRM
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficialSmsTextPredefinedForPreviewListText));
             this.dgvList = new GridViewFennotro();
-            this.clmnCodeCompanies = new GridViewTextBoxColumnFennotro();
-            this.clmnNameCompanies = new GridViewTextBoxColumnFennotro();
-            this.clmnMobileNumber = new GridViewTextBoxColumnFennotro();
-            this.clmnSMSText = new GridViewTextBoxColumnFennotro();
-            this.clmnTypeCompanies = new GridViewTextBoxColumnFennotro();
-            this.clmnMobileType = new GridViewTextBoxColumnFennotro();
+            this.clmnCodeCompanies = new GridViewTextBoxColumnAmin();
+            this.clmnNameCompanies = new GridViewTextBoxColumnAmin();
+            this.clmnMobileNumber = new GridViewTextBoxColumnAmin();
+            this.clmnSMSText = new GridViewTextBoxColumnAmin();
+            this.clmnTypeCompanies = new GridViewTextBoxColumnAmin();
+            this.clmnMobileType = new GridViewTextBoxColumnAmin();
             this.btnCancel = new ButtonFennotro();
             this.btnOk = new ButtonFennotro();
             this.btnShowFormMain = new ButtonFennotro();
@@ -307,12 +308,12 @@ namespace Acc.Offical.CRM
         private GridViewFennotro dgvList;
         private ButtonFennotro btnCancel;
         private ButtonFennotro btnOk;
-        private GridViewTextBoxColumnFennotro clmnCodeCompanies;
-        private GridViewTextBoxColumnFennotro clmnNameCompanies;
-        private GridViewTextBoxColumnFennotro clmnMobileNumber;
-        private GridViewTextBoxColumnFennotro clmnSMSText;
-        private GridViewTextBoxColumnFennotro clmnTypeCompanies;
-        private GridViewTextBoxColumnFennotro clmnMobileType;
+        private GridViewTextBoxColumnAmin clmnCodeCompanies;
+        private GridViewTextBoxColumnAmin clmnNameCompanies;
+        private GridViewTextBoxColumnAmin clmnMobileNumber;
+        private GridViewTextBoxColumnAmin clmnSMSText;
+        private GridViewTextBoxColumnAmin clmnTypeCompanies;
+        private GridViewTextBoxColumnAmin clmnMobileType;
         private ButtonFennotro btnShowFormMain;
     }
 }

@@ -9,10 +9,11 @@ using CL.Properties;
 using cynevo.controls;
 using GeneralFRM.FennotroControl;
 using cynevo.code;
+using GeneralFRM.AminControl;
 
 namespace Acc.Offical.CRM
 {
-    public partial class frmOfficialSmsTextPredefinedForPreviewListText : FormFennotro
+    public partial class frmOfficialSmsTextPredefinedForPreviewListText : FormAmin
     {
         private OfficialFormSenderSMSFormSender _CurrentOfficialFormSenderSMSFormSender = default(OfficialFormSenderSMSFormSender);
         public OfficialFormSenderSMSFormSender CurrentOfficialFormSenderSMSFormSender

@@ -9,6 +9,7 @@ using BLL.Official;
 using CL.EntityClasses.Official;
 using cynevo;
 using cynevo.code;
+using GeneralFRM.FennotroControl;
 
 #endregion
 
@@ -40,18 +41,18 @@ namespace Acc.Offical.CRM
             clmnReciveServiceDate8.NameField = "ReciveServiceDate8";
 
             // All nine date columns display as Persian Shamsi dates.
-            clmnReciveServiceDate.ColumnValueType = GridViewTextBoxColumnAminColumnType.PersianShamsiDateTime;
-            clmnReciveServiceDate1.ColumnValueType = GridViewTextBoxColumnAminColumnType.PersianShamsiDateTime;
-            clmnReciveServiceDate2.ColumnValueType = GridViewTextBoxColumnAminColumnType.PersianShamsiDateTime;
-            clmnReciveServiceDate3.ColumnValueType = GridViewTextBoxColumnAminColumnType.PersianShamsiDateTime;
-            clmnReciveServiceDate4.ColumnValueType = GridViewTextBoxColumnAminColumnType.PersianShamsiDateTime;
-            clmnReciveServiceDate5.ColumnValueType = GridViewTextBoxColumnAminColumnType.PersianShamsiDateTime;
-            clmnReciveServiceDate6.ColumnValueType = GridViewTextBoxColumnAminColumnType.PersianShamsiDateTime;
-            clmnReciveServiceDate7.ColumnValueType = GridViewTextBoxColumnAminColumnType.PersianShamsiDateTime;
-            clmnReciveServiceDate8.ColumnValueType = GridViewTextBoxColumnAminColumnType.PersianShamsiDateTime;
+            clmnReciveServiceDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianShamsiDateTime;
+            clmnReciveServiceDate1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianShamsiDateTime;
+            clmnReciveServiceDate2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianShamsiDateTime;
+            clmnReciveServiceDate3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianShamsiDateTime;
+            clmnReciveServiceDate4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianShamsiDateTime;
+            clmnReciveServiceDate5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianShamsiDateTime;
+            clmnReciveServiceDate6.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianShamsiDateTime;
+            clmnReciveServiceDate7.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianShamsiDateTime;
+            clmnReciveServiceDate8.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianShamsiDateTime;
 
-            clmnReciveServiceNum1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Count;
-            clmnReciveServiceSerialKala.ColumnValueType = GridViewTextBoxColumnAminColumnType.SerialKala;
+            clmnReciveServiceNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Count;
+            clmnReciveServiceSerialKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.SerialKala;
 
             // The main date column is always shown, at the user's date width.
             clmnReciveServiceDate.Width = Setup.Entities.ManageUser.ListColumns.DateWidth;

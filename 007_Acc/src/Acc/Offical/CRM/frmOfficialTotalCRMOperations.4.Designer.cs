@@ -24,7 +24,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnReciveServiceSerialKala
             // 
-            this.clmnReciveServiceSerialKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnReciveServiceSerialKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnReciveServiceSerialKala.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceSerialKala.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceSerialKala.Filtering = true;
@@ -47,7 +47,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnReciveServiceNameKala
             // 
-            this.clmnReciveServiceNameKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnReciveServiceNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnReciveServiceNameKala.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceNameKala.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0)); 
             this.clmnReciveServiceNameKala.Filtering = true;
@@ -70,7 +70,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnReciveServiceDate1
             // 
-            this.clmnReciveServiceDate1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnReciveServiceDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnReciveServiceDate1.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceDate1.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceDate1.Filtering = true;
@@ -94,7 +94,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnReciveServiceDate2
             // 
-            this.clmnReciveServiceDate2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnReciveServiceDate2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnReciveServiceDate2.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceDate2.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceDate2.Filtering = true;
@@ -118,7 +118,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnReciveServiceDate3
             // 
-            this.clmnReciveServiceDate3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnReciveServiceDate3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnReciveServiceDate3.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceDate3.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceDate3.Filtering = true;
@@ -142,7 +142,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnReciveServiceDate4
             // 
-            this.clmnReciveServiceDate4.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnReciveServiceDate4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnReciveServiceDate4.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceDate4.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceDate4.Filtering = true;
@@ -166,7 +166,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnReciveServiceDate5
             // 
-            this.clmnReciveServiceDate5.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnReciveServiceDate5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnReciveServiceDate5.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceDate5.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceDate5.Filtering = true;
@@ -190,7 +190,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnReciveServiceDate6
             // 
-            this.clmnReciveServiceDate6.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnReciveServiceDate6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnReciveServiceDate6.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceDate6.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceDate6.Filtering = true;
@@ -214,7 +214,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnReciveServiceDate7
             // 
-            this.clmnReciveServiceDate7.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnReciveServiceDate7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnReciveServiceDate7.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceDate7.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceDate7.Filtering = true;
@@ -238,7 +238,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnReciveServiceDate8
             // 
-            this.clmnReciveServiceDate8.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnReciveServiceDate8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnReciveServiceDate8.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceDate8.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceDate8.Filtering = true;
@@ -262,7 +262,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnReciveServiceErorSharh
             // 
-            this.clmnReciveServiceErorSharh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnReciveServiceErorSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnReciveServiceErorSharh.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceErorSharh.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0)); 
             this.clmnReciveServiceErorSharh.Filtering = true;
@@ -284,7 +284,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnReciveServiceStateSharh
             // 
-            this.clmnReciveServiceStateSharh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnReciveServiceStateSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnReciveServiceStateSharh.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceStateSharh.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0)); 
             this.clmnReciveServiceStateSharh.Filtering = true;
@@ -307,7 +307,7 @@ namespace Acc.Offical.CRM
             // clmnReciveServiceTozihat
             // 
             this.clmnReciveServiceTozihat.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnReciveServiceTozihat.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnReciveServiceTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnReciveServiceTozihat.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceTozihat.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0)); 
             this.clmnReciveServiceTozihat.Filtering = true;
@@ -330,7 +330,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnReciveServiceNoeForm
             // 
-            this.clmnReciveServiceNoeForm.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnReciveServiceNoeForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnReciveServiceNoeForm.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceNoeForm.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0)); 
             this.clmnReciveServiceNoeForm.Filtering = true;
@@ -353,7 +353,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnReciveServiceSharh1
             // 
-            this.clmnReciveServiceSharh1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnReciveServiceSharh1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnReciveServiceSharh1.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceSharh1.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0)); 
             this.clmnReciveServiceSharh1.Filtering = true;
@@ -376,7 +376,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnReciveServiceSharh2
             // 
-            this.clmnReciveServiceSharh2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnReciveServiceSharh2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnReciveServiceSharh2.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceSharh2.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0)); 
             this.clmnReciveServiceSharh2.Filtering = true;
@@ -399,7 +399,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnReciveServiceSharh3
             // 
-            this.clmnReciveServiceSharh3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnReciveServiceSharh3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnReciveServiceSharh3.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceSharh3.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0)); 
             this.clmnReciveServiceSharh3.Filtering = true;
@@ -422,7 +422,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnReciveServiceSharh4
             // 
-            this.clmnReciveServiceSharh4.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnReciveServiceSharh4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnReciveServiceSharh4.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnReciveServiceSharh4.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0)); 
             this.clmnReciveServiceSharh4.Filtering = true;
@@ -531,7 +531,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnKharidNum1
             // 
-            this.clmnKharidNum1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnKharidNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnKharidNum1.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidNum1.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0)); 
             this.clmnKharidNum1.Filtering = true;
@@ -556,7 +556,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnKharidDate
             // 
-            this.clmnKharidDate.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnKharidDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnKharidDate.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidDate.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0)); 
             this.clmnKharidDate.Filtering = true;
@@ -582,7 +582,7 @@ namespace Acc.Offical.CRM
             // clmnKharidNoeForm
             // 
             this.clmnKharidNoeForm.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnKharidNoeForm.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnKharidNoeForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnKharidNoeForm.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidNoeForm.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidNoeForm.Filtering = true;
@@ -607,7 +607,7 @@ namespace Acc.Offical.CRM
             // clmnKharidSharh
             // 
             this.clmnKharidSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnKharidSharh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnKharidSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnKharidSharh.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidSharh.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0)); 
             this.clmnKharidSharh.Filtering = true;
@@ -632,7 +632,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnKharidTedad1
             // 
-            this.clmnKharidTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnKharidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle8.Format = "N0";
             this.clmnKharidTedad1.DefaultCellStyle = dataGridViewCellStyle8;
             this.clmnKharidTedad1.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -658,7 +658,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnKharidMablagAghlam
             // 
-            this.clmnKharidMablagAghlam.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnKharidMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle9.Format = "N0";
             this.clmnKharidMablagAghlam.DefaultCellStyle = dataGridViewCellStyle9;
             this.clmnKharidMablagAghlam.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -683,7 +683,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnKharidMablagGhabelPardakht
             // 
-            this.clmnKharidMablagGhabelPardakht.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnKharidMablagGhabelPardakht.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle10.Format = "N0";
             this.clmnKharidMablagGhabelPardakht.DefaultCellStyle = dataGridViewCellStyle10;
             this.clmnKharidMablagGhabelPardakht.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -707,7 +707,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnKharidMablagMande
             // 
-            this.clmnKharidMablagMande.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnKharidMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnKharidMablagMande.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidMablagMande.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0)); 
             this.clmnKharidMablagMande.Filtering = true;
@@ -730,7 +730,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnKharidTedadArticle
             // 
-            this.clmnKharidTedadArticle.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnKharidTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnKharidTedadArticle.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidTedadArticle.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0)); 
             this.clmnKharidTedadArticle.Filtering = true;
@@ -840,7 +840,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnPardakhtNum1
             // 
-            this.clmnPardakhtNum1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnPardakhtNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPardakhtNum1.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtNum1.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0)); 
             this.clmnPardakhtNum1.Filtering = true;
@@ -864,7 +864,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnPardakhtDateForm
             // 
-            this.clmnPardakhtDateForm.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnPardakhtDateForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPardakhtDateForm.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtDateForm.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0)); 
             this.clmnPardakhtDateForm.Filtering = true;

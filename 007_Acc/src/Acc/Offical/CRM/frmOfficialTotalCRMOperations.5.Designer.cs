@@ -1,6 +1,6 @@
 namespace Acc.Offical.CRM
 {
-    partial class frmOfficialTotalCRMOperations : GeneralFRM.FennotroControl.FormFennotro
+    partial class frmOfficialTotalCRMOperations : GeneralFRM.AminControl.FormAmin
     {
         private void InitializeComponentPart7()
         {

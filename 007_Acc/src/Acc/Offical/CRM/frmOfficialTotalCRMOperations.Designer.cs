@@ -38,7 +38,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnFollower
             // 
-            this.clmnFollower.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnFollower.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnFollower.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnFollower.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnFollower.Filtering = true;
@@ -61,7 +61,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnCreator
             // 
-            this.clmnCreator.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnCreator.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCreator.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnCreator.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnCreator.Filtering = true;
@@ -180,7 +180,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnRadif.Filtering = true;
@@ -205,7 +205,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnDateCalls
             // 
-            this.clmnDateCalls.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDateCalls.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateCalls.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnDateCalls.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnDateCalls.Filtering = true;
@@ -229,7 +229,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnTime
             // 
-            this.clmnTime.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTime.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnTime.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnTime.Filtering = true;
@@ -253,7 +253,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnCallTime
             // 
-            this.clmnCallTime.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnCallTime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCallTime.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnCallTime.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnCallTime.Filtering = true;
@@ -277,7 +277,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnContactNumber
             // 
-            this.clmnContactNumber.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnContactNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnContactNumber.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnContactNumber.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnContactNumber.Filtering = true;
@@ -301,7 +301,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnNameMoshtari
             // 
-            this.clmnNameMoshtari.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNameMoshtari.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameMoshtari.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnNameMoshtari.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnNameMoshtari.Filtering = true;
@@ -325,7 +325,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnNamePersonel
             // 
-            this.clmnNamePersonel.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNamePersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNamePersonel.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnNamePersonel.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnNamePersonel.Filtering = true;
@@ -350,7 +350,7 @@ namespace Acc.Offical.CRM
             // clmnTozihat
             // 
             this.clmnTozihat.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnTozihat.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTozihat.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnTozihat.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnTozihat.Filtering = true;
@@ -374,7 +374,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnNameResultsType
             // 
-            this.clmnNameResultsType.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNameResultsType.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameResultsType.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnNameResultsType.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnNameResultsType.Filtering = true;
@@ -399,7 +399,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnComment
             // 
-            this.clmnComment.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnComment.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnComment.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnComment.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnComment.Filtering = true;
@@ -424,7 +424,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnCallType
             // 
-            this.clmnCallType.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnCallType.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCallType.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnCallType.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnCallType.Filtering = true;
@@ -448,7 +448,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnNameRegisterPersonel
             // 
-            this.clmnNameRegisterPersonel.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNameRegisterPersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameRegisterPersonel.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnNameRegisterPersonel.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnNameRegisterPersonel.Filtering = true;
@@ -472,7 +472,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnInternalLineNumber
             // 
-            this.clmnInternalLineNumber.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnInternalLineNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnInternalLineNumber.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnInternalLineNumber.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnInternalLineNumber.Filtering = true;
@@ -585,7 +585,7 @@ namespace Acc.Offical.CRM
             // 
             // gridViewTextBoxColumnAmin8
             // 
-            this.gridViewTextBoxColumnAmin8.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.gridViewTextBoxColumnAmin8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin8.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.gridViewTextBoxColumnAmin8.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.gridViewTextBoxColumnAmin8.Filtering = true;
@@ -609,7 +609,7 @@ namespace Acc.Offical.CRM
             // 
             // gridViewTextBoxColumnAmin9
             // 
-            this.gridViewTextBoxColumnAmin9.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.gridViewTextBoxColumnAmin9.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin9.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.gridViewTextBoxColumnAmin9.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.gridViewTextBoxColumnAmin9.Filtering = true;
@@ -635,7 +635,7 @@ namespace Acc.Offical.CRM
             // gridViewTextBoxColumnAmin10
             // 
             this.gridViewTextBoxColumnAmin10.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.gridViewTextBoxColumnAmin10.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.gridViewTextBoxColumnAmin10.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin10.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.gridViewTextBoxColumnAmin10.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.gridViewTextBoxColumnAmin10.Filtering = true;
@@ -660,7 +660,7 @@ namespace Acc.Offical.CRM
             // gridViewTextBoxColumnAmin11
             // 
             this.gridViewTextBoxColumnAmin11.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.gridViewTextBoxColumnAmin11.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.gridViewTextBoxColumnAmin11.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin11.FillWeight = 200F;
             this.gridViewTextBoxColumnAmin11.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.gridViewTextBoxColumnAmin11.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
@@ -685,7 +685,7 @@ namespace Acc.Offical.CRM
             // 
             // gridViewTextBoxColumnAmin12
             // 
-            this.gridViewTextBoxColumnAmin12.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.gridViewTextBoxColumnAmin12.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin12.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.gridViewTextBoxColumnAmin12.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.gridViewTextBoxColumnAmin12.Filtering = true;
@@ -710,7 +710,7 @@ namespace Acc.Offical.CRM
             // 
             // gridViewTextBoxColumnAmin13
             // 
-            this.gridViewTextBoxColumnAmin13.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.gridViewTextBoxColumnAmin13.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin13.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.gridViewTextBoxColumnAmin13.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.gridViewTextBoxColumnAmin13.Filtering = true;
@@ -814,7 +814,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnSerialArticle
             // 
-            this.clmnSerialArticle.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSerialArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSerialArticle.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnSerialArticle.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnSerialArticle.Filtering = true;
@@ -839,7 +839,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnSmsID
             // 
-            this.clmnSmsID.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSmsID.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSmsID.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnSmsID.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnSmsID.Filtering = true;
@@ -864,7 +864,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnDateCallsArticle
             // 
-            this.clmnDateCallsArticle.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDateCallsArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateCallsArticle.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnDateCallsArticle.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnDateCallsArticle.Filtering = true;
@@ -888,7 +888,7 @@ namespace Acc.Offical.CRM
             // 
             // gridViewTextBoxColumnAmin3
             // 
-            this.gridViewTextBoxColumnAmin3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.gridViewTextBoxColumnAmin3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin3.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.gridViewTextBoxColumnAmin3.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.gridViewTextBoxColumnAmin3.Filtering = true;
@@ -912,7 +912,7 @@ namespace Acc.Offical.CRM
             // 
             // gridViewTextBoxColumnAmin4
             // 
-            this.gridViewTextBoxColumnAmin4.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.gridViewTextBoxColumnAmin4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin4.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.gridViewTextBoxColumnAmin4.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.gridViewTextBoxColumnAmin4.Filtering = true;
@@ -937,7 +937,7 @@ namespace Acc.Offical.CRM
             // clmnMessageSMSArticle
             // 
             this.clmnMessageSMSArticle.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnMessageSMSArticle.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnMessageSMSArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMessageSMSArticle.SetFilterDateAz(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnMessageSMSArticle.SetFilterDateTa(new System.DateTime(1800,1,1, 0, 0 ,0, 0));
             this.clmnMessageSMSArticle.Filtering = true;

@@ -14,10 +14,11 @@ using cynevoDataSet;
 using cynevo.CacheApp;
 using cynevo.controls;
 using cynevo.controls.cynevoControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.Offical.CRM
 {
-    public partial class frmOfficialTotalCRMOperations : FormFennotro
+    public partial class frmOfficialTotalCRMOperations : FormAmin
     {
         /// <summary>
         /// Each flag starts false for a new form instance and is set on the first Enter of its tab,
@@ -34,15 +35,15 @@ namespace Acc.Offical.CRM
         private GridViewFennotro dgvDaryaft;
 
 
-        private GridViewTextBoxColumnFennotro clmnForushNum1;
-        private GridViewTextBoxColumnFennotro clmnForushDate;
-        private GridViewTextBoxColumnFennotro clmnForushNoeForm;
-        private GridViewTextBoxColumnFennotro clmnForushSharh;
-        private GridViewTextBoxColumnFennotro clmnForushTedad1;
-        private GridViewTextBoxColumnFennotro clmnForushMablagAghlam;
-        private GridViewTextBoxColumnFennotro clmnForushMablagGhabelPardakht;
-        private GridViewTextBoxColumnFennotro clmnForushMablagMande;
-        private GridViewTextBoxColumnFennotro clmnForushTedadArticle;
+        private GridViewTextBoxColumnAmin clmnForushNum1;
+        private GridViewTextBoxColumnAmin clmnForushDate;
+        private GridViewTextBoxColumnAmin clmnForushNoeForm;
+        private GridViewTextBoxColumnAmin clmnForushSharh;
+        private GridViewTextBoxColumnAmin clmnForushTedad1;
+        private GridViewTextBoxColumnAmin clmnForushMablagAghlam;
+        private GridViewTextBoxColumnAmin clmnForushMablagGhabelPardakht;
+        private GridViewTextBoxColumnAmin clmnForushMablagMande;
+        private GridViewTextBoxColumnAmin clmnForushTedadArticle;
         #endregion
         /// <summary>
         /// Sets value types, widths, visibility and the quantity title of the sales invoice grid
@@ -159,13 +160,13 @@ namespace Acc.Offical.CRM
         private GridViewFennotro dgvSefareshForush;
 
 
-        private GridViewTextBoxColumnFennotro clmnSefareshForushNum1;
-        private GridViewTextBoxColumnFennotro clmnSefareshForushDate1;
-        private GridViewTextBoxColumnFennotro clmnSefareshForushSharh;
-        private GridViewTextBoxColumnFennotro clmnSefareshForushTedad1;
-        private GridViewTextBoxColumnFennotro clmnSefareshForushMablagAghlam;
-        private GridViewTextBoxColumnFennotro clmnSefareshForushGhabelPardakht;
-        private GridViewTextBoxColumnFennotro clmnSefareshForushTedadArticle;
+        private GridViewTextBoxColumnAmin clmnSefareshForushNum1;
+        private GridViewTextBoxColumnAmin clmnSefareshForushDate1;
+        private GridViewTextBoxColumnAmin clmnSefareshForushSharh;
+        private GridViewTextBoxColumnAmin clmnSefareshForushTedad1;
+        private GridViewTextBoxColumnAmin clmnSefareshForushMablagAghlam;
+        private GridViewTextBoxColumnAmin clmnSefareshForushGhabelPardakht;
+        private GridViewTextBoxColumnAmin clmnSefareshForushTedadArticle;
         #endregion
         /// <summary>
         /// Same scheme as the sales invoice grid, but it reads the separate order settings (the
@@ -230,14 +231,14 @@ namespace Acc.Offical.CRM
             LoadAllPardakhtCash();
         }
         #region Form Handels
-        private GridViewTextBoxColumnFennotro clmnPardakhtNum1;
-        private GridViewTextBoxColumnFennotro clmnPardakhtDateForm;
-        private GridViewTextBoxColumnFennotro clmnPardakhtNumChek;
-        private GridViewTextBoxColumnFennotro clmnPardakhtDateChek;
-        private GridViewTextBoxColumnFennotro clmnPardakhtMablag;
-        private GridViewTextBoxColumnFennotro clmnPardakhtDateVosol;
-        private GridViewTextBoxColumnFennotro clmnPardakhtDateBargashti;
-        private GridViewTextBoxColumnFennotro clmnPardakhtBabat;
+        private GridViewTextBoxColumnAmin clmnPardakhtNum1;
+        private GridViewTextBoxColumnAmin clmnPardakhtDateForm;
+        private GridViewTextBoxColumnAmin clmnPardakhtNumChek;
+        private GridViewTextBoxColumnAmin clmnPardakhtDateChek;
+        private GridViewTextBoxColumnAmin clmnPardakhtMablag;
+        private GridViewTextBoxColumnAmin clmnPardakhtDateVosol;
+        private GridViewTextBoxColumnAmin clmnPardakhtDateBargashti;
+        private GridViewTextBoxColumnAmin clmnPardakhtBabat;
 
 
 
@@ -332,15 +333,15 @@ namespace Acc.Offical.CRM
             LoadAllDaryaftCash();
         }
         #region Form Handels
-        private GridViewTextBoxColumnFennotro clmnDaryaftNum1;
-        private GridViewTextBoxColumnFennotro clmnDaryaftDateForm;
-        private GridViewTextBoxColumnFennotro clmnDaryaftNumChek;
-        private GridViewTextBoxColumnFennotro clmnDaryaftDateChek;
-        private GridViewTextBoxColumnFennotro clmnDaryaftMablag;
-        private GridViewTextBoxColumnFennotro clmnDaryaftDateVagozari;
-        private GridViewTextBoxColumnFennotro clmnDaryaftDateVosol;
-        private GridViewTextBoxColumnFennotro clmnDaryaftDateBargashti;
-        private GridViewTextBoxColumnFennotro clmnDaryaftBabat;
+        private GridViewTextBoxColumnAmin clmnDaryaftNum1;
+        private GridViewTextBoxColumnAmin clmnDaryaftDateForm;
+        private GridViewTextBoxColumnAmin clmnDaryaftNumChek;
+        private GridViewTextBoxColumnAmin clmnDaryaftDateChek;
+        private GridViewTextBoxColumnAmin clmnDaryaftMablag;
+        private GridViewTextBoxColumnAmin clmnDaryaftDateVagozari;
+        private GridViewTextBoxColumnAmin clmnDaryaftDateVosol;
+        private GridViewTextBoxColumnAmin clmnDaryaftDateBargashti;
+        private GridViewTextBoxColumnAmin clmnDaryaftBabat;
 
 
 

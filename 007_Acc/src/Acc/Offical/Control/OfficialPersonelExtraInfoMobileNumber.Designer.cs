@@ -31,7 +31,7 @@ namespace Acc.Offical.Control
         {
             this.components = new System.ComponentModel.Container();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
-            this.lblName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnFetch = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtValue = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.SuspendLayout();
@@ -108,6 +108,6 @@ namespace Acc.Offical.Control
 
         private GeneralFRM.FennotroControl.TextBoxFennotro txtValue;
         private GeneralFRM.FennotroControl.ButtonFennotro btnFetch;
-        private GeneralFRM.FennotroControl.LabelFennotro lblName;
+        private GeneralFRM.AminControl.LabelAmin lblName;
     }
 }

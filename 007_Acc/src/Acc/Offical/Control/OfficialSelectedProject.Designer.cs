@@ -31,7 +31,7 @@ namespace Acc.Offical.Control
             this.components = new System.ComponentModel.Container();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.lblNamePersonel = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnCompanies = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCompanies = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.SuspendLayout();
             // 
             // toolStrip1
@@ -93,6 +93,6 @@ namespace Acc.Offical.Control
 
         private GeneralFRM.AminControl.LabelAmin lblNamePersonel;
         private System.Windows.Forms.ToolStrip toolStrip1;
-        internal GeneralFRM.AminControl.ButtonAmin btnCompanies;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCompanies;
     }
 }

@@ -27,9 +27,9 @@ namespace Acc.Offical.Control
     public class SelectCompaniesLetter : UserControl
     {
         private GeneralFRM.AminControl.LabelAmin lblNameCompanies;
-        internal GeneralFRM.AminControl.ButtonAmin btnList;
-        internal GeneralFRM.AminControl.ButtonAmin btnDelete;
-        public GeneralFRM.AminControl.TextBoxAmin txtNameCompanies;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnList;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtNameCompanies;
 
         /// <summary>
         /// The initializer does not run the setter. Until the property is first assigned, the
@@ -324,10 +324,10 @@ namespace Acc.Offical.Control
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.txtNameCompanies = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNameCompanies = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNameCompanies = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnList = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnList = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.SuspendLayout();
             // 
             // txtNameCompanies

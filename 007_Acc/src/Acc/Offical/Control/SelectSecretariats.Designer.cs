@@ -29,8 +29,8 @@ namespace Acc.Offical.Control
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.cmbSecretariats = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblSecretariats = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.cmbSecretariats = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblSecretariats = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.SuspendLayout();
             // 
             // cmbSecretariats
@@ -81,8 +81,8 @@ namespace Acc.Offical.Control
         }
 
         #endregion
-        private GeneralFRM.FennotroControl.LabelFennotro lblSecretariats;
-        public GeneralFRM.FennotroControl.ComboBoxFennotro cmbSecretariats;
+        private GeneralFRM.AminControl.LabelAmin lblSecretariats;
+        public GeneralFRM.AminControl.ComboBoxAmin cmbSecretariats;
         
     }
 }

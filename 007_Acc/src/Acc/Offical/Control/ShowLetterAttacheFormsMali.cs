@@ -16,7 +16,7 @@ namespace Acc.Offical.Control
     {
         private GeneralFRM.AminControl.LabelAmin lblNamePersonel;
         private System.Windows.Forms.ToolStrip toolStrip1;
-        internal GeneralFRM.AminControl.ButtonAmin btnAdd;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnAdd;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemListBargeFaktorHead;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemListBargeAnbarHead;
@@ -2109,7 +2109,7 @@ namespace Acc.Offical.Control
             this.ToolStripMenuItemListBargeSefareshatHead = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemListBargeCashHead = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemListBargeCashArticle = new System.Windows.Forms.ToolStripMenuItem();
-            this.btnAdd = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnAdd = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblNamePersonel = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.ToolStripMenuItemListOfficialLetter = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuStrip1.SuspendLayout();

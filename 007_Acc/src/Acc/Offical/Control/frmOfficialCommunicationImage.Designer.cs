@@ -17,14 +17,14 @@ namespace Acc.Offical.Control
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficialCommunicationImage));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.grpGrid = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpGrid = new GeneralFRM.AminControl.GroupBoxAmin();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.groupBoxFennotro1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.groupBoxFennotro1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.btnDeleteImage = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnInsertImage = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnSharh = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNameFile = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNameFile = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpGrid.SuspendLayout();
@@ -265,15 +265,15 @@ namespace Acc.Offical.Control
 
         }
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpGrid;
+        private GeneralFRM.AminControl.GroupBoxAmin grpGrid;
         private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private System.Windows.Forms.PictureBox pictureBox1;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBoxFennotro1;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro1;
         private GeneralFRM.FennotroControl.ButtonFennotro btnDeleteImage;
         private GeneralFRM.FennotroControl.ButtonFennotro btnInsertImage;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnSharh;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameFile;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameFile;
     }
 }

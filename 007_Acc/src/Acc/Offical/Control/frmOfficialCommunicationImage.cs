@@ -18,7 +18,7 @@ using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical.Control
 {
-    public partial class frmOfficialCommunicationImage : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmOfficialCommunicationImage : GeneralFRM.AminControl.FormAmin
     {
         private OfficialCommunicationImageFormMode _CurrentOfficialCommunicationImageFormMode;
         public OfficialCommunicationImageFormMode CurrentOfficialCommunicationImageFormMode

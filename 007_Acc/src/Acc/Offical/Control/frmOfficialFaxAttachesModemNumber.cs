@@ -4,9 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using cynevo.controls;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using cynevo.code;
 using BLL.LIB;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical.Control
 {
@@ -17,13 +18,13 @@ namespace Acc.Offical.Control
     public class frmOfficialFaxAttachesModemNumber : FormAmin
     {
         private GroupBoxAmin groupBox1;
-        private ButtonAmin btnCodeIndicators;
-        private ButtonAmin btnEsc;
-        private ButtonAmin btnOk;
+        private ButtonFennotro btnCodeIndicators;
+        private ButtonFennotro btnEsc;
+        private ButtonFennotro btnOk;
         private PayLabelAndTextBox txtNameModemNumber;
         private PayLabelAndTextBox txtCodeModemNumber;
-        private ButtonAmin btnDelete;
-        private ButtonAmin btnInsert;
+        private ButtonFennotro btnDelete;
+        private ButtonFennotro btnInsert;
         private System.ComponentModel.IContainer components = null;
 
         public frmOfficialFaxAttachesModemNumber()
@@ -209,13 +210,13 @@ namespace Acc.Offical.Control
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficialFaxAttachesModemNumber));
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtCodeModemNumber = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtNameModemNumber = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.btnCodeIndicators = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsert = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtCodeModemNumber = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtNameModemNumber = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.btnCodeIndicators = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -259,9 +260,9 @@ namespace Acc.Offical.Control
             this.txtCodeModemNumber.TextBoxShowHide = null;
             this.txtCodeModemNumber.TextString = "";
             this.txtCodeModemNumber.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCodeModemNumber.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeModemNumber_OnTextValueChange);
-            this.txtCodeModemNumber.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeModemNumber_OnTextValueKeyDown);
-            this.txtCodeModemNumber.OnTextValueKeyPress += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeModemNumber_OnTextValueKeyPress);
+            this.txtCodeModemNumber.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeModemNumber_OnTextValueChange);
+            this.txtCodeModemNumber.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeModemNumber_OnTextValueKeyDown);
+            this.txtCodeModemNumber.OnTextValueKeyPress += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeModemNumber_OnTextValueKeyPress);
             // 
             // txtNameModemNumber
             // 
@@ -313,7 +314,7 @@ namespace Acc.Offical.Control
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(12, 154);
@@ -331,7 +332,7 @@ namespace Acc.Offical.Control
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Apply;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Apply;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(241, 121);
@@ -349,7 +350,7 @@ namespace Acc.Offical.Control
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(241, 154);
@@ -367,7 +368,7 @@ namespace Acc.Offical.Control
             this.btnInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Add;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
             this.btnInsert.Location = new System.Drawing.Point(12, 121);

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using CL.EntityClasses;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical.Control
 {
@@ -11,11 +12,11 @@ namespace Acc.Offical.Control
     {
         private ToolStrip _ReturnToolStrip;
         private ToolStripItem _ReturnToolStripItem;
-        private ButtonAmin btnCancel;
-        private ButtonAmin btnDelete;
-        private ButtonAmin btnOk;
+        private ButtonFennotro btnCancel;
+        private ButtonFennotro btnDelete;
+        private ButtonFennotro btnOk;
         private GroupBoxAmin grpData;
-        private ButtonAmin btnOkAndNew;
+        private ButtonFennotro btnOkAndNew;
         private Acc.Offical.CRM.OfficialCallsCompaniesSelect officialCallsCompaniesSelect1;
         private IContainer components = null;
 
@@ -175,12 +176,12 @@ namespace Acc.Offical.Control
         private void InitializeComponent()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(frmSelectAndEditCompanies));
-            this.btnCancel = new ButtonAmin();
-            this.btnDelete = new ButtonAmin();
-            this.btnOk = new ButtonAmin();
+            this.btnCancel = new ButtonFennotro();
+            this.btnDelete = new ButtonFennotro();
+            this.btnOk = new ButtonFennotro();
             this.grpData = new GroupBoxAmin();
             this.officialCallsCompaniesSelect1 = new Acc.Offical.CRM.OfficialCallsCompaniesSelect();
-            this.btnOkAndNew = new ButtonAmin();
+            this.btnOkAndNew = new ButtonFennotro();
             this.grpData.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -190,7 +191,7 @@ namespace Acc.Offical.Control
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Image = (Image)resources.GetObject("btnCancel.Image");
-            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -209,7 +210,7 @@ namespace Acc.Offical.Control
             this.btnDelete.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = (Image)resources.GetObject("btnDelete.Image");
-            this.btnDelete.ImageTypeButtonCynevo = IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -228,7 +229,7 @@ namespace Acc.Offical.Control
             this.btnOk.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = (Image)resources.GetObject("btnOk.Image");
-            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -270,7 +271,7 @@ namespace Acc.Offical.Control
             this.btnOkAndNew.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnOkAndNew.CheckRoleClick = true;
             this.btnOkAndNew.Image = (Image)resources.GetObject("btnOkAndNew.Image");
-            this.btnOkAndNew.ImageTypeButtonCynevo = IconTypeButtonAmin.OkAndNew;
+            this.btnOkAndNew.ImageTypeButtonCynevo = IconTypeButtonFennotro.OkAndNew;
             this.btnOkAndNew.ImeMode = ImeMode.NoControl;
             this.btnOkAndNew.KeyDownUp2Tab = false;
             this.btnOkAndNew.KeyLeftRight2DownUp = true;

@@ -9,6 +9,7 @@ using cynevo.controls.Mali;
 using cynevo.code;
 using Warehouse.Control;
 using CL.EntityClasses.Official;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical.Control
 {
@@ -22,13 +23,13 @@ namespace Acc.Offical.Control
         List<OfficialInternalLetter> _ReturnListCode = null;
 
         private GroupBoxAmin grpGrid;
-        private GridViewAmin dgvList;
-        private ButtonAmin btnCancel;
-        private ButtonAmin btnOk;
-        private ButtonAmin btnSelectedRow;
-        private ButtonAmin btnAllRow;
-        GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateExpire;
-        TextBoxAmin txtTittle;
+        private GridViewFennotro dgvList;
+        private ButtonFennotro btnCancel;
+        private ButtonFennotro btnOk;
+        private ButtonFennotro btnSelectedRow;
+        private ButtonFennotro btnAllRow;
+        GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateExpire;
+        TextBoxFennotro txtTittle;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
         private GeneralFRM.AminControl.LabelAmin lblPriority;
         private ComboBoxAmin cmbPriority;
@@ -471,21 +472,21 @@ namespace Acc.Offical.Control
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSelectPersonelListDateExpire));
             this.grpGrid = new GeneralFRM.AminControl.GroupBoxAmin();
             this.grpHead = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnAllRow = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnAllRow = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblPriority = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnSelectedRow = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnSelectedRow = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.cmbPriority = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.txtTittle = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtDateExpire = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
+            this.txtTittle = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtDateExpire = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnCode = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnName = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTitleLetter = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDateExpire = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnPriorityType = new System.Windows.Forms.DataGridViewComboBoxColumn();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpGrid.SuspendLayout();
             this.grpHead.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
@@ -692,17 +693,17 @@ namespace Acc.Offical.Control
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(1030, 342);
             this.dgvList.TabIndex = 1;
-            this.dgvList.OnEnterKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterKeyDown(this.dgvList_OnEnterKeyDown);
-            this.dgvList.OnEnterAltKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterAltKeyDown(this.dgvList_OnEnterAltKeyDown);
-            this.dgvList.OnEnterShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterShiftKeyDown(this.dgvList_OnEnterShiftKeyDown);
-            this.dgvList.OnEnterControlKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlKeyDown(this.dgvList_OnEnterControlKeyDown);
-            this.dgvList.OnCurrentCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellTextChange(this.dgvList_OnCurrentCellTextChange);
-            this.dgvList.OnCurrentCellKeyPress += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellKeyPress(this.dgvList_OnCurrentCellKeyPress);
-            this.dgvList.OnCurrentCellDoubleClick += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellDoubleClick(this.dgvList_OnCurrentCellDoubleClick);
+            this.dgvList.OnEnterKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterKeyDown(this.dgvList_OnEnterKeyDown);
+            this.dgvList.OnEnterAltKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterAltKeyDown(this.dgvList_OnEnterAltKeyDown);
+            this.dgvList.OnEnterShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterShiftKeyDown(this.dgvList_OnEnterShiftKeyDown);
+            this.dgvList.OnEnterControlKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlKeyDown(this.dgvList_OnEnterControlKeyDown);
+            this.dgvList.OnCurrentCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellTextChange(this.dgvList_OnCurrentCellTextChange);
+            this.dgvList.OnCurrentCellKeyPress += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellKeyPress(this.dgvList_OnCurrentCellKeyPress);
+            this.dgvList.OnCurrentCellDoubleClick += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellDoubleClick(this.dgvList_OnCurrentCellDoubleClick);
             // 
             // clmnCode
             // 
-            this.clmnCode.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCode.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCode.Filtering = true;
@@ -728,7 +729,7 @@ namespace Acc.Offical.Control
             // clmnName
             // 
             this.clmnName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnName.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.Filtering = true;
@@ -753,7 +754,7 @@ namespace Acc.Offical.Control
             // 
             // clmnTitleLetter
             // 
-            this.clmnTitleLetter.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTitleLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTitleLetter.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTitleLetter.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTitleLetter.Filtering = true;
@@ -779,7 +780,7 @@ namespace Acc.Offical.Control
             // 
             // clmnDateExpire
             // 
-            this.clmnDateExpire.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnDateExpire.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle3.Format = "d";
             dataGridViewCellStyle3.NullValue = null;
             this.clmnDateExpire.DefaultCellStyle = dataGridViewCellStyle3;
@@ -821,7 +822,7 @@ namespace Acc.Offical.Control
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.UnConfirm;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.UnConfirm;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(21, 450);
@@ -839,7 +840,7 @@ namespace Acc.Offical.Control
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Confirm;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Confirm;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(242, 450);

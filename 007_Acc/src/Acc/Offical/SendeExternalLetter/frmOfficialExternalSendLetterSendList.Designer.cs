@@ -5,6 +5,7 @@ using System.ComponentModel;
 using GeneralFRM;
 using CL.EntityClasses.Official;
 using CL.EntityClasses.General;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical.SendeExternalLetter
 {
@@ -54,15 +55,15 @@ namespace Acc.Offical.SendeExternalLetter
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficialExternalSendLetterSendList));
-            this.dgvReciver = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvReciver = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnDate = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTime = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNameCustomer = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSendType = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnComment = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.btnView = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnNew = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnView = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnNew = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.attacheFileNew1 = new GeneralFRM.AminControl.Offical.AttacheFileNew();
             ((System.ComponentModel.ISupportInitialize)(this.dgvReciver)).BeginInit();
             this.SuspendLayout();
@@ -127,7 +128,7 @@ namespace Acc.Offical.SendeExternalLetter
             // 
             // clmnDate
             // 
-            this.clmnDate.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Unknown;
+            this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
             this.clmnDate.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.Filtering = true;
@@ -149,7 +150,7 @@ namespace Acc.Offical.SendeExternalLetter
             // 
             // clmnTime
             // 
-            this.clmnTime.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Unknown;
+            this.clmnTime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
             this.clmnTime.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTime.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTime.Filtering = true;
@@ -171,7 +172,7 @@ namespace Acc.Offical.SendeExternalLetter
             // 
             // clmnNameCustomer
             // 
-            this.clmnNameCustomer.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Unknown;
+            this.clmnNameCustomer.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
             this.clmnNameCustomer.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameCustomer.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameCustomer.Filtering = true;
@@ -195,7 +196,7 @@ namespace Acc.Offical.SendeExternalLetter
             // 
             // clmnSendType
             // 
-            this.clmnSendType.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Unknown;
+            this.clmnSendType.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
             this.clmnSendType.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSendType.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSendType.Filtering = true;
@@ -220,7 +221,7 @@ namespace Acc.Offical.SendeExternalLetter
             // clmnComment
             // 
             this.clmnComment.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnComment.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Unknown;
+            this.clmnComment.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
             this.clmnComment.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnComment.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnComment.Filtering = true;
@@ -246,7 +247,7 @@ namespace Acc.Offical.SendeExternalLetter
             this.btnView.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnView.CheckRoleClick = true;
             this.btnView.Image = ((System.Drawing.Image)(resources.GetObject("btnView.Image")));
-            this.btnView.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.View;
+            this.btnView.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.View;
             this.btnView.KeyDownUp2Tab = false;
             this.btnView.KeyLeftRight2DownUp = true;
             this.btnView.Location = new System.Drawing.Point(464, 446);
@@ -264,7 +265,7 @@ namespace Acc.Offical.SendeExternalLetter
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(173, 446);
@@ -281,7 +282,7 @@ namespace Acc.Offical.SendeExternalLetter
             this.btnNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNew.CheckRoleClick = true;
             this.btnNew.Image = ((System.Drawing.Image)(resources.GetObject("btnNew.Image")));
-            this.btnNew.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.New;
+            this.btnNew.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNew.KeyDownUp2Tab = false;
             this.btnNew.KeyLeftRight2DownUp = true;
             this.btnNew.Location = new System.Drawing.Point(755, 446);
@@ -330,11 +331,11 @@ namespace Acc.Offical.SendeExternalLetter
         }
 
         #endregion
-        private GridViewAmin dgvReciver;
-        private ButtonAmin btnView;
-        private ButtonAmin btnEsc;
+        private GridViewFennotro dgvReciver;
+        private ButtonFennotro btnView;
+        private ButtonFennotro btnEsc;
         private GeneralFRM.AminControl.Offical.AttacheFileNew attacheFileNew1;
-        private ButtonAmin btnNew;
+        private ButtonFennotro btnNew;
         private GridViewTextBoxColumnAmin clmnDate;
         private GridViewTextBoxColumnAmin clmnTime;
         private GridViewTextBoxColumnAmin clmnNameCustomer;

@@ -1,4 +1,5 @@
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 namespace Acc.Offical.Setting
 {
     partial class frmOfficialManageLinkByModemCallerId
@@ -32,38 +33,38 @@ namespace Acc.Offical.Setting
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficialManageLinkByModemCallerId));
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.ckLinkByFaxModemForShowCallerId = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.ckLinkByFaxModemForShowCallerId = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.lblBaudRate = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblDataBits = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblStopBits = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblParity = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblPortName = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtBaudRate = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtDataBits = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtPortName = new GeneralFRM.AminControl.TextBoxAmin();
-            this.ckDtrEnable = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.txtBaudRate = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtDataBits = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtPortName = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.ckDtrEnable = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.cmbParity = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.ckRtsEnable = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckRtsEnable = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.cmbStopBits = new GeneralFRM.AminControl.ComboBoxAmin();
             this.grpMain = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtInternalLineNumberOLD = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtInternalLineNumberOLD = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblInternalLineNumberOLD = new System.Windows.Forms.Label();
             this.cmbInternalLineNumber = new System.Windows.Forms.ComboBox();
             this.lblInternalLineNumber = new System.Windows.Forms.Label();
             this.lblCommand2 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCommand2 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtCommand1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCommand2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtCommand1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCommand1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtCodeKarbar = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCodeKarbar = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCodeKarbar = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnShowList = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnShowList = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
             this.lblNameKarbar = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNameKarbar = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNameKarbar = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.grpMain.SuspendLayout();
             this.tableLayoutPanel2.SuspendLayout();
             this.tableLayoutPanel3.SuspendLayout();
@@ -76,7 +77,7 @@ namespace Acc.Offical.Setting
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.LogOut;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.LogOut;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(35, 363);
@@ -94,7 +95,7 @@ namespace Acc.Offical.Setting
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Save;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(208, 363);
@@ -696,37 +697,37 @@ namespace Acc.Offical.Setting
 
         #endregion
 
-        private ButtonAmin btnEsc;
-        private ButtonAmin btnOk;
-        private CheckBoxAmin ckLinkByFaxModemForShowCallerId;
+        private ButtonFennotro btnEsc;
+        private ButtonFennotro btnOk;
+        private CheckBoxFennotro ckLinkByFaxModemForShowCallerId;
         private LabelAmin lblBaudRate;
         private LabelAmin lblDataBits;
         private LabelAmin lblStopBits;
         private LabelAmin lblParity;
         private LabelAmin lblPortName;
-        private TextBoxAmin txtBaudRate;
-        private TextBoxAmin txtDataBits;
-        private TextBoxAmin txtPortName;
-        private CheckBoxAmin ckDtrEnable;
+        private TextBoxFennotro txtBaudRate;
+        private TextBoxFennotro txtDataBits;
+        private TextBoxFennotro txtPortName;
+        private CheckBoxFennotro ckDtrEnable;
         private ComboBoxAmin cmbParity;
-        private CheckBoxAmin ckRtsEnable;
+        private CheckBoxFennotro ckRtsEnable;
         private ComboBoxAmin cmbStopBits;
         private GroupBoxAmin grpMain;
         private LabelAmin lblCommand2;
-        private TextBoxAmin txtCommand2;
-        private TextBoxAmin txtCommand1;
+        private TextBoxFennotro txtCommand2;
+        private TextBoxFennotro txtCommand1;
         private LabelAmin lblCommand1;
         private System.Windows.Forms.Label lblInternalLineNumber;
         private System.Windows.Forms.ComboBox cmbInternalLineNumber;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
-        private TextBoxAmin txtCodeKarbar;
+        private TextBoxFennotro txtCodeKarbar;
         private LabelAmin lblCodeKarbar;
-        internal ButtonAmin btnShowList;
+        internal ButtonFennotro btnShowList;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;
         private LabelAmin lblNameKarbar;
-        private TextBoxAmin txtNameKarbar;
-        private TextBoxAmin txtInternalLineNumberOLD;
+        private TextBoxFennotro txtNameKarbar;
+        private TextBoxFennotro txtInternalLineNumberOLD;
         private System.Windows.Forms.Label lblInternalLineNumberOLD;
     }
 }

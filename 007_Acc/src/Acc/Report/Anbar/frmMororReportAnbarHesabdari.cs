@@ -7,6 +7,7 @@ using cynevo.pulse;
 using cynevo.code.NewListShow;
 using CL.EntityClasses;
 using cynevo.DataSet;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Report.Anbar
 {
@@ -80,7 +81,7 @@ namespace Acc.Report.Anbar
             cynevoControl.GridListManage.FetchColor(GridViewList);
 
             // The item code is typed as text, so codes are treated as text values.
-            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnAminColumnType.Text;
+            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
 
             switch(_CurrentHesabAnbarReportFormType)
             {
@@ -133,41 +134,41 @@ namespace Acc.Report.Anbar
 
 
 
-            clmnAmadeForushMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnAmadeForushTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnAmadeForushTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnAvalDoreMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnAvalDoreTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnAvalDoreTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnForushBargashtMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnForushBargashtTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnForushBargashtTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnForushMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnForushTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnForushTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnGimatTamamShodeMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnGimatTamamShodeTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnGimatTamamShodeTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnKhalesForushMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnKhalesForushTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnKhalesForushTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnKharidBargashtMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnKharidBargashtTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnKharidBargashtTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnKharidMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnKharidTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnKharidTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnMogodiPayanDoreMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnMogodiPayanDoreTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnMogodiPayanDoreTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnAmadeForushMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnAmadeForushTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnAmadeForushTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnAvalDoreMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnAvalDoreTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnAvalDoreTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnForushBargashtMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnForushBargashtTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnForushBargashtTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnForushMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnForushTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnForushTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnGimatTamamShodeMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnGimatTamamShodeTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnGimatTamamShodeTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnKhalesForushMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnKhalesForushTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnKhalesForushTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnKharidBargashtMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnKharidBargashtTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnKharidBargashtTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnKharidMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnKharidTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnKharidTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnMogodiPayanDoreMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnMogodiPayanDoreTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnMogodiPayanDoreTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
                         
-            clmnSodeNaVizhe.ColumnValueType = GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnSodeNaVizhe.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
 
             // Date is a date column, and voucher number and row number are integer columns; only
             // detail mode shows the first two.
-            clmnDate.ColumnValueType = GridViewTextBoxColumnAminColumnType.DateTime;
-            clmnNumSanad.ColumnValueType = GridViewTextBoxColumnAminColumnType.Int;
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnAminColumnType.Int;
+            clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateTime;
+            clmnNumSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
 
             // Amounts are shown with no decimals. Quantities and unit prices use the decimal
             // counts from the application's accounting settings. For example, a count of 2 gives

@@ -12,6 +12,7 @@ using CL;
 using CL.EntityClasses;
 using CL.General;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 using KeyDownManage = cynevo.controls.cynevoControl.KeyDownManage;
 
 namespace Acc.Report.Anbar
@@ -24,37 +25,37 @@ namespace Acc.Report.Anbar
         #region Local Variable And Implement
 
         private GroupBoxAmin grpCodeHesab;
-        private ButtonAmin btnCancel;
-        private ButtonAmin btnOk;
+        private ButtonFennotro btnCancel;
+        private ButtonFennotro btnOk;
         private CodeShart CodeMarkaz3;
         private CodeShart CodeMarkaz2;
         private CodeShart CodeMarkaz1;
         private SanadShart sanadShart1;
         private LabelAmin lblCodeKala;
-        internal ButtonAmin btnDerakhti;
-        public TextBoxAmin txtCodeKala;
-        internal ButtonAmin btnShowList;
+        internal ButtonFennotro btnDerakhti;
+        public TextBoxFennotro txtCodeKala;
+        internal ButtonFennotro btnShowList;
         private LabelAmin lblNameKala;
         private GroupBoxAmin grpControl;
-        private CheckBoxAmin ckAvalDoreReport;
-        private CheckBoxAmin ckMablagReport;
-        private CheckBoxAmin ckTedad2Report;
+        private CheckBoxFennotro ckAvalDoreReport;
+        private CheckBoxFennotro ckMablagReport;
+        private CheckBoxFennotro ckTedad2Report;
         private ComboBoxAmin cmbTafkikReport;
         private LabelAmin lblTafkikReport;
-        private CheckBoxAmin ckLine;
-        private CheckBoxAmin ckMororGozaresh;
+        private CheckBoxFennotro ckLine;
+        private CheckBoxFennotro ckMororGozaresh;
         private GroupBoxAmin grpMoror;
-        private CheckBoxAmin ckSodeNavizheh;
-        private CheckBoxAmin ckGimatTamamShode;
-        private CheckBoxAmin ckMogodiPayanDore;
-        private CheckBoxAmin ckKhalesForushTeyDore;
-        private CheckBoxAmin ckAmadeForForush;
-        private CheckBoxAmin ckForushBargashtTeyDore;
-        private CheckBoxAmin ckForushTeyDore;
-        private CheckBoxAmin ckKharidBargashtTeyDore;
-        private CheckBoxAmin ckKharidTeyDore;
-        private CheckBoxAmin ckAvalDore;
-        private CheckBoxAmin ckQimatReport;
+        private CheckBoxFennotro ckSodeNavizheh;
+        private CheckBoxFennotro ckGimatTamamShode;
+        private CheckBoxFennotro ckMogodiPayanDore;
+        private CheckBoxFennotro ckKhalesForushTeyDore;
+        private CheckBoxFennotro ckAmadeForForush;
+        private CheckBoxFennotro ckForushBargashtTeyDore;
+        private CheckBoxFennotro ckForushTeyDore;
+        private CheckBoxFennotro ckKharidBargashtTeyDore;
+        private CheckBoxFennotro ckKharidTeyDore;
+        private CheckBoxFennotro ckAvalDore;
+        private CheckBoxFennotro ckQimatReport;
 
         #endregion
         #region Constructor
@@ -319,7 +320,7 @@ namespace Acc.Report.Anbar
             else if (KeyDownManage.EnterShiftControlKey(e))
                 btnShowList_Click(null, null);
             else if (KeyDownManage.F4Key(e))
-                NewListShow.EditCodes.EditCodeKala(this, ((TextBoxAmin)sender));
+                NewListShow.EditCodes.EditCodeKala(this, ((TextBoxFennotro)sender));
         }
 
         /// <summary>
@@ -379,36 +380,36 @@ namespace Acc.Report.Anbar
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmRizGardesh));
             this.grpCodeHesab = new GeneralFRM.AminControl.GroupBoxAmin();
             this.lblNameKala = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnDerakhti = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtCodeKala = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnShowList = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDerakhti = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtCodeKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnShowList = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblCodeKala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.sanadShart1 = new Acc.ControlForm.SanadShart();
             this.CodeMarkaz3 = new Acc.ControlForm.CodeShart();
             this.CodeMarkaz2 = new Acc.ControlForm.CodeShart();
             this.CodeMarkaz1 = new Acc.ControlForm.CodeShart();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpControl = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.ckMororGozaresh = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckMororGozaresh = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.grpMoror = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.ckQimatReport = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckSodeNavizheh = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckGimatTamamShode = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckMogodiPayanDore = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckKhalesForushTeyDore = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckAmadeForForush = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckForushBargashtTeyDore = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckForushTeyDore = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckKharidBargashtTeyDore = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckKharidTeyDore = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckAvalDore = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckAvalDoreReport = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckMablagReport = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckTedad2Report = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckQimatReport = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckSodeNavizheh = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckGimatTamamShode = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckMogodiPayanDore = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckKhalesForushTeyDore = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckAmadeForForush = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckForushBargashtTeyDore = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckForushTeyDore = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckKharidBargashtTeyDore = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckKharidTeyDore = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckAvalDore = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckAvalDoreReport = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckMablagReport = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckTedad2Report = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.cmbTafkikReport = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblTafkikReport = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.ckLine = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckLine = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.grpCodeHesab.SuspendLayout();
             this.grpControl.SuspendLayout();
             this.grpMoror.SuspendLayout();
@@ -601,7 +602,7 @@ namespace Acc.Report.Anbar
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Esc;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -620,7 +621,7 @@ namespace Acc.Report.Anbar
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

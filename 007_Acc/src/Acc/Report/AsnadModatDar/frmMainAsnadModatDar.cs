@@ -15,12 +15,13 @@ using cynevo.controls;
 using GeneralFRM.FennotroControl;
 using GeneralFRM.FennotroUtility;
 using Acc.EntityClasses;
+using GeneralFRM.AminControl;
 using KeyDownManage = cynevo.controls.cynevoControl.KeyDownManage;
 using DateConvertor = cynevo.Setup.Utility.cynevoUtility.DateConvertor;
 
 namespace Acc.Report.AsnadModatDar
 {
-    public partial class frmMainAsnadModatDar : FormFennotro
+    public partial class frmMainAsnadModatDar : FormAmin
     {
         /// <summary>
         /// Holds the enum name rather than the value. It is null until the setter first runs, and

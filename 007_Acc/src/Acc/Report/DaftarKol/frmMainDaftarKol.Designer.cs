@@ -33,10 +33,10 @@ namespace Acc.Report.DaftarKol
             this.grpNoeVosol = new GeneralFRM.AminControl.GroupBoxAmin();
             this.cmbEdghamAsnad = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblEdghamAsnad = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.ckGodaSaziPage = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckGodaSaziPage = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.cmbSharhType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblTypeSharh = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.ckEdghamAsnadRuzane = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckEdghamAsnadRuzane = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.grpSanadShart = new GeneralFRM.AminControl.GroupBoxAmin();
             this.sanadShart1 = new Acc.ControlForm.SanadShart();
             this.grpMarakezShart = new GeneralFRM.AminControl.GroupBoxAmin();
@@ -45,14 +45,14 @@ namespace Acc.Report.DaftarKol
             this.cMarkaz1Shart = new Acc.ControlForm.CodeShart();
             this.grpCodeHesab = new GeneralFRM.AminControl.GroupBoxAmin();
             this.cHesabShart = new Acc.ControlForm.CodeShart();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpReportType = new GeneralFRM.AminControl.GroupBoxAmin();
             this.cmbReportType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblReportType = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbFileName = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.ckShowFirstLastDateOnGroupMonth = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckShowFirstLastDateOnGroupMonth = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.grpNoeVosol.SuspendLayout();
             this.grpSanadShart.SuspendLayout();
             this.grpMarakezShart.SuspendLayout();
@@ -324,7 +324,7 @@ namespace Acc.Report.DaftarKol
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -343,7 +343,7 @@ namespace Acc.Report.DaftarKol
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.OK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -507,7 +507,7 @@ namespace Acc.Report.DaftarKol
 
         #endregion
         private GeneralFRM.AminControl.GroupBoxAmin grpNoeVosol;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGodaSaziPage;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGodaSaziPage;
         private GeneralFRM.AminControl.LabelAmin lblTypeSharh;
         private GeneralFRM.AminControl.GroupBoxAmin grpSanadShart;
         private Acc.ControlForm.SanadShart sanadShart1;
@@ -517,17 +517,17 @@ namespace Acc.Report.DaftarKol
         private Acc.ControlForm.CodeShart cMarkaz1Shart;
         private GeneralFRM.AminControl.GroupBoxAmin grpCodeHesab;
         private Acc.ControlForm.CodeShart cHesabShart;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpReportType;
         private GeneralFRM.AminControl.LabelAmin lblReportType;
         private GeneralFRM.AminControl.LabelAmin lblFileName;
         private GeneralFRM.AminControl.ComboBoxAmin cmbSharhType;
         private GeneralFRM.AminControl.ComboBoxAmin cmbReportType;
         private GeneralFRM.AminControl.ComboBoxAmin cmbFileName;
-        private GeneralFRM.AminControl.CheckBoxAmin ckEdghamAsnadRuzane;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckEdghamAsnadRuzane;
         private GeneralFRM.AminControl.ComboBoxAmin cmbEdghamAsnad;
         private GeneralFRM.AminControl.LabelAmin lblEdghamAsnad;
-        private GeneralFRM.AminControl.CheckBoxAmin ckShowFirstLastDateOnGroupMonth;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckShowFirstLastDateOnGroupMonth;
     }
 }

@@ -24,9 +24,10 @@ using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.code.serach;
+using GeneralFRM.AminControl;
 
 namespace Acc.Report.Gardesh {
-    public partial class frmMororGozaresh : FormFennotro {
+    public partial class frmMororGozaresh : FormAmin {
         private CL.General.ReportMode _CurrentReportMode;
         private cynevo.DataSet.AccDataSet _axDataSet;
         private axReportFilterNew _ReportSharh;

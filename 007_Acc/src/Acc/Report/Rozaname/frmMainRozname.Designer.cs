@@ -1,5 +1,6 @@
 using Acc.ControlForm;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 namespace Acc.Report.Rozaname
 {
    partial class frmMainRozname
@@ -10,8 +11,8 @@ namespace Acc.Report.Rozaname
       private System.ComponentModel.IContainer components = null;
       private GroupBoxAmin grpCodeHesab;
       private SanadShart cSanadShart;
-      private ButtonAmin btnCancel;
-      private ButtonAmin btnOk;
+      private ButtonFennotro btnCancel;
+      private ButtonFennotro btnOk;
       private GroupBoxAmin grpReportType;
       private LabelAmin lblReportType;
       private ComboBoxAmin cmbReportType;
@@ -19,7 +20,7 @@ namespace Acc.Report.Rozaname
       private ComboBoxAmin cmbFileName;
       private ComboBoxAmin cmbEdghamAsnad;
       private LabelAmin lblEdghamAsnad;
-      private CheckBoxAmin ckShowFirstLastDateOnGroupMonth;
+      private CheckBoxFennotro ckShowFirstLastDateOnGroupMonth;
       /// <summary> 
       /// Clean up any resources being used.
       /// </summary>
@@ -47,14 +48,14 @@ namespace Acc.Report.Rozaname
          this.cmbEdghamAsnad = new GeneralFRM.AminControl.ComboBoxAmin();
          this.lblEdghamAsnad = new GeneralFRM.AminControl.LabelAmin(this.components);
          this.cSanadShart = new Acc.ControlForm.SanadShart();
-         this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-         this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+         this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+         this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
          this.grpReportType = new GeneralFRM.AminControl.GroupBoxAmin();
          this.cmbReportType = new GeneralFRM.AminControl.ComboBoxAmin();
          this.lblReportType = new GeneralFRM.AminControl.LabelAmin(this.components);
          this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
          this.cmbFileName = new GeneralFRM.AminControl.ComboBoxAmin();
-         this.ckShowFirstLastDateOnGroupMonth = new GeneralFRM.AminControl.CheckBoxAmin();
+         this.ckShowFirstLastDateOnGroupMonth = new GeneralFRM.FennotroControl.CheckBoxFennotro();
          this.grpCodeHesab.SuspendLayout();
          this.grpReportType.SuspendLayout();
          this.SuspendLayout();
@@ -131,7 +132,7 @@ namespace Acc.Report.Rozaname
          this.btnCancel.CheckRoleClick = true;
          this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
          this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-         this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+         this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
          this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
          this.btnCancel.KeyDownUp2Tab = false;
          this.btnCancel.KeyLeftRight2DownUp = true;
@@ -150,7 +151,7 @@ namespace Acc.Report.Rozaname
          this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
          this.btnOk.CheckRoleClick = true;
          this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-         this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.OK;
+         this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
          this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
          this.btnOk.KeyDownUp2Tab = false;
          this.btnOk.KeyLeftRight2DownUp = true;

@@ -24,15 +24,15 @@ namespace Acc.Report.SoratMali
             this.codeShart2 = new Acc.ControlForm.CodeShart();
             this.codeShart1 = new Acc.ControlForm.CodeShart();
             this.cSanadShart = new Acc.ControlForm.SanadShart();
-            this.ckLine = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.ckLine = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpReportType = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.ckMoror = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckMoror = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.grpMoror = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.ckMandePayanDore = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckGardeshTeyDore = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckMandeAvalDore = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckMandePayanDore = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckGardeshTeyDore = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckMandeAvalDore = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.cmbJamType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblJamType = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -159,7 +159,7 @@ namespace Acc.Report.SoratMali
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -178,7 +178,7 @@ namespace Acc.Report.SoratMali
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -439,11 +439,11 @@ namespace Acc.Report.SoratMali
 
         private GeneralFRM.AminControl.GroupBoxAmin grpCodeHesab;
         private Acc.ControlForm.SanadShart cSanadShart;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpReportType;
         private GeneralFRM.AminControl.LabelAmin lblReportType;
-        private GeneralFRM.AminControl.CheckBoxAmin ckLine;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckLine;
         private GeneralFRM.AminControl.ComboBoxAmin cmbReportType;
         private GeneralFRM.AminControl.LabelAmin lblFileName;
         private GeneralFRM.AminControl.ComboBoxAmin cmbFileName;
@@ -452,10 +452,10 @@ namespace Acc.Report.SoratMali
         private Acc.ControlForm.CodeShart codeShart1;
         private GeneralFRM.AminControl.ComboBoxAmin cmbJamType;
         private GeneralFRM.AminControl.LabelAmin lblJamType;
-        private GeneralFRM.AminControl.CheckBoxAmin ckMoror;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckMoror;
         private GeneralFRM.AminControl.GroupBoxAmin grpMoror;
-        private GeneralFRM.AminControl.CheckBoxAmin ckMandePayanDore;
-        private GeneralFRM.AminControl.CheckBoxAmin ckGardeshTeyDore;
-        private GeneralFRM.AminControl.CheckBoxAmin ckMandeAvalDore;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckMandePayanDore;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckGardeshTeyDore;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckMandeAvalDore;
     }
 }

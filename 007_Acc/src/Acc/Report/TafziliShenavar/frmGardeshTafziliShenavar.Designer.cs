@@ -30,11 +30,11 @@ namespace Acc.Report.TafziliShenavar
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmGardeshTafziliShenavar));
-            this.grpControl = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.lblFileName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbFileName = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.grpControl = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbFileName = new GeneralFRM.AminControl.ComboBoxAmin();
             this.ckLine = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.grpMoror = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpMoror = new GeneralFRM.AminControl.GroupBoxAmin();
             this.ckMablagArz = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckShSanad = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckNameArz = new GeneralFRM.FennotroControl.CheckBoxFennotro();
@@ -61,17 +61,17 @@ namespace Acc.Report.TafziliShenavar
             this.ckMororGozaresh = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckMandeGhablDore = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckGardeshGhablDore = new GeneralFRM.FennotroControl.CheckBoxFennotro();
-            this.grpCodeHesab = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpCodeHesab = new GeneralFRM.AminControl.GroupBoxAmin();
             this.cShartTafziliShenavar = new Acc.ControlForm.CodeShart();
             this.cSharHesab = new Acc.ControlForm.CodeShart();
             this.cShartMarkaz1 = new Acc.ControlForm.CodeShart();
             this.cShartMarkaz2 = new Acc.ControlForm.CodeShart();
             this.cShartMarkaz3 = new Acc.ControlForm.CodeShart();
-            this.cmbControl = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblNoeControl = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.cmbControl = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblNoeControl = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cShartKala = new Acc.ControlForm.CodeShart();
             this.SanadShart = new Acc.ControlForm.SanadShart();
-            this.grpBtnForm = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpBtnForm = new GeneralFRM.AminControl.GroupBoxAmin();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpControl.SuspendLayout();
@@ -935,10 +935,10 @@ namespace Acc.Report.TafziliShenavar
 
         #endregion
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpControl;
-        private GeneralFRM.FennotroControl.LabelFennotro lblFileName;
+        private GeneralFRM.AminControl.GroupBoxAmin grpControl;
+        private GeneralFRM.AminControl.LabelAmin lblFileName;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckLine;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpMoror;
+        private GeneralFRM.AminControl.GroupBoxAmin grpMoror;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckMablagArz;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckShSanad;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckNameArz;
@@ -965,19 +965,19 @@ namespace Acc.Report.TafziliShenavar
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckMororGozaresh;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckMandeGhablDore;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckGardeshGhablDore;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpCodeHesab;
+        private GeneralFRM.AminControl.GroupBoxAmin grpCodeHesab;
         private ControlForm.CodeShart cSharHesab;
         private ControlForm.CodeShart cShartMarkaz1;
         private ControlForm.CodeShart cShartMarkaz2;
         private ControlForm.CodeShart cShartMarkaz3;
-        private GeneralFRM.FennotroControl.LabelFennotro lblNoeControl;
+        private GeneralFRM.AminControl.LabelAmin lblNoeControl;
         private ControlForm.CodeShart cShartKala;
         private ControlForm.SanadShart SanadShart;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpBtnForm;
+        private GeneralFRM.AminControl.GroupBoxAmin grpBtnForm;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private ControlForm.CodeShart cShartTafziliShenavar;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbFileName;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbControl;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbFileName;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbControl;
     }
 }

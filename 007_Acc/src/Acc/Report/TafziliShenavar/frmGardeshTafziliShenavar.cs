@@ -14,10 +14,11 @@ using Acc.Cash.GeneralFAK;
 using cynevo.Setup.Entities;
 using Acc.ControlForm;
 using Acc.Report.Gardesh;
+using GeneralFRM.AminControl;
 
 namespace Acc.Report.TafziliShenavar
 {
-    public partial class frmGardeshTafziliShenavar : FormFennotro
+    public partial class frmGardeshTafziliShenavar : FormAmin
     {
         public frmGardeshTafziliShenavar()
         {

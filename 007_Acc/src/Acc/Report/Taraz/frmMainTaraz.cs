@@ -13,7 +13,7 @@ using cynevo.DataSet;
 
 namespace Acc.Report.Taraz
 {
-    public partial class frmMainTaraz : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmMainTaraz : GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// Holds the enum name, not the enum. A caller can set it before the form loads to choose

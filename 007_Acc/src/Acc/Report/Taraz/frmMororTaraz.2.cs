@@ -22,7 +22,7 @@ using DALC;
 
 namespace Acc.Report.Taraz
 {
-    public partial class frmMororTaraz : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmMororTaraz : GeneralFRM.AminControl.FormAmin
     {
         #region [- Miscellaneous Operation -]
 

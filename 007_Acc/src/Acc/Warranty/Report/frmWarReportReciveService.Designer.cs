@@ -17,10 +17,10 @@ namespace Acc.Warranty.Report
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmWarReportReciveService));
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpTarkib = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.ckNoLoadFaktorArticle = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckLine = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckNoLoadFaktorArticle = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckLine = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbFileName = new GeneralFRM.AminControl.ComboBoxAmin();
             this.tpcShart = new GeneralFRM.AminControl.TabControlAmin();
@@ -41,7 +41,7 @@ namespace Acc.Warranty.Report
             this.CodeShartGroh7 = new Acc.ControlForm.CodeShart();
             this.CodeShartGroh6 = new Acc.ControlForm.CodeShart();
             this.CodeShartGroh5 = new Acc.ControlForm.CodeShart();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.CodeShartSerial = new Acc.ControlForm.CodeShart();
             this.CodeShartGhataat = new Acc.ControlForm.CodeShart();
             this.CodeShartDateForm = new Acc.ControlForm.DateShart();
@@ -58,7 +58,7 @@ namespace Acc.Warranty.Report
             this.btnOk.CheckRoleClick = true;
             this.btnOk.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -489,7 +489,7 @@ namespace Acc.Warranty.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -623,9 +623,9 @@ namespace Acc.Warranty.Report
             this.ResumeLayout(false);
         }
 
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpTarkib;
-        private GeneralFRM.AminControl.CheckBoxAmin ckLine;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckLine;
         private GeneralFRM.AminControl.LabelAmin lblFileName;
         private GeneralFRM.AminControl.ComboBoxAmin cmbFileName;
         private GeneralFRM.AminControl.TabControlAmin tpcShart;
@@ -638,7 +638,7 @@ namespace Acc.Warranty.Report
         private Acc.ControlForm.CodeShart CodeShartGroh2;
         private Acc.ControlForm.CodeShart CodeShartGroh3;
         private System.Windows.Forms.TabPage tpgPage2;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private Acc.ControlForm.DateShart CodeShartDateForm;
         private Acc.ControlForm.CodeShart CodeShartKala;
         private Acc.ControlForm.CodeShart CodeShartGhataat;
@@ -651,6 +651,6 @@ namespace Acc.Warranty.Report
         private Acc.ControlForm.DateShart CodeShartDate2;
         private Acc.ControlForm.DateShart CodeShartDate1;
         private Acc.ControlForm.DateShart CodeShartDate4;
-        private GeneralFRM.AminControl.CheckBoxAmin ckNoLoadFaktorArticle;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckNoLoadFaktorArticle;
     }
 }

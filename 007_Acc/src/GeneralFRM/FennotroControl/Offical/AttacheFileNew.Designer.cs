@@ -33,7 +33,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.ToolStripMenuItemFilePath = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemFolderPath = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemAttacheBasketry = new System.Windows.Forms.ToolStripMenuItem();
-            this.lblNamePersonel = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblNamePersonel = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnAdd = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStrip1.SuspendLayout();
             this.SuspendLayout();
@@ -220,7 +220,7 @@ namespace GeneralFRM.FennotroControl.Offical
 
         #endregion
 
-        private GeneralFRM.FennotroControl.LabelFennotro lblNamePersonel;
+        private GeneralFRM.AminControl.LabelAmin lblNamePersonel;
         internal GeneralFRM.FennotroControl.ButtonFennotro btnAdd;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;

@@ -11,10 +11,11 @@ using BLL.PaySystem.CoreHR;
 using BLL.PaySystem;
 using cynevo.controls.cynevoControl;
 using CL.EntityClasses.Official;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.FennotroControl.Offical
 {
-    public partial class frmOfficalPersonelInfoLetter : FormFennotro
+    public partial class frmOfficalPersonelInfoLetter : FormAmin
     {
         public frmOfficalPersonelInfoLetter(ToolStrip toolStrip, ToolStripItem toolStripItem, bool _readonly)
         {

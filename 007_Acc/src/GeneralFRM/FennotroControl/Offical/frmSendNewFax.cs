@@ -11,10 +11,11 @@ using cynevo.code.CynevoCode;
 using GeneralFRM.GeneralACT;
 using BLL.CynevoCheckCodeS;
 using Acc.Offical.Control;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.FennotroControl.Offical
 {
-    public partial class frmSendNewFax : FormFennotro
+    public partial class frmSendNewFax : FormAmin
     {
         OfficialLetterForShowList _ReturnOfficialLetterForShowList = null;
         public OfficialLetterForShowList ReturnOfficialLetterForShowList

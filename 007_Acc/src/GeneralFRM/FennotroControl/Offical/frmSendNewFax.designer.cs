@@ -30,12 +30,12 @@ namespace GeneralFRM.FennotroControl.Offical
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSendNewFax));
-            this.labelFennotro1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.dgvReciver = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnRowNumber = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNameCompanies = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNumberFax = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnPishShomareFax = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnRowNumber = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNameCompanies = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNumberFax = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnPishShomareFax = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSatateFax = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
@@ -297,17 +297,17 @@ namespace GeneralFRM.FennotroControl.Offical
 
         #endregion
 
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro1;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro1;
         private GeneralFRM.FennotroControl.GridViewFennotro dgvReciver;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private AttacheFileNew attacheFileNew1;
         private GeneralFRM.FennotroControl.ButtonFennotro btnDeleteRow;
         private System.Windows.Forms.ProgressBar progressBar1;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnRowNumber;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameCompanies;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNumberFax;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnPishShomareFax;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRowNumber;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameCompanies;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumberFax;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnPishShomareFax;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmnSatateFax;
     }
 }

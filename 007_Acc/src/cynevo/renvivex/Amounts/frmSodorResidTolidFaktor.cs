@@ -19,7 +19,7 @@ namespace cynevo.renvivex.Amounts
     public class frmSodorResidTolidFaktor : GeneralFRM.AminControl.FormAmin
     {
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;        
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;        
         private ProgressBar prbSanad;
         private GeneralFRM.AminControl.LabelAmin lblInfo;
         private System.ComponentModel.IContainer components = null;
@@ -117,7 +117,7 @@ namespace cynevo.renvivex.Amounts
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSodorResidTolidFaktor));
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.prbSanad = new System.Windows.Forms.ProgressBar();
             this.lblInfo = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.SuspendLayout();
@@ -128,7 +128,7 @@ namespace cynevo.renvivex.Amounts
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel32;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel32;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;

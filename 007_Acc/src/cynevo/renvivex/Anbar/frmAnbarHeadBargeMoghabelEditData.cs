@@ -6,13 +6,14 @@ using GeneralFRM.AminControl;
 using cynevo.controls;
 using BLL.Anbar;
 using System.Windows.Forms;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.Anbar
 {
     public class frmAnbarHeadBargeMoghabelEditData : FormAmin
     {
-        private ButtonAmin btnEsc;
-        private ButtonAmin btnOk;
+        private ButtonFennotro btnEsc;
+        private ButtonFennotro btnOk;
         private GroupBoxAmin grpHeader;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel6;
         internal Contorols.CodehaView txtGroh2New;
@@ -20,8 +21,8 @@ namespace cynevo.renvivex.Anbar
         internal Contorols.CodehaView txtGroh3New;
         internal Contorols.CodehaView txtGroh1New;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel5;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharhNew;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtTozihatNew;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharhNew;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTozihatNew;
         private GroupBoxAmin grpHead;
 
 
@@ -320,15 +321,15 @@ namespace cynevo.renvivex.Anbar
             this.grpHeader = new GeneralFRM.AminControl.GroupBoxAmin();
             this.grpHead = new GeneralFRM.AminControl.GroupBoxAmin();
             this.tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtSharhNew = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtTozihatNew = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtSharhNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtTozihatNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.tableLayoutPanel6 = new System.Windows.Forms.TableLayoutPanel();
             this.txtGroh2New = new cynevo.renvivex.Contorols.CodehaView();
             this.txtGroh4New = new cynevo.renvivex.Contorols.CodehaView();
             this.txtGroh3New = new cynevo.renvivex.Contorols.CodehaView();
             this.txtGroh1New = new cynevo.renvivex.Contorols.CodehaView();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpHeader.SuspendLayout();
             this.grpHead.SuspendLayout();
             this.tableLayoutPanel5.SuspendLayout();
@@ -546,7 +547,7 @@ namespace cynevo.renvivex.Anbar
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(325, 182);
@@ -564,7 +565,7 @@ namespace cynevo.renvivex.Anbar
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(561, 182);

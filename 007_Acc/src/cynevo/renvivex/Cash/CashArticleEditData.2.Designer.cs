@@ -32,11 +32,11 @@ namespace cynevo.renvivex.Cash
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CashArticleEditData));
             this.tlpMain = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtSharh3 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtSharh4 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtSharh3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtSharh4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtBabat = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtSharh = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtBabat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtSharh = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.panel5 = new System.Windows.Forms.Panel();
             this.tbcMarahel = new GeneralFRM.AminControl.TabControlAmin(this.components);
             this.tpgM1 = new System.Windows.Forms.TabPage();
@@ -51,28 +51,28 @@ namespace cynevo.renvivex.Cash
             this.txtVosolE = new Acc.ControlForm.DateView();
             this.txtVosolVagozariE = new Acc.ControlForm.DateView();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.btnListCheqDaryaftaniVosolNashode = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtNumSanad = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnListCheqDaryaftaniVosolNashode = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtNumSanad = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNumSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtDateSanad = new Acc.ControlForm.DateView();
-            this.txtMablagSanad = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtMablagGestAsl = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtMablagGestBahre = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtMablagGestGarime = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtMablagSanad = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtMablagGestAsl = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtMablagGestBahre = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtMablagGestGarime = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.panel2 = new System.Windows.Forms.Panel();
-            this.ckIsSanad2 = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckIsSanad3 = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckIsSanadBargasht = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckIsSanad1 = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckEbtal = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.txtTedadRuz = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtKeler = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtAccountNumber = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtMablagArz = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtShobe = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.ckIsSanad2 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckIsSanad3 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckIsSanadBargasht = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckIsSanad1 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckEbtal = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.txtTedadRuz = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtKeler = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtAccountNumber = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtMablagArz = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtShobe = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtVosolPishBini = new Acc.ControlForm.DateView();
-            this.cmbFilter1CashArticle = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox(this.components);
-            this.txtMablagNerkhArz = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.cmbFilter1CashArticle = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
+            this.txtMablagNerkhArz = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtMarkaz3Mabda = new Contorols.Code();
             this.txtMarkaz2Mabda = new Contorols.Code();
             this.txtMarkaz1Mabda = new Contorols.Code();
@@ -684,7 +684,7 @@ namespace cynevo.renvivex.Cash
             this.txtMablagGestAsl.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtMablagGestAsl.ValueCheck = ((byte)(0));
             this.txtMablagGestAsl.Visible = false;
-            this.txtMablagGestAsl.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.FetchMablagCashFromMablagAgsat);
+            this.txtMablagGestAsl.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.FetchMablagCashFromMablagAgsat);
             // 
             // txtMablagGestBahre
             // 
@@ -719,7 +719,7 @@ namespace cynevo.renvivex.Cash
             this.txtMablagGestBahre.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtMablagGestBahre.ValueCheck = ((byte)(0));
             this.txtMablagGestBahre.Visible = false;
-            this.txtMablagGestBahre.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.FetchMablagCashFromMablagAgsat);
+            this.txtMablagGestBahre.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.FetchMablagCashFromMablagAgsat);
             // 
             // txtMablagGestGarime
             // 
@@ -754,7 +754,7 @@ namespace cynevo.renvivex.Cash
             this.txtMablagGestGarime.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtMablagGestGarime.ValueCheck = ((byte)(0));
             this.txtMablagGestGarime.Visible = false;
-            this.txtMablagGestGarime.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.FetchMablagCashFromMablagAgsat);
+            this.txtMablagGestGarime.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.FetchMablagCashFromMablagAgsat);
             // 
             // panel2
             // 
@@ -981,7 +981,7 @@ namespace cynevo.renvivex.Cash
             this.txtMablagArz.TextString = "";
             this.txtMablagArz.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtMablagArz.ValueCheck = ((byte)(0));
-            this.txtMablagArz.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtMablagArz_OnTextValueChange);
+            this.txtMablagArz.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtMablagArz_OnTextValueChange);
             this.txtMablagArz.Leave += new System.EventHandler(this.txtMablagArz_Leave);
             // 
             // txtShobe
@@ -1584,34 +1584,34 @@ namespace cynevo.renvivex.Cash
         private Acc.ControlForm.DateView txtVosolE;
         private Acc.ControlForm.DateView txtVosolVagozariE;
         private System.Windows.Forms.Panel panel1;
-        private GeneralFRM.AminControl.ButtonAmin btnListCheqDaryaftaniVosolNashode;
-        private GeneralFRM.AminControl.TextBoxAmin txtNumSanad;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnListCheqDaryaftaniVosolNashode;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNumSanad;
         private GeneralFRM.AminControl.LabelAmin lblNumSanad;
         private Acc.ControlForm.DateView txtDateSanad;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagSanad;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagGestAsl;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagGestBahre;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagGestGarime;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagSanad;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagGestAsl;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagGestBahre;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagGestGarime;
         private System.Windows.Forms.Panel panel2;
-        private GeneralFRM.AminControl.CheckBoxAmin ckIsSanad2;
-        private GeneralFRM.AminControl.CheckBoxAmin ckIsSanad3;
-        private GeneralFRM.AminControl.CheckBoxAmin ckIsSanadBargasht;
-        private GeneralFRM.AminControl.CheckBoxAmin ckIsSanad1;
-        private GeneralFRM.AminControl.CheckBoxAmin ckEbtal;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtTedadRuz;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtKeler;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtAccountNumber;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagArz;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtShobe;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckIsSanad2;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckIsSanad3;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckIsSanadBargasht;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckIsSanad1;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckEbtal;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTedadRuz;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtKeler;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtAccountNumber;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagArz;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtShobe;
         private Acc.ControlForm.DateView txtVosolPishBini;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFilter1CashArticle;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFilter1CashArticle;
         private Contorols.CodehaView txtCashType;
         private Contorols.CodehaView txtCodeArz;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagNerkhArz;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtBabat;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharh3;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharh4;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharh;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagNerkhArz;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtBabat;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh3;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh4;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private Contorols.CodehaView txtBankCode;

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using cynevo.DataSet;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.Cash
 {
@@ -11,27 +12,27 @@ namespace cynevo.renvivex.Cash
     {
         private System.Windows.Forms.TableLayoutPanel tlpMain;
         private System.Windows.Forms.Panel panel1;
-        public GeneralFRM.AminControl.TextBoxAmin txtNumSanad;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtNumSanad;
         private GeneralFRM.AminControl.LabelAmin lblNumSanad;
         private Acc.ControlForm.DateView txtDateSanad;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagSanad;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagGestAsl;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagGestBahre;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagGestGarime;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagSanad;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagGestAsl;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagGestBahre;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagGestGarime;
         private System.Windows.Forms.Panel panel2;
-        private GeneralFRM.AminControl.CheckBoxAmin ckIsSanad2;
-        private GeneralFRM.AminControl.CheckBoxAmin ckIsSanad3;
-        private GeneralFRM.AminControl.CheckBoxAmin ckIsSanadBargasht;
-        private GeneralFRM.AminControl.CheckBoxAmin ckIsSanad1;
-        private GeneralFRM.AminControl.CheckBoxAmin ckEbtal;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtTedadRuz;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtKeler;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtAccountNumber;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckIsSanad2;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckIsSanad3;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckIsSanadBargasht;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckIsSanad1;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckEbtal;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTedadRuz;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtKeler;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtAccountNumber;
         private Contorols.CodehaView txtCodeArz;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagArz;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtShobe;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagArz;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtShobe;
         private Acc.ControlForm.DateView txtVosolPishBini;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFilter1CashArticle;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFilter1CashArticle;
         private Contorols.CodehaView txtBankCode;
         private System.Windows.Forms.Panel panel5;
         private GeneralFRM.AminControl.TabControlAmin tbcMarahel;
@@ -66,15 +67,15 @@ namespace cynevo.renvivex.Cash
         public Contorols.Code txtHesabVaset1E;
         public Contorols.Code txtHesabMabdaE;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtBabat;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharh;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtBabat;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharh3;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharh4;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh3;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh4;
         public Contorols.Code txtHesabVaset1;
-        public GeneralFRM.AminControl.ButtonAmin btnListCheqDaryaftaniVosolNashode;
+        public GeneralFRM.FennotroControl.ButtonFennotro btnListCheqDaryaftaniVosolNashode;
         public Contorols.CodehaView txtCashType;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagNerkhArz;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagNerkhArz;
         private System.ComponentModel.IContainer components = null;
 
         public CashArticleEditData()
@@ -136,13 +137,13 @@ namespace cynevo.renvivex.Cash
         public CL.General.CashTashkisMode CurrentTashkisMode
         { get { return _CurrentTashkisMode; } set { _CurrentTashkisMode = value; } }
 
-        GridViewAmin _Return_dgvCash;
+        GridViewFennotro _Return_dgvCash;
 
         /// <summary>
         /// Call this before use. The cash type list depends on the mode: Pardakhti selects the
         /// payment cheque types, and every other mode falls back to the received types.
         /// </summary>
-        public void SetSetting(CL.General.CashTashkisMode _TashkisMode, GridViewAmin _dgvCash)
+        public void SetSetting(CL.General.CashTashkisMode _TashkisMode, GridViewFennotro _dgvCash)
         {
             _Return_dgvCash = _dgvCash; _CurrentTashkisMode = _TashkisMode;
             if (_CurrentTashkisMode == CL.General.CashTashkisMode.Pardakhti)

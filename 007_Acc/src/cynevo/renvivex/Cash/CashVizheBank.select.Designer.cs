@@ -17,8 +17,8 @@ namespace cynevo.renvivex.Cash
         {
             this.components = new System.ComponentModel.Container();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.lblCode = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.cmbValue = new GeneralFRM.FennotroControl.ComboBoxFennotro();
+            this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.cmbValue = new GeneralFRM.AminControl.ComboBoxAmin();
             this.tableLayoutPanel1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -67,9 +67,9 @@ namespace cynevo.renvivex.Cash
             this.cmbValue.Size = new System.Drawing.Size(155, 21);
             this.cmbValue.TabIndex = 1;
             this.cmbValue.ValueMember = "CodeBank";
-            this.cmbValue.OnOnEditItemBySpaceKey += new GeneralFRM.FennotroControl.ComboBoxFennotro._OnEditItemBySpace(this.cmbValue_OnOnEditItemBySpaceKey);
-            this.cmbValue.OnCtrlF4KeyDown += new GeneralFRM.FennotroControl.ComboBoxFennotro._OnCtrlF4KeyDown(this.cmbValue_OnCtrlF4KeyDown);
-            this.cmbValue.OnShowDataByList += new GeneralFRM.FennotroControl.ComboBoxFennotro._OnShowDataByList(this.cmbValue_OnShowDataByList);
+            this.cmbValue.OnOnEditItemBySpaceKey += new GeneralFRM.AminControl.ComboBoxAmin._OnEditItemBySpace(this.cmbValue_OnOnEditItemBySpaceKey);
+            this.cmbValue.OnCtrlF4KeyDown += new GeneralFRM.AminControl.ComboBoxAmin._OnCtrlF4KeyDown(this.cmbValue_OnCtrlF4KeyDown);
+            this.cmbValue.OnShowDataByList += new GeneralFRM.AminControl.ComboBoxAmin._OnShowDataByList(this.cmbValue_OnShowDataByList);
             this.cmbValue.DropDown += new System.EventHandler(this.cmbValue_DropDown);
             this.cmbValue.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cmbValue_KeyDown);
             this.cmbValue.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.cmbValue_PreviewKeyDown);
@@ -89,7 +89,7 @@ namespace cynevo.renvivex.Cash
         }
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblCode;
-        public GeneralFRM.FennotroControl.ComboBoxFennotro cmbValue;
+        private GeneralFRM.AminControl.LabelAmin lblCode;
+        public GeneralFRM.AminControl.ComboBoxAmin cmbValue;
     }
 }

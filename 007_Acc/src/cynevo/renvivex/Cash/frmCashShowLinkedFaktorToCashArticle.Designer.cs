@@ -24,7 +24,7 @@ namespace cynevo.renvivex.Cash
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCashShowLinkedFaktorToCashArticle));
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.dgvFaktorListBalanced = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvFaktorListBalanced = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnNum1Balanced = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNum2Balanced = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNum3Balanced = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -41,10 +41,10 @@ namespace cynevo.renvivex.Cash
             this.clmnNoeFormBalanced = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTedadArticleBalanced = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblDescripthion = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnWithoutMove = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnWithoutMove = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvFaktorListBalanced)).BeginInit();
             this.flowLayoutPanel1.SuspendLayout();
@@ -140,7 +140,7 @@ namespace cynevo.renvivex.Cash
             // 
             // clmnNum1Balanced
             // 
-            this.clmnNum1Balanced.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnNum1Balanced.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnNum1Balanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1Balanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1Balanced.Filtering = true;
@@ -165,7 +165,7 @@ namespace cynevo.renvivex.Cash
             // 
             // clmnNum2Balanced
             // 
-            this.clmnNum2Balanced.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnNum2Balanced.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnNum2Balanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum2Balanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum2Balanced.Filtering = true;
@@ -190,7 +190,7 @@ namespace cynevo.renvivex.Cash
             // 
             // clmnNum3Balanced
             // 
-            this.clmnNum3Balanced.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnNum3Balanced.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnNum3Balanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum3Balanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum3Balanced.Filtering = true;
@@ -215,7 +215,7 @@ namespace cynevo.renvivex.Cash
             // 
             // clmnDateBalanced
             // 
-            this.clmnDateBalanced.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnDateBalanced.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnDateBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateBalanced.Filtering = true;
@@ -240,7 +240,7 @@ namespace cynevo.renvivex.Cash
             // 
             // clmnMablagAghlamBalanced
             // 
-            this.clmnMablagAghlamBalanced.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnMablagAghlamBalanced.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnMablagAghlamBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagAghlamBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagAghlamBalanced.Filtering = true;
@@ -263,7 +263,7 @@ namespace cynevo.renvivex.Cash
             // 
             // clmnMablagPardakhtyByBalanceBalance
             // 
-            this.clmnMablagPardakhtyByBalanceBalance.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnMablagPardakhtyByBalanceBalance.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnMablagPardakhtyByBalanceBalance.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagPardakhtyByBalanceBalance.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagPardakhtyByBalanceBalance.Filtering = true;
@@ -286,7 +286,7 @@ namespace cynevo.renvivex.Cash
             // 
             // clmnMablagMandeBalanced
             // 
-            this.clmnMablagMandeBalanced.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnMablagMandeBalanced.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnMablagMandeBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMandeBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMandeBalanced.Filtering = true;
@@ -309,7 +309,7 @@ namespace cynevo.renvivex.Cash
             // 
             // clmnGrp1Balanced
             // 
-            this.clmnGrp1Balanced.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnGrp1Balanced.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnGrp1Balanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp1Balanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp1Balanced.Filtering = true;
@@ -332,7 +332,7 @@ namespace cynevo.renvivex.Cash
             // 
             // clmnGrp2Balanced
             // 
-            this.clmnGrp2Balanced.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnGrp2Balanced.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnGrp2Balanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp2Balanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp2Balanced.Filtering = true;
@@ -355,7 +355,7 @@ namespace cynevo.renvivex.Cash
             // 
             // clmnGrp3Balanced
             // 
-            this.clmnGrp3Balanced.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnGrp3Balanced.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnGrp3Balanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp3Balanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp3Balanced.Filtering = true;
@@ -378,7 +378,7 @@ namespace cynevo.renvivex.Cash
             // 
             // clmnGrp4Balanced
             // 
-            this.clmnGrp4Balanced.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnGrp4Balanced.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnGrp4Balanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp4Balanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGrp4Balanced.Filtering = true;
@@ -401,7 +401,7 @@ namespace cynevo.renvivex.Cash
             // 
             // clmnSharhBalanced
             // 
-            this.clmnSharhBalanced.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnSharhBalanced.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnSharhBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhBalanced.Filtering = true;
@@ -427,7 +427,7 @@ namespace cynevo.renvivex.Cash
             // 
             // clmnTedad1Balanced
             // 
-            this.clmnTedad1Balanced.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnTedad1Balanced.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnTedad1Balanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1Balanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1Balanced.Filtering = true;
@@ -451,7 +451,7 @@ namespace cynevo.renvivex.Cash
             // 
             // clmnNoeFormBalanced
             // 
-            this.clmnNoeFormBalanced.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnNoeFormBalanced.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnNoeFormBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNoeFormBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNoeFormBalanced.Filtering = true;
@@ -474,7 +474,7 @@ namespace cynevo.renvivex.Cash
             // 
             // clmnTedadArticleBalanced
             // 
-            this.clmnTedadArticleBalanced.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnTedadArticleBalanced.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnTedadArticleBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedadArticleBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedadArticleBalanced.Filtering = true;
@@ -512,7 +512,7 @@ namespace cynevo.renvivex.Cash
             this.btnOk.CheckRoleClick = true;
             this.btnOk.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(677, 3);
@@ -530,7 +530,7 @@ namespace cynevo.renvivex.Cash
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(228, 3);
@@ -564,7 +564,7 @@ namespace cynevo.renvivex.Cash
             this.btnWithoutMove.DialogResult = System.Windows.Forms.DialogResult.Ignore;
             this.btnWithoutMove.Enabled = false;
             this.btnWithoutMove.Image = ((System.Drawing.Image)(resources.GetObject("btnWithoutMove.Image")));
-            this.btnWithoutMove.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Back;
+            this.btnWithoutMove.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Back;
             this.btnWithoutMove.KeyDownUp2Tab = false;
             this.btnWithoutMove.KeyLeftRight2DownUp = true;
             this.btnWithoutMove.Location = new System.Drawing.Point(406, 3);
@@ -609,10 +609,10 @@ namespace cynevo.renvivex.Cash
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.AminControl.LabelAmin lblDescripthion;
-        public GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.GridViewAmin dgvFaktorListBalanced;
+        public GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvFaktorListBalanced;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum1Balanced;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum2Balanced;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum3Balanced;
@@ -628,6 +628,6 @@ namespace cynevo.renvivex.Cash
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad1Balanced;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNoeFormBalanced;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedadArticleBalanced;
-        public GeneralFRM.AminControl.ButtonAmin btnWithoutMove;
+        public GeneralFRM.FennotroControl.ButtonFennotro btnWithoutMove;
     }
 }

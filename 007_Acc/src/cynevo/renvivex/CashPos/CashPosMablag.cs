@@ -142,9 +142,9 @@ namespace cynevo.renvivex.CashPos
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.TextBoxAmin txtPos;
-        private GeneralFRM.AminControl.CheckBoxAmin ckPos;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPos;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckPos;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
 
         protected override void Dispose(bool disposing)
         {
@@ -158,9 +158,9 @@ namespace cynevo.renvivex.CashPos
         private void InitializeComponent()
         {
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtPos = new GeneralFRM.AminControl.TextBoxAmin();
-            this.ckPos = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtPos = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.ckPos = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -28,7 +28,7 @@ namespace cynevo.renvivex.CashPos
         /// مبلغ قبل پرداخت
         /// </summary>
         public long GabelPardakht { get; private set; }
-        GeneralFRM.AminControl.TextBoxAmin txtSum;
+        GeneralFRM.FennotroControl.TextBoxFennotro txtSum;
 
 
         [Browsable(false)]
@@ -103,7 +103,7 @@ namespace cynevo.renvivex.CashPos
         TableLayoutPanel tableLayoutPanelButton;
         private void FetchDataToScreen()
         {
-            txtSum = new GeneralFRM.AminControl.TextBoxAmin
+            txtSum = new GeneralFRM.FennotroControl.TextBoxFennotro
             {
                 Dock = DockStyle.Fill,
                 TextAlign = HorizontalAlignment.Center,

@@ -23,10 +23,11 @@ using cynevo.Reports.KharidForush;
 using cynevo.Setup;
 using cynevo.Setup.Utility;
 using HSM.DAL.FennotroDAL;
+using GeneralFRM.AminControl;
 
 namespace cynevo.renvivex.CashPos
 {
-    public partial class frmCashShiftWorkInsertEdit : FormFennotro
+    public partial class frmCashShiftWorkInsertEdit : FormAmin
     {
 
 

@@ -10,45 +10,46 @@ using cynevo.Setup.Ic.Enumerator;
 using cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.FennotroControl;
 using GeneralFRM.FennotroControl.PayControl;
+using GeneralFRM.AminControl;
 
 namespace cynevo.renvivex.CodeForm
 {
-    public partial class frmGroh : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmGroh : GeneralFRM.AminControl.FormAmin
     {
 
         GrohType _CurrentGrohType;
 
         #region Controls
 
-        private GroupBoxFennotro grpHead;
-        private LabelFennotro lblNameGroh;
-        private LabelFennotro lblCodeGroh;
-        private GroupBoxFennotro grpLink;
-        private GroupBoxFennotro grpBtnForm;
-        private LabelFennotro lblInform1;
-        private TabControlFennotro tabControl1;
+        private GroupBoxAmin grpHead;
+        private LabelAmin lblNameGroh;
+        private LabelAmin lblCodeGroh;
+        private GroupBoxAmin grpLink;
+        private GroupBoxAmin grpBtnForm;
+        private LabelAmin lblInform1;
+        private TabControlAmin tabControl1;
         private TabPage tabPageTanzimatForm;
         private TabPage tabPagePrint;
-        private GroupBoxFennotro grpGimat;
-        private LabelFennotro lblGimatOut;
-        private LabelFennotro lblGimatIn;
-        private LabelFennotro lblTakhfifOut;
-        private LabelFennotro lblTakhfifIn;
-        private GroupBoxFennotro grpGimatha;
-        private LabelFennotro lblGimat8;
-        private LabelFennotro lblGimat1;
-        private LabelFennotro lblGimat15;
-        private LabelFennotro lblGimat7;
-        private LabelFennotro lblGimat13;
-        private LabelFennotro lblGimat6;
-        private LabelFennotro lblGimat12;
-        private LabelFennotro lblGimat5;
-        private LabelFennotro lblGimat11;
-        private LabelFennotro lblGimat4;
-        private LabelFennotro lblGimat10;
-        private LabelFennotro lblGimat3;
-        private LabelFennotro lblGimat9;
-        private LabelFennotro lblGimat2;
+        private GroupBoxAmin grpGimat;
+        private LabelAmin lblGimatOut;
+        private LabelAmin lblGimatIn;
+        private LabelAmin lblTakhfifOut;
+        private LabelAmin lblTakhfifIn;
+        private GroupBoxAmin grpGimatha;
+        private LabelAmin lblGimat8;
+        private LabelAmin lblGimat1;
+        private LabelAmin lblGimat15;
+        private LabelAmin lblGimat7;
+        private LabelAmin lblGimat13;
+        private LabelAmin lblGimat6;
+        private LabelAmin lblGimat12;
+        private LabelAmin lblGimat5;
+        private LabelAmin lblGimat11;
+        private LabelAmin lblGimat4;
+        private LabelAmin lblGimat10;
+        private LabelAmin lblGimat3;
+        private LabelAmin lblGimat9;
+        private LabelAmin lblGimat2;
         internal ButtonFennotro btnShowListGroh;
         private TextBoxFennotro txtNameGroh;
         private ButtonFennotro btnNewCode;
@@ -65,10 +66,10 @@ namespace cynevo.renvivex.CodeForm
         private CheckBoxFennotro ckPardakht;
         private CheckBoxFennotro ckDaryaft;
         internal TextBoxFennotro txtCodeGroh;
-        private ComboBoxFennotro cmbGimatOut;
-        private ComboBoxFennotro cmbGimatIn;
-        private ComboBoxFennotro cmbTakhfifIn;
-        private ComboBoxFennotro cmbTakhfifOut;
+        private ComboBoxAmin cmbGimatOut;
+        private ComboBoxAmin cmbGimatIn;
+        private ComboBoxAmin cmbTakhfifIn;
+        private ComboBoxAmin cmbTakhfifOut;
         public TextBoxFennotro txtGimat8;
         public TextBoxFennotro txtGimat1;
         public TextBoxFennotro txtGimat14;
@@ -96,12 +97,12 @@ namespace cynevo.renvivex.CodeForm
         private PayLabelAndTextBox txtTel4New;
         private PayLabelAndTextBox txtTel3New;
         private PayLabelAndTextBox txtTel2New;
-        private ComboBoxFennotro txtShahrestan;
-        private ComboBoxFennotro txtOstan;
+        private ComboBoxAmin txtShahrestan;
+        private ComboBoxAmin txtOstan;
         private TextBoxFennotro txtShahr;
-        private LabelFennotro lblShahr;
-        private LabelFennotro lblShahrestan;
-        private LabelFennotro lblOstan;
+        private LabelAmin lblShahr;
+        private LabelAmin lblShahrestan;
+        private LabelAmin lblOstan;
         private PayLabelAndTextBox txtFaliatNew;
         private PayLabelAndTextBox txtCodePostiNew;
         private PayLabelAndTextBox txtMobail2New;
@@ -121,21 +122,21 @@ namespace cynevo.renvivex.CodeForm
         private PayLabelAndComboBox cmbCodeParametr3;
         private ButtonFennotro btnPrint;
         private CodeOstanShahr txtCodeShahrOstan;
-        private LabelFennotro lblCode;
-        private LabelFennotro lblPishCodeShahrestan;
+        private LabelAmin lblCode;
+        private LabelAmin lblPishCodeShahrestan;
         private TextBoxFennotro txtPishCodeShahrestan;
         private PayLabelAndComboBox cmbTypeCodeKharidForush;
         private PayLabelAndComboBox cmbMahiatCodeKharidForush;
         private PayLabelAndCheckBox ckMohasebeAvarez;
-        private GroupBoxFennotro grpEtebaMoshtari;
+        private GroupBoxAmin grpEtebaMoshtari;
         private TextBoxFennotro txtEtebarMoshtari2;
         private TextBoxFennotro txtEtebarMoshtari1;
-        private LabelFennotro lblEtebarMoshtari2;
-        private LabelFennotro lblEtebarMoshtari1;
+        private LabelAmin lblEtebarMoshtari2;
+        private LabelAmin lblEtebarMoshtari1;
         private ButtonFennotro btnInsertMarksAdrress;
         private CodehaView txtSectorAddress;
-        private GroupBoxFennotro groupBoxFennotro2;
-        private GroupBoxFennotro groupBoxFennotro1;
+        private GroupBoxAmin groupBoxFennotro2;
+        private GroupBoxAmin groupBoxFennotro1;
         private System.ComponentModel.IContainer components = null;
 
         #endregion

@@ -20,12 +20,12 @@ namespace cynevo.renvivex.Control
             this.components = new System.ComponentModel.Container();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCode = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNameLeft = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNameDown = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNameLeft = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNameDown = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblName = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnDerakhti = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCode = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnDerakhti = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCode = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -212,11 +212,11 @@ namespace cynevo.renvivex.Control
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private GeneralFRM.AminControl.LabelAmin lblCode;
-        internal GeneralFRM.AminControl.ButtonAmin btnCode;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameLeft;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameDown;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCode;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameLeft;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameDown;
         private GeneralFRM.AminControl.LabelAmin lblName;
-        public GeneralFRM.AminControl.TextBoxAmin txtCode;
-        private GeneralFRM.AminControl.ButtonAmin btnDerakhti;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCode;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDerakhti;
     }
 }

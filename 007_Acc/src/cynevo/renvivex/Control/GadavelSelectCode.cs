@@ -8,6 +8,7 @@ using static CL.General;
 using GeneralFRM.AminControl;
 using CL;
 using BLL;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.Control
 {
@@ -2083,7 +2084,7 @@ namespace cynevo.renvivex.Control
         /// use txtNameDown, matching the visibility set in Load. The choice follows the mode at
         /// each read.
         /// </summary>
-        public TextBoxAmin txtName
+        public TextBoxFennotro txtName
         {
             get
             {

@@ -28,12 +28,12 @@ namespace cynevo.renvivex.ControlAcc
         public DateTime DateForm { get; set; }
         public int CodeAnbar { get; set; }
         public string CodeKala { get; set; }
-        public GeneralFRM.AminControl.GridViewAmin GridViewDataMain { get; set; }
+        public GeneralFRM.FennotroControl.GridViewFennotro GridViewDataMain { get; set; }
         public bool CodeAnbarInRows { get; set; }
         public List<axSerialKala> AllSerialFormMain { get; set; }
         public SerialKalaForSelect ReturnSelectedSerialKala { get; set; } = new SerialKalaForSelect();
 
-        public frmInsertDataBySerialKala(IvAnbarList anbarList, int codeAnbar, string codeKala, GeneralFRM.AminControl.GridViewAmin gridViewData)
+        public frmInsertDataBySerialKala(IvAnbarList anbarList, int codeAnbar, string codeKala, GeneralFRM.FennotroControl.GridViewFennotro gridViewData)
         {
             InitializeComponent();
             selectPageForGridView1.ReturnNameFormMainForSaveSelectd = "InsertDataBySerialKala";
@@ -97,7 +97,7 @@ namespace cynevo.renvivex.ControlAcc
 
         }
 
-        public frmInsertDataBySerialKala(axFaktorList faktorHead, int codeAnbar, string codeKala, GeneralFRM.AminControl.GridViewAmin gridViewData)
+        public frmInsertDataBySerialKala(axFaktorList faktorHead, int codeAnbar, string codeKala, GeneralFRM.FennotroControl.GridViewFennotro gridViewData)
         {
             InitializeComponent();
             CurrentInsertDataBySerialKalaFormData = InsertDataBySerialKalaFormData.Faktor;
@@ -171,7 +171,7 @@ namespace cynevo.renvivex.ControlAcc
             this.clmnSerial.Width = cynevo.Setup.Entities.ManageUser.ListColumns.SerialKalaWidth;
             this.clmnTedad1.HeaderText = cynevo.Setup.Entities.ManageApp.Titles.NameTedad1Used;
 
-            this.clmnTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Int;
+            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Int;
             this.clmnSerial.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.clmnKala.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.dgvSerial.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
@@ -910,7 +910,7 @@ namespace cynevo.renvivex.ControlAcc
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmInsertDataBySerialKala));
-            this.dgvSerial = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvSerial = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnSelected = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnSerial = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -922,14 +922,14 @@ namespace cynevo.renvivex.ControlAcc
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbSerialKalaState = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
             this.lblSerialKala = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSerialKala = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSerialKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.selectPageForGridView1 = new cynevo.renvivex.Official.SelectPageForGridView();
-            this.ckInsertNewRow = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.btnInsertSelctedRow = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnRemoveSelectedRow = new GeneralFRM.AminControl.ButtonAmin();
+            this.ckInsertNewRow = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.btnInsertSelctedRow = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnRemoveSelectedRow = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtCodeAnbar = new Contorols.CodehaView();
             this.txtCodeKala = new Contorols.Code();
             ((System.ComponentModel.ISupportInitialize)(this.dgvSerial)).BeginInit();
@@ -1043,7 +1043,7 @@ namespace cynevo.renvivex.ControlAcc
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Close;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -1208,8 +1208,8 @@ namespace cynevo.renvivex.ControlAcc
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.GridViewAmin dgvSerial;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvSerial;
         private System.Windows.Forms.ToolTip toolTip1;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
         public GeneralFRM.AminControl.ComboBoxAmin cmbSerialKalaState;
@@ -1225,10 +1225,10 @@ namespace cynevo.renvivex.ControlAcc
         private Contorols.Code txtCodeKala;
         private Contorols.CodehaView txtCodeAnbar;
         private GeneralFRM.AminControl.LabelAmin lblSerialKala;
-        private GeneralFRM.AminControl.TextBoxAmin txtSerialKala;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSerialKala;
         private cynevo.renvivex.Official.SelectPageForGridView selectPageForGridView1;
-        private GeneralFRM.AminControl.CheckBoxAmin ckInsertNewRow;
-        private GeneralFRM.AminControl.ButtonAmin btnInsertSelctedRow;
-        private GeneralFRM.AminControl.ButtonAmin btnRemoveSelectedRow;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckInsertNewRow;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsertSelctedRow;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnRemoveSelectedRow;
     }
 }

@@ -5,7 +5,7 @@ using CL.EntityClasses.Hall.Contracts.Dtos;
 using CL.EntityClasses.Hall.Contracts.Entities;
 
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 
 using System;
 using System.Collections.Generic;

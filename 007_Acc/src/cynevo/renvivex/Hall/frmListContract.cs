@@ -23,6 +23,7 @@ using cynevo.controls;
 using GeneralFRM.AminControl;
 using GeneralFRM.HelpForm;
 using cynevo.report.cynevoReport;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.Hall
 {
@@ -31,12 +32,12 @@ namespace cynevo.renvivex.Hall
     /// </summary>
     public class frmListContract : FormAmin
     {
-        private ButtonAmin btnEdit;
-        private ButtonAmin btnDelete;
-        private GridViewAmin dgv;
-        private ButtonAmin btnNew;
+        private ButtonFennotro btnEdit;
+        private ButtonFennotro btnDelete;
+        private GridViewFennotro dgv;
+        private ButtonFennotro btnNew;
         private GroupBox groupBox1;
-        private ButtonAmin btnExportInvoice;
+        private ButtonFennotro btnExportInvoice;
         private GridViewTextBoxColumnAmin clSN_tbl_hlContract;
         private DataGridViewCheckBoxColumn clIsExportInvoice;
         private GridViewTextBoxColumnAmin clNum1;
@@ -57,9 +58,9 @@ namespace cynevo.renvivex.Hall
         private GridViewTextBoxColumnAmin clPrePayment;
         private GridViewTextBoxColumnAmin clAmount;
         private GridViewTextBoxColumnAmin clRemainedAmount;
-        private ButtonAmin btnPrintListContract;
+        private ButtonFennotro btnPrintListContract;
         private TableLayoutPanel tableLayoutPanel1;
-        private ButtonAmin btnCancel;
+        private ButtonFennotro btnCancel;
         private IContainer components = null;
 
         public frmListContract()
@@ -375,9 +376,9 @@ namespace cynevo.renvivex.Hall
             ComponentResourceManager resources = new ComponentResourceManager(typeof(frmListContract));
             DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
-            this.btnDelete = new ButtonAmin();
-            this.btnEdit = new ButtonAmin();
-            this.dgv = new GridViewAmin();
+            this.btnDelete = new ButtonFennotro();
+            this.btnEdit = new ButtonFennotro();
+            this.dgv = new GridViewFennotro();
             this.clSN_tbl_hlContract = new GridViewTextBoxColumnAmin();
             this.clIsExportInvoice = new DataGridViewCheckBoxColumn();
             this.clNum1 = new GridViewTextBoxColumnAmin();
@@ -398,12 +399,12 @@ namespace cynevo.renvivex.Hall
             this.clPrePayment = new GridViewTextBoxColumnAmin();
             this.clAmount = new GridViewTextBoxColumnAmin();
             this.clRemainedAmount = new GridViewTextBoxColumnAmin();
-            this.btnNew = new ButtonAmin();
+            this.btnNew = new ButtonFennotro();
             this.groupBox1 = new GroupBox();
             this.tableLayoutPanel1 = new TableLayoutPanel();
-            this.btnPrintListContract = new ButtonAmin();
-            this.btnExportInvoice = new ButtonAmin();
-            this.btnCancel = new ButtonAmin();
+            this.btnPrintListContract = new ButtonFennotro();
+            this.btnExportInvoice = new ButtonFennotro();
+            this.btnCancel = new ButtonFennotro();
             ((ISupportInitialize)(this.dgv)).BeginInit();
             this.groupBox1.SuspendLayout();
             this.tableLayoutPanel1.SuspendLayout();
@@ -414,7 +415,7 @@ namespace cynevo.renvivex.Hall
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = DockStyle.Fill;
             this.btnDelete.Image = ((Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new Point(644, 3);
@@ -432,7 +433,7 @@ namespace cynevo.renvivex.Hall
             this.btnEdit.CheckRoleClick = true;
             this.btnEdit.Dock = DockStyle.Fill;
             this.btnEdit.Image = ((Image)(resources.GetObject("btnEdit.Image")));
-            this.btnEdit.ImageTypeButtonCynevo = IconTypeButtonAmin.Edit;
+            this.btnEdit.ImageTypeButtonCynevo = IconTypeButtonFennotro.Edit;
             this.btnEdit.KeyDownUp2Tab = false;
             this.btnEdit.KeyLeftRight2DownUp = true;
             this.btnEdit.Location = new Point(856, 3);
@@ -645,7 +646,7 @@ namespace cynevo.renvivex.Hall
             this.btnNew.CheckRoleClick = true;
             this.btnNew.Dock = DockStyle.Fill;
             this.btnNew.Image = ((Image)(resources.GetObject("btnNew.Image")));
-            this.btnNew.ImageTypeButtonCynevo = IconTypeButtonAmin.New;
+            this.btnNew.ImageTypeButtonCynevo = IconTypeButtonFennotro.New;
             this.btnNew.KeyDownUp2Tab = false;
             this.btnNew.KeyLeftRight2DownUp = true;
             this.btnNew.Location = new Point(1068, 3);
@@ -702,7 +703,7 @@ namespace cynevo.renvivex.Hall
             this.btnPrintListContract.ContexMenuStripIconShow = true;
             this.btnPrintListContract.Dock = DockStyle.Fill;
             this.btnPrintListContract.Image = ((Image)(resources.GetObject("btnPrintListContract.Image")));
-            this.btnPrintListContract.ImageTypeButtonCynevo = IconTypeButtonAmin.Print;
+            this.btnPrintListContract.ImageTypeButtonCynevo = IconTypeButtonFennotro.Print;
             this.btnPrintListContract.ImeMode = ImeMode.NoControl;
             this.btnPrintListContract.KeyDownUp2Tab = false;
             this.btnPrintListContract.KeyLeftRight2DownUp = true;
@@ -736,7 +737,7 @@ namespace cynevo.renvivex.Hall
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Dock = DockStyle.Fill;
             this.btnCancel.Image = ((Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.Cancel;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new Point(3, 3);

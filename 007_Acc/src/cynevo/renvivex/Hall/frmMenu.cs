@@ -20,16 +20,16 @@ namespace cynevo.renvivex.Hall
     public class frmMenu : GeneralFRM.AminControl.FormAmin
     {
         private Code txtCodeKala;
-        private GeneralFRM.AminControl.GridViewAmin dgvHead;
-        private GeneralFRM.AminControl.ButtonAmin btnNew;
-        private GeneralFRM.AminControl.GridViewAmin dgvLine;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvHead;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnNew;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvLine;
         private System.Windows.Forms.GroupBox groupBox1;
-        private GeneralFRM.AminControl.ButtonAmin btnAddMenuLine;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnAddMenuLine;
         private System.Windows.Forms.GroupBox grpNewCode;
-        private GeneralFRM.AminControl.ButtonAmin txtAddMenu;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNewCode;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNewName;
-        private GeneralFRM.AminControl.TextBoxAmin txtTedad;
+        private GeneralFRM.FennotroControl.ButtonFennotro txtAddMenu;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNewCode;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNewName;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTedad;
         private System.Windows.Forms.DataGridViewTextBoxColumn clMenuId;
         private System.Windows.Forms.DataGridViewTextBoxColumn clCodeMenu;
         private System.Windows.Forms.DataGridViewTextBoxColumn clNameMenu;
@@ -43,7 +43,7 @@ namespace cynevo.renvivex.Hall
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin3;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
         private GeneralFRM.AminControl.LabelAmin labelAmin2;
-        private GeneralFRM.AminControl.TextBoxAmin txtAmount;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtAmount;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin2;
         private System.ComponentModel.IContainer components = null;
 
@@ -241,12 +241,12 @@ namespace cynevo.renvivex.Hall
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.dgvHead = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvHead = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clMenuId = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clCodeMenu = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clNameMenu = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.btnNew = new GeneralFRM.AminControl.ButtonAmin();
-            this.dgvLine = new GeneralFRM.AminControl.GridViewAmin();
+            this.btnNew = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.dgvLine = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clMenuLineId = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clCodeKala = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clNameKala = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -255,15 +255,15 @@ namespace cynevo.renvivex.Hall
             this.clDelete = new System.Windows.Forms.DataGridViewButtonColumn();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.labelAmin2 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAmount = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAmount = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTedad = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnAddMenuLine = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtTedad = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnAddMenuLine = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtCodeKala = new Contorols.Code();
             this.grpNewCode = new System.Windows.Forms.GroupBox();
-            this.txtAddMenu = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtNewCode = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtNewName = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtAddMenu = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtNewCode = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtNewName = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.groupBoxAmin2 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.groupBoxAmin3 = new GeneralFRM.AminControl.GroupBoxAmin();
@@ -339,7 +339,7 @@ namespace cynevo.renvivex.Hall
             this.btnNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNew.CheckRoleClick = true;
             this.btnNew.Image = ((System.Drawing.Image)(resources.GetObject("btnNew.Image")));
-            this.btnNew.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Insert22;
+            this.btnNew.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert22;
             this.btnNew.KeyDownUp2Tab = false;
             this.btnNew.KeyLeftRight2DownUp = true;
             this.btnNew.Location = new System.Drawing.Point(332, 12);
@@ -509,7 +509,7 @@ namespace cynevo.renvivex.Hall
             this.btnAddMenuLine.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnAddMenuLine.CheckRoleClick = true;
             this.btnAddMenuLine.Image = ((System.Drawing.Image)(resources.GetObject("btnAddMenuLine.Image")));
-            this.btnAddMenuLine.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Add22;
+            this.btnAddMenuLine.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add22;
             this.btnAddMenuLine.KeyDownUp2Tab = false;
             this.btnAddMenuLine.KeyLeftRight2DownUp = true;
             this.btnAddMenuLine.Location = new System.Drawing.Point(234, 48);
@@ -559,7 +559,7 @@ namespace cynevo.renvivex.Hall
             this.txtAddMenu.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAddMenu.CheckRoleClick = true;
             this.txtAddMenu.Image = ((System.Drawing.Image)(resources.GetObject("txtAddMenu.Image")));
-            this.txtAddMenu.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Add22;
+            this.txtAddMenu.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add22;
             this.txtAddMenu.KeyDownUp2Tab = false;
             this.txtAddMenu.KeyLeftRight2DownUp = true;
             this.txtAddMenu.Location = new System.Drawing.Point(5, 14);

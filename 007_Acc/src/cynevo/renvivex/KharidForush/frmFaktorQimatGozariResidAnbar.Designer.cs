@@ -31,7 +31,7 @@ namespace cynevo.renvivex.KharidForush {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFaktorQimatGozariResidAnbar));
             this.grpGrid = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnSerial = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNum1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDate1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -42,14 +42,14 @@ namespace cynevo.renvivex.KharidForush {
             this.clmnGimatKharid = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnGimatBargeAnbar = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnGimatNew = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.btnNewQimatEqualKharid = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnNewQimatEqualKharid = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpHead = new GeneralFRM.AminControl.GroupBoxAmin();
             this.prnCodeAllView = new Acc.ControlForm.ParentCodeAllView();
-            this.btnExit = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSave = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSave = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
-            this.btnChangeGimatGoruhi = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnChangeGimatGoruhi = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpGrid.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
             this.flowLayoutPanel1.SuspendLayout();
@@ -116,11 +116,11 @@ namespace cynevo.renvivex.KharidForush {
             this.dgvList.TabIndex = 0;
             this.dgvList.WaitedForTimerNode = null;
             this.dgvList.WorkByTimer = true;
-            this.dgvList.OnEnterKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterKeyDown(this.dgvList_OnEnterKeyDown);
-            this.dgvList.OnEnterShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterShiftKeyDown(this.dgvList_OnEnterShiftKeyDown);
-            this.dgvList.OnCurrentCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellTextChange(this.dgvList_OnCurrentCellTextChange);
-            this.dgvList.OnCurrentCellKeyPress += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellKeyPress(this.dgvList_OnCurrentCellKeyPress);
-            this.dgvList.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(this.dgvList_OnCellTextChange);
+            this.dgvList.OnEnterKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterKeyDown(this.dgvList_OnEnterKeyDown);
+            this.dgvList.OnEnterShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterShiftKeyDown(this.dgvList_OnEnterShiftKeyDown);
+            this.dgvList.OnCurrentCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellTextChange(this.dgvList_OnCurrentCellTextChange);
+            this.dgvList.OnCurrentCellKeyPress += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellKeyPress(this.dgvList_OnCurrentCellKeyPress);
+            this.dgvList.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(this.dgvList_OnCellTextChange);
             this.dgvList.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_RowEnter);
             this.dgvList.Enter += new System.EventHandler(this.dgvList_Enter);
             this.dgvList.Leave += new System.EventHandler(this.dgvList_Leave);
@@ -239,7 +239,7 @@ namespace cynevo.renvivex.KharidForush {
             this.btnExit.CheckRoleClick = true;
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.btnExit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnExit;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -258,7 +258,7 @@ namespace cynevo.renvivex.KharidForush {
             this.btnSave.CheckRoleClick = true;
             this.btnSave.ForeColor = System.Drawing.Color.Red;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
-            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.btnSave;
+            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnSave;
             this.btnSave.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSave.KeyDownUp2Tab = false;
             this.btnSave.KeyLeftRight2DownUp = true;
@@ -277,7 +277,7 @@ namespace cynevo.renvivex.KharidForush {
             // 
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.btnExit;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnExit;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
             this.btnPrint.Location = new System.Drawing.Point(570, 8);
@@ -307,7 +307,7 @@ namespace cynevo.renvivex.KharidForush {
             // 
             this.btnChangeGimatGoruhi.CheckRoleClick = true;
             this.btnChangeGimatGoruhi.Image = ((System.Drawing.Image)(resources.GetObject("btnChangeGimatGoruhi.Image")));
-            this.btnChangeGimatGoruhi.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.btnExit;
+            this.btnChangeGimatGoruhi.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnExit;
             this.btnChangeGimatGoruhi.KeyDownUp2Tab = false;
             this.btnChangeGimatGoruhi.KeyLeftRight2DownUp = true;
             this.btnChangeGimatGoruhi.Location = new System.Drawing.Point(202, 8);

@@ -13,6 +13,7 @@ using CL.EntityClasses;
 using cynevo.controls.cynevoControl;
 using BLL.LIB;
 using BLL.TabdiliKala;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.KharidForush
 {
@@ -28,13 +29,13 @@ namespace cynevo.renvivex.KharidForush
         #region --- فیلدهای فرم ---
 
         private GroupBoxAmin grpGrid;
-        private GridViewAmin dgvList;
-        private ButtonAmin btnNewQimatEqualKharid;
-        private ButtonAmin btnSave;
-        private ButtonAmin btnExit;
+        private GridViewFennotro dgvList;
+        private ButtonFennotro btnNewQimatEqualKharid;
+        private ButtonFennotro btnSave;
+        private ButtonFennotro btnExit;
         private GroupBoxAmin grpHead;
         private Acc.ControlForm.ParentCodeAllView prnCodeAllView;
-        private ButtonAmin btnPrint;
+        private ButtonFennotro btnPrint;
         private FlowLayoutPanel flowLayoutPanel1;
         private GridViewTextBoxColumnAmin clmnSerial;
         private GridViewTextBoxColumnAmin clmnNum1;
@@ -46,7 +47,7 @@ namespace cynevo.renvivex.KharidForush
         private GridViewTextBoxColumnAmin clmnGimatKharid;
         private GridViewTextBoxColumnAmin clmnGimatBargeAnbar;
         private GridViewTextBoxColumnAmin clmnGimatNew;
-        private ButtonAmin btnChangeGimatGoruhi;
+        private ButtonFennotro btnChangeGimatGoruhi;
         #endregion
 
 
@@ -142,12 +143,12 @@ namespace cynevo.renvivex.KharidForush
 
                     // The handler is detached while the text is rewritten, so setting sender.Text
                     // does not raise this event again. It is attached back at the end.
-                    this.dgvList.OnCurrentCellTextChange -= new GridViewAmin._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
+                    this.dgvList.OnCurrentCellTextChange -= new GridViewFennotro._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
                     sender.Text = (this.dgvList.Rows[e.RowIndex].Tag as CL.EntityClasses.KharidForush.FaktorQimatGozariBargeAnbar).GimatNew_Anbar.TostringN0();
                     // The caret goes to the end, because rewriting the text would otherwise move
                     // it while the user is still typing.
                     sender.Select(sender.Text.Length,0);
-                    this.dgvList.OnCurrentCellTextChange += new GridViewAmin._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
+                    this.dgvList.OnCurrentCellTextChange += new GridViewFennotro._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
                 }
             }
         }

@@ -15,13 +15,13 @@ namespace cynevo.renvivex.KharidForush
     {
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
         private System.Windows.Forms.PictureBox pictureBox1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNameMoshtari;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNum1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDate;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNameMoshtari;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNum1;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDate;
         private GeneralFRM.AminControl.ComboBoxAmin cmbDeclineState;
-        private GeneralFRM.AminControl.ButtonAmin btnAccept;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnAccept;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin2;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private System.ComponentModel.IContainer components = null;
         //#####################################################################
         public frSefareshatList CurrentSefareshatList { get; set; }
@@ -109,12 +109,12 @@ namespace cynevo.renvivex.KharidForush
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSetDeclineSefareshState));
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.btnAccept = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnAccept = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBoxAmin2 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtNameMoshtari = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtNum1 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtDate = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtNameMoshtari = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtNum1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtDate = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.cmbDeclineState = new GeneralFRM.AminControl.ComboBoxAmin();
             this.groupBoxAmin1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
@@ -148,7 +148,7 @@ namespace cynevo.renvivex.KharidForush
             // 
             this.btnAccept.CheckRoleClick = true;
             this.btnAccept.Image = ((System.Drawing.Image)(resources.GetObject("btnAccept.Image")));
-            this.btnAccept.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Confirm32;
+            this.btnAccept.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Confirm32;
             this.btnAccept.KeyDownUp2Tab = false;
             this.btnAccept.KeyLeftRight2DownUp = true;
             this.btnAccept.Location = new System.Drawing.Point(202, 15);
@@ -176,7 +176,7 @@ namespace cynevo.renvivex.KharidForush
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel32;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel32;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(11, 15);

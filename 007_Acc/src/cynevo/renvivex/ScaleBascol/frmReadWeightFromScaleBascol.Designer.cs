@@ -18,19 +18,19 @@ namespace cynevo.renvivex.ScaleBascol
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmReadWeightFromScaleBascol));
             this.grpBtn = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtScaleUnitType = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtScaleUnitType = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblScaleUnitType = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtKalaUnitType = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtKalaUnitType = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblKalaUnitType = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNameKala = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtCodeKala = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNameKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtCodeKala = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblNameKala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCodeKala = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.groupBoxAmin2 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtValue = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtValue = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblValue = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpBtn.SuspendLayout();
             this.groupBoxAmin1.SuspendLayout();
@@ -54,7 +54,7 @@ namespace cynevo.renvivex.ScaleBascol
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(6, 15);
@@ -72,7 +72,7 @@ namespace cynevo.renvivex.ScaleBascol
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(171, 15);
@@ -317,19 +317,19 @@ namespace cynevo.renvivex.ScaleBascol
         }
 
         private GeneralFRM.AminControl.GroupBoxAmin grpBtn;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
-        private GeneralFRM.AminControl.TextBoxAmin txtScaleUnitType;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtScaleUnitType;
         private GeneralFRM.AminControl.LabelAmin lblScaleUnitType;
-        private GeneralFRM.AminControl.TextBoxAmin txtKalaUnitType;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtKalaUnitType;
         private GeneralFRM.AminControl.LabelAmin lblKalaUnitType;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameKala;
-        internal GeneralFRM.AminControl.TextBoxAmin txtCodeKala;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameKala;
+        internal GeneralFRM.FennotroControl.TextBoxFennotro txtCodeKala;
         private GeneralFRM.AminControl.LabelAmin lblNameKala;
         private GeneralFRM.AminControl.LabelAmin lblCodeKala;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin2;
-        private GeneralFRM.AminControl.TextBoxAmin txtValue;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtValue;
         private GeneralFRM.AminControl.LabelAmin lblValue;
     }
 }

@@ -7,40 +7,41 @@ using CL.EntityClasses.KharidForush;
 using BLL.KharidForush;
 using BLL.LIB;
 using CL.EntityClasses.LIB;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.ScaleBascol
 {
     public partial class frmScaleBascolInsertEdit : FormAmin
     {
         private GroupBoxAmin grpcodeAnbar;
-        private ButtonAmin btnOk;
+        private ButtonFennotro btnOk;
         private GroupBoxAmin grpBtn;
-        private ButtonAmin btnEsc;
-        private ButtonAmin btnDelete;
-        private TextBoxAmin txtName;
+        private ButtonFennotro btnEsc;
+        private ButtonFennotro btnDelete;
+        private TextBoxFennotro txtName;
         private LabelAmin lblName;
-        public TextBoxAmin txtCode;
-        internal ButtonAmin btnCode;
+        public TextBoxFennotro txtCode;
+        internal ButtonFennotro btnCode;
         private LabelAmin lblCode;
-        private ButtonAmin btnInsert;
+        private ButtonFennotro btnInsert;
         private GroupBoxAmin grpMain;
-        private TextBoxAmin txtBaudRate;
-        private CheckBoxAmin ckRtsEnable;
+        private TextBoxFennotro txtBaudRate;
+        private CheckBoxFennotro ckRtsEnable;
         private ComboBoxAmin cmbStopBits;
-        private CheckBoxAmin ckDtrEnable;
+        private CheckBoxFennotro ckDtrEnable;
         private LabelAmin lblBaudRate;
         private LabelAmin lblDataBits;
         private ComboBoxAmin cmbParity;
         private LabelAmin lblStopBits;
         private LabelAmin lblParity;
-        private TextBoxAmin txtPortName;
+        private TextBoxFennotro txtPortName;
         private LabelAmin lblPortName;
-        private TextBoxAmin txtDataBits;
+        private TextBoxFennotro txtDataBits;
         private LabelAmin lblUnitType;
         private ComboBoxAmin cmbUnitType;
         private LabelAmin labelAmin1;
         private ComboBoxAmin cmbOwnerCompany;
-        private TextBoxAmin txtIpAddress;
+        private TextBoxFennotro txtIpAddress;
         private LabelAmin lblIpAddress;
 
         public frmScaleBascolInsertEdit()

@@ -30,11 +30,11 @@ namespace syviRo.Faktors.cpeds
         {
             this.components = new System.ComponentModel.Container();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.btnPrintResid = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnUp = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrintFaktor = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDown = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEditFaktor = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPrintResid = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnUp = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrintFaktor = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDown = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEditFaktor = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.panelCynevo1 = new GeneralFRM.AminControl.PanelCynevo(this.components);
             this.txtFaktorTypeName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblFaktorTypeName = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -46,7 +46,7 @@ namespace syviRo.Faktors.cpeds
             this.lblMablag = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtNum = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblNum = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnPayCash = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPayCash = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1.SuspendLayout();
             this.panelCynevo1.SuspendLayout();
             this.SuspendLayout();
@@ -356,10 +356,10 @@ namespace syviRo.Faktors.cpeds
         #endregion
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.ButtonAmin btnUp;
-        private GeneralFRM.AminControl.ButtonAmin btnDown;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnUp;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDown;
         private GeneralFRM.AminControl.PanelCynevo panelCynevo1;
-        private GeneralFRM.AminControl.ButtonAmin btnEditFaktor;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEditFaktor;
         private GeneralFRM.AminControl.LabelAmin txtTime;
         private GeneralFRM.AminControl.LabelAmin lblTime;
         private GeneralFRM.AminControl.LabelAmin txtTedad;
@@ -368,11 +368,11 @@ namespace syviRo.Faktors.cpeds
         private GeneralFRM.AminControl.LabelAmin lblMablag;
         private GeneralFRM.AminControl.LabelAmin txtNum;
         private GeneralFRM.AminControl.LabelAmin lblNum;
-        private GeneralFRM.AminControl.ButtonAmin btnPrintResid;
-        private GeneralFRM.AminControl.ButtonAmin btnPrintFaktor;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrintResid;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrintFaktor;
         private GeneralFRM.AminControl.LabelAmin txtFaktorTypeName;
         private GeneralFRM.AminControl.LabelAmin lblFaktorTypeName;
-        private GeneralFRM.AminControl.ButtonAmin btnPayCash;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPayCash;
 
 
 

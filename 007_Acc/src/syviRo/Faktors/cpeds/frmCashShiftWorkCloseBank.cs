@@ -10,8 +10,8 @@ namespace syviRo.Faktors.cpeds
         private List<frCashShiftWorkCashPosData> _ReturnListBank;
         public long ReturnMablagKol { get { return _ReturnMablagKol; } set { _ReturnMablagKol = value; } }
         private GeneralFRM.AminControl.GroupBoxAmin grpBtn;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
         private cynevo.renvivex.CashPos.CashPosMablagList cashPosMablagList1;
 
@@ -91,8 +91,8 @@ namespace syviRo.Faktors.cpeds
         private void InitializeComponent()
         {
             this.grpBtn = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.cashPosMablagList1 = new cynevo.renvivex.CashPos.CashPosMablagList();
             this.grpBtn.SuspendLayout();

@@ -37,7 +37,7 @@ namespace syviRo.Faktors.cpeds
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.txtCodeShift = new cynevo.renvivex.Control.GadavelSelectCode();
-            this.dgvWaitLinked = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvWaitLinked = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnNumWaitLinked = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDateWaitLinked = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTimeWaitLinked = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -49,7 +49,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnAddressWaitLinked = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTelWaitLinked = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodeMoshtariWaitLinked = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.dgvLinked = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvLinked = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnNumLinked = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDateLinked = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTimeLinked = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -63,7 +63,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnSectorLinked = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTelLinked = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodeMoshtariLinked = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.dgvNotLinked = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvNotLinked = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnNumNotLinked = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDateNotLinked = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTimeNotLinked = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -77,23 +77,23 @@ namespace syviRo.Faktors.cpeds
             this.clmnCodeMoshtariNotLinked = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.panelCynevo1 = new GeneralFRM.AminControl.PanelCynevo(this.components);
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnFetchReportByDate = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtDateFaktorAz = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtTimeTa = new GeneralFRM.AminControl.PayControl.PayHourAndMin();
+            this.btnFetchReportByDate = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtDateFaktorAz = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtTimeTa = new GeneralFRM.FennotroControl.PayControl.PayHourAndMin();
             this.lblNoghte = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtDateFaktorTa = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtTimeAz = new GeneralFRM.AminControl.PayControl.PayHourAndMin();
+            this.txtDateFaktorTa = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtTimeAz = new GeneralFRM.FennotroControl.PayControl.PayHourAndMin();
             this.object_2a0feaac_3232_4ace_9042_bb62ba10a7eb = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnLinkedSave = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnReportPeik = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnLinkedSave = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnReportPeik = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtCodePeik = new cynevo.renvivex.Control.GadavelSelectCode();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
-            this.btnAddToWait = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDeleteFromWait = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnAddToWait = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDeleteFromWait = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.panelCynevo2 = new GeneralFRM.AminControl.PanelCynevo(this.components);
-            this.btnReportAllPeik = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDeleteLink = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnReportAllPeik = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDeleteLink = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.tableLayoutPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvWaitLinked)).BeginInit();
@@ -207,7 +207,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnNumWaitLinked
             // 
-            this.clmnNumWaitLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnNumWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnNumWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumWaitLinked.Filtering = true;
@@ -230,7 +230,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnDateWaitLinked
             // 
-            this.clmnDateWaitLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnDateWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnDateWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateWaitLinked.Filtering = true;
@@ -253,7 +253,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnTimeWaitLinked
             // 
-            this.clmnTimeWaitLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnTimeWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnTimeWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeWaitLinked.Filtering = true;
@@ -277,7 +277,7 @@ namespace syviRo.Faktors.cpeds
             // clmnNameMoshtariWaitLinked
             // 
             this.clmnNameMoshtariWaitLinked.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameMoshtariWaitLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnNameMoshtariWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnNameMoshtariWaitLinked.FillWeight = 30F;
             this.clmnNameMoshtariWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameMoshtariWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -302,7 +302,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnGhabelPardakhtWaitLinked
             // 
-            this.clmnGhabelPardakhtWaitLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnGhabelPardakhtWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnGhabelPardakhtWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGhabelPardakhtWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGhabelPardakhtWaitLinked.Filtering = true;
@@ -325,7 +325,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnRentSectorWaitLinked
             // 
-            this.clmnRentSectorWaitLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnRentSectorWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnRentSectorWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentSectorWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentSectorWaitLinked.Filtering = true;
@@ -348,7 +348,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnRentDeliveryManWaitLinked
             // 
-            this.clmnRentDeliveryManWaitLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnRentDeliveryManWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnRentDeliveryManWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentDeliveryManWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentDeliveryManWaitLinked.Filtering = true;
@@ -372,7 +372,7 @@ namespace syviRo.Faktors.cpeds
             // clmnSectorWaitLinked
             // 
             this.clmnSectorWaitLinked.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSectorWaitLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnSectorWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnSectorWaitLinked.FillWeight = 20F;
             this.clmnSectorWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSectorWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -398,7 +398,7 @@ namespace syviRo.Faktors.cpeds
             // clmnAddressWaitLinked
             // 
             this.clmnAddressWaitLinked.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnAddressWaitLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnAddressWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnAddressWaitLinked.FillWeight = 50F;
             this.clmnAddressWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAddressWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -423,7 +423,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnTelWaitLinked
             // 
-            this.clmnTelWaitLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnTelWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnTelWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTelWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTelWaitLinked.Filtering = true;
@@ -446,7 +446,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnCodeMoshtariWaitLinked
             // 
-            this.clmnCodeMoshtariWaitLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnCodeMoshtariWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnCodeMoshtariWaitLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeMoshtariWaitLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeMoshtariWaitLinked.Filtering = true;
@@ -522,7 +522,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnNumLinked
             // 
-            this.clmnNumLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnNumLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnNumLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumLinked.Filtering = true;
@@ -545,7 +545,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnDateLinked
             // 
-            this.clmnDateLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnDateLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnDateLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateLinked.Filtering = true;
@@ -568,7 +568,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnTimeLinked
             // 
-            this.clmnTimeLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnTimeLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnTimeLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeLinked.Filtering = true;
@@ -592,7 +592,7 @@ namespace syviRo.Faktors.cpeds
             // clmnNameMoshtariLinked
             // 
             this.clmnNameMoshtariLinked.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameMoshtariLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnNameMoshtariLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnNameMoshtariLinked.FillWeight = 20F;
             this.clmnNameMoshtariLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameMoshtariLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -617,7 +617,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnGhabelPardakhtLinked
             // 
-            this.clmnGhabelPardakhtLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnGhabelPardakhtLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnGhabelPardakhtLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGhabelPardakhtLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGhabelPardakhtLinked.Filtering = true;
@@ -640,7 +640,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnRentSectorLinked
             // 
-            this.clmnRentSectorLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnRentSectorLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnRentSectorLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentSectorLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentSectorLinked.Filtering = true;
@@ -663,7 +663,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnRentDeliveryManLinked
             // 
-            this.clmnRentDeliveryManLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnRentDeliveryManLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnRentDeliveryManLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentDeliveryManLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentDeliveryManLinked.Filtering = true;
@@ -686,7 +686,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnDeliveryMan
             // 
-            this.clmnDeliveryMan.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnDeliveryMan.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnDeliveryMan.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDeliveryMan.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDeliveryMan.Filtering = true;
@@ -710,7 +710,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnTozihat
             // 
-            this.clmnTozihat.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnTozihat.FillWeight = 35F;
             this.clmnTozihat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTozihat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -735,7 +735,7 @@ namespace syviRo.Faktors.cpeds
             // clmnAddressLinked
             // 
             this.clmnAddressLinked.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnAddressLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnAddressLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnAddressLinked.FillWeight = 35F;
             this.clmnAddressLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAddressLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -761,7 +761,7 @@ namespace syviRo.Faktors.cpeds
             // clmnSectorLinked
             // 
             this.clmnSectorLinked.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSectorLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnSectorLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnSectorLinked.FillWeight = 10F;
             this.clmnSectorLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSectorLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -786,7 +786,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnTelLinked
             // 
-            this.clmnTelLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnTelLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnTelLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTelLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTelLinked.Filtering = true;
@@ -809,7 +809,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnCodeMoshtariLinked
             // 
-            this.clmnCodeMoshtariLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnCodeMoshtariLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnCodeMoshtariLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeMoshtariLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeMoshtariLinked.Filtering = true;
@@ -883,7 +883,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnNumNotLinked
             // 
-            this.clmnNumNotLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnNumNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnNumNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumNotLinked.Filtering = true;
@@ -906,7 +906,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnDateNotLinked
             // 
-            this.clmnDateNotLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnDateNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnDateNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateNotLinked.Filtering = true;
@@ -929,7 +929,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnTimeNotLinked
             // 
-            this.clmnTimeNotLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnTimeNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnTimeNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeNotLinked.Filtering = true;
@@ -953,7 +953,7 @@ namespace syviRo.Faktors.cpeds
             // clmnNameMoshtariNotLinked
             // 
             this.clmnNameMoshtariNotLinked.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameMoshtariNotLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnNameMoshtariNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnNameMoshtariNotLinked.FillWeight = 30F;
             this.clmnNameMoshtariNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameMoshtariNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -978,7 +978,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnGhabelPardakhtNotLinked
             // 
-            this.clmnGhabelPardakhtNotLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnGhabelPardakhtNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnGhabelPardakhtNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGhabelPardakhtNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGhabelPardakhtNotLinked.Filtering = true;
@@ -1001,7 +1001,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnRentSectorNotLinked
             // 
-            this.clmnRentSectorNotLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnRentSectorNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnRentSectorNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentSectorNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentSectorNotLinked.Filtering = true;
@@ -1024,7 +1024,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnRentDeliveryManNotLinked
             // 
-            this.clmnRentDeliveryManNotLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnRentDeliveryManNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnRentDeliveryManNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentDeliveryManNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRentDeliveryManNotLinked.Filtering = true;
@@ -1048,7 +1048,7 @@ namespace syviRo.Faktors.cpeds
             // clmnSectorNotLinked
             // 
             this.clmnSectorNotLinked.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSectorNotLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnSectorNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnSectorNotLinked.FillWeight = 20F;
             this.clmnSectorNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSectorNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1074,7 +1074,7 @@ namespace syviRo.Faktors.cpeds
             // clmnAddressNotLinked
             // 
             this.clmnAddressNotLinked.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnAddressNotLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnAddressNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnAddressNotLinked.FillWeight = 50F;
             this.clmnAddressNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAddressNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1099,7 +1099,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnTelNotLinked
             // 
-            this.clmnTelNotLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnTelNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnTelNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTelNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTelNotLinked.Filtering = true;
@@ -1123,7 +1123,7 @@ namespace syviRo.Faktors.cpeds
             // 
             // clmnCodeMoshtariNotLinked
             // 
-            this.clmnCodeMoshtariNotLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnCodeMoshtariNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnCodeMoshtariNotLinked.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeMoshtariNotLinked.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeMoshtariNotLinked.Filtering = true;
@@ -1488,18 +1488,18 @@ namespace syviRo.Faktors.cpeds
         #endregion
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.GridViewAmin dgvWaitLinked;
-        private GeneralFRM.AminControl.GridViewAmin dgvLinked;
-        private GeneralFRM.AminControl.GridViewAmin dgvNotLinked;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvWaitLinked;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvLinked;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvNotLinked;
         private GeneralFRM.AminControl.PanelCynevo panelCynevo1;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
-        private GeneralFRM.AminControl.ButtonAmin btnAddToWait;
-        private GeneralFRM.AminControl.ButtonAmin btnDeleteFromWait;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnAddToWait;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDeleteFromWait;
         private cynevo.renvivex.Control.GadavelSelectCode txtCodePeik;
-        private GeneralFRM.AminControl.ButtonAmin btnLinkedSave;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnLinkedSave;
         private GeneralFRM.AminControl.PanelCynevo panelCynevo2;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnDeleteLink;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDeleteLink;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumWaitLinked;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDateWaitLinked;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTimeWaitLinked;
@@ -1524,15 +1524,15 @@ namespace syviRo.Faktors.cpeds
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeMoshtariNotLinked;
         private cynevo.renvivex.Control.GadavelSelectCode txtCodeShift;
         private System.Windows.Forms.ToolTip toolTip1;
-        private GeneralFRM.AminControl.ButtonAmin btnReportPeik;
-        private GeneralFRM.AminControl.ButtonAmin btnReportAllPeik;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnReportPeik;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnReportAllPeik;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
-        private GeneralFRM.AminControl.ButtonAmin btnFetchReportByDate;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateFaktorAz;
-        private GeneralFRM.AminControl.PayControl.PayHourAndMin txtTimeTa;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnFetchReportByDate;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateFaktorAz;
+        private GeneralFRM.FennotroControl.PayControl.PayHourAndMin txtTimeTa;
         private GeneralFRM.AminControl.LabelAmin lblNoghte;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateFaktorTa;
-        private GeneralFRM.AminControl.PayControl.PayHourAndMin txtTimeAz;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateFaktorTa;
+        private GeneralFRM.FennotroControl.PayControl.PayHourAndMin txtTimeAz;
         private GeneralFRM.AminControl.LabelAmin object_2a0feaac_3232_4ace_9042_bb62ba10a7eb;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumLinked;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDateLinked;

@@ -38,23 +38,23 @@ namespace syviRo.Faktors.cpeds
                 clmnRentSectorNotLinked.FormatColumnCynevo = "N0";
                 clmnRentSectorWaitLinked.FormatColumnCynevo = "N0";
 
-                clmnGhabelPardakhtLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Long;
-                clmnGhabelPardakhtNotLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Long;
-                clmnGhabelPardakhtWaitLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Long;
+                clmnGhabelPardakhtLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Long;
+                clmnGhabelPardakhtNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Long;
+                clmnGhabelPardakhtWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Long;
 
-                clmnRentDeliveryManLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Long;
-                clmnRentDeliveryManNotLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Long;
-                clmnRentDeliveryManWaitLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Long;
+                clmnRentDeliveryManLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Long;
+                clmnRentDeliveryManNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Long;
+                clmnRentDeliveryManWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Long;
 
-                clmnRentSectorLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Long;
-                clmnRentSectorNotLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Long;
-                clmnRentSectorWaitLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Long;
+                clmnRentSectorLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Long;
+                clmnRentSectorNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Long;
+                clmnRentSectorWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Long;
 
 
                 // The date columns are switched to full Persian date-time here.
-                clmnDateLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.DateTimePersianFull;
-                clmnDateNotLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.DateTimePersianFull;
-                clmnDateWaitLinked.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.DateTimePersianFull;
+                clmnDateLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.DateTimePersianFull;
+                clmnDateNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.DateTimePersianFull;
+                clmnDateWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.DateTimePersianFull;
 
                 // When a cash shift is returned, its code becomes the default shift.
                 if (cynevo.renvivex.amisaskhfc.ShiftWork.ReturnCashShiftWork != null)

@@ -38,16 +38,16 @@ namespace syviRo.Faktors.cpeds
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel6 = new System.Windows.Forms.TableLayoutPanel();
-            this.btnReportView = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnReportSystem = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnReportKala = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrintFaktor = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCancelFaktor = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEditFaktor = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrintResid = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCloseShiftWork = new GeneralFRM.AminControl.ButtonAmin();
-            this.dgvArt = new GeneralFRM.AminControl.GridViewAmin();
+            this.btnReportView = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnReportSystem = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnReportKala = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrintFaktor = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCancelFaktor = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEditFaktor = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrintResid = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCloseShiftWork = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.dgvArt = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNameKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -55,7 +55,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnQimat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnMablag = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTozihat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnNum = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDate = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTime = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -72,15 +72,15 @@ namespace syviRo.Faktors.cpeds
             this.clmnTel = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodeMoshtari = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.panelCynevo1 = new GeneralFRM.AminControl.PanelCynevo(this.components);
-            this.btnPayCash = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPayCash = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.panelCynevo2 = new GeneralFRM.AminControl.PanelCynevo(this.components);
             this.codehaViewFaktorType = new Contorols.CodehaView();
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnFetchReportByDate = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtDateFaktorAz = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtTimeTa = new GeneralFRM.AminControl.PayControl.PayHourAndMin();
-            this.txtDateFaktorTa = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtTimeAz = new GeneralFRM.AminControl.PayControl.PayHourAndMin();
+            this.btnFetchReportByDate = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtDateFaktorAz = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtTimeTa = new GeneralFRM.FennotroControl.PayControl.PayHourAndMin();
+            this.txtDateFaktorTa = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtTimeAz = new GeneralFRM.FennotroControl.PayControl.PayHourAndMin();
             this.txtShiftWork = new cynevo.renvivex.Control.GadavelSelectCode();
             this.cmbIsLockState = new GeneralFRM.AminControl.ComboBoxAmin();
             this.cmbCanceledType = new GeneralFRM.AminControl.ComboBoxAmin();
@@ -814,8 +814,8 @@ namespace syviRo.Faktors.cpeds
         #endregion
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
-        private GeneralFRM.AminControl.GridViewAmin dgvArt;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvArt;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeKala;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameKala;
@@ -827,29 +827,29 @@ namespace syviRo.Faktors.cpeds
         private System.Windows.Forms.ToolTip toolTip1;
 
         private GeneralFRM.AminControl.PanelCynevo panelCynevo2;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateFaktorAz;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateFaktorTa;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateFaktorAz;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateFaktorTa;
         private GeneralFRM.AminControl.ComboBoxAmin cmbCanceledType;
         private GeneralFRM.AminControl.ComboBoxAmin cmbIsLockState;
         private cynevo.renvivex.Control.GadavelSelectCode txtShiftWork;
-        private GeneralFRM.AminControl.ButtonAmin btnFetchReportByDate;
-        private GeneralFRM.AminControl.PayControl.PayHourAndMin txtTimeTa;
-        private GeneralFRM.AminControl.PayControl.PayHourAndMin txtTimeAz;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnFetchReportByDate;
+        private GeneralFRM.FennotroControl.PayControl.PayHourAndMin txtTimeTa;
+        private GeneralFRM.FennotroControl.PayControl.PayHourAndMin txtTimeAz;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel6;
-        private GeneralFRM.AminControl.ButtonAmin btnPrintFaktor;
-        private GeneralFRM.AminControl.ButtonAmin btnCancelFaktor;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnEditFaktor;
-        private GeneralFRM.AminControl.ButtonAmin btnPrintResid;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrintFaktor;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancelFaktor;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEditFaktor;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrintResid;
 
-        private GeneralFRM.AminControl.ButtonAmin btnCloseShiftWork;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCloseShiftWork;
 
-        private GeneralFRM.AminControl.ButtonAmin btnReportKala;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnReportKala;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
         private Contorols.CodehaView codehaViewFaktorType;
-        private GeneralFRM.AminControl.ButtonAmin btnReportSystem;
-        private GeneralFRM.AminControl.ButtonAmin btnReportView;
-        private GeneralFRM.AminControl.ButtonAmin btnPayCash;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnReportSystem;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnReportView;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPayCash;
 
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDate;

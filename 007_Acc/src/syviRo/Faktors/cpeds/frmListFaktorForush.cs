@@ -18,15 +18,15 @@ namespace syviRo.Faktors.cpeds
             clmnRentDeliveryMan.FormatColumnCynevo = "N0";
             clmnRentSector.FormatColumnCynevo = "N0";
             clmnParametrsMablag5.FormatColumnCynevo = "N0";
-            clmnDate.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.DateTime;
-            clmnGhabelPardakht.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Money;
-            clmnMandeh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Money;
-            clmnTakhfif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Money;
-            clmnMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Money;
-            clmnRentDeliveryMan.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Money;
-            clmnRentSector.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Money;
-            clmnParametrsMablag5.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Money;
-            clmnTime.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Time;
+            clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.DateTime;
+            clmnGhabelPardakht.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnMandeh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnTakhfif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnRentDeliveryMan.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnRentSector.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnParametrsMablag5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnTime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Time;
             // With an open cash shift the list starts filtered by that shift. Otherwise the start
             // date is set to the server date.
             if (cynevo.renvivex.amisaskhfc.ShiftWork.ReturnCashShiftWork != null)

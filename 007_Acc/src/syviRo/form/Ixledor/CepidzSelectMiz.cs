@@ -126,7 +126,7 @@ namespace syviRo.form.Ixledor
             foreach (frMiz item in _lstMiz)
             {
 
-                GeneralFRM.AminControl.ButtonAmin btn = new GeneralFRM.AminControl.ButtonAmin();
+                GeneralFRM.FennotroControl.ButtonFennotro btn = new GeneralFRM.FennotroControl.ButtonFennotro();
                 btn.Name = item.CodeMiz;
                 SetStateMiz(btn, item);
 
@@ -160,7 +160,7 @@ namespace syviRo.form.Ixledor
         /// An open bill takes precedence over a reservation, and a reservation over the inactive
         /// flag. The open-bill label shows the receipt number, the time and the payable amount.
         /// </summary>
-        void SetStateMiz(GeneralFRM.AminControl.ButtonAmin btn, frMiz item)
+        void SetStateMiz(GeneralFRM.FennotroControl.ButtonFennotro btn, frMiz item)
         {
             if (item.FK_tbl_axFaktorHead != 0)
             {
@@ -198,7 +198,7 @@ namespace syviRo.form.Ixledor
         /// </summary>
         void btn_Click(object sender, EventArgs e)
         {
-            (sender as GeneralFRM.AminControl.ButtonAmin).ShowContextMenu(contextMenuStrip1);
+            (sender as GeneralFRM.FennotroControl.ButtonFennotro).ShowContextMenu(contextMenuStrip1);
         }
 
 
@@ -210,12 +210,12 @@ namespace syviRo.form.Ixledor
         /// </summary>
         private void contextMenuStrip1_Opening(object sender, CancelEventArgs e)
         {
-            if ((sender as ContextMenuStrip).SourceControl is GeneralFRM.AminControl.ButtonAmin
-               && (((sender as ContextMenuStrip).SourceControl as GeneralFRM.AminControl.ButtonAmin)).Tag != null
-               && ((((sender as ContextMenuStrip).SourceControl as GeneralFRM.AminControl.ButtonAmin)).Tag) is frMiz)
+            if ((sender as ContextMenuStrip).SourceControl is GeneralFRM.FennotroControl.ButtonFennotro
+               && (((sender as ContextMenuStrip).SourceControl as GeneralFRM.FennotroControl.ButtonFennotro)).Tag != null
+               && ((((sender as ContextMenuStrip).SourceControl as GeneralFRM.FennotroControl.ButtonFennotro)).Tag) is frMiz)
             {
 
-                frMiz item = (((sender as ContextMenuStrip).SourceControl as GeneralFRM.AminControl.ButtonAmin)).Tag as frMiz;
+                frMiz item = (((sender as ContextMenuStrip).SourceControl as GeneralFRM.FennotroControl.ButtonFennotro)).Tag as frMiz;
                 if (item.FK_tbl_axFaktorHead != 0)
                 {
                     tlsEdit.Visible = true;
@@ -295,7 +295,7 @@ namespace syviRo.form.Ixledor
         {
             // SourceControl identifies which table button opened the menu.
             Control ContolSource = ((sender as ToolStripMenuItem).Owner as ContextMenuStrip).SourceControl;
-            if (ContolSource != null && (ContolSource is GeneralFRM.AminControl.ButtonAmin)
+            if (ContolSource != null && (ContolSource is GeneralFRM.FennotroControl.ButtonFennotro)
               && ContolSource.Tag != null
               && ContolSource.Tag is frMiz)
             {
@@ -314,7 +314,7 @@ namespace syviRo.form.Ixledor
         private void tlsTasvieh_Click(object sender, EventArgs e)
         {
             Control ContolSource = ((sender as ToolStripMenuItem).Owner as ContextMenuStrip).SourceControl;
-            if (ContolSource != null && (ContolSource is GeneralFRM.AminControl.ButtonAmin)
+            if (ContolSource != null && (ContolSource is GeneralFRM.FennotroControl.ButtonFennotro)
               && ContolSource.Tag != null
               && ContolSource.Tag is frMiz)
             {
@@ -331,7 +331,7 @@ namespace syviRo.form.Ixledor
         private void tlsReserv_Click(object sender, EventArgs e)
         {
             Control ContolSource = ((sender as ToolStripMenuItem).Owner as ContextMenuStrip).SourceControl;
-            if (ContolSource != null && (ContolSource is GeneralFRM.AminControl.ButtonAmin)
+            if (ContolSource != null && (ContolSource is GeneralFRM.FennotroControl.ButtonFennotro)
               && ContolSource.Tag != null
               && ContolSource.Tag is frMiz)
             {
@@ -342,7 +342,7 @@ namespace syviRo.form.Ixledor
                 // object; the list is not fetched again.
                 _frMiz.FK_tbl_frCashShiftWork=ShiftWork.ReturnCashShiftWork.CodeCashShiftWork; 
                 BLL.KharidForush.frMizComponent.ReservMiz(_frMiz);
-                SetStateMiz(ContolSource as GeneralFRM.AminControl.ButtonAmin, _frMiz);
+                SetStateMiz(ContolSource as GeneralFRM.FennotroControl.ButtonFennotro, _frMiz);
 
             }
         }
@@ -350,7 +350,7 @@ namespace syviRo.form.Ixledor
         private void tlsReservCancel_Click(object sender, EventArgs e)
         {
             Control ContolSource = ((sender as ToolStripMenuItem).Owner as ContextMenuStrip).SourceControl;
-            if (ContolSource != null && (ContolSource is GeneralFRM.AminControl.ButtonAmin)
+            if (ContolSource != null && (ContolSource is GeneralFRM.FennotroControl.ButtonFennotro)
               && ContolSource.Tag != null
               && ContolSource.Tag is frMiz)
             {
@@ -360,7 +360,7 @@ namespace syviRo.form.Ixledor
                 // button is redrawn.
                 _frMiz.FK_tbl_frCashShiftWork=ShiftWork.ReturnCashShiftWork.CodeCashShiftWork; 
                 BLL.KharidForush.frMizComponent.UnReservMiz(_frMiz);
-                SetStateMiz(ContolSource as GeneralFRM.AminControl.ButtonAmin, _frMiz);
+                SetStateMiz(ContolSource as GeneralFRM.FennotroControl.ButtonFennotro, _frMiz);
 
             }
         }
@@ -368,7 +368,7 @@ namespace syviRo.form.Ixledor
         private void tlsEdit_Click(object sender, EventArgs e)
         {
             Control ContolSource = ((sender as ToolStripMenuItem).Owner as ContextMenuStrip).SourceControl;
-            if (ContolSource != null && (ContolSource is GeneralFRM.AminControl.ButtonAmin)
+            if (ContolSource != null && (ContolSource is GeneralFRM.FennotroControl.ButtonFennotro)
               && ContolSource.Tag != null
               && ContolSource.Tag is frMiz)
             {

@@ -9,6 +9,7 @@ using CL.EntityClasses;
 using GeneralFRM.AminControl;
 using cynevo.code;
 using CL.General;
+using GeneralFRM.FennotroControl;
 
 namespace syviRo.form.Ixledor
 {
@@ -183,21 +184,21 @@ namespace syviRo.form.Ixledor
 
         #region Designer
         private GroupBoxAmin grpCodeHesab;
-        internal ButtonAmin btnCode;
+        internal ButtonFennotro btnCode;
         private LabelAmin lblName;
         private LabelAmin lblCodeMarkaz;
-        internal TextBoxAmin txtCode;
-        private TextBoxAmin txtName;
+        internal TextBoxFennotro txtCode;
+        private TextBoxFennotro txtName;
         private LabelAmin lblCode;
         private LabelAmin labelAmin1;
-        private ButtonAmin btnOk;
-        private ButtonAmin btnEsc;
-        private ButtonAmin btnNewCode;
+        private ButtonFennotro btnOk;
+        private ButtonFennotro btnEsc;
+        private ButtonFennotro btnNewCode;
         private ComboBoxAmin cmbState;
         private LabelAmin lblState;
-        private ButtonAmin btnDelete;
+        private ButtonFennotro btnDelete;
         private ToolTip toolTip1;
-        internal ButtonAmin btnKalasLinked;
+        internal ButtonFennotro btnKalasLinked;
         private LabelAmin lblKalasLinked;
         private System.ComponentModel.IContainer components = null;
         #endregion
@@ -222,19 +223,19 @@ namespace syviRo.form.Ixledor
             this.lblKalasLinked = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbState = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblState = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtName = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtCode = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnCode = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtName = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnCode = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCodeMarkaz = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnKalasLinked = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnNewCode = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnKalasLinked = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnNewCode = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpCodeHesab.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -431,7 +432,7 @@ namespace syviRo.form.Ixledor
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.ESC;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.ESC;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(109, 145);
@@ -449,7 +450,7 @@ namespace syviRo.form.Ixledor
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(296, 145);
@@ -467,7 +468,7 @@ namespace syviRo.form.Ixledor
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.OK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(485, 145);
@@ -500,7 +501,7 @@ namespace syviRo.form.Ixledor
             this.btnNewCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNewCode.CheckRoleClick = true;
             this.btnNewCode.Image = ((System.Drawing.Image)(resources.GetObject("btnNewCode.Image")));
-            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Find;
+            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Find;
             this.btnNewCode.KeyDownUp2Tab = false;
             this.btnNewCode.KeyLeftRight2DownUp = true;
             this.btnNewCode.Location = new System.Drawing.Point(471, 12);

@@ -16,9 +16,9 @@ namespace syviRo.form.Ixledor
     {
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel6;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        internal GeneralFRM.AminControl.TextBoxAmin txtAll;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        internal GeneralFRM.FennotroControl.TextBoxFennotro txtAll;
         private GeneralFRM.AminControl.LabelAmin lblAll;
 
         public string FilterString { get; set; }
@@ -34,8 +34,8 @@ namespace syviRo.form.Ixledor
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumFish;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnGhabelPardakht;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTimeStart;
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbCodeParametr4;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbCodeParametr4;
         private System.ComponentModel.IContainer components = null;
 
         public frmListMizIxledor()
@@ -220,7 +220,7 @@ namespace syviRo.form.Ixledor
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnCode = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnName = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnState = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -228,14 +228,14 @@ namespace syviRo.form.Ixledor
             this.clmnNumFish = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnGhabelPardakht = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTimeStart = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.txtAll = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAll = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblAll = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tableLayoutPanel6 = new System.Windows.Forms.TableLayoutPanel();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.cmbMizState = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblMizState = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.cmbCodeParametr4 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox(this.components);
+            this.cmbCodeParametr4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
             this.tableLayoutPanel6.SuspendLayout();
             this.SuspendLayout();
@@ -305,7 +305,7 @@ namespace syviRo.form.Ixledor
             // 
             // clmnCode
             // 
-            this.clmnCode.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCode.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCode.Filtering = true;
@@ -330,7 +330,7 @@ namespace syviRo.form.Ixledor
             // clmnName
             // 
             this.clmnName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnName.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.Filtering = true;
@@ -354,7 +354,7 @@ namespace syviRo.form.Ixledor
             // 
             // clmnState
             // 
-            this.clmnState.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnState.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnState.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnState.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnState.Filtering = true;
@@ -376,7 +376,7 @@ namespace syviRo.form.Ixledor
             // 
             // clmnMahalEsteghrar
             // 
-            this.clmnMahalEsteghrar.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnMahalEsteghrar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnMahalEsteghrar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMahalEsteghrar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMahalEsteghrar.Filtering = true;
@@ -399,7 +399,7 @@ namespace syviRo.form.Ixledor
             // 
             // clmnNumFish
             // 
-            this.clmnNumFish.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnNumFish.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnNumFish.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumFish.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumFish.Filtering = true;
@@ -421,7 +421,7 @@ namespace syviRo.form.Ixledor
             // 
             // clmnGhabelPardakht
             // 
-            this.clmnGhabelPardakht.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnGhabelPardakht.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnGhabelPardakht.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGhabelPardakht.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGhabelPardakht.Filtering = true;
@@ -443,7 +443,7 @@ namespace syviRo.form.Ixledor
             // 
             // clmnTimeStart
             // 
-            this.clmnTimeStart.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            this.clmnTimeStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
             this.clmnTimeStart.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeStart.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeStart.Filtering = true;

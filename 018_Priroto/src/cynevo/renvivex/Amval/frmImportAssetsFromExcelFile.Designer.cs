@@ -30,9 +30,9 @@ namespace cynevo.renvivex.Amval
         {
             this.components = new System.ComponentModel.Container();
             this.prbSanad = new System.Windows.Forms.ProgressBar();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtMasirExcelFile = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtMasirExcelFile = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpTextFile = new GeneralFRM.AminControl.GroupBoxAmin();
             this.dgvData = new System.Windows.Forms.DataGridView();
@@ -40,12 +40,12 @@ namespace cynevo.renvivex.Amval
             this.grpHead = new GeneralFRM.AminControl.GroupBoxAmin();
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbDateType = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.btnReadFile = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnReadFile = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.cmbSheet = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblSheet = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.ckUpdateCode = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckFirstRowIsHeader = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.btnFileName = new GeneralFRM.AminControl.ButtonAmin();
+            this.ckUpdateCode = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckFirstRowIsHeader = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.btnFileName = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblInform = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpTextFile.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData)).BeginInit();
@@ -340,21 +340,21 @@ namespace cynevo.renvivex.Amval
         #endregion
 
         private System.Windows.Forms.ProgressBar prbSanad;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        internal GeneralFRM.AminControl.ButtonAmin btnFileName;
-        private GeneralFRM.AminControl.TextBoxAmin txtMasirExcelFile;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnFileName;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMasirExcelFile;
         private GeneralFRM.AminControl.LabelAmin lblFileName;
         private GeneralFRM.AminControl.GroupBoxAmin grpTextFile;
         private System.Windows.Forms.OpenFileDialog openFileDialog;
         private GeneralFRM.AminControl.GroupBoxAmin grpHead;
         private System.Windows.Forms.DataGridView dgvData;
-        private GeneralFRM.AminControl.CheckBoxAmin ckFirstRowIsHeader;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckFirstRowIsHeader;
         private GeneralFRM.AminControl.LabelAmin lblInform;
-        private GeneralFRM.AminControl.CheckBoxAmin ckUpdateCode;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckUpdateCode;
         private GeneralFRM.AminControl.ComboBoxAmin cmbSheet;
         private GeneralFRM.AminControl.LabelAmin lblSheet;
-        private GeneralFRM.AminControl.ButtonAmin btnReadFile;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnReadFile;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
         private GeneralFRM.AminControl.ComboBoxAmin cmbDateType;
     }

@@ -13,12 +13,13 @@ using Excell;
 using CL.uReports.Pay.Reports.Person.Report;
 using DALC.Pay.Report.Personeli;
 using CL.EntityClasses.Pay.Personel;
+using GeneralFRM.AminControl;
 using ListColumns = cynevo.Setup.Entities.ManageUser.ListColumns;
 using KeyDownManage = cynevoControl.KeyDownManage;
 
 namespace cynevo.controls.PayControl.Personel
 {
-    public partial class frmPersonelInfo : FormFennotro
+    public partial class frmPersonelInfo : FormAmin
     {
         /// <summary>
         /// Set in the constructor and read only while the rows are built. Assigning a different

@@ -34,14 +34,14 @@ namespace cynevo.py.Pay.Personeli
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFirePerson));
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtDateAsar = new GeneralFRM.AminControl.PayControl.PayDateAsar();
-            this.txtDateEnd = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtDateAsar = new GeneralFRM.FennotroControl.PayControl.PayDateAsar();
+            this.txtDateEnd = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.groupBoxAmin2 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.gridViewAmin1 = new GeneralFRM.AminControl.GridViewAmin();
+            this.gridViewAmin1 = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnTitle = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnAmount = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBoxAmin1.SuspendLayout();
             this.groupBoxAmin2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewAmin1)).BeginInit();
@@ -96,7 +96,7 @@ namespace cynevo.py.Pay.Personeli
             this.txtDateEnd.TabIndex = 0;
             this.txtDateEnd.TextBoxShowHide = null;
             this.txtDateEnd.ValueCheck = ((byte)(0));
-            this.txtDateEnd.OnDateChange += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDateEnd_OnDateChange);
+            this.txtDateEnd.OnDateChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDateEnd_OnDateChange);
             // 
             // groupBoxAmin2
             // 
@@ -159,7 +159,7 @@ namespace cynevo.py.Pay.Personeli
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Tayid;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Tayid;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -179,7 +179,7 @@ namespace cynevo.py.Pay.Personeli
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -223,12 +223,12 @@ namespace cynevo.py.Pay.Personeli
         #endregion
 
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateEnd;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateEnd;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin2;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.PayControl.PayDateAsar txtDateAsar;
-        private GeneralFRM.AminControl.GridViewAmin gridViewAmin1;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.PayControl.PayDateAsar txtDateAsar;
+        private GeneralFRM.FennotroControl.GridViewFennotro gridViewAmin1;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTitle;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnAmount;
     }

@@ -32,8 +32,8 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             this.dgvSetting = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnSystemType = new System.Windows.Forms.DataGridViewComboBoxColumn();
-            this.clmnCodeBarge = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNameBarge = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnCodeBarge = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNameBarge = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTakhfif1 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnTakhfif2 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnTakhfif3 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
@@ -203,8 +203,8 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
 
         private GeneralFRM.FennotroControl.GridViewFennotro dgvSetting;
         private System.Windows.Forms.DataGridViewComboBoxColumn clmnSystemType;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnCodeBarge;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameBarge;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeBarge;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameBarge;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnTakhfif1;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnTakhfif2;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnTakhfif3;

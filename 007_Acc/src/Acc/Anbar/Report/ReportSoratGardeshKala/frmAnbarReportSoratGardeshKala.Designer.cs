@@ -18,13 +18,13 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarReportSoratGardeshKala));
             this.grpTarkib = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.ckMororGozaresh = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckLoadTedad2 = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckLine = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckMororGozaresh = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckLoadTedad2 = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckLine = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbFileName = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpShart = new GeneralFRM.AminControl.GroupBoxAmin();
             this.cmbReportSoratGardeshKalaType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -137,7 +137,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -157,7 +157,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.btnOk.CheckRoleClick = true;
             this.btnOk.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -288,17 +288,17 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
         }
 
         private GeneralFRM.AminControl.GroupBoxAmin grpTarkib;
-        private GeneralFRM.AminControl.CheckBoxAmin ckLine;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckLine;
         private GeneralFRM.AminControl.LabelAmin lblFileName;
         private GeneralFRM.AminControl.ComboBoxAmin cmbFileName;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpShart;
         private Acc.ControlForm.DateShart CodeShartDate;
-        private GeneralFRM.AminControl.CheckBoxAmin ckLoadTedad2;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckLoadTedad2;
         public Acc.ControlForm.CodeShart CodeShartKala;
         private GeneralFRM.AminControl.ComboBoxAmin cmbReportSoratGardeshKalaType;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
-        private GeneralFRM.AminControl.CheckBoxAmin ckMororGozaresh;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckMororGozaresh;
     }
 }

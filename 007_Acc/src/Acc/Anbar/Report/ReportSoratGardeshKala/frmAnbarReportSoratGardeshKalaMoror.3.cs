@@ -16,6 +16,7 @@ using CL.EntityClasses.Anbar.ReportGardeshKalaLajestik.ReportOptions;
 using CL.EntityClasses.Anbar.ReportSoratGardeshKala;
 using CL.EntityClasses.GeneralEnt;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Anbar.Report.ReportSoratGardeshKala {
     public partial class frmAnbarReportSoratGardeshKalaMoror : FormAmin {
@@ -35,59 +36,59 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala {
             // horizontal scrolling.
             this.clmnCodeKala.Frozen = true;
 
-            this.clmnCodeKala.ColumnValueType = GridViewTextBoxColumnAminColumnType.sCodeKala;
+            this.clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.sCodeKala;
 
-            this.clmnAvalDoreMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnAvalDoreTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnAvalDoreTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
+            this.clmnAvalDoreMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnAvalDoreTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnAvalDoreTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
 
-            this.clmnAvalDoreMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnAvalDoreTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnAvalDoreTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnForushBargashtMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnForushBargashtTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnForushBargashtTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnForushMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnTakhfifatForushMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnForushTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnForushTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnForushKhalesTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnForushKhalesTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnForushKhalesMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnGimatTamamShodeMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnGimatTamamShodeTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnGimatTamamShodeTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnHavaleTolidMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnHavaleTolidTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnHavaleTolidTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnHavaleZaieatMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnHavaleZaieatTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnHavaleZaieatTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
+            this.clmnAvalDoreMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnAvalDoreTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnAvalDoreTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnForushBargashtMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnForushBargashtTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnForushBargashtTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnForushMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnTakhfifatForushMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnForushTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnForushTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnForushKhalesTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnForushKhalesTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnForushKhalesMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnGimatTamamShodeMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnGimatTamamShodeTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnGimatTamamShodeTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnHavaleTolidMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnHavaleTolidTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnHavaleTolidTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnHavaleZaieatMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnHavaleZaieatTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnHavaleZaieatTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
 
-            this.clmnResidTolidMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnResidTolidTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnResidTolidTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnSayerInMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnSayerInTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnSayerInTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi; 
-            this.clmnSayerOutMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnSayerOutTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnSayerOutTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnKharidBargashtMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnKharidBargashtTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnKharidBargashtTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnKharidMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnKharidTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnKharidTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnMogodiPayanDoreMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnMogodiPayanDoreTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnMogodiPayanDoreTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnQimatMiangin.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
-            this.clmnSodeNaVizhe.ColumnValueType = GridViewTextBoxColumnAminColumnType.dManbaVarizi;
+            this.clmnResidTolidMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnResidTolidTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnResidTolidTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnSayerInMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnSayerInTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnSayerInTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi; 
+            this.clmnSayerOutMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnSayerOutTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnSayerOutTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnKharidBargashtMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnKharidBargashtTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnKharidBargashtTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnKharidMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnKharidTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnKharidTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnMogodiPayanDoreMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnMogodiPayanDoreTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnMogodiPayanDoreTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnQimatMiangin.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
+            this.clmnSodeNaVizhe.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.dManbaVarizi;
             
-            this.clmnDate.ColumnValueType = GridViewTextBoxColumnAminColumnType.jalali;
-            this.clmnNumSanad.ColumnValueType = GridViewTextBoxColumnAminColumnType.int32;
-            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnAminColumnType.int32;
+            this.clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.jalali;
+            this.clmnNumSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.int32;
+            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.int32;
 
             // Amount columns show no decimals but do show group separators. For example, 1234567.8
             // shows as 1,234,568 with the current culture's separator.

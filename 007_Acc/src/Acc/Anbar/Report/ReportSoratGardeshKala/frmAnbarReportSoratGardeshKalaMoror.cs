@@ -46,12 +46,12 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
 
         #endregion
 
-        private GeneralFRM.AminControl.GridViewAmin GridViewList;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridViewList;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint;
         public Acc.ControlForm.ReportShartHeader reportShartHeader1;
-        private GeneralFRM.AminControl.ButtonAmin btnControl;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnControl;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDate;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumSanad;

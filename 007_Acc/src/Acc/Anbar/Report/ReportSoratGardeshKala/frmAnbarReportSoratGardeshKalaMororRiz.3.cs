@@ -6,10 +6,11 @@ using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
 using CrystalDecisions.Windows.Forms;
 using CL.EntityClasses;
+using GeneralFRM.AminControl;
 
 namespace Acc.Anbar.Report.ReportSoratGardeshKala
 {
-    public partial class frmAnbarReportSoratGardeshKalaMororRiz : FormFennotro
+    public partial class frmAnbarReportSoratGardeshKalaMororRiz : FormAmin
     {
         /// <summary>
         /// Adds the grand-total row at the end of the grid. The values are positional and must

@@ -33,74 +33,74 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             clmnCodeKala.Frozen = true;
 
 
-            clmnCodeKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.String;
+            clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
 
             // Opening-stock, movement and closing-stock columns are typed Decimal. This matches
             // the N formats set on them further down.
-            clmnAvalDoreMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnAvalDoreTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnAvalDoreTedad2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnAvalDoreMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnAvalDoreTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnAvalDoreTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
 
-            clmnAvalDoreMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnAvalDoreTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnAvalDoreTedad2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnAvalDoreMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnAvalDoreTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnAvalDoreTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
 
-            clmnForushBargashtMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnForushBargashtTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnForushBargashtTedad2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnForushBargashtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnForushBargashtTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnForushBargashtTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
 
-            clmnForushMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnTakhfifatForushMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnForushTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnForushTedad2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnForushMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnTakhfifatForushMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnForushTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnForushTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
 
-            clmnForushKhalesTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnForushKhalesTedad2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnForushKhalesMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnForushKhalesTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnForushKhalesTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnForushKhalesMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
 
-            clmnGimatTamamShodeMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnGimatTamamShodeTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnGimatTamamShodeTedad2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnGimatTamamShodeMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnGimatTamamShodeTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnGimatTamamShodeTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
 
-            clmnHavaleTolidMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnHavaleTolidTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnHavaleTolidTedad2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnHavaleTolidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnHavaleTolidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnHavaleTolidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
 
-            clmnHavaleZaieatMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnHavaleZaieatTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnHavaleZaieatTedad2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnHavaleZaieatMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnHavaleZaieatTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnHavaleZaieatTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
 
-            clmnResidTolidMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnResidTolidTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnResidTolidTedad2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnResidTolidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnResidTolidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnResidTolidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
 
-            clmnSayerInMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnSayerInTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnSayerInTedad2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnSayerInMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnSayerInTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnSayerInTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
 
-            clmnSayerOutMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnSayerOutTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnSayerOutTedad2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnSayerOutMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnSayerOutTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnSayerOutTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
 
-            clmnKharidBargashtMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnKharidBargashtTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnKharidBargashtTedad2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnKharidBargashtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnKharidBargashtTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnKharidBargashtTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
 
-            clmnKharidMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnKharidTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnKharidTedad2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnKharidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnKharidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnKharidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
 
-            clmnMogodiPayanDoreMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnMogodiPayanDoreTedad1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnMogodiPayanDoreTedad2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnMogodiPayanDoreMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnMogodiPayanDoreTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnMogodiPayanDoreTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
 
-            clmnQimatMiangin.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
-            clmnSodeNaVizhe.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Decimal;
+            clmnQimatMiangin.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnSodeNaVizhe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
             // Only the date, number and row columns get non-decimal types. clmnCodeKala above is
             // typed String, so codes keep their leading zeros as text.
-            clmnDate1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Date;
-            clmnNum1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Int;
-            clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Int;
+            clmnDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Int;
+            clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Int;
 
 
 

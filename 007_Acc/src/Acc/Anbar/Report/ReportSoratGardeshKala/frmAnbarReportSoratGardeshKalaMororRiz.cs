@@ -21,16 +21,17 @@ using CL.General.DataUtility.ReportDirecters;
 using GeneralFRM;
 using DALC.Anbar.Report.ReportSoratGardeshKala;
 using CL.OptionClass.Anbar.ReportColumn;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Anbar.Report.ReportSoratGardeshKala
 {
     public partial class frmAnbarReportSoratGardeshKalaMororRiz : FormAmin
     {
-        private ButtonAmin btnCancel;
-        private ButtonAmin btnOk;
-        private ButtonAmin btnPrint;
-        private ButtonAmin btnControl;
-        private ButtonAmin btnColumnsSelect;
+        private ButtonFennotro btnCancel;
+        private ButtonFennotro btnOk;
+        private ButtonFennotro btnPrint;
+        private ButtonFennotro btnControl;
+        private ButtonFennotro btnColumnsSelect;
         private ContextMenuStrip contextMenuStripColumns;
         private ToolStripMenuItem ToolStripMenuItemClmnTedad2;
         private ToolStripMenuItem ToolStripMenuItemClmnMablag;
@@ -46,7 +47,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
         private ToolStripMenuItemColumnSelectAmin tlsFanni;
         private ToolStripMenuItemColumnSelectAmin tlsCodeMoshtari;
         private ToolStripMenuItemColumnSelectAmin tlsNameMoshtari;
-        private GridViewAmin GridViewList;
+        private GridViewFennotro GridViewList;
         private TableLayoutPanel tableLayoutPanel1;
         private PanelCynevo panelCynevo1;
         private ToolStripMenuItemColumnSelectAmin tlsCodeAnbarMagsad;

@@ -30,7 +30,7 @@ namespace Acc.Offical.CRM.CRMMainForm {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.lblText = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.selectPageForGridViewLetter = new cynevo.renvivex.Official.SelectPageForGridView();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -277,7 +277,7 @@ namespace Acc.Offical.CRM.CRMMainForm {
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
         private GeneralFRM.AminControl.LabelAmin lblText;
         private cynevo.renvivex.Official.SelectPageForGridView selectPageForGridViewLetter;
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemOk;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemNotOk;

@@ -29,7 +29,7 @@ namespace Acc.Offical.CRM.CRMMainForm
             // N0 adds group separators and no decimals, so 1234567 shows as 1,234,567 with the
             // culture's separator.
             this.clmnMablagMande.DefaultCellStyle.Format = "N0";
-            this.clmnMablagMande.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Number;
+            this.clmnMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             this.clmnMablagMande.Width = cynevo.Setup.Entities.ManageApp.Faktor.FormHeaderMablagGhabelPardakhtSefareshatWidth;
         }
         internal void LoadAllItem(CL.General.TypeCode _Type,int _Level, int _State,DateTime _CurrentDate)

@@ -20,7 +20,7 @@ namespace Acc.Offical.CRM.CRMMainForm
             System.Windows.Forms.DataGridViewCellStyle defaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle rowHeaderCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
-            this.dgvListLetters = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvListLetters = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnReadState = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnAttacheCount = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnPriorityType = new System.Windows.Forms.DataGridViewImageColumn();
@@ -151,7 +151,7 @@ namespace Acc.Offical.CRM.CRMMainForm
             // 
             // clmnLetterNumber
             // 
-            this.clmnLetterNumber.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnLetterNumber.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnLetterNumber.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnLetterNumber.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnLetterNumber.Filtering = true;
@@ -176,7 +176,7 @@ namespace Acc.Offical.CRM.CRMMainForm
             // 
             // clmnDateCreated
             // 
-            this.clmnDateCreated.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnDateCreated.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnDateCreated.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateCreated.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateCreated.Filtering = true;
@@ -201,7 +201,7 @@ namespace Acc.Offical.CRM.CRMMainForm
             // 
             // clmnName
             // 
-            this.clmnName.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnName.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.Filtering = true;
@@ -227,7 +227,7 @@ namespace Acc.Offical.CRM.CRMMainForm
             // clmnSubjectLetter
             // 
             this.clmnSubjectLetter.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSubjectLetter.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnSubjectLetter.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnSubjectLetter.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSubjectLetter.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSubjectLetter.Filtering = true;
@@ -251,7 +251,7 @@ namespace Acc.Offical.CRM.CRMMainForm
             // 
             // clmnTitleLetter
             // 
-            this.clmnTitleLetter.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnTitleLetter.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnTitleLetter.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTitleLetter.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTitleLetter.Filtering = true;
@@ -275,7 +275,7 @@ namespace Acc.Offical.CRM.CRMMainForm
             // 
             // clmnDateExpire
             // 
-            this.clmnDateExpire.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnDateExpire.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnDateExpire.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateExpire.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateExpire.Filtering = true;
@@ -299,7 +299,7 @@ namespace Acc.Offical.CRM.CRMMainForm
             // 
             // clmnTypeLetter
             // 
-            this.clmnTypeLetter.ColumnValueType = default(GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType);
+            this.clmnTypeLetter.ColumnValueType = default(GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType);
             this.clmnTypeLetter.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTypeLetter.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTypeLetter.Filtering = true;
@@ -369,7 +369,7 @@ namespace Acc.Offical.CRM.CRMMainForm
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
         private GeneralFRM.AminControl.LabelAmin lblHead;
         private cynevo.renvivex.Official.SelectPageForGridView selectPageForGridViewLetter;
-        private GeneralFRM.AminControl.GridViewAmin dgvListLetters;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvListLetters;
         private System.Windows.Forms.DataGridViewImageColumn clmnReadState;
         private System.Windows.Forms.DataGridViewImageColumn clmnAttacheCount;
         private System.Windows.Forms.DataGridViewImageColumn clmnPriorityType;

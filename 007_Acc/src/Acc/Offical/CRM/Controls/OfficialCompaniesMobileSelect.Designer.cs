@@ -25,9 +25,9 @@ namespace Acc.Offical.CRM.Controls {
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
-            this.btnCompanies = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCompanies = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblNamePersonel = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnOtherContact = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOtherContact = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.SuspendLayout();
             // 
             // toolStrip1
@@ -101,7 +101,7 @@ namespace Acc.Offical.CRM.Controls {
 
         private GeneralFRM.AminControl.LabelAmin lblNamePersonel;
         private System.Windows.Forms.ToolStrip toolStrip1;
-        internal GeneralFRM.AminControl.ButtonAmin btnCompanies;
-        internal GeneralFRM.AminControl.ButtonAmin btnOtherContact;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCompanies;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnOtherContact;
     }
 }

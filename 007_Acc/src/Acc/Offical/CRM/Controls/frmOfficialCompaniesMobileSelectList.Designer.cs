@@ -32,20 +32,20 @@ namespace Acc.Offical.CRM.Controls
             this.cmbCustomerTypePotentionOrActually = new GeneralFRM.AminControl.ComboBoxAmin();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.labelAmin4 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTozihat = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTozihat = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTozihat = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbFilterType = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.txtSearch = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSearch = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSearch = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.lblLead_Source = new randz.CustomControls.VerticalLabel();
             this.lblOwnerShip = new randz.CustomControls.VerticalLabel();
             this.lblTypeCustomer = new randz.CustomControls.VerticalLabel();
             this.lblIndustry = new randz.CustomControls.VerticalLabel();
-            this.payGadavelLead_Source = new GeneralFRM.AminControl.PayControl.PayGadavelCheckBoxList();
-            this.payGadavelOwnerShip = new GeneralFRM.AminControl.PayControl.PayGadavelCheckBoxList();
-            this.payGadavelTypeCustomer = new GeneralFRM.AminControl.PayControl.PayGadavelCheckBoxList();
-            this.payGadavelCheckIndustry = new GeneralFRM.AminControl.PayControl.PayGadavelCheckBoxList();
+            this.payGadavelLead_Source = new GeneralFRM.FennotroControl.PayControl.PayGadavelCheckBoxList();
+            this.payGadavelOwnerShip = new GeneralFRM.FennotroControl.PayControl.PayGadavelCheckBoxList();
+            this.payGadavelTypeCustomer = new GeneralFRM.FennotroControl.PayControl.PayGadavelCheckBoxList();
+            this.payGadavelCheckIndustry = new GeneralFRM.FennotroControl.PayControl.PayGadavelCheckBoxList();
             this.tpgKarbar = new System.Windows.Forms.TabPage();
             this.verticalLabel2 = new randz.CustomControls.VerticalLabel();
             this.verticalLabel1 = new randz.CustomControls.VerticalLabel();
@@ -56,11 +56,11 @@ namespace Acc.Offical.CRM.Controls
             this.txtDateCreateTa = new Acc.ControlForm.DateView();
             this.lblDateTa = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tpgAddress = new System.Windows.Forms.TabPage();
-            this.txtCodePosti = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCodePosti = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCodePosti = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAddress = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAddress = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblAddress = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtShahr = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtShahr = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblShahr = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblShahrestan = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblOstan = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -70,14 +70,14 @@ namespace Acc.Offical.CRM.Controls
             this.cmbContactAddressType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.tabPage4 = new System.Windows.Forms.TabPage();
             this.lblPhoneNumber = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtPhoneNumber = new GeneralFRM.AminControl.TextBoxAmin();
-            this.dgvListForSelect = new GeneralFRM.AminControl.GridViewAmin();
+            this.txtPhoneNumber = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.dgvListForSelect = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnCodeList = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNameDataMobile = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSematDataMobile = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNameList = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTypeComanyList = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.dgvListSelected = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvListSelected = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnCodeListSelected = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNameDataMobileListSelected = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSematDataMobileListSelected = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -86,12 +86,12 @@ namespace Acc.Offical.CRM.Controls
             this.lblHeader1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblHeader2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.panel2 = new System.Windows.Forms.Panel();
-            this.btnRemoveSelected = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnRemove = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnAddSelected = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnAdd = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnRemoveSelected = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnRemove = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnAddSelected = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnAdd = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1.SuspendLayout();
             this.tabControl1.SuspendLayout();
             this.tpgMain.SuspendLayout();
@@ -423,7 +423,7 @@ namespace Acc.Offical.CRM.Controls
             this.payGadavelLead_Source.NameField = "PotentialCustomer_Lead_Source";
             this.payGadavelLead_Source.Size = new System.Drawing.Size(219, 124);
             this.payGadavelLead_Source.TabIndex = 7;
-            this.payGadavelLead_Source.OnCheckBoxValue_SelectedChanged += new GeneralFRM.AminControl.PayControl.PayGadavelCheckBoxList._OnCheckBoxValue_SelectedChanged(this.payGadavelLead_Source_OnCheckBoxValue_SelectedChanged);
+            this.payGadavelLead_Source.OnCheckBoxValue_SelectedChanged += new GeneralFRM.FennotroControl.PayControl.PayGadavelCheckBoxList._OnCheckBoxValue_SelectedChanged(this.payGadavelLead_Source_OnCheckBoxValue_SelectedChanged);
             // 
             // payGadavelOwnerShip
             // 
@@ -435,7 +435,7 @@ namespace Acc.Offical.CRM.Controls
             this.payGadavelOwnerShip.NameField = "PotentialCustomer_OwnerShip";
             this.payGadavelOwnerShip.Size = new System.Drawing.Size(219, 124);
             this.payGadavelOwnerShip.TabIndex = 5;
-            this.payGadavelOwnerShip.OnCheckBoxValue_SelectedChanged += new GeneralFRM.AminControl.PayControl.PayGadavelCheckBoxList._OnCheckBoxValue_SelectedChanged(this.payGadavelOwnerShip_OnCheckBoxValue_SelectedChanged);
+            this.payGadavelOwnerShip.OnCheckBoxValue_SelectedChanged += new GeneralFRM.FennotroControl.PayControl.PayGadavelCheckBoxList._OnCheckBoxValue_SelectedChanged(this.payGadavelOwnerShip_OnCheckBoxValue_SelectedChanged);
             // 
             // payGadavelTypeCustomer
             // 
@@ -447,7 +447,7 @@ namespace Acc.Offical.CRM.Controls
             this.payGadavelTypeCustomer.NameField = "PotentialCustomer_TypeCustomer";
             this.payGadavelTypeCustomer.Size = new System.Drawing.Size(219, 124);
             this.payGadavelTypeCustomer.TabIndex = 3;
-            this.payGadavelTypeCustomer.OnCheckBoxValue_SelectedChanged += new GeneralFRM.AminControl.PayControl.PayGadavelCheckBoxList._OnCheckBoxValue_SelectedChanged(this.payGadavelTypeCustomer_OnCheckBoxValue_SelectedChanged);
+            this.payGadavelTypeCustomer.OnCheckBoxValue_SelectedChanged += new GeneralFRM.FennotroControl.PayControl.PayGadavelCheckBoxList._OnCheckBoxValue_SelectedChanged(this.payGadavelTypeCustomer_OnCheckBoxValue_SelectedChanged);
             // 
             // payGadavelCheckIndustry
             // 
@@ -459,7 +459,7 @@ namespace Acc.Offical.CRM.Controls
             this.payGadavelCheckIndustry.NameField = "PotentialCustomer_Industry";
             this.payGadavelCheckIndustry.Size = new System.Drawing.Size(219, 124);
             this.payGadavelCheckIndustry.TabIndex = 1;
-            this.payGadavelCheckIndustry.OnCheckBoxValue_SelectedChanged += new GeneralFRM.AminControl.PayControl.PayGadavelCheckBoxList._OnCheckBoxValue_SelectedChanged(this.payGadavelCheckIndustry_OnCheckBoxValue_SelectedChanged);
+            this.payGadavelCheckIndustry.OnCheckBoxValue_SelectedChanged += new GeneralFRM.FennotroControl.PayControl.PayGadavelCheckBoxList._OnCheckBoxValue_SelectedChanged(this.payGadavelCheckIndustry_OnCheckBoxValue_SelectedChanged);
             // 
             // tpgKarbar
             // 
@@ -957,7 +957,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // clmnCodeList
             // 
-            this.clmnCodeList.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnCodeList.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCodeList.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeList.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeList.Filtering = true;
@@ -982,7 +982,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // clmnNameDataMobile
             // 
-            this.clmnNameDataMobile.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNameDataMobile.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameDataMobile.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameDataMobile.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameDataMobile.Filtering = true;
@@ -1006,7 +1006,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // clmnSematDataMobile
             // 
-            this.clmnSematDataMobile.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSematDataMobile.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSematDataMobile.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSematDataMobile.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSematDataMobile.Filtering = true;
@@ -1031,7 +1031,7 @@ namespace Acc.Offical.CRM.Controls
             // clmnNameList
             // 
             this.clmnNameList.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameList.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNameList.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameList.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameList.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameList.Filtering = true;
@@ -1055,7 +1055,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // clmnTypeComanyList
             // 
-            this.clmnTypeComanyList.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTypeComanyList.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTypeComanyList.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTypeComanyList.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTypeComanyList.Filtering = true;
@@ -1128,7 +1128,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // clmnCodeListSelected
             // 
-            this.clmnCodeListSelected.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnCodeListSelected.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCodeListSelected.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeListSelected.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeListSelected.Filtering = true;
@@ -1153,7 +1153,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // clmnNameDataMobileListSelected
             // 
-            this.clmnNameDataMobileListSelected.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNameDataMobileListSelected.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameDataMobileListSelected.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameDataMobileListSelected.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameDataMobileListSelected.Filtering = true;
@@ -1177,7 +1177,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // clmnSematDataMobileListSelected
             // 
-            this.clmnSematDataMobileListSelected.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSematDataMobileListSelected.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSematDataMobileListSelected.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSematDataMobileListSelected.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSematDataMobileListSelected.Filtering = true;
@@ -1202,7 +1202,7 @@ namespace Acc.Offical.CRM.Controls
             // clmnNameListSelected
             // 
             this.clmnNameListSelected.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameListSelected.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnNameListSelected.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameListSelected.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameListSelected.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameListSelected.Filtering = true;
@@ -1226,7 +1226,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // clmnTypeComanyListSelected
             // 
-            this.clmnTypeComanyListSelected.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTypeComanyListSelected.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTypeComanyListSelected.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTypeComanyListSelected.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTypeComanyListSelected.Filtering = true;
@@ -1356,7 +1356,7 @@ namespace Acc.Offical.CRM.Controls
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(181, 432);
@@ -1374,7 +1374,7 @@ namespace Acc.Offical.CRM.Controls
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(806, 432);
@@ -1444,18 +1444,18 @@ namespace Acc.Offical.CRM.Controls
 
         }
 
-        private GeneralFRM.AminControl.GridViewAmin dgvListForSelect;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvListForSelect;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private System.Windows.Forms.Panel panel1;
-        private GeneralFRM.AminControl.GridViewAmin dgvListSelected;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvListSelected;
         private GeneralFRM.AminControl.LabelAmin lblHeader1;
         private GeneralFRM.AminControl.LabelAmin lblHeader2;
         private System.Windows.Forms.Panel panel2;
-        private GeneralFRM.AminControl.ButtonAmin btnAdd;
-        private GeneralFRM.AminControl.ButtonAmin btnAddSelected;
-        private GeneralFRM.AminControl.ButtonAmin btnRemove;
-        private GeneralFRM.AminControl.ButtonAmin btnRemoveSelected;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnAdd;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnAddSelected;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnRemove;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnRemoveSelected;
         private System.Windows.Forms.TreeView treeViewMobileType;
         private GeneralFRM.AminControl.LabelAmin lblMobileType;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeList;
@@ -1473,20 +1473,20 @@ namespace Acc.Offical.CRM.Controls
         private System.Windows.Forms.TabPage tpgMain;
         private System.Windows.Forms.TabPage tabPage1;
         private GeneralFRM.AminControl.LabelAmin labelAmin4;
-        private GeneralFRM.AminControl.TextBoxAmin txtTozihat;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTozihat;
         private GeneralFRM.AminControl.LabelAmin lblTozihat;
         private GeneralFRM.AminControl.ComboBoxAmin cmbFilterType;
-        private GeneralFRM.AminControl.TextBoxAmin txtSearch;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSearch;
         private GeneralFRM.AminControl.LabelAmin lblSearch;
         private System.Windows.Forms.TabPage tabPage2;
         private randz.CustomControls.VerticalLabel lblLead_Source;
         private randz.CustomControls.VerticalLabel lblOwnerShip;
         private randz.CustomControls.VerticalLabel lblTypeCustomer;
         private randz.CustomControls.VerticalLabel lblIndustry;
-        private GeneralFRM.AminControl.PayControl.PayGadavelCheckBoxList payGadavelLead_Source;
-        private GeneralFRM.AminControl.PayControl.PayGadavelCheckBoxList payGadavelOwnerShip;
-        private GeneralFRM.AminControl.PayControl.PayGadavelCheckBoxList payGadavelTypeCustomer;
-        private GeneralFRM.AminControl.PayControl.PayGadavelCheckBoxList payGadavelCheckIndustry;
+        private GeneralFRM.FennotroControl.PayControl.PayGadavelCheckBoxList payGadavelLead_Source;
+        private GeneralFRM.FennotroControl.PayControl.PayGadavelCheckBoxList payGadavelOwnerShip;
+        private GeneralFRM.FennotroControl.PayControl.PayGadavelCheckBoxList payGadavelTypeCustomer;
+        private GeneralFRM.FennotroControl.PayControl.PayGadavelCheckBoxList payGadavelCheckIndustry;
         private System.Windows.Forms.TabPage tpgKarbar;
         private randz.CustomControls.VerticalLabel verticalLabel2;
         private randz.CustomControls.VerticalLabel verticalLabel1;
@@ -1497,11 +1497,11 @@ namespace Acc.Offical.CRM.Controls
         private Acc.ControlForm.DateView txtDateCreateTa;
         private GeneralFRM.AminControl.LabelAmin lblDateTa;
         private System.Windows.Forms.TabPage tpgAddress;
-        private GeneralFRM.AminControl.TextBoxAmin txtCodePosti;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCodePosti;
         private GeneralFRM.AminControl.LabelAmin lblCodePosti;
-        private GeneralFRM.AminControl.TextBoxAmin txtAddress;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtAddress;
         private GeneralFRM.AminControl.LabelAmin lblAddress;
-        private GeneralFRM.AminControl.TextBoxAmin txtShahr;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtShahr;
         private GeneralFRM.AminControl.LabelAmin lblShahr;
         private GeneralFRM.AminControl.LabelAmin lblShahrestan;
         private GeneralFRM.AminControl.LabelAmin lblOstan;
@@ -1511,7 +1511,7 @@ namespace Acc.Offical.CRM.Controls
         private GeneralFRM.AminControl.ComboBoxAmin cmbContactAddressType;
         private System.Windows.Forms.TabPage tabPage4;
         private GeneralFRM.AminControl.LabelAmin lblPhoneNumber;
-        private GeneralFRM.AminControl.TextBoxAmin txtPhoneNumber;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtPhoneNumber;
         private GeneralFRM.AminControl.ComboBoxAmin cmbCustomerTypePotentionOrActually;
     }
 }

@@ -9,6 +9,7 @@ using cynevo.controls;
 using CL.Class;
 using cynevo.resources;
 using CL.General;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical.CRM.Controls
 {
@@ -299,7 +300,7 @@ namespace Acc.Offical.CRM.Controls
                 axFil.ListCodeForFilterIn = null;
             }
         }
-        private void AddThisItemToGrid(GridViewAmin dgvList, CL.EntityClasses.Official.OfficialCompaniesInformationContactNumber item)
+        private void AddThisItemToGrid(GridViewFennotro dgvList, CL.EntityClasses.Official.OfficialCompaniesInformationContactNumber item)
         {
             // The values must follow the column order set in the designer: number, name and
             // family, role, company name, type. TypeCompanies 1 shows "شرکت"; any other value

@@ -14,7 +14,7 @@ using CL.EntityClasses.NewStampDuty;
 
 namespace Acc.Offical.CRM.Controls
 {
-    public partial class frmOfficialMoveCustomerCodeToOtherCode : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmOfficialMoveCustomerCodeToOtherCode : GeneralFRM.AminControl.FormAmin
     {
         public frmOfficialMoveCustomerCodeToOtherCode()
         {

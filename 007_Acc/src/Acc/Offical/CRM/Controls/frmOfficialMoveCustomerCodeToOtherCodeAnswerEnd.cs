@@ -15,37 +15,37 @@ namespace Acc.Offical.CRM.Controls
     /// is shown in the red group on the right and the destination code in the blue group on the
     /// left. The caller reads the choice from DialogResult.
     /// </summary>
-    public class frmOfficialMoveCustomerCodeToOtherCodeAnswerEnd : GeneralFRM.FennotroControl.FormFennotro
+    public class frmOfficialMoveCustomerCodeToOtherCodeAnswerEnd : GeneralFRM.AminControl.FormAmin
     {
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpCode;
+        private GeneralFRM.AminControl.GroupBoxAmin grpCode;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBoxFennotro1;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro1;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtPersonelCreator1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblPersonelCreator1;
+        private GeneralFRM.AminControl.LabelAmin lblPersonelCreator1;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtTimeCreate1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTimeCreate1;
+        private GeneralFRM.AminControl.LabelAmin lblTimeCreate1;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtFollowUp1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblFollowUp1;
+        private GeneralFRM.AminControl.LabelAmin lblFollowUp1;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtName1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblName1;
+        private GeneralFRM.AminControl.LabelAmin lblName1;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtCode1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblCode1;
+        private GeneralFRM.AminControl.LabelAmin lblCode1;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtType1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblType1;
+        private GeneralFRM.AminControl.LabelAmin lblType1;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtType2;
-        private GeneralFRM.FennotroControl.LabelFennotro lblType2;
+        private GeneralFRM.AminControl.LabelAmin lblType2;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtFollowUp2;
-        private GeneralFRM.FennotroControl.LabelFennotro lblFollowUp2;
+        private GeneralFRM.AminControl.LabelAmin lblFollowUp2;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtName2;
-        private GeneralFRM.FennotroControl.LabelFennotro lblName2;
+        private GeneralFRM.AminControl.LabelAmin lblName2;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtCode2;
-        private GeneralFRM.FennotroControl.LabelFennotro lblCode2;
+        private GeneralFRM.AminControl.LabelAmin lblCode2;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtTimeCreate2;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTimeCreate2;
+        private GeneralFRM.AminControl.LabelAmin lblTimeCreate2;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtPersonelCreator2;
-        private GeneralFRM.FennotroControl.LabelFennotro lblPersonelCreator2;
-        private GeneralFRM.FennotroControl.LabelFennotro lblInform;
+        private GeneralFRM.AminControl.LabelAmin lblPersonelCreator2;
+        private GeneralFRM.AminControl.LabelAmin lblInform;
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
@@ -363,35 +363,35 @@ namespace Acc.Offical.CRM.Controls
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficialMoveCustomerCodeToOtherCodeAnswerEnd));
-            this.grpCode = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpCode = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtType1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblType1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblType1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtFollowUp1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblFollowUp1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblFollowUp1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtName1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblName1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblName1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtCode1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblCode1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblCode1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTimeCreate1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblTimeCreate1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblTimeCreate1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtPersonelCreator1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblPersonelCreator1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblPersonelCreator1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.groupBoxFennotro1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.groupBoxFennotro1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtType2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblType2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblType2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtFollowUp2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblFollowUp2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblFollowUp2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtName2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblName2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblName2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtCode2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblCode2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblCode2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTimeCreate2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblTimeCreate2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblTimeCreate2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtPersonelCreator2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblPersonelCreator2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblInform = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblPersonelCreator2 = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblInform = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpCode.SuspendLayout();
             this.groupBoxFennotro1.SuspendLayout();
             this.SuspendLayout();

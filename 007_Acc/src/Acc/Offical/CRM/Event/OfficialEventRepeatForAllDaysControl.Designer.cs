@@ -24,13 +24,13 @@ namespace Acc.Offical.CRM.Event {
         /// </summary>
         private void InitializeComponent() {
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.ckFriday = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckThursday = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckSaturday = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckWednesday = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckSunday = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckTuesday = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.ckMonday = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.ckFriday = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckThursday = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckSaturday = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckWednesday = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckSunday = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckTuesday = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.ckMonday = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel1.SuspendLayout();
             this.tableLayoutPanel2.SuspendLayout();
@@ -232,14 +232,14 @@ namespace Acc.Offical.CRM.Event {
 
         #endregion
 
-        private GeneralFRM.AminControl.CheckBoxAmin ckSaturday;
-        private GeneralFRM.AminControl.CheckBoxAmin ckSunday;
-        private GeneralFRM.AminControl.CheckBoxAmin ckMonday;
-        private GeneralFRM.AminControl.CheckBoxAmin ckTuesday;
-        private GeneralFRM.AminControl.CheckBoxAmin ckWednesday;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckSaturday;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckSunday;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckMonday;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckTuesday;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckWednesday;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.CheckBoxAmin ckFriday;
-        private GeneralFRM.AminControl.CheckBoxAmin ckThursday;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckFriday;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckThursday;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
     }
 }

@@ -20,14 +20,14 @@ namespace Acc.Offical.CRM.Event
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficialEventEnteghalMasolPeigiri));
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtResultsEvent = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtResultsEvent = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblResultsCall = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.labelAmin2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbNew = new cynevo.oc.Control.SelectSignaturePersonels();
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbOld = new cynevo.oc.Control.SelectSignaturePersonels();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBoxAmin1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -139,7 +139,7 @@ namespace Acc.Offical.CRM.Event
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(247, 259);
@@ -158,7 +158,7 @@ namespace Acc.Offical.CRM.Event
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Esc;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(54, 259);
@@ -206,13 +206,13 @@ namespace Acc.Offical.CRM.Event
         #endregion
 
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private cynevo.oc.Control.SelectSignaturePersonels cmbOld;
         private GeneralFRM.AminControl.LabelAmin labelAmin2;
         private cynevo.oc.Control.SelectSignaturePersonels cmbNew;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
-        private GeneralFRM.AminControl.TextBoxAmin txtResultsEvent;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtResultsEvent;
         private GeneralFRM.AminControl.LabelAmin lblResultsCall;
     }
 }

@@ -10,6 +10,7 @@ using BLL.Official;
 using cynevo.controls;
 using cynevo.Setup.Entities.ManageApp;
 using BLL;
+using GeneralFRM.FennotroControl;
 
 
 
@@ -19,12 +20,12 @@ namespace Acc.Offical.CRM.Event
     // اصلاح فعالیت
     public class frmOfficialEventInsertEdit : FormAmin
     {
-        private ButtonAmin btnEsc;
-        private ButtonAmin btnOk;
-        private ButtonAmin btnInsertNewNote;
-        private ButtonAmin btnSendLetterEnd;
+        private ButtonFennotro btnEsc;
+        private ButtonFennotro btnOk;
+        private ButtonFennotro btnInsertNewNote;
+        private ButtonFennotro btnSendLetterEnd;
         public OfficialEventInsertEditControl officialEventInsertEditControl1;
-        private ButtonAmin btnEnteghalEvent;
+        private ButtonFennotro btnEnteghalEvent;
         private System.ComponentModel.IContainer components = null;
 
         public frmOfficialEventInsertEdit(OfficialEvent _OfficialEvent)
@@ -220,12 +221,12 @@ namespace Acc.Offical.CRM.Event
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(frmOfficialEventInsertEdit));
             OfficialEvent officialEvent1 = new OfficialEvent();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsertNewNote = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSendLetterEnd = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsertNewNote = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSendLetterEnd = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.officialEventInsertEditControl1 = new Acc.Offical.CRM.Event.OfficialEventInsertEditControl();
-            this.btnEnteghalEvent = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEnteghalEvent = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.SuspendLayout();
             // 
             // btnEsc
@@ -234,7 +235,7 @@ namespace Acc.Offical.CRM.Event
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.KhorojClose;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.KhorojClose;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(86, 494);
@@ -252,7 +253,7 @@ namespace Acc.Offical.CRM.Event
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Correct;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Correct;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(632, 494);

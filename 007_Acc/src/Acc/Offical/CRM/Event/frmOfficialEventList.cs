@@ -20,10 +20,11 @@ using BLL.Official;
 using cynevo.renvivex.Properties;
 using EntityControl.Estelamat;
 using cynevo.pulse;
+using GeneralFRM.AminControl;
 
 namespace Acc.Offical.CRM.Event
 {
-    public partial class frmOfficialEventList : FormFennotro
+    public partial class frmOfficialEventList : FormAmin
     {
         /// <summary>
         /// شرط فراخوانی فعالیت های کاربران جاری

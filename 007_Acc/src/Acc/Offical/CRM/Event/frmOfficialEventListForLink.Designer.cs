@@ -34,7 +34,7 @@ namespace Acc.Offical.CRM.Event
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle67 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficialEventListForLink));
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.dgvListEvent = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvListEvent = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnTimeStart = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTitleAppointment = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNameCompanies = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -53,8 +53,8 @@ namespace Acc.Offical.CRM.Event
             this.cmbFollowPersonelType = new GeneralFRM.AminControl.ComboBoxAmin();
             this.txtCustomerCode = new Acc.Offical.CRM.OfficialCallsCompaniesSelect();
             this.panelCynevo1 = new GeneralFRM.AminControl.PanelCynevo(this.components);
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvListEvent)).BeginInit();
             this.tableLayoutPanel2.SuspendLayout();
@@ -146,7 +146,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnTimeStart
             // 
-            this.clmnTimeStart.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextColumn;
+            this.clmnTimeStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
             this.clmnTimeStart.Filtering = true;
             this.clmnTimeStart.FilterNumberAz = 0D;
             this.clmnTimeStart.FilterNumberTa = 0D;
@@ -169,7 +169,7 @@ namespace Acc.Offical.CRM.Event
             // clmnTitleAppointment
             // 
             this.clmnTitleAppointment.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnTitleAppointment.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextColumn;
+            this.clmnTitleAppointment.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
             this.clmnTitleAppointment.Filtering = true;
             this.clmnTitleAppointment.FilterNumberAz = 0D;
             this.clmnTitleAppointment.FilterNumberTa = 0D;
@@ -192,7 +192,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnNameCompanies
             // 
-            this.clmnNameCompanies.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextColumn;
+            this.clmnNameCompanies.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
             this.clmnNameCompanies.Filtering = true;
             this.clmnNameCompanies.FilterNumberAz = 0D;
             this.clmnNameCompanies.FilterNumberTa = 0D;
@@ -216,7 +216,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnFilter1Event
             // 
-            this.clmnFilter1Event.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextColumn;
+            this.clmnFilter1Event.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
             this.clmnFilter1Event.Filtering = true;
             this.clmnFilter1Event.FilterNumberAz = 0D;
             this.clmnFilter1Event.FilterNumberTa = 0D;
@@ -238,7 +238,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnFilter2Event
             // 
-            this.clmnFilter2Event.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextColumn;
+            this.clmnFilter2Event.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
             this.clmnFilter2Event.Filtering = true;
             this.clmnFilter2Event.FilterNumberAz = 0D;
             this.clmnFilter2Event.FilterNumberTa = 0D;
@@ -260,7 +260,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnRepeatDate
             // 
-            this.clmnRepeatDate.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextColumn;
+            this.clmnRepeatDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
             this.clmnRepeatDate.Filtering = true;
             this.clmnRepeatDate.FilterNumberAz = 0D;
             this.clmnRepeatDate.FilterNumberTa = 0D;
@@ -282,7 +282,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnMizanTakhir
             // 
-            this.clmnMizanTakhir.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextColumn;
+            this.clmnMizanTakhir.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
             this.clmnMizanTakhir.Filtering = true;
             this.clmnMizanTakhir.FilterNumberAz = 0D;
             this.clmnMizanTakhir.FilterNumberTa = 0D;
@@ -304,7 +304,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnTieLastFollowing
             // 
-            this.clmnTieLastFollowing.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextColumn;
+            this.clmnTieLastFollowing.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
             this.clmnTieLastFollowing.Filtering = true;
             this.clmnTieLastFollowing.FilterNumberAz = 0D;
             this.clmnTieLastFollowing.FilterNumberTa = 0D;
@@ -326,7 +326,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnCreator
             // 
-            this.clmnCreator.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextColumn;
+            this.clmnCreator.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
             this.clmnCreator.Filtering = true;
             this.clmnCreator.FilterNumberAz = 0D;
             this.clmnCreator.FilterNumberTa = 0D;
@@ -348,7 +348,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnStart
             // 
-            this.clmnStart.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextColumn;
+            this.clmnStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
             this.clmnStart.Filtering = true;
             this.clmnStart.FilterNumberAz = 0D;
             this.clmnStart.FilterNumberTa = 0D;
@@ -370,7 +370,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnDateEnd
             // 
-            this.clmnDateEnd.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.TextColumn;
+            this.clmnDateEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
             this.clmnDateEnd.Filtering = true;
             this.clmnDateEnd.FilterNumberAz = 0D;
             this.clmnDateEnd.FilterNumberTa = 0D;
@@ -495,7 +495,7 @@ namespace Acc.Offical.CRM.Event
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Back;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Back;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(119, 1);
@@ -513,7 +513,7 @@ namespace Acc.Offical.CRM.Event
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Top;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Confirm;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Confirm;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(647, 1);
@@ -574,7 +574,7 @@ namespace Acc.Offical.CRM.Event
         #endregion
 
         public System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.GridViewAmin dgvListEvent;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvListEvent;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         private System.Windows.Forms.Panel panel2;
         private GeneralFRM.AminControl.ComboBoxAmin cmbFollowPersonelType;
@@ -592,8 +592,8 @@ namespace Acc.Offical.CRM.Event
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDateEnd;
         private cynevo.oc.Control.SelectPersonelListForReport selectPersonelListForReport1;
         private GeneralFRM.AminControl.PanelCynevo panelCynevo1;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         public OfficialCallsCompaniesSelect txtCustomerCode;
 
     }

@@ -14,6 +14,7 @@ using BLL.LIB;
 using DALC.Freamwork.LIB;
 using cynevo.pulse;
 using cynevo.controls.cynevoControl;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical.CRM.Event
 {
@@ -27,7 +28,7 @@ namespace Acc.Offical.CRM.Event
             InitializeComponent();
             GridListManage.FetchColor(dgvListEvent);
             //این کار را برای فیلتر جستجو ستاره......
-            clmnStart.ColumnValueType = GridViewTextBoxColumnAminColumnType.TimeTextColumn;
+            clmnStart.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.TimeTextColumn;
             // The fifth item exists only for users with this role, so index 4 can only be selected
             // by them.
             if (CynevoPulse.User.IsInRole(AppRoles.Main.Official.OfficialEvents.MoshahedeOfficialEventAllUser))

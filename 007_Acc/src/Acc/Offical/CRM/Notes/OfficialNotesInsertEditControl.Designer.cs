@@ -29,16 +29,16 @@ namespace Acc.Offical.CRM.Notes
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.grpKol = new GeneralFRM.FennotroControl.GroupBoxFennotro();
-            this.groupBoxFennotro1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpKol = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.groupBoxFennotro1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.cmbDirectionNotes = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
             this.cmbTypeNotes = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
-            this.cmbPriorityEvent = new GeneralFRM.FennotroControl.ComboBoxFennotro();
-            this.lblPriorityEvent = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.cmbPriorityEvent = new GeneralFRM.AminControl.ComboBoxAmin();
+            this.lblPriorityEvent = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.officialSelectHashtag1 = new cynevo.oc.Hashtag.OfficialSelectHashtag();
             this.officialSelectedProject1 = new Acc.Offical.Control.OfficialSelectedProject();
             this.txtCommentNotes = new TextRuler.AdvancedTextEditorControl.AdvancedTextEditor();
-            this.grpLocation = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpLocation = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtDate = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
             this.officialCompaniesSelect = new Acc.Offical.CRM.Notes.OfficialCallsCompaniesSelect();
             this.grpKol.SuspendLayout();
@@ -249,13 +249,13 @@ namespace Acc.Offical.CRM.Notes
 
         #endregion
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpKol;
+        private GeneralFRM.AminControl.GroupBoxAmin grpKol;
         private OfficialCallsCompaniesSelect officialCompaniesSelect;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpLocation;
-        private GeneralFRM.FennotroControl.LabelFennotro lblPriorityEvent;
-        private GeneralFRM.FennotroControl.ComboBoxFennotro cmbPriorityEvent;
+        private GeneralFRM.AminControl.GroupBoxAmin grpLocation;
+        private GeneralFRM.AminControl.LabelAmin lblPriorityEvent;
+        private GeneralFRM.AminControl.ComboBoxAmin cmbPriorityEvent;
         private Acc.Offical.Control.OfficialSelectedProject officialSelectedProject1;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBoxFennotro1;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro1;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbDirectionNotes;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbTypeNotes;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDate;

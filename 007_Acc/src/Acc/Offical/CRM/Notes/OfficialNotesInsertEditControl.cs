@@ -10,6 +10,7 @@ using GeneralFRM.FennotroControl;
 using cynevo.Setup.Utility;
 using BLL.LIB;
 using BLL;
+using GeneralFRM.AminControl;
 
 namespace Acc.Offical.CRM.Notes
 {
@@ -187,19 +188,19 @@ namespace Acc.Offical.CRM.Notes
         /// </summary>
         private void txtCommentNotes_Enter(object sender, EventArgs e)
         {
-            if (FindForm() != null && FindForm() is FormFennotro)
+            if (FindForm() != null && FindForm() is FormAmin)
             {
-                (FindForm() as FormFennotro).KeyEnterManage = false;
-                (FindForm() as FormFennotro).KeyUpDownManage = false;
+                (FindForm() as FormAmin).KeyEnterManage = false;
+                (FindForm() as FormAmin).KeyUpDownManage = false;
             }
         }
 
         private void txtCommentNotes_Leave(object sender, EventArgs e)
         {
-            if (FindForm() != null && FindForm() is FormFennotro)
+            if (FindForm() != null && FindForm() is FormAmin)
             {
-                (FindForm() as FormFennotro).KeyEnterManage = true;
-                (FindForm() as FormFennotro).KeyUpDownManage = true;
+                (FindForm() as FormAmin).KeyEnterManage = true;
+                (FindForm() as FormAmin).KeyUpDownManage = true;
             }
         }
 

@@ -6,13 +6,14 @@ using System.Windows.Forms;
 using CL.EntityClasses.Official;
 using GeneralFRM.FennotroControl;
 using cynevo.controls;
+using GeneralFRM.AminControl;
 
 
 #endregion
 
 namespace Acc.Offical.CRM.Notes
 {
-    public partial class frmOfficialNotesInsertEdit : FormFennotro
+    public partial class frmOfficialNotesInsertEdit : FormAmin
     {
         private OfficialEvent _ReturnOfficialEventForLink;
         [Browsable(false)]

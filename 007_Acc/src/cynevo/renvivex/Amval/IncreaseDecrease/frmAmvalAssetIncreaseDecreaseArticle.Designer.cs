@@ -24,14 +24,14 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCopyRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCutRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPasteRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCopyRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCutRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPasteRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnEror = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnRowNumber = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodeDaraei = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -40,16 +40,16 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             this.clmnMablag = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTozihat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
-            this.txtID = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtNum1 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtDate = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtDescription = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtID = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtNum1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtDate = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtDescription = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtCodeHesab = new Contorols.CodehaView();
             this.txtCodeMarkaz1 = new Contorols.CodehaView();
             this.txtCodeMarkaz2 = new Contorols.CodehaView();
             this.txtCodeMarkaz3 = new Contorols.CodehaView();
             this.panelCynevo1 = new GeneralFRM.AminControl.PanelCynevo(this.components);
-            this.txtSumMablag = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtSumMablag = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.tableLayoutPanel1.SuspendLayout();
             this.flowLayoutPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
@@ -95,7 +95,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             // 
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(802, 3);
@@ -157,7 +157,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             // 
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -176,7 +176,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             // 
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
@@ -195,7 +195,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(12, 3);
@@ -240,17 +240,17 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             this.dgvList.StandardTab = true;
             this.dgvList.TabIndex = 1;
             this.dgvList.WaitedForTimerNode = null;
-            this.dgvList.OnEnterKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterKeyDown(this.dgvList_OnEnterKeyDown);
-            this.dgvList.OnEnterShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterShiftKeyDown(this.dgvList_OnEnterShiftKeyDown);
-            this.dgvList.OnEnterControlKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlKeyDown(this.dgvList_OnEnterControlKeyDown);
-            this.dgvList.OnCurrentCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellTextChange(this.dgvList_OnCurrentCellTextChange);
-            this.dgvList.OnCurrentCellKeyPress += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellKeyPress(this.dgvList_OnCurrentCellKeyPress);
-            this.dgvList.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(this.dgvList_OnCellTextChange);
-            this.dgvList.OnCurrentCellDoubleClick += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellDoubleClick(this.dgvList_OnCurrentCellDoubleClick);
+            this.dgvList.OnEnterKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterKeyDown(this.dgvList_OnEnterKeyDown);
+            this.dgvList.OnEnterShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterShiftKeyDown(this.dgvList_OnEnterShiftKeyDown);
+            this.dgvList.OnEnterControlKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlKeyDown(this.dgvList_OnEnterControlKeyDown);
+            this.dgvList.OnCurrentCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellTextChange(this.dgvList_OnCurrentCellTextChange);
+            this.dgvList.OnCurrentCellKeyPress += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellKeyPress(this.dgvList_OnCurrentCellKeyPress);
+            this.dgvList.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(this.dgvList_OnCellTextChange);
+            this.dgvList.OnCurrentCellDoubleClick += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellDoubleClick(this.dgvList_OnCurrentCellDoubleClick);
             this.dgvList.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_RowEnter);
             this.dgvList.RowLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_RowLeave);
             this.dgvList.RowPrePaint += new System.Windows.Forms.DataGridViewRowPrePaintEventHandler(this.dgvList_RowPrePaint);
-            this.dgvList.OnDeletedRowReturnTag += new GeneralFRM.AminControl.GridViewAmin._OnDeletedRowReturnTag(this.dgvList_OnDeletedRowReturnTag);
+            this.dgvList.OnDeletedRowReturnTag += new GeneralFRM.FennotroControl.GridViewFennotro._OnDeletedRowReturnTag(this.dgvList_OnDeletedRowReturnTag);
             this.dgvList.Enter += new System.EventHandler(this.dgvList_Enter);
             this.dgvList.Leave += new System.EventHandler(this.dgvList_Leave);
             // 
@@ -381,7 +381,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             this.txtNum1.TextString = "";
             this.txtNum1.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtNum1.ValueCheck = ((byte)(0));
-            this.txtNum1.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtNum1_OnTextValueChange);
+            this.txtNum1.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtNum1_OnTextValueChange);
             // 
             // txtDate
             // 
@@ -409,7 +409,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             this.txtDate.TabIndex = 2;
             this.txtDate.TextBoxShowHide = null;
             this.txtDate.ValueCheck = ((byte)(0));
-            this.txtDate.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDate_OnDateChangeNoEror);
+            this.txtDate.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDate_OnDateChangeNoEror);
             // 
             // txtDescription
             // 
@@ -443,7 +443,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             this.txtDescription.TextString = "";
             this.txtDescription.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtDescription.ValueCheck = ((byte)(0));
-            this.txtDescription.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtDescription_OnTextValueChange);
+            this.txtDescription.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtDescription_OnTextValueChange);
             // 
             // txtCodeHesab
             // 
@@ -620,14 +620,14 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDate;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtID;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNum1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtDescription;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDate;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtID;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNum1;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtDescription;
         private System.Windows.Forms.DataGridViewImageColumn clmnEror;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRowNumber;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeDaraei;
@@ -636,15 +636,15 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablag;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTozihat;
         private GeneralFRM.AminControl.PanelCynevo panelCynevo1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSumMablag;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSumMablag;
         private Contorols.CodehaView txtCodeHesab;
         private Contorols.CodehaView txtCodeMarkaz1;
         private Contorols.CodehaView txtCodeMarkaz2;
         private Contorols.CodehaView txtCodeMarkaz3;
-        private GeneralFRM.AminControl.ButtonAmin btnCopyRows;
-        private GeneralFRM.AminControl.ButtonAmin btnCutRows;
-        private GeneralFRM.AminControl.ButtonAmin btnPasteRows;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCopyRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCutRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPasteRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint;
     }
 }

@@ -13,7 +13,8 @@ using BLL.Amval;
 using CL.EntityClasses.Amval;
 using CL.General;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.Amval.IncreaseDecrease
 {
@@ -72,7 +73,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             // showing the grid's default missing-image icon.
             clmnEror.DefaultCellStyle.NullValue = null;
             clmnCodeDaraei.Width = ManageUser.ListColumns.NumsWidth + 30;
-            clmnMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumericWidthSeparator;
+            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericWidthSeparator;
             clmnCodeDaraei.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             dgvList.ColumnRadif = clmnRowNumber.Name;
             dgvList.OnCellFormatingClearZeroNumber = true;

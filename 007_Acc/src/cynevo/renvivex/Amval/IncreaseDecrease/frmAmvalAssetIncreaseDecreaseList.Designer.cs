@@ -34,14 +34,14 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnNew = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnExit = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEdit = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSodorSanad = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnNew = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEdit = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSodorSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.selectPageForGridView1 = new cynevo.renvivex.Official.SelectPageForGridView();
             this.clmnNumSanadHesabdari = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnID = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -158,7 +158,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             this.btnNew.CheckRoleClick = true;
             this.btnNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnNew.Image = ((System.Drawing.Image)(resources.GetObject("btnNew.Image")));
-            this.btnNew.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Add;
+            this.btnNew.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
             this.btnNew.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNew.KeyDownUp2Tab = false;
             this.btnNew.KeyLeftRight2DownUp = true;
@@ -178,7 +178,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -197,7 +197,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             this.btnEdit.CheckRoleClick = true;
             this.btnEdit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEdit.Image = ((System.Drawing.Image)(resources.GetObject("btnEdit.Image")));
-            this.btnEdit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Update;
+            this.btnEdit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Update;
             this.btnEdit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEdit.KeyDownUp2Tab = false;
             this.btnEdit.KeyLeftRight2DownUp = true;
@@ -216,7 +216,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(256, 3);
@@ -234,7 +234,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
             this.btnPrint.Location = new System.Drawing.Point(424, 3);
@@ -397,15 +397,15 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
         #endregion
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
-        private GeneralFRM.AminControl.ButtonAmin btnNew;
-        private GeneralFRM.AminControl.ButtonAmin btnExit;
-        private GeneralFRM.AminControl.ButtonAmin btnEdit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnNew;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEdit;
         private cynevo.renvivex.Official.SelectPageForGridView selectPageForGridView1;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint;
-        private GeneralFRM.AminControl.ButtonAmin btnSodorSanad;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnSodorSanad;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumSanadHesabdari;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnID;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum1;

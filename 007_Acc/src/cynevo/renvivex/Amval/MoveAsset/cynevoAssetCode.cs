@@ -40,7 +40,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             /// Opens the building name list for txt. The control is cast because this overload
             /// takes a plain TextBox.
             /// </summary>
-            public static void ShowList(Form frmMain, GeneralFRM.AminControl.TextBoxAmin txt)
+            public static void ShowList(Form frmMain, GeneralFRM.FennotroControl.TextBoxFennotro txt)
             {
                 NewListShow.ListNameOpen(frmMain, (TextBox)txt, GetTypeAssetBulding());
             }
@@ -49,7 +49,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             /// Overload for key presses, which hands the key event to the list along with the
             /// building type.
             /// </summary>
-            public static void ShowList(Form frmMain, GeneralFRM.AminControl.TextBoxAmin txt, KeyPressEventArgs e)
+            public static void ShowList(Form frmMain, GeneralFRM.FennotroControl.TextBoxFennotro txt, KeyPressEventArgs e)
             {
                 NewListShow.ListNameOpen(e, frmMain, txt, GetTypeAssetBulding(), 0);
             }
@@ -71,12 +71,12 @@ namespace cynevo.renvivex.Amval.MoveAsset
                 return TypeCode.AmAmvalFloorType;
             }
 
-            public static void ShowList(Form frmMain, GeneralFRM.AminControl.TextBoxAmin txt)
+            public static void ShowList(Form frmMain, GeneralFRM.FennotroControl.TextBoxFennotro txt)
             {
                 NewListShow.ListNameOpen(frmMain, (TextBox)txt, GetTypeAssetFloor());
             }
 
-            public static void ShowList(Form frmMain, GeneralFRM.AminControl.TextBoxAmin txt, KeyPressEventArgs e)
+            public static void ShowList(Form frmMain, GeneralFRM.FennotroControl.TextBoxFennotro txt, KeyPressEventArgs e)
             {
                 NewListShow.ListNameOpen(e, frmMain, txt, GetTypeAssetFloor(), 0);
             }
@@ -97,12 +97,12 @@ namespace cynevo.renvivex.Amval.MoveAsset
                 return TypeCode.AmAmvalRoomType;
             }
 
-            public static void ShowList(Form frmMain, GeneralFRM.AminControl.TextBoxAmin txt)
+            public static void ShowList(Form frmMain, GeneralFRM.FennotroControl.TextBoxFennotro txt)
             {
                 NewListShow.ListNameOpen(frmMain, (TextBox)txt, GetTypeAssetRoom());
             }
 
-            public static void ShowList(Form frmMain, GeneralFRM.AminControl.TextBoxAmin txt, KeyPressEventArgs e)
+            public static void ShowList(Form frmMain, GeneralFRM.FennotroControl.TextBoxFennotro txt, KeyPressEventArgs e)
             {
                 NewListShow.ListNameOpen(e, frmMain, txt, GetTypeAssetRoom(), 0);
             }

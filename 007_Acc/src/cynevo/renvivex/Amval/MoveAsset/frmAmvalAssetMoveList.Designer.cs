@@ -33,7 +33,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtCodeAssetBulding = new cynevo.renvivex.Contorols.CodehaView();
             this.txtCodeAssetRoom = new cynevo.renvivex.Contorols.CodehaView();
             this.txtCodeMarkaz1 = new cynevo.renvivex.Contorols.CodehaView();
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnID = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNum1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDate1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -58,11 +58,11 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.clmnMoshakhasat2 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnMoshakhasat3 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnNew = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnExit = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEdit = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnNew = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEdit = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.selectPageForGridView1 = new cynevo.renvivex.Official.SelectPageForGridView();
             this.tableLayoutPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
@@ -451,7 +451,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnNew.CheckRoleClick = true;
             this.btnNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnNew.Image = ((System.Drawing.Image)(resources.GetObject("btnNew.Image")));
-            this.btnNew.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.New;
+            this.btnNew.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNew.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNew.KeyDownUp2Tab = false;
             this.btnNew.KeyLeftRight2DownUp = true;
@@ -471,7 +471,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -490,7 +490,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnEdit.CheckRoleClick = true;
             this.btnEdit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEdit.Image = ((System.Drawing.Image)(resources.GetObject("btnEdit.Image")));
-            this.btnEdit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Edit;
+            this.btnEdit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Edit;
             this.btnEdit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEdit.KeyDownUp2Tab = false;
             this.btnEdit.KeyLeftRight2DownUp = true;
@@ -509,7 +509,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(269, 3);
@@ -527,7 +527,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
             this.btnPrint.Location = new System.Drawing.Point(442, 3);
@@ -609,11 +609,11 @@ namespace cynevo.renvivex.Amval.MoveAsset
         #endregion
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
-        private GeneralFRM.AminControl.ButtonAmin btnNew;
-        private GeneralFRM.AminControl.ButtonAmin btnExit;
-        private GeneralFRM.AminControl.ButtonAmin btnEdit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnNew;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEdit;
         private cynevo.renvivex.Contorols.CodehaView txtCodeCart;
         private cynevo.renvivex.Contorols.CodehaView txtCodeGrohDaraei;
         private cynevo.renvivex.Official.SelectPageForGridView selectPageForGridView1;
@@ -621,8 +621,8 @@ namespace cynevo.renvivex.Amval.MoveAsset
         private cynevo.renvivex.Contorols.CodehaView txtCodeAssetBulding;
         private cynevo.renvivex.Contorols.CodehaView txtCodeAssetRoom;
         private cynevo.renvivex.Contorols.CodehaView txtCodeMarkaz1;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnID;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum1;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDate1;

@@ -11,6 +11,7 @@ using cynevo.renvivex.Contorols;
 
 using CL.EntityClasses.Amval;
 using GeneralFRM.Forms;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.Amval.MoveAsset
 {
@@ -34,11 +35,11 @@ namespace cynevo.renvivex.Amval.MoveAsset
             InitializeComponent();
 
             #region ColumnDB
-            clmnDate1.ColumnValueType = GridViewTextBoxColumnAminColumnType.DateTextBox;
-            clmnDateBahrebardari.ColumnValueType = GridViewTextBoxColumnAminColumnType.DateTextBox;
-            clmnID.ColumnValueType = GridViewTextBoxColumnAminColumnType.DigitTextBox;
-            clmnNum1.ColumnValueType = GridViewTextBoxColumnAminColumnType.DigitTextBox;
-            clmnNumCart.ColumnValueType = GridViewTextBoxColumnAminColumnType.DigitTextBox;
+            clmnDate1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateTextBox;
+            clmnDateBahrebardari.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateTextBox;
+            clmnID.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DigitTextBox;
+            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DigitTextBox;
+            clmnNumCart.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DigitTextBox;
             clmnDate1.Width = ManageUser.ListColumns.DateWidth;
             clmnDateBahrebardari.Width = ManageUser.ListColumns.DateWidth;
             clmnID.Width = ManageUser.ListColumns.NumsWidth;

@@ -30,19 +30,19 @@ namespace cynevo.renvivex.Amval.MoveAsset
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAssetInsertEditRoom));
             this.grpCodeHesab = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnNewCode = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtAddress4 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnNewCode = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtAddress4 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblAddress4 = new GeneralFRM.AminControl.LabelAmin();
-            this.txtName = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtCode = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnList = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtName = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnList = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblName = new GeneralFRM.AminControl.LabelAmin();
             this.lblCode = new GeneralFRM.AminControl.LabelAmin();
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin();
             this.toolTip1 = new System.Windows.Forms.ToolTip();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpCodeHesab.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -68,7 +68,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnNewCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNewCode.CheckRoleClick = true;
             this.btnNewCode.Image = ((System.Drawing.Image)(resources.GetObject("btnNewCode.Image")));
-            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.New;
+            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNewCode.KeyDownUp2Tab = false;
             this.btnNewCode.KeyLeftRight2DownUp = true;
             this.btnNewCode.Location = new System.Drawing.Point(420, 13);
@@ -175,7 +175,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnList.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnList.CheckRoleClick = true;
             this.btnList.Image = ((System.Drawing.Image)(resources.GetObject("btnList.Image")));
-            this.btnList.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.List;
+            this.btnList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.List;
             this.btnList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnList.KeyDownUp2Tab = false;
             this.btnList.KeyLeftRight2DownUp = true;
@@ -235,7 +235,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(123, 113);
@@ -253,7 +253,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(310, 113);
@@ -270,7 +270,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(497, 113);
@@ -325,18 +325,18 @@ namespace cynevo.renvivex.Amval.MoveAsset
         #endregion
 
         private GeneralFRM.AminControl.GroupBoxAmin grpCodeHesab;
-        internal GeneralFRM.AminControl.ButtonAmin btnList;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnList;
         private GeneralFRM.AminControl.LabelAmin lblName;
         private GeneralFRM.AminControl.LabelAmin lblCode;
-        internal GeneralFRM.AminControl.TextBoxAmin txtCode;
-        private GeneralFRM.AminControl.TextBoxAmin txtName;
+        internal GeneralFRM.FennotroControl.TextBoxFennotro txtCode;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtName;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
-        private GeneralFRM.AminControl.TextBoxAmin txtAddress4;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtAddress4;
         private GeneralFRM.AminControl.LabelAmin lblAddress4;
-        private GeneralFRM.AminControl.ButtonAmin btnNewCode;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnNewCode;
         private System.Windows.Forms.ToolTip toolTip1;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
     }
 }

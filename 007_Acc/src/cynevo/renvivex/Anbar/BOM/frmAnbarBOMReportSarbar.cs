@@ -13,6 +13,7 @@ using DALC.Anbar;
 using CL.General;
 using cynevo.DataSet;
 using CL.EntityClasses.Anbar;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.Anbar.BOM
 {
@@ -27,7 +28,7 @@ namespace cynevo.renvivex.Anbar.BOM
         void FetchColumnProperties()
         {
             dgvList.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnAminColumnType.Int;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
             clmnRadif.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 
             clmnCodeKala.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -63,7 +64,7 @@ namespace cynevo.renvivex.Anbar.BOM
                 item.HeaderText = String.Format("سربار کالای ساخته شده {0} ", i + 1);
                 item.FormatColumnCynevo = "N0";
                 item.Width = ManageApp.Anbar.AnbarArtMablagWidth;
-                item.ColumnValueType = GridViewTextBoxColumnAminColumnType.FloatMony;
+                item.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FloatMony;
                 dgvList.Columns.Add(item);
             }
         }

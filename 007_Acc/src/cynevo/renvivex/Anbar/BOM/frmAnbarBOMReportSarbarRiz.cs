@@ -3,6 +3,7 @@
 using CL.EntityClasses.Anbar;
 using DALC.Anbar;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 #endregion
 
@@ -15,8 +16,8 @@ namespace cynevo.renvivex.Anbar.BOM
     public class frmAnbarBOMReportSarbarRiz : FormAmin
     {
         System.ComponentModel.IContainer components = null;
-        GridViewAmin dgvList;
-        private ButtonAmin btnCancel;
+        GridViewFennotro dgvList;
+        private ButtonFennotro btnCancel;
         private System.Windows.Forms.DataGridViewImageColumn dataGridViewImageColumn1;
         private System.Windows.Forms.DataGridViewImageColumn dataGridViewImageColumn2;
         private System.Windows.Forms.DataGridViewImageColumn dataGridViewImageColumn3;
@@ -50,7 +51,7 @@ namespace cynevo.renvivex.Anbar.BOM
                 System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
 
             //------------------------------------------clmnRadif            
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnAminColumnType.طولی;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.طولی;
             clmnRadif.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
 
             //------------------------------------------clmnCodeKala            
@@ -68,11 +69,11 @@ namespace cynevo.renvivex.Anbar.BOM
             // "N0" shows whole numbers with group separators, for example 1234567.8 as 1,234,568.
             clmnMablag.FormatColumnCynevo = "N0";
             clmnMablag.Width = Setup.Entities.ManageApp.Anbar.AnbarArtMablagWidth;
-            clmnMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.عددی;
+            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.عددی;
 
             clmnTedad.FormatColumnCynevo = "N0";
             clmnTedad.Width = Setup.Entities.ManageApp.Anbar.AnbarArtMablagWidth;
-            clmnTedad.ColumnValueType = GridViewTextBoxColumnAminColumnType.عددی;
+            clmnTedad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.عددی;
         }
 
         private void frmAnbarBOMReportSarbarRiz_Load(object sender, System.EventArgs e)
@@ -110,14 +111,14 @@ namespace cynevo.renvivex.Anbar.BOM
             var dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             var dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarBOMReportSarbarRiz));
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNameKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTedad = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnMablag = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.dataGridViewImageColumn1 = new System.Windows.Forms.DataGridViewImageColumn();
             this.dataGridViewImageColumn2 = new System.Windows.Forms.DataGridViewImageColumn();
             this.dataGridViewImageColumn3 = new System.Windows.Forms.DataGridViewImageColumn();
@@ -212,7 +213,7 @@ namespace cynevo.renvivex.Anbar.BOM
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.عادی;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.عادی;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -236,7 +237,7 @@ namespace cynevo.renvivex.Anbar.BOM
             // 
             // clmnCodeKala
             // 
-            this.clmnCodeKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.عادی;
+            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.عادی;
             this.clmnCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.Filtering = true;
@@ -260,7 +261,7 @@ namespace cynevo.renvivex.Anbar.BOM
             // clmnNameKala
             // 
             this.clmnNameKala.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.عادی;
+            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.عادی;
             this.clmnNameKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.Filtering = true;
@@ -284,7 +285,7 @@ namespace cynevo.renvivex.Anbar.BOM
             // 
             // clmnTedad
             // 
-            this.clmnTedad.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.عادی;
+            this.clmnTedad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.عادی;
             this.clmnTedad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad.Filtering = true;
@@ -307,7 +308,7 @@ namespace cynevo.renvivex.Anbar.BOM
             // 
             // clmnMablag
             // 
-            this.clmnMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.عادی;
+            this.clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.عادی;
             this.clmnMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablag.Filtering = true;
@@ -334,7 +335,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exist;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exist;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;

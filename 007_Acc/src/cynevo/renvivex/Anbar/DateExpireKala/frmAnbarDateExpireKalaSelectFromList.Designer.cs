@@ -29,9 +29,9 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnDateExpireKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnOldTozihat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnMogodiKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -44,7 +44,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -63,7 +63,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -124,7 +124,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             // 
             // clmnDateExpireKala
             // 
-            this.clmnDateExpireKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Persian;
+            this.clmnDateExpireKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Persian;
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnDateExpireKala.DefaultCellStyle = dataGridViewCellStyle6;
             this.clmnDateExpireKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -151,7 +151,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             // clmnOldTozihat
             // 
             this.clmnOldTozihat.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnOldTozihat.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Persian;
+            this.clmnOldTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Persian;
             this.clmnOldTozihat.FillWeight = 50F;
             this.clmnOldTozihat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnOldTozihat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -174,7 +174,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             // 
             // clmnMogodiKala
             // 
-            this.clmnMogodiKala.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Persian;
+            this.clmnMogodiKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Persian;
             this.clmnMogodiKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiKala.Filtering = true;
@@ -235,9 +235,9 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDateExpireKala;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnOldTozihat;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMogodiKala;

@@ -14,7 +14,7 @@ using Acc.ControlForm;
 
 namespace cynevo.renvivex.Anbar.Report
 {
-    public partial class frmAnbarReportVizhe : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmAnbarReportVizhe : GeneralFRM.AminControl.FormAmin
     {
         #region Private Metode
         public frmAnbarReportVizhe()

@@ -23,13 +23,13 @@ namespace cynevo.renvivex.Anbar.SendCargo
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarArticleSendCargo));
             this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtDate = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtNum1 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtSharh = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtDate = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtNum1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtSharh = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.parentCodeAllView2 = new Acc.ControlForm.ParentCodeAllView();
             this.groupBox2 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.GridView = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridView = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnChange = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -38,10 +38,10 @@ namespace cynevo.renvivex.Anbar.SendCargo
             this.clmnTedad1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTozihat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnSave = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnExit = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnSave = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExit = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
             this.tableLayoutPanel1.SuspendLayout();
@@ -86,7 +86,7 @@ namespace cynevo.renvivex.Anbar.SendCargo
             this.txtDate.TabIndex = 1;
             this.txtDate.TextBoxShowHide = null;
             this.txtDate.ValueCheck = ((byte)(0));
-            this.txtDate.OnDateChange += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate_OnDateChange);
+            this.txtDate.OnDateChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChange(this.txtDate_OnDateChange);
             // 
             // txtNum1
             // 
@@ -118,7 +118,7 @@ namespace cynevo.renvivex.Anbar.SendCargo
             this.txtNum1.TextString = "";
             this.txtNum1.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtNum1.ValueCheck = ((byte)(0));
-            this.txtNum1.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtNum1_OnTextValueChange);
+            this.txtNum1.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtNum1_OnTextValueChange);
             // 
             // txtSharh
             // 
@@ -149,7 +149,7 @@ namespace cynevo.renvivex.Anbar.SendCargo
             this.txtSharh.TextString = "";
             this.txtSharh.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtSharh.ValueCheck = ((byte)(0));
-            this.txtSharh.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtSharh_OnTextValueChange);
+            this.txtSharh.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtSharh_OnTextValueChange);
             // 
             // parentCodeAllView2
             // 
@@ -225,16 +225,16 @@ namespace cynevo.renvivex.Anbar.SendCargo
             this.GridView.StandardTab = true;
             this.GridView.TabIndex = 5;
             this.GridView.WaitedForTimerNode = null;
-            this.GridView.OnEnterKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterKeyDown(this.GridView_OnEnterKeyDown);
-            this.GridView.OnEnterShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterShiftKeyDown(this.GridView_OnEnterShiftKeyDown);
-            this.GridView.OnEnterControlKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlKeyDown(this.GridView_OnEnterControlKeyDown);
-            this.GridView.OnEnterControlShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlShiftKeyDown(this.GridView_OnEnterControlShiftKeyDown);
-            this.GridView.OnF4KeyDown += new GeneralFRM.AminControl.GridViewAmin._OnF4KeyDown(this.GridView_OnF4KeyDown);
-            this.GridView.OnCurrentCellKeyPress += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellKeyPress(this.GridView_OnCurrentCellKeyPress);
-            this.GridView.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(this.GridView_OnCellTextChange);
-            this.GridView.OnCellEndEditValue += new GeneralFRM.AminControl.GridViewAmin._OnCellEndEditValue(this.GridView_OnCellEndEditValue);
-            this.GridView.OnCurrentCellDoubleClick += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellDoubleClick(this.GridView_OnCurrentCellDoubleClick);
-            this.GridView.OnDeletedRowReturnTag += new GeneralFRM.AminControl.GridViewAmin._OnDeletedRowReturnTag(this.GridView_OnDeletedRowReturnTag);
+            this.GridView.OnEnterKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterKeyDown(this.GridView_OnEnterKeyDown);
+            this.GridView.OnEnterShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterShiftKeyDown(this.GridView_OnEnterShiftKeyDown);
+            this.GridView.OnEnterControlKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlKeyDown(this.GridView_OnEnterControlKeyDown);
+            this.GridView.OnEnterControlShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlShiftKeyDown(this.GridView_OnEnterControlShiftKeyDown);
+            this.GridView.OnF4KeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnF4KeyDown(this.GridView_OnF4KeyDown);
+            this.GridView.OnCurrentCellKeyPress += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellKeyPress(this.GridView_OnCurrentCellKeyPress);
+            this.GridView.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(this.GridView_OnCellTextChange);
+            this.GridView.OnCellEndEditValue += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellEndEditValue(this.GridView_OnCellEndEditValue);
+            this.GridView.OnCurrentCellDoubleClick += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellDoubleClick(this.GridView_OnCurrentCellDoubleClick);
+            this.GridView.OnDeletedRowReturnTag += new GeneralFRM.FennotroControl.GridViewFennotro._OnDeletedRowReturnTag(this.GridView_OnDeletedRowReturnTag);
             this.GridView.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridView_CellEnter);
             this.GridView.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridView_RowEnter);
             this.GridView.RowLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridView_RowLeave);
@@ -330,7 +330,7 @@ namespace cynevo.renvivex.Anbar.SendCargo
             this.btnSave.CheckRoleClick = true;
             this.btnSave.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
-            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Save;
+            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
             this.btnSave.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSave.KeyDownUp2Tab = false;
             this.btnSave.KeyLeftRight2DownUp = true;
@@ -350,7 +350,7 @@ namespace cynevo.renvivex.Anbar.SendCargo
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -370,7 +370,7 @@ namespace cynevo.renvivex.Anbar.SendCargo
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
@@ -391,7 +391,7 @@ namespace cynevo.renvivex.Anbar.SendCargo
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -461,16 +461,16 @@ namespace cynevo.renvivex.Anbar.SendCargo
 
         private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
         private GeneralFRM.AminControl.GroupBoxAmin groupBox2;
-        private GeneralFRM.AminControl.GridViewAmin GridView;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridView;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.ButtonAmin btnSave;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint;
-        private GeneralFRM.AminControl.ButtonAmin btnExit;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnSave;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExit;
         private Acc.ControlForm.ParentCodeAllView parentCodeAllView2;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDate;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNum1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharh;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDate;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNum1;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.DataGridViewImageColumn clmnChange;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;

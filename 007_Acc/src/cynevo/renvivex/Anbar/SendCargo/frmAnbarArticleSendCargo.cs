@@ -30,7 +30,7 @@ using DALC.Warehouse.Anbar.BOM;
 using DALC.Production.Boom;
 using DALC.Production.Mahsol;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using GeneralFRM.AminControl.Progress;
 using GeneralFRM.Class;
 using GeneralFRM.Forms;

@@ -31,13 +31,13 @@ namespace cynevo.renvivex.Anbar.SpliteSerial
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AnbarSpliteSerial));
-            this.dgvSerial = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvSerial = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnSerial = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTedad1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnAndSelectAll = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnAndSelectAll = new GeneralFRM.FennotroControl.ButtonFennotro();
             ((System.ComponentModel.ISupportInitialize)(this.dgvSerial)).BeginInit();
             this.SuspendLayout();
             // 
@@ -70,11 +70,11 @@ namespace cynevo.renvivex.Anbar.SpliteSerial
             this.dgvSerial.StandardTab = true;
             this.dgvSerial.TabIndex = 8;
             this.dgvSerial.WaitedForTimerNode = null;
-            this.dgvSerial.OnEnterKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterKeyDown(this.dgvSerial_OnEnterKeyDown);
-            this.dgvSerial.OnEnterShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterShiftKeyDown(this.dgvSerial_OnEnterShiftKeyDown);
-            this.dgvSerial.OnCellsKeyDownByTextBox += new GeneralFRM.AminControl.GridViewAmin._OnCellsKeyDownByTextBox(this.dgvSerial_OnCellsKeyDownByTextBox);
-            this.dgvSerial.OnCurrentCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellTextChange(this.dgvSerial_OnCurrentCellTextChange);
-            this.dgvSerial.OnCellChangeOldAndNew += new GeneralFRM.AminControl.GridViewAmin._OnCellChangeOldAndNew(this.dgvSerial_OnCellChangeOldAndNew);
+            this.dgvSerial.OnEnterKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterKeyDown(this.dgvSerial_OnEnterKeyDown);
+            this.dgvSerial.OnEnterShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterShiftKeyDown(this.dgvSerial_OnEnterShiftKeyDown);
+            this.dgvSerial.OnCellsKeyDownByTextBox += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellsKeyDownByTextBox(this.dgvSerial_OnCellsKeyDownByTextBox);
+            this.dgvSerial.OnCurrentCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellTextChange(this.dgvSerial_OnCurrentCellTextChange);
+            this.dgvSerial.OnCellChangeOldAndNew += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellChangeOldAndNew(this.dgvSerial_OnCellChangeOldAndNew);
             this.dgvSerial.NewRowNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvSerial_NewRowNeeded);
             this.dgvSerial.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.dgvSerial_RowsAdded);
             this.dgvSerial.RowsRemoved += new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this.dgvSerial_RowsRemoved);
@@ -99,7 +99,7 @@ namespace cynevo.renvivex.Anbar.SpliteSerial
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -118,7 +118,7 @@ namespace cynevo.renvivex.Anbar.SpliteSerial
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.delete;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -137,7 +137,7 @@ namespace cynevo.renvivex.Anbar.SpliteSerial
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -156,7 +156,7 @@ namespace cynevo.renvivex.Anbar.SpliteSerial
             this.btnAndSelectAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnAndSelectAll.CheckRoleClick = true;
             this.btnAndSelectAll.Image = global::cynevo.renvivex.Properties.Resources.accept22;
-            this.btnAndSelectAll.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.ok;
+            this.btnAndSelectAll.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.ok;
             this.btnAndSelectAll.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnAndSelectAll.KeyDownUp2Tab = false;
             this.btnAndSelectAll.KeyLeftRight2DownUp = true;
@@ -206,12 +206,12 @@ namespace cynevo.renvivex.Anbar.SpliteSerial
         }
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.GridViewAmin dgvSerial;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvSerial;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSerial;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad1;
-        private GeneralFRM.AminControl.ButtonAmin btnAndSelectAll;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnAndSelectAll;
     }
 }

@@ -6,7 +6,7 @@ namespace cynevo.renvivex.Cash.New
   public abstract class BaseCashUserControl : UserControl
   {
 
-        public abstract GeneralFRM.AminControl.GridViewAmin GridViewList { get; }
+        public abstract GeneralFRM.FennotroControl.GridViewFennotro GridViewList { get; }
 
         public virtual void FocusOnNewRow()
         {

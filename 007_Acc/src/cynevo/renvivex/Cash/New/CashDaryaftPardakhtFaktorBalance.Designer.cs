@@ -30,7 +30,7 @@ namespace cynevo.renvivex.Cash.New
         {
             this.components = new System.ComponentModel.Container();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.lblMablagGhabelTasvieh = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblMablagGhabelTasvieh = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtMablagGhabelTasvieh = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.tableLayoutPanel1.SuspendLayout();
             this.SuspendLayout();
@@ -108,7 +108,7 @@ namespace cynevo.renvivex.Cash.New
         #endregion
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblMablagGhabelTasvieh;
+        private GeneralFRM.AminControl.LabelAmin lblMablagGhabelTasvieh;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagGhabelTasvieh;
     }
 }

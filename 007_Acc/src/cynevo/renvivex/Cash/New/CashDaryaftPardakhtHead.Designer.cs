@@ -25,10 +25,10 @@ namespace cynevo.renvivex.Cash.New
             this.txtMarkaz2Mabda = new Contorols.Code();
             this.txtMarkaz3Mabda = new Contorols.Code();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtNum1Form = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtDateForm = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtSharhForm = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtNum2Form = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtNum1Form = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtDateForm = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtSharhForm = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtNum2Form = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.tableLayoutPanel1.SuspendLayout();
             this.tableLayoutPanel3.SuspendLayout();
             this.tableLayoutPanel2.SuspendLayout();
@@ -224,7 +224,7 @@ namespace cynevo.renvivex.Cash.New
             this.txtDateForm.TabIndex = 1;
             this.txtDateForm.TextBoxShowHide = null;
             this.txtDateForm.ValueCheck = 0;
-            this.txtDateForm.OnDateChangeNoEror += new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDateForm_OnDateChangeNoEror);
+            this.txtDateForm.OnDateChangeNoEror += new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox._OnDateChangeNoEror(this.txtDateForm_OnDateChangeNoEror);
             // 
             // txtSharhForm
             // 
@@ -254,7 +254,7 @@ namespace cynevo.renvivex.Cash.New
             this.txtSharhForm.TextString = "";
             this.txtSharhForm.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtSharhForm.ValueCheck = 0;
-            this.txtSharhForm.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtSharhForm_OnTextValueChange);
+            this.txtSharhForm.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtSharhForm_OnTextValueChange);
             // 
             // txtNum2Form
             // 
@@ -284,7 +284,7 @@ namespace cynevo.renvivex.Cash.New
             this.txtNum2Form.TextString = "";
             this.txtNum2Form.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtNum2Form.ValueCheck = 0;
-            this.txtNum2Form.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtNum2Form_OnTextValueChange);
+            this.txtNum2Form.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtNum2Form_OnTextValueChange);
             // 
             // CashDaryaftPardakhtHead
             // 
@@ -305,10 +305,10 @@ namespace cynevo.renvivex.Cash.New
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNum1Form;
-        public GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateForm;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharhForm;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtNum2Form;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNum1Form;
+        public GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateForm;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharhForm;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNum2Form;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
         private Contorols.Code txtHesabMabda;
         private Contorols.Code txtMarkaz1Mabda;

@@ -32,8 +32,8 @@ namespace cynevo.renvivex.Cash.New
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.cashArticleEditData1 = new CashArticleEditData();
             this.panelCynevo1 = new GeneralFRM.AminControl.PanelCynevo(this.components);
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1.SuspendLayout();
             this.panelCynevo1.SuspendLayout();
             this.SuspendLayout();
@@ -141,8 +141,8 @@ namespace cynevo.renvivex.Cash.New
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private GeneralFRM.AminControl.PanelCynevo panelCynevo1;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private CashArticleEditData cashArticleEditData1;
         private CL.EntityClasses.axCashArticle _ReturnCashArticle;
         public CL.EntityClasses.axCashArticle ReturnCashArticle { get => _ReturnCashArticle; set => _ReturnCashArticle = value; }

@@ -3,12 +3,13 @@ using CL.EntityClasses;
 using GeneralFRM.AminControl;
 using CL.General;
 using cynevo.controls;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.Cash.New
 {
   public partial class frmCashDaryaftPardakhtArticleEdit : FormAmin
   {
-    public frmCashDaryaftPardakhtArticleEdit(axCashArticle _art, CashTashkisMode _TashkisMode, GridViewAmin _dgvCash, bool _IsReadOnlyMode)
+    public frmCashDaryaftPardakhtArticleEdit(axCashArticle _art, CashTashkisMode _TashkisMode, GridViewFennotro _dgvCash, bool _IsReadOnlyMode)
     {
       InitializeComponent();
 

@@ -30,14 +30,14 @@ namespace cynevo.renvivex.Cash.New
         {
             this.components = new System.ComponentModel.Container();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtSharh = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtBabat = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtSharh4 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.txtSharh3 = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.cmbFilter1CashArticle = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
+            this.txtSharh = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtBabat = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtSharh4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.txtSharh3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.cmbFilter1CashArticle = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
             this.panelCynevo1 = new GeneralFRM.AminControl.PanelCynevo(this.components);
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel1.SuspendLayout();
             this.panelCynevo1.SuspendLayout();
             this.SuspendLayout();
@@ -91,7 +91,7 @@ namespace cynevo.renvivex.Cash.New
             this.txtSharh.TextBoxShowHide = null;
             this.txtSharh.TextString = "";
             this.txtSharh.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSharh.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtSharh_OnTextValueKeyDown);
+            this.txtSharh.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtSharh_OnTextValueKeyDown);
             this.txtSharh.Enter += new System.EventHandler(this.txtBabat_Enter);
             this.txtSharh.Leave += new System.EventHandler(this.txtBabat_Leave);
             // 
@@ -122,7 +122,7 @@ namespace cynevo.renvivex.Cash.New
             this.txtBabat.TextBoxShowHide = null;
             this.txtBabat.TextString = "";
             this.txtBabat.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtBabat.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtBabat_OnTextValueKeyDown);
+            this.txtBabat.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtBabat_OnTextValueKeyDown);
             this.txtBabat.Enter += new System.EventHandler(this.txtBabat_Enter);
             this.txtBabat.Leave += new System.EventHandler(this.txtBabat_Leave);
             // 
@@ -153,7 +153,7 @@ namespace cynevo.renvivex.Cash.New
             this.txtSharh4.TextBoxShowHide = null;
             this.txtSharh4.TextString = "";
             this.txtSharh4.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSharh4.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtSharh4_OnTextValueKeyDown);
+            this.txtSharh4.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtSharh4_OnTextValueKeyDown);
             this.txtSharh4.Enter += new System.EventHandler(this.txtBabat_Enter);
             this.txtSharh4.Leave += new System.EventHandler(this.txtBabat_Leave);
             // 
@@ -184,7 +184,7 @@ namespace cynevo.renvivex.Cash.New
             this.txtSharh3.TextBoxShowHide = null;
             this.txtSharh3.TextString = "";
             this.txtSharh3.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSharh3.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtSharh3_OnTextValueKeyDown);
+            this.txtSharh3.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtSharh3_OnTextValueKeyDown);
             this.txtSharh3.Enter += new System.EventHandler(this.txtBabat_Enter);
             this.txtSharh3.Leave += new System.EventHandler(this.txtBabat_Leave);
             // 
@@ -279,13 +279,13 @@ namespace cynevo.renvivex.Cash.New
         #endregion
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtBabat;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharh;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharh3;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharh4;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFilter1CashArticle;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtBabat;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh3;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh4;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFilter1CashArticle;
         private GeneralFRM.AminControl.PanelCynevo panelCynevo1;
     }
 }

@@ -21,15 +21,15 @@ namespace cynevo.renvivex.CashPos.Cash
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnErorCheq = new System.Windows.Forms.DataGridViewImageColumn();
-            this.clmnRadif = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCashType = new System.Windows.Forms.DataGridViewComboBoxColumn();
-            this.clmnNumCheq = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnDateCheq = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnMablagCheq = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNumCheq = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnDateCheq = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnMablagCheq = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodeBank = new System.Windows.Forms.DataGridViewComboBoxColumn();
-            this.clmnShobe = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnAccountNumber = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTozihat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnShobe = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnAccountNumber = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTozihat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnEditRowCheq = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnDeleteRowCheq = new System.Windows.Forms.DataGridViewImageColumn();
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
@@ -324,15 +324,15 @@ namespace cynevo.renvivex.CashPos.Cash
 
         public GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private System.Windows.Forms.DataGridViewImageColumn clmnErorCheq;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnRadif;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
         private System.Windows.Forms.DataGridViewComboBoxColumn clmnCashType;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNumCheq;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnDateCheq;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMablagCheq;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumCheq;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDateCheq;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagCheq;
         private System.Windows.Forms.DataGridViewComboBoxColumn clmnCodeBank;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnShobe;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnAccountNumber;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTozihat;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnShobe;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnAccountNumber;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTozihat;
         private System.Windows.Forms.DataGridViewImageColumn clmnEditRowCheq;
         private System.Windows.Forms.DataGridViewImageColumn clmnDeleteRowCheq;
     }

@@ -16,6 +16,7 @@ using BLL;
 using cynevo.code;
 using cynevo.renvivex.Properties;
 using cynevo.resources;
+using GeneralFRM.FennotroControl;
 
 
 namespace cynevo.renvivex.CashPos.Cash
@@ -32,7 +33,7 @@ namespace cynevo.renvivex.CashPos.Cash
         /// <summary>
         /// گرید لیست را برمیگرداند
         /// </summary>
-        public override GridViewAmin GridViewList
+        public override GridViewFennotro GridViewList
         {
             get { return dgvList; }
         }
@@ -759,7 +760,7 @@ namespace cynevo.renvivex.CashPos.Cash
             DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle3 = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle4 = new DataGridViewCellStyle();
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnErorCheq = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCashType = new System.Windows.Forms.DataGridViewComboBoxColumn();
@@ -818,20 +819,20 @@ namespace cynevo.renvivex.CashPos.Cash
             this.dgvList.Size = new System.Drawing.Size(854, 178);
             this.dgvList.StandardTab = true;
             this.dgvList.TabIndex = 4;
-            this.dgvList.OnCurrentRowDownAndUpKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnCurrentRowDownAndUpKeyDown(this.dgvList_OnCurrentRowDownAndUpKeyDown);
-            this.dgvList.OnCellEndEditValue += new GeneralFRM.AminControl.GridViewAmin._OnCellEndEditValue(this.dgvList_OnCellEndEditValue);
-            this.dgvList.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(this.dgvList_OnCellTextChange);
-            this.dgvList.OnDeletedRowReturnTag += new GeneralFRM.AminControl.GridViewAmin._OnDeletedRowReturnTag(this.dgvList_OnDeletedRowReturnTag);
-            this.dgvList.OnCurrentCellChangeByEnter += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellChangeByEnter(this.dgvList_OnCurrentCellChangeByEnter);
-            this.dgvList.OnCurrentCellKeyPress += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellKeyPress(this.dgvList_OnCurrentCellKeyPress);
-            this.dgvList.OnCurrentCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellTextChange(this.dgvList_OnCurrentCellTextChange);
-            this.dgvList.OnCurrentCellComboBoxSelectedIndexChanged += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellComboBoxSelectedIndexChanged(this.dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
-            this.dgvList.OnCurrentCellComboBoxDropDown += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellComboBoxDropDown(this.dgvList_OnCurrentCellComboBoxDropDown);
-            this.dgvList.OnCurrentCellDoubleClick += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellDoubleClick(this.dgvList_OnCurrentCellDoubleClick);
-            this.dgvList.OnEnterControlKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterControlKeyDown(this.dgvList_OnEnterControlKeyDown);
-            this.dgvList.OnCurrentRowF4KeyDown += new GeneralFRM.AminControl.GridViewAmin._OnCurrentRowF4KeyDown(this.dgvList_OnCurrentRowF4KeyDown);
-            this.dgvList.OnEnterKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterKeyDown(this.dgvList_OnEnterKeyDown);
-            this.dgvList.OnEnterShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterShiftKeyDown(this.dgvList_OnEnterShiftKeyDown);
+            this.dgvList.OnCurrentRowDownAndUpKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentRowDownAndUpKeyDown(this.dgvList_OnCurrentRowDownAndUpKeyDown);
+            this.dgvList.OnCellEndEditValue += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellEndEditValue(this.dgvList_OnCellEndEditValue);
+            this.dgvList.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(this.dgvList_OnCellTextChange);
+            this.dgvList.OnDeletedRowReturnTag += new GeneralFRM.FennotroControl.GridViewFennotro._OnDeletedRowReturnTag(this.dgvList_OnDeletedRowReturnTag);
+            this.dgvList.OnCurrentCellChangeByEnter += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellChangeByEnter(this.dgvList_OnCurrentCellChangeByEnter);
+            this.dgvList.OnCurrentCellKeyPress += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellKeyPress(this.dgvList_OnCurrentCellKeyPress);
+            this.dgvList.OnCurrentCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellTextChange(this.dgvList_OnCurrentCellTextChange);
+            this.dgvList.OnCurrentCellComboBoxSelectedIndexChanged += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellComboBoxSelectedIndexChanged(this.dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
+            this.dgvList.OnCurrentCellComboBoxDropDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellComboBoxDropDown(this.dgvList_OnCurrentCellComboBoxDropDown);
+            this.dgvList.OnCurrentCellDoubleClick += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellDoubleClick(this.dgvList_OnCurrentCellDoubleClick);
+            this.dgvList.OnEnterControlKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterControlKeyDown(this.dgvList_OnEnterControlKeyDown);
+            this.dgvList.OnCurrentRowF4KeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentRowF4KeyDown(this.dgvList_OnCurrentRowF4KeyDown);
+            this.dgvList.OnEnterKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterKeyDown(this.dgvList_OnEnterKeyDown);
+            this.dgvList.OnEnterShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterShiftKeyDown(this.dgvList_OnEnterShiftKeyDown);
             this.dgvList.RowLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_RowLeave);
             this.dgvList.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.dgvList_RowsAdded);
             this.dgvList.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgvList_RowPostPaint);
@@ -852,7 +853,7 @@ namespace cynevo.renvivex.CashPos.Cash
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRadif.Filtering = true;
             this.clmnRadif.FilterNumberAz = 0D;
             this.clmnRadif.FilterNumberTa = 0D;
@@ -883,7 +884,7 @@ namespace cynevo.renvivex.CashPos.Cash
             // 
             // clmnMablagCheq
             // 
-            this.clmnMablagCheq.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnMablagCheq.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagCheq.Filtering = true;
             this.clmnMablagCheq.FilterNumberAz = 0D;
             this.clmnMablagCheq.FilterNumberTa = 0D;
@@ -906,7 +907,7 @@ namespace cynevo.renvivex.CashPos.Cash
             // clmnTozihat
             // 
             this.clmnTozihat.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnTozihat.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTozihat.Filtering = true;
             this.clmnTozihat.FilterNumberAz = 0D;
             this.clmnTozihat.FilterNumberTa = 0D;
@@ -955,7 +956,7 @@ namespace cynevo.renvivex.CashPos.Cash
 
         }
 
-        public GeneralFRM.AminControl.GridViewAmin dgvList;
+        public GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private System.Windows.Forms.DataGridViewImageColumn clmnErorCheq;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
         private System.Windows.Forms.DataGridViewComboBoxColumn clmnCashType;

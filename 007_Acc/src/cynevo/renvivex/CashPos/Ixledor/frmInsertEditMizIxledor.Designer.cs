@@ -22,20 +22,20 @@ namespace cynevo.renvivex.CashPos.Ixledor
 
         #region Windows Form Designer generated code
 
-        internal GeneralFRM.AminControl.ButtonAmin btnListMoshtari;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnListMoshtari;
         GeneralFRM.AminControl.GroupBoxAmin grpCodeHesab;
         GeneralFRM.AminControl.LabelAmin lblName;
         GeneralFRM.AminControl.LabelAmin lblCodeMarkaz;
-        GeneralFRM.AminControl.TextBoxAmin txtName;
+        GeneralFRM.FennotroControl.TextBoxFennotro txtName;
         GeneralFRM.AminControl.LabelAmin lblCode;
         GeneralFRM.AminControl.LabelAmin labelAmin1;
 
-        GeneralFRM.AminControl.ButtonAmin btnOk;
-        GeneralFRM.AminControl.ButtonAmin btnEsc;
+        GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
 
-        internal GeneralFRM.AminControl.TextBoxAmin txtCode;
+        internal GeneralFRM.FennotroControl.TextBoxFennotro txtCode;
 
-        GeneralFRM.AminControl.CheckBoxAmin ckInactive;
+        GeneralFRM.FennotroControl.CheckBoxFennotro ckInactive;
 
         /// <summary>
         /// Required method for Designer support - do not modify
@@ -45,18 +45,18 @@ namespace cynevo.renvivex.CashPos.Ixledor
         {
             this.components = new System.ComponentModel.Container();
             this.grpCodeHesab = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.cmbCodeParametr4 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox(this.components);
-            this.btnNewCode = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtName = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtCode = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnListMoshtari = new GeneralFRM.AminControl.ButtonAmin();
+            this.cmbCodeParametr4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
+            this.btnNewCode = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtName = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnListMoshtari = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCodeMarkaz = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.ckInactive = new GeneralFRM.AminControl.CheckBoxAmin();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.ckInactive = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.grpCodeHesab.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -2,13 +2,14 @@ using System;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using cynevo.controls;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.CashPos.Ixledor
 {
     public partial class frmInsertEditMizIxledor : FormAmin
     {
-        private ButtonAmin btnNewCode;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbCodeParametr4;
+        private ButtonFennotro btnNewCode;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbCodeParametr4;
 
         public frmInsertEditMizIxledor()
         {

@@ -9,6 +9,7 @@ using cynevo.code;
 using cynevo.code.NewListShow;
 using BLL;
 using CL;
+using GeneralFRM.AminControl;
 namespace cynevo.renvivex.CashPos.Ixledor
 {
     /// <summary>
@@ -16,40 +17,40 @@ namespace cynevo.renvivex.CashPos.Ixledor
     /// customer, 2 marketer, 3 courier, 4 district. The same number is sent as GrohType on every
     /// load, save and new-code request.
     /// </summary>
-    public class frmInsertEditMoshtariIxledor : FormFennotro
+    public class frmInsertEditMoshtariIxledor : FormAmin
     {
         private axGroh _Code;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpCodeHesab;
+        private GeneralFRM.AminControl.GroupBoxAmin grpCodeHesab;
         internal GeneralFRM.FennotroControl.ButtonFennotro btnListMoshtari;
-        private GeneralFRM.FennotroControl.LabelFennotro lblName;
-        private GeneralFRM.FennotroControl.LabelFennotro lblCodeMarkaz;
+        private GeneralFRM.AminControl.LabelAmin lblName;
+        private GeneralFRM.AminControl.LabelAmin lblCodeMarkaz;
         internal GeneralFRM.FennotroControl.TextBoxFennotro txtCode;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtName;
-        private GeneralFRM.FennotroControl.LabelFennotro lblCode;
-        private GeneralFRM.FennotroControl.LabelFennotro labelFennotro1;
+        private GeneralFRM.AminControl.LabelAmin lblCode;
+        private GeneralFRM.AminControl.LabelAmin labelFennotro1;
         internal GeneralFRM.FennotroControl.TextBoxFennotro txtEmail;
-        private GeneralFRM.FennotroControl.LabelFennotro lblEmail;
+        private GeneralFRM.AminControl.LabelAmin lblEmail;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtAddress4;
-        private GeneralFRM.FennotroControl.LabelFennotro lblAddress4;
+        private GeneralFRM.AminControl.LabelAmin lblAddress4;
         internal GeneralFRM.FennotroControl.TextBoxFennotro txtEtebarMoshtari2;
-        private GeneralFRM.FennotroControl.LabelFennotro lblEtebarMoshtari2;
+        private GeneralFRM.AminControl.LabelAmin lblEtebarMoshtari2;
         internal GeneralFRM.FennotroControl.TextBoxFennotro txtMobile2;
-        private GeneralFRM.FennotroControl.LabelFennotro lblMobile2;
+        private GeneralFRM.AminControl.LabelAmin lblMobile2;
         internal GeneralFRM.FennotroControl.TextBoxFennotro txtMobile1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblMobile1;
+        private GeneralFRM.AminControl.LabelAmin lblMobile1;
         internal GeneralFRM.FennotroControl.TextBoxFennotro txtTel3;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTel3;
+        private GeneralFRM.AminControl.LabelAmin lblTel3;
         internal GeneralFRM.FennotroControl.TextBoxFennotro txtTel2;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTel2;
+        private GeneralFRM.AminControl.LabelAmin lblTel2;
         internal GeneralFRM.FennotroControl.TextBoxFennotro txtTel1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTel1;
+        private GeneralFRM.AminControl.LabelAmin lblTel1;
         internal GeneralFRM.FennotroControl.TextBoxFennotro txtEtebarMoshtari1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblEtebarMoshtari1;
+        private GeneralFRM.AminControl.LabelAmin lblEtebarMoshtari1;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtAddress1;
-        private GeneralFRM.FennotroControl.LabelFennotro lblAddress1;
+        private GeneralFRM.AminControl.LabelAmin lblAddress1;
         private cynevo.renvivex.Control.GadavelSelectCode txtSectorAddress;
         internal GeneralFRM.FennotroControl.TextBoxFennotro txtTel4;
-        private GeneralFRM.FennotroControl.LabelFennotro lblTel4;
+        private GeneralFRM.AminControl.LabelAmin lblTel4;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbCodeParametr2;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbCodeParametr1;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
@@ -683,41 +684,41 @@ namespace cynevo.renvivex.CashPos.Ixledor
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.grpCodeHesab = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpCodeHesab = new GeneralFRM.AminControl.GroupBoxAmin();
             this.btnNewCode = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.cmbCodeParametr3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
             this.cmbCodeParametr2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
             this.cmbCodeParametr1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
             this.txtEmail = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblEmail = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblEmail = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtAddress4 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblAddress4 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblAddress4 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtEtebarMoshtari2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblEtebarMoshtari2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblEtebarMoshtari2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtMobile2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblMobile2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblMobile2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtMobile1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblMobile1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblMobile1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTel4 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblTel4 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblTel4 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTel3 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblTel3 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblTel3 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTel2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblTel2 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblTel2 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTel1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblTel1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblTel1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtEtebarMoshtari1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblEtebarMoshtari1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblEtebarMoshtari1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtAddress1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.lblAddress1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblAddress1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtSectorAddress = new cynevo.renvivex.Control.GadavelSelectCode();
             this.txtName = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.btnListMoshtari = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.lblName = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblCodeMarkaz = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.lblCode = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.labelFennotro1 = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblName = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblCodeMarkaz = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpCodeHesab.SuspendLayout();

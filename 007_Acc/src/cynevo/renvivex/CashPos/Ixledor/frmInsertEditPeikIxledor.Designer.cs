@@ -19,26 +19,26 @@ namespace cynevo.renvivex.CashPos.Ixledor
         {
             this.components = new System.ComponentModel.Container();
             this.grpCodeHesab = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnNewCode = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtAddress4 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnNewCode = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtAddress4 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblAddress4 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMobile1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMobile1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMobile1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTel1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTel1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTel1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAddress1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAddress1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblAddress1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtName = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtCode = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnListMoshtari = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtName = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnListMoshtari = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCodeMarkaz = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtDateAzNew = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
-            this.cmbCodeParametr4 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtDateAzNew = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
+            this.cmbCodeParametr4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
             this.grpCodeHesab.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -470,25 +470,25 @@ namespace cynevo.renvivex.CashPos.Ixledor
         #endregion
 
         private GeneralFRM.AminControl.GroupBoxAmin grpCodeHesab;
-        internal GeneralFRM.AminControl.ButtonAmin btnListMoshtari;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnListMoshtari;
         private GeneralFRM.AminControl.LabelAmin lblName;
         private GeneralFRM.AminControl.LabelAmin lblCodeMarkaz;
-        internal GeneralFRM.AminControl.TextBoxAmin txtCode;
-        private GeneralFRM.AminControl.TextBoxAmin txtName;
+        internal GeneralFRM.FennotroControl.TextBoxFennotro txtCode;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtName;
         private GeneralFRM.AminControl.LabelAmin lblCode;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
-        private GeneralFRM.AminControl.TextBoxAmin txtAddress4;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtAddress4;
         private GeneralFRM.AminControl.LabelAmin lblAddress4;
-        internal GeneralFRM.AminControl.TextBoxAmin txtMobile1;
+        internal GeneralFRM.FennotroControl.TextBoxFennotro txtMobile1;
         private GeneralFRM.AminControl.LabelAmin lblMobile1;
-        internal GeneralFRM.AminControl.TextBoxAmin txtTel1;
+        internal GeneralFRM.FennotroControl.TextBoxFennotro txtTel1;
         private GeneralFRM.AminControl.LabelAmin lblTel1;
-        private GeneralFRM.AminControl.TextBoxAmin txtAddress1;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtAddress1;
         private GeneralFRM.AminControl.LabelAmin lblAddress1;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnNewCode;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateAzNew;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbCodeParametr4;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnNewCode;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateAzNew;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbCodeParametr4;
     }
 }

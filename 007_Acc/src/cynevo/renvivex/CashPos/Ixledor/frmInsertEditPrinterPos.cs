@@ -7,6 +7,7 @@ using BLL.KharidForush;
 using CL.EntityClasses.KharidForush;
 using BLL.LIB;
 using CL.General;
+using GeneralFRM.FennotroControl;
 using TypeCode = CL.General.TypeCode;
 
 namespace cynevo.renvivex.CashPos.Ixledor
@@ -14,16 +15,16 @@ namespace cynevo.renvivex.CashPos.Ixledor
     public class frmInsertEditPrinterPos : FormAmin
     {
         private GroupBoxAmin grpcodeAnbar;
-        private ButtonAmin btnOk;
+        private ButtonFennotro btnOk;
         private GroupBoxAmin grpBtn;
-        private ButtonAmin btnEsc;
-        private ButtonAmin btnDelete;
-        private TextBoxAmin txtName;
+        private ButtonFennotro btnEsc;
+        private ButtonFennotro btnDelete;
+        private TextBoxFennotro txtName;
         private LabelAmin lblName;
-        public TextBoxAmin txtCode;
-        internal ButtonAmin btnCode;
+        public TextBoxFennotro txtCode;
+        internal ButtonFennotro btnCode;
         private LabelAmin lblCode;
-        private ButtonAmin btnInsert;
+        private ButtonFennotro btnInsert;
         private GroupBoxAmin grpMain;
         private cynevo.renvivex.Control.TreeViewSelectNodeState treeViewSelectNodeState1;
         private ComboBoxAmin txtPrinterName;
@@ -245,16 +246,16 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.lblFormatTypeFormPrintFaktor = new LabelAmin(this.components);
             this.txtPrinterName = new ComboBoxAmin();
             this.lblPrinterName = new LabelAmin(this.components);
-            this.txtName = new TextBoxAmin();
+            this.txtName = new TextBoxFennotro();
             this.lblName = new LabelAmin(this.components);
-            this.txtCode = new TextBoxAmin();
-            this.btnCode = new ButtonAmin();
+            this.txtCode = new TextBoxFennotro();
+            this.btnCode = new ButtonFennotro();
             this.lblCode = new LabelAmin(this.components);
-            this.btnOk = new ButtonAmin();
+            this.btnOk = new ButtonFennotro();
             this.grpBtn = new GroupBoxAmin();
-            this.btnInsert = new ButtonAmin();
-            this.btnEsc = new ButtonAmin();
-            this.btnDelete = new ButtonAmin();
+            this.btnInsert = new ButtonFennotro();
+            this.btnEsc = new ButtonFennotro();
+            this.btnDelete = new ButtonFennotro();
             this.grpMain = new GroupBoxAmin();
             this.treeViewSelectNodeState1 = new cynevo.renvivex.Control.TreeViewSelectNodeState();
             this.grpcodeAnbar.SuspendLayout();

@@ -13,22 +13,22 @@ namespace cynevo.renvivex.CashPos.Ixledor
     public class frmInsertEditTozihatIxledor : GeneralFRM.AminControl.FormAmin
     {
         private GeneralFRM.AminControl.GroupBoxAmin grpcodeAnbar;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpBtn;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.TextBoxAmin txtName;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtName;
         private GeneralFRM.AminControl.LabelAmin lblName;
-        public GeneralFRM.AminControl.TextBoxAmin txtCode;
-        internal GeneralFRM.AminControl.ButtonAmin btnCode;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCode;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCode;
         private GeneralFRM.AminControl.LabelAmin lblCode;
-        private GeneralFRM.AminControl.ButtonAmin btnInsert;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
         private GeneralFRM.AminControl.GroupBoxAmin grpMain;
         private GeneralFRM.AminControl.LabelAmin lblSharh;
         private cynevo.renvivex.Control.TreeViewSelectNodeState treeViewSelectNodeState1;
-        private GeneralFRM.AminControl.TextBoxAmin txtMablagHazine;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtMablagHazine;
         private GeneralFRM.AminControl.LabelAmin lblMablagHazine;
-        private GeneralFRM.AminControl.TextBoxAmin txtSharh;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSharh;
         private IContainer components = null;
 
         /// <summary>
@@ -238,21 +238,21 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.components = new System.ComponentModel.Container();
             this.grpcodeAnbar = new GeneralFRM.AminControl.GroupBoxAmin();
             this.lblMablagHazine = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSharh = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSharh = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSharh = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtName = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtName = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblName = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCode = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnCode = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnCode = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpBtn = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnInsert = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpMain = new GeneralFRM.AminControl.GroupBoxAmin();
             this.treeViewSelectNodeState1 = new cynevo.renvivex.Control.TreeViewSelectNodeState();
-            this.txtMablagHazine = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMablagHazine = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.grpcodeAnbar.SuspendLayout();
             this.grpBtn.SuspendLayout();
             this.grpMain.SuspendLayout();

@@ -12,22 +12,22 @@ namespace cynevo.renvivex.CashPos.Ixledor
     public class frmIxledorSectorInsertEdit : GeneralFRM.AminControl.FormAmin
     {
         private GeneralFRM.AminControl.GroupBoxAmin grpcodeAnbar;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpBtn;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private GeneralFRM.AminControl.TextBoxAmin txtName;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtName;
         private GeneralFRM.AminControl.LabelAmin lblName;
-        public GeneralFRM.AminControl.TextBoxAmin txtCode;
-        internal GeneralFRM.AminControl.ButtonAmin btnCode;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtCode;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCode;
         private GeneralFRM.AminControl.LabelAmin lblCode;
-        private GeneralFRM.AminControl.ButtonAmin btnInsert;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
         private GeneralFRM.AminControl.GroupBoxAmin grpMain;
-        public GeneralFRM.AminControl.TextBoxAmin txtRentDeliveryMan;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtRentDeliveryMan;
         private GeneralFRM.AminControl.LabelAmin lblRentDeliveryMan;
-        public GeneralFRM.AminControl.TextBoxAmin txtRentSector;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtRentSector;
         private GeneralFRM.AminControl.LabelAmin lblRentSector;
-        public GeneralFRM.AminControl.TextBoxAmin txtScoreSector;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtScoreSector;
         private GeneralFRM.AminControl.LabelAmin lblScoreSector;
         private System.ComponentModel.IContainer components = null;
 
@@ -192,22 +192,22 @@ namespace cynevo.renvivex.CashPos.Ixledor
         {
             this.components = new System.ComponentModel.Container();
             this.grpcodeAnbar = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtName = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtName = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblName = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCode = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnCode = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnCode = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpBtn = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnInsert = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnInsert = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpMain = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtScoreSector = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtScoreSector = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblScoreSector = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtRentDeliveryMan = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtRentDeliveryMan = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblRentDeliveryMan = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtRentSector = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtRentSector = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblRentSector = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpcodeAnbar.SuspendLayout();
             this.grpBtn.SuspendLayout();

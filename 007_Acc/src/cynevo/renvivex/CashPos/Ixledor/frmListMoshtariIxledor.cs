@@ -12,28 +12,28 @@ namespace cynevo.renvivex.CashPos.Ixledor
     public class frmListMoshtariIxledor : GeneralFRM.AminControl.FormAmin
     {
         private GeneralFRM.AminControl.LabelAmin lblName;
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
-        internal GeneralFRM.AminControl.TextBoxAmin txtName;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
+        internal GeneralFRM.FennotroControl.TextBoxFennotro txtName;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
-        private GeneralFRM.AminControl.TextBoxAmin txtAddress;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtAddress;
         private GeneralFRM.AminControl.LabelAmin lblAddress;
-        private GeneralFRM.AminControl.TextBoxAmin txtTozihat;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtTozihat;
         private GeneralFRM.AminControl.LabelAmin lblTozihat;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin2;
-        internal GeneralFRM.AminControl.TextBoxAmin txtAddreeFilter;
+        internal GeneralFRM.FennotroControl.TextBoxFennotro txtAddreeFilter;
         private GeneralFRM.AminControl.LabelAmin lblAddreeFilter;
-        internal GeneralFRM.AminControl.TextBoxAmin txtMobile;
+        internal GeneralFRM.FennotroControl.TextBoxFennotro txtMobile;
         private GeneralFRM.AminControl.LabelAmin lblMobile;
-        internal GeneralFRM.AminControl.TextBoxAmin txtTel;
+        internal GeneralFRM.FennotroControl.TextBoxFennotro txtTel;
         private GeneralFRM.AminControl.LabelAmin lblTel;
-        internal GeneralFRM.AminControl.TextBoxAmin txtCode;
+        internal GeneralFRM.FennotroControl.TextBoxFennotro txtCode;
         private GeneralFRM.AminControl.LabelAmin lblCode;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel6;
-        private GeneralFRM.AminControl.ButtonAmin btnNewMoshtari;
-        private GeneralFRM.AminControl.ButtonAmin btnEditMoshtari;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        internal GeneralFRM.AminControl.TextBoxAmin txtAll;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnNewMoshtari;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEditMoshtari;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        internal GeneralFRM.FennotroControl.TextBoxFennotro txtAll;
         private GeneralFRM.AminControl.LabelAmin lblAll;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCode;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnName;
@@ -314,9 +314,9 @@ namespace cynevo.renvivex.CashPos.Ixledor
             System.Windows.Forms.DataGridViewCellStyle alternatingCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle headerCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle defaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
-            this.txtName = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtName = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblName = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnCode = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnName = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSector = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -329,26 +329,26 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnTel3 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnTel4 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtTozihat = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTozihat = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTozihat = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAddress = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAddress = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblAddress = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnNewMoshtari = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEditMoshtari = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnNewMoshtari = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEditMoshtari = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBoxAmin2 = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtAll = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAll = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblAll = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAddreeFilter = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtAddreeFilter = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblAddreeFilter = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtMobile = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtMobile = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblMobile = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTel = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtTel = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTel = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCode = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tableLayoutPanel6 = new System.Windows.Forms.TableLayoutPanel();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
             this.groupBoxAmin1.SuspendLayout();
             this.groupBoxAmin2.SuspendLayout();
@@ -458,7 +458,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             // clmnCode
             // 
-            this.clmnCode.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCode.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCode.Filtering = true;
@@ -482,7 +482,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             // clmnName
             // 
-            this.clmnName.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.Filtering = true;
@@ -507,7 +507,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             // clmnSector
             // 
-            this.clmnSector.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnSector.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSector.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSector.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSector.Filtering = true;
@@ -529,7 +529,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             // clmnRent
             // 
-            this.clmnRent.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnRent.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRent.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRent.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRent.Filtering = true;
@@ -551,7 +551,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             // clmnCountFaktor
             // 
-            this.clmnCountFaktor.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnCountFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCountFaktor.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCountFaktor.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCountFaktor.Filtering = true;
@@ -573,7 +573,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             // clmnMablagFaktor
             // 
-            this.clmnMablagFaktor.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnMablagFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagFaktor.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagFaktor.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagFaktor.Filtering = true;
@@ -595,7 +595,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             // clmnLastDateFaktor
             // 
-            this.clmnLastDateFaktor.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnLastDateFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnLastDateFaktor.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnLastDateFaktor.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnLastDateFaktor.Filtering = true;
@@ -617,7 +617,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             // clmnTel1
             // 
-            this.clmnTel1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTel1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTel1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTel1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTel1.Filtering = true;
@@ -639,7 +639,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             // clmnTel2
             // 
-            this.clmnTel2.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTel2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTel2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTel2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTel2.Filtering = true;
@@ -661,7 +661,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             // clmnTel3
             // 
-            this.clmnTel3.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTel3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTel3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTel3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTel3.Filtering = true;
@@ -683,7 +683,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             // clmnTel4
             // 
-            this.clmnTel4.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Text;
+            this.clmnTel4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTel4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTel4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTel4.Filtering = true;

@@ -25,16 +25,16 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmArzFeeArticle));
-            this.groupBox1 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtDate = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.txtSharhHead = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
-            this.groupBox2 = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.groupBox2 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.GridView = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnChange = new System.Windows.Forms.DataGridViewImageColumn();
-            this.clmnRadif = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnArz = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnSharh = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnFee = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnArz = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnFee = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
             this.btnIncreaseAllRows = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnCutRows = new GeneralFRM.FennotroControl.ButtonFennotro();
@@ -481,8 +481,8 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
 
         #endregion
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBox1;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro groupBox2;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBox1;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBox2;
         private GeneralFRM.FennotroControl.GridViewFennotro GridView;
         private System.Windows.Forms.TableLayoutPanel tblpListAsnad;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCutRows;
@@ -495,10 +495,10 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharhHead;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDate;
         private System.Windows.Forms.DataGridViewImageColumn clmnChange;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnRadif;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnArz;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnSharh;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnFee;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnArz;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnFee;
         private GeneralFRM.FennotroControl.ButtonFennotro btnIncreaseAllRows;
         private GeneralFRM.FennotroControl.ButtonFennotro btnIncreaseSelectedRows;
     }

@@ -15,10 +15,11 @@ using cynevo.Setup.Entities.ManageUser;
 using GeneralFRM.FennotroControl;
 using CL.EntityClasses.Accounting;
 using cynevo.renvivex.Properties;
+using GeneralFRM.AminControl;
 
 namespace cynevo.renvivex.CodeForm.ListFeeArz
 {
-    public partial class frmArzFeeArticle : FormFennotro
+    public partial class frmArzFeeArticle : FormAmin
     {
 
 

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.CodeForm.ListFeeArz
 {
@@ -22,8 +23,8 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
             clmnDateShomaresh.Width = cynevo.Setup.Entities.ManageUser.ListColumns.DateWidth;
             clmnNumShomaresh.Width = cynevo.Setup.Entities.ManageUser.ListColumns.NumsWidth;
             
-            clmnDateShomaresh.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
-            clmnNumShomaresh.ColumnValueType = GridViewTextBoxColumnAminColumnType.Bigint;
+            clmnDateShomaresh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnNumShomaresh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Bigint;
             
             
             #endregion

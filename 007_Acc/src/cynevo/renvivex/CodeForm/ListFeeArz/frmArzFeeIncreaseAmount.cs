@@ -279,7 +279,7 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
         #endregion
 
         #region Constants and Fields
-        private GeneralFRM.AminControl.GridViewAmin _dgv;
+        private GeneralFRM.FennotroControl.GridViewFennotro _dgv;
         private GeneralFRM.AminControl.LabelAmin lblCountRow;
         private GeneralFRM.AminControl.LabelAmin lblDarsadAfzaiesh;
         private GeneralFRM.AminControl.LabelAmin lblValueAfzaiesh;

@@ -31,12 +31,12 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.lblShiftWork = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblBranch = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.btnBranchList = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnShiftWorkList = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtBranchCode = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtShiftWorkCode = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtBranchName = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtShiftWorkName = new GeneralFRM.AminControl.TextBoxAmin();
+            this.btnBranchList = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnShiftWorkList = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtBranchCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtShiftWorkCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtBranchName = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtShiftWorkName = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.tableLayoutPanel1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -246,11 +246,11 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private GeneralFRM.AminControl.LabelAmin lblShiftWork;
         private GeneralFRM.AminControl.LabelAmin lblBranch;
-        private GeneralFRM.AminControl.ButtonAmin btnBranchList;
-        private GeneralFRM.AminControl.ButtonAmin btnShiftWorkList;
-        private GeneralFRM.AminControl.TextBoxAmin txtBranchName;
-        private GeneralFRM.AminControl.TextBoxAmin txtShiftWorkName;
-        public GeneralFRM.AminControl.TextBoxAmin txtBranchCode;
-        public GeneralFRM.AminControl.TextBoxAmin txtShiftWorkCode;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnBranchList;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnShiftWorkList;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtBranchName;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtShiftWorkName;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtBranchCode;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtShiftWorkCode;
     }
 }

@@ -35,8 +35,8 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             this.dgvIn = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnIsSelectedIn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.clmnCodeIn = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNameBranch = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnCodeIn = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNameBranch = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             ((System.ComponentModel.ISupportInitialize)(this.dgvIn)).BeginInit();
             this.SuspendLayout();
             // 
@@ -174,7 +174,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
 
         private GeneralFRM.FennotroControl.GridViewFennotro dgvIn;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnIsSelectedIn;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnCodeIn;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameBranch;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeIn;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameBranch;
     }
 }

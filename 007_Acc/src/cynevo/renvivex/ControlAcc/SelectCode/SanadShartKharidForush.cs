@@ -1,7 +1,7 @@
 using cynevo.controls.cynevoControl;
 using cynevo.code;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -30,6 +30,7 @@ using cynevo.Setup.Client.PublicRecord.SharedControls;
 using cynevo.Setup.Client.PublicRecord.PublicRecord;
 using cynevo.Setup.Entities.App.App5;
 using cynevo.Setup.WinForm116_app5;
+using GeneralFRM.FennotroControl;
 
 
 namespace cynevo.renvivex.ControlAcc.SelectCode
@@ -41,28 +42,28 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
     /// </summary>
     public class SanadShartKharidForush : UserControl
     {
-        internal ButtonAmin btnTaListAsnadDate;
-        internal ButtonAmin btnAzListAsnadDate;
-        internal ButtonAmin btnTaListAsnad;
-        internal ButtonAmin btnAzListAsnad;
+        internal ButtonFennotro btnTaListAsnadDate;
+        internal ButtonFennotro btnAzListAsnadDate;
+        internal ButtonFennotro btnTaListAsnad;
+        internal ButtonFennotro btnAzListAsnad;
         private LabelAmin lblTaShSanad;
         private LabelAmin lblTaDateSanad;
         private LabelAmin lblAzDateSanad;
         private LabelAmin lblAzShSanad;
-        public TextBoxAmin txtTaShSanad;
+        public TextBoxFennotro txtTaShSanad;
         public DateTextBox txtTaDateSanad;
         public DateTextBox txtAzDateSanad;
-        public TextBoxAmin txtAzShSanad;
+        public TextBoxFennotro txtAzShSanad;
         private TabControlAmin tabControl1;
         private TabPage tabPage1;
         private TabPage tpgSelectSal;
-        private GridViewAmin dgvData;
-        internal ButtonAmin btnDateTaMultiDataBase;
+        private GridViewFennotro dgvData;
+        internal ButtonFennotro btnDateTaMultiDataBase;
         private LabelAmin lblDateAzMultiDataBase;
         public DateTextBox txtDateAzMultiDataBase;
         private LabelAmin lblDateTaMultiDataBase;
         public DateTextBox txtDateTaMultiDataBase;
-        internal ButtonAmin btnDateAzMultiDataBase;
+        internal ButtonFennotro btnDateAzMultiDataBase;
         private DataGridViewCheckBoxColumn clmnSelect;
         private GridViewTextBoxColumnAmin clmnSalMali;
         private GridViewTextBoxColumnAmin clmnName;
@@ -500,28 +501,28 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle3 = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle4 = new DataGridViewCellStyle();
-            btnTaListAsnad = new ButtonAmin();
-            btnAzListAsnad = new ButtonAmin();
-            txtTaShSanad = new TextBoxAmin();
+            btnTaListAsnad = new ButtonFennotro();
+            btnAzListAsnad = new ButtonFennotro();
+            txtTaShSanad = new TextBoxFennotro();
             lblTaShSanad = new LabelAmin(components);
             txtTaDateSanad = new DateTextBox();
             lblTaDateSanad = new LabelAmin(components);
             txtAzDateSanad = new DateTextBox();
             lblAzDateSanad = new LabelAmin(components);
-            txtAzShSanad = new TextBoxAmin();
+            txtAzShSanad = new TextBoxFennotro();
             lblAzShSanad = new LabelAmin(components);
-            btnTaListAsnadDate = new ButtonAmin();
-            btnAzListAsnadDate = new ButtonAmin();
+            btnTaListAsnadDate = new ButtonFennotro();
+            btnAzListAsnadDate = new ButtonFennotro();
             tabControl1 = new TabControlAmin(components);
             tabPage1 = new TabPage();
             tpgSelectSal = new TabPage();
-            btnDateTaMultiDataBase = new ButtonAmin();
+            btnDateTaMultiDataBase = new ButtonFennotro();
             lblDateAzMultiDataBase = new LabelAmin(components);
             txtDateAzMultiDataBase = new DateTextBox();
             lblDateTaMultiDataBase = new LabelAmin(components);
             txtDateTaMultiDataBase = new DateTextBox();
-            btnDateAzMultiDataBase = new ButtonAmin();
-            dgvData = new GridViewAmin();
+            btnDateAzMultiDataBase = new ButtonFennotro();
+            dgvData = new GridViewFennotro();
             clmnSelect = new DataGridViewCheckBoxColumn();
             clmnSalMali = new GridViewTextBoxColumnAmin();
             clmnName = new GridViewTextBoxColumnAmin();

@@ -22,11 +22,11 @@ namespace cynevo.renvivex.Hall.UserControls
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.labelAmin7 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.dgvService = new GeneralFRM.AminControl.GridViewAmin();
-            this.txtAmountOfService = new GeneralFRM.AminControl.TextBoxAmin();
+            this.dgvService = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.txtAmountOfService = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.labelAmin8 = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCountOfService = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnAddService = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtCountOfService = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnAddService = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtCodeKala = new Contorols.Code();
             this.clCode = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clName = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -148,7 +148,7 @@ namespace cynevo.renvivex.Hall.UserControls
             this.btnAddService.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btnAddService.CheckRoleClick = true;
             this.btnAddService.Image = (System.Drawing.Image)resources.GetObject("btnAddService.Image");
-            this.btnAddService.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Add;
+            this.btnAddService.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
             this.btnAddService.KeyDownUp2Tab = false;
             this.btnAddService.KeyLeftRight2DownUp = true;
             this.btnAddService.Location = new System.Drawing.Point(26, 221);
@@ -236,11 +236,11 @@ namespace cynevo.renvivex.Hall.UserControls
 
         private System.Windows.Forms.GroupBox groupBox5;
         private GeneralFRM.AminControl.LabelAmin labelAmin7;
-        private GeneralFRM.AminControl.GridViewAmin dgvService;
-        private GeneralFRM.AminControl.TextBoxAmin txtAmountOfService;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvService;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtAmountOfService;
         private GeneralFRM.AminControl.LabelAmin labelAmin8;
-        private GeneralFRM.AminControl.TextBoxAmin txtCountOfService;
-        private GeneralFRM.AminControl.ButtonAmin btnAddService;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCountOfService;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnAddService;
         private Contorols.Code txtCodeKala;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clCode;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clName;

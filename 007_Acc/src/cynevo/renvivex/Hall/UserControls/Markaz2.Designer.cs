@@ -29,10 +29,10 @@ namespace cynevo.renvivex.Hall.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.txtNameMarkaz2 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnMarkaz2 = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtNameMarkaz2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnMarkaz2 = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCodeMarkaz2 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCodeMarkaz2 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.SuspendLayout();
             // 
             // txtNameMarkaz2
@@ -112,9 +112,9 @@ namespace cynevo.renvivex.Hall.UserControls
 
         #endregion
 
-        private GeneralFRM.AminControl.TextBoxAmin txtNameMarkaz2;
-        private GeneralFRM.AminControl.ButtonAmin btnMarkaz2;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameMarkaz2;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnMarkaz2;
         private GeneralFRM.AminControl.LabelAmin lblCode;
-        private GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz2;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz2;
     }
 }

@@ -16,10 +16,10 @@ namespace cynevo.renvivex.Hall.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.txtNameMenu = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnMenu = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtNameMenu = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnMenu = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblMenu = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCode = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.SuspendLayout();
             // 
             // txtNameMenu
@@ -95,9 +95,9 @@ namespace cynevo.renvivex.Hall.UserControls
             this.PerformLayout();
         }
 
-        private GeneralFRM.AminControl.TextBoxAmin txtNameMenu;
-        private GeneralFRM.AminControl.ButtonAmin btnMenu;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameMenu;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnMenu;
         private GeneralFRM.AminControl.LabelAmin lblMenu;
-        private GeneralFRM.AminControl.TextBoxAmin txtCode;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCode;
     }
 }

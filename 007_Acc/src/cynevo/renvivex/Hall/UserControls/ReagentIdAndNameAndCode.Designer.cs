@@ -29,10 +29,10 @@ namespace cynevo.renvivex.Hall.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.txtNameMarkaz1 = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btnMarkaz1 = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtNameMarkaz1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnMarkaz1 = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtCodeMarkaz1 = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtCodeMarkaz1 = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.SuspendLayout();
             // 
             // txtNameMarkaz1
@@ -108,9 +108,9 @@ namespace cynevo.renvivex.Hall.UserControls
         }
 
         #endregion
-        private GeneralFRM.AminControl.TextBoxAmin txtNameMarkaz1;
-        private GeneralFRM.AminControl.ButtonAmin btnMarkaz1;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameMarkaz1;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnMarkaz1;
         private GeneralFRM.AminControl.LabelAmin lblCode;
-        private GeneralFRM.AminControl.TextBoxAmin txtCodeMarkaz1;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCodeMarkaz1;
     }
 }

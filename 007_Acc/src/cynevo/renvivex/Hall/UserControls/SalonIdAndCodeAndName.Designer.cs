@@ -29,9 +29,9 @@ namespace cynevo.renvivex.Hall.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.txtName = new GeneralFRM.AminControl.TextBoxAmin();
-            this.btn = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtCode = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtName = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btn = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.labelAmin1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.SuspendLayout();
             // 
@@ -110,9 +110,9 @@ namespace cynevo.renvivex.Hall.UserControls
 
         #endregion
 
-        private GeneralFRM.AminControl.TextBoxAmin txtName;
-        private GeneralFRM.AminControl.ButtonAmin btn;
-        private GeneralFRM.AminControl.TextBoxAmin txtCode;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtName;
+        private GeneralFRM.FennotroControl.ButtonFennotro btn;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCode;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
     }
 }

@@ -13,11 +13,12 @@ using BLL;
 using BLL.KharidForush.AvalDore;
 using CL.EntityClasses;
 using CL.General;
+using GeneralFRM.AminControl;
 using TypeCode = CL.General.TypeCode;
 
 namespace cynevo.renvivex.KharidForush.AvalDore
 {
-    public partial class frmFaktors : FormFennotro
+    public partial class frmFaktors : FormAmin
     {
         /// <summary>
         /// Chooses between Gregorian and the stored Shamsi text when dates are shown; it is read

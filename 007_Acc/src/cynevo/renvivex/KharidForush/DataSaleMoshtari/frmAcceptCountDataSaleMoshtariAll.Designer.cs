@@ -34,18 +34,18 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAcceptCountDataSaleMoshtariAll));
-            this.dgvData = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvData = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNameKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtMogodi = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtTedadForush = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtOutThisBargeh = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtJamOut = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtMandeh = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtMogodi = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtTedadForush = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtOutThisBargeh = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtJamOut = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtMandeh = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.showDataSaleMoshtariKala1 = new ShowDataSaleMoshtariKala();
             ((System.ComponentModel.ISupportInitialize)(this.dgvData)).BeginInit();
             this.tableLayoutPanel1.SuspendLayout();
@@ -101,9 +101,9 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             this.dgvData.StandardTab = true;
             this.dgvData.TabIndex = 1;
             this.dgvData.WaitedForTimerNode = null;
-            this.dgvData.OnEnterKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterKeyDown(this.dgvData_OnEnterKeyDown);
-            this.dgvData.OnEnterShiftKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterShiftKeyDown(this.dgvData_OnEnterShiftKeyDown);
-            this.dgvData.OnCurrentCellKeyPress += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellKeyPress(this.dgvData_OnCurrentCellKeyPress);
+            this.dgvData.OnEnterKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterKeyDown(this.dgvData_OnEnterKeyDown);
+            this.dgvData.OnEnterShiftKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterShiftKeyDown(this.dgvData_OnEnterShiftKeyDown);
+            this.dgvData.OnCurrentCellKeyPress += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellKeyPress(this.dgvData_OnCurrentCellKeyPress);
             this.dgvData.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvData_CellDoubleClick);
             this.dgvData.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvData_CellEnter);
             this.dgvData.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvData_RowEnter);
@@ -304,7 +304,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(3, 3);
@@ -354,7 +354,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             this.btnOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnOk.Enabled = false;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(119, 3);
@@ -435,15 +435,15 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
 
         #endregion
 
-        private GeneralFRM.AminControl.GridViewAmin dgvData;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvData;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtOutThisBargeh;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtTedadForush;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMogodi;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMandeh;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtJamOut;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtOutThisBargeh;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTedadForush;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMogodi;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMandeh;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtJamOut;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeKala;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameKala;

@@ -15,6 +15,7 @@ using CL.EntityClasses.DataSaleGorup;
 using CL.EntityClasses.Pay;
 using cynevo.renvivex.KharidForush.DataSaleMoshtari.SakhtarDataGropedMoshtari;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
 {
@@ -99,7 +100,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
                     Name = string.Format("{0}-{1}", item.CodeMoshtari, item.SN_tbl_frDataSaleMoshtari),
                     HeaderText = item.NameMoshtari + " - " + item.NameParametr1 + " - " + item.NameGroupKala,
                     ToolTipText = item.CodeMoshtari,
-                    ColumnValueType = GridViewTextBoxColumnAminColumnType.Numbric,
+                    ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numbric,
                     ReadOnly = item.IsOkFormState == 1,
                     FormatColumnCynevo = format,
                 }).Tag = item;
@@ -117,7 +118,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             {
                 HeaderText = "جمع",
                 Name = "clmnSum",
-                ColumnValueType = GridViewTextBoxColumnAminColumnType.Numbric,
+                ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numbric,
                 ReadOnly = true,
                 FormatColumnCynevo = format,
             });

@@ -29,11 +29,11 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             this.btnDecrese = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnEror = new System.Windows.Forms.DataGridViewImageColumn();
-            this.clmnRowNumber = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnCodeKala = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNameKala = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTedad = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTedadOk = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnRowNumber = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNameKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTedad = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTedadOk = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
             this.txtID = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
             this.txtDate = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
@@ -411,10 +411,10 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
         private GeneralFRM.FennotroControl.ButtonFennotro btnIncrese;
         private GeneralFRM.FennotroControl.ButtonFennotro btnDecrese;
         private System.Windows.Forms.DataGridViewImageColumn clmnEror;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnRowNumber;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnCodeKala;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameKala;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTedad;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTedadOk;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRowNumber;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeKala;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameKala;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedadOk;
     }
 }

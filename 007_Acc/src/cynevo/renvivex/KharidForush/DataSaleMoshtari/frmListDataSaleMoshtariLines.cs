@@ -9,10 +9,11 @@ using CL.EntityClasses.KharidForush.DataSaleMoshtari;
 using CL.General;
 using GeneralFRM.FennotroControl;
 using cynevo.Setup.Entities.ManageApp.MCodeHesab;
+using GeneralFRM.AminControl;
 
 namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
 {
-    public partial class frmListDataSaleMoshtariLines : FormFennotro
+    public partial class frmListDataSaleMoshtariLines : FormAmin
     {
         #region prop & declare
 

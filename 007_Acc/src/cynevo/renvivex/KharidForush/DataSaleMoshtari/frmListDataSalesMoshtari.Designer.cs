@@ -21,23 +21,23 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmListDataSalesMoshtari));
-            this.grpListFaktor = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpListFaktor = new GeneralFRM.AminControl.GroupBoxAmin();
             this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnNumSefaresh = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNumFaktor = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnID = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnNumSefaresh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNumFaktor = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnID = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnIsOk = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnOk = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.clmnNum1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnDate = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNameMoshtari = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNameGroup = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnSharh = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTozihat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnParametr1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnParametr2 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnCodeParametr1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.grpBtnForm = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.clmnNum1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnDate = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNameMoshtari = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNameGroup = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTozihat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnParametr1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnParametr2 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnCodeParametr1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.grpBtnForm = new GeneralFRM.AminControl.GroupBoxAmin();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
             this.btnNew = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.btnEdit = new GeneralFRM.FennotroControl.ButtonFennotro();
@@ -718,9 +718,9 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
 
         }
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpListFaktor;
+        private GeneralFRM.AminControl.GroupBoxAmin grpListFaktor;
         private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpBtnForm;
+        private GeneralFRM.AminControl.GroupBoxAmin grpBtnForm;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
         private GeneralFRM.FennotroControl.ButtonFennotro btnNew;
         private GeneralFRM.FennotroControl.ButtonFennotro btnSodorSefaresh;
@@ -740,20 +740,20 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbIsOkFormState;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbGroupKala;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNumSefaresh;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNumFaktor;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnID;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumSefaresh;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumFaktor;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnID;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnIsOk;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnOk;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNum1;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnDate;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameMoshtari;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNameGroup;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnSharh;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTozihat;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnParametr1;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnParametr2;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnCodeParametr1;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum1;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDate;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameMoshtari;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameGroup;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTozihat;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnParametr1;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnParametr2;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeParametr1;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbIsOkCountState;
     }
 }

@@ -20,10 +20,11 @@ using Acc.KharidForush;
 using Acc.Cash.GeneralFAK;
 using CL.EntityClasses;
 using Contorols;
+using GeneralFRM.AminControl;
 using TypeCode = CL.General.TypeCode;
 namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
 {
-    public partial class frmListDataSalesMoshtari : FormFennotro
+    public partial class frmListDataSalesMoshtari : FormAmin
     {
         public frmListDataSalesMoshtari()
         {

@@ -37,16 +37,16 @@ namespace cynevo.renvivex.KharidForush.KharidForushFasli
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             this.lblFileListKarkard = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtFileListKarkard = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtFileListKarkard = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
             this.openFileText = new System.Windows.Forms.OpenFileDialog();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.dgvData = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvData = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.btnFileListKarkard = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnFileListKarkard = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.clmnSarjam = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnIsHagholAmalKari = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.clmnKalaType = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -251,7 +251,7 @@ namespace cynevo.renvivex.KharidForush.KharidForushFasli
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.SaveSmall;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.SaveSmall;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -295,7 +295,7 @@ namespace cynevo.renvivex.KharidForush.KharidForushFasli
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cross;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cross;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -586,16 +586,16 @@ namespace cynevo.renvivex.KharidForush.KharidForushFasli
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        internal GeneralFRM.AminControl.ButtonAmin btnFileListKarkard;
-        private GeneralFRM.AminControl.TextBoxAmin txtFileListKarkard;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnFileListKarkard;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtFileListKarkard;
         private GeneralFRM.AminControl.LabelAmin lblFileListKarkard;
         private GeneralFRM.AminControl.ComboBoxAmin cmbDisketType;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
         private System.Windows.Forms.OpenFileDialog openFileText;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.GridViewAmin dgvData;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvData;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnSarjam;

@@ -17,11 +17,11 @@ namespace cynevo.renvivex.KharidForush.KharidForushFasli
         public frmMakeFileForush_Detail(List<FrKharidForushFasliForoush_Detail> list)
         {
             InitializeComponent();
-            clmnPrice.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Currency;
-            clmnSayerAvarez.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Currency;
-            clmnTakhfifPrice.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Currency;
-            clmnAvarezArzeshAfzoodeh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Currency;
-            clmnMaliatArzeshAfzoodeh.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Currency;
+            clmnPrice.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Currency;
+            clmnSayerAvarez.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Currency;
+            clmnTakhfifPrice.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Currency;
+            clmnAvarezArzeshAfzoodeh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Currency;
+            clmnMaliatArzeshAfzoodeh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Currency;
             CurrentData = list;
         }
         private void FetchDataToScreen()

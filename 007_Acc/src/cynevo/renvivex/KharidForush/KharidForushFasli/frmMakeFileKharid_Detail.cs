@@ -8,6 +8,7 @@ using cynevo.CacheApp;
 using Priroto;
 using GeneralFRM.AminControl;
 using CL.EntityClasses.KharidForush.KharidForushFasli;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.KharidForush.KharidForushFasli
 {
@@ -19,11 +20,11 @@ namespace cynevo.renvivex.KharidForush.KharidForushFasli
         {
             InitializeComponent();
 
-            clmnPrice.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            clmnSayerAvarez.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            clmnTakhfifPrice.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            clmnAvarezArzeshAfzoodeh.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            clmnMaliatArzeshAfzoodeh.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
+            clmnPrice.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnSayerAvarez.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnTakhfifPrice.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnAvarezArzeshAfzoodeh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnMaliatArzeshAfzoodeh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
 
             // Keeps the caller's list itself. Rows are added on Load, not here.
             CurrentData = list;

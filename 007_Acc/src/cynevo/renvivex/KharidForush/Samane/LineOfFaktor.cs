@@ -3,6 +3,7 @@ using System.Linq;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
 using System.Windows.Forms;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.KharidForush.Samane
 {
@@ -14,12 +15,12 @@ namespace cynevo.renvivex.KharidForush.Samane
     {
         
         /// <summary>
-        /// The row must belong to a GridViewAmin. Otherwise GridEdit is null and every cell-backed
+        /// The row must belong to a GridViewFennotro. Otherwise GridEdit is null and every cell-backed
         /// property throws.
         /// </summary>
         private LineOfFaktor(DataGridViewRow row, axFaktorList head)
         {
-            GridEdit = row.DataGridView as GridViewAmin;
+            GridEdit = row.DataGridView as GridViewFennotro;
             Row = row;
             Head = head;
         }
@@ -106,7 +107,7 @@ namespace cynevo.renvivex.KharidForush.Samane
             GridEdit.SetCellValue(Row, GridEdit.Columns["clmnJamKol"], Net.ToString("N0"));
         }
 
-        public GridViewAmin GridEdit { get; }
+        public GridViewFennotro GridEdit { get; }
         public DataGridViewRow Row { get; }
         public int RowIndex { get { return Row.Index; } }
 

@@ -5,6 +5,7 @@ using GeneralFRM.AminControl;
 using CL.EntityClasses;
 using System.Data.SqlClient;
 using System.Data;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.KharidForush.Samane
 {
@@ -35,7 +36,7 @@ namespace cynevo.renvivex.KharidForush.Samane
 
             // EditProgrammatically together with the disabled options makes the grid read-only to
             // the user.
-            GridView = new GridViewAmin()
+            GridView = new GridViewFennotro()
             {
                 MultiSelect = false,
                 AllowDrop = false,
@@ -288,7 +289,7 @@ FROM [dbo].[tbl_axFaktorArticle]
         public LineOfFaktor LineOfFaktor { get; }
         public axFaktorArticle Article { get; }
         public LineOfFaktorDB LineOfFaktorDB { get; }
-        public GridViewAmin GridView { get; }
+        public GridViewFennotro GridView { get; }
 
         /// <summary>
         /// base.OnKeyDown is not called, so handlers attached to this form's KeyDown event are not

@@ -30,19 +30,19 @@ namespace cynevo.py.Pay.Personeli.MoveBetweenDafaterBime
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPayMoveBetweenDafaterBimeArticle));
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtCodePerson = new Acc.Pay.Control.PayPersonelHeader();
             this.grpData = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.txtDescription = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.txtDate = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtNameDaftarBimeDestination = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtCodeDaftarBimeDestination = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.btnCodeDaftarBimeDestination = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtNameDaftarBimeOrigin = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtCodeDaftarBimeOrigin = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox(this.components);
-            this.btnCodeDaftarBimeOrigin = new GeneralFRM.AminControl.ButtonAmin();
-            this.paySalMahActive1 = new GeneralFRM.AminControl.PayControl.PaySalMahActive();
+            this.txtDescription = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.txtDate = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtNameDaftarBimeDestination = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtCodeDaftarBimeDestination = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.btnCodeDaftarBimeDestination = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtNameDaftarBimeOrigin = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtCodeDaftarBimeOrigin = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox(this.components);
+            this.btnCodeDaftarBimeOrigin = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.paySalMahActive1 = new GeneralFRM.FennotroControl.PayControl.PaySalMahActive();
             this.grpData.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -52,7 +52,7 @@ namespace cynevo.py.Pay.Personeli.MoveBetweenDafaterBime
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -71,7 +71,7 @@ namespace cynevo.py.Pay.Personeli.MoveBetweenDafaterBime
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -141,7 +141,7 @@ namespace cynevo.py.Pay.Personeli.MoveBetweenDafaterBime
             this.txtDescription.TextString = "";
             this.txtDescription.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtDescription.ValueCheck = ((byte)(0));
-            this.txtDescription.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtDescription_OnTextValueChange);
+            this.txtDescription.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtDescription_OnTextValueChange);
             // 
             // txtDate
             // 
@@ -216,9 +216,9 @@ namespace cynevo.py.Pay.Personeli.MoveBetweenDafaterBime
             this.txtCodeDaftarBimeDestination.TextString = "";
             this.txtCodeDaftarBimeDestination.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCodeDaftarBimeDestination.ValueCheck = ((byte)(0));
-            this.txtCodeDaftarBimeDestination.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeDaftarBimeDestination_OnTextValueChange);
-            this.txtCodeDaftarBimeDestination.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeDaftarBimeDestination_OnTextValueKeyDown);
-            this.txtCodeDaftarBimeDestination.OnTextValueKeyPress += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeDaftarBimeDestination_OnTextValueKeyPress);
+            this.txtCodeDaftarBimeDestination.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeDaftarBimeDestination_OnTextValueChange);
+            this.txtCodeDaftarBimeDestination.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeDaftarBimeDestination_OnTextValueKeyDown);
+            this.txtCodeDaftarBimeDestination.OnTextValueKeyPress += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeDaftarBimeDestination_OnTextValueKeyPress);
             // 
             // btnCodeDaftarBimeDestination
             // 
@@ -283,9 +283,9 @@ namespace cynevo.py.Pay.Personeli.MoveBetweenDafaterBime
             this.txtCodeDaftarBimeOrigin.TextString = "";
             this.txtCodeDaftarBimeOrigin.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCodeDaftarBimeOrigin.ValueCheck = ((byte)(0));
-            this.txtCodeDaftarBimeOrigin.OnTextValueChange += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeDaftarBimeOrigin_OnTextValueChange);
-            this.txtCodeDaftarBimeOrigin.OnTextValueKeyDown += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeDaftarBimeOrigin_OnTextValueKeyDown);
-            this.txtCodeDaftarBimeOrigin.OnTextValueKeyPress += new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeDaftarBimeOrigin_OnTextValueKeyPress);
+            this.txtCodeDaftarBimeOrigin.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtCodeDaftarBimeOrigin_OnTextValueChange);
+            this.txtCodeDaftarBimeOrigin.OnTextValueKeyDown += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyDown(this.txtCodeDaftarBimeOrigin_OnTextValueKeyDown);
+            this.txtCodeDaftarBimeOrigin.OnTextValueKeyPress += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeDaftarBimeOrigin_OnTextValueKeyPress);
             // 
             // btnCodeDaftarBimeOrigin
             // 
@@ -365,17 +365,17 @@ namespace cynevo.py.Pay.Personeli.MoveBetweenDafaterBime
         #endregion
 
         public Acc.Pay.Control.PayPersonelHeader txtCodePerson;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpData;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDate;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameDaftarBimeDestination;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeDaftarBimeDestination;
-        private GeneralFRM.AminControl.ButtonAmin btnCodeDaftarBimeDestination;
-        private GeneralFRM.AminControl.TextBoxAmin txtNameDaftarBimeOrigin;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeDaftarBimeOrigin;
-        private GeneralFRM.AminControl.ButtonAmin btnCodeDaftarBimeOrigin;
-        private GeneralFRM.AminControl.PayControl.PaySalMahActive paySalMahActive1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtDescription;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDate;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameDaftarBimeDestination;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeDaftarBimeDestination;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodeDaftarBimeDestination;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtNameDaftarBimeOrigin;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeDaftarBimeOrigin;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCodeDaftarBimeOrigin;
+        private GeneralFRM.FennotroControl.PayControl.PaySalMahActive paySalMahActive1;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtDescription;
     }
 }

@@ -35,7 +35,7 @@ using CL.EntityClasses.Pay.pyMoveBetweenDafaterBime;
 using CL.EntityClasses.Pay.pyErsalListBime;
 using CL.EntityClasses.Pay.pyPardakhtBimeMostamar;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 
 
 namespace cynevo.py.Pay.Personeli.MoveBetweenDafaterBime

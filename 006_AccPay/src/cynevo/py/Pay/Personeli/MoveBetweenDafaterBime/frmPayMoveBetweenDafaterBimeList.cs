@@ -14,14 +14,14 @@ namespace cynevo.py.Pay.Personeli.MoveBetweenDafaterBime
     /// </summary>
     public class frmPayMoveBetweenDafaterBimeList : cynevo.GeneralFRM.AminControl.FormAmin
     {
-        private cynevo.GeneralFRM.AminControl.GridViewAmin GridView;
+        private cynevo.GeneralFRM.FennotroControl.GridViewFennotro GridView;
         private TableLayoutPanel tblpListAsnad;
-        private cynevo.GeneralFRM.AminControl.ButtonAmin btnDelete;
-        private cynevo.GeneralFRM.AminControl.ButtonAmin btnInsert;
-        private cynevo.GeneralFRM.AminControl.ButtonAmin btnExit;
-        private cynevo.GeneralFRM.AminControl.ButtonAmin btnEdit;
+        private cynevo.GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private cynevo.GeneralFRM.FennotroControl.ButtonFennotro btnInsert;
+        private cynevo.GeneralFRM.FennotroControl.ButtonFennotro btnExit;
+        private cynevo.GeneralFRM.FennotroControl.ButtonFennotro btnEdit;
         private cynevo.Acc.Pay.Control.PayPersonelHeader txtCodePerson;
-        private cynevo.GeneralFRM.AminControl.PayControl.PaySalMahActive paySalMahActive1;
+        private cynevo.GeneralFRM.FennotroControl.PayControl.PaySalMahActive paySalMahActive1;
         private cynevo.GeneralFRM.AminControl.LabelAmin labelAmin1;
         private IContainer components = null;
         private cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnID;
@@ -36,7 +36,7 @@ namespace cynevo.py.Pay.Personeli.MoveBetweenDafaterBime
         {
             InitializeComponent();
             // Set after InitializeComponent, because the columns only exist once it has run.
-            clmnDate.ColumnValueType = cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Date;
+            clmnDate.ColumnValueType = cynevo.GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
         }
 
         private void btnInsert_Click(object sender, EventArgs e)
@@ -129,7 +129,7 @@ MessageBoxOptions.RightAlign) == DialogResult.Yes)
             // Handlers are detached during the reload and reattached afterwards. A change raised
             // while loading cannot re-enter LoadList, and repeated calls never stack duplicate
             // subscriptions.
-            paySalMahActive1.OnChangeSalOrMah -= new GeneralFRM.AminControl.PayControl.PaySalMahActive._OnChangeSalOrMah(paySalMahActive1_OnChangeSalOrMah_1);
+            paySalMahActive1.OnChangeSalOrMah -= new GeneralFRM.FennotroControl.PayControl.PaySalMahActive._OnChangeSalOrMah(paySalMahActive1_OnChangeSalOrMah_1);
             txtCodePerson.OnCodePersonelyChange -= new Acc.Pay.Control.PayPersonelHeader._OnCodePersonelyChange(txtCodePerson_OnCodePersonelyChange);
             GridView.Rows.Clear();
             pyMoveBetweenDafaterBimeComponent theComponent = new pyMoveBetweenDafaterBimeComponent();
@@ -140,7 +140,7 @@ MessageBoxOptions.RightAlign) == DialogResult.Yes)
                 FetchToScreen(listTable);
             }
             txtCodePerson.OnCodePersonelyChange += new Acc.Pay.Control.PayPersonelHeader._OnCodePersonelyChange(txtCodePerson_OnCodePersonelyChange);
-            paySalMahActive1.OnChangeSalOrMah += new GeneralFRM.AminControl.PayControl.PaySalMahActive._OnChangeSalOrMah(paySalMahActive1_OnChangeSalOrMah_1);
+            paySalMahActive1.OnChangeSalOrMah += new GeneralFRM.FennotroControl.PayControl.PaySalMahActive._OnChangeSalOrMah(paySalMahActive1_OnChangeSalOrMah_1);
         }
 
         private void FetchToScreen(List<pyMoveBetweenDafaterBimeShowList> rows)
@@ -219,7 +219,7 @@ MessageBoxOptions.RightAlign) == DialogResult.Yes)
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPayMoveBetweenDafaterBimeList));
-            this.GridView = new cynevo.GeneralFRM.AminControl.GridViewAmin();
+            this.GridView = new cynevo.GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnID = new cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDate = new cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnDaftarBimeOrigin = new cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -228,12 +228,12 @@ MessageBoxOptions.RightAlign) == DialogResult.Yes)
             this.clmnDaftarBimeRadifPeymanDestination = new cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnSharh = new cynevo.GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.tblpListAsnad = new System.Windows.Forms.TableLayoutPanel();
-            this.btnEdit = new cynevo.GeneralFRM.AminControl.ButtonAmin();
-            this.btnDelete = new cynevo.GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsert = new cynevo.GeneralFRM.AminControl.ButtonAmin();
-            this.btnExit = new cynevo.GeneralFRM.AminControl.ButtonAmin();
+            this.btnEdit = new cynevo.GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new cynevo.GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsert = new cynevo.GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExit = new cynevo.GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtCodePerson = new Acc.Pay.Control.PayPersonelHeader();
-            this.paySalMahActive1 = new cynevo.GeneralFRM.AminControl.PayControl.PaySalMahActive();
+            this.paySalMahActive1 = new cynevo.GeneralFRM.FennotroControl.PayControl.PaySalMahActive();
             this.labelAmin1 = new cynevo.GeneralFRM.AminControl.LabelAmin(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.GridView)).BeginInit();
             this.tblpListAsnad.SuspendLayout();
@@ -361,7 +361,7 @@ MessageBoxOptions.RightAlign) == DialogResult.Yes)
             this.btnEdit.CheckRoleClick = true;
             this.btnEdit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEdit.Image = ((System.Drawing.Image)(resources.GetObject("btnEdit.Image")));
-            this.btnEdit.ImageTypeButtonCynevo = cynevo.GeneralFRM.AminControl.IconTypeButtonAmin.Edit;
+            this.btnEdit.ImageTypeButtonCynevo = cynevo.GeneralFRM.FennotroControl.IconTypeButtonFennotro.Edit;
             this.btnEdit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEdit.KeyDownUp2Tab = false;
             this.btnEdit.KeyLeftRight2DownUp = true;
@@ -380,7 +380,7 @@ MessageBoxOptions.RightAlign) == DialogResult.Yes)
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = cynevo.GeneralFRM.AminControl.IconTypeButtonAmin.Delete;
+            this.btnDelete.ImageTypeButtonCynevo = cynevo.GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -399,7 +399,7 @@ MessageBoxOptions.RightAlign) == DialogResult.Yes)
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = cynevo.GeneralFRM.AminControl.IconTypeButtonAmin.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = cynevo.GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
             this.btnInsert.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
@@ -419,7 +419,7 @@ MessageBoxOptions.RightAlign) == DialogResult.Yes)
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = cynevo.GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnExit.ImageTypeButtonCynevo = cynevo.GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;

@@ -29,8 +29,8 @@ namespace cynevo.Cash.form.Faktors.cpeds
         private void InitializeComponent()
         {
             this.grpBtn = new GeneralFRM.AminControl.GroupBoxAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBoxAmin1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.cashPosMablagList1 = new cynevo.renvivex.CashPos.CashPosMablagList();
             this.grpBtn.SuspendLayout();
@@ -142,8 +142,8 @@ namespace cynevo.Cash.form.Faktors.cpeds
         #endregion
 
         private GeneralFRM.AminControl.GroupBoxAmin grpBtn;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin groupBoxAmin1;
         public renvivex.CashPos.CashPosMablagList cashPosMablagList1;
 

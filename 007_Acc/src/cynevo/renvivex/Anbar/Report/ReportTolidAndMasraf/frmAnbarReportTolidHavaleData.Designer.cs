@@ -24,7 +24,7 @@ namespace cynevo.renvivex.Anbar.Report.ReportTolidAndMasraf
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAnbarReportTolidHavaleData));
-            this.dgvList = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnBarCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -38,13 +38,13 @@ namespace cynevo.renvivex.Anbar.Report.ReportTolidAndMasraf
             this.clmnDeatailTolid = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnDeatailKala = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnResidTolidUse = new System.Windows.Forms.DataGridViewImageColumn();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.dataGridViewImageColumn1 = new System.Windows.Forms.DataGridViewImageColumn();
             this.dataGridViewImageColumn2 = new System.Windows.Forms.DataGridViewImageColumn();
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
-            this.txtDateTa = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.txtDateAz = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtDateTa = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtDateAz = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtCodeKalaMahsol = new Contorols.Code();
             this.txtCodKalaAvalie = new Contorols.Code();
             ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
@@ -242,7 +242,7 @@ namespace cynevo.renvivex.Anbar.Report.ReportTolidAndMasraf
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -281,7 +281,7 @@ namespace cynevo.renvivex.Anbar.Report.ReportTolidAndMasraf
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
@@ -351,7 +351,7 @@ namespace cynevo.renvivex.Anbar.Report.ReportTolidAndMasraf
             // 
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -452,8 +452,8 @@ namespace cynevo.renvivex.Anbar.Report.ReportTolidAndMasraf
 
         #endregion
 
-        private GeneralFRM.AminControl.GridViewAmin dgvList;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private System.Windows.Forms.DataGridViewImageColumn dataGridViewImageColumn1;
         private System.Windows.Forms.DataGridViewImageColumn dataGridViewImageColumn2;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
@@ -469,11 +469,11 @@ namespace cynevo.renvivex.Anbar.Report.ReportTolidAndMasraf
         private System.Windows.Forms.DataGridViewImageColumn clmnDeatailTolid;
         private System.Windows.Forms.DataGridViewImageColumn clmnDeatailKala;
         private System.Windows.Forms.DataGridViewImageColumn clmnResidTolidUse;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint;
         private Contorols.Code txtCodeKalaMahsol;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateTa;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateAz;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateTa;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateAz;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private Contorols.Code txtCodKalaAvalie;
     }
 }

@@ -13,6 +13,7 @@ using cynevo.resources;
 using cynevo.controls.Events;
 using cynevo.renvivex.Properties;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.Cash.New.Daryaft
 {
@@ -24,7 +25,7 @@ namespace cynevo.renvivex.Cash.New.Daryaft
         string _CodeG2Head = "";
         string _CodeG3Head = "";
         string _CodeG4Head = "";
-        public override GridViewAmin GridViewList
+        public override GridViewFennotro GridViewList
         {
             get { return dgvList; }
         }
@@ -733,17 +734,17 @@ namespace cynevo.renvivex.Cash.New.Daryaft
         {
             if (_IsOnLoadMode)
             {
-                dgvList.OnCurrentCellTextChange -= new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
-                dgvList.OnCellTextChange -= new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(dgvList_OnCellTextChange);
-                dgvList.OnCellEndEditValue -= new GeneralFRM.AminControl.GridViewAmin._OnCellEndEditValue(dgvList_OnCellEndEditValue);
-                dgvList.OnCurrentCellComboBoxSelectedIndexChanged -= new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellComboBoxSelectedIndexChanged(dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
+                dgvList.OnCurrentCellTextChange -= new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
+                dgvList.OnCellTextChange -= new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(dgvList_OnCellTextChange);
+                dgvList.OnCellEndEditValue -= new GeneralFRM.FennotroControl.GridViewFennotro._OnCellEndEditValue(dgvList_OnCellEndEditValue);
+                dgvList.OnCurrentCellComboBoxSelectedIndexChanged -= new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellComboBoxSelectedIndexChanged(dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
             }
             else
             {
-                dgvList.OnCurrentCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
-                dgvList.OnCellTextChange += new GeneralFRM.AminControl.GridViewAmin._OnCellTextChange(dgvList_OnCellTextChange);
-                dgvList.OnCellEndEditValue += new GeneralFRM.AminControl.GridViewAmin._OnCellEndEditValue(dgvList_OnCellEndEditValue);
-                dgvList.OnCurrentCellComboBoxSelectedIndexChanged += new GeneralFRM.AminControl.GridViewAmin._OnCurrentCellComboBoxSelectedIndexChanged(dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
+                dgvList.OnCurrentCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellTextChange(dgvList_OnCurrentCellTextChange);
+                dgvList.OnCellTextChange += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellTextChange(dgvList_OnCellTextChange);
+                dgvList.OnCellEndEditValue += new GeneralFRM.FennotroControl.GridViewFennotro._OnCellEndEditValue(dgvList_OnCellEndEditValue);
+                dgvList.OnCurrentCellComboBoxSelectedIndexChanged += new GeneralFRM.FennotroControl.GridViewFennotro._OnCurrentCellComboBoxSelectedIndexChanged(dgvList_OnCurrentCellComboBoxSelectedIndexChanged);
 
             }
         }

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using cynevo.controls;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using BLL;
 using CL.EntityClasses;
 using CL.EntityClasses.Cash.DaftarRozname;
@@ -14,6 +14,7 @@ using cynevo.Setup.Entities;
 using CrystalDecisions.CrystalReports.Engine;
 using cynevo.Setup.Utility;
 using cynevo.code.NewListShow;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.Cash.Report.DaftarRozname
 {
@@ -45,9 +46,9 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             clmnMablagBedehkar.DefaultCellStyle.Format = "N0";
             clmnMablagBestankar.DefaultCellStyle.Format = "N0";
             clmnMablagMande.DefaultCellStyle.Format = "N0";
-            clmnMablagBedehkar.ColumnValueType = GridViewTextBoxColumnAminColumnType.Int64TypeInt64Comma;
-            clmnMablagBestankar.ColumnValueType = GridViewTextBoxColumnAminColumnType.Int64TypeInt64Comma;
-            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Int64TypeInt64Comma;
+            clmnMablagBedehkar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int64TypeInt64Comma;
+            clmnMablagBestankar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int64TypeInt64Comma;
+            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int64TypeInt64Comma;
         }
 
         private void CashReportBaravordNaghdinegi_Load(object sender, EventArgs e)
@@ -245,18 +246,18 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.txtDateReport = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtDateReport = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.btnPrinte = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPrinte = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblJamPardakht = new System.Windows.Forms.Label();
-            this.txtJamPardakht = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtJamPardakht = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblJamDaryaft = new System.Windows.Forms.Label();
-            this.txtJamDaryaft = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtJamDaryaft = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblJamMandeKol = new System.Windows.Forms.Label();
-            this.txtJamMandeKol = new GeneralFRM.AminControl.TextBoxAmin();
-            this.dgvForm = new GeneralFRM.AminControl.GridViewAmin();
+            this.txtJamMandeKol = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.dgvForm = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNumBarge = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNum2 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -336,7 +337,7 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(540, 2);
@@ -372,7 +373,7 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             this.btnPrinte.CheckRoleClick = true;
             this.btnPrinte.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnPrinte.Image = ((System.Drawing.Image)(resources.GetObject("btnPrinte.Image")));
-            this.btnPrinte.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrinte.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrinte.KeyDownUp2Tab = false;
             this.btnPrinte.KeyLeftRight2DownUp = true;
             this.btnPrinte.Location = new System.Drawing.Point(395, 27);
@@ -392,7 +393,7 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(271, 27);
@@ -685,17 +686,17 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
         private TableLayoutPanel tableLayoutPanel1;
         private Panel panel1;
         private PayLabelAndDateBox txtDateReport;
-        private ButtonAmin btnEsc;
-        private ButtonAmin btnOk;
+        private ButtonFennotro btnEsc;
+        private ButtonFennotro btnOk;
         private Panel panel2;
         private Label lblJamMandeKol;
-        private TextBoxAmin txtJamMandeKol;
-        private GridViewAmin dgvForm;
+        private TextBoxFennotro txtJamMandeKol;
+        private GridViewFennotro dgvForm;
         private Label lblJamPardakht;
-        private TextBoxAmin txtJamPardakht;
+        private TextBoxFennotro txtJamPardakht;
         private Label lblJamDaryaft;
-        private TextBoxAmin txtJamDaryaft;
-        private ButtonAmin btnPrinte;
+        private TextBoxFennotro txtJamDaryaft;
+        private ButtonFennotro btnPrinte;
         private GridViewTextBoxColumnAmin clmnRadif;
         private GridViewTextBoxColumnAmin clmnNumBarge;
         private GridViewTextBoxColumnAmin clmnNum2;

@@ -14,6 +14,7 @@ using System.Drawing;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Linq;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.Cash.Report.Moror
 {
@@ -56,9 +57,9 @@ namespace cynevo.renvivex.Cash.Report.Moror
             clmnCreditorAmount.FormatColumnCynevo = "N0";
             clmnDebtorAmount.FormatColumnCynevo = "N0";
             clmnMande.FormatColumnCynevo = "N0";
-            clmnCreditorAmount.ColumnValueType = GridViewTextBoxColumnAminColumnType.Long;
-            clmnDebtorAmount.ColumnValueType = GridViewTextBoxColumnAminColumnType.Long;
-            clmnMande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Long;
+            clmnCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
+            clmnDebtorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
+            clmnMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
         }
 
         private void AnbarReportMororRizGardesh_Load(object sender, EventArgs e)

@@ -24,13 +24,13 @@ namespace cynevo.renvivex.Cash.Report.Moror
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnControl = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnControl = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.reportShartHeader1 = new Acc.ControlForm.ReportShartHeader();
-            this.GridViewList = new GeneralFRM.AminControl.GridViewAmin();
-            this.btnColumnsSelect = new GeneralFRM.AminControl.ButtonAmin();
+            this.GridViewList = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.btnColumnsSelect = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemClmnBeginning = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemClmnBeginningBalance = new System.Windows.Forms.ToolStripMenuItem();
@@ -67,7 +67,7 @@ namespace cynevo.renvivex.Cash.Report.Moror
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -86,7 +86,7 @@ namespace cynevo.renvivex.Cash.Report.Moror
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -105,7 +105,7 @@ namespace cynevo.renvivex.Cash.Report.Moror
             this.btnPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
@@ -476,13 +476,13 @@ namespace cynevo.renvivex.Cash.Report.Moror
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint;
         public Acc.ControlForm.ReportShartHeader reportShartHeader1;
-        private GeneralFRM.AminControl.ButtonAmin btnControl;
-        private GeneralFRM.AminControl.GridViewAmin GridViewList;
-        private GeneralFRM.AminControl.ButtonAmin btnColumnsSelect;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnControl;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridViewList;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnColumnsSelect;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemClmnBeginning;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemClmnBeginningBalance;

@@ -21,6 +21,7 @@ using Acc.ControlForm;
 using cynevo.mivinor.ReportRizSood;
 using System.Threading.Tasks;
 using BLL;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.Cash.Report.Moror
 {
@@ -86,18 +87,18 @@ namespace cynevo.renvivex.Cash.Report.Moror
             this.clmnIntraperiodCreditorAmount.FormatColumnCynevo = "N0";
             this.clmnIntraperiodDeptorAmount.FormatColumnCynevo = "N0";
 
-            this.clmnBeginningBalanceCreditorAmount.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            this.clmnBeginningBalanceDeptorAmount.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            this.clmnBeginningCreditorAmount.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            this.clmnBeginningDeptorAmount.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            this.clmnIntraperiodBalanceCreditorAmount.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            this.clmnIntraperiodBalanceDeptorAmount.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            this.clmnIntraperiodCreditorAmount.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            this.clmnIntraperiodDeptorAmount.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            this.clmnEndingBalanceCreditorAmount.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            this.clmnEndingBalanceDeptorAmount.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            this.clmnEndingCreditorAmount.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
-            this.clmnEndingDeptorAmount.ColumnValueType = GridViewTextBoxColumnAminColumnType.Money;
+            this.clmnBeginningBalanceCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            this.clmnBeginningBalanceDeptorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            this.clmnBeginningCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            this.clmnBeginningDeptorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            this.clmnIntraperiodBalanceCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            this.clmnIntraperiodBalanceDeptorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            this.clmnIntraperiodCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            this.clmnIntraperiodDeptorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            this.clmnEndingBalanceCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            this.clmnEndingBalanceDeptorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            this.clmnEndingCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            this.clmnEndingDeptorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
         }
 
         #endregion

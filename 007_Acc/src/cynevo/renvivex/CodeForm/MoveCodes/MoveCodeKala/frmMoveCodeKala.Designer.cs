@@ -26,15 +26,15 @@ namespace cynevo.renvivex.CodeForm.MoveCodes.MoveCodeKala
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMoveCodeKala));
-            this.grpHead = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpHead = new GeneralFRM.AminControl.GroupBoxAmin();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.btnBackup = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.lblDestinationInfo = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblDestinationInfo = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtCodeSource = new Contorols.Code();
             this.txtCodeDestination = new Contorols.Code();
-            this.lblCodeSourceInfor = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.lblCodeSourceInfor = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnInspect = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.grpBody = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpBody = new GeneralFRM.AminControl.GroupBoxAmin();
             this.btnStart = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.ckOrderReurnSale = new System.Windows.Forms.CheckBox();
             this.ckOrderReturnPurchase = new System.Windows.Forms.CheckBox();
@@ -49,7 +49,7 @@ namespace cynevo.renvivex.CodeForm.MoveCodes.MoveCodeKala
             this.ckSale = new System.Windows.Forms.CheckBox();
             this.ckPurchase = new System.Windows.Forms.CheckBox();
             this.ckVoucher = new System.Windows.Forms.CheckBox();
-            this.grpbottom = new GeneralFRM.FennotroControl.GroupBoxFennotro();
+            this.grpbottom = new GeneralFRM.AminControl.GroupBoxAmin();
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpHead.SuspendLayout();
             this.tableLayoutPanel1.SuspendLayout();
@@ -438,15 +438,15 @@ namespace cynevo.renvivex.CodeForm.MoveCodes.MoveCodeKala
 
         #endregion
 
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpHead;
+        private GeneralFRM.AminControl.GroupBoxAmin grpHead;
         private Contorols.Code txtCodeDestination;
         private Contorols.Code txtCodeSource;
-        private GeneralFRM.FennotroControl.LabelFennotro lblDestinationInfo;
-        private GeneralFRM.FennotroControl.LabelFennotro lblCodeSourceInfor;
+        private GeneralFRM.AminControl.LabelAmin lblDestinationInfo;
+        private GeneralFRM.AminControl.LabelAmin lblCodeSourceInfor;
         private GeneralFRM.FennotroControl.ButtonFennotro btnInspect;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private GeneralFRM.FennotroControl.ButtonFennotro btnBackup;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpBody;
+        private GeneralFRM.AminControl.GroupBoxAmin grpBody;
         private System.Windows.Forms.CheckBox ckVoucher;
         private System.Windows.Forms.CheckBox ckReturnSale;
         private System.Windows.Forms.CheckBox ckReturnPurchse;
@@ -461,7 +461,7 @@ namespace cynevo.renvivex.CodeForm.MoveCodes.MoveCodeKala
         private System.Windows.Forms.CheckBox ckOrderSale;
         private System.Windows.Forms.CheckBox ckOrderPurchase;
         private GeneralFRM.FennotroControl.ButtonFennotro btnStart;
-        private GeneralFRM.FennotroControl.GroupBoxFennotro grpbottom;
+        private GeneralFRM.AminControl.GroupBoxAmin grpbottom;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
     }
 }

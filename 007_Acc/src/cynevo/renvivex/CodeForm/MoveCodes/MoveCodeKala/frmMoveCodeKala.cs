@@ -12,7 +12,7 @@ using cynevo.SKHHC.BLL.General;
 
 namespace cynevo.renvivex.CodeForm.MoveCodes.MoveCodeKala
 {
-    public  partial class frmMoveCodeKala : cynevo.renvivex.GeneralFRM.FennotroControl.FormFennotro
+    public  partial class frmMoveCodeKala : cynevo.renvivex.GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// Holds the last inspection result and stays null until an inspection returns data.
@@ -169,7 +169,7 @@ namespace cynevo.renvivex.CodeForm.MoveCodes.MoveCodeKala
         /// Writes one summary of all usage counts for the given code. Blue marks an inspection
         /// result, as opposed to the red used for check errors.
         /// </summary>
-        private void SetLabelText(GeneralFRM.FennotroControl.LabelFennotro label, CL.EntityClasses.MoveCodes.MoveKala.Data d)
+        private void SetLabelText(GeneralFRM.AminControl.LabelAmin label, CL.EntityClasses.MoveCodes.MoveKala.Data d)
         {
             label.Text =
                 string.Format("از این کد برای تعداد {0} سند حسابداری و ", d.Voucher) +

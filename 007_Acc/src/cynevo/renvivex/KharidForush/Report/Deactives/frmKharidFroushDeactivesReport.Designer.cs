@@ -24,21 +24,21 @@ namespace cynevo.renvivex.KharidForush.Report.Deactives
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.txtDateReportFrom = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
+            this.txtDateReportFrom = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
             this.txtMoshtariShart = new Acc.ControlForm.CodeShart();
             this.lblTa = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.label1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbCodeKalaStateType = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.txtDateReport = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox(this.components);
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.txtDateReport = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox(this.components);
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.btnPrinte = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnEsc = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnPrinte = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.panelCynevo1 = new GeneralFRM.AminControl.PanelCynevo(this.components);
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.dgvForm = new GeneralFRM.AminControl.GridViewAmin();
+            this.dgvForm = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodeMoshtari = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnNameMoshtari = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -238,7 +238,7 @@ namespace cynevo.renvivex.KharidForush.Report.Deactives
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(39, 5);
@@ -268,7 +268,7 @@ namespace cynevo.renvivex.KharidForush.Report.Deactives
             this.btnPrinte.CheckRoleClick = true;
             this.btnPrinte.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnPrinte.Image = ((System.Drawing.Image)(resources.GetObject("btnPrinte.Image")));
-            this.btnPrinte.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrinte.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrinte.KeyDownUp2Tab = false;
             this.btnPrinte.KeyLeftRight2DownUp = true;
             this.btnPrinte.Location = new System.Drawing.Point(287, 4);
@@ -288,7 +288,7 @@ namespace cynevo.renvivex.KharidForush.Report.Deactives
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(163, 4);
@@ -495,12 +495,12 @@ namespace cynevo.renvivex.KharidForush.Report.Deactives
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.Panel panel1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateReport;
-        private GeneralFRM.AminControl.ButtonAmin btnEsc;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateReport;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnEsc;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private System.Windows.Forms.Panel panel2;
-        private GeneralFRM.AminControl.GridViewAmin dgvForm;
-        private GeneralFRM.AminControl.ButtonAmin btnPrinte;
+        private GeneralFRM.FennotroControl.GridViewFennotro dgvForm;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrinte;
         private GeneralFRM.AminControl.PanelCynevo panelCynevo1;
         private System.Windows.Forms.PictureBox pictureBox1;
         private GeneralFRM.AminControl.ComboBoxAmin cmbCodeKalaStateType;
@@ -521,6 +521,6 @@ namespace cynevo.renvivex.KharidForush.Report.Deactives
         private GeneralFRM.AminControl.LabelAmin label1;
         private GeneralFRM.AminControl.LabelAmin lblName;
         private GeneralFRM.AminControl.LabelAmin lblCode;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtDateReportFrom;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateReportFrom;
     }
 }

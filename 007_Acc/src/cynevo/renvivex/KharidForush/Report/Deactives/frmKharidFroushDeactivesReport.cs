@@ -12,6 +12,7 @@ using CL.EntityClasses.BaseGroup.Codes;
 using CL.EntityClasses.KharidForush.Report.Sale;
 using BLL;
 using cynevo.controls.cynevoControl;
+using GeneralFRM.FennotroControl;
 
 
 namespace cynevo.renvivex.KharidForush.Report.Deactives
@@ -91,19 +92,19 @@ namespace cynevo.renvivex.KharidForush.Report.Deactives
         /// </summary>
         private void FetchColumnsProperties()
         {
-            ClmnDate.ColumnValueType = GridViewTextBoxColumnAminColumnType.DateShamsi;
-            clmnNum.ColumnValueType = GridViewTextBoxColumnAminColumnType.Number;
+            ClmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateShamsi;
+            clmnNum.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
 
-            clmnAddrees.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnBarcodeKala.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnCodeMoshtari.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnFani.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnNameKala_En.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnNameKala_Fa.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnNameMoshtari.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnPhone.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
+            clmnAddrees.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnBarcodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnCodeMoshtari.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnFani.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnNameKala_En.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnNameKala_Fa.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnNameMoshtari.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnPhone.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
 
         }
 

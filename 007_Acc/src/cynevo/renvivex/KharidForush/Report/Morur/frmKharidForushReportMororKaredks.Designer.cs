@@ -26,7 +26,7 @@ namespace cynevo.renvivex.KharidForush.Report.Morur
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmKharidForushReportMororKaredks));
-            this.GridViewList = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridViewList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnBarCodeKala = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -51,10 +51,10 @@ namespace cynevo.renvivex.KharidForush.Report.Morur
             this.clmnMablagBargashtForush = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnKolTedad1Mande = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnKolTedad2Mande = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
-            this.btnCancel = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrint = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnControl = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrint = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnControl = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.reportShartHeader1 = new Acc.ControlForm.ReportShartHeader();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemClmnBarcodeKala = new System.Windows.Forms.ToolStripMenuItem();
@@ -75,7 +75,7 @@ namespace cynevo.renvivex.KharidForush.Report.Morur
             this.ToolStripMenuItemClmnMablagBargashtForosh = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemClmnTedad1PayanDore = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemClmnTedad2PayanDore = new System.Windows.Forms.ToolStripMenuItem();
-            this.btnColumnsSelect = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnColumnsSelect = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.cmbTypeMablagReport = new GeneralFRM.AminControl.ComboBoxAmin();
             this.lblTypeMablag = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -270,7 +270,7 @@ namespace cynevo.renvivex.KharidForush.Report.Morur
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -287,7 +287,7 @@ namespace cynevo.renvivex.KharidForush.Report.Morur
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.OK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -304,7 +304,7 @@ namespace cynevo.renvivex.KharidForush.Report.Morur
             this.btnPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
@@ -591,13 +591,13 @@ namespace cynevo.renvivex.KharidForush.Report.Morur
 
         #endregion
 
-        private GeneralFRM.AminControl.GridViewAmin GridViewList;
-        private GeneralFRM.AminControl.ButtonAmin btnCancel;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
-        private GeneralFRM.AminControl.ButtonAmin btnPrint;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridViewList;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint;
         public Acc.ControlForm.ReportShartHeader reportShartHeader1;
-        private GeneralFRM.AminControl.ButtonAmin btnControl;
-        private GeneralFRM.AminControl.ButtonAmin btnColumnsSelect;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnControl;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnColumnsSelect;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemClmnBarcodeKala;

@@ -21,6 +21,7 @@ using CL.EntityClasses.KharidForush;
 using CL.EntityClasses.KharidForush.Report.Moror;
 using CrystalDecisions.CrystalReports.Engine;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 #endregion
 
@@ -150,29 +151,29 @@ namespace cynevo.renvivex.KharidForush.Report.Morur
             clmnRadif.Width = ManageUser.ListColumns.RadifWidth;
             clmnCodeKala.Frozen = true;
             // Call this before any data is loaded so cells get their value types first.
-            clmnMablagForush.ColumnValueType = GridViewTextBoxColumnAminColumnType.ColumnDecimalMablag1;
-            clmnMablagBargashtForush.ColumnValueType = GridViewTextBoxColumnAminColumnType.ColumnDecimalMablag1;
-            clmnTedad1Forush.ColumnValueType = GridViewTextBoxColumnAminColumnType.ColumnDecimalMablag1;
-            clmnKolTedad1Mande.ColumnValueType = GridViewTextBoxColumnAminColumnType.ColumnDecimalMablag1;
-            clmnTedad1BargashForush.ColumnValueType = GridViewTextBoxColumnAminColumnType.ColumnDecimalMablag1;
-            clmnTedad2Forush.ColumnValueType = GridViewTextBoxColumnAminColumnType.ColumnDecimalMablag1;
-            clmnKolTedad2Mande.ColumnValueType = GridViewTextBoxColumnAminColumnType.ColumnDecimalMablag1;
-            clmnTedad2BargashtForush.ColumnValueType = GridViewTextBoxColumnAminColumnType.ColumnDecimalMablag1;
-            clmnMablagBargashtKharid.ColumnValueType = GridViewTextBoxColumnAminColumnType.ColumnDecimalMablag1;
-            clmnMablagKharid.ColumnValueType = GridViewTextBoxColumnAminColumnType.ColumnDecimalMablag1;
-            clmnTedad1BargashtKharid.ColumnValueType = GridViewTextBoxColumnAminColumnType.ColumnDecimalMablag1;
-            clmnTedad1Kharid.ColumnValueType = GridViewTextBoxColumnAminColumnType.ColumnDecimalMablag1;
-            clmnTedad2BargashtKharid.ColumnValueType = GridViewTextBoxColumnAminColumnType.ColumnDecimalMablag1;
-            clmnTedad2Kharid.ColumnValueType = GridViewTextBoxColumnAminColumnType.ColumnDecimalMablag1;
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnAminColumnType.ColumnInteger;
+            clmnMablagForush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
+            clmnMablagBargashtForush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
+            clmnTedad1Forush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
+            clmnKolTedad1Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
+            clmnTedad1BargashForush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
+            clmnTedad2Forush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
+            clmnKolTedad2Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
+            clmnTedad2BargashtForush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
+            clmnMablagBargashtKharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
+            clmnMablagKharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
+            clmnTedad1BargashtKharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
+            clmnTedad1Kharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
+            clmnTedad2BargashtKharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
+            clmnTedad2Kharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnInteger;
 
             // N0 shows amounts as whole numbers with group separators, e.g. 1234567 as 1,234,567.
             this.clmnMablagBargashtKharid.DefaultCellStyle.Format = "N0";
             this.clmnMablagKharid.DefaultCellStyle.Format = "N0";
             this.clmnMablagForush.DefaultCellStyle.Format = "N0";
             this.clmnMablagBargashtForush.DefaultCellStyle.Format = "N0";
-            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnAminColumnType.ColumnString;
-            clmnBarCodeKala.ColumnValueType = GridViewTextBoxColumnAminColumnType.ColumnString;
+            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnString;
+            clmnBarCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnString;
 
             // The decimal count comes from settings. A value of 2 gives "N2", so 1234.5 shows as
             // 1,234.50.

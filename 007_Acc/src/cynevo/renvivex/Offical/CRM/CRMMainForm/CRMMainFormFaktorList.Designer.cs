@@ -37,15 +37,15 @@ namespace cynevo.renvivex.Offical.CRM.CRMMainForm
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
             this.dgvList = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnTaeid = new System.Windows.Forms.DataGridViewImageColumn();
-            this.clmnSerial = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNum1 = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnDate = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnMoshtari = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnSharh = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnTozihat = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnMablagMande = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnNoeForm = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.lblText = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
+            this.clmnSerial = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNum1 = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnDate = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnMoshtari = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnTozihat = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnMablagMande = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnNoeForm = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.lblText = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.selectPageForGridViewLetter = new cynevo.renvivex.Official.SelectPageForGridView();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ToolStripMenuItemOk = new System.Windows.Forms.ToolStripMenuItem();
@@ -283,7 +283,7 @@ namespace cynevo.renvivex.Offical.CRM.CRMMainForm
         #endregion
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
-        private GeneralFRM.FennotroControl.LabelFennotro lblText;
+        private GeneralFRM.AminControl.LabelAmin lblText;
         private Official.SelectPageForGridView selectPageForGridViewLetter;
         private GeneralFRM.FennotroControl.GridViewFennotro dgvList;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
@@ -291,14 +291,14 @@ namespace cynevo.renvivex.Offical.CRM.CRMMainForm
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemNotOk;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemNotView;
         private System.Windows.Forms.DataGridViewImageColumn clmnTaeid;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnSerial;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNum1;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnDate;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMoshtari;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnSharh;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnTozihat;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnMablagMande;
-        private GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro clmnNoeForm;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSerial;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum1;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDate;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMoshtari;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTozihat;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagMande;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNoeForm;
 
     }
 }
