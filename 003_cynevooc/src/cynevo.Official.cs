@@ -5,7 +5,7 @@ using cynevo.EmailInterfaces;
 using cynevo.EmailClient;
 using BLL.Official;
 using System.Windows.Forms;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.oc.Properties;
 using cynevo.Setup.Utility.cynevoUtility;
 using System.Drawing;

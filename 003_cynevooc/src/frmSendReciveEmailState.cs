@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using CL.EntityClasses.Official;
-using CL.General;
+using static CL.General;
 
 namespace cynevo.oc
 {

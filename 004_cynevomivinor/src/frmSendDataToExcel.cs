@@ -7,7 +7,7 @@ using CL.EntityClasses;
 using GeneralFRM;
 using GeneralFRM.AminControl;
 using Microsoft.Office.Interop.Excel;
-using CL.General;
+using static CL.General;
 using DataGridView = System.Windows.Forms.DataGridView;
 using SaveFileDialog = System.Windows.Forms.SaveFileDialog;
 using Font = Microsoft.Office.Interop.Excel.Font;

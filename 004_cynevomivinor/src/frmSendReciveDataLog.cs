@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Utility;
 using BLL;
 using CL.EntityClasses;

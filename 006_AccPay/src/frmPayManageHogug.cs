@@ -10,7 +10,7 @@ using Entities = cynevo.Setup.Entities;
 using cynevo.controls;
 using DALC.Pay;
 using BLL.Pay;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using GeneralFRM.Forms;
 using GeneralFRM.FennotroControl;
 

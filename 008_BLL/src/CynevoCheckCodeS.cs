@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-using CL.General;
+using static CL.General;
 
 using BLL.Pay;
 
@@ -13,7 +13,7 @@ using BLL.KharidForush;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 // ReSharper disable InconsistentNaming
 
 namespace BLL

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using cynevo.CacheApp;
 using System.Data.OleDb;
 using BLL.OperationStatus;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using DALC.LIB.AppTools;
 
 namespace BLL

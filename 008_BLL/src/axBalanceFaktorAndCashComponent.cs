@@ -4,8 +4,8 @@ using DALC.LIB;
 using DALC;
 using CL.Security;
 using CL;
-using DALC.LIB.GeneralDAL;
-using BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
 
 namespace BLL
 {

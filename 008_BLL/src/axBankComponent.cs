@@ -4,7 +4,7 @@ using DALC.LIB;
 using DALC;
 using CL.Security;
 using CL;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 
 namespace BLL
 {

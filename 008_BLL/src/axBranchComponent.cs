@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 
 namespace BLL
 {

@@ -3,7 +3,7 @@ using CL.EntityClasses;
 using DALC.LIB;
 using DALC;
 using BLL;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using DalOperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
 
 namespace BLL

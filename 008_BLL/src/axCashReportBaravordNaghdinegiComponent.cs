@@ -1,4 +1,4 @@
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using System.Data;
 
 namespace BLL

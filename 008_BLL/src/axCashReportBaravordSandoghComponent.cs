@@ -1,6 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses;
 using BLL;
 

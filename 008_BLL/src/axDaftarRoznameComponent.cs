@@ -1,7 +1,7 @@
 using DALC;
 using DALC.LIB;
 using CL.EntityClasses;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using BLL.OperationStatus;
 using CL.Security;
 using System.Data;

@@ -1,4 +1,4 @@
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses;
 
 namespace BLL

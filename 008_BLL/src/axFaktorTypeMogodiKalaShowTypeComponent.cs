@@ -1,5 +1,5 @@
 using CL.EntityClasses;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 
 namespace BLL
 {

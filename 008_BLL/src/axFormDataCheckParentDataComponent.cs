@@ -1,6 +1,6 @@
 using System;
 using CL.EntityClasses;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using DALC;
 
 namespace BLL

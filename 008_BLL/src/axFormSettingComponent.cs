@@ -1,6 +1,6 @@
 using CL.EntityClasses;
-using DALC.LIB.GeneralDAL;
-using BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
 using DALC;
 using System.Collections.Generic;
 

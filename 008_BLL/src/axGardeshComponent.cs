@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.Data;
 using CL.EntityClasses;
-using DALC.LIB.GeneralDAL;
-using BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
 using BLL.OperationStatus;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses.HR;

@@ -3,7 +3,7 @@ using System.Data.SqlClient;
 using DALC;
 using CL.EntityClasses;
 using DALC.LIB.CoreHelper;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 
 namespace BLL
 {

@@ -2,7 +2,7 @@
 
 using System;
 using System.Collections.Generic;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 
 #endregion
 

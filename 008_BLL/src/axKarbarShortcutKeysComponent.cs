@@ -1,7 +1,7 @@
 #region Using
 
 using System.Collections.Generic;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 
 #endregion
 

@@ -1,7 +1,7 @@
 #region Using
 
 using System;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 
 #endregion
 

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using CL.EntityClasses;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses.Errors;
 using CL.EntityClasses.LIB.GeneralEntity;
 using System.Data;

@@ -1,5 +1,5 @@
 using System.Data;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using BLL.LIB.DataValidations;
 using CL.EntityClasses;
 using System.Windows.Forms;

@@ -1,6 +1,6 @@
 namespace BLL
 {
-    using BLL.LIB.GeneralBLL;
+    using static BLL.LIB.GeneralBLL;
     using BLL.OperationStatus;
     using CL;
     using CL.EntityClasses;

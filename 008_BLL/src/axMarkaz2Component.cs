@@ -2,7 +2,7 @@ using System.Data;
 using CL.EnumClasses;
 using CL.EntityClasses;
 using DALC.LIB;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using CL.Security;
 using DALC.MoveCodes;
 using GeneralBLL = BLL.LIB.GeneralBLL;

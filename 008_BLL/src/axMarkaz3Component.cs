@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using DALC.LIB;
 using DALC;
 using BLL.LIB;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using CL.EntityClasses;
 using CL.Security;
 using CL.User;

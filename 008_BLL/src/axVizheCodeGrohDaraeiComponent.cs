@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using CL.User;
 using BLL.OperationStatus;
 using BLL.LIB;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using CL.EntityClasses;
 using System.Data;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 
 
 namespace BLL

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CL.EntityClasses;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using BLL.LIB;
 
 namespace BLL

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using CL.EntityClasses.Official;
-using CL.General;
+using static CL.General;
 using GeneralFRM;
 using GeneralFRM.AminControl;
 

@@ -15,7 +15,7 @@ using CL.User;
 using CL.Entity;
 using GeneralFRM.FennotroControl;
 using CL.EntityClasses;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using cynevo.Setup;
 
 namespace SqlTools

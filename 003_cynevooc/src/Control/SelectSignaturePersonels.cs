@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using CL.EntityClasses.General;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using DALC.DALC;
 using CL.EntityClasses.Official;
 using BLL.Official;

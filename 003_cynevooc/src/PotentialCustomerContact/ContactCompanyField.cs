@@ -7,7 +7,7 @@ using cynevo.controls;
 using BLL.LIB;
 using BLL.Official;
 using CL.EntityClasses.Official;
-using CL.General;
+using static CL.General;
 using cynevo.oc.Properties;
 using GeneralFRM.AminControl;
 

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using cynevo.controls;
 using CL.EntityClasses.Official;
-using CL.General;
+using static CL.General;
 using GeneralFRM.AminControl;
 
 namespace cynevo.oc.PotentialCustomerContact

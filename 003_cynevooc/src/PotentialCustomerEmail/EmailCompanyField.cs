@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using CL.General;
+using static CL.General;
 using BLL;
 using GeneralFRM.FennotroControl ;
 using cynevo.controls;

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using CL.General ;
+using static CL.General ;
 using BLL;
 using CL.EntityClasses.Official ;
 using BLL.Official ;

@@ -1,5 +1,5 @@
 using cynevo.controls.cynevoControl;
-using CL.General;
+using static CL.General;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -9,7 +9,7 @@ using GeneralFRM.AminControl;
 using GeneralFRM.Class;
 using cynevo.controls;
 using BLL.General;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.General;
 using cynevo.DataSet;
 

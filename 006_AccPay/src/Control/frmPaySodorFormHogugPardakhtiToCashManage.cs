@@ -7,13 +7,13 @@ using GeneralFRM.AminControl;
 using cynevo.controls;
 using BLL.LIB;
 using BLL.LoginSampleDLLDBTableAdapters;
-using CL.General;
+using static CL.General;
 using GeneralFRM.Forms;
 using BLL.User;
 using CL.EntityClasses.Pay;
 using BLL.Pay;
 using BLL.MainClass;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Pay.Control

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Pay.DarkhastMosaede;
 using BLL;
 using BLL.Pay;

@@ -5,7 +5,7 @@ namespace Acc.Pay.Control
     using BLL.Pay;
     using CL.EntityClasses.Pay;
     using GeneralFRM.FennotroControl;
-    using GeneralFRM.GeneralACT;
+    using static GeneralFRM.GeneralACT;
     using System;
     using System.Windows.Forms;
     using GeneralFRM.AminControl;

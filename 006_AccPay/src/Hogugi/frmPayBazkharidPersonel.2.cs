@@ -8,7 +8,7 @@ using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl.PayControl;
 using CL.EntityClasses.Pay;
 using BLL.Pay;
-using cynevo.code.CynevoCode;
+using static cynevo.code.CynevoCode;
 using cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.FennotroControl;
 

@@ -6,7 +6,7 @@ using cynevo.controls.PayControl;
 using BLL.Helper;
 using CL;
 using CL.Enums;
-using CL.General;
+using static CL.General;
 using DALC;
 using DALC.Helper;
 using DALC.Table;

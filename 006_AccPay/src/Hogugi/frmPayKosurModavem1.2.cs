@@ -7,7 +7,7 @@ using GeneralFRM;
 using GeneralFRM.FennotroControl;
 using cynevoCl;
 using DALC.General;
-using CL.General;
+using static CL.General;
 using Acc.Pay.Control;
 using Acc.Pay.Calc;
 using GeneralFRM.AminControl;

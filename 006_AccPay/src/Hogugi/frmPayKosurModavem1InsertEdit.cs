@@ -10,7 +10,7 @@ using BLL.Pay;
 using BLL.LIB;
 using GeneralFRM;
 using GeneralFRM.Forms;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using cynevo.controls;
 using cynevo.py.Properties;
 using GeneralFRM.AminControl;

@@ -1,6 +1,6 @@
 namespace Acc.Pay.Hogugi
 {
-    using CL.General;
+    using static CL.General;
     using System;
     using System.ComponentModel;
     using System.Drawing;

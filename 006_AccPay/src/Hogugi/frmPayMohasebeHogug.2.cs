@@ -7,9 +7,9 @@ using CL.EntityClasses.Pay;
 using cynevo.controls.cynevoControl.ObjectSet;
 using GeneralFRM.AminControl;
 using BLL.reports;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility.cynevoUtility;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 using System.Xml;
 using CL.General.Class;
 

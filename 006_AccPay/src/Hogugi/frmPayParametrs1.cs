@@ -3,10 +3,10 @@ using System.Windows.Forms;
 using cynevo.controls;
 using cynevo.code;
 using GeneralFRM.FennotroControl;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Pay;
 using BLL.LIB;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using GeneralFRM.Forms;
 using GeneralFRM.AminControl;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using cynevo.controls.PayControl;
-using CL.General;
+using static CL.General;
 
 namespace Acc.Pay.Hogugi
 {

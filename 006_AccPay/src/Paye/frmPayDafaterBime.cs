@@ -5,7 +5,7 @@ using cynevo.code;
 using cynevo.controls;
 using BLL.Pay;
 using CL.EntityClasses.Pay;
-using CL.General;
+using static CL.General;
 using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Paye

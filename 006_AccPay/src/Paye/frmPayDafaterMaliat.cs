@@ -5,14 +5,14 @@ using cynevo.code;
 using cynevo.code.CynevoCode.LoadCode;
 using cynevo.Action.ActionCode;
 using BLL.LIB;
-using BLL.CynevoCheckCodeS;
+using static BLL.CynevoCheckCodeS;
 using BLL.Pay;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 using GeneralFRM.FennotroControl.ControlList;
 using BLL.LIB.History;
 using Array = System.Array;
-using cynevo.code.CynevoCode.DeleteCode;
+using static cynevo.code.CynevoCode.DeleteCode;
 using GeneralFRM.AminControl;
 
 

@@ -8,7 +8,7 @@ using cynevo.code;
 using GeneralFRM;
 using GeneralFRM.Forms;
 using Acc.EntityClasses;
-using CL.General;
+using static CL.General;
 using BLL;
 using BLL.Pay;
 namespace Acc.Pay.Paye

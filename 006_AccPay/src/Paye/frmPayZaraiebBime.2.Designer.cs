@@ -1,7 +1,7 @@
 namespace Acc.Pay.Paye
 {
     using cynevo.controls.PayControl;
-    using CL.General;
+    using static CL.General;
     using GeneralFRM.AminControl;
     using System.Drawing;
     using System.Windows.Forms;

@@ -6,7 +6,7 @@ namespace Acc.Pay.Paye
     using BLL.Pay;
     using CL.EntityClasses.Pay;
     using GeneralFRM.AminControl;
-    using GeneralFRM.GeneralACT;
+    using static GeneralFRM.GeneralACT;
     using GeneralFRM.Forms;
     using System;
     using System.Windows.Forms;

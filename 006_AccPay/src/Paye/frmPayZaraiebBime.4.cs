@@ -3,7 +3,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using DALC.Freamwork;
 using DALC.Payment;
 using GeneralFRM.AminControl;

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using CL.EntityClasses.Pay;
 using BLL.Pay;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using DALC.Pay;
 
 namespace Acc.Pay.Paye

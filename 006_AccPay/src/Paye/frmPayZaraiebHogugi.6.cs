@@ -13,7 +13,7 @@ using GeneralFRM.Class;
 using GeneralFRM.Controls;
 using GeneralFRM.AminControl;
 using GeneralFRM.Forms;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using GeneralFRM.PublicFile;
 using GlobalVariable;
 using GlobalVariable.Exec;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using GeneralFRM.AminControl;
 using cynevo;
-using CL.General;
+using static CL.General;
 using DALC.General;
 using CL;
 using BLL;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using cynevo.controls.PayControl;
 
 using CL;
-using CL.General;
+using static CL.General;
 using CL.General.BaseControls;
 
 using CL_Properties.Prs;

@@ -5,7 +5,7 @@ using cynevo.controls;
 using cynevo.controls.PayControl;
 using System.Collections.Generic;
 using LedCC;
-using CL.General;
+using static CL.General;
 
 namespace Acc.Pay.Paye
 {

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using CL.General;
+using static CL.General;
 using BLL;
 using cynevo.controls.cynevoControl;
 using cynevo.code;

@@ -12,7 +12,7 @@ using BLL.Report.Pay;
 using GeneralFRM.AminControl;
 using cynevo.controls.PayControl;
 using GeneralFRM.Forms;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using cynevo.controls.LibControl;
 
 namespace Acc.Pay.Paye

@@ -1,6 +1,6 @@
 using System;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.Security;
 using GeneralFRM.AminControl;
 using GeneralFRM.Properties;

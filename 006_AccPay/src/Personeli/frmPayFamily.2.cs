@@ -2,7 +2,7 @@ using Acc.Pay.Control;
 using Acc.Pay.Personeli;
 using Acc.Payment;
 using CL;
-using CL.General;
+using static CL.General;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
 using GeneralFRM.FennotroControl.PayControl;

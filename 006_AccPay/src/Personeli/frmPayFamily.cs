@@ -9,8 +9,8 @@ using CL.PageDetailClasses.Pay;
 using CL.EntityClasses.Pay;
 using BLL.Pay;
 using BLL.LIB;
-using cynevo.code.CynevoCode;
-using CL.General;
+using static cynevo.code.CynevoCode;
+using static CL.General;
 using GeneralFRM.Forms;
 
 namespace Acc.Pay.Personeli

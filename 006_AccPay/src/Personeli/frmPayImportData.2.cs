@@ -4,7 +4,7 @@ using cynevo.controls.cynevoHelper;
 using cynevo.controls.cynevoMessageBox;
 using cynevo.controls.cynevoControl.ObjectSet;
 using CL.Menu;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Pay;
 using BLL.Pay;
 using cynevo.Setup.Utility.cynevoUtility;

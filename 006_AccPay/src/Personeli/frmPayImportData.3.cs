@@ -6,7 +6,7 @@ using GeneralFRM.AminControl;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.controls.cynevoControl.ObjectSet;
-using CL.General;
+using static CL.General;
 using CL.General.PublicEnum;
 
 namespace Acc.Pay.Personeli

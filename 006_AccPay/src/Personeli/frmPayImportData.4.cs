@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Xml;
 using cynevo.controls.cynevoControl.ObjectSet;
 using BLL.Pay;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Pay;
 using cynevo.Setup.Utility.cynevoUtility;
 

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Xml;
 using CL.EntityClasses;
 using CL.EntityClasses.Pay;
-using CL.General;
+using static CL.General;
 using Acc.Pay.Payment;
 using BLL.Manegment;
 using BLL.OrganizationManegment;
@@ -20,7 +20,7 @@ using cynevo.Setup.ClsSetting;
 using cynevo.Setup.Utility.cynevoUtility;
 using DALC.DataBaseFrmManager.BaseForm;
 using GeneralFRM.AminControl;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 
 namespace Acc.Pay.Personeli
 {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using cynevo;
 using CL;
-using CL.General;
+using static CL.General;
 using cynevo.controls;
 using BLL;
 using BLL.LIB;
@@ -17,7 +17,7 @@ using Acc.Pay.Control;
 using cynevo.CacheApp.Core.Connection;
 using GeneralFRM.FennotroControl.PayControl;
 using System.Data.SqlTypes;
-using cynevo.code.CynevoCode;
+using static cynevo.code.CynevoCode;
 using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Personeli

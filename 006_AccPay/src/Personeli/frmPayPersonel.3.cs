@@ -2,7 +2,7 @@ using System;
 using BLL;
 using BLL.Pay;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Pay;
 using Acc.EntityClasses;
 using Acc.Pay.Control;

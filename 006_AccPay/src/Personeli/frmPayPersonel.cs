@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using cynevo.py.Properties;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Pay;
 using BLL;
 using BLL.LIB;

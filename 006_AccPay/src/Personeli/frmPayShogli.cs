@@ -1,11 +1,11 @@
 using System;
 using System.Windows.Forms;
 using Acc.Pay.Personeli;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Pay;
 using BLL.Pay;
 using CL;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using GeneralFRM.Forms;
 using BLL.LIB;
 using GeneralFRM.FennotroControl.PayControl;

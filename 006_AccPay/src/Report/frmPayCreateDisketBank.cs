@@ -12,7 +12,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 using cynevo.DataSet;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Utility.cynevoUtility;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 using cynevo.controls;
 using CL.EntityClasses.Pay;
 using BLL.Pay;

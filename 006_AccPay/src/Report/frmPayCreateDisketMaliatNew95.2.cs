@@ -12,7 +12,7 @@ using GeneralFRM.AminControl;
 using Acc.ControlForm;
 using CL.Acc;
 using CL.Pay.PayDaftarMaliat;
-using CL.General;
+using static CL.General;
 using BLL;
 
 

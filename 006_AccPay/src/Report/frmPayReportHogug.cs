@@ -10,7 +10,7 @@ using BLL.Pay;
 using cynevo.DataSet;
 using cynevo.controls.PayControl;
 using CL.EntityClasses.Pay.Report.Vizhe;
-using CL.General;
+using static CL.General;
 using Acc.ControlForm;
 
 namespace Acc.Pay.Report

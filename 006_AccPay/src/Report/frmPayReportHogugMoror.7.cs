@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using CL.General;
+using static CL.General;
 using Cynevo.Controls.ReportSetting;
 
 using cynevo.report;

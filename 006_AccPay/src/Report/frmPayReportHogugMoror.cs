@@ -5,7 +5,7 @@ using System.Drawing.Printing;
 
 using BLL;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using CL.Validation;
 
 using cynevo.CacheApp;

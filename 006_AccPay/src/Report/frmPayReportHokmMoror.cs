@@ -5,11 +5,11 @@ using System.ComponentModel;
 using System.Data;
 using Acc.Report;
 
-using CL.General;
+using static CL.General;
 using Acc.ControlForm;
 using cynevo.DataSet;
 using CL;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 using cynevo.DataSet.Clerical;
 using cynevo.controls.cynevoControl;
 using cynevo.Setup.Entities;

@@ -8,7 +8,7 @@ using GeneralFRM.FennotroControl;
 using cynevo.controls.cynevoControl.ObjectSet;
 using BLL.Pay;
 using cynevo.pulse.ModulePay;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using GeneralFRM.AminControl;
 #endregion
 namespace Acc.Pay.Report

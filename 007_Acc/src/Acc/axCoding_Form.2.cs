@@ -18,7 +18,7 @@ using Acc.User;
 
 using cynevo.CacheApp.ManageMarkaz.EntityClasses;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.ManageApp;
 using cynevo.CacheApp.CodeHesab.EntityClasses;
 using cynevo.code;

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility;
 using BLL;

@@ -7,14 +7,14 @@ using System.Windows.Forms;
 using cynevo.code;
 using cynevo.controls;
 using cynevo.DataSet.amis_axDataSetTableAdapters;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 using CL.EntityClasses;
 using DALC;
 using GeneralFRM.AminControl;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 
 namespace Acc
 {

@@ -8,12 +8,12 @@ using cynevo.oc;
 using DALC;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
-using CL.General;
+using static CL.General;
 
 
 using cynevo.renvivex.Control;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using TypeCode = CL.General.TypeCode;
 using KeyDownManage = cynevo.controls.cynevoControl.KeyDownManage;
 using Search = cynevo.controls.cynevoControl.Search;

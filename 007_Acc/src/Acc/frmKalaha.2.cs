@@ -6,7 +6,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using cynevo.pulse;
 using CL.EntityClasses;
 using cynevo.Setup.Utility.cynevoUtility;

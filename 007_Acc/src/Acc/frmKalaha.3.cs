@@ -9,8 +9,8 @@ using cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
-using GeneralFRM.GeneralACT;
-using CL.General;
+using static GeneralFRM.GeneralACT;
+using static CL.General;
 using cynevo.DataSet.Dataset_SharedTableAdapters;
 using cynevo.resources;
 

@@ -9,7 +9,7 @@ using BLL;
 using BLL.Pay;
 
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Pay;
 

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using Acc;
 using CL;
-using CL.General;
+using static CL.General;
 using DALC;
 using GeneralFRM.AminControl;
 using SetupProgram;

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 using BLL.LIB;
 using cynevo.Setup.Entities;
 using GeneralFRM.FennotroControl;

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using cynevo.controls.cynevoControl.NewList.Code;
 using BLL;
-using cynevo.code.CynevoCode;
+using static cynevo.code.CynevoCode;
 using TypeCode = CL.General.TypeCode;
 
 namespace Acc

@@ -1,11 +1,11 @@
 using GeneralFRM.AminControl;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using Acc.ControlForm;
 using cynevo.controls;
 using cynevo.Setup.Utility;
 using BLL.Setting;
 using BLL.User;
-using CL.General;
+using static CL.General;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -14,7 +14,7 @@ using cynevo.pulse;
 
 namespace Acc
 {
-    using cynevo.Setup.Entities.ManageApp;
+    using static cynevo.Setup.Entities.ManageApp;
     using GeneralFRM.FennotroControl;
 
     /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using CL;
-using CL.General;
+using static CL.General;
 using GeneralFRM.AminControl;
 
 namespace Acc

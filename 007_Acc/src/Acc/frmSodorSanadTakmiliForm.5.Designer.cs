@@ -1,5 +1,5 @@
 using CL;
-using CL.General;
+using static CL.General;
 using GeneralFRM.AminControl;
 
 namespace Acc

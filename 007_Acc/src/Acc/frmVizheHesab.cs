@@ -1,8 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using cynevo.Setup.Entities.ManageApp;
-using CL.General;
+using static cynevo.Setup.Entities.ManageApp;
+using static CL.General;
 using GeneralFRM.AminControl;
 
 namespace Acc

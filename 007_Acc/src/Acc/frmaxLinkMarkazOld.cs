@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using BLL;
 using CL;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using Microsoft.Win32;
 
 namespace Acc

@@ -10,7 +10,7 @@ using CL.EntityClasses;
 using cynevo.controls;
 using cynevo.controls.cynevoTextBox;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.UserInfo;
 using DALC;
 using GeneralFRM;

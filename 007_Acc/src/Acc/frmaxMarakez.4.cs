@@ -3,7 +3,7 @@ using CL.EntityClasses;
 using CL.LogicalClasses;
 using DALC.Sepidar;
 using BLL;
-using CL.General;
+using static CL.General;
 using cynevo.DataSet;
 using DALC;
 using GeneralFRM.Forms;

@@ -7,7 +7,7 @@ using cynevo.CacheApp;
 using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl.PayControl;
 using GeneralFRM;
-using CL.General;
+using static CL.General;
 using System.Data.SqlClient;
 using TypeCode = CL.General.TypeCode;
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using CL;
 using BLL;
-using CL.General;
+using static CL.General;
 using GeneralFRM.AminControl;
 using Contorols;
 

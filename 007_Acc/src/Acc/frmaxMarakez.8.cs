@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Resources;
-using CL.General;
+using static CL.General;
 using CL;
 using BLL.Public;
 using cynevo.controls.PayControl;

@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using cynevo.controls.cynevoControl;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Accounting;
 using CL.LogicalClasses;
@@ -16,7 +16,7 @@ using DALC;
 using GeneralFRM.Forms;
 using cynevo.CacheApp;
 using DataTable = Priroto.Framework.Data.DataTable;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using System.Data.SqlClient;
 using cynevo.resources.Resource;
 

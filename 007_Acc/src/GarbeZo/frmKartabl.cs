@@ -5,14 +5,14 @@ using System.Windows.Forms;
 using cynevo.controls.cynevoControl;
 using cynevo.Setup.Entities;
 using CL.EntityClasses.Official;
-using CL.General;
+using static CL.General;
 using GeneralFRM.AminControl;
 using cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses;
 using CL;
 using cynevo.oc.Model;
-using cynevo.Setup.Entities.ManageObject;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageObject;
+using static cynevo.Setup.Entities.ManageApp;
 
 
 namespace GarbeZo

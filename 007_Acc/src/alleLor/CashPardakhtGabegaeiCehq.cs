@@ -6,7 +6,7 @@ using cynevo.controls;
 using GeneralFRM.AminControl;
 using BLL;
 using cynevoUtility = cynevo.Setup.Utility.cynevoUtility;
-using CL.General;
+using static CL.General;
 using cynevo.renvivex.Cash.New;
 using cynevo.resources;
 using GeneralFRM.FennotroControl;

@@ -17,7 +17,7 @@ using cynevo.renvivex.Cash.New;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.DataSet.Cash.New;
 using CL.classCA;
-using CL.General;
+using static CL.General;
 using CL.documents;
 using GeneralFRM.FennotroControl;
 using Properties = cynevo.renvivex.Properties;

@@ -11,7 +11,7 @@ using cynevo.renvivex.Properties;
 using BLL;
 using CL;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using GeneralFRM.AminControl;
 using DateRas = cynevo.Setup.Utility.cynevoUtility.DateRas;
 using cynevo.Setup.Utility;

@@ -10,7 +10,7 @@ using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.controls.Events;
 using cynevo.resources;
 using cynevo.renvivex.Cash.New;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using BLL;
 using GeneralFRM.AminControl;

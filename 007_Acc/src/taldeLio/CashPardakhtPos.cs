@@ -7,7 +7,7 @@ using CL;
 using CL.EntityClasses;
 using cynevo.controls;
 using cynevo.controls.Events;
-using CL.General;
+using static CL.General;
 using cynevo.renvivex.Cash.New;
 using cynevo.Setup.Utility;
 using cynevo.resources;

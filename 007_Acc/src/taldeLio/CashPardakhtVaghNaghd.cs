@@ -6,7 +6,7 @@ using CL.EntityClasses;
 using cynevo.controls;
 using cynevo.Setup.Utility;
 using cynevo.code;
-using CL.General;
+using static CL.General;
 using cynevo.resources;
 using cynevo.controls.Events;
 using cynevo.renvivex.Cash.New;

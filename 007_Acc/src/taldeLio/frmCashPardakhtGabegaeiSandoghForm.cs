@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.DataSetClasse;
 using CL.EntityClasses;
 using CL.EntityClasses.CacheObject;
@@ -23,7 +23,7 @@ using cynevo.renvivex.Cash.New;
 using CashDaryaftPardakhtFullScreenMode = cynevo.renvivex.Cash.New.DaryaftPardakht.CashDaryaftPardakhtFullScreenMode;
 using Acc.Cash;
 using Acc.EntityClasses;
-using cynevo.renvivex.amisaskhfc.ShiftWork;
+using static cynevo.renvivex.amisaskhfc.ShiftWork;
 
 
 namespace taldeLio

@@ -1,12 +1,12 @@
 namespace zenlaZa
 {
     using cynevo.controls;
-    using cynevo.renvivex.amisaskhfc;
+    using static cynevo.renvivex.amisaskhfc;
     using CL.EntityClasses.Official;
     using System;
     using System.Windows.Forms;
     using BLL.Official;
-    using GeneralFRM.GeneralACT;
+    using static GeneralFRM.GeneralACT;
     using cynevo.code;
 
     public class frmOfficialListRecentCall : GeneralFRM.AminControl.FormAmin

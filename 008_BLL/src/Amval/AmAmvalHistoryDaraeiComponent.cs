@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using CL.EntityClasses;
 using CL.EntityClasses.Amval;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using DALC.Amval;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 
 namespace BLL.Amval
 {

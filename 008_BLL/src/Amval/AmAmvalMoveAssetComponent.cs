@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using CL.EntityClasses.Amval;
 using DALC.Amval;
-using BLL.LIB.GeneralBLL;
-using DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
 
 namespace BLL.Amval
 {

@@ -1,7 +1,7 @@
 using DALC.Amval;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using System.Data;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses;
 
 namespace BLL.Amval

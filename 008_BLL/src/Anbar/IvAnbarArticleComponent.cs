@@ -1,6 +1,6 @@
 namespace BLL.Anbar
 {
-    using BLL.LIB.GeneralBLL;
+    using static BLL.LIB.GeneralBLL;
     using CL.EntityClasses.Anbar;
     using System.Data;
     using System.Runtime.CompilerServices;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 
 namespace BLL.Anbar
 {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using CL.EntityClasses.Anbar;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using CL.EntityClasses;
 using System.Data;
 

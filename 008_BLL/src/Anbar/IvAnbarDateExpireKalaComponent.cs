@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using CL.EntityClasses.Anbar;
 
 namespace BLL.Anbar

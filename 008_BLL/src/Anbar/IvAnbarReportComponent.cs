@@ -2,7 +2,7 @@ namespace BLL.Anbar
 {
     using System.Collections.Generic;
     using System.Data;
-    using BLL.LIB.GeneralBLL;
+    using static BLL.LIB.GeneralBLL;
     using CL.EntityClasses;
     using CL.EntityClasses.Anbar;
     using DALC.Anbar;

@@ -1,7 +1,7 @@
 using System.Data;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 
 namespace BLL.Anbar
 {

@@ -1,7 +1,7 @@
 namespace BLL.Anbar
 {
     using System.Collections.Generic;
-    using BLL.LIB.GeneralBLL;
+    using static BLL.LIB.GeneralBLL;
     using BLL.LIB.MsgManagermentBLL;
     using CL.EntityClasses.Anbar;
     using DALC.Anbar;

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
-using BLL.LIB.GeneralBLL;
-using DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
 using DALC.Anbar;
 using System.Data;
 

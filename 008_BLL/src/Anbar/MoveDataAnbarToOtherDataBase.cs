@@ -1,10 +1,10 @@
 namespace BLL.Anbar
 {
     using System.Collections.Generic;
-    using BLL.LIB.GeneralBLL;
+    using static BLL.LIB.GeneralBLL;
     using CL.EntityClasses.Anbar;
     using DALC.Anbar;
-    using DALC.LIB.GeneralDAL;
+    using static DALC.LIB.GeneralDAL;
 
     /// <summary>
     /// Static pass-throughs to MoveDataAnbarToOtherDataBaseDB, with one new instance per call.

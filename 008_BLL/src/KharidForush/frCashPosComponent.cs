@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using CL.EntityClasses.KharidForush;
 using DALC.KharidForush;
-using DALC.LIB.GeneralDAL;
-using BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
 
 namespace BLL.KharidForush
 {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using CL.EntityClasses;
-using DALC.LIB.GeneralDAL;
-using BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
 using cynevo.Setup.Utility;
 
 

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using CL.EntityClasses;
-using DALC.LIB.GeneralDAL;
-using BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
 using System.Data;
 
 

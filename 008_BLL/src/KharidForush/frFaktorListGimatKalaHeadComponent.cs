@@ -1,9 +1,9 @@
 using System.Data;
 using System.Collections.Generic;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses.KharidForush.ListGimatKala;
 using DALC.KharidForush;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 
 namespace BLL.KharidForush
 {

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses.KharidForush.ListGimatKala;
 using DALC.KharidForush;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using CL.User;
 
 namespace BLL.KharidForush

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using CL.EntityClasses.KharidForush;
 using DALC.KharidForush;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using System.Data;
 
 namespace BLL.KharidForush

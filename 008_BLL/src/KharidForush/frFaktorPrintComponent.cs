@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using DALC.KharidForush;
 using CL.EntityClasses.KharidForush;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using CL.EntityClasses.Accounting;
 
 namespace BLL.KharidForush

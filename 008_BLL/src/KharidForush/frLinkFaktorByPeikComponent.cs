@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using CL.EntityClasses.KharidForush;
 using DALC.KharidForush;
 using CL.EntityClasses;
-using BLL.LIB.GeneralBLL;
-using DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
 using System.Data;
 
 namespace BLL.KharidForush

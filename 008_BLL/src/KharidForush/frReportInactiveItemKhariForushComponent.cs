@@ -1,8 +1,8 @@
 using System.Data;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses;
 using DALC.KharidForush;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 
 namespace BLL.KharidForush
 {

@@ -2,8 +2,8 @@ using System.Collections.Generic;
 
 using CL.EntityClasses;
 using DALC.KharidForush;
-using DALC.LIB.GeneralDAL;
-using BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
 using DALC.LIB;
 using BLL.LIB;
 using System.Windows.Forms;

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using CL.EntityClasses.Official;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using DALC.Official;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 
 namespace BLL.Official
 {

@@ -1,7 +1,7 @@
 using CL.EntityClasses.Official;
 using DALC.Official;
-using DALC.LIB.GeneralDAL;
-using BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
 
 namespace BLL.Official
 {

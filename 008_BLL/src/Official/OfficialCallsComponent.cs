@@ -1,10 +1,10 @@
 using System.Collections.Generic;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using DALC.Official;
 using CL.EntityClasses.Official;
 using CL.ControlClasses;
 using CL.EntityClasses;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 
 namespace BLL.Official
 {

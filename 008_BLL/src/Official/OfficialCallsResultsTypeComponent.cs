@@ -1,10 +1,10 @@
 using System.Collections.Generic;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses.Official;
 using DALC.Official;
 using CL.EntityClasses;
 using CL.ControlClasses.MoveCodes;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 namespace BLL.Official
 {
     /// <summary>

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 using CL.EntityClasses.Official;
 
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 
 namespace BLL.Official
 {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using DALC.Official;
-using DALC.LIB.GeneralDAL;
-using BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
 
 using CL.EntityClasses.Official;
 namespace BLL.Official

@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using CL;
 using DALC;
 using CL.EntityClasses.Official;
-using DALC.LIB.GeneralDAL;
-using BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
 using DALC.Official;
 using BLL;
 namespace BLL.Official

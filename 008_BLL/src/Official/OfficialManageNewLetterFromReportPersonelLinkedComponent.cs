@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using DALC.Official;
 using CL.EntityClasses.Official;
-using DALC.LIB.GeneralDAL;
-using BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
 
 namespace BLL.Official
 {

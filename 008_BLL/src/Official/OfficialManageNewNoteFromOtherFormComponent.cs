@@ -1,5 +1,5 @@
-using DALC.LIB.GeneralDAL;
-using BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
 using DALC.Official;
 using CL.EntityClasses.Official;
 

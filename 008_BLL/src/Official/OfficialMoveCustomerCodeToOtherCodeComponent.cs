@@ -1,6 +1,6 @@
 using System;
-using DALC.LIB.GeneralDAL;
-using BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
 using BLL.LIB.GeneralBLL.Log;
 using CL.EntityClasses.Official;
 using DALC.Official;

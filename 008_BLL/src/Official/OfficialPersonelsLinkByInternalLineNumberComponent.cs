@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using CL.Security;
 using CL.EntityClasses.Official;
-using BLL.LIB.GeneralBLL;
-using DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
 
 
 namespace BLL.Official

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using System.Data;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using DALC.Official;
 using CL.EntityClasses;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses.Official;
 namespace BLL.Official
 {

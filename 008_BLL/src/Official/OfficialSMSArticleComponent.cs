@@ -3,8 +3,8 @@ using System.Data.SqlClient;
 using CL;
 using CL.Validator;
 using CL.EntityClasses.Official;
-using DALC.LIB.GeneralDAL;
-using BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
 namespace BLL.Official
 {
     /// <summary>

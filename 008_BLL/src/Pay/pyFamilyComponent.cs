@@ -1,11 +1,11 @@
 using System;
 using System.Web;
 using CL.GeneralValidation;
-using CL.General;
+using static CL.General;
 using DALC.LIB;
 using DALC.PYMoveCodes;
 using DALC.AccMoveCodes;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses;
 using CL.EntityClasses.Pay;
 using DALC.Pay;

@@ -1,8 +1,8 @@
 using System.Data;
 using System.Linq;
 using DALC.Pay;
-using BLL.LIB.GeneralBLL;
-using DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
 using CL.EntityClasses.Pay;
 using CL.EntityClasses;
 

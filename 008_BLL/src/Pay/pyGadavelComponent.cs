@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using CL.EntityClasses.Pay ;
-using BLL.LIB.GeneralBLL ;
+using static BLL.LIB.GeneralBLL ;
 using DALC.Pay ;
-using DALC.LIB.GeneralDAL;
-using CL.General;
+using static DALC.LIB.GeneralDAL;
+using static CL.General;
 using DALC.MoveCodes;
 using cynevo.Setup.Entities;
 

@@ -1,7 +1,7 @@
 using DALC.Pay;
 using CL.EntityClasses.Pay;
-using DALC.LIB.GeneralDAL;
-using BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
 using System;
 namespace BLL.Pay
 {

@@ -1,6 +1,6 @@
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using DALC.Pay;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using CL.EntityClasses.Pay;
 
 namespace BLL.Pay

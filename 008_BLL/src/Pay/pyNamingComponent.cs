@@ -2,7 +2,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CL.EntityClasses.Pay;
-using CL.General;
+using static CL.General;
 using DALC.LIB;
 using DALC.Pay;
 using cynevo.Setup;

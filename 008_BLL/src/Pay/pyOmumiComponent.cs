@@ -1,5 +1,5 @@
 using System;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Pay;
 using DALC.LIB;
 using DALC.Pay;

@@ -1,4 +1,4 @@
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Pay;
 using DALC.LIB;
 using DALC.Pay;

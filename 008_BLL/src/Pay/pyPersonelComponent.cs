@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using DALC.Pay;
-using DALC.LIB.GeneralDAL;
-using BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses.Pay;
 using CL.EntityClasses;
 

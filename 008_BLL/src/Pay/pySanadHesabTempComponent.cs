@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using DALC.Pay;
 using CL;
 using CL.EntityClasses.Pay;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 
 namespace BLL.Pay
 {

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using DALC.Pay;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using CL.EntityClasses.Pay;
 
 namespace BLL.Pay

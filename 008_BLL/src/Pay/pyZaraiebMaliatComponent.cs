@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using DALC.Pay;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using CL.EntityClasses.Pay;
-using CL.General;
+using static CL.General;
 
 namespace BLL.Pay
 {

@@ -1,8 +1,8 @@
 using CL.Security;
 using CL.EntityClasses.SystemFilesExplaining;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using DALC.User;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using cynevo.CacheApp;
 using CL.EntityClasses.List;
 

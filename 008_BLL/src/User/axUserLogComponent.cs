@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using CL;
 using DALC.User;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using System.Data;
 
 

@@ -1,6 +1,6 @@
 using cynevo.Setup.Utility;
 using CL.EntityClasses.Official;
-using CL.General;
+using static CL.General;
 using Dapper;
 using DALC.Freamwork;
 using DALC.LIB;

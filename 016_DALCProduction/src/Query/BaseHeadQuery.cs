@@ -1,6 +1,6 @@
 using cynevo.Setup.Utility;
 using CL.EntityClasses.React.Users;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using System;
 using System.Collections.Generic;
 using System.Linq;

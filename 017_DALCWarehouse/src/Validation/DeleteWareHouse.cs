@@ -8,14 +8,14 @@ using DALC.Freamwork;
 using DALC.LIB;
 using DALC.User;
 using cynevo.Warehouse.DALC;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using DALC.Setup;
 using DALC.Query;
 using cynevo.Setup.Entities.Core;
 using cynevo.Framework.ErrorManager;
 using cynevo.Freamwork;
 using CL.Base;
-using CL.General;
+using static CL.General;
 using DALC.Warehouse.Query;
 
 namespace DALC.Warehouse.Validation

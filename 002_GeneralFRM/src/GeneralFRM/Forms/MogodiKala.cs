@@ -18,7 +18,7 @@ using cynevo.Setup.Entities;
 using cynevo.controls.cynevoControl;
 
 
-using CL.General;
+using static CL.General;
 
 namespace GeneralFRM.Forms
 {

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using cynevo.controls.cynevoControl;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 using cynevo.PublicClasss;
 using GeneralFRM.FennotroControl.PayControl;

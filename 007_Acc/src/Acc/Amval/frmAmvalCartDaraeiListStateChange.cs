@@ -7,7 +7,7 @@ using cynevo.Setup.Entities;
 using System.Collections.Generic;
 using CL.EntityClasses;
 using CL.EntityClasses.Amval;
-using CL.General;
+using static CL.General;
 using cynevo.code;
 using BLL.LIB;
 using BLL.Amval;

@@ -4,7 +4,7 @@ using BLL.Amval;
 using cynevo.code;
 using cynevo.controls;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 
 namespace Acc.Amval
 {

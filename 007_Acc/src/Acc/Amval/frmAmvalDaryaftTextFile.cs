@@ -9,8 +9,8 @@ using cynevo.controls;
 using cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Amval;
 using BLL.Amval;
-using CL.General;
-using GeneralFRM.GeneralACT;
+using static CL.General;
+using static GeneralFRM.GeneralACT;
 using GeneralFRM.ParamSetup;
 using GeneralFRM.ManageFormAct;
 

@@ -10,7 +10,7 @@ using cynevo.controls.cynevoControl;
 using cynevo.controls.cynevoControl.ObjectSet;
 using cynevo.Setup.Utility;
 using cynevo.renvivex.Amval;
-using CL.General;
+using static CL.General;
 using BLL;
 using CL.EntityClasses;
 using CL.Security ;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CL.EntityClasses.Amval;
-using CL.General;
+using static CL.General;
 using BLL.LIB;
 
 namespace Acc.Amval

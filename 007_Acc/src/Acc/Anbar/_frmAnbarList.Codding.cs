@@ -24,7 +24,7 @@ using cynevo.DALC.Hesabdari;
 using cynevo.code.GeneralClass;
 using cynevo.code.Hesabdari;
 using cynevo.Setup.Utility;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using GeneralFRM.Forms;
 using cynevo.controls.UserAction;
 using CL.Attributes;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Anbar;
 using cynevo.controls;
 using Priroto;
@@ -13,7 +13,7 @@ using BLL.Anbar;
 using BLL.KharidForush;
 using CL.EntityClasses;
 using cynevo.renvivex.Properties;
-using cynevo.code.NewListShow;
+using static cynevo.code.NewListShow;
 
 namespace Acc.Anbar
 {

@@ -6,7 +6,7 @@ using GeneralFRM.AminControl;
 
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using System.Drawing;
 using CL.EntityClasses.Standards;
 using BLL.LIB;

@@ -18,7 +18,7 @@ using cynevo.Setup.Utility.cynevoForms;
 using cynevo.Setup.Utility.cynevoDialogs;
 using cynevo.Setup.Utility.Misc;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.General.Misc;
 using CL.General.Tools;
 using GeneralFRM.Corrector;

@@ -6,7 +6,7 @@ using CL.EntityClasses.Anbar;
 using BLL.Anbar;
 using CL.EntityClasses;
 using BLL;
-using CL.General;
+using static CL.General;
 using cynevo.code;
 using Acc.EntityClasses;
 using GeneralFRM.AminControl;

@@ -5,7 +5,7 @@ using GeneralFRM.Items;
 using GeneralFRM.AminControl;
 using cynevo.code;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using BLL.Anbar;

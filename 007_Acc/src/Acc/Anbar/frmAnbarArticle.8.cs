@@ -16,7 +16,7 @@ using cynevo.renvivex.ControlAcc;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses.Anbar.Query;
-using CL.General;
+using static CL.General;
 using GeneralFRM;
 using GeneralFRM.AminControl;
 using GeneralFRM.Forms;

@@ -37,7 +37,7 @@ using cynevo.Setup.Utility.cynevoUtility;
 using Acc.Anbar.ControlAnbar;
 using Acc.ControlForm;
 using Acc.Anbar.FormControl;
-using CL.General;
+using static CL.General;
 using cynevo.renvivex.Anbar;
 using Acc.Anbar.LinkGimatSource;
 namespace Acc.Anbar

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
 using cynevo.Setup.Utility.cynevoUtility;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using GeneralFRM;
 using GeneralFRM.AminControl;
 using System.IO;
@@ -13,7 +13,7 @@ using CL.EntityClasses.Anbar;
 using BLL.Anbar;
 using BLL.LIB.GeneralUilsBLL;
 using cynevo.controls;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 namespace Acc.Anbar
 {
     public partial class frmAnbarBOMDaryaftText : FormAmin

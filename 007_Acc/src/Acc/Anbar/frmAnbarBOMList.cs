@@ -13,7 +13,7 @@ using BLL.Anbar;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses.Anbar.BOM;
-using CL.General;
+using static CL.General;
 using CL.Security;
 using Code = Contorols.Code;
 using DataTable = System.Data.DataTable;

@@ -4,11 +4,11 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using GeneralFRM;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using GeneralFRM.AminControl;
 using cynevo.controls;
 using cynevo.report;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.pulse;
 using cynevo.renvivex.Anbar.BOM;
 

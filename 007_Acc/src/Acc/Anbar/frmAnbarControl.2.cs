@@ -8,7 +8,7 @@ using BLL.LIB;
 using cynevo.controls;
 using cynevo.controls.cynevoControl.ObjectSet;
 using CL;
-using CL.General;
+using static CL.General;
 using DALC;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;

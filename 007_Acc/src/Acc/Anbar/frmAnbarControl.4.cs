@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.Zaman;
 using GeneralFRM.FennotroControl;
 using GeneralFRM.AminControl;

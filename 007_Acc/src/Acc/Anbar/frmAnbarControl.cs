@@ -8,13 +8,13 @@ using BLL.LIB;
 using cynevo.code;
 using cynevo.Setup;
 using cynevo.controls;
-using cynevo.code.CynevoCode;
+using static cynevo.code.CynevoCode;
 using BLL;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using GeneralFRM.AminControl;
 using CL;
-using CL.General;
+using static CL.General;
 using BLL.Anbar;
 using BLL.MyControl.Ghaeti;
 

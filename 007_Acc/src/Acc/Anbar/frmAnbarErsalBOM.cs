@@ -6,7 +6,7 @@ using CL.EntityClasses.Anbar;
 using BLL.Anbar;
 using System.Xml;
 using CL;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 using cynevoControl = cynevo.controls.cynevoControl;
 using cynevoReport = cynevo.report.cynevoReport;
 

@@ -5,14 +5,14 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using GeneralFRM.AminControl;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using BLL.General;
 using BLL.Anbar;
 using cynevo.controls;
 using Contorols;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Anbar

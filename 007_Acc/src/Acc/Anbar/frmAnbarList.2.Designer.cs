@@ -1,7 +1,7 @@
 using BLL.Anbar;
 using GeneralFRM.AminControl;
 using Contorols;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 
 namespace Acc.Anbar

@@ -5,7 +5,7 @@ using Acc.Anbar.ControlAnbar;
 using CL.EntityClasses.Anbar;
 using BLL.Anbar;
 using cynevo.code.Navigator;
-using CL.General;
+using static CL.General;
 using cynevo.code;
 using cynevo.code.MenuHelper;
 using BLL.General;

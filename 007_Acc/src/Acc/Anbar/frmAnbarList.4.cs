@@ -7,7 +7,7 @@ using CL.EntityClasses.Anbar;
 using BLL.Anbar;
 using Anbar;
 using GeneralFRM;
-using CL.General;
+using static CL.General;
 using CL;
 using cynevo.pubapp.CL.Notifications;
 using GeneralFRM.Functions;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using GeneralFRM.AminControl;
 using Acc.Anbar;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using BLL.Anbar;

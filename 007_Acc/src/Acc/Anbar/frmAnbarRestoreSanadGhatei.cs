@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BLL.Anbar;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using BLL;
 using cynevo.controls;
 using Acc.ControlForm;

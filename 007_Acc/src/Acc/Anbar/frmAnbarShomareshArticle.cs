@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses.Anbar.Shomaresh;
 using BLL.Anbar.Shomaresh;

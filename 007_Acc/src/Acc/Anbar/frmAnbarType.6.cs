@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using cynevo.code.CynevoCode;
+using static cynevo.code.CynevoCode;
 using cynevo.controls.cynevoControl;
 using GeneralFRM;
 

@@ -11,7 +11,7 @@ using BLL.IBLL.Warehouse;
 using BLL.PublicClasses;
 using BLL.PublicClasses.BaseInformation;
 using CL;
-using CL.General;
+using static CL.General;
 using Common;
 using Priroto;
 using cynevo.Garanti_Controls;

@@ -7,7 +7,7 @@ using CL.EntityClasses.Anbar;
 using CL.OtherClasses.Enums;
 using Priroto;
 using GeneralFRM.Forms;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using Setup = cynevo.Setup;
 
 namespace Acc.Anbar {

@@ -1,6 +1,6 @@
 using cynevo.code;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 
 namespace Acc.Cash
 {

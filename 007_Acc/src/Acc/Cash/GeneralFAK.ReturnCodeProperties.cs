@@ -1,6 +1,6 @@
 using System;
 
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using BLL;
 using cynevo.code;

@@ -5,7 +5,7 @@ using cynevo.Setup.Utility;
 using cynevo.code;
 
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using BLL;
 using cynevo.Setup.Entities;
 using TypeCode = CL.General.TypeCode;

@@ -1,7 +1,7 @@
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
 using BLL.LIB;
-using CL.General;
+using static CL.General;
 
 namespace Acc.Cash
 {

@@ -7,7 +7,7 @@ using GeneralFRM.FennotroControl;
 using BLL;
 using BLL.Anbar;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using cynevo.controls;
 using cynevo.code;

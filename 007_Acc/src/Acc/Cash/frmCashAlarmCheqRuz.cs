@@ -5,7 +5,7 @@ using BLL;
 using System.Collections.Generic;
 using GeneralFRM.FennotroControl;
 using cynevo.controls.cynevoControl;
-using cynevo.code.NewListShow;
+using static cynevo.code.NewListShow;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility.cynevoUtility;
 using CL;

@@ -8,7 +8,7 @@ using System.Data.SqlClient;
 using GeneralFRM.AminControl;
 using Priroto;
 using cynevo.controls.cynevoControl;
-using CL.General;
+using static CL.General;
 using cynevo.code;
 using BLL;
 using cynevo.Setup.Tools;

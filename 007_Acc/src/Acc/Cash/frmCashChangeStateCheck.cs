@@ -8,7 +8,7 @@ namespace Acc.Cash
     using cynevo.Setup.Utility.cynevoUtility;
     using BLL;
     using CL.EntityClasses;
-    using CL.General;
+    using static CL.General;
     using Contorols;
     using GeneralFRM.FennotroControl;
     using System;

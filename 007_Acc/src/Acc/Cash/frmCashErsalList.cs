@@ -8,9 +8,9 @@ using System.Text;
 using GeneralFRM.AminControl;
 
 using cynevo.controls.cynevoControl;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 using cynevo.Setup.Entities;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using BLL;
 

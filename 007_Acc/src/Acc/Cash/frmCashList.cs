@@ -5,7 +5,7 @@ using Priroto;
 using static cynevo.controls.cynevoControl;
 using cynevo.Setup.Entities;
 using cynevo.code;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using cynevo.pulse;
 using CL.Security;
 using cynevo.Setup.Utility;

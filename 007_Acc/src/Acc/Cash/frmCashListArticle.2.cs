@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 
 using BLL.General;
-using CL.General;
+using static CL.General;
 using DAL;
 using cynevo.mivinor.Business;
 using DAL.Output;

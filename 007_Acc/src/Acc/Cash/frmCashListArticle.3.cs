@@ -11,7 +11,7 @@ using GeneralFRM.Extention;
 using System.Xml.XPath;
 using PRIROTO;
 using PRIROTO.CurrentObject;
-using CL.General;
+using static CL.General;
 using CL.Reporting;
 using cynevo.resources;
 using cynevo.Setup.Entities;

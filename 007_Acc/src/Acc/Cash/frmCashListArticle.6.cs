@@ -11,7 +11,7 @@ using cynevo.Setup.Utility;
 using cynevo.code;
 using cynevo.report;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Cash;
 using cynevo.report.CrystalReportCynevo;
 using CrystalDecisions.CrystalReports.Engine;

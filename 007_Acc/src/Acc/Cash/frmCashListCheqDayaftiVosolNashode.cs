@@ -1,5 +1,5 @@
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using System.Linq;
 using cynevo.Setup;
 using System.Windows.Forms;

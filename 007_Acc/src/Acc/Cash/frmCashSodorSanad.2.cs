@@ -1,12 +1,12 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using BLL.CynevoCheckCodeS;
+using static BLL.CynevoCheckCodeS;
 using cynevo.code;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using BLL;
-using cynevo.code.CynevoCode;
+using static cynevo.code.CynevoCode;
 using GeneralFRM.ReportData;
 using GeneralFRM.GF;
 using cynevo.Setup.Utility;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using code;
 using cynevo.Setup.Utility.cynevoUtility;
-using CL.General;
+using static CL.General;
 using cynevo.controls.cynevoControl;
 using cynevo.controls;
 using cynevo.Setup.Utility;

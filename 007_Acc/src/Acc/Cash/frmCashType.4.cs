@@ -11,7 +11,7 @@ using cynevo.oc;
 using cynevo.resources;
 using BLL.Cash;
 using BLL.General;
-using CL.General;
+using static CL.General;
 using CrystalDecisions.Windows.Forms;
 using GeneralFRM.AminControl;
 using MBarCode = CL.General.MBarCode;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 using cynevo.controls;
 using cynevo.DataSet;
-using cynevo.code.CynevoCode;
+using static cynevo.code.CynevoCode;
 using cynevo.pulse;
 
 using CL;

@@ -7,7 +7,7 @@ using DALC.Official;
 using cynevo.oc;
 using cynevo.pulse;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using CL.Security;
 using GeneralFRM;
 using GeneralFRM.AminControl;

@@ -11,7 +11,7 @@ using GeneralFRM.AminControl.AminMessages;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
 using System.Linq;
-using CL.General;
+using static CL.General;
 using System.ComponentModel;
 using CL.EntityClasses.Official;
 using CrystalDecisions.Shared;

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 using GeneralFRM.AminControl;
 using DALCOfficial.Official;
-using CL.General;
+using static CL.General;
 using BLL.Product;
 using BLL.Production.Production;
 using BLL.Production.System;

@@ -13,7 +13,7 @@ using cynevoEntity.EntityClasses;
 using BLL;
 using CL;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using DALC.Production;

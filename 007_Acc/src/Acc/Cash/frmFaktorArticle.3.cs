@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using Acc.StaticRep;
-using CL.General;
+using static CL.General;
 using BLL.Exceptions;
 using cynevo.controls;
 

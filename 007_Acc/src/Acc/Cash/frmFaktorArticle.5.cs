@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using cynevo.controls;
 using GeneralFRM.AminControl;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using cynevo.controls.cynevoControl;
 using cynevo.controls.LineObjectProperties;

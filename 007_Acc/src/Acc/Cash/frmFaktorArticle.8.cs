@@ -20,7 +20,7 @@ using CrystalDecisions.Shared;
 
 using System.Collections.Generic;
 
-using CL.General;
+using static CL.General;
 
 using BLL;
 

@@ -5,7 +5,7 @@ using System.Drawing;
 using GeneralFRM.AminControl;
 using CL.EntityClasses;
 using GeneralFRM;
-using CL.General;
+using static CL.General;
 using System.Data.SqlClient;
 using cynevo.oc;
 using CL;

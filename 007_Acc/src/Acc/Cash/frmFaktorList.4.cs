@@ -11,9 +11,9 @@ namespace Acc.Cash
     using Acc.ControlForm;
     using Acc.ImportForm;
     using cynevo.code;
-    using cynevo.code.CynevoCode;
-    using cynevo.code.CynevoCode.GeneralDataSet;
-    using cynevo.code.NewListShow;
+    using static cynevo.code.CynevoCode;
+    using static cynevo.code.CynevoCode.GeneralDataSet;
+    using static cynevo.code.NewListShow;
     using cynevo.code.NewPrint;
     using cynevo.controls;
     using cynevo.controls.ComboBoxItems;
@@ -25,14 +25,14 @@ namespace Acc.Cash
     using BLL.axAnbarComponentPackage;
     using BLL.Invoice;
     using CL.EntityClasses;
-    using CL.General;
+    using static CL.General;
     using CL.Node;
     using DataAccessLayer.DalAnbar;
     using DataAccessLayer.ServiceAnbarGardan;
     using Feramework.Core.Enum;
     using GeneralFRM;
     using GeneralFRM.AminControl;
-    using GeneralFRM.GeneralACT;
+    using static GeneralFRM.GeneralACT;
     using FaktorType = CL.General.FaktorType;
     using TypeCode = CL.General.TypeCode;
 

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using CL;
-using CL.General;
+using static CL.General;
 using cynevo.controls.cynevoControl;
 using cynevo.controls;
 using cynevoControl = cynevo.controls.cynevoControl;

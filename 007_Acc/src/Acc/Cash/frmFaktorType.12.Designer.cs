@@ -6,7 +6,7 @@ using ADO;
 using GeneralFRM.AminControl;
 using GeneralFRM.Pages;
 using CustomRichTextBox;
-using CL.General;
+using static CL.General;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using Contorols;

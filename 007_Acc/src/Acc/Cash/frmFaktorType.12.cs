@@ -1,6 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
 using System.Collections.Generic;

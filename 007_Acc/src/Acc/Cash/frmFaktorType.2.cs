@@ -13,7 +13,7 @@ using cynevo.AnbarManage;
 using cynevo.ArticleView;
 using cynevo.Setup.Forms;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.GeneralReport;
 using TecanLabosisFWrapper;
 using CL.NewSodorSanad;

@@ -1,7 +1,7 @@
 #region Using
 using System;
 using System.Windows.Forms;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using GeneralFRM.AminControl;
 using cynevo.Setup.Utility;
 using BLL.OperationStatus;

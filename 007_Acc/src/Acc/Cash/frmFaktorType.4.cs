@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using BLL;
 using DALC;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using cynevo.controls;
 using GeneralFRM.AminControl;

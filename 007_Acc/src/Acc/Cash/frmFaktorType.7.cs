@@ -1,7 +1,7 @@
 using Acc.Cash.BLL.MasirCHK;
 using Acc.Cash.BLL.ShomareHesab;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.ManageCTL;
+using static cynevo.Setup.Entities.ManageCTL;
 using cynevo.Setup.Entities.SystemSetting;
 using GeneralFRM;
 using GeneralFRM.AminControl;

@@ -5,7 +5,7 @@ using cynevo.controls;
 using cynevo.Setup.Utility;
 using BLL;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 
 
 namespace Acc.Cash

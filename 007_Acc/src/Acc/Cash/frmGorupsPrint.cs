@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using BLL;
 using GeneralFRM.AminControl;
 using cynevo.controls;

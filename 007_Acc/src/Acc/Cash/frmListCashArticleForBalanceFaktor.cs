@@ -10,7 +10,7 @@ using CL;
 using CL.EntityClasses;
 using CL.EntityClasses.Cash;
 using CL.EntityClasses.KharidForush.AvalDore;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 using System.Drawing;
 using System.Windows.Forms;

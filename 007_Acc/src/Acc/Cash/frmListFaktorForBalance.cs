@@ -5,7 +5,7 @@ using GeneralFRM.AminControl;
 using BLL;
 using cynevo.controls;
 using cynevo.code;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.KharidForush.AvalDore;
 

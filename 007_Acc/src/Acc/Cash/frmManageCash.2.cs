@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using GeneralFRM.AminControl;
 
 namespace Acc.Cash

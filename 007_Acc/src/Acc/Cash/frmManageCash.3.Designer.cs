@@ -5,7 +5,7 @@ using System.Data.OleDb;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CL;
-using CL.General;
+using static CL.General;
 using BLL;
 using Priroto;
 using GeneralFRM;

@@ -10,7 +10,7 @@ using GeneralFRM.AminControl;
 using GeneralFRM.AminPrint;
 
 using CL;
-using CL.General;
+using static CL.General;
 using CL.RunappPublic;
 using CL.PubFuncs;
 using CL.PubFuncsDS;

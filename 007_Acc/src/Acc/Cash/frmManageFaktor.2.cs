@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using CrystalDecisions.CrystalReports.Engine;
 using DALC;
 using GeneralFRM;

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using BL.Cash;
 using CL.Cash;
 using Acc.Property;

@@ -1,7 +1,7 @@
 using System;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
-using BLL.CynevoCheckCodeS;
+using static BLL.CynevoCheckCodeS;
 using cynevo.code;
 using System.Linq;
 using cynevo.Account.OtherSanadReport;
@@ -9,7 +9,7 @@ using GeneralFRM;
 using cynevo.controls;
 using System.Windows.Forms;
 using cynevo.resources;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using BLL;
 using cynevo.DataSet;
 using DALC;

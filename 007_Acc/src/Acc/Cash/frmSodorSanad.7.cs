@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using cynevo.controls;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using BLL;
 using CL.EntityClasses;
 using cynevo.code;

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using CL.EntityClasses;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using BLL;
 using cynevo.CacheApp;
 using ProgressBarDialog = cynevo.ProgressBarDialog;

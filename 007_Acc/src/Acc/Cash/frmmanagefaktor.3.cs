@@ -9,7 +9,7 @@ using GeneralFRM.AppCode;
 using BLL.Acc.Cash;
 using BLL.Acc.Controls;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.Report;
 using GeneralFRM.AminControl;
 

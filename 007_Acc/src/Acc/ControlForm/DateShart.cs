@@ -6,7 +6,7 @@ using CL.EntityClasses;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 using cynevo.code;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl.PayControl;
 using cynevo.controls;
 using Priroto.Report;

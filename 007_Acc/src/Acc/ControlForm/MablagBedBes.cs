@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using cynevo.pulse;
-using CL.General;
+using static CL.General;
 
 namespace Acc.ControlForm
 {

@@ -11,10 +11,10 @@ using GeneralFRM.FennotroControl.PayControl;
 using GeneralFRM.AminControl;
 using CL.EntityClasses;
 using cynevo.controls.cynevoControl;
-using Acc.Cash.GeneralFAK;
+using static Acc.Cash.GeneralFAK;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Entities.ForeignLanguage;
 using cynevo.Setup.Utility;
 namespace Acc.ControlForm

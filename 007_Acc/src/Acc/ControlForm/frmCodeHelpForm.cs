@@ -2,8 +2,8 @@ using System;
 using System.Windows.Forms;
 using GeneralFRM;
 using Acc.Ax;
-using CL.General;
-using BLL.CynevoCheckCodeS;
+using static CL.General;
+using static BLL.CynevoCheckCodeS;
 using cynevo.Setup.Entities;
 using TypeCode = CL.General.TypeCode;
 

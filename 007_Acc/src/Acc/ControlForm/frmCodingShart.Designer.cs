@@ -1,5 +1,5 @@
 using cynevo.controls;
-using Acc.Cash.GeneralFAK;
+using static Acc.Cash.GeneralFAK;
 
 namespace Acc.ControlForm
 {

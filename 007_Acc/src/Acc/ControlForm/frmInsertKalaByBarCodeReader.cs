@@ -9,9 +9,9 @@ namespace Acc.ControlForm {
     using CL.EntityClasses;
     using CL.EntityClasses.Anbar;
     using CL.EntityClasses.KharidForush.BarcodSameCode;
-    using CL.General;
+    using static CL.General;
     using GeneralFRM.AminControl;
-    using GeneralFRM.GeneralACT;
+    using static GeneralFRM.GeneralACT;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

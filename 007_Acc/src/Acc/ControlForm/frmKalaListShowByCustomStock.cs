@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using CL.EntityClasses;
 using BLL;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using CL;
 using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl;

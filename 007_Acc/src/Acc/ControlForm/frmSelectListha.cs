@@ -2,7 +2,7 @@ namespace Acc.ControlForm
 {
     using cynevo.code;
     using cynevo.Setup.Entities;
-    using CL.General;
+    using static CL.General;
     using GeneralFRM.AminControl;
     using System;
     using System.ComponentModel;

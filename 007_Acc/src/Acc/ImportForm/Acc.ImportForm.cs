@@ -9,7 +9,7 @@ using BLL;
 using BLL.Anbar;
 using cynevo.code;
 using cynevo.renvivex;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility.cynevoUtility;
 
 namespace Acc.ImportForm

@@ -6,7 +6,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 using GeneralFRM.AminControl;
-using CL.General;
+using static CL.General;
 using CL.Classes;
 using CL.EntityClasses;
 using CL.Interface;

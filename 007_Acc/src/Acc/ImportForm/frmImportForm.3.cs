@@ -5,7 +5,7 @@ using CL;
 using cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 using DALC;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 
 namespace Acc.ImportForm
 {

@@ -8,7 +8,7 @@ using CL.EntityClasses;
 using DALC;
 using GeneralFRM.AminControl;
 using CL.EntityClasses.Anbar;
-using CL.General;
+using static CL.General;
 using DALC.Setup;
 
 namespace Acc.ImportForm

@@ -11,7 +11,7 @@ using BLL.KharidForush;
 using BLL.LIB;
 using DALC.Acc.FaktorList;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.Const;
 
 

@@ -6,8 +6,8 @@ using System.Linq;
 using System.Windows.Forms;
 using GeneralFRM;
 using CL.EntityClasses;
-using CL.General;
-using Acc.Cash.GeneralFAK;
+using static CL.General;
+using static Acc.Cash.GeneralFAK;
 using cynevo.code;
 using AcceptancePanel;
 using cynevo.controls;
@@ -24,7 +24,7 @@ using CL.EntityClasses.Anbar;
 using GeneralFRM.FennotroControl;
 using cynevo.resources;
 using BLL.Anbar;
-using CL.General;
+using static CL.General;
 using GeneralFRM.AminControl;
 
 namespace Acc.KharidForush

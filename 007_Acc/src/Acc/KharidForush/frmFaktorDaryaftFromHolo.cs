@@ -10,7 +10,7 @@ using BLL;
 using CL.Subsystems.TablatDarajati.Mids;
 using CL.EntityClasses;
 using CL.Code.CDalc._xaml;
-using CL.General;
+using static CL.General;
 
 namespace Acc.KharidForush
 {

@@ -6,7 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.controls;
 using ClProc = CL.General.TypeCode;

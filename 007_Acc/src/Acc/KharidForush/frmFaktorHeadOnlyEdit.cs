@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using cynevo.controls;
-using Acc.Cash.GeneralFAK;
+using static Acc.Cash.GeneralFAK;
 
 namespace Acc.KharidForush
 {

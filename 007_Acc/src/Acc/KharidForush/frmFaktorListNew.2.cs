@@ -6,7 +6,7 @@ using cynevo.oc.Assets;
 using CL.BaseClasses;
 using CL.EntityClasses;
 using CL.EntityClasses.KharidForush;
-using CL.General;
+using static CL.General;
 using CL.KharidForush;
 using DALC.DataAccessClasses.KharidForush;
 using GeneralFRM;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using cynevo.Setup.DataHelper;
 using cynevo.controls;
 using Acc.Warehouse;
-using Acc.Cash.GeneralFAK;
+using static Acc.Cash.GeneralFAK;
 using GeneralFRM.AminControl;
 
 namespace Acc.KharidForush

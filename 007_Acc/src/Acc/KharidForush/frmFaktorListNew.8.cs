@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using GeneralFRM.AminControl;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using CL.EntityClasses;
 
 using cynevo.Setup.Utility;

@@ -4,11 +4,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using cynevo.controls;
 using cynevo.Setup.Entities;
 using Contorols;
-using BLL.CynevoCheckCodeS;
+using static BLL.CynevoCheckCodeS;
 using CL;
 using GeneralFRM.FennotroControl;
 

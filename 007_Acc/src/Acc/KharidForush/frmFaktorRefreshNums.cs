@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using BLL;
 
 namespace Acc.KharidForush

@@ -5,7 +5,7 @@ using GeneralFRM.AminControl;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility.cynevoUtility;

@@ -7,7 +7,7 @@ using BLL;
 using GeneralFRM;
 using System.Collections.Generic;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 
 namespace Acc.KharidForush
 {

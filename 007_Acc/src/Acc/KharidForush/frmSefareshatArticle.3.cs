@@ -11,7 +11,7 @@ using cynevo.code;
 using Acc.EntityClasses;
 using BLL;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using cynevo.controls;
 using Contorols;
 using TypeCode = CL.General.TypeCode;

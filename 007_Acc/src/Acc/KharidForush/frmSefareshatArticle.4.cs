@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using CL.Language;
 using GeneralFRM.AminControl;
 using cynevo.Setup.Language;

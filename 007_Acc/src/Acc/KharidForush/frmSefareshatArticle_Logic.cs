@@ -7,7 +7,7 @@ using cynevo.DataSet.DALCs;
 using cynevo.limit;
 using cynevo.pulse;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.General.Inventory;
 using CL.EntityClasses;
 using cynevo.Setup.Utility;
@@ -15,7 +15,7 @@ using cynevo.Setup.Entities;
 using CL.Lang;
 using Priroto;
 using GeneralFAK.Valuation;
-using Acc.Cash.GeneralFAK;
+using static Acc.Cash.GeneralFAK;
 using Acc.EntityClasses;
 using CL.ConstValues;
 

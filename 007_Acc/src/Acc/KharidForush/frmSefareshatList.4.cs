@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
-using CL.General;
+using static CL.General;
 using BLL.General;
 using BLL.ClassByDAL;
 using CLThelpers = CL.General.Helpers;
 using CL.EntityClasses;
 using CL.FarsiMessageBox;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using FormListGrid = cynevo.controls.cynevoControl.FormListGrid;
 
 

@@ -12,7 +12,7 @@ using System.Drawing.Imaging;
 using cynevo.TabagheKhadamat.ExtraUserProcess;
 using DALC.Accounting;
 using DALC;
-using CL.General;
+using static CL.General;
 using Acc.TabagheKhadamat;
 using cynevo.SalesManagment.ProcessForm;
 using BLL.Fanni;

@@ -11,9 +11,9 @@ using CL.EntityClasses;
 using GeneralFRM.AminControl;
 using cynevo.controls;
 using cynevo.Setup.Enum;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using cynevo.renvivex.Properties;
-using Acc.Cash.GeneralFAK;
+using static Acc.Cash.GeneralFAK;
 
 namespace Acc.KharidForush
 {

@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Accounting;
 using CL.EntityClasses.KharidForush;

@@ -6,7 +6,7 @@ using cynevo.Setup.Entities;
 using cynevo.Setup.Utility.cynevoUtility;
 using CL;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using GeneralFRM.AminControl;
 using System;
 using System.ComponentModel;

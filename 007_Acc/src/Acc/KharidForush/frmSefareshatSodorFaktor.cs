@@ -3,7 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using cynevo.code;
 using BLL;
@@ -11,8 +11,8 @@ using cynevo.controls;
 using CL.Security;
 using CL.EntityClasses.Anbar;
 using cynevo.renvivex;
-using GeneralFRM.GeneralACT;
-using Acc.Cash.GeneralFAK;
+using static GeneralFRM.GeneralACT;
+using static Acc.Cash.GeneralFAK;
 using cynevo.Setup.Entities;
 
 #endregion

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Official;
 using BLL.Official;
 using cynevo.renvivex.Official;

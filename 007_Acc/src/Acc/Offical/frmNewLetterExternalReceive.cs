@@ -11,7 +11,7 @@ using cynevo.controls;
 using BLL.General.PersonelsBLL;
 using cynevo.oc.Hashtag;
 using cynevo.CacheApp;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.General.Radjai;
 using GeneralFRM.AminControl;
 using GeneralFRM.AminControl.Offical;

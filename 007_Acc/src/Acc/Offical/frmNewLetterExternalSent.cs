@@ -8,7 +8,7 @@ using Acc.Offical.Control;
 using BLL.Official;
 using Acc.Offical.CRM.Event;
 using Acc.Offical;
-using cynevo.code.NewListShow;
+using static cynevo.code.NewListShow;
 using cynevo.renvivex.Properties;
 using System.Collections.Generic;
 using System.Linq;

@@ -21,7 +21,7 @@ using BLL.LIB.GeneralBLLError;
 using cynevo.oc;
 using Acc.Offical.Setting;
 using Acc.Offical.CRM;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using GeneralFRM.AminControl;
 
 

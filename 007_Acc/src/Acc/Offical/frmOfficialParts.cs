@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using BLL.LIB;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Official;
 using BLL.Official;
 

@@ -7,7 +7,7 @@ using Acc.Offical.Control;
 using cynevo.code;
 using cynevo.controls;
 using CL.EntityClasses.Official;
-using CL.General;
+using static CL.General;
 using BLL.Official;
 
 #endregion

@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using cynevo.pulse;
 using cynevo.Setup.Entities;
 using cynevo.controls;
-using Acc.Cash.GeneralFAK;
+using static Acc.Cash.GeneralFAK;
 using Acc.EntityClasses;
 using BLL;
 using Acc.ControlForm;

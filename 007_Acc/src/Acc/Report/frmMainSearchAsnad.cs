@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using CL.General.EnumType;
 using cynevo.Setup.Utility.cynevoUtility;
 using BLL;

@@ -14,7 +14,7 @@ using cynevo.DAL.Accounting;
 using cynevo.BL.Accounting;
 using CL.EntityClasses;
 using CL.BusinessLayer.Accounting;
-using CL.General;
+using static CL.General;
 using CL.DataAccessLayer.Official;
 using CL.BusinessLayer.System;
 using cynevo.code;

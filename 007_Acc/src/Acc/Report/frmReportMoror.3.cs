@@ -14,7 +14,7 @@ using cynevo.Setup.Entities;
 using cynevo.controls;
 using cynevo.controls.TextBoxs;
 using cynevo.resources;
-using BLL.CynevoCheckCodeS;
+using static BLL.CynevoCheckCodeS;
 using DALC.DBName;
 using cynevo.Setup.Globals;
 using GeneralFRM;

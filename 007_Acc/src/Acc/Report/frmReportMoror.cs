@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using GeneralFRM.AminControl;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using CL.Reports.Tables;
 using CL.BlObjects;
 using BLL.BlMain;

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using cynevo.Setup.Entities;
-using CL.General;
+using static CL.General;
 using TypeCode = CL.General.TypeCode;
 
 namespace Acc.Report

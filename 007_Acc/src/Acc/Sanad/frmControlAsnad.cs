@@ -7,7 +7,7 @@ using cynevo.Setup.Utility;
 using CL.EntityClasses;
 using BLL;
 using Acc.EntityClasses;
-using CL.General;
+using static CL.General;
 using cynevo.code;
 
 namespace Acc.Sanad

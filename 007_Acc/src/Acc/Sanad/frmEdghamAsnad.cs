@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
 using cynevo.controls;
-using CL.General;
+using static CL.General;
 using BLL;
 using GeneralFRM.AminControl;
 namespace Acc.Sanad

@@ -8,14 +8,14 @@ using Acc.Ax;
 using cynevo.controls;
 using KeyDownManage = cynevo.controls.cynevoControl.KeyDownManage;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.HesabdariClasses;
 using Acc.ControlForm;
 using CrystalDecisions.CrystalReports.Engine;
 using BLL.OperationStatus;
 using GeneralFRM.Forms;
 using CL.EntityClasses.ProductsClasses;
-using Acc.Cash.GeneralFAK;
+using static Acc.Cash.GeneralFAK;
 
 namespace Acc.Sanad
 {

@@ -9,7 +9,7 @@ using cynevo.controls.datagridview;
 using cynevo.controls.print;
 using GeneralFRM;
 using GeneralFRM.AminControl;
-using CL.General;
+using static CL.General;
 using Ini.Ini;
 using GeneralFRM.FennotroControl;
 

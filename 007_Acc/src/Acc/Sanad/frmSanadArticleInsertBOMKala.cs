@@ -4,14 +4,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using BLL.Anbar;
-using CL.General;
+using static CL.General;
 using cynevo.controls;
 using Acc.ControlForm;
 using Contorols;
 using BLL;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Sanad

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using cynevo.controls;
 using CL;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;

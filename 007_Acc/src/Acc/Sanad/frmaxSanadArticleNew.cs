@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
-using CL.General;
+using static CL.General;
 using cynevo.controls;
 using cynevo.Setup.Entities;
 using CL.EntityClasses;

@@ -13,7 +13,7 @@ using DALC;
 using DALC.User;
 using DALC.Official;
 using GeneralFRM.AminControl;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using GeneralFRM.GeneralWin;
 
 using cynevo.Setup.Utility;
@@ -28,7 +28,7 @@ using CL.Enums.Item.Asnad.Mode;
 using CL.Enums.Item.CodeGadavel;
 using CL.Repository.Generic.Entity;
 using CL.Enums.Item.Asnad.OwnerSystem;
-using CL.Security.AppRoles.Main.Asnad;
+using static CL.Security.AppRoles.Main.Asnad;
 using CL.Security.AppRoles.Main.Asnad.Article;
 
 namespace Acc.Sanad

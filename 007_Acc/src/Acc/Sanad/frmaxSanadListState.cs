@@ -5,7 +5,7 @@ using cynevo.pulse;
 using CL.EntityClasses;
 using cynevo.controls;
 using BLL;
-using CL.General;
+using static CL.General;
 
 namespace Acc.Sanad
 {

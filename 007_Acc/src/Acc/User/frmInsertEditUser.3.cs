@@ -11,7 +11,7 @@ using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 using cynevo.controls;
 using BLL;
-using CL.General;
+using static CL.General;
 using CL.Security;
 using GF = cynevo.Setup.Utility.cynevoUtility.GeneralTools;
 

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BLL;
-using CL.General;
+using static CL.General;
 using cynevo.code;
 using CL;
 using GeneralFRM.FennotroControl;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using cynevo.controls.cynevoControl;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using BLL;
 using BLL.LIB;

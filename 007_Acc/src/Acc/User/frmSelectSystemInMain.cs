@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
-using CL.General;
+using static CL.General;
 using cynevo.pulse;
 using CL.Security;
 using cynevo.Setup.Entities;

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CL.EntityClasses.Languages;
-using CL.General;
+using static CL.General;
 using CL.Security;
 using GeneralFRM.FennotroControl;
 using cynevo.controls.cynevoControl;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using cynevo.controls;
 using cynevo.Setup.Utility;
 using Acc.Cash;
-using CL.General;
+using static CL.General;
 using GeneralFRM.AminControl;
 using Contorols;
 

@@ -11,7 +11,7 @@ using BLL;
 using BLL.Warranty;
 
 using CL.EntityClasses.ViewEntity;
-using CL.General;
+using static CL.General;
 using GeneralFRM.Misc;
 using cynevo.pulse;
 using cynevo.DataSet;
@@ -22,7 +22,7 @@ using BLL.Official;
 using BLL.TehFactory;
 using BLL.axKala;
 using GeneralFRM;
-using Acc.Cash.GeneralFAK;
+using static Acc.Cash.GeneralFAK;
 using cynevo.controls;
 using GeneralFRM.AminControl;
 using cynevo.Setup.Utility.cynevoUtility;

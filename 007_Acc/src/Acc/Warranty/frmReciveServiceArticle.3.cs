@@ -5,7 +5,7 @@ using Acc.EntityClasses;
 using cynevo.Setup.Entities;
 using BLL;
 using CL;
-using CL.General;
+using static CL.General;
 using DALC.Warehouse;
 using GeneralFRM.AminControl;
 using Acc.Warranty;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using GeneralFRM;
 using GeneralFRM.AminControl;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using BLL;
 using cynevo.controls;
 using cynevo.Setup;

@@ -3,12 +3,12 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using cynevo.Setup.Utility.cynevoUtility;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Entities.ManageData;
 using cynevo.code;
 using cynevo.controls;
-using cynevo.Setup.Entities.ManageCTL;
-using CL.General;
+using static cynevo.Setup.Entities.ManageCTL;
+using static CL.General;
 using CL.EntityClasses;
 
 using gCL=CL.General;

@@ -9,7 +9,7 @@ using BLL.Anbar;
 using BLL.LIB;
 using CL.EntityClasses.Anbar;
 using cynevo.Setup.Entities;
-using CL.General;
+using static CL.General;
 using CL.Table;
 
 

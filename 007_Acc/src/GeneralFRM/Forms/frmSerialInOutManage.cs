@@ -7,8 +7,8 @@ using CL.EntityClasses;
 using cynevo.Setup.Utility;
 using cynevo.controls;
 using BLL;
-using GeneralFRM.GeneralACT;
-using cynevo.Setup.Entities.ManageApp;
+using static GeneralFRM.GeneralACT;
+using static cynevo.Setup.Entities.ManageApp;
 using NumbersTools = cynevo.Setup.Utility.cynevoUtility.NumbersTools;
 
 namespace GeneralFRM.Forms

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Utility;
 
 namespace Official.CRMMainForm

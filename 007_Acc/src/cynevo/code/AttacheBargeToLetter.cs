@@ -18,7 +18,7 @@ using cynevo.DataSet.Official;
 using cynevo.DataSet.Acc;
 using cynevo.DataSet.Offical;
 
-using CL.General;
+using static CL.General;
 using CL.LIB;
 using CL.EntityClasses;
 using CL.EntityClasses.Acc;

@@ -2,7 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using cynevo.CynevoCode;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses.CashClasses;

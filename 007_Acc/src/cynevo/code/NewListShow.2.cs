@@ -6,7 +6,7 @@ using cynevo.pulse;
 using CL.Security;
 using Acc;
 using Acc.ControlForm;
-using CL.General;
+using static CL.General;
 using cynevo.controls.cynevoControl;
 using GeneralFRM;
 using cynevo.Setup.Utility;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BLL;
 using BLL.Acc;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Entities;
 using GeneralFRM.Forms;
 using cynevo.renvivex;

@@ -1,8 +1,8 @@
 namespace cynevo.code
 {
-    using cynevo.code.CynevoCode;
+    using static cynevo.code.CynevoCode;
     using cynevo.controls.cynevoControl;
-    using cynevo.Setup.Entities.ManageApp;
+    using static cynevo.Setup.Entities.ManageApp;
     using cynevo.Setup.Utility.cynevoUtility;
     using cynevo.renvivex.CashPos.Ixledor;
     using syviRo.form.Ixledor;
@@ -11,7 +11,7 @@ namespace cynevo.code
     using CL.EntityClasses;
     using CL.EntityClasses.Anbar;
     using CL.EntityClasses.KharidForush;
-    using CL.General;
+    using static CL.General;
     using CrystalDecisions.CrystalReports.Engine;
     using GeneralFRM.AminControl;
     using GeneralFRM.Forms;

@@ -1,6 +1,6 @@
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
-using CL.General;
+using static CL.General;
 using CL.Security;
 using System;
 using System.Linq;
@@ -26,7 +26,7 @@ using Acc.Cash.Master;
 using cynevo.Cash.form.Factor;
 using CashPOS.Cpeds;
 using cynevo.Cash.form.Faktors.cpeds;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using cynevo.Cash.form.Masters;
 using CL.General.Ware;
 using SolriVel;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using BLL;
 using CL;
 using CL.EntityClasses.Official;
-using CL.General;
+using static CL.General;
 using System.Drawing;
 using Acc;
 using Acc.ControlForm;

@@ -1,16 +1,16 @@
 using System;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Entities;
 using cynevo.pulse;
 using CL.Security.AppRoles.Main.Finance.Taraz;
-using CL.Security.AppRoles;
+using static CL.Security.AppRoles;
 using cynevo.renvivex.CodeForm;
 using CL.Security.AppRoles.Main.Factor;
 using CL.Security.AppRoles.Main.Finance;
-using CL.Security.AppRoles.Main.Anbar;
+using static CL.Security.AppRoles.Main.Anbar;
 using CL.Security.AppRoles.Main.Anbar.Shopping;
-using CL.Security.AppRoles.Main.Anbar.FormType;
+using static CL.Security.AppRoles.Main.Anbar.FormType;
 using CL.EntityClasses.Anbar;
 
 namespace cynevo.code

@@ -1,5 +1,5 @@
 using CL.EntityClasses.Official;
-using CL.General;
+using static CL.General;
 using BLL.Official;
 
 namespace cynevo.code

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CL.EntityClasses.Official;
-using CL.General;
+using static CL.General;
 using System.Windows.Forms;
 using cynevo.controls;
 using cynevo.Setup.Entities;

@@ -2,7 +2,7 @@ using cynevo.controls;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using CL.DATA.oc;
 using GeneralFRM.AminControl;
 using BLL.oc;

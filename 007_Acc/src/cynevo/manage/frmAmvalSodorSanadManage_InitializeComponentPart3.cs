@@ -4,7 +4,7 @@ namespace cynevo.manage
 {
     using CL;
     using CL.ctlKala;
-    using CL.General;
+    using static CL.General;
     using CL.SharedDocuments;
     using DALC.BackOffice;
     using DataBaseFramework.KernlerDataBoundContext;

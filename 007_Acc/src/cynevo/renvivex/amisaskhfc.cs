@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Drawing.Drawing2D;
 using System.Drawing;
 using cynevo.pulse;
-using cynevo.code.NewListShow;
+using static cynevo.code.NewListShow;
 using cynevo.report;
 using cynevo.Setup;
 using cynevo.Setup.Entities;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using cynevo.controls;
 using BLL;
 using CL;
-using CL.General;
+using static CL.General;
 
 namespace cynevo.renvivex
 {

@@ -10,7 +10,7 @@ using CL.EntityClasses;
 
 using cynevo.controls;
 
-using cynevo.Setup.Entities.ManageCTL;
+using static cynevo.Setup.Entities.ManageCTL;
 using System.IO;
 
 namespace cynevo.renvivex

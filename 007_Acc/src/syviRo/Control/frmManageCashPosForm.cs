@@ -1,4 +1,4 @@
-using CL.General;
+using static CL.General;
 using GeneralFRM.AminControl;
 using System.Windows.Forms;
 using cynevo.renvivex.Control;

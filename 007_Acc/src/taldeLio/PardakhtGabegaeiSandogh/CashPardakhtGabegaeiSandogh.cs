@@ -5,7 +5,7 @@ using System.Linq;
 using cynevo.Setup.Utility;
 using cynevo.renvivex.Cash.New;
 using GeneralFRM.AminControl;
-using CL.General;
+using static CL.General;
 using BLL;
 using cynevo.code;
 using cynevo.Setup.Utility.cynevoUtility;

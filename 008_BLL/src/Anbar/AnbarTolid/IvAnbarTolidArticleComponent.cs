@@ -1,6 +1,6 @@
 using System.Collections.Generic;
-using BLL.LIB.GeneralBLL;
-using DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar.AnbarTolid;
 using System.Data;

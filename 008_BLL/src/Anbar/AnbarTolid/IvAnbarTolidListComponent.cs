@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using System.Data;
 using CL.EntityClasses.Anbar.AnbarTolid;
 using DALC.Anbar.AnbarTolid;
-using DALC.LIB.GeneralDAL;
-using BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
 namespace BLL.Anbar.AnbarTolid
 {
     /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using BLL.LIB.GeneralBLL;
-using DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
 using CL.EntityClasses;
 using System.Data;
 

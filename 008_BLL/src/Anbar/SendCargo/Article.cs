@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using CL.EntityClasses.Anbar.SendCargo;
 using CL.EntityClasses;
 using DALC.Anbar.SendCargo;
-using BLL.LIB.GeneralBLL;
-using DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
 
 namespace BLL.Anbar.SendCargo
 {

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using CL.EntityClasses.Anbar.SendCargo;
 using CL.EntityClasses;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using DALC.Anbar.SendCargo;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using CL.EntityClasses.Anbar;
 
 namespace BLL.Anbar.SendCargo

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
-using CL.General;
+using static CL.General;
 using Dapper;
 using DALC.Freamwork;
 using Newtonsoft.Json;

@@ -1,5 +1,5 @@
 using System;
-using DALC.Freamwork.Dtos.Head;
+using static DALC.Freamwork.Dtos.Head;
 
 namespace DALC.Warehouse.Receipt.Save {
     /// <summary>

@@ -7,7 +7,7 @@ using DALC.Warehouse.Query;
 using System;
 using System.Linq;
 using System.Data.SqlClient;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using Dapper;
 using DALC.User;
 using CL.Security;

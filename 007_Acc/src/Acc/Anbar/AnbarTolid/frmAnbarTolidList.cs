@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using BLL.Anbar;
 using BLL.Anbar.AnbarTolid;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Anbar.AnbarTolid;
 using cynevo.Setup;
 using cynevo.controls;

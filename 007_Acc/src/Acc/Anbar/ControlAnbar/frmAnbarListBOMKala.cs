@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using GeneralFRM.AminControl;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
-using CL.General;
+using static CL.General;
 using BLL;
 using BLL.LIB;
 using BLL.Anbar;

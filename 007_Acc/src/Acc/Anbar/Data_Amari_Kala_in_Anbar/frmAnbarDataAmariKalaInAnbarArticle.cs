@@ -10,7 +10,7 @@ using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using GeneralFRM;
 using cynevo.controls;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Utility;
 using cynevo.CacheApp;
 

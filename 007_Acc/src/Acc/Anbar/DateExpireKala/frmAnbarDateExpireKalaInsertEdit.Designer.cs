@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CL.EntityClasses.Anbar;
-using CL.General;
+using static CL.General;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
 using cynevo.code;

@@ -9,7 +9,7 @@ using BLL.Anbar;
 using BLL.General;
 using GeneralFRM.AminControl;
 using BLL.LIB;
-using CL.General;
+using static CL.General;
 using CL;
 using GeneralFRM.FennotroControl;
 namespace Acc.Anbar.LinkGimatSource

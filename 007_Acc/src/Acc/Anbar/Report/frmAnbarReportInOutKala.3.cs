@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 
-using CL.General;
+using static CL.General;
 using BLL.Accounting;
 using BLL.Warehouse;
 using BLL.Setup;

@@ -6,7 +6,7 @@ using cynevo.pulse;
 using cynevo.DataSet;
 using cynevo.code;
 using BLL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using BLL.Anbar;

@@ -19,7 +19,7 @@ using CL.EntityClasses.Report;
 using BLL.Anbar;
 using BLL.MEQ;
 using BLL.MEQReport;
-using CL.General;
+using static CL.General;
 using BLL.PublicClass;
 using cynevo.BLL;
 using GeneralFRM.AminControl;

@@ -13,7 +13,7 @@ using GeneralFRM;
 using GeneralFRM.AminControl;
 using Acc.Setup;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using TypeCode = CL.General.TypeCode;
 
 #endregion

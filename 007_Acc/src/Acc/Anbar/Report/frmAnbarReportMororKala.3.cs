@@ -22,15 +22,15 @@ using BLL.Class.Acc.Anbar.Report.FunctionalBLL;
 using BLL.Accounting.Report.FunctionalBLL;
 using Acc.Report.Partial.Functions;
 using cynevo.Setup.Entities.Model;
-using cynevo.Setup.GeneralSetup;
+using static cynevo.Setup.GeneralSetup;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility;
 using cynevo.Setup.WebServices;
 using cynevo.Setup.Entities;
-using BLL.CynevoCheckCodeS;
+using static BLL.CynevoCheckCodeS;
 using BLL.Reports;
 using de = GeneralFRM.AminControl;
-using cynevo.code.CynevoCode;
+using static cynevo.code.CynevoCode;
 using GeneralFRM.FennotroControl;
 using TypeCode = CL.General.TypeCode;
 

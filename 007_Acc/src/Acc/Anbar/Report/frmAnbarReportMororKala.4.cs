@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using CL.EntityClasses;
 using BLL.Anbar;
-using CL.General;
+using static CL.General;
 using System.Collections.Generic;
 using CL.EntityClasses.Anbar.MororReport;
 using System.Drawing;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using cynevo.DataSet;
 using cynevo.Setup.Utility.cynevoUtility;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CL;
-using CL.General;
+using static CL.General;
 using BLL.General;
 using BLL.Anbar;
 using Acc.Anbar.Reports;
@@ -20,7 +20,7 @@ using Acc.Manufacturing.Forms.Reports.TarazFarayand.MasrafOmlMor;
 using Acc.Settings;
 using BLL.Warehouse;
 using GeneralFRM.AminControl;
-using cynevo.code.NewListShow;
+using static cynevo.code.NewListShow;
 using CL.Warehouse;
 
 namespace Acc.Anbar.Report

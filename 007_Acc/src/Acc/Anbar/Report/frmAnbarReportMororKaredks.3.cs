@@ -8,7 +8,7 @@ namespace Acc.Anbar.Report
     using Acc.ControlForm;
     using BLL.Anbar;
     using CL;
-    using CL.General;
+    using static CL.General;
     using CL.EntityClasses;
     using CL.EntityClasses.Anbar;
     using GeneralFRM.AminControl;

@@ -4,7 +4,7 @@ using GeneralFRM.AminControl;
 using cynevo.DataSet;
 using cynevo.controls.cynevoControl;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Anbar.Report

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using cynevo.resources;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 using cynevo.APIs;
 using cynevo.controls.cynevoControl;
 using cynevo.code.CalendarExtended;

@@ -8,7 +8,7 @@ namespace Acc.Anbar.Report
     using BLL;
     using BLL.LIB;
     using CL;
-    using CL.General;
+    using static CL.General;
     using CL.EntityClasses;
 
     /// <summary>

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using cynevo.controls;
 using GeneralFRM.AminControl;
-using CL.General;
+using static CL.General;
 using System.Data.SqlClient;
 using cynevo.Setup.Entities;
 using cynevo.Setup;

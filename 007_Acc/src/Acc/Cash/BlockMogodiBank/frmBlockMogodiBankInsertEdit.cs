@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using cynevo.controls;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using BLL.LIB;
 using BLL.Cash;

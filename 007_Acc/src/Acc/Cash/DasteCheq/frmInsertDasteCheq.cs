@@ -10,7 +10,7 @@ using BLL;
 using cynevo.Setup.Utility.ReturnCodeComtrol;
 using GeneralFRM.FennotroControl;
 using GeneralFRM.GeneralFRM;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using cynevo.controls.PayControl;
 using cynevo.Setup.Utility.cynevoUtility;

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using CL.EntityClasses;
 using System.Data;
-using CL.General;
+using static CL.General;
 using cynevo.controls.cynevoControl;
 using cynevo.controls.PayControl;
 using cynevo.mivinor.PublicClass;

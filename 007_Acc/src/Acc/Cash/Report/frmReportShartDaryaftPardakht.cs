@@ -6,7 +6,7 @@ using CL.EntityClasses;
 using BLL;
 using cynevo.controls;
 using Acc.ControlForm;
-using CL.General;
+using static CL.General;
 using Acc.Component;
 using cynevo.DataSet;
 

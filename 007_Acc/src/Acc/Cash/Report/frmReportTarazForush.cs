@@ -5,7 +5,7 @@ using cynevo.controls;
 using CL.EntityClasses.Warehouse;
 using BLL;
 using BLL.LIB;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using Acc.ControlForm;
 using CL.EntityClasses.Cash;

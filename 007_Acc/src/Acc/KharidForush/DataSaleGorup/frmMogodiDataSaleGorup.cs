@@ -8,7 +8,7 @@ using BLL.DataSaleGorup;
 using BLL.LIB;
 using CL;
 using CL.EntityClasses.DataSaleGorup;
-using CL.General;
+using static CL.General;
 
 #endregion
 

@@ -3,7 +3,7 @@ using System;
 using System.Windows.Forms;
 
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 
 using BLL;

@@ -7,7 +7,7 @@ using CL.EntityClasses.KharidForush.ListGimatKala;
 using BLL.KharidForush;
 using cynevo.code;
 using GeneralFRM.AminControl;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.DataSet;

@@ -13,7 +13,7 @@ using BLL.KharidForush;
 using BLL.LIB;
 using CL.EntityClasses.Accounting.axArzFee.Entities;
 using CL.EntityClasses.KharidForush.ListGimatKala;
-using CL.General;
+using static CL.General;
 using CL.Security;
 using GeneralFRM.AminControl;
 using cynevo.renvivex.CodeForm.ListFeeArz;

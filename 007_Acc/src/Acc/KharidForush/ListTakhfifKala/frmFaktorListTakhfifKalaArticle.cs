@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CL.EntityClasses.KharidForush;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.AminControl;
 using Acc.ControlForm;

@@ -1,8 +1,8 @@
 using System;
 using CL.EntityClasses.KharidForush;
 using BLL.KharidForush;
-using BLL.LIB.GeneralBLL;
-using CL.General;
+using static BLL.LIB.GeneralBLL;
+using static CL.General;
 
 namespace Acc.KharidForush.PardakhtType
 {

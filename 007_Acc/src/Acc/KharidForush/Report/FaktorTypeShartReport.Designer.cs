@@ -1,6 +1,6 @@
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.KharidForush.Report

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using cynevo.controls;
 using cynevo.Setup.Entities;
 using GeneralFRM.AminControl;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using Acc.ControlForm;
 using cynevo.DataSet;

@@ -6,14 +6,14 @@ using System.Data.OleDb;
 using cynevo.Setup.Entities.Enums;
 using cynevo.Setup.Entities.Tools;
 using cynevo.Setup.Utility.cynevoUtility;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.code;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
 using cynevo.Setup.Utility;
 using cynevo.DataSet;
 using BLL;
-using cynevo.code.NewListShow;
+using static cynevo.code.NewListShow;
 using System.IO;
 using GeneralFRM.FennotroControl;
 

@@ -8,7 +8,7 @@ using BLL;
 using BLL.LIB;
 using BLL.Anbar;
 using CL.EntityClasses.Anbar;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.controls.cynevoControl;

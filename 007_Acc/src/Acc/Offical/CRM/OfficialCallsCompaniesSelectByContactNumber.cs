@@ -2,8 +2,8 @@ using cynevo.controls;
 using cynevo.code;
 using CL.EntityClasses.Official;
 using GeneralFRM.FennotroControl;
-using CL.General;
-using GeneralFRM.GeneralACT;
+using static CL.General;
+using static GeneralFRM.GeneralACT;
 
 using System;
 using System.ComponentModel;

@@ -5,14 +5,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Official;
 using cynevo.Setup.Entities;
 using cynevo.controls;
 using cynevo.Setup.Utility.cynevoUtility;
 using BLL.Official;
 using BLL.LIB;
-using cynevo.code.NewListShow.Official.SendLetterData;
+using static cynevo.code.NewListShow.Official.SendLetterData;
 using Acc.Offical.CRM.Event;
 using GarbeZo;
 

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using CL.EntityClasses.Official;
 using BLL.Official;
 using cynevo.code;
-using CL.General;
+using static CL.General;
 using cynevo.controls.cynevoControl;
 
 namespace Acc.Offical.CRM

@@ -6,7 +6,7 @@ using CL.EntityClasses.Official;
 using System.Windows.Forms;
 using cynevo.core.OC;
 using cynevo.code;
-using CL.General;
+using static CL.General;
 namespace Acc.Offical.CRM
 {
     public class frmOfficialSmsSourceManage : FormAmin

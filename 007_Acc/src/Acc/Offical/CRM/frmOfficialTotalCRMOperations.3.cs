@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using BLL.driverBLL;
 using BLL.PersonelBLL.Official;
 using CL;
-using CL.General;
+using static CL.General;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using DataSetProduction;

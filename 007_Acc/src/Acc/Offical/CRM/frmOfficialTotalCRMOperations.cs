@@ -14,7 +14,7 @@ using cynevo.Setup.Report;
 using cynevo.controls;
 using Acc.OfficeLetter;
 using GeneralFRM.AminControl;
-using CL.General;
+using static CL.General;
 using System.Drawing;
 using cynevo.renvivex.Classes;
 

@@ -7,7 +7,7 @@ using CL.EntityClasses;
 using CL.Securety;
 using BLL.LIB;
 using GeneralFRM;
-using CL.General;
+using static CL.General;
 using cynevo.controls;
 using CrystalDecisions.Shared;
 using CL.EntityClasses.Official;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using cynevo.CacheApp; using BLL;
 using BLL.LIB;
 using GeneralFRM;
-using CL.General;
+using static CL.General;
 using CL.Securety;
 using CL.Enum;
 using cynevo.controls;

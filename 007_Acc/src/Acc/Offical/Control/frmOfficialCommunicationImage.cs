@@ -6,7 +6,7 @@ using BLL.LIB;
 using CL.DataBaseEntityClasses;
 using CL.EntityClasses;
 using CL.EntityClasses.Common;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Official;
 using BLL.Official;
 using CL.LanguageStyle;

@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using CL.EntityClasses.Official;
 using cynevo.controls;
 using BLL.Official;
-using CL.General;
+using static CL.General;
 
-using cynevo.code.NewListShow.Official;
+using static cynevo.code.NewListShow.Official;
 
 namespace Acc.Offical.Setting
 {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using cynevo.controls;
 using cynevo.pulse;
-using cynevo.code.NewListShow;
+using static cynevo.code.NewListShow;
 using CL.EntityClasses;
 using cynevo.DataSet;
 using GeneralFRM.FennotroControl;

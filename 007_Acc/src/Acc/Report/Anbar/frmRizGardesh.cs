@@ -10,7 +10,7 @@ using cynevo.DataSet;
 using BLL;
 using CL;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl;
 using KeyDownManage = cynevo.controls.cynevoControl.KeyDownManage;

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using CL.Acc.General;
 using CL.EntityClasses;
 using DALC.DataBasePublicLayer;
@@ -10,7 +10,7 @@ using BLL;
 using BLL.OperationStatus;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using cynevo.code.CynevoCode;
+using static cynevo.code.CynevoCode;
 using cynevo.controls;
 using GeneralFRM.FennotroControl;
 using GeneralFRM.FennotroUtility;

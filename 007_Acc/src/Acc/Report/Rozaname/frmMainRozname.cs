@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using cynevo.controls;
 using cynevo.Setup.Utility;
 using DateConvertor = cynevo.Setup.Utility.cynevoUtility.DateConvertor;
-using Acc.Cash.GeneralFAK;
+using static Acc.Cash.GeneralFAK;
 using CL;
 using CL.EntityClasses;
 using cynevo.DataSet;

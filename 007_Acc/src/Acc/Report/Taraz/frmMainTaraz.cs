@@ -3,11 +3,11 @@ using System.Windows;
 using System.Windows.Forms;
 using BLL;
 using CL;
-using CL.General;
+using static CL.General;
 using Acc.EntityClasses;
 using Acc.ControlForm;
-using cynevo.code.CynevoCode;
-using cynevo.code.CynevoCode.GeneralDataSet;
+using static cynevo.code.CynevoCode;
+using static cynevo.code.CynevoCode.GeneralDataSet;
 using cynevo.controls;
 using cynevo.DataSet;
 

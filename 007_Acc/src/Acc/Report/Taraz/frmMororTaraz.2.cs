@@ -7,12 +7,12 @@ using System.Data;
 
 using BLL.LIB;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 
 using BLL;
 using BLL.Tafsili;
 using BLL.Kol;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using Acc.ControlForm;
 using DALC.Official;
 using cynevo.controls;

@@ -12,7 +12,7 @@ using BLL.Production;
 using BLL.Warranty;
 using CL;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using GeneralFRM;
 using GeneralFRM.AminControl;
 using CL.EntityClasses.AppPrefrence;

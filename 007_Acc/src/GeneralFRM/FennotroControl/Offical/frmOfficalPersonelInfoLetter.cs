@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
 using BLL.Official;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Production;
 using DALC.Warehouse;
 using BLL.PaySystem.CoreHR;

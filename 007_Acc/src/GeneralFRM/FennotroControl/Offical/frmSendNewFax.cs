@@ -6,10 +6,10 @@ using BLL.Official;
 using CL.EntityClasses.Official;
 using cynevo.Setup.Entities;
 using cynevo.controls;
-using CL.General;
-using cynevo.code.CynevoCode;
-using GeneralFRM.GeneralACT;
-using BLL.CynevoCheckCodeS;
+using static CL.General;
+using static cynevo.code.CynevoCode;
+using static GeneralFRM.GeneralACT;
+using static BLL.CynevoCheckCodeS;
 using Acc.Offical.Control;
 using GeneralFRM.AminControl;
 

@@ -8,7 +8,7 @@ using BLL.Official;
 using BLL.LIB;
 using cynevo.controls;
 using GeneralFRM.AminControl;
-using CL.General;
+using static CL.General;
 using cynevo.pulse;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.controls.Report;

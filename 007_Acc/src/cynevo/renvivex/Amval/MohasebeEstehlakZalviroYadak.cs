@@ -6,7 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using cynevo.controls.cynevoControl.ObjectSet;
-using CL.General;
+using static CL.General;
 
 using System.Windows.Forms;
 using cynevo.BLL;

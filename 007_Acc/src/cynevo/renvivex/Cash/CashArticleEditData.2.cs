@@ -6,7 +6,7 @@ using DALC.Official;
 using DALC.Freamwork;
 using DALC;
 using BLL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using cynevo.Setup.Entities;
 

@@ -9,7 +9,7 @@ using cynevo.controls.DataGridViewGeneral;
 using cynevo.Setup.Entities;
 using cynevo.controls.LabelAmin;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using BLL;
 using GeneralFRM;

@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using DALC;
 using cynevo.Setup;

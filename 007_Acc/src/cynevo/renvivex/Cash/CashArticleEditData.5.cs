@@ -3,7 +3,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using GeneralFRM.AminControl;
 using cynevo.Logic;
 using CL;

@@ -6,8 +6,8 @@ using cynevo.code;
 using cynevo.controls;
 using BLL;
 using CL;
-using CL.General;
-using BLL.LIB.GeneralBLL;
+using static CL.General;
+using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses;
 using CynevoCode = cynevo.code.CynevoCode;
 

@@ -11,7 +11,7 @@ using cynevo.Setup.Utility;
 using cynevo.renvivex.Cash.New;
 using BLL;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using Acc.EntityClasses;
 using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using cynevo.Setup.Entities;
 using CL.EntityClasses.KharidForush.AvalDore;

@@ -1,4 +1,4 @@
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.KharidForush;
 using GeneralFRM.GridAmin;
@@ -6,7 +6,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 
 namespace cynevo.renvivex.CashPos
 {

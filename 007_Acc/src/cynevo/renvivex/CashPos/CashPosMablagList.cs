@@ -1,4 +1,4 @@
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Utility.cynevoUtility;
 using BLL;
@@ -6,7 +6,7 @@ using BLL.KharidForush;
 using CL.EntityClasses;
 using CL.EntityClasses.KharidForush;
 using CL.Entitys.Warehouseaxis;
-using CL.General;
+using static CL.General;
 using GeneralFRM.GridAmin;
 using System.Collections.Generic;
 using System.ComponentModel;

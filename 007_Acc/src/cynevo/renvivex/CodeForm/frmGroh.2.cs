@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using BLL;
 using GeneralFRM.Forms;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using cynevo.controls;
 
 namespace cynevo.renvivex.CodeForm

@@ -2,7 +2,7 @@ using Acc.ControlForm;
 using cynevo.controls;
 using cynevo.renvivex.Contorols;
 using CL;
-using CL.General;
+using static CL.General;
 using System;
 using System.Windows.Forms;
 using BLL;

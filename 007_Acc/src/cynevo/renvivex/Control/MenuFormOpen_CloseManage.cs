@@ -8,8 +8,8 @@ namespace cynevo.renvivex.Control {
     using cynevo.Setup.ValueObject;
     using BLL.Setting;
     using cynevo.resources;
-    using cynevo.code.NewListShow;
-    using GeneralFRM.GeneralACT;
+    using static cynevo.code.NewListShow;
+    using static GeneralFRM.GeneralACT;
     using GeneralFRM.AminControl;
     using cynevo.controls.cynevoControl;
     using cynevo.renvivex.Official;

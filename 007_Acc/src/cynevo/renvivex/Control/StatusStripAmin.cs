@@ -11,7 +11,7 @@ using CL.EntityClasses;
 using CL.EntityClasses.Official;
 using CL.EntityClasses.KharidForush;
 using CL;
-using CL.General;
+using static CL.General;
 using BLL.KharidForush;
 using zenlaZa;
 using GeneralFRM;

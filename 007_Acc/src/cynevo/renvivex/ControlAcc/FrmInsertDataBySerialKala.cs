@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Accounting.SerialKala;
 using static cynevo.controls.cynevoControl;
 using CL.EntityClasses;

@@ -19,7 +19,7 @@ using CL.EntityClasses.Hall.Menus.Dtos;
 using CL.EntityClasses.Hall.Entrances.Entities;
 using DALC.Hall.Contracts;
 using cynevo.controls;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 using Acc.ControlForm;
 using CL.EntityClasses;
 using cynevo.Setup.Utility;

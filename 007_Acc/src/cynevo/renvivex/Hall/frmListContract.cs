@@ -14,7 +14,7 @@ using CL.EntityClasses.Hall.Contracts.Dtos;
 using CL.EntityClasses.Hall.Contracts.Entities;
 using CL.EntityClasses.Hall.Extentions;
 using CL.EntityClasses.KharidForush;
-using CL.General;
+using static CL.General;
 using DALC;
 using BLL;
 using BLL.Hall;
@@ -22,7 +22,7 @@ using Acc.ControlForm;
 using cynevo.controls;
 using GeneralFRM.AminControl;
 using GeneralFRM.HelpForm;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.Hall

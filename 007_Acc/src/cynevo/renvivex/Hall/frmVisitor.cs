@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using BLL.Hall;
 using CL.EntityClasses.Hall.Visitors.Entities;
-using CL.General;
+using static CL.General;
 using GeneralFRM.AminControl;
 using cynevo.renvivex.Hall.Dtos;
 

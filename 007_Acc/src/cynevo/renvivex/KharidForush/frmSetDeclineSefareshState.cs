@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using cynevo.controls.PayControl;
 using CL.EntityClasses;
 using cynevo.renvivex.Properties;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using DALC;
 
 namespace cynevo.renvivex.KharidForush

@@ -22,7 +22,7 @@ using CL.EntityClasses;
 using CL.EntityClasses.Accounting.StateShowAlarm;
 using CL.EntityClasses.Official;
 using GeneralFRM.AminControl;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using Official.CRMMainForm;
 using TechComp;
 using TypeCode = CL.General.TypeCode;

@@ -3,14 +3,14 @@ using System.Windows.Forms;
 using CL.EntityClasses;
 using CL.EntityClasses.KharidForush;
 using GeneralFRM.AminControl;
-using cynevo.code.CynevoCode;
-using cynevo.code.CynevoCode.Vaheds;
-using cynevo.code.NewListShow;
+using static cynevo.code.CynevoCode;
+using static cynevo.code.CynevoCode.Vaheds;
+using static cynevo.code.NewListShow;
 using CL.DTO;
 using cynevo.oc.ControlNet;
 using GeneralFRM;
 using cynevo.controls;
-using CL.General;
+using static CL.General;
 
 namespace cynevo.renvivex.ScaleBascol
 {

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using BLL.KharidForush;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using GeneralFRM.AminControl;
 using cynevo.Setup.Utility.cynevoUtility;
 

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using cynevo.controls;
-using CL.General;
+using static CL.General;
 using BLL;
 using BLL.KharidForush;
 using BLL.LIB;

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CL.EntityClasses.KharidForush;
-using cynevo.renvivex.amisaskhfc;
+using static cynevo.renvivex.amisaskhfc;
 using cynevo.Setup.Utility;
 
 namespace syviRo.form.Ixledor

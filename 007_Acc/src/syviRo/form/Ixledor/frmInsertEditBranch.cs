@@ -8,7 +8,7 @@ using BLL;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
 using cynevo.code;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 
 namespace syviRo.form.Ixledor

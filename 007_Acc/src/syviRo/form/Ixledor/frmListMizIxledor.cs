@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using GeneralFRM;
 using cynevo.Setup;
-using CL.General;
+using static CL.General;
 using System.Resources;
 
 namespace syviRo.form.Ixledor

@@ -1,7 +1,7 @@
 using cynevo.Setup.Entities;
 using DALC.Freamwork;
 using DALC.Freamwork.Dtos;
-using DALC.Freamwork.Dtos.Head;
+using static DALC.Freamwork.Dtos.Head;
 
 namespace DALC.Production.Bom.Sefaresh.Save
 {

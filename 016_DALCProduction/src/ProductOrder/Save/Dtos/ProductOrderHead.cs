@@ -1,7 +1,7 @@
 using cynevo.Setup.Entities;
 using DALC.Freamwork.Attribute;
 using DALC.Freamwork.Dtos;
-using DALC.Freamwork.Dtos.Head;
+using static DALC.Freamwork.Dtos.Head;
 using DALC.Freamwork.Dtos.Head.Attributes;
 using DALC.Freamwork.Sql.Executer;
 using DALC.Freamwork.Sql.Getter.TreeCode;

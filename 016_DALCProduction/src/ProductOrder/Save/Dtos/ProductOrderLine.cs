@@ -1,5 +1,5 @@
 using DALC.Freamwork.Attribute;
-using DALC.Freamwork.Dtos.Head;
+using static DALC.Freamwork.Dtos.Head;
 using DALC.Freamwork.Dtos.Head.Attributes;
 
 

@@ -1,4 +1,4 @@
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using CL.EntityClasses.React.Users;
 using DALC.User;
 using System;

@@ -11,7 +11,7 @@ namespace cynevo.renvivex.Amval
     using cynevo.Setup.Utility;
     using CL.EntityClasses.Amval;
     using BLL.Amval;
-    using ImportAssetsFromExcelClass;
+    using static ImportAssetsFromExcelClass;
 
     public partial class frmImportAssetsFromExcelFile : GeneralFRM.AminControl.FormAmin
     {

@@ -4,7 +4,7 @@ using System;
 using System.Windows.Forms;
 
 using CL.EntityClasses.Pay;
-using CL.General;
+using static CL.General;
 using BLL.Pay;
 using BLL.LIB;
 

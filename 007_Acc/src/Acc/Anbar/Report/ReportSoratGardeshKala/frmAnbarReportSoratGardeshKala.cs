@@ -4,7 +4,7 @@ using Acc.ControlForm;
 using BLL.Anbar.ReportSoratGardeshKala;
 using BLL.LIB;
 using CL;
-using CL.General;
+using static CL.General;
 using cynevo.DataSet;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar.ReportSoratGardeshKala;

@@ -6,7 +6,7 @@ using CL.Definitions;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar.ReportAnbarGardeshKala;
 using CL.EntityClasses.Anbar.ReportSoratGardeshKala;
-using CL.General;
+using static CL.General;
 using GeneralFRM.Definitions;
 using Acc.Framework;
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using CL.BL.Freamwork;
-using CL.General;
+using static CL.General;
 using cynevo.cl;
 using CL.OC.Request;
 using CL.BL;

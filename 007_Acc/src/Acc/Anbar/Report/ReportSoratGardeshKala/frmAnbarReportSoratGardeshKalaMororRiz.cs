@@ -14,7 +14,7 @@ using CL;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses.Anbar.ReportSoratGardeshKala;
-using CL.General;
+using static CL.General;
 using cynevoTools = cynevo.Setup.Utility.cynevoUtility.cynevoInnerTools;
 using Priroto;
 using CL.General.DataUtility.ReportDirecters;

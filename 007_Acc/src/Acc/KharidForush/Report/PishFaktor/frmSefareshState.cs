@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Acc.ControlForm;
 using cynevo.controls.cynevoControl;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using cynevo.DataSet;
 using BLL;

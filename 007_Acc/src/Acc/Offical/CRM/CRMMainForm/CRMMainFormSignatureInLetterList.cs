@@ -9,7 +9,7 @@ using cynevo.Setup.Entities;
 using BLL.Official;
 using BLL.LIB;
 using cynevo.code;
-using CL.General;
+using static CL.General;
 
 namespace Acc.Offical.CRM.CRMMainForm
 {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using CL.EntityClasses.Official;
 using BLL.Official;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 
 namespace Acc.Offical.CRM.Controls
 {

@@ -8,7 +8,7 @@ using BLL.LIB;
 using cynevo.controls;
 using CL.Class;
 using cynevo.resources;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical.CRM.Controls

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using BLL.LIB;
 using CL;
 using BLL;

@@ -1,8 +1,8 @@
-using cynevo.code.CynevoCode;
-using BLL.CynevoCheckCodeS;
+using static cynevo.code.CynevoCode;
+using static BLL.CynevoCheckCodeS;
 using cynevo.pulse;
 using cynevo.Setup.Utility.cynevoUtility;
-using CL.General;
+using static CL.General;
 using System;
 using System.ComponentModel;
 using System.Drawing;

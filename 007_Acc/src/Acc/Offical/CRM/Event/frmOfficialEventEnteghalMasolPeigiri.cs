@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using CL.EntityClasses.Official;
-using cynevo.code.NewListShow.Official.SendLetterData;
+using static cynevo.code.NewListShow.Official.SendLetterData;
 using cynevo.controls;
 
 

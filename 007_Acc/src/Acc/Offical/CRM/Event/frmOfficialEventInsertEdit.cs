@@ -8,7 +8,7 @@ using GeneralFRM.AminControl;
 using CL.EntityClasses.Official;
 using BLL.Official;
 using cynevo.controls;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using BLL;
 using GeneralFRM.FennotroControl;
 

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 using cynevo.Setup.Entities;
 
-using CL.General;
+using static CL.General;
 using CL.Security;
 
 using BLL.LIB;

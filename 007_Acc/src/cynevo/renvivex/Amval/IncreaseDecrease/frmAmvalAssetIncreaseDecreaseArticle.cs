@@ -11,7 +11,7 @@ using cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 using BLL.Amval;
 using CL.EntityClasses.Amval;
-using CL.General;
+using static CL.General;
 using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl.PayControl;
 using GeneralFRM.FennotroControl;

@@ -1,7 +1,7 @@
 using cynevo.code;
 using CL;
 
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Amval;
 
 using cynevo.controls.cynevoControl.ObjectSet;

@@ -10,7 +10,7 @@ using GeneralFRM.AminControl;
 using CL;
 using DALC;
 using DALC.Anbar;
-using CL.General;
+using static CL.General;
 using cynevo.DataSet;
 using CL.EntityClasses.Anbar;
 using GeneralFRM.FennotroControl;

@@ -1,4 +1,4 @@
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 using cynevo.controls;
 using CL.EntityClasses;

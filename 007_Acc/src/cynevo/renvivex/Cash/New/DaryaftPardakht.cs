@@ -10,7 +10,7 @@ using cynevo.code;
 using cynevo.pulse;
 using cynevo.Setup.Utility;
 using BLL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using Acc.ControlForm;
 using GeneralFRM.FennotroControl;

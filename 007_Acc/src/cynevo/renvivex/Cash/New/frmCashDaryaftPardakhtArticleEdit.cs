@@ -1,7 +1,7 @@
 using System;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
-using CL.General;
+using static CL.General;
 using cynevo.controls;
 using GeneralFRM.FennotroControl;
 

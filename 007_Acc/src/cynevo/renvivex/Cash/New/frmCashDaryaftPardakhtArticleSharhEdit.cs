@@ -7,7 +7,7 @@ using cynevo.oc;
 using cynevo.OCUserLogin;
 using CL;
 using CL.PayCode.Code;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using BLL.General;
 using DAL;

@@ -7,7 +7,7 @@ using cynevo.controls;
 using GeneralFRM.AminControl;
 using CL.EntityClasses.KharidForush;
 using BLL.KharidForush;
-using CL.General;
+using static CL.General;
 using BLL.LIB;
 using CL.AdminTBL;
 using GeneralFRM.FennotroControl;

@@ -13,7 +13,7 @@ using cynevo.code;
 using cynevo.resources;
 using cynevo.renvivex.Properties;
 using static CL.General.CynevoConst;
-using CL.General;
+using static CL.General;
 using CL.ClassJadval;
 using cynevo.controls.Events;
 

@@ -10,7 +10,7 @@ using BLL;
 using Priroto;
 using GeneralFRM;
 using GeneralFRM.AminControl;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.CashPos.Cash

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using GeneralFRM.AminControl;
 using cynevo.Setup.Utility;
 using cynevo.controls;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using CL.EntityClasses.KharidForush;
 using GeneralFRM.FennotroControl;
 using cynevo.code;
-using cynevo.code.NewListShow;
+using static cynevo.code.NewListShow;
 using BLL;
 using CL;
 using GeneralFRM.AminControl;

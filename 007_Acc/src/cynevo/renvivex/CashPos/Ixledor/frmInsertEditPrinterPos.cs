@@ -6,7 +6,7 @@ using GeneralFRM.AminControl;
 using BLL.KharidForush;
 using CL.EntityClasses.KharidForush;
 using BLL.LIB;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 using TypeCode = CL.General.TypeCode;
 

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GeneralFRM;
 using GeneralFRM.AminControl;
-using CL.General;
+using static CL.General;
 using cynevo.code;
 
 namespace cynevo.renvivex.CashPos.Ixledor

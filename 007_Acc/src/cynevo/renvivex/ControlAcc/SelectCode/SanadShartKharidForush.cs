@@ -11,7 +11,7 @@ using System.Linq;
 using System.Windows.Forms;
 using CL.CommonClasses;
 using cynevo.Setup.CommonType;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Resources;

@@ -12,7 +12,7 @@ using cynevo.renvivex.Properties;
 using BLL;
 using BLL.KharidForush.AvalDore;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using GeneralFRM.AminControl;
 using TypeCode = CL.General.TypeCode;
 

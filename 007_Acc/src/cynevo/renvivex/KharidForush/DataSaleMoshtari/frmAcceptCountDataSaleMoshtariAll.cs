@@ -7,7 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using cynevo.controls;
 using CL.EntityClasses.KharidForush.DataSaleMoshtari;
-using CL.General;
+using static CL.General;
 using CrystalDecisions.CrystalReports.Engine;
 using cynevo.Setup.Utility;
 using BLL.DataSaleGorup;

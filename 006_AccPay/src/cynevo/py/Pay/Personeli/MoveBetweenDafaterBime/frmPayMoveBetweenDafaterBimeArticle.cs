@@ -17,7 +17,7 @@ using cynevo.Reports;
 using cynevo.Security;
 using cynevo.py.Properties;
 using cynevo.Setup.Utility.Messages;
-using CL.General;
+using static CL.General;
 using CL.Messages;
 using CL.EntityClasses.Acc.Costing;
 using BLL;

@@ -8,7 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using cynevo.controls.cynevoControl;
 using BLL;
-using CL.General;
+using static CL.General;
 using cynevo.resources;
 using cynevo.controls.Events;
 using cynevo.renvivex.Properties;

@@ -13,7 +13,7 @@ using GeneralFRM.AminControl;
 using cynevo.Setup.Entities;
 using CrystalDecisions.CrystalReports.Engine;
 using cynevo.Setup.Utility;
-using cynevo.code.NewListShow;
+using static cynevo.code.NewListShow;
 using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.Cash.Report.DaftarRozname

@@ -11,7 +11,7 @@ using CL.Entities.Mojoodi;
 using CL.EntityClasses;
 using CL.EntityClasses.Cash.ReportTaraz;
 using CL.EntityClasses.Cash.ReportTaraz;
-using CL.General;
+using static CL.General;
 using CL.Mojoodi;
 using CrystalDecisions.CrystalReports.Engine;
 using GeneralFRM.AminControl;
