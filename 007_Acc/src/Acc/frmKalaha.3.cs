@@ -11,6 +11,7 @@ using CL.EntityClasses;
 using GeneralFRM.AminControl;
 using static GeneralFRM.GeneralACT;
 using static CL.General;
+using CodeRangeCheck = CL.General.CodeRangeCheck;
 using cynevo.DataSet.Dataset_SharedTableAdapters;
 using cynevo.resources;
 

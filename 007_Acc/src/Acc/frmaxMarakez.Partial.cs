@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using static CL.General;
+using CodeRangeCheck = CL.General.CodeRangeCheck;
 using CL;
 using cynevo.controls;
 using GeneralFRM.HelpFormsCynevo;

@@ -38,6 +38,7 @@ using Acc.Anbar.ControlAnbar;
 using Acc.ControlForm;
 using Acc.Anbar.FormControl;
 using static CL.General;
+using CodeRangeCheck = CL.General.CodeRangeCheck;
 using cynevo.renvivex.Anbar;
 using Acc.Anbar.LinkGimatSource;
 namespace Acc.Anbar

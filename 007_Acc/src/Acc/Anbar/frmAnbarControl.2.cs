@@ -9,6 +9,7 @@ using cynevo.controls;
 using cynevo.controls.cynevoControl.ObjectSet;
 using CL;
 using static CL.General;
+using CodeRangeCheck = CL.General.CodeRangeCheck;
 using DALC;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;

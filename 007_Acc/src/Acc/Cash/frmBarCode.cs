@@ -8,6 +8,7 @@ using BLL;
 using BLL.Anbar;
 using CL;
 using static CL.General;
+using CodeRangeCheck = CL.General.CodeRangeCheck;
 using CL.EntityClasses;
 using cynevo.controls;
 using cynevo.code;

@@ -630,7 +630,7 @@ namespace Acc.Cash
                     if (GridViewListFaktor.CurrentRow.Tag is CL.EntityClasses.axFaktorListForShow)
                     {
                         CL.EntityClasses.axFaktorList axFak = new CL.EntityClasses.axFaktorList(GridViewListFaktor.CurrentRow.Tag as CL.EntityClasses.axFaktorListForShow);
-                        Anbar.frmAnbarList frm = new Anbar.frmAnbarList(TypeCode.AnbarList, Anbar.AnbarListFormTypeSanad.ListAll);
+                        Acc.Anbar.frmAnbarList frm = new Acc.Anbar.frmAnbarList(TypeCode.AnbarList, Acc.Anbar.AnbarListFormTypeSanad.ListAll);
                         frm.ReturnIdFaktorForList = axFak.ID;
                         frm.MdiParent = this.MdiParent;
                         frm.Show();

@@ -11,6 +11,7 @@ using BLL;
 using CL;
 using CL.EntityClasses;
 using static CL.General;
+using FaktorType = CL.General.FaktorType;
 using GeneralFRM.AminControl;
 using static GeneralFRM.GeneralACT;
 using Contorols;

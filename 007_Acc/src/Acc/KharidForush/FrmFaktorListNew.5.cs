@@ -12,6 +12,7 @@ using cynevo.DataSet;
 using CL;
 using CL.EntityClasses;
 using static CL.General;
+using FaktorType = CL.General.FaktorType;
 using cynevo.code;
 using static cynevo.code.CynevoCode;
 using BLL.CustomerPOS;

@@ -28,6 +28,7 @@ using CL.EntityClasses.Accounting;
 using CL.EntityClasses.En_Dis;
 using CL.EntityClasses.KharidForush;
 using static CL.General;
+using FaktorType = CL.General.FaktorType;
 using CrystalDecisions.CrystalReports.Engine;
 using DateTools;
 using DateTools.Classes;

@@ -7,6 +7,7 @@ using cynevo.Setup.Utility.cynevoUtility;
 using CL;
 using CL.EntityClasses;
 using static CL.General;
+using TypeCode = CL.General.TypeCode;
 using GeneralFRM.AminControl;
 using System;
 using System.ComponentModel;

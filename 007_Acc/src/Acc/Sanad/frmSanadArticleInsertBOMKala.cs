@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using BLL.Anbar;
 using static CL.General;
+using CodeRangeCheck = CL.General.CodeRangeCheck;
 using cynevo.controls;
 using Acc.ControlForm;
 using Contorols;

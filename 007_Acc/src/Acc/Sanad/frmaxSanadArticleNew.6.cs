@@ -10,6 +10,8 @@ using BLL.OperationStatus;
 using CL.EntityClasses;
 using CL.EntityClasses.Budget;
 using static CL.General;
+using SanadShart = Acc.Cash.GeneralFAK.SanadShart;
+using CodeRangeCheck = CL.General.CodeRangeCheck;
 using cynevo.code;
 using GeneralFRM.FennotroControl;
 using static Acc.Cash.GeneralFAK;

@@ -9,6 +9,7 @@ using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses;
 using static CL.General;
+using CodeRangeCheck = CL.General.CodeRangeCheck;
 using BLL.Anbar;
 using CL.EntityClasses.Setup;
 using cynevo.DataSet;

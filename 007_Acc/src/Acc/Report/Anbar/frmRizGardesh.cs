@@ -11,6 +11,7 @@ using BLL;
 using CL;
 using CL.EntityClasses;
 using static CL.General;
+using CodeRangeCheck = CL.General.CodeRangeCheck;
 using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl;
 using KeyDownManage = cynevo.controls.cynevoControl.KeyDownManage;

@@ -10,6 +10,7 @@ using cynevo.Setup.Entities;
 using cynevo.controls.LabelAmin;
 using CL;
 using static CL.General;
+using CodeRangeCheck = CL.General.CodeRangeCheck;
 using CL.EntityClasses;
 using BLL;
 using GeneralFRM;

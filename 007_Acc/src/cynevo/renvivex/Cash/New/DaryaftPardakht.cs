@@ -11,6 +11,7 @@ using cynevo.pulse;
 using cynevo.Setup.Utility;
 using BLL;
 using static CL.General;
+using CodeRangeCheck = CL.General.CodeRangeCheck;
 using CL.EntityClasses;
 using Acc.ControlForm;
 using GeneralFRM.FennotroControl;
