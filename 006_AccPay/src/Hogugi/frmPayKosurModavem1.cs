@@ -192,7 +192,6 @@ namespace Acc.Pay.Hogugi
         private PayLabelAndTextBox txtNumGest15;
         private PayLabelAndTextBox txtNumGest17;
         private PayLabelAndTextBox txtNumGest16;
-        private IContainer components = null;
 
         #region Part 1 - Generate From CodeSmith
         /// <summary>

@@ -10,8 +10,6 @@ namespace Acc.Pay.Paye
 {
     public partial class frmPayZaraiebHogugi : GeneralFRM.AminControl.FormAmin
     {
-        private System.ComponentModel.IContainer components = null;
-
         public frmPayZaraiebHogugi()
         {
             // InitializeComponent must run first, because the combo boxes below do not exist until

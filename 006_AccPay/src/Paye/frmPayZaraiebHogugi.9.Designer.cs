@@ -4,11 +4,6 @@ namespace Acc.Pay.Paye
     partial class frmPayZaraiebHogugi
     {
         /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
         /// Clean up any resources being used.
         /// </summary>
         protected override void Dispose(bool disposing)

@@ -69,24 +69,8 @@ namespace Acc.Pay.Paye
             this.ckTasirMorkhasiEstelagiBeHokmRadif1.Visible = cmbNesbatKarkardHokmRadif1.cmbValue.Visible;
         }
         
-        /// <summary>
-        ///   Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">
-        ///   <c>true</c> if managed resources should be
-        ///   disposed; otherwise, <c>false</c>.
-        /// </param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
         #endregion
 
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbNesbatKarkardHokmRadif1;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbNesbatKarkardHokmRadif16;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbNesbatKarkardHokmRadif15;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbNesbatKarkardHokmRadif14;
@@ -120,10 +104,6 @@ namespace Acc.Pay.Paye
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckTasirMorkhasiEstelagiBeHokmRadif1;
         #region Windows Form Designer generated code
         
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
         #endregion
     }
 }

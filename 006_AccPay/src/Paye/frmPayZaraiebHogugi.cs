@@ -457,35 +457,20 @@ namespace Acc.Pay.Paye
 
 		private PayLabelAndComboBox cmbNesbatKarkardHokmRadif17;
 
-		private PayLabelAndComboBox cmbNesbatKarkardHokmRadif16;
 
-		private PayLabelAndComboBox cmbNesbatKarkardHokmRadif15;
 
-		private PayLabelAndComboBox cmbNesbatKarkardHokmRadif14;
 
-		private PayLabelAndComboBox cmbNesbatKarkardHokmRadif13;
 
-		private PayLabelAndComboBox cmbNesbatKarkardHokmRadif12;
 
-		private PayLabelAndComboBox cmbNesbatKarkardHokmRadif11;
 
-		private PayLabelAndComboBox cmbNesbatKarkardHokmRadif10;
 
-		private PayLabelAndComboBox cmbNesbatKarkardHokmRadif9;
 
-		private PayLabelAndComboBox cmbNesbatKarkardHokmRadif8;
 
-		private PayLabelAndComboBox cmbNesbatKarkardHokmRadif7;
 
-		private PayLabelAndComboBox cmbNesbatKarkardHokmRadif6;
 
-		private PayLabelAndComboBox cmbNesbatKarkardHokmRadif5;
 
-		private PayLabelAndComboBox cmbNesbatKarkardHokmRadif4;
 
-		private PayLabelAndComboBox cmbNesbatKarkardHokmRadif3;
 
-		private PayLabelAndComboBox cmbNesbatKarkardHokmRadif2;
 
 		private PayDateAsar txtDateAsar;
 
@@ -575,37 +560,21 @@ namespace Acc.Pay.Paye
 
 		private CheckBoxFennotro ckTasirMorkhasiEstelagiBeHokmRadif17;
 
-		private CheckBoxFennotro ckTasirMorkhasiEstelagiBeHokmRadif16;
 
-		private CheckBoxFennotro ckTasirMorkhasiEstelagiBeHokmRadif15;
 
-		private CheckBoxFennotro ckTasirMorkhasiEstelagiBeHokmRadif14;
 
-		private CheckBoxFennotro ckTasirMorkhasiEstelagiBeHokmRadif13;
 
-		private CheckBoxFennotro ckTasirMorkhasiEstelagiBeHokmRadif12;
 
-		private CheckBoxFennotro ckTasirMorkhasiEstelagiBeHokmRadif11;
 
-		private CheckBoxFennotro ckTasirMorkhasiEstelagiBeHokmRadif10;
 
-		private CheckBoxFennotro ckTasirMorkhasiEstelagiBeHokmRadif9;
 
-		private CheckBoxFennotro ckTasirMorkhasiEstelagiBeHokmRadif8;
 
-		private CheckBoxFennotro ckTasirMorkhasiEstelagiBeHokmRadif7;
 
-		private CheckBoxFennotro ckTasirMorkhasiEstelagiBeHokmRadif6;
 
-		private CheckBoxFennotro ckTasirMorkhasiEstelagiBeHokmRadif5;
 
-		private CheckBoxFennotro ckTasirMorkhasiEstelagiBeHokmRadif4;
 
-		private CheckBoxFennotro ckTasirMorkhasiEstelagiBeHokmRadif3;
 
-		private CheckBoxFennotro ckTasirMorkhasiEstelagiBeHokmRadif2;
 
-		private CheckBoxFennotro ckTasirMorkhasiEstelagiBeHokmRadif1;
 
 		/// <summary>
 		/// This combo box and its label are declared as two separate controls, while most inputs on

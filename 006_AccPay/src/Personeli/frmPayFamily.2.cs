@@ -31,7 +31,6 @@ namespace Acc.Pay.Personeli
         private ButtonFennotro btnCancel;
         private ButtonFennotro btnDelete;
         private ButtonFennotro btnOk;
-        private PayDateAsar txtDateAsar;
         private GroupBoxAmin grpMain;
         private TabControlAmin tbcFamily;
         private TabPage tpgHamsar;

@@ -22,95 +22,12 @@ namespace Acc.Pay.Personeli
         /// employee, and paySalMahActive1 supplies the active period that loading and deleting are
         /// keyed on.
         /// </summary>
-        private Acc.Pay.Control.PayPersonelHeader payPersonelHeader1;
-        private GeneralFRM.FennotroControl.PayControl.PaySalMahActive paySalMahActive1;
-        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
-        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
-        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         /// <summary>
         /// This control holds the effective date written on save. It is separate from the active
         /// period, so a record can be saved with an effective date other than the period it was
         /// loaded for.
         /// </summary>
         private GeneralFRM.FennotroControl.PayControl.PayDateAsar txtDateAsar;
-        private GeneralFRM.AminControl.GroupBoxAmin grpMain;
-        private GeneralFRM.AminControl.TabControlAmin tbcFamily;
-        private System.Windows.Forms.TabPage tpgHamsar;
-        private System.Windows.Forms.TabPage tpgKHanevade;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelVaziatTahol;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtFamilyHamsar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNameHamsar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtFamilyPedarHamsar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMosalsalShenasnameHamsar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtShomareShenasnameHamsar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateTavalodHamsar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMahalTavalodHamsar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateSodorHamsar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMahalSodorHamsar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeMeliHamsar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNamePedarHamsar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTedadFarzandanDokhtars;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTedadFarzandanPesar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTedadFarzandan;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTedadTahteTakafol;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtShoghlHamsar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelVaziatMaskan;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateVafatHamsar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateMotareke;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateEzdevag;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtFamilyMadarHamsar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNameMadarHamsar;
-        private GeneralFRM.AminControl.LabelAmin labelFennotro6;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar1CodeMeli;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelNafar1Nesbat;
-        private GeneralFRM.AminControl.LabelAmin labelFennotro5;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar1NamePedar;
-        private GeneralFRM.AminControl.LabelAmin labelFennotro4;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar1MahalSodor;
-        private GeneralFRM.AminControl.LabelAmin labelFennotro3;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtNafar1DateTavalod;
-        private GeneralFRM.AminControl.LabelAmin labelFennotro2;
-        private GeneralFRM.AminControl.LabelAmin labelFennotro1;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar1Family;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar1Name;
-        private GeneralFRM.AminControl.LabelAmin labelFennotro7;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar6CodeMeli;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelNafar6Nesbat;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar6NamePedar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar6MahalSodor;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtNafar6DateTavalod;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar6Family;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar6Name;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar5CodeMeli;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelNafar5Nesbat;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar5NamePedar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar5MahalSodor;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtNafar5DateTavalod;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar5Family;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar5Name;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar4CodeMeli;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelNafar4Nesbat;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar4NamePedar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar4MahalSodor;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtNafar4DateTavalod;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar4Family;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar4Name;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar3CodeMeli;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelNafar3Nesbat;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar3NamePedar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar3MahalSodor;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtNafar3DateTavalod;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar3Family;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar3Name;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar2CodeMeli;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFK_tbl_pyGadavelNafar2Nesbat;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar2NamePedar;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar2MahalSodor;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtNafar2DateTavalod;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar2Family;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtNafar2Name;
-        private System.ComponentModel.IContainer components = null;
-
         public frmPayFamily()
         {
             InitializeComponent();

@@ -338,14 +338,5 @@ namespace Acc.Pay.Report
 
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
     }
 }

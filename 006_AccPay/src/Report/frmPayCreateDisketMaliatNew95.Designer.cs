@@ -2778,15 +2778,12 @@ namespace Acc.Pay.Report
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpMasir;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
-        private GeneralFRM.FennotroControl.ButtonFennotro btnFileK;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtFileK;
         private GeneralFRM.AminControl.LabelAmin lblFileK;
-        private GeneralFRM.FennotroControl.ButtonFennotro btnFileH;
         private GeneralFRM.AminControl.LabelAmin lblFileH;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtFileH;
         private GeneralFRM.AminControl.LabelAmin lblFileP;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtFileP;
-        private GeneralFRM.FennotroControl.ButtonFennotro btnFileP;
         private System.Windows.Forms.ToolTip toolTip1;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtKBedehiMaliatiMahGari;
         private GeneralFRM.AminControl.LabelAmin lblKBedehiMaliatiMahGari;

@@ -2,11 +2,6 @@ namespace Acc
 {
     partial class frmSodorSanadTakmiliForm
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();

@@ -212,7 +212,6 @@ namespace Acc
         public GeneralFRM.FennotroControl.TextBoxFennotro textBoxAmin2;
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
         public GeneralFRM.FennotroControl.TextBoxFennotro textBoxAmin1;
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// _TypeCode fixes which of the four kinds of settings this instance edits. It is passed on

@@ -181,8 +181,6 @@ namespace Acc.Anbar
 
         }
 
-        public bool FormIsReadOnly { get; set; }
-        public ColumnFormAnbar CurrentColumn { get; set; }
 
         #region GridView
         private void GridView_RowEnter(object sender, DataGridViewCellEventArgs e)
@@ -542,8 +540,6 @@ namespace Acc.Anbar
             }
         }
 
-        private bool _bNewFaktor = false;
 
-        private IvAnbarType _ReturnAnbarType;
     }
 }

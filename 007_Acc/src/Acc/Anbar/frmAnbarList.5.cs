@@ -2457,10 +2457,6 @@ namespace Acc.Anbar
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private DateView txtDateTa;
         private DateView txtDateAz;
-        private Contorols.CodehaView codehaViewAnbarType;
-        private Contorols.CodehaView codeGroh2;
-        private Contorols.CodehaView codeGroh4;
-        private Contorols.CodehaView codeGroh3;
         /// <summary>
         /// codehaViewAnbar and codehaViewAnbarType are the only filters that save their value
         /// (SaveFormOption) and allow group-code selection. codeGroh1 to codeGroh4 are out of the
@@ -2468,7 +2464,6 @@ namespace Acc.Anbar
         /// F4.
         /// </summary>
         private Contorols.CodehaView codehaViewAnbar;
-        private Contorols.CodehaView codeGroh1;
         /// <summary>
         /// EditMode is EditProgrammatically, so a click never ticks the checkbox columns; their
         /// values change only from code. Users cannot add or delete rows here, and clipboard copy
@@ -2612,12 +2607,9 @@ namespace Acc.Anbar
         private GeneralFRM.FennotroControl.PanelCynevo panelCynevo1;
         private GeneralFRM.AminControl.LabelAmin lblLinkBySefareshatState;
         private GeneralFRM.AminControl.LabelAmin lblLinkByFaktorState;
-        private GeneralFRM.AminControl.ComboBoxAmin cmbLinkBySefareshatState;
-        private GeneralFRM.AminControl.ComboBoxAmin cmbLinkByFaktorState;
         private GeneralFRM.FennotroControl.PanelCynevo panelCynevo2;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFilter1;
         private GeneralFRM.AminControl.LabelAmin labelFennotro1;
-        private GeneralFRM.AminControl.ComboBoxAmin cmbLinkBySanadHesabState;
         private Contorols.CodehaView codeGroh5;
         private Contorols.CodehaView codeGroh6;
         private Contorols.CodehaView codehaViewAnbar2;

@@ -4,45 +4,6 @@ using cynevo.Setup.Entities;
 using GeneralFRM.FennotroControl;
 namespace Acc.Anbar {
     public partial class frmAnbarList : FormAmin {
-        private GridViewFennotro GridView;
-        private DataGridViewImageColumn clmnPeivast;
-        private DataGridViewCheckBoxColumn clmnSodorSanad;
-        private GridViewTextBoxColumnAmin clmnNumSanad;
-        private GridViewTextBoxColumnAmin clmnNumFaktors;
-        private GridViewTextBoxColumnAmin clmnNumSefareshs;
-        private GridViewTextBoxColumnAmin clmnNum2Sefareshs;
-        private GridViewTextBoxColumnAmin clmnNum1;
-        private DataGridViewCheckBoxColumn clmnDelete;
-        private GridViewTextBoxColumnAmin clmnNum2;
-        private GridViewTextBoxColumnAmin clmnNum3;
-        private GridViewTextBoxColumnAmin clmnDate1;
-        private DataGridViewCheckBoxColumn clmnErsal;
-        private DataGridViewCheckBoxColumn clmnMoghabel;
-        private GridViewTextBoxColumnAmin clmnGroh1;
-        private GridViewTextBoxColumnAmin clmnGroh2;
-        private GridViewTextBoxColumnAmin clmnGroh3;
-        private GridViewTextBoxColumnAmin clmnGroh4;
-        private GridViewTextBoxColumnAmin clmnGroh5;
-        private GridViewTextBoxColumnAmin clmnGroh6;
-        private GridViewTextBoxColumnAmin clmnGroh7;
-        private GridViewTextBoxColumnAmin clmnGroh8;
-        private GridViewTextBoxColumnAmin clmnAnbar;
-        private GridViewTextBoxColumnAmin clmnAnbarMoghabel;
-        private GridViewTextBoxColumnAmin clmnSharh;
-        private GridViewTextBoxColumnAmin clmnTedad1;
-        private GridViewTextBoxColumnAmin clmnTedad2;
-        private GridViewTextBoxColumnAmin clmnTedad3;
-        private GridViewTextBoxColumnAmin clmnMablagAghlam;
-        private GridViewTextBoxColumnAmin clmnMablagMande;
-        private GridViewTextBoxColumnAmin clmnKarbar;
-        private GridViewTextBoxColumnAmin clmnFormName;
-        private GridViewTextBoxColumnAmin clmnTedadArticle;
-        private GridViewTextBoxColumnAmin clmnFilter1Name;
-        private GridViewTextBoxColumnAmin clmnMablagParametr1;
-        private GridViewTextBoxColumnAmin clmnMablagParametr2;
-        private GridViewTextBoxColumnAmin clmnMablagParametr3;
-        private GridViewTextBoxColumnAmin clmnMablagParametr4;
-        private GridViewTextBoxColumnAmin clmnMablagParametr5;
 
         private void FetchColumns()
         {

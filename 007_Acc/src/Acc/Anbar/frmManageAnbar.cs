@@ -147,7 +147,6 @@ namespace Acc.Anbar
         private LabelAmin labelAmin1;
         private CheckBoxFennotro ckUpdateQimatBargehaThatHaveSanad;
         private CheckBoxFennotro ckHeadNum2Sefareshs;
-        private IContainer components = null;
 
         /// <summary>
         /// InitializeComponent has to run first, because it creates the combo box that the

@@ -49,14 +49,6 @@ namespace Acc.Cash
             base.Close();
         }
 
-        /// <summary>
-        /// Value/Caption pair for a price-by-unit choice; private, so only this form uses it.
-        /// </summary>
-        private class GimatFromVahedType
-        {
-            public int Value { get; set; }
-            public string Caption { get; set; }
-        }
     }
 
     /// <summary>

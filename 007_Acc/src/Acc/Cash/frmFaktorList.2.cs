@@ -21,25 +21,6 @@ namespace Acc.Cash
 {
     public partial class frmFaktorList : FormAmin
     {
-        private int _ReturnSefareshatID;
-
-        public int ReturnSefareshatID
-        {
-            get { return _ReturnSefareshatID; }
-            set { _ReturnSefareshatID = value; }
-        }
-        private int _ReturnAnbarListID;
-
-        public int ReturnAnbarListID
-        {
-            get { return _ReturnAnbarListID; }
-            set { _ReturnAnbarListID = value; }
-        }
-
-        public axHeaderSanad ReturnHeaderSanad { get; set; }
-
-        private int ReturnTypeFaktor { get { return this.CurrentFormTypeCode.I(); } }
-
         /// <summary>
         /// Copies the on-screen search options into the list filter. Code boxes are passed as raw
         /// text, so an empty box sends an empty code.

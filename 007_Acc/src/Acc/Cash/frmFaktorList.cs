@@ -154,7 +154,6 @@ namespace Acc.Cash
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemDaryaftFromRiteilFile;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel5;
         private cynevo.renvivex.Official.SelectPageForGridView selectPageForGridView1;
-        private System.ComponentModel.IContainer components = null;
         #endregion
         #region Properties
         /// <summary>

@@ -631,11 +631,6 @@ namespace Acc.ImportForm
             set { imCurrentImportMode = value; }
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
         #region Get
         private bool ImportFast
         {

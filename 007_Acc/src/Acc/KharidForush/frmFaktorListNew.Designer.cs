@@ -2887,8 +2887,6 @@ namespace Acc.KharidForush
         private GeneralFRM.AminControl.LabelAmin labelAmin1;
         private GeneralFRM.AminControl.LabelAmin labelAmin2;
         private GeneralFRM.AminControl.ComboBoxAmin cmbPardakhtFaktorState;
-        private GeneralFRM.AminControl.ComboBoxAmin cmbStateType;
-        private GeneralFRM.AminControl.ComboBoxAmin cmbStateLevel;
         private GeneralFRM.AminControl.TabControlAmin tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
@@ -2926,7 +2924,6 @@ namespace Acc.KharidForush
         private Contorols.Code txtCodeHesab;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharhRadif;
         private GeneralFRM.FennotroControl.ButtonFennotro btnChangeState;
-        private GeneralFRM.FennotroControl.ButtonFennotro btnEditListAsanad;
         private GeneralFRM.FennotroControl.ButtonFennotro btnExitFaktorList;
         private GeneralFRM.FennotroControl.ButtonFennotro btnEbtalFaktor;
         private GeneralFRM.FennotroControl.ButtonFennotro btnDeleteListAsanad;

@@ -169,12 +169,6 @@ namespace Acc.KharidForush
             FetchNameFaktorType();
         }
 
-        public int ReturnFormNum
-        {
-            get;
-            set;
-        }
-
         /// <summary>
         /// The window caption gets only the title. The group header also gets the serial, but only
         /// once the order has a nonzero ID. For example, ID 57 gives "   [سریال : 57]   " followed
@@ -189,16 +183,6 @@ namespace Acc.KharidForush
             this.Text = mTitle;
         }
 
-        /// <summary>
-        /// The order type as its numeric enum value.
-        /// </summary>
-        private int ReturnTypeFaktor
-        {
-            get
-            {
-                return (int)CurrentFaktorType;
-            }
-        }
 
         /// <summary>
         /// Display name of the order kind. Types other than the two order kinds return an empty

@@ -6,11 +6,6 @@ namespace Acc.Peikarebandi
 {
     partial class frmManageCodeHa
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         #region Windows Form Designer generated code
 
         void InitializeComponent()
@@ -811,7 +806,6 @@ namespace Acc.Peikarebandi
 
         #endregion
 
-        private ButtonFennotro btnCancel;
         private ButtonFennotro btnOk;
         private TabControlAmin tabControl1;
         private System.Windows.Forms.TabPage tabPageKalaha;
@@ -823,9 +817,6 @@ namespace Acc.Peikarebandi
         private TextBoxFennotro txtKBarCode;
         private CheckBoxFennotro ckKalaQimatInListGimatKala;
         private GroupBoxAmin grpKalaParentView;
-        private CheckBoxFennotro ckKalaParentViewEstegrar3;
-        private CheckBoxFennotro ckKalaParentViewEstegrar2;
-        private CheckBoxFennotro ckKalaParentViewEstegrar1;
         private CheckBoxFennotro ckKalaShowByCustomStock;
         private LabelAmin lblKalaLenForSearchKala;
         private LabelAmin lblKEsteghrar3;
@@ -861,7 +852,6 @@ namespace Acc.Peikarebandi
         private TextBoxFennotro txtKSayer1;
         private LabelAmin lblKSefaresh;
         private TextBoxFennotro txtKSefaresh;
-        private LabelAmin lblKVahed2;
         private TextBoxFennotro txtKVahed2;
         private LabelAmin lblKVahed1;
         private TextBoxFennotro txtKVahed1;
@@ -879,7 +869,6 @@ namespace Acc.Peikarebandi
         private LabelAmin lblHesabListTel3;
         private TextBoxFennotro txtHTel2txt;
         private LabelAmin lblHesabListTel2;
-        private TextBoxFennotro txtHTel1txt;
         private LabelAmin lblHesabListTel1;
         private LabelAmin lblHesabListOrder;
         private ComboBoxAmin cmbHOrder;
@@ -926,7 +915,6 @@ namespace Acc.Peikarebandi
         private TextBoxFennotro txtM1CodePosti;
         private LabelAmin lblMarkaz1ListTel4;
         private LabelAmin lblMarkaz1ListCodePosti;
-        private TextBoxFennotro M1Tel4;
         private TextBoxFennotro txtM1NumSabt;
         private LabelAmin lblMarkaz1ListMobile1;
         private LabelAmin lblMarkaz1ListNumSabt;
@@ -988,7 +976,6 @@ namespace Acc.Peikarebandi
         private TextBoxFennotro txtM2Adress3;
         private System.Windows.Forms.TabPage tabPageMarkaz3;
         private CheckBoxFennotro ckM3LastSath;
-        private ComboBoxAmin cmbM3Order;
         private LabelAmin lblMarkaz3ListOrder;
         private TextBoxFennotro txtM3CodeMeli;
         private CheckBoxFennotro ckM3ColumnCode;
@@ -1026,7 +1013,6 @@ namespace Acc.Peikarebandi
         private LabelAmin lblMarkaz3ListAdress3;
         private TextBoxFennotro txtM3Adress3;
         private System.Windows.Forms.TabPage tabPageGoruh1;
-        private ComboBoxAmin cmbG1OrderType;
         private LabelAmin lblG1OrderType;
         private TextBoxFennotro txtG1CodeMeli;
         private CheckBoxFennotro ckG1ColumnCode;

@@ -2462,7 +2462,6 @@ namespace Acc.Peikarebandi
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckUseGroh1ForCodeHesabOnCash;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckControlNameGroh2;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckControlNameKala;
-        private GeneralFRM.FennotroControl.CheckBoxFennotro ckUseGroh4ForCodeMarkaz3OnKharidForush;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckUseGroh3ForCodeMarkaz2OnKharidForush;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckUseGroh2ForCodeMarkaz1OnKharidForush;
         private GeneralFRM.FennotroControl.CheckBoxFennotro ckUseGroh1ForCodeHesabOnKharidForush;

@@ -7,19 +7,6 @@ namespace Acc.Sanad
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-       
 
         #region Windows Form Designer generated code
 
@@ -947,14 +934,10 @@ namespace Acc.Sanad
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private GeneralFRM.FennotroControl.ButtonFennotro btnNexCode;
-        private ControlForm.DateView txtDate;
         private GeneralFRM.AminControl.LabelAmin lblShSanad;
         private GeneralFRM.AminControl.LabelAmin lblTypeSanad;
         private GeneralFRM.AminControl.LabelAmin lblShAtfSanad;
         private GeneralFRM.AminControl.LabelAmin lblPeivast;
-        private GeneralFRM.FennotroControl.TextBoxFennotro txtPeivast;
-        private GeneralFRM.FennotroControl.TextBoxFennotro txtNumSanad;
-        private GeneralFRM.FennotroControl.TextBoxFennotro txtNumAtf;
         private GeneralFRM.AminControl.ComboBoxAmin cmbModeSanad;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtSharhSanad;
         private GeneralFRM.AminControl.LabelAmin lblSharhSanad;
@@ -965,7 +948,6 @@ namespace Acc.Sanad
         private GeneralFRM.FennotroControl.ButtonFennotro btnCutRows;
         private GeneralFRM.FennotroControl.ButtonFennotro btnExitArticleSanad;
         private GeneralFRM.FennotroControl.ButtonFennotro btnPasteRows;
-        private GeneralFRM.FennotroControl.ButtonFennotro btnSaveArticleSanad;
         private GeneralFRM.FennotroControl.ButtonFennotro btnPrintArticleSanad;
         private GeneralFRM.FennotroControl.ButtonFennotro btnSystemMain;
         private GeneralFRM.FennotroControl.ButtonFennotro btnFirstCode;

@@ -598,64 +598,11 @@ namespace Acc.Sanad
 
         #region کنترل های فرم
 
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
-        private TextBoxFennotro txtSharhSanad;
-        private LabelAmin lblSharhSanad;
-        private LabelAmin lblShSanad;
-        private LabelAmin lblShAtfSanad;
-        private LabelAmin lblPeivast;
-        private LabelAmin lblTypeSanad;
-        private ComboBoxAmin cmbModeSanad;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private ButtonFennotro btnExitArticleSanad;
-        private ButtonFennotro btnPasteRows;
-        private ButtonFennotro btnPrintArticleSanad;
-        private ButtonFennotro btnCutRows;
-        private ButtonFennotro btnCopyRows;
         public ButtonFennotro btnSaveArticleSanad;
-        private ButtonFennotro btnInsertArticleSanad;
-        private ButtonFennotro btnDeleteArticleSanad;
-        private System.Windows.Forms.Panel panel1;
-        private ButtonFennotro btnLastCode;
-        private ButtonFennotro btnFirstCode;
-        private ButtonFennotro btnPreviosCode;
-        private ButtonFennotro btnNexCode;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
-        private Acc.ControlForm.ParentCodeAllView prnCodeAllView;
-        private MogodiKala mogodiKala;
-        private Acc.ControlForm.MablagBedBes MabBedBes;
-        private GridViewFennotro GridViewArticleSanad;
-        private MablagSanadEkhtelaf EkhtelafSanadMablag;
         public Acc.ControlForm.DateView txtDate;
         public TextBoxFennotro txtNumSanad;
         public TextBoxFennotro txtNumAtf;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;
-        private ButtonFennotro btnSystemMain;
-        private System.Windows.Forms.ContextMenuStrip contextMenuStripLinkedForm;
-        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemFishs;
-        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemAnbars;
-        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemCashs;
-        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemFaktors;
-        private cynevo.controls.UserControlCustom.BudgetAmalkardView budgetAmalkardView1;
-        private System.Windows.Forms.DataGridViewImageColumn clmnChange;
-        private GridViewTextBoxColumnAmin clmnRadif;
-        private GridViewTextBoxColumnAmin clmnHesab;
-        private GridViewTextBoxColumnAmin clmnKala;
-        private GridViewTextBoxColumnAmin clmnMarkaz1;
-        private GridViewTextBoxColumnAmin clmnMarkaz2;
-        private GridViewTextBoxColumnAmin clmnMarkaz3;
-        private GridViewTextBoxColumnAmin clmnArz;
-        private GridViewTextBoxColumnAmin clmnSharh;
-        private GridViewTextBoxColumnAmin clmnNumCheq;
-        private GridViewTextBoxColumnAmin clmnDateCheq;
-        private GridViewTextBoxColumnAmin clmnTedad1;
-        private GridViewTextBoxColumnAmin clmnTedad2;
-        private GridViewTextBoxColumnAmin clmnMablagArz;
-        private GridViewTextBoxColumnAmin clmnArzeshArz;
-        private GridViewTextBoxColumnAmin clmnMablagBedehkar;
-        private GridViewTextBoxColumnAmin clmnMablagBestankar;
         public TextBoxFennotro txtPeivast;
-        private System.ComponentModel.IContainer components = null;
 
         #endregion
     }

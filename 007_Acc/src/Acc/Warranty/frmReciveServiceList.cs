@@ -40,7 +40,6 @@ namespace Acc.Warranty
         private Contorols.CodehaView txtSerial;
         private GeneralFRM.FennotroControl.ButtonFennotro btnSefareshatView;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnErsal;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn clmnSodorSanad;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum1;
         private System.Windows.Forms.DataGridViewCheckBoxColumn clmnDelSelected;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNum2;

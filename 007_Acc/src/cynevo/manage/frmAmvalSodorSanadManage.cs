@@ -354,6 +354,5 @@ namespace cynevo.manage
         internal GeneralFRM.FennotroControl.ButtonFennotro btnIncreaseCodeMarkaz2Bed;
         internal GeneralFRM.FennotroControl.ButtonFennotro btnIncreaseCodeMarkaz1Bed;
         internal GeneralFRM.FennotroControl.ButtonFennotro btnIncreaseCodeHesabBed;
-        private System.ComponentModel.IContainer components = null;
     }
 }

@@ -170,7 +170,6 @@ namespace Acc.Anbar.Report
         private List<axReportMoror> filterMarkaz2List = new List<axReportMoror>();
         private List<axReportMoror> filterMarkaz3List = new List<axReportMoror>();
         private List<axReportMoror> filterAnbarList = new List<axReportMoror>();
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Builds the form. InitializeComponent must run first, because every statement below reads

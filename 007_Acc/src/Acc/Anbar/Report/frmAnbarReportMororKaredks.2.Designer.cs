@@ -2,11 +2,6 @@ namespace Acc.Anbar.Report
 {
     public partial class frmAnbarReportMororKaredks : GeneralFRM.AminControl.FormAmin
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         #region Windows Form Designer generated code
 
         /// <summary>

@@ -14,7 +14,6 @@ namespace Acc.Anbar.Report
     /// </summary>
     public partial class frmAnbarReportMororKaredks : FormAmin
     {
-        private AnbarReportMororKardeksType _CurrentAnbarReportMororKardeksType;
         public AnbarReportMororKardeksType CurrentAnbarReportMororKardeksType
         {
             get { return _CurrentAnbarReportMororKardeksType; }
@@ -39,28 +38,14 @@ namespace Acc.Anbar.Report
         private ButtonFennotro btnPrint;
         public Acc.ControlForm.ReportShartHeader reportShartHeader1;
         private ButtonFennotro btnControl;
-        private ButtonFennotro btnColumnsSelect;
-        private ContextMenuStrip contextMenuStrip1;
         private ToolStripMenuItemColumnSelectAmin tlsBarCodeKala;
         private ToolStripMenuItemColumnSelectAmin tlsVahed1Name;
         private ToolStripMenuItemColumnSelectAmin tlsVahed2Name;
         private ToolStripMenuItemColumnSelectAmin tlsFani;
         private ToolStripSeparator toolStripSeparator1;
-        private ToolStripMenuItem ToolStripMenuItemClmnTedad2;
-        private ToolStripMenuItem ToolStripMenuItemClmnTedad3;
-        private ToolStripMenuItem ToolStripMenuItemClmnMablag;
         private ToolStripSeparator toolStripSeparator2;
-        private ToolStripMenuItem ToolStripMenuItemClmnsAvalDoreIn;
-        private ToolStripMenuItem ToolStripMenuItemClmnsAvalDoreOut;
-        private ToolStripMenuItem ToolStripMenuItemClmnsAvalDoreMande;
         private ToolStripSeparator toolStripSeparator3;
-        private ToolStripMenuItem ToolStripMenuItemClmnsTeyDoreIn;
-        private ToolStripMenuItem ToolStripMenuItemClmnsTeyDoreOut;
-        private ToolStripMenuItem ToolStripMenuItemClmnsTeyDoreMande;
         private ToolStripSeparator toolStripSeparator4;
-        private ToolStripMenuItem ToolStripMenuItemClmnsEndDoreIn;
-        private ToolStripMenuItem ToolStripMenuItemClmnsEndDoreOut;
-        private ToolStripMenuItem ToolStripMenuItemClmnsEndDoreMande;
         private GridViewTextBoxColumnAmin clmnRadif;
         private GridViewTextBoxColumnAmin clmnCodeKala;
         private GridViewTextBoxColumnAmin clmnBarCodeKala;
@@ -68,42 +53,6 @@ namespace Acc.Anbar.Report
         private GridViewTextBoxColumnAmin clmnVahed1Name;
         private GridViewTextBoxColumnAmin clmnVahed2Name;
         private GridViewTextBoxColumnAmin clmnFani;
-        private GridViewTextBoxColumnAmin clmnAvalTedad1In;
-        private GridViewTextBoxColumnAmin clmnAvalTedad2In;
-        private GridViewTextBoxColumnAmin clmnAvalTedad3In;
-        private GridViewTextBoxColumnAmin clmnAvalMablagIn;
-        private GridViewTextBoxColumnAmin clmnAvalTedad1Out;
-        private GridViewTextBoxColumnAmin clmnAvalTedad2Out;
-        private GridViewTextBoxColumnAmin clmnAvalTedad3Out;
-        private GridViewTextBoxColumnAmin clmnAvalMablagOut;
-        private GridViewTextBoxColumnAmin clmnAvalTedad1Mande;
-        private GridViewTextBoxColumnAmin clmnAvalTedad2Mande;
-        private GridViewTextBoxColumnAmin clmnAvalTedad3Mande;
-        private GridViewTextBoxColumnAmin clmnAvalMablagMande;
-        private GridViewTextBoxColumnAmin clmnTeyTedad1In;
-        private GridViewTextBoxColumnAmin clmnTeyTedad2In;
-        private GridViewTextBoxColumnAmin clmnTeyTedad3In;
-        private GridViewTextBoxColumnAmin clmnTeyMablagIn;
-        private GridViewTextBoxColumnAmin clmnTeyTedad1Out;
-        private GridViewTextBoxColumnAmin clmnTeyTedad2Out;
-        private GridViewTextBoxColumnAmin clmnTeyTedad3Out;
-        private GridViewTextBoxColumnAmin clmnTeyMablagOut;
-        private GridViewTextBoxColumnAmin clmnTeyTedad1Mande;
-        private GridViewTextBoxColumnAmin clmnTeyTedad2Mande;
-        private GridViewTextBoxColumnAmin clmnTeyTedad3Mande;
-        private GridViewTextBoxColumnAmin clmnTeyMablagMande;
-        private GridViewTextBoxColumnAmin clmnKolTedad1In;
-        private GridViewTextBoxColumnAmin clmnKolTedad2In;
-        private GridViewTextBoxColumnAmin clmnKolTedad3In;
-        private GridViewTextBoxColumnAmin clmnKolMablagIn;
-        private GridViewTextBoxColumnAmin clmnKolTedad1Out;
-        private GridViewTextBoxColumnAmin clmnKolTedad2Out;
-        private GridViewTextBoxColumnAmin clmnKolTedad3Out;
-        private GridViewTextBoxColumnAmin clmnKolMablagOut;
-        private GridViewTextBoxColumnAmin clmnKolTedad1Mande;
-        private GridViewTextBoxColumnAmin clmnKolTedad2Mande;
-        private GridViewTextBoxColumnAmin clmnKolTedad3Mande;
-        private GridViewTextBoxColumnAmin clmnKolMablagMande;
 
         #region ListCalc
 
@@ -151,7 +100,6 @@ namespace Acc.Anbar.Report
         private long _MablagMandeKol = 0;
         #endregion
 
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Opens the report in one of two modes. The mode decides the title, the header mode and

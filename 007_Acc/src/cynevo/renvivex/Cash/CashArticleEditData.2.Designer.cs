@@ -7,19 +7,6 @@ namespace cynevo.renvivex.Cash
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        /// <summary>
-        /// Nettoyage des ressources utilisées.
-        /// </summary>
-        /// <param name="disposing">true si les ressources managées doivent être supprimées ; sinon, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Code généré par le Concepteur de composants
 
         /// <summary> 
@@ -1584,8 +1571,6 @@ namespace cynevo.renvivex.Cash
         private Acc.ControlForm.DateView txtVosolE;
         private Acc.ControlForm.DateView txtVosolVagozariE;
         private System.Windows.Forms.Panel panel1;
-        private GeneralFRM.FennotroControl.ButtonFennotro btnListCheqDaryaftaniVosolNashode;
-        private GeneralFRM.FennotroControl.TextBoxFennotro txtNumSanad;
         private GeneralFRM.AminControl.LabelAmin lblNumSanad;
         private Acc.ControlForm.DateView txtDateSanad;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagSanad;
@@ -1605,7 +1590,6 @@ namespace cynevo.renvivex.Cash
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtShobe;
         private Acc.ControlForm.DateView txtVosolPishBini;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFilter1CashArticle;
-        private Contorols.CodehaView txtCashType;
         private Contorols.CodehaView txtCodeArz;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagNerkhArz;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtBabat;
@@ -1615,25 +1599,5 @@ namespace cynevo.renvivex.Cash
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private Contorols.CodehaView txtBankCode;
-        private Contorols.Code txtMarkaz3Mabda;
-        private Contorols.Code txtMarkaz2Mabda;
-        private Contorols.Code txtMarkaz1Mabda;
-        private Contorols.Code txtHesabMabda;
-        private Contorols.Code txtMarkaz3Vaset1;
-        private Contorols.Code txtMarkaz2Vaset1;
-        private Contorols.Code txtMarkaz1Vaset1;
-        private Contorols.Code txtHesabVaset1;
-        private Contorols.Code txtMarkaz3Vaset2;
-        private Contorols.Code txtMarkaz2Vaset2;
-        private Contorols.Code txtMarkaz1Vaset2;
-        private Contorols.Code txtHesabVaset2;
-        private Contorols.Code txtMarkaz3Magsad;
-        private Contorols.Code txtMarkaz2Magsad;
-        private Contorols.Code txtMarkaz1Magsad;
-        private Contorols.Code txtHesabMagsad;
-        private Contorols.Code txtHesabMagsadE;
-        private Contorols.Code txtHesabVaset2E;
-        private Contorols.Code txtHesabVaset1E;
-        private Contorols.Code txtHesabMabdaE;
     }
 }

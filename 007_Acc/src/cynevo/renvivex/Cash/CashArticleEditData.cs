@@ -10,73 +10,29 @@ namespace cynevo.renvivex.Cash
 {
     public partial class CashArticleEditData : UserControl
     {
-        private System.Windows.Forms.TableLayoutPanel tlpMain;
-        private System.Windows.Forms.Panel panel1;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtNumSanad;
-        private GeneralFRM.AminControl.LabelAmin lblNumSanad;
-        private Acc.ControlForm.DateView txtDateSanad;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagSanad;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagGestAsl;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagGestBahre;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagGestGarime;
-        private System.Windows.Forms.Panel panel2;
-        private GeneralFRM.FennotroControl.CheckBoxFennotro ckIsSanad2;
-        private GeneralFRM.FennotroControl.CheckBoxFennotro ckIsSanad3;
-        private GeneralFRM.FennotroControl.CheckBoxFennotro ckIsSanadBargasht;
-        private GeneralFRM.FennotroControl.CheckBoxFennotro ckIsSanad1;
-        private GeneralFRM.FennotroControl.CheckBoxFennotro ckEbtal;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtTedadRuz;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtKeler;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtAccountNumber;
-        private Contorols.CodehaView txtCodeArz;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagArz;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtShobe;
-        private Acc.ControlForm.DateView txtVosolPishBini;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFilter1CashArticle;
-        private Contorols.CodehaView txtBankCode;
-        private System.Windows.Forms.Panel panel5;
-        private GeneralFRM.AminControl.TabControlAmin tbcMarahel;
-        private System.Windows.Forms.TabPage tpgM1;
         public Contorols.Code txtMarkaz3Mabda;
         public Contorols.Code txtMarkaz2Mabda;
         public Contorols.Code txtMarkaz1Mabda;
         public Contorols.Code txtHesabMabda;
-        private System.Windows.Forms.TabPage tpgM2;
         public Contorols.Code txtMarkaz3Vaset1;
         public Contorols.Code txtMarkaz2Vaset1;
         public Contorols.Code txtMarkaz1Vaset1;
-        private System.Windows.Forms.TabPage tpgM3;
         public Contorols.Code txtMarkaz3Vaset2;
         public Contorols.Code txtMarkaz2Vaset2;
-        private Acc.ControlForm.DateView txtVosolVagozari;
         public Contorols.Code txtMarkaz1Vaset2;
         public Contorols.Code txtHesabVaset2;
-        private System.Windows.Forms.TabPage tpgM4;
-        private Acc.ControlForm.DateView txtBargashti;
-        private Acc.ControlForm.DateView txtVosol;
         public Contorols.Code txtMarkaz3Magsad;
         public Contorols.Code txtMarkaz2Magsad;
         public Contorols.Code txtMarkaz1Magsad;
         public Contorols.Code txtHesabMagsad;
-        private GeneralFRM.AminControl.GroupBoxAmin grpHesab;
-        private Acc.ControlForm.DateView txtBargashtiE;
-        private Acc.ControlForm.DateView txtVosolE;
-        private Acc.ControlForm.DateView txtVosolVagozariE;
         public Contorols.Code txtHesabMagsadE;
         public Contorols.Code txtHesabVaset2E;
         public Contorols.Code txtHesabVaset1E;
         public Contorols.Code txtHesabMabdaE;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtBabat;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh3;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSharh4;
         public Contorols.Code txtHesabVaset1;
         public GeneralFRM.FennotroControl.ButtonFennotro btnListCheqDaryaftaniVosolNashode;
         public Contorols.CodehaView txtCashType;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagNerkhArz;
-        private System.ComponentModel.IContainer components = null;
 
         public CashArticleEditData()
         {

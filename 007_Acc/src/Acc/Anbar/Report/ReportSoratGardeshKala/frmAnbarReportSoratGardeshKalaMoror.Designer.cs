@@ -1439,7 +1439,6 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
         #endregion
 
         private GeneralFRM.FennotroControl.GridViewFennotro GridViewList;
-        private ControlForm.ReportShartHeader reportShartHeader1;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDate;
         private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumSanad;

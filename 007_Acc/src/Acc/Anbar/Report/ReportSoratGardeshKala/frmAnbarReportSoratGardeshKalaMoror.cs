@@ -46,61 +46,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
 
         #endregion
 
-        private GeneralFRM.FennotroControl.GridViewFennotro GridViewList;
-        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
-        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
-        private GeneralFRM.FennotroControl.ButtonFennotro btnPrint;
         public Acc.ControlForm.ReportShartHeader reportShartHeader1;
-        private GeneralFRM.FennotroControl.ButtonFennotro btnControl;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnRadif;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnDate;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNumSanad;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCodeKala;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnNameKala;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnAvalDoreTedad1;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnAvalDoreTedad2;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnAvalDoreMablag;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnKharidTedad1;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnKharidTedad2;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnKharidMablag;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnKharidBargashtTedad1;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnKharidBargashtTedad2;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnKharidBargashtMablag;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnResidTolidTedad1;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnResidTolidTedad2;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnResidTolidMablag;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSayerInTedad1;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSayerInTedad2;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSayerInMablag;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnHavaleTolidTedad1;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnHavaleTolidTedad2;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnHavaleTolidMablag;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnHavaleZaieatTedad1;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnHavaleZaieatTedad2;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnHavaleZaieatMablag;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSayerOutTedad1;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSayerOutTedad2;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSayerOutMablag;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnForushTedad1;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnForushTedad2;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnForushMablag;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnForushBargashtTedad1;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnForushBargashtTedad2;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnForushBargashtMablag;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTakhfifatForushMablag;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnForushKhalesTedad1;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnForushKhalesTedad2;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnForushKhalesMablag;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMogodiPayanDoreTedad1;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMogodiPayanDoreTedad2;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnQimatMiangin;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMogodiPayanDoreMablag;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnGimatTamamShodeTedad1;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnGimatTamamShodeTedad2;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnGimatTamamShodeMablag;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSodeNaVizhe;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.PanelCynevo panelCynevo1;
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
