@@ -6,7 +6,7 @@ namespace SolriVel
     /// Turns one character plus its neighbours into the single code the display expects. All state
     /// lives in the arguments, so calls are independent of each other.
     /// </summary>
-    public class SolriVel
+    public partial class SolriVel
     {
         /// <summary>
         /// ch2 is the character to convert; ch1 and ch3 are its neighbours. The equality tests

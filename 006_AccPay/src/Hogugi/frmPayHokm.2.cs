@@ -14,33 +14,7 @@ namespace Acc.Pay.Hogugi
 {
     public partial class frmPayHokm : GeneralFRM.AminControl.FormAmin
     {
-        public Acc.Pay.Control.PayPersonelHeader payPersonelHeader1;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif1;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif2;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif3;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif4;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif5;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif6;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif7;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif8;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif9;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif10;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif11;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif12;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif13;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif14;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif15;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif16;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif17;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif18;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif19;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagHokmHogugRadif20;
-        private GeneralFRM.FennotroControl.PayControl.PayDateAsar txtDateAsar;
 
-        public GeneralFRM.FennotroControl.PayControl.PaySalMahActive paySalMahActive1;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagJamHogugPaye;
-        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtMablagJamHogugTalmenex;
-        private System.ComponentModel.IContainer components;
 
         /// <summary>
         /// Both totals are rebuilt from all twenty line amounts on every change, not adjusted by

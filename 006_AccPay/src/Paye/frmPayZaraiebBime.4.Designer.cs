@@ -4,14 +4,6 @@ namespace Acc.Pay.Paye
 {
     partial class frmPayZaraiebBime : global::GeneralFRM.AminControl.FormAmin
     {
-        global::cynevo.controls.PayControl.PayControlGeneral cmbKosorMahaneMaliatMablag3;
-        global::cynevo.controls.PayControl.PayControlGeneral cmbKosorMahaneMaliatMablag2;
-        global::cynevo.controls.PayControl.PayControlGeneral cmbKosorMahaneMaliatMablag1;
-        global::cynevo.controls.PayControl.PayControlGeneral cmbKarkardMaliatTakhir;
-        global::cynevo.controls.PayControl.PayControlGeneral cmbKarkardMaliatTagil;
-        global::cynevo.controls.PayControl.PayControlGeneral cmbKarkardMaliatGibat;
-        global::cynevo.controls.PayControl.PayControlGeneral cmbKarkardMaliatKasrKar;
-        global::cynevo.controls.PayControl.PayControlGeneral cmbKasrKosouratFromMazaiaType;
 
         private void InitializeComponentPart6()
         {

@@ -27,7 +27,7 @@ namespace cynevo.code
         /// <summary>
         /// Container for helpers that work on the generated typed DataSets of the modules.
         /// </summary>
-        public class GeneralDataSet
+        public partial class GeneralDataSet
         {
 
             /// <summary>
@@ -35,7 +35,7 @@ namespace cynevo.code
             /// on each module's sp_tbl_axSetupSqlRow. Each helper writes only the columns of one
             /// group level.
             /// </summary>
-            public class Setup
+            public partial class Setup
             {
                 /// <summary>
                 /// Level-2 variant, present here only for AmvalDataSet rows. It writes AzCodeGroh2,

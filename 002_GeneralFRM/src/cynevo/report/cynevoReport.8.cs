@@ -1,8 +1,8 @@
 namespace cynevo.report
 {
-    public class cynevoReport
+    public partial class cynevoReport
     {
-        public class XmlManage
+        public partial class XmlManage
         {
             public delegate void _OnSendMassegeclassXmlManage(string str);
 

@@ -117,27 +117,6 @@ namespace Acc.KharidForush.ListGimatKala
     }
 
     /// <summary>
-    /// Duplicated with identical members in cynevo.renvivex.CodeForm.ListFeeArz. The two are
-    /// separate types and need a cast to convert.
-    /// </summary>
-    public enum FaktorListGimatKalaAzfzaieshGimatFormMode
-    {
-        GimatKala = 0,
-        TakhfifKala = 1,
-        KalaUpdateGimat = 2,
-        FaktorQimatGozariBargeAnbar = 3,
-    }
-
-    /// <summary>
-    /// Also duplicated in cynevo.renvivex.CodeForm.ListFeeArz with the same values.
-    /// </summary>
-    public enum FaktorListGimatKalaAzfzaieshGimatTypeMode
-    {
-        AllRows = 0,
-        SelectedRows = 1,
-    }
-
-    /// <summary>
     /// Same first three values as FaktorListGimatKalaAzfzaieshGimatFormMode, without
     /// FaktorQimatGozariBargeAnbar (3).
     /// </summary>

@@ -322,13 +322,4 @@ namespace Acc.KharidForush
         }
 
 	}
-        /// <summary>
-        /// Chooses whether the dialog lists purchase (Kharid) or sales (Forush) invoice lines; only
-        /// its title depends on it here.
-        /// </summary>
-        public enum FaktorListSelectKharidOrForushForBargashtyType
- 	{
- 		Kharid,
-        Forush
- 	}
 }

@@ -6,63 +6,7 @@ namespace Acc.KharidForush {
     using cynevo.renvivex;
 
     public partial class frmSefareshatList : GeneralFRM.AminControl.FormAmin {
-        private GeneralFRM.FennotroControl.GridViewFennotro GridView;
-        private GeneralFRM.FennotroControl.ButtonFennotro btnPrintListAsnad;
-        public Contorols.CodehaView codehaViewGroh4;
-        public Contorols.CodehaView codehaViewGroh3;
-        public Contorols.CodehaView codehaViewGroh2;
-        public Contorols.CodehaView codehaViewFaktorType;
-        public Contorols.CodehaView codehaViewGroh1;
-        public Acc.ControlForm.DateView dateViewAzDate;
-        public GeneralFRM.AminControl.ComboBoxAmin cmbStateType;
-        public GeneralFRM.AminControl.ComboBoxAmin cmbStateLevel;
-        public Acc.ControlForm.DateView dateViewTaDate;
-        private System.Windows.Forms.ContextMenuStrip contextMenuStripChangeState;
-        private System.Windows.Forms.ToolStripComboBox ToolStripMenuItemLevelcontextMenuStripChangeState;
-        private GeneralFRM.AminControl.ComboBoxAmin cmbSort1;
-        private GeneralFRM.AminControl.ComboBoxAmin cmbSort2;
-        private GeneralFRM.AminControl.ComboBoxAmin cmbSort3;
-        private Contorols.Code txtCodeKala;
-        private Contorols.Code txtCodeMarkaz3;
-        private Contorols.Code txtCodeMarkaz2;
-        private Contorols.Code txtCodeMarkaz1;
-        private Contorols.Code txtCodeHesab;
-        private GeneralFRM.AminControl.ComboBoxAmin cmbSefareshatKalaStateByResidFilter;
-        private GeneralFRM.AminControl.ComboBoxAmin cmbSefareshatKalaStateByForushFilter;
-        private GeneralFRM.AminControl.ComboBoxAmin cmbSefareshatKalaStateByKharidFilter;
-        private GeneralFRM.AminControl.ComboBoxAmin cmbSefareshatKalaStateByHavaleFilter;
-        private GeneralFRM.AminControl.ComboBoxAmin cmbControlState;
-        private Contorols.CodehaView txtCodeAnbarRadif;
-        private Contorols.CodehaView txtCodeAnbarBarge;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnSharh;
-        /// <summary>
-        /// These ids are copied into the filter unchanged by FetchFilter. Set them before the list
-        /// is fetched.
-        /// </summary>
-        public int ReturnIdFaktorForList { get; set; }
-        public int ReturnIdSefareshForList { get; set; }
-        public int ReturnIdReciveServiceHeadForList { get; set; }
 
-        public int ReturnIdAnbarForList { get; set; }
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad1;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedad2;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagAghlam;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagMande;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnTedadArticle;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagParametr1;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagParametr2;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagParametr3;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagParametr4;
-        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnMablagParametr5;
-        private cynevo.renvivex.Official.SelectPageForGridView selectPageForGridView1;
-        private int ReturnTypeFaktor {
-            get;
-
-        }
-
-        private GeneralFRM.FennotroControl.TextBoxFennotro txtNum2Faktors;
-        private GeneralFRM.FennotroControl.TextBoxFennotro txtNum1Faktors;
-        private GeneralFRM.AminControl.ComboBoxAmin cmbDeclineState;
         /// <summary>
         /// Line counts last seen in the two number boxes. The TextChanged handlers compare against
         /// them to decide whether to reload.

@@ -533,11 +533,6 @@ namespace Acc.KharidForush
         #endregion
 
         #region return Code LocalTypeFaktor
-        /// <summary>
-        /// The integer value of CurrentFaktorType, for callers that need the order kind as a
-        /// number.
-        /// </summary>
-        int ReturnTypeFaktor { get { return ((int)CurrentFaktorType); } }
         #endregion
 
         /// <summary>

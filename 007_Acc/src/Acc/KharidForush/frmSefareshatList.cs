@@ -188,7 +188,6 @@ namespace Acc.KharidForush
 
         public FaktorType CurrentFaktorType { get; set; }
 
-        int iCountLine1 = 0, iCountLine2 = 0;
 
         public frmSefareshatList()
         {

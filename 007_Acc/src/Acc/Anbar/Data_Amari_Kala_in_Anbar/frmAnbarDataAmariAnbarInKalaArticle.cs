@@ -900,12 +900,4 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             }
         }
     }
-    /// <summary>
-    /// One name per grid column, plus None for any other cell. Each value sits one above its
-    /// column's index because None comes first, so these values must not be used as column indexes.
-    /// </summary>
-    public enum ColumnFormDataAmariAnbarInKalaArticle
-    {
-        None, clmnRadif, clmnCodeAnbar, clmnSharh, clmnNumCabinet, clmnSaghfTagdidSefaresh, clmnNoghteBohrani, clmnSaghfBalaieMogodi
-    }
 }
