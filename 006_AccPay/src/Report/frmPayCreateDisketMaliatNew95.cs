@@ -15,136 +15,19 @@ namespace Acc.Pay.Report
     using System.Drawing;
     using System.IO;
     using System.Windows.Forms;
+    using GeneralFRM.FennotroControl;
 
     public partial class frmPayCreateDisketMaliatNew95 : FormAmin
     {
         private DateTime _DateAsar;
-        private ButtonAmin btnCancel;
-        internal ButtonAmin btnFileH;
-        internal ButtonAmin btnFileK;
-        internal ButtonAmin btnFileP;
-        private ButtonAmin btnOk;
+        internal ButtonFennotro btnFileH;
+        internal ButtonFennotro btnFileK;
+        internal ButtonFennotro btnFileP;
         private PayDataSet _dtSet = new PayDataSet();
         private int _CodeDaftarMaliat = 0;
         private pyMaliatListPardakhty _KholaseInMah = new pyMaliatListPardakhty();
         private pyDaftarMaliat _DaftarMaliat = new pyDaftarMaliat();
-        private IContainer components = null;
-        private DataGridViewComboBoxColumn clmnP2_Noe_Etelaat;
-        private GridViewTextBoxColumnAmin clmnP3_CodeMelli;
-        private GridViewTextBoxColumnAmin clmnP4_Name;
-        private GridViewTextBoxColumnAmin clmnP5_Family;
-        private GridViewTextBoxColumnAmin clmnP6_Keshvar;
-        private GridViewTextBoxColumnAmin clmnP7_ShenaseKarmand;
-        private GridViewTextBoxColumnAmin clmnP8_Madrak;
-        private GridViewTextBoxColumnAmin clmnP9_Semat;
-        private GridViewTextBoxColumnAmin clmnP10_Noe_Bime;
-        private GridViewTextBoxColumnAmin clmnP11_NameBime;
-        private GridViewTextBoxColumnAmin clmnP12_ShomareBime;
-        private GridViewTextBoxColumnAmin clmnP13_CodePosti;
-        private GridViewTextBoxColumnAmin clmnP14_Adrress;
-        private GridViewTextBoxColumnAmin clmnP15_DateEstekhdam;
-        private GridViewTextBoxColumnAmin clmnP16_Noe_Estekhdam;
-        private GridViewTextBoxColumnAmin clmnP17_MahalKhedmat;
-        private GridViewTextBoxColumnAmin clmnP18_VazeiatMahalKhedmat;
-        private GridViewTextBoxColumnAmin clmnP19_Noe_Gharardad;
-        private GridViewTextBoxColumnAmin clmnP1_Noe_Tabeiat;
-        private GridViewTextBoxColumnAmin clmnP20_DateEnd;
-        private GridViewTextBoxColumnAmin clmnP21_VazeiatKarmand;
-        private GridViewTextBoxColumnAmin clmnP22_Mobile;
-        private GridViewTextBoxColumnAmin clmnP23_Email;
-        private GridViewTextBoxColumnAmin clmnH10_VazeiatMahleKhedmat;
-        private GridViewTextBoxColumnAmin clmnH11_Field11;
-        private GridViewTextBoxColumnAmin clmnH12_Field12;
-        private GridViewTextBoxColumnAmin clmnH13_Field13;
-        private GridViewTextBoxColumnAmin clmnH14_Field14;
-        private GridViewTextBoxColumnAmin clmnH15_Field15;
-        private GridViewTextBoxColumnAmin clmnH16_Field16;
-        private GridViewTextBoxColumnAmin clmnH17_Field17;
-        private GridViewTextBoxColumnAmin clmnH18_Field18;
-        private GridViewTextBoxColumnAmin clmnH19_Field19;
-        private GridViewTextBoxColumnAmin clmnH1_CodeMelli;
-        private GridViewTextBoxColumnAmin clmnH20_Field20;
-        private GridViewTextBoxColumnAmin clmnH21_Field21;
-        private GridViewTextBoxColumnAmin clmnH22_Field22;
-        private GridViewTextBoxColumnAmin clmnH23_Field23;
-        private GridViewTextBoxColumnAmin clmnH24_Field24;
-        private GridViewTextBoxColumnAmin clmnH25_Field25;
-        private GridViewTextBoxColumnAmin clmnH26_Field26;
-        private GridViewTextBoxColumnAmin clmnH27_Field27;
-        private GridViewTextBoxColumnAmin clmnH28_Field28;
-        private GridViewTextBoxColumnAmin clmnH29_Field29;
-        private GridViewTextBoxColumnAmin clmnH2_Noe_Pardakht;
-        private GridViewTextBoxColumnAmin clmnH30_Field30;
-        private GridViewTextBoxColumnAmin clmnH31_Field31;
-        private GridViewTextBoxColumnAmin clmnH32_Field32;
-        private GridViewTextBoxColumnAmin clmnH33_Field33;
-        private GridViewTextBoxColumnAmin clmnH34_Field34;
-        private GridViewTextBoxColumnAmin clmnH3_TedadMah;
-        private GridViewTextBoxColumnAmin clmnH4_IsLastHogug;
-        private GridViewTextBoxColumnAmin clmnH5_Noe_Arz;
-        private GridViewTextBoxColumnAmin clmnH6_NerkhTaseir;
-        private GridViewTextBoxColumnAmin clmnH7_DateStart;
-        private GridViewTextBoxColumnAmin clmnH8_DateEnd;
-        private GridViewTextBoxColumnAmin clmnH9_VazeiatKarmand;
-        private FolderBrowserDialog folderBrowserDialog1;
-        private GroupBoxAmin grpKEtelatCheq;
-        private GroupBoxAmin grpKEtelatSabtHesabdari;
-        private GroupBoxAmin grpKMablag;
-        private GroupBoxAmin grpKParvande;
-        private GroupBoxAmin grpMasir;
-        private LabelAmin lblFileH;
-        private LabelAmin lblFileK;
-        private LabelAmin lblFileP;
-        private LabelAmin lblKBedehiMaliatiMahGari;
-        private LabelAmin lblKBedehiMaliatiMahGozashte;
-        private LabelAmin lblKCodeBank;
-        private LabelAmin lblKField1;
-        private LabelAmin lblKField17;
-        private LabelAmin lblKField18;
-        private LabelAmin lblKField2;
-        private LabelAmin lblKField25;
-        private LabelAmin lblKField3;
-        private LabelAmin lblKField4;
-        private LabelAmin lblKField5;
-        private LabelAmin lblKField6;
-        private LabelAmin lblKMablagHeaderMahGari;
-        private LabelAmin lblKMablagPardakhtyKhazane;
-        private LabelAmin lblKNahvePardakht;
-        private LabelAmin lblKNameShobe;
-        private LabelAmin lblKShomareHesab;
-        private LabelAmin lblKShomareSerialCheq;
-        private ToolTip toolTip1;
-        private TabControlAmin tbcMaliat;
-        private TabPage tpgH;
-        private GridViewAmin dgvH;
-        private TabPage tpgK;
-        private TabPage tpgP;
-        private GridViewAmin dgvP;
-        private GroupBoxAmin groupBoxAmin1;
-        private DateView txtKDateCheq;
-        private DateView txtKDateDaftarRozname;
-        private TextBoxAmin txtFileH;
-        private TextBoxAmin txtFileK;
-        private TextBoxAmin txtFileP;
-        private TextBoxAmin txtKBedehiMaliatiMahGari;
-        private TextBoxAmin txtKBedehiMaliatiMahGozashte;
-        private TextBoxAmin txtKField1;
-        private TextBoxAmin txtKField17;
-        private TextBoxAmin txtKField18;
-        private TextBoxAmin txtKField4;
-        private TextBoxAmin txtKField5;
-        private TextBoxAmin txtKField6;
-        private TextBoxAmin txtKMah;
-        private TextBoxAmin txtKMablagPardakhti;
-        private TextBoxAmin txtKShomareHesab;
-        private TextBoxAmin txtKShomareSerialCheq;
-        private TextBoxAmin txtKSal;
         private ComboBoxAmin cmbDisketType;
-        private ComboBoxAmin cmbKCodeBank;
-        private ComboBoxAmin cmbKNahvePardakht;
-        private DateView txtKDatePardakhtKhazane;
-        private TextBoxAmin txtKMablagPardakhtyKhazane;
-        private TextBoxAmin txtKNameShobe;
 
         public frmPayCreateDisketMaliatNew95(int iCode, DateTime _dt)
         {
@@ -166,14 +49,14 @@ namespace Acc.Pay.Report
                 this.clmnH6_NerkhTaseir };
             foreach (GridViewTextBoxColumnAmin column in numericColumns)
             {
-                column.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
+                column.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
             }
 
             GridViewTextBoxColumnAmin[] dateColumns = new GridViewTextBoxColumnAmin[] {
                 this.clmnH7_DateStart, this.clmnH8_DateEnd, this.clmnP15_DateEstekhdam, this.clmnP20_DateEnd };
             foreach (GridViewTextBoxColumnAmin column in dateColumns)
             {
-                column.ColumnValueType = GridViewTextBoxColumnAminColumnType.Date;
+                column.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
             }
 
             // Amount columns are shown with thousands separators and no decimals, for example

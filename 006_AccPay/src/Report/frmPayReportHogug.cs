@@ -10,12 +10,12 @@ using BLL.Pay;
 using cynevo.DataSet;
 using cynevo.controls.PayControl;
 using CL.EntityClasses.Pay.Report.Vizhe;
-using CL.General;
+using static CL.General;
 using Acc.ControlForm;
 
 namespace Acc.Pay.Report
 {
-    public partial class frmPayReportHogug : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmPayReportHogug : GeneralFRM.AminControl.FormAmin
     {
         private PayDataSet _pyDt;
         private axReportFilterNew filter;

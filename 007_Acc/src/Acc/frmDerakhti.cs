@@ -8,19 +8,19 @@ using cynevo.oc;
 using DALC;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
-using CL.General;
+using static CL.General;
 
 
 using cynevo.renvivex.Control;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using TypeCode = CL.General.TypeCode;
 using KeyDownManage = cynevo.controls.cynevoControl.KeyDownManage;
 using Search = cynevo.controls.cynevoControl.Search;
 using ExpandLevel = cynevo.controls.cynevoControl.ObjectSet.TreeViewSet.ExpandLevel;
 
 namespace Acc {
-    public partial class frmDerakhti : GeneralFRM.FennotroControl.FormFennotro {
+    public partial class frmDerakhti : GeneralFRM.AminControl.FormAmin {
         /// <summary>
         /// The caller sets CurrentFormOwner and, optionally, FindCode, then shows the form, and
         /// reads ReturnCode once it closes.

@@ -8,12 +8,13 @@ using BLL.User;
 
 using GeneralFRM.FennotroControl;
 
-using CL.General;
+using static CL.General;
 using CL.Security;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmUserLogShowAmaliatList : FormFennotro
+    public partial class frmUserLogShowAmaliatList : FormAmin
     {
         #region "Declare"
 

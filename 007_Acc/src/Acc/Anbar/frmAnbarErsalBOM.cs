@@ -6,13 +6,13 @@ using CL.EntityClasses.Anbar;
 using BLL.Anbar;
 using System.Xml;
 using CL;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 using cynevoControl = cynevo.controls.cynevoControl;
 using cynevoReport = cynevo.report.cynevoReport;
 
 namespace Acc.Anbar
 {
-    public partial class frmAnbarErsalBOM : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmAnbarErsalBOM : GeneralFRM.AminControl.FormAmin
     {
         #region Declaration
 

@@ -6,22 +6,22 @@ using cynevo.Setup.Entities;
 using cynevo.controls;
 using BLL;
 using BLL.Anbar;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses;
 using CL.EntityClasses.Accounting.SerialKala;
 using CL.EntityClasses.Anbar;
-using CL.General;
+using static CL.General;
 using DALC.Warehouse.Validation;
 using cynevo.renvivex.Properties;
 using cynevo.renvivex.Anbar.SpliteSerial;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmSerialInOutListView : GeneralFRM.FennotroControl .FormFennotro
+    public partial class frmSerialInOutListView : GeneralFRM.AminControl .FormAmin
     {
         private GeneralFRM.FennotroControl.TextBoxFennotro txtSerialKala;
-        private GeneralFRM.FennotroControl.LabelFennotro lblCodeKala;
-        public GeneralFRM.FennotroControl.ComboBoxFennotro cmbSerialKalaState;
+        private GeneralFRM.AminControl.LabelAmin lblCodeKala;
+        public GeneralFRM.AminControl.ComboBoxAmin cmbSerialKalaState;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         public DateTime DateForm { get; set; }

@@ -10,9 +10,10 @@ using GeneralFRM.AminControl;
 using CL;
 using DALC;
 using DALC.Anbar;
-using CL.General;
+using static CL.General;
 using cynevo.DataSet;
 using CL.EntityClasses.Anbar;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.Anbar.BOM
 {
@@ -27,7 +28,7 @@ namespace cynevo.renvivex.Anbar.BOM
         void FetchColumnProperties()
         {
             dgvList.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnAminColumnType.Int;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
             clmnRadif.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 
             clmnCodeKala.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -63,7 +64,7 @@ namespace cynevo.renvivex.Anbar.BOM
                 item.HeaderText = String.Format("سربار کالای ساخته شده {0} ", i + 1);
                 item.FormatColumnCynevo = "N0";
                 item.Width = ManageApp.Anbar.AnbarArtMablagWidth;
-                item.ColumnValueType = GridViewTextBoxColumnAminColumnType.FloatMony;
+                item.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FloatMony;
                 dgvList.Columns.Add(item);
             }
         }

@@ -2,17 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using cynevo.controls;
-using cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.Entities.ManageUser;
+using static cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageUser;
 using cynevo.Setup.Utility;
 using CL.EntityClasses.KharidForush.DataSaleMoshtari;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 using cynevo.Setup.Entities.ManageApp.MCodeHesab;
+using GeneralFRM.AminControl;
 
 namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
 {
-    public partial class frmListDataSaleMoshtariLines : FormFennotro
+    public partial class frmListDataSaleMoshtariLines : FormAmin
     {
         #region prop & declare
 
