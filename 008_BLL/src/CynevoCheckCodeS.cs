@@ -11,7 +11,7 @@ using CL.EntityClasses.KharidForush;
 using BLL.KharidForush;
 
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility;
 using static cynevo.Setup.Entities.ManageApp;
 // ReSharper disable InconsistentNaming

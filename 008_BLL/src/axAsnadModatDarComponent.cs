@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using CL.Security;
-using CL.ReportClasses;
 using CL.EntityClasses.Cash;
 
 using DALC;

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using cynevo.CacheApp;
 using System.Data.OleDb;
 using BLL.OperationStatus;
 using static BLL.LIB.GeneralBLL;
-using DALC.LIB.AppTools;
 
 namespace BLL
 {

@@ -1,8 +1,6 @@
 using System.Data.SqlClient;
-using cynevo.CacheApp;
 using System.Data.OleDb;
 using BLL.OperationStatus;
-using DALC.LIB.AppTools;
 
 namespace BLL
 {

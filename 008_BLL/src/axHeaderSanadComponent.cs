@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using DALC;
 using CL.EntityClasses;
-using DALC.LIB.CoreHelper;
 using static DALC.LIB.GeneralDAL;
 
 namespace BLL

@@ -5,13 +5,8 @@ using DALC.Tables;
 using CL;
 using DALC.LIB;
 using CL.Security;
-using CL.Security.Cryptography;
-using cynevo.CacheApp;
-using DALC.Views;
-using CL.ClientClasses;
 using System.Data.Sql;
 using System.Data.SqlClient;
-using DALC.EntityDataManagers;
 
 
 namespace BLL

@@ -10,7 +10,6 @@ using CL;
 using CL.Security;
 using System.Windows;
 using System.Windows.Forms;
-using CL.EntityClasses.QueryAnaleez;
 using CL.EntityClasses.KharidForush;
 
 

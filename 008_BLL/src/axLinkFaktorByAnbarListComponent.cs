@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using CL.EntityClasses;
 using static BLL.LIB.GeneralBLL;
-using CL.EntityClasses.Errors;
-using CL.EntityClasses.LIB.GeneralEntity;
 using System.Data;
-using cynevo.CacheApp;
 
 
 namespace BLL

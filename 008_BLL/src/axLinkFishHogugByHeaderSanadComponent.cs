@@ -1,7 +1,5 @@
 using CL.EntityClasses;
 using static BLL.LIB.GeneralBLL;
-using CL.EntityClasses.Errors;
-using CL.EntityClasses.LIB.GeneralEntity;
 
 namespace BLL
 {

@@ -1,11 +1,8 @@
 using System.Data;
 using static BLL.LIB.GeneralBLL;
-using BLL.LIB.DataValidations;
 using CL.EntityClasses;
 using System.Windows.Forms;
 using CL.EntityClasses.Anbar;
-using CL.EntityClasses.Anbar.ivMadrakMomayezi;
-using CL.EntityClasses.Safahat;
 using CL.EntityClasses.Sefareshat;
 using DALC;
 namespace BLL

@@ -1,5 +1,4 @@
 using System.Data;
-using CL.EnumClasses;
 using CL.EntityClasses;
 using DALC.LIB;
 using static DALC.LIB.GeneralDAL;

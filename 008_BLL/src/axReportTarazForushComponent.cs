@@ -5,8 +5,6 @@ using CL.EntityClasses;
 using CL.EntityClasses.Cash;
 using CL.EntityClasses.Cash.DaftarRozname;
 using CL.EntityClasses.Cash.ReportTaraz;
-using CL.LIB.GeneralEnums;
-using CL.LIB.GeneralEntityClasses;
 using DALC;
 
 namespace BLL

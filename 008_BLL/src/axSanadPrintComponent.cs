@@ -2,8 +2,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CL.EntityClasses;
-using CL.LIB.GeneralEnums;
-using CL.LIB.GeneralEntityClasses;
 using DALC;
 
 namespace BLL

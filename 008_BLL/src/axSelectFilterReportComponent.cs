@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using CL.EntityClasses;
-using CL.LIB.GeneralEnums;
-using CL.LIB.GeneralEntityClasses;
 using DALC;
 
 namespace BLL

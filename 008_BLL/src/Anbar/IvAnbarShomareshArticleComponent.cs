@@ -2,7 +2,6 @@ namespace BLL.Anbar
 {
     using System.Collections.Generic;
     using static BLL.LIB.GeneralBLL;
-    using BLL.LIB.MsgManagermentBLL;
     using CL.EntityClasses.Anbar;
     using DALC.Anbar;
 

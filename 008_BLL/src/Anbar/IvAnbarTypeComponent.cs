@@ -4,8 +4,6 @@ using static DALC.LIB.GeneralDAL;
 using static BLL.LIB.GeneralBLL;
 using CL.User;
 using CL.EntityClasses;
-using CL.EntityClasses.GoodPart;
-using CL.EntityClasses.Factor;
 
 namespace BLL.Anbar
 {

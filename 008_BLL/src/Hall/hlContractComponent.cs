@@ -3,7 +3,6 @@ using CL.EntityClasses.Hall.Contracts.Dtos;
 using CL.EntityClasses.Hall.Contracts.Entities;
 using CL.EntityClasses.Hall.Entrances.Entities;
 using CL.EntityClasses.Hall.Menus.Dtos;
-using CL.EntityClasses.Hall.Menus.Entities;
 using CL.EntityClasses.Hall.SpecialDates.Entities;
 using DALC.Hall;
 using System;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using static DALC.LIB.GeneralDAL;
 using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses;
-using DALC.Service;
 using CL.EntityClasses.KharidForush;
 
 namespace BLL.KharidForush

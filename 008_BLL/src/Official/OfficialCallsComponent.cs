@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using static BLL.LIB.GeneralBLL;
 using DALC.Official;
 using CL.EntityClasses.Official;
-using CL.ControlClasses;
 using CL.EntityClasses;
 using static DALC.LIB.GeneralDAL;
 

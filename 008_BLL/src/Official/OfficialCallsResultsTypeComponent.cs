@@ -3,7 +3,6 @@ using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses.Official;
 using DALC.Official;
 using CL.EntityClasses;
-using CL.ControlClasses.MoveCodes;
 using static DALC.LIB.GeneralDAL;
 namespace BLL.Official
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using CL;
-using CL.Validator;
 using CL.EntityClasses.Official;
 using static DALC.LIB.GeneralDAL;
 using static BLL.LIB.GeneralBLL;

@@ -2,16 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using BLL.LIB;
-using CL.GeneralValidation;
 using static CL.General;
 using DALC.LIB;
-using DALC.PYMoveCodes;
-using DALC.AccMoveCodes;
 using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses;
 using CL.EntityClasses.Pay;
 using DALC.Pay;
-using CL.EntityClasses.Acc;
 
 
 namespace BLL.Pay

@@ -1,15 +1,11 @@
 using System;
 using System.Web;
-using CL.GeneralValidation;
 using static CL.General;
 using DALC.LIB;
-using DALC.PYMoveCodes;
-using DALC.AccMoveCodes;
 using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses;
 using CL.EntityClasses.Pay;
 using DALC.Pay;
-using CL.EntityClasses.Acc;
 
 
 namespace BLL.Pay

@@ -1,4 +1,3 @@
-using cynevo.CacheApp;
 
 
 

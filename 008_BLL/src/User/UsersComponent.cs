@@ -1,9 +1,7 @@
 using CL.Security;
-using CL.EntityClasses.SystemFilesExplaining;
 using static DALC.LIB.GeneralDAL;
 using DALC.User;
 using static BLL.LIB.GeneralBLL;
-using cynevo.CacheApp;
 using CL.EntityClasses.List;
 
 namespace BLL.User
