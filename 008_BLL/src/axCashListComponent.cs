@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 using CL.EntityClasses;
 using DALC.LIB;
-using CL.Query;
 using DALC;
 using CL.EntityClasses.KharidForush;
 using CL.EntityClasses.Cash.CashList;

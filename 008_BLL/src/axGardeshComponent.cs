@@ -5,7 +5,6 @@ using static DALC.LIB.GeneralDAL;
 using static BLL.LIB.GeneralBLL;
 using BLL.OperationStatus;
 using CL.EntityClasses.Anbar;
-using CL.EntityClasses.Setup;
 
 using DALC;
 using CL.Security;

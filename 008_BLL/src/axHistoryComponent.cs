@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using CL.EntityClasses;
 using DALC;
-using DALC.Tables;
 using CL;
 using DALC.LIB;
 using CL.Security;

@@ -3,7 +3,6 @@ using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses;
 using System.Windows.Forms;
 using CL.EntityClasses.Anbar;
-using CL.EntityClasses.Sefareshat;
 using DALC;
 namespace BLL
 {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using CL.EntityClasses.KharidForush;
+using LinkFaktorByPeikReport = CL.EntityClasses.KharidForush.LinkFaktorByPeikReport;
 using DALC.KharidForush;
 using CL.EntityClasses;
 using static BLL.LIB.GeneralBLL;

@@ -1,7 +1,6 @@
 using System;
 using static DALC.LIB.GeneralDAL;
 using static BLL.LIB.GeneralBLL;
-using BLL.LIB.GeneralBLL.Log;
 using CL.EntityClasses.Official;
 using DALC.Official;
 

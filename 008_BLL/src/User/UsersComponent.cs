@@ -2,7 +2,6 @@ using CL.Security;
 using static DALC.LIB.GeneralDAL;
 using DALC.User;
 using static BLL.LIB.GeneralBLL;
-using CL.EntityClasses.List;
 
 namespace BLL.User
 {
