@@ -26,6 +26,7 @@ namespace CrystalDecisions.CrystalReports.Engine
             DataDefinition = new DataDefinition(this);
             Subreports = new Subreports();
             SummaryInfo = new SummaryInfo();
+            DataSourceConnections = new DataSourceConnections();
         }
 
         public string Name { get; private set; }
@@ -35,6 +36,7 @@ namespace CrystalDecisions.CrystalReports.Engine
         public ParameterFields ParameterFields { get; private set; }
         public Subreports Subreports { get; private set; }
         public SummaryInfo SummaryInfo { get; private set; }
+        public DataSourceConnections DataSourceConnections { get; private set; }
         internal DataSet Data { get { return _Data; } }
 
         /// <summary>Takes the layout file; a missing file fails, as in the renderer.</summary>
@@ -223,9 +225,13 @@ namespace CrystalDecisions.CrystalReports.Engine
         public IEnumerator GetEnumerator() { return _Items.GetEnumerator(); }
     }
 
+    /// <summary>The layout's summary; without the layout the title is empty and the rest unset.</summary>
     public class SummaryInfo
     {
         public SummaryInfo() { ReportTitle = ""; }
         public string ReportTitle { get; set; }
+        public string ReportSubject { get; set; }
+        public string ReportAuthor { get; set; }
+        public string ReportComments { get; set; }
     }
 }

@@ -86,4 +86,19 @@ namespace CrystalDecisions.Shared
         public string TableName { get; set; }
         public ConnectionInfo ConnectionInfo { get; set; }
     }
+
+    public interface IConnectionInfo
+    {
+        bool IntegratedSecurity { get; set; }
+        void SetConnection(string server, string database, bool useIntegratedSecurity);
+        void SetConnection(string server, string database, string user, string password);
+    }
+
+    /// <summary>The database connections of the layout; none is known without the layout.</summary>
+    public class DataSourceConnections
+    {
+        readonly List<IConnectionInfo> _Items = new List<IConnectionInfo>();
+        public int Count { get { return _Items.Count; } }
+        public IConnectionInfo this[int index] { get { return _Items[index]; } }
+    }
 }
