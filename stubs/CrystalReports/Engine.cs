@@ -186,7 +186,7 @@ namespace CrystalDecisions.CrystalReports.Engine
         {
             _Report = report;
             Name = name;
-            LogOnInfo = new TableLogOnInfo { TableName = name };
+            LogOnInfo = new TableLogOnInfo();
         }
         public string Name { get; private set; }
         public TableLogOnInfo LogOnInfo { get; private set; }

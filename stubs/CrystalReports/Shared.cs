@@ -51,8 +51,6 @@ namespace CrystalDecisions.Shared
     public class ParameterFields : IEnumerable
     {
         readonly List<ParameterField> _Items = new List<ParameterField>();
-        public int Count { get { return _Items.Count; } }
-        public ParameterField this[int index] { get { return _Items[index]; } }
         /// <summary>A name not seen before adds the parameter, as the layout file would declare it.</summary>
         public ParameterField this[string name]
         {
@@ -67,7 +65,6 @@ namespace CrystalDecisions.Shared
                 return field;
             }
         }
-        public void Add(ParameterField field) { _Items.Add(field); }
         public IEnumerator GetEnumerator() { return _Items.GetEnumerator(); }
     }
 
@@ -77,13 +74,11 @@ namespace CrystalDecisions.Shared
         public string DatabaseName { get; set; }
         public string UserID { get; set; }
         public string Password { get; set; }
-        public bool IntegratedSecurity { get; set; }
     }
 
     public class TableLogOnInfo
     {
         public TableLogOnInfo() { ConnectionInfo = new ConnectionInfo(); }
-        public string TableName { get; set; }
         public ConnectionInfo ConnectionInfo { get; set; }
     }
 

@@ -24,12 +24,10 @@ namespace CrystalDecisions.Windows.Forms
 
     public class NavigateEventArgs : EventArgs
     {
-        public NavigateEventArgs(int currentPageNumber, int newPageNumber)
+        public NavigateEventArgs(int newPageNumber)
         {
-            CurrentPageNumber = currentPageNumber;
             NewPageNumber = newPageNumber;
         }
-        public int CurrentPageNumber { get; private set; }
         public int NewPageNumber { get; private set; }
     }
 
@@ -91,7 +89,7 @@ namespace CrystalDecisions.Windows.Forms
         public void ShowNthPage(int pageNumber)
         {
             if (Navigate != null)
-                Navigate(_PageView, new NavigateEventArgs(1, 1));
+                Navigate(_PageView, new NavigateEventArgs(1));
         }
 
         public void Zoom(int zoomLevel) { }

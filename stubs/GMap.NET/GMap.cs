@@ -45,13 +45,12 @@ namespace GMap.NET.MapProviders
 {
     public class GMapProvider
     {
-        internal GMapProvider(string name) { Name = name; }
-        public string Name { get; private set; }
+        internal GMapProvider() { }
     }
 
     public static class GMapProviders
     {
-        public static readonly GMapProvider GoogleMap = new GMapProvider("GoogleMap");
+        public static readonly GMapProvider GoogleMap = new GMapProvider();
     }
 }
 
@@ -73,11 +72,9 @@ namespace GMap.NET.WindowsForms
         public GMapOverlay(GMapControl control, string id)
         {
             _Control = control;
-            Id = id;
             Markers = new ObservableCollection<GMapMarker>();
             Markers.CollectionChanged += (s, e) => _Control.Invalidate();
         }
-        public string Id { get; private set; }
         public ObservableCollection<GMapMarker> Markers { get; private set; }
     }
 
