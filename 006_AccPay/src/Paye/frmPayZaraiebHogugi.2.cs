@@ -3,15 +3,13 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using CL.EntityClasses.Pay;
 using BLL.Pay;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using DALC.Pay;
 
 namespace Acc.Pay.Paye
 {
-    public partial class frmPayZaraiebHogugi : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmPayZaraiebHogugi : GeneralFRM.AminControl.FormAmin
     {
-        private System.ComponentModel.IContainer components = null;
-
         public frmPayZaraiebHogugi()
         {
             // InitializeComponent must run first, because the combo boxes below do not exist until

@@ -11,7 +11,7 @@ using cynevo.renvivex.Properties;
 using BLL;
 using CL;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using GeneralFRM.AminControl;
 using DateRas = cynevo.Setup.Utility.cynevoUtility.DateRas;
 using cynevo.Setup.Utility;
@@ -42,7 +42,7 @@ namespace alleLor
         String _SharhFilter1Rows = "";
         bool _ReadOnlyMode = false;
 
-        public override GeneralFRM.AminControl.GridViewAmin GridViewList { get { return dgvList; } }
+        public override GeneralFRM.FennotroControl.GridViewFennotro GridViewList { get { return dgvList; } }
 
         public CashPardakhtVaghGoruhi()
         {

@@ -4,15 +4,16 @@ using System.Drawing;
 using System.Windows.Forms;
 using cynevo.controls;
 using CrystalDecisions.Shared;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 using cynevo.Setup.Utility.cynevoUtility;
 using System.Linq;
 using cynevo.DataSet;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmDateRasColumnsShow : FormFennotro
+    public partial class frmDateRasColumnsShow : FormAmin
     {
         private GridViewFennotro _dgvFennotro;
         private List<DataGridViewRow> _ListRows = new List<DataGridViewRow>();

@@ -1,14 +1,15 @@
 using System;
 using System.Windows.Forms;
 using cynevo.framwork.Tools.FComponent;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 using cynevo.controls;
 using GeneralFRM.Forms.SearchForms;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmInsertUpdateReportBarCodeSerialPrinte: FormFennotro
+    public partial class frmInsertUpdateReportBarCodeSerialPrinte: FormAmin
     {
         #region Methods
 

@@ -37,7 +37,8 @@ using cynevo.Setup.Utility.cynevoUtility;
 using Acc.Anbar.ControlAnbar;
 using Acc.ControlForm;
 using Acc.Anbar.FormControl;
-using CL.General;
+using static CL.General;
+using CodeRangeCheck = CL.General.CodeRangeCheck;
 using cynevo.renvivex.Anbar;
 using Acc.Anbar.LinkGimatSource;
 namespace Acc.Anbar
@@ -516,7 +517,7 @@ namespace Acc.Anbar
         /// </summary>
         int ReturnReplacedCode(CL.General.TypeCode _typecode)
         {
-            GeneralFRM.AminControl.TextBoxAmin _txt = new GeneralFRM.AminControl.TextBoxAmin();
+            GeneralFRM.FennotroControl.TextBoxFennotro _txt = new GeneralFRM.FennotroControl.TextBoxFennotro();
             NewListShow.LoadListAll(this, _txt, _typecode, -1, "");
             return _txt.TextInt;
         }

@@ -1,5 +1,5 @@
 using cynevo.controls;
-using Acc.Cash.GeneralFAK;
+using static Acc.Cash.GeneralFAK;
 
 namespace Acc.ControlForm
 {
@@ -22,32 +22,32 @@ namespace Acc.ControlForm
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCodingShart));
-            this.btnClose = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnClose = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpCodingShart = new GeneralFRM.AminControl.GroupBoxAmin();
             this.tabControl1 = new GeneralFRM.AminControl.TabControlAmin();
             this.tpgCustomer = new System.Windows.Forms.TabPage();
             this.txtOstan = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.cmbCodeParametr4 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.txtShahr = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtCodeMeli = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
+            this.cmbCodeParametr4 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.txtShahr = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtCodeMeli = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtShahrestan = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.cmbCodeParametr3 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
+            this.cmbCodeParametr3 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
             this.lblShahr = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblOstan = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtSabtCode = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
-            this.cmbCodeParametr2 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
+            this.txtSabtCode = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
+            this.cmbCodeParametr2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
             this.lblShahrestan = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.cmbCodeParametr1 = new GeneralFRM.AminControl.PayControl.PayLabelAndComboBox();
-            this.txtCodeEghtesadi = new GeneralFRM.AminControl.PayControl.PayLabelAndTextBox();
+            this.cmbCodeParametr1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox();
+            this.txtCodeEghtesadi = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.tpgKala = new System.Windows.Forms.TabPage();
             this.lblCodeState = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbStateCode = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.txtInActiveDate = new GeneralFRM.AminControl.PayControl.PayLabelAndDateBox();
+            this.txtInActiveDate = new GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox();
             this.lblSathReport = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbSathReport = new GeneralFRM.AminControl.ComboBoxAmin();
             this.CodeShart = new CodeShart();
-            this.ckLineEnd = new GeneralFRM.AminControl.CheckBoxAmin();
-            this.btnOk = new GeneralFRM.AminControl.ButtonAmin();
+            this.ckLineEnd = new GeneralFRM.FennotroControl.CheckBoxFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.grpTarkib = new GeneralFRM.AminControl.GroupBoxAmin();
             this.lblFileName = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbFileName = new GeneralFRM.AminControl.ComboBoxAmin();
@@ -64,7 +64,7 @@ namespace Acc.ControlForm
             this.btnClose.CheckRoleClick = true;
             this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnClose.Image = ((System.Drawing.Image)(resources.GetObject("btnClose.Image")));
-            this.btnClose.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Close;
+            this.btnClose.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
             this.btnClose.KeyDownUp2Tab = false;
             this.btnClose.KeyLeftRight2DownUp = true;
             this.btnClose.Location = new System.Drawing.Point(217, 379);
@@ -599,7 +599,7 @@ namespace Acc.ControlForm
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(415, 379);
@@ -703,33 +703,33 @@ namespace Acc.ControlForm
 
         #endregion
 
-        private GeneralFRM.AminControl.ButtonAmin btnClose;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnClose;
         private GeneralFRM.AminControl.GroupBoxAmin grpCodingShart;
-        private GeneralFRM.AminControl.CheckBoxAmin ckLineEnd;
+        private GeneralFRM.FennotroControl.CheckBoxFennotro ckLineEnd;
         private CodeShart CodeShart;
-        private GeneralFRM.AminControl.ButtonAmin btnOk;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpTarkib;
         private GeneralFRM.AminControl.LabelAmin lblFileName;
         private GeneralFRM.AminControl.ComboBoxAmin cmbFileName;
         private GeneralFRM.AminControl.LabelAmin lblSathReport;
         private GeneralFRM.AminControl.ComboBoxAmin cmbSathReport;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbCodeParametr4;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbCodeParametr3;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbCodeParametr2;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbCodeParametr1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeMeli;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtCodeEghtesadi;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSabtCode;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbCodeParametr4;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbCodeParametr3;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbCodeParametr2;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbCodeParametr1;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeMeli;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtCodeEghtesadi;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtSabtCode;
         private GeneralFRM.AminControl.ComboBoxAmin txtShahrestan;
         private GeneralFRM.AminControl.ComboBoxAmin txtOstan;
-        private GeneralFRM.AminControl.TextBoxAmin txtShahr;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtShahr;
         private GeneralFRM.AminControl.LabelAmin lblShahr;
         private GeneralFRM.AminControl.LabelAmin lblShahrestan;
         private GeneralFRM.AminControl.LabelAmin lblOstan;
         private GeneralFRM.AminControl.TabControlAmin tabControl1;
         private System.Windows.Forms.TabPage tpgCustomer;
         private System.Windows.Forms.TabPage tpgKala;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndDateBox txtInActiveDate;
+        private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtInActiveDate;
         private GeneralFRM.AminControl.LabelAmin lblCodeState;
         private GeneralFRM.AminControl.ComboBoxAmin cmbStateCode;
     }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
-using CL.General;
+using static CL.General;
 using cynevo.pulse;
 using CL.Security;
 using cynevo.Setup.Entities;
@@ -11,7 +11,7 @@ using cynevo.controls;
 
 namespace Acc.User
 {
-    public partial class frmSelectSystemInMain : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmSelectSystemInMain : GeneralFRM.AminControl.FormAmin
     {
         #region قسمت بدست آوران نامها
         static string ReturnTextSystemHesab()

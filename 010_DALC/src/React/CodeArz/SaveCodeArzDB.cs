@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 using cynevo.Setup.Utility;
-using BaseInfo.DAL.BaseInfo;
 using CL.EntityClasses;
 using CL.EntityClasses.Account;
 using CL.EntityClasses.React.CodeArz;

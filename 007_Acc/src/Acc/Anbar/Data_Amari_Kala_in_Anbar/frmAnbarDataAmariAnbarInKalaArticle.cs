@@ -5,10 +5,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using cynevo.controls;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
+using CodeRangeCheck = CL.General.CodeRangeCheck;
 using BLL.Anbar;
 using CL.EntityClasses.Setup;
 using cynevo.DataSet;
@@ -898,13 +899,5 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
                 _ReturnListDataAmariKalaInAnbar.Remove(tag as IvAnbarDataAmariKalaInAnbar);
             }
         }
-    }
-    /// <summary>
-    /// One name per grid column, plus None for any other cell. Each value sits one above its
-    /// column's index because None comes first, so these values must not be used as column indexes.
-    /// </summary>
-    public enum ColumnFormDataAmariAnbarInKalaArticle
-    {
-        None, clmnRadif, clmnCodeAnbar, clmnSharh, clmnNumCabinet, clmnSaghfTagdidSefaresh, clmnNoghteBohrani, clmnSaghfBalaieMogodi
     }
 }

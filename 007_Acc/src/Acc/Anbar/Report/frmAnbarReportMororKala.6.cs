@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CL;
-using CL.General;
+using static CL.General;
 using BLL.General;
 using BLL.Anbar;
 using Acc.Anbar.Reports;
@@ -20,7 +20,7 @@ using Acc.Manufacturing.Forms.Reports.TarazFarayand.MasrafOmlMor;
 using Acc.Settings;
 using BLL.Warehouse;
 using GeneralFRM.AminControl;
-using cynevo.code.NewListShow;
+using static cynevo.code.NewListShow;
 using CL.Warehouse;
 
 namespace Acc.Anbar.Report
@@ -180,13 +180,13 @@ namespace Acc.Anbar.Report
 
         private void ckAnbarCode_CheckedChanged(object sender, EventArgs e) 
         {
-            FetchCheckBoxClickAnbar(sender as GeneralFRM.AminControl.CheckBoxAmin);
+            FetchCheckBoxClickAnbar(sender as GeneralFRM.FennotroControl.CheckBoxFennotro);
         }
         /// <summary>
         /// The checkbox Tag holds the axReportMoror level object. Remove finds the same instance
         /// that Add stored, so the Tag must not be replaced while the box is checked.
         /// </summary>
-        private void FetchCheckBoxClickAnbar(GeneralFRM.AminControl.CheckBoxAmin ck) 
+        private void FetchCheckBoxClickAnbar(GeneralFRM.FennotroControl.CheckBoxFennotro ck) 
         {
             CL.EntityClasses.axReportMoror RepMoroValue = ck.Tag as CL.EntityClasses.axReportMoror;
             if (ck.Checked)

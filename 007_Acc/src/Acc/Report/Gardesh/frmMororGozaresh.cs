@@ -4,9 +4,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using cynevo.controls.cynevoControl;
-using cynevo.Setup.Entities.ManageUser;
-using cynevo.Setup.Entities.ManageApp;
-using cynevo.code.NewListShow;
+using static cynevo.Setup.Entities.ManageUser;
+using static cynevo.Setup.Entities.ManageApp;
+using static cynevo.code.NewListShow;
 using GeneralFRM.FennotroControl;
 using BLL;
 using DAL.EntityClasses;
@@ -19,14 +19,15 @@ using cynevo.DataSet;
 using Acc.EntityClasses;
 using Acc.DataSet;
 using Acc.ControlForm;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.code.serach;
+using GeneralFRM.AminControl;
 
 namespace Acc.Report.Gardesh {
-    public partial class frmMororGozaresh : FormFennotro {
+    public partial class frmMororGozaresh : FormAmin {
         private CL.General.ReportMode _CurrentReportMode;
         private cynevo.DataSet.AccDataSet _axDataSet;
         private axReportFilterNew _ReportSharh;

@@ -6,15 +6,16 @@ using BLL.Official;
 using CL.EntityClasses.Official;
 using cynevo.Setup.Entities;
 using cynevo.controls;
-using CL.General;
-using cynevo.code.CynevoCode;
-using GeneralFRM.GeneralACT;
-using BLL.CynevoCheckCodeS;
+using static CL.General;
+using static cynevo.code.CynevoCode;
+using static GeneralFRM.GeneralACT;
+using static BLL.CynevoCheckCodeS;
 using Acc.Offical.Control;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.FennotroControl.Offical
 {
-    public partial class frmSendNewFax : FormFennotro
+    public partial class frmSendNewFax : FormAmin
     {
         OfficialLetterForShowList _ReturnOfficialLetterForShowList = null;
         public OfficialLetterForShowList ReturnOfficialLetterForShowList

@@ -2,19 +2,19 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using cynevo.code;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 using cynevo.renvivex.Forms;
 using cynevo.controls;
 using cynevo.renvivex.FennotroControl;
 using BLL.LIB.Firefly;
 using BLL.LIB.Firefly.Properties;
-using DALC.DALC;
+using DALC.UsersDB;
 using BLL.LIB;
 using CL.Security;
 using System.Data.SqlClient;
 using CL.EntityClasses.KharidForush;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Entities;
 using BLL.KharidForush;
 using cynevo.pafm.FennotroExtentionControl;
@@ -23,10 +23,11 @@ using cynevo.Reports.KharidForush;
 using cynevo.Setup;
 using cynevo.Setup.Utility;
 using HSM.DAL.FennotroDAL;
+using GeneralFRM.AminControl;
 
 namespace cynevo.renvivex.CashPos
 {
-    public partial class frmCashShiftWorkInsertEdit : FormFennotro
+    public partial class frmCashShiftWorkInsertEdit : FormAmin
     {
 
 
