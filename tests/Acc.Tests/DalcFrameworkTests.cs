@@ -12,6 +12,7 @@ using DALC.Freamwork.Sql;
 using DALC.Freamwork.Sql.Getter.TreeCode;
 using DALC.Freamwork.Sql.Utility;
 using Flat = DALC.Freamwork.Sql.Saver.Flat;
+using HeadLines = DALC.Freamwork.Sql.Saver.HeadLines;
 using Executer = DALC.Freamwork.Sql.Executer;
 using SqlDto = DALC.Freamwork.Sql.SqlDto;
 using Xunit;
@@ -271,6 +272,78 @@ namespace Acc.Tests
             Assert.Contains("عنوان", message);
             Assert.Null(response);
             Assert.Null(m.Sent);
+        }
+    }
+
+    /// <summary>
+    /// The Dto mapping of a head with lines: head, lines, soft-delete and totals statements and
+    /// the per-line parameters, and the validation of the lines.
+    /// </summary>
+    public class DalcFrameworkHeadLinesSaveTests
+    {
+        private class OrderLine : Head.Line
+        {
+            public MyQTY Qty { get; set; }
+        }
+
+        private class Order : Head<OrderLine>
+        {
+            public MyNum Num1 { get; set; }
+            public HeadLines.IPayload Sent;
+
+            public Order()
+            {
+                ConfigHead(p => { Sent = p; return new Executer.Head.Response(); })
+                    .Connection("Server=localhost;Database=Db").DataBase("Db").Table("Order").Product
+                    .SoftDelete("IsDeleted").Soft.ColumnId("Id").Int
+                    .Prop(Num1).Name("OpsNum").Int.NotNull.Ties().Caption("شماره").Required.End();
+                OrderLine l;
+                ConfigLines(out l).Connection("Server=localhost;Database=Db").DataBase("Db").Table("OrderLine").Product
+                    .SoftDelete("IsDeleted").Soft.ColumnId("Id").Int.MustHaveLines.ForeignKeyHead("OrderId")
+                    .Prop(l.Index).Name("RowNumber").Int.NotNull.Ties().Caption("ردیف").Required.Next
+                    .Prop(l.Qty).Name("Qty").QTY.NotNull.Ties().Caption("مقدار").QTY1.None.Optional
+                    .Totalizing.Head("TotalQty").Lines("Qty").Sum.End();
+            }
+        }
+
+        [Fact]
+        public void HeadLinesDeletionAndTotalsBecomeOnePayload()
+        {
+            var o = new Order { Num1 = new MyNum(12) };
+            o.AddLine(new OrderLine { Index = 1, Qty = 2.5m });
+            o.DeletedRowsId.AddRange(new[] { 4, 7 });
+
+            Assert.True(o.TrySave(out var message, out _), message);
+            var p = o.Sent;
+            Assert.Contains("INSERT INTO [Db].[Prod].[Order]", p.HeadQuerySave);
+            Assert.Contains("Select CAST(SCOPE_IDENTITY() as BigInt) as Id", p.HeadQuerySave);
+            Assert.Contains("INSERT INTO [Db].[Prod].[OrderLine] \n ( \nOrderId \n ,", p.LinesQuerySave);
+            Assert.Contains("@OrderId", p.LinesQuerySave);
+            var line = p.LinesParameters.Single();
+            Assert.Equal(new[] { "RowNumber", "Qty", "Id", "HeadId" }, line.Keys);
+            Assert.Equal("OrderId", ((IMySqlParameter)line["HeadId"]).ParameterName);
+            Assert.Equal(2.5m, ((IMySqlParameter)line["Qty"]).Value);
+            Assert.Contains("SET [Db].[Prod].[OrderLine].[IsDeleted] = 1", p.LinesDeleteQuery);
+            Assert.Contains("in (4, 7)", p.LinesDeleteQuery);
+            Assert.Contains("SUM(Qty) [TotalOf_Qty_TotalQty]", p.HeadTotalizeQuery);
+            Assert.Contains("[CTE_Head].[TotalQty] = [CTE_Head].[TotalOf_Qty_TotalQty]", p.HeadTotalizeQuery);
+            Assert.Contains("AND [l].[IsDeleted] is null", p.HeadTotalizeQuery);
+        }
+
+        [Fact]
+        public void MissingOrWrongLinesStopTheSave()
+        {
+            var empty = new Order { Num1 = new MyNum(12) };
+            Assert.False(empty.TrySave(out var message, out _));
+            Assert.Contains("هیچ ردیفی", message);
+
+            var bad = new Order { Num1 = new MyNum(12) };
+            bad.AddLine(new OrderLine { Index = 1, Qty = 1m });
+            bad.AddLine(new OrderLine { Qty = 1m });
+            Assert.False(bad.TrySave(out message, out _));
+            Assert.Contains("اشکال در ردیف شماره 2", message);
+            Assert.Contains("درج مقدار ردیف, اجباری", message);
+            Assert.Null(bad.Sent);
         }
     }
 }
