@@ -3,15 +3,16 @@ using System.Windows.Forms;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Pay.DarkhastMosaede;
 using BLL;
 using BLL.Pay;
 using BLL.Pay.MosaedeDarkhast;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Control
 {
-    public partial class frmPaySodorFormMosaedeToCashManage : FormFennotro
+    public partial class frmPaySodorFormMosaedeToCashManage : FormAmin
     {
 
         #region Properties

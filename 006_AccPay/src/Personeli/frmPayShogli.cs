@@ -1,14 +1,14 @@
 using System;
 using System.Windows.Forms;
 using Acc.Pay.Personeli;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Pay;
 using BLL.Pay;
 using CL;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using GeneralFRM.Forms;
 using BLL.LIB;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using CL.EntityClasses;
 using cynevo.controls;
 

@@ -5,9 +5,9 @@ using System.Drawing;
 using Contorols;
 using cynevo.CacheApp;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using GeneralFRM;
-using CL.General;
+using static CL.General;
 using System.Data.SqlClient;
 using TypeCode = CL.General.TypeCode;
 

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CL.EntityClasses.Languages;
-using CL.General;
+using static CL.General;
 using CL.Security;
 using GeneralFRM.FennotroControl;
 using cynevo.controls.cynevoControl;
@@ -13,10 +13,11 @@ using cynevo.Setup.Entities;
 using BLL.Languages;
 using CL.EntityClasses;
 using cynevo.pulse;
+using GeneralFRM.AminControl;
 
 namespace Acc.User
 {
-    public partial class frmUserForm : FormFennotro
+    public partial class frmUserForm : FormAmin
     {
         #region fild
         public KarbarClass CurrentUserOnApp { get; set; }

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Pay;
 using CL.EntityClasses;
 using cynevo.Setup.Entities;
@@ -10,12 +10,13 @@ using cynevo.controls;
 using cynevo.controls.PayControl;
 using BLL.Pay;
 using BLL;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.FennotroControl.PayControl
 {
     public class PayLabelAndComboBox : cynevo.controls.PayControl.PayControlGeneral, IPayControlGeneral
     {
-        public ComboBoxFennotro cmbValue;
+        public ComboBoxAmin cmbValue;
         private System.ComponentModel.IContainer components = null;
         private bool _CheckFreeShowListByEnterKey = false;
         [System.ComponentModel.DefaultValue(false)]
@@ -50,7 +51,7 @@ namespace GeneralFRM.FennotroControl.PayControl
         {
 
             InitializeComponent();
-            cmbValue = new ComboBoxFennotro();
+            cmbValue = new ComboBoxAmin();
             cmbValue.AllowDrop = true;
             cmbValue.Dock = DockStyle.Fill;
             cmbValue.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -120,7 +121,7 @@ namespace GeneralFRM.FennotroControl.PayControl
         {
             container.Add(this);
             InitializeComponent();
-            cmbValue = new ComboBoxFennotro();
+            cmbValue = new ComboBoxAmin();
             cmbValue.AllowDrop = true;
             cmbValue.Dock = DockStyle.Fill;
             cmbValue.DropDownStyle = ComboBoxStyle.DropDownList;

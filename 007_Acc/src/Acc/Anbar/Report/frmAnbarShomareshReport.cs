@@ -8,14 +8,14 @@ namespace Acc.Anbar.Report
     using BLL;
     using BLL.LIB;
     using CL;
-    using CL.General;
+    using static CL.General;
     using CL.EntityClasses;
 
     /// <summary>
     /// از فرم ذیل جهت فراخوانی گزارشات مربوط به انبار گردانی استفاده می گردد
     /// </summary>
     public partial class frmAnbarShomareshReport :
-        GeneralFRM.FennotroControl.FormFennotro
+        GeneralFRM.AminControl.FormAmin
     {
         public CL.EntityClasses.Anbar.IvAnbarShomareshList IvAnbarShomareshListForReport
         {

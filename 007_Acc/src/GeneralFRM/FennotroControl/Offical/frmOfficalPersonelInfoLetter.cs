@@ -4,17 +4,18 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
 using BLL.Official;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Production;
 using DALC.Warehouse;
 using BLL.PaySystem.CoreHR;
 using BLL.PaySystem;
 using cynevo.controls.cynevoControl;
 using CL.EntityClasses.Official;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.FennotroControl.Offical
 {
-    public partial class frmOfficalPersonelInfoLetter : FormFennotro
+    public partial class frmOfficalPersonelInfoLetter : FormAmin
     {
         public frmOfficalPersonelInfoLetter(ToolStrip toolStrip, ToolStripItem toolStripItem, bool _readonly)
         {
