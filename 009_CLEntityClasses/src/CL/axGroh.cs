@@ -11,6 +11,22 @@ namespace CL
     public class axGroh
     {
         /// <summary>
+        /// The group level a code belongs to, as stored in GrohType: GrohMarkazN is level N, the
+        /// same value as General.GrohType.GrohN.
+        /// </summary>
+        public enum EnumGrohType
+        {
+            GrohMarkaz1 = (int)General.GrohType.Groh1,
+            GrohMarkaz2 = (int)General.GrohType.Groh2,
+            GrohMarkaz3 = (int)General.GrohType.Groh3,
+            GrohMarkaz4 = (int)General.GrohType.Groh4,
+            GrohMarkaz5 = (int)General.GrohType.Groh5,
+            GrohMarkaz6 = (int)General.GrohType.Groh6,
+            GrohMarkaz7 = (int)General.GrohType.Groh7,
+            GrohMarkaz8 = (int)General.GrohType.Groh8
+        }
+
+        /// <summary>
         /// This class holds the database column names for the matching properties, one static
         /// getter per column. Each getter returns a fresh literal, so there is no shared mutable
         /// state. The names in FieldsParametr are these same names prefixed with "@", except for

@@ -8,6 +8,26 @@ namespace CL.EntityClasses.Pay
     /// </summary>
     public class pySanadHesabTemp
     {
+        public pySanadHesabTemp()
+        {
+            this.FK_tbl_axCoding = "";
+            this.FK_tbl_axMarkaz1 = "";
+            this.FK_tbl_axMarkaz2 = "";
+            this.FK_tbl_axMarkaz3 = "";
+            this.FK_tbl_axArz = 0;
+            this.SharhArticleSanad = "";
+            this.MablagBedehkar = 0;
+            this.MablagBestankar = 0;
+        }
+
+        public string FK_tbl_axCoding { get; set; }
+        public string FK_tbl_axMarkaz1 { get; set; }
+        public string FK_tbl_axMarkaz2 { get; set; }
+        public string FK_tbl_axMarkaz3 { get; set; }
+        public int FK_tbl_axArz { get; set; }
+        public string SharhArticleSanad { get; set; }
+        public long MablagBedehkar { get; set; }
+        public long MablagBestankar { get; set; }
 
         public class Field
         {

@@ -21,6 +21,14 @@ namespace CL.EntityClasses.Pay.Personel
         /// <summary>
         /// نمایش طبق تنظیمات شغلی
         /// </summary>
-        Shogli
+        Shogli,
+        /// <summary>
+        /// The same value as Person, under the name the personnel history form uses.
+        /// </summary>
+        Personel = Person,
+        /// <summary>
+        /// The same value as Shogli, under the name the personnel history form uses.
+        /// </summary>
+        Shoghli = Shogli
     }
 }
