@@ -12,16 +12,17 @@ using Excel = Microsoft.Office.Interop.Excel;
 using cynevo.DataSet;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Utility.cynevoUtility;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 using cynevo.controls;
 using CL.EntityClasses.Pay;
 using BLL.Pay;
 using System.Runtime.InteropServices;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Report
 {
-    public partial class frmPayCreateDisketBank : FormFennotro
+    public partial class frmPayCreateDisketBank : FormAmin
     {
         private axReportFilterNew _axFil;
 

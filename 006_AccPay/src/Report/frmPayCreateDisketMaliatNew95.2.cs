@@ -12,7 +12,7 @@ using GeneralFRM.AminControl;
 using Acc.ControlForm;
 using CL.Acc;
 using CL.Pay.PayDaftarMaliat;
-using CL.General;
+using static CL.General;
 using BLL;
 
 
@@ -336,15 +336,6 @@ namespace Acc.Pay.Report
         private void frmPayCreateDisketMaliatNew95_Load(object sender, EventArgs e)
         {
 
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
     }

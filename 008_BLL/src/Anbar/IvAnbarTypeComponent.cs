@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using CL.EntityClasses.Anbar;
-using DALC.LIB.GeneralDAL;
-using BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
 using CL.User;
 using CL.EntityClasses;
-using CL.EntityClasses.GoodPart;
-using CL.EntityClasses.Factor;
 
 namespace BLL.Anbar
 {

@@ -1,8 +1,7 @@
 using System.Collections.Generic;
-using DALC.LIB.GeneralDAL;
-using BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses;
-using DALC.Service;
 using CL.EntityClasses.KharidForush;
 
 namespace BLL.KharidForush

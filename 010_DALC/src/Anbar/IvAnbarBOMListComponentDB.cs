@@ -5,12 +5,9 @@ using System.Data.SqlClient;
 
 
 using CL.EntityClasses.Anbar;
-using CL.EntityClasses.Sefareshat;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using DALC.LIB;
-using CL.EntityClasses.Sefareshat.Konosmaan;
-using CL.EntityClasses.axClasses.NameCodeAll;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar.BOM;
 using System.Linq;
@@ -282,7 +279,7 @@ namespace DALC.Anbar
             // Users flagged IsKarbarTedadi get a constant 0 instead of the amount, so they never
             // receive price totals. The column is still named JamMablag, so the reader code does
             // not change.
-            if (User.IsKarbarTedadi)
+            if (cynevo.Setup.Entities.ManageApp.User.IsKarbarTedadi)
             {
                 return " Convert(bigInt,0) As JamMablag ";
             }

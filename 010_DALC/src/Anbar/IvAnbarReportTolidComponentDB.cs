@@ -11,7 +11,7 @@ using CL.EntityClasses.Anbar;
 using Dapper;
 using cynevo.Setup.Entities;
 using ShartCheckMode = cynevo.Setup.Utility.cynevoUtility.ShartCheckMode;
-using Naming = cynevo.Setup.Entities.ManageApp.Naming;
+using static cynevo.Setup.Entities.ManageApp;
 #endregion
 
 namespace DALC.Anbar

@@ -3,12 +3,13 @@ using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
 using System.Drawing;
 using GeneralFRM.Forms;
-using CL.General;
+using static CL.General;
 using GeneralFRM.VB.MyExtensions;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmInsertUpdateReportBarCodeSerialPrinte : FormFennotro
+    public partial class frmInsertUpdateReportBarCodeSerialPrinte : FormAmin
     {
 
         #region InitializeComponent

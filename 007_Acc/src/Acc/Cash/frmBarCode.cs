@@ -7,7 +7,8 @@ using GeneralFRM.FennotroControl;
 using BLL;
 using BLL.Anbar;
 using CL;
-using CL.General;
+using static CL.General;
+using CodeRangeCheck = CL.General.CodeRangeCheck;
 using CL.EntityClasses;
 using cynevo.controls;
 using cynevo.code;
@@ -19,10 +20,11 @@ using GeneralFRM.Forms;
 using CL.EntityClasses.KharidForush.ListGimatKala;
 using Acc.ControlForm;
 using CL.EntityClasses.Anbar;
+using GeneralFRM.AminControl;
 
 namespace Acc.Cash
 {
-    public partial class frmBarCode : FormFennotro
+    public partial class frmBarCode : FormAmin
     {
         #region New
         public frmBarCode()

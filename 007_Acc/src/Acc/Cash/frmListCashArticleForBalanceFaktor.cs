@@ -10,17 +10,18 @@ using CL;
 using CL.EntityClasses;
 using CL.EntityClasses.Cash;
 using CL.EntityClasses.KharidForush.AvalDore;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 using System.Drawing;
 using System.Windows.Forms;
 using cynevo.code;
+using GeneralFRM.AminControl;
 using TypeCode = CL.General.TypeCode;
 using ComponentStatus = BLL.LIB.GeneralBLL.ComponentStatus;
 
 namespace Acc.Cash
 {
-    public partial class frmListCashArticleForBalanceFaktor : FormFennotro
+    public partial class frmListCashArticleForBalanceFaktor : FormAmin
     {
         #region Properties
 

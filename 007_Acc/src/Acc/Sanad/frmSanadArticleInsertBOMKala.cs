@@ -4,14 +4,16 @@ using System.Drawing;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using BLL.Anbar;
-using CL.General;
+using static CL.General;
+using CodeRangeCheck = CL.General.CodeRangeCheck;
 using cynevo.controls;
 using Acc.ControlForm;
 using Contorols;
 using BLL;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Sanad
 {
@@ -19,11 +21,11 @@ namespace Acc.Sanad
     {
         #region Variables
         private DataGridViewRow _ReturnRowMain;
-        private GridViewAmin _ReturnGridForFetchArticle;
+        private GridViewFennotro _ReturnGridForFetchArticle;
         #endregion
 
         #region Constructors
-        public frmSanadArticleInsertBOMKala(GridViewAmin grid, DataGridViewRow rowMain)
+        public frmSanadArticleInsertBOMKala(GridViewFennotro grid, DataGridViewRow rowMain)
         {
             InitializeComponent();
             GridView.ReturnColumnFirst = clmnKala;
@@ -36,7 +38,7 @@ namespace Acc.Sanad
             set { _ReturnRowMain = value; }
         }
 
-        public GridViewAmin ReturnGridForFetchArticle
+        public GridViewFennotro ReturnGridForFetchArticle
         {
             get { return _ReturnGridForFetchArticle; }
             set { _ReturnGridForFetchArticle = value; }

@@ -9,10 +9,12 @@ using BLL;
 using BLL.OperationStatus;
 using CL.EntityClasses;
 using CL.EntityClasses.Budget;
-using CL.General;
+using static CL.General;
+using SanadShart = Acc.Cash.GeneralFAK.SanadShart;
+using CodeRangeCheck = CL.General.CodeRangeCheck;
 using cynevo.code;
 using GeneralFRM.FennotroControl;
-using Acc.Cash.GeneralFAK;
+using static Acc.Cash.GeneralFAK;
 using Acc.Report;
 using Acc.ControlForm;
 using cynevo.Parvaresh;
@@ -22,15 +24,16 @@ using cynevo.DataSet;
 using BLL.Budget;
 using GeneralFRM.Forms;
 using cynevo.Setup.Utility;
-using cynevo.code.NewListShow;
+using static cynevo.code.NewListShow;
 using cynevo.Setup.Entities;
-using cynevo.code.CynevoCode;
+using static cynevo.code.CynevoCode;
 using gControlFunction.Control;
 using cynevo.Setup.Entities.EntityView_Sanad;
+using GeneralFRM.AminControl;
 
 namespace Acc.Sanad
 {
-    public partial class frmaxSanadArticleNew : FormFennotro
+    public partial class frmaxSanadArticleNew : FormAmin
     {
         #region Methods
 

@@ -10,15 +10,16 @@ using BLL;
 using cynevo.Setup.Utility.ReturnCodeComtrol;
 using GeneralFRM.FennotroControl;
 using GeneralFRM.GeneralFRM;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using cynevo.controls.PayControl;
 using cynevo.Setup.Utility.cynevoUtility;
 using Contorols;
+using GeneralFRM.AminControl;
 
 namespace Acc.Cash.DasteCheq
 {
-    public partial class frmInsertDasteCheq :FormFennotro
+    public partial class frmInsertDasteCheq :FormAmin
     {
         public frmInsertDasteCheq()
         {

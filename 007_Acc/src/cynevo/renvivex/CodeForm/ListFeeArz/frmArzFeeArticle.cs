@@ -10,15 +10,16 @@ using CL.EntityClasses.Accounting.axArzFee.Entities;
 using BLL;
 using BLL.Accounting;
 using GeneralFRM;
-using cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.Entities.ManageUser;
+using static cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageUser;
 using GeneralFRM.FennotroControl;
 using CL.EntityClasses.Accounting;
 using cynevo.renvivex.Properties;
+using GeneralFRM.AminControl;
 
 namespace cynevo.renvivex.CodeForm.ListFeeArz
 {
-    public partial class frmArzFeeArticle : FormFennotro
+    public partial class frmArzFeeArticle : FormAmin
     {
 
 

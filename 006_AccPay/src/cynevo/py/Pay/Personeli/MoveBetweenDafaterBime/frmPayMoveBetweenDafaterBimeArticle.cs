@@ -17,7 +17,7 @@ using cynevo.Reports;
 using cynevo.Security;
 using cynevo.py.Properties;
 using cynevo.Setup.Utility.Messages;
-using CL.General;
+using static CL.General;
 using CL.Messages;
 using CL.EntityClasses.Acc.Costing;
 using BLL;
@@ -35,7 +35,7 @@ using CL.EntityClasses.Pay.pyMoveBetweenDafaterBime;
 using CL.EntityClasses.Pay.pyErsalListBime;
 using CL.EntityClasses.Pay.pyPardakhtBimeMostamar;
 using GeneralFRM.AminControl;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 
 
 namespace cynevo.py.Pay.Personeli.MoveBetweenDafaterBime
