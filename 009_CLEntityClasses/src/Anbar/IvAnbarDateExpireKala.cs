@@ -18,6 +18,7 @@ namespace CL.EntityClasses.Anbar
             this.Tedad1Mandeh = 0;
             this.SN_tbl_IvAnbarDateExpireKala = 0;
             this.FK_tbl_IvAnbarArticle = 0;
+            this.FK_tbl_axKalaha = "";
         }
 
         /// <summary>
@@ -33,6 +34,7 @@ namespace CL.EntityClasses.Anbar
             this.Tedad1Mandeh = newclass.Tedad1Mandeh;
             this.SN_tbl_IvAnbarDateExpireKala = newclass.SN_tbl_IvAnbarDateExpireKala;
             this.FK_tbl_IvAnbarArticle = newclass.FK_tbl_IvAnbarArticle;
+            this.FK_tbl_axKalaha = newclass.FK_tbl_axKalaha;
         }
 
         public string DateExpireKalaStr { get; set; }
@@ -43,6 +45,11 @@ namespace CL.EntityClasses.Anbar
         public double Tedad1Mandeh { get; set; }
         public int SN_tbl_IvAnbarDateExpireKala { get; set; }
         public int FK_tbl_IvAnbarArticle { get; set; }
+        /// <summary>
+        /// The code of the goods the date belongs to, stamped from the voucher line when the
+        /// dates of several lines are gathered into one list.
+        /// </summary>
+        public string FK_tbl_axKalaha { get; set; }
 
         public class Field
         {
