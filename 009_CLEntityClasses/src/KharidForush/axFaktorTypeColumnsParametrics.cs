@@ -1,4 +1,3 @@
-using DALC.Ancestor;
 
 namespace CL.EntityClasses.KharidForush
 {

@@ -1,5 +1,4 @@
 using CL.EntityClasses.KharidForush;
-using CL.Froosh.Model;
 using Newtonsoft.Json;
 
 namespace CL.EntityClasses.React.Setting
