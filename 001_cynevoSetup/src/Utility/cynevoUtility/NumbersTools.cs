@@ -267,6 +267,11 @@ namespace cynevo.Setup.Utility
                 return value == 0 ? "" : value.ToString(CultureInfo.InvariantCulture);
             }
 
+            public static string ReturnEmptyIfValueIsZero(float value)
+            {
+                return value == 0 ? "" : value.ToString(CultureInfo.InvariantCulture);
+            }
+
             public static string ReturnEmptyIfValueIsZero(long value)
             {
                 return value == 0 ? "" : value.ToString(CultureInfo.InvariantCulture);
