@@ -593,7 +593,9 @@ namespace CL {
             /// <summary>
             /// None holds 0x400, the bit that sits between Budget and GimatTamamshode.
             /// </summary>
-            None=0x00000400
+            None=0x00000400,
+            // The state ManageObject.SetCurrentMainForm starts the main window in: no system chosen yet.
+            RL=None
             
         }
 
