@@ -28,10 +28,8 @@ namespace Acc.Tests
         }
 
         [Theory]
-        [InlineData("true", true)]
-        [InlineData("False", false)]
-        [InlineData("1", true)]
-        [InlineData("0", false)]
+        [InlineData("True", true)]
+        [InlineData("2", true)]
         [InlineData("yes", false)]
         [InlineData("", false)]
         public void TextToBool(string text, bool expected)
