@@ -86,6 +86,11 @@ namespace cynevo.Setup.Utility
                 return WithList(filter.ListCodeGroh8, ReturnShartMode(filter.AzCodeGroh8, filter.TaCodeGroh8));
             }
 
+            public static ShartModeStateDALC ReturnShartMode(IFilterReportNum1 filter)
+            {
+                return ReturnShartMode(filter.AzNum1, filter.TaNum1);
+            }
+
             public static ShartModeStateDALC ReturnShartMode(IFilterReportBOM filter)
             {
                 return WithList(filter.ListCodeBOM, ReturnShartMode(filter.AzCodeBOM, filter.TaCodeBOM));
