@@ -3,15 +3,16 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Utility;
 using BLL;
 using CL.EntityClasses;
 using BLL.LIB;
+using GeneralFRM.AminControl;
 
 namespace cynevo.mivinor
 {
-    public partial class frmSendReciveDataLog : FormFennotro
+    public partial class frmSendReciveDataLog : FormAmin
     {
         int _Icon = 0;
         public frmSendReciveDataLog()

@@ -7,12 +7,13 @@ using BLL.Pay;
 using BLL.User;
 using GeneralFRM.AminControl;
 using GeneralFRM.Forms;
-using GeneralFRM.GeneralACT;
-using CL.General;
+using static GeneralFRM.GeneralACT;
+using static CL.General;
 using CL.EntityClasses.Pay;
 using cynevo.code;
 using cynevo.Setup.Utility.cynevoUtility;
 using System.Xml;
+using GeneralFRM.FennotroControl;
 using TypeCode = CL.General.TypeCode;
 
 namespace Acc.Pay
@@ -20,9 +21,9 @@ namespace Acc.Pay
     public partial class frmPayManageSodorSanadHogug : FormAmin
     {
         #region Initializic
-        ButtonAmin btnEsc;
-        ButtonAmin btnOk;
-        GridViewAmin dgvList;
+        ButtonFennotro btnEsc;
+        ButtonFennotro btnOk;
+        GridViewFennotro dgvList;
         GridViewTextBoxColumnAmin clmnFormName;
         GridViewTextBoxColumnAmin clmnName;
         GridViewTextBoxColumnAmin clmnSharhSanad;

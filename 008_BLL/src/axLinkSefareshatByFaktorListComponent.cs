@@ -1,12 +1,8 @@
 using System.Data;
-using BLL.LIB.GeneralBLL;
-using BLL.LIB.DataValidations;
+using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses;
 using System.Windows.Forms;
 using CL.EntityClasses.Anbar;
-using CL.EntityClasses.Anbar.ivMadrakMomayezi;
-using CL.EntityClasses.Safahat;
-using CL.EntityClasses.Sefareshat;
 using DALC;
 namespace BLL
 {

@@ -1,21 +1,22 @@
 using System;
 using System.Windows.Forms;
 using BLL.Pay;
-using cynevo.code.CynevoCode.Pay;
-using GeneralFRM.AminControl.PayControl;
+using static cynevo.code.CynevoCode.Pay;
+using GeneralFRM.FennotroControl.PayControl;
 using cynevo.controls.PayControl;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using CL.EntityClasses.SalSharp;
 using BLL.LIB;
 using GeneralFRM.Forms;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Pay;
-using cynevo.code.CynevoCode.DeleteCode;
+using static cynevo.code.CynevoCode.DeleteCode;
 using BLL.SalSharp;
 using CL.EntityCollection;
 using Acc.Pay.Control;
 using cynevo.controls;
 using cynevo.Setup.Entities;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Hogugi
 {

@@ -4,7 +4,7 @@ using cynevo.controls.cynevoHelper;
 using cynevo.controls.cynevoMessageBox;
 using cynevo.controls.cynevoControl.ObjectSet;
 using CL.Menu;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Pay;
 using BLL.Pay;
 using cynevo.Setup.Utility.cynevoUtility;
@@ -12,10 +12,11 @@ using GeneralFRM.FennotroControl;
 using System.Xml;
 using System.Collections.Generic;
 using WindowsFormsApplication4;
+using GeneralFRM.AminControl;
 
 namespace Acc.Pay.Personeli
 {
-    public partial class frmPayImportData : FormFennotro
+    public partial class frmPayImportData : FormAmin
     {
         #region ------ Event frmPayDefGeneral ------
 

@@ -6,16 +6,16 @@ using System.Drawing;
 using System.Windows.Forms;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.KharidForush;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.controls;
-using cynevo.Setup.Entities.ManageObject;
+using static cynevo.Setup.Entities.ManageObject;
 using CL.EntityClasses.Official;
-using cynevo.Setup.Entities.ManageCTL;
+using static cynevo.Setup.Entities.ManageCTL;
 using cynevo.Setup.Entities.ManageObject.Official;
 using cynevo.Setup.Utility;
 using cynevo.Setup;
@@ -24,10 +24,11 @@ using BLL;
 using BLL.LIB;
 using BLL.Official;
 using cynevo.renvivex.Properties;
+using GeneralFRM.AminControl;
 
 namespace GarbeZo
 {
-    public partial class frmNewLetterInternal : FormFennotro
+    public partial class frmNewLetterInternal : FormAmin
     {
         /// <summary>
         /// The editable letter that SaveLetter fills and inserts. A non-zero SN_tbl_OfficialLetter

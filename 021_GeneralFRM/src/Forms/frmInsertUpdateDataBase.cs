@@ -12,19 +12,20 @@ using BLL.Setting;
 using CL.EntityClasses;
 using DALC;
 using CL;
-using CL.General;
+using static CL.General;
 using cynevo.controls;
 using cynevo.controls.cynevoControl;
 using cynevo.controls.cynevoControl.ObjectSet;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Entities.ManageCTL;
+using static cynevo.Setup.Entities.ManageCTL;
 using cynevo.Setup.Entities;
 using CL.User;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmInsertUpdateDataBase : FormFennotro
+    public partial class frmInsertUpdateDataBase : FormAmin
     {
         #region "DEfinitions"
         Assembly _assmbly;

@@ -7,18 +7,18 @@ using CL.EntityClasses.Anbar;
 using BLL.Anbar;
 using cynevo.code;
 using cynevo.controls.cynevoControl;
-using CL.General;
+using static CL.General;
 using BLL;
-using Acc.Cash.GeneralFAK;
+using static Acc.Cash.GeneralFAK;
 using cynevo.Setup.Utility;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
 using System.Windows.Forms;
 
 namespace Acc.Anbar
 {
-    public partial class frmSaveBoxDialogAnbarArticle : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmSaveBoxDialogAnbarArticle : GeneralFRM.AminControl.FormAmin
     {
         public bool SaveAgile { get; set; }
         public int SN_tbl_frSefareshatListForLink { get; set; } = 0;

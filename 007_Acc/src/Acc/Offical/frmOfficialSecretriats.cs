@@ -7,7 +7,7 @@ using Acc.Offical.Control;
 using cynevo.code;
 using cynevo.controls;
 using CL.EntityClasses.Official;
-using CL.General;
+using static CL.General;
 using BLL.Official;
 
 #endregion
@@ -15,7 +15,7 @@ using BLL.Official;
 namespace Acc.Offical
 {
     /// فرم ثبت و تصحیح دبیرخانه 
-    public partial class frmOfficialSecretriats : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmOfficialSecretriats : GeneralFRM.AminControl.FormAmin
     {
         public frmOfficialSecretriats()
         {

@@ -5,11 +5,11 @@ using cynevo.pulse;
 using CL.EntityClasses;
 using cynevo.controls;
 using BLL;
-using CL.General;
+using static CL.General;
 
 namespace Acc.Sanad
 {
-    public partial class frmaxSanadListState : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmaxSanadListState : GeneralFRM.AminControl.FormAmin
      {
         axHeaderSanad _ReturnHeaderSanad;
         public axHeaderSanad ReturnHeaderSanad

@@ -6,13 +6,13 @@ using CL.EntityClasses;
 using BLL;
 using cynevo.controls;
 using Acc.ControlForm;
-using CL.General;
+using static CL.General;
 using Acc.Component;
 using cynevo.DataSet;
 
 namespace Acc.Cash.Report
 {
-    public partial class frmReportShartDaryaftPardakht : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmReportShartDaryaftPardakht : GeneralFRM.AminControl.FormAmin
     {
         private ReportMode _CurrentReportMode = ReportMode.DaryaftPardakht;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using CL.Acc.General;
 using CL.EntityClasses;
 using DALC.DataBasePublicLayer;
@@ -10,17 +10,18 @@ using BLL;
 using BLL.OperationStatus;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using cynevo.code.CynevoCode;
+using static cynevo.code.CynevoCode;
 using cynevo.controls;
 using GeneralFRM.FennotroControl;
 using GeneralFRM.FennotroUtility;
 using Acc.EntityClasses;
+using GeneralFRM.AminControl;
 using KeyDownManage = cynevo.controls.cynevoControl.KeyDownManage;
 using DateConvertor = cynevo.Setup.Utility.cynevoUtility.DateConvertor;
 
 namespace Acc.Report.AsnadModatDar
 {
-    public partial class frmMainAsnadModatDar : FormFennotro
+    public partial class frmMainAsnadModatDar : FormAmin
     {
         /// <summary>
         /// Holds the enum name rather than the value. It is null until the setter first runs, and
