@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using CL.EntityClasses;
+using cynevo.Setup.Utility;
+using DALC.LIB;
+
+namespace DALC
+{
+    /// <summary>
+    /// The chart of accounts (tbl_axCoding of the year database; column names from
+    /// axCoding.Fields). Only the members that DALC's own callers use are here (CheckExistCode,
+    /// CheckCoding, React's SaveAccountDB); the class is partial so the rest that the business
+    /// layer calls can join it.
+    /// </summary>
+    public partial class axCodingComponentDB
+    {
+        /// <summary>
+        /// Counts the rows whose account code is exactly Code into CountChild.
+        /// </summary>
+        public GeneralDAL.OperationStatus CodeHesabExist(axCodeHasChild CodeHesab)
+        {
+            try
+            {
+                using (SqlConnection conn = GeneralDAL.Connection)
+                {
+                    SqlCommand cmd = new SqlCommand("SELECT COUNT(*) FROM tbl_axCoding WHERE Code_Hesabdari = @Code_Hesabdari", conn);
+                    cmd.Parameters.Add(axCoding.Parametrs.CodeHesab, SqlDbType.NVarChar, 200).Value = CodeHesab.Code;
+                    conn.Open();
+                    CodeHesab.CountChild = (int)cmd.ExecuteScalar();
+                    return GeneralDAL.OperationStatus.OperationSuccessful;
+                }
+            }
+            catch (Exception ex)
+            {
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CodeHesabExist(axCodeHasChild CodeHesab)");
+                return GeneralDAL.OperationStatus.CanNotAccessDB;
+            }
+        }
+
+        /// <summary>
+        /// Appends the account with the filter's code and every account under it (codes that
+        /// start with it), so one row means the account has no child.
+        /// </summary>
+        public GeneralDAL.OperationStatus CodeHesabLoadForCheckChild(List<axCoding> axForLoad, axCoding axForFilter)
+        {
+            try
+            {
+                using (SqlConnection conn = GeneralDAL.Connection)
+                {
+                    SqlCommand cmd = new SqlCommand("SELECT SN_tbl_axCoding, Code_Hesabdari, NameCode_Fa FROM tbl_axCoding WHERE Code_Hesabdari LIKE @Code_Hesabdari + '%' ORDER BY Code_Hesabdari", conn);
+                    cmd.Parameters.Add(axCoding.Parametrs.CodeHesab, SqlDbType.NVarChar, 200).Value = axForFilter.CodeHesab;
+                    conn.Open();
+                    using (SqlDataReader reader = cmd.ExecuteReader())
+                    {
+                        while (reader.Read())
+                        {
+                            axCoding row = new axCoding();
+                            row.ID = reader.GetInt32(reader.GetOrdinal(axCoding.Fields.ID));
+                            row.CodeHesab = reader.GetString(reader.GetOrdinal(axCoding.Fields.CodeHesab));
+                            if (!reader.IsDBNull(reader.GetOrdinal(axCoding.Fields.NameHesab_Fa)))
+                                row.NameHesab_Fa = reader.GetString(reader.GetOrdinal(axCoding.Fields.NameHesab_Fa));
+                            axForLoad.Add(row);
+                        }
+                    }
+                    return GeneralDAL.OperationStatus.OperationSuccessful;
+                }
+            }
+            catch (Exception ex)
+            {
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CodeHesabLoadForCheckChild(List<axCoding> axForLoad, axCoding axForFilter)");
+                return GeneralDAL.OperationStatus.CanNotAccessDB;
+            }
+        }
+
+        /// <summary>
+        /// Adds the account with its code, names and the checks that a voucher row of it needs
+        /// (centres, item, number, date, information, quantities); its new key is set on ID.
+        /// </summary>
+        public GeneralDAL.OperationStatus CodeHesabAdd(axCoding axcForAdd)
+        {
+            try
+            {
+                using (SqlConnection conn = GeneralDAL.Connection)
+                {
+                    SqlCommand cmd = new SqlCommand(
+                        " INSERT INTO tbl_axCoding (Code_Hesabdari, NameCode_Fa, NameCode_EN, Check_Markaz1, Check_Markaz2, Check_Markaz3, Check_Kala, Check_Shomare, Check_Date, Check_Information, Check_Mahiat, Check_NoeHesab, Tedad1, Tedad2) " +
+                        " VALUES (@Code_Hesabdari, @NameCode_Fa, @NameCode_EN, @Check_Markaz1, @Check_Markaz2, @Check_Markaz3, @Check_Kala, @Check_Shomare, @Check_Date, @Check_Information, @Check_Mahiat, @Check_NoeHesab, @Tedad1, @Tedad2); " +
+                        " SELECT CAST(SCOPE_IDENTITY() AS int) ", conn);
+                    cmd.Parameters.Add(axCoding.Parametrs.CodeHesab, SqlDbType.NVarChar, 200).Value = axcForAdd.CodeHesab;
+                    cmd.Parameters.Add(axCoding.Parametrs.NameHesab_Fa, SqlDbType.NVarChar, 500).Value = axcForAdd.NameHesab_Fa ?? "";
+                    cmd.Parameters.Add(axCoding.Parametrs.NameHesab_EN, SqlDbType.NVarChar, 500).Value = axcForAdd.NameHesab_En ?? "";
+                    cmd.Parameters.Add(axCoding.Parametrs.Check_Markaz1, SqlDbType.Bit).Value = axcForAdd.Check_Markaz1;
+                    cmd.Parameters.Add(axCoding.Parametrs.Check_Markaz2, SqlDbType.Bit).Value = axcForAdd.Check_Markaz2;
+                    cmd.Parameters.Add(axCoding.Parametrs.Check_Markaz3, SqlDbType.Bit).Value = axcForAdd.Check_Markaz3;
+                    cmd.Parameters.Add(axCoding.Parametrs.Check_Kala, SqlDbType.Bit).Value = axcForAdd.Check_Kala;
+                    cmd.Parameters.Add(axCoding.Parametrs.Check_Shomare, SqlDbType.Bit).Value = axcForAdd.Check_Shomare;
+                    cmd.Parameters.Add(axCoding.Parametrs.Check_Date, SqlDbType.Bit).Value = axcForAdd.Check_Date;
+                    cmd.Parameters.Add(axCoding.Parametrs.Check_Information, SqlDbType.Bit).Value = axcForAdd.Check_Information;
+                    cmd.Parameters.Add(axCoding.Parametrs.Check_Mahiat, SqlDbType.Int).Value = axcForAdd.Check_Mahiat;
+                    cmd.Parameters.Add(axCoding.Parametrs.Check_NoeHesab, SqlDbType.Int).Value = axcForAdd.Check_NoeHesab;
+                    cmd.Parameters.Add(axCoding.Parametrs.Tedad1, SqlDbType.Bit).Value = axcForAdd.Tedad1;
+                    cmd.Parameters.Add(axCoding.Parametrs.Tedad2, SqlDbType.Bit).Value = axcForAdd.Tedad2;
+                    conn.Open();
+                    axcForAdd.ID = (int)cmd.ExecuteScalar();
+                    return GeneralDAL.OperationStatus.OperationSuccessful;
+                }
+            }
+            catch (Exception ex)
+            {
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CodeHesabAdd(axCoding axcForAdd)");
+                return GeneralDAL.OperationStatus.CanNotAccessDB;
+            }
+        }
+    }
+}
