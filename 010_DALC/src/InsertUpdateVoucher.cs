@@ -5,7 +5,7 @@
     using CL.EntityClasses;
     using cynevo.Setup.Utility;
     using static cynevo.Setup.Entities.ManageApp;    using DALC.LIB;
-    using cynevo.Setup.Utility.cynevoUtility;
+    using static cynevo.Setup.Utility.cynevoUtility;
 
 #endregion
 

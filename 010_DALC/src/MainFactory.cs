@@ -5,7 +5,7 @@ using CL.EntityClasses;
 using CL.EntityClasses.Workflow.Order.Sale;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Entities;
-using cynevo  .Setup.Utility.cynevoUtility;
+using static cynevo  .Setup.Utility.cynevoUtility;
 using DALC.Workflow.Order.Sale;
 
 namespace DALC

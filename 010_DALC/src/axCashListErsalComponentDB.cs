@@ -5,7 +5,7 @@ namespace DALC
     using DALC.LIB;
 
     using static cynevo.Setup.Entities.ManageApp;
-    using cynevo.Setup.Utility.cynevoUtility;
+    using static cynevo.Setup.Utility.cynevoUtility;
     using cynevo.Setup.Utility;
 
     using System;

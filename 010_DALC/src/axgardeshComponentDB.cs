@@ -13,7 +13,7 @@ using System.Security.AccessControl;
 
 
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
 using DALC.Freamwork;
 

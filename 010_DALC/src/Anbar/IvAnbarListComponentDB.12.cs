@@ -10,7 +10,7 @@ using CL.EntityClasses;
 using static cynevo.Setup.Entities.ManageApp;
 using DALC.LIB;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.CacheApp;
 using Dapper;
 

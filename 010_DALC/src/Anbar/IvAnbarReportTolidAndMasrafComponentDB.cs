@@ -7,7 +7,7 @@ using cynevo.Setup.Utility;
 using System.Windows.Forms;
 using DALC.LIB;
 using CL.EntityClasses;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Anbar.ReportTolid;
 
 namespace DALC.Anbar

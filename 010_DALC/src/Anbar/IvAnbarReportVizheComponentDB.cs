@@ -4,7 +4,7 @@ namespace DALC.Anbar
     using System.Collections.Generic;
     using System.Data.SqlClient;
     using System.Linq;
-    using cynevo.Setup.Utility.cynevoUtility;
+    using static cynevo.Setup.Utility.cynevoUtility;
     using CL.EntityClasses;
     using CL.EntityClasses.Anbar.ReportVizhe;
     using DALC.LIB;

@@ -7,7 +7,7 @@ using System.Data.OleDb;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Anbar;
 using DALC.LIB;
 

@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using Dapper;
 
 namespace DALC.Anbar

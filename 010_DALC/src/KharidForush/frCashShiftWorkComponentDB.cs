@@ -8,7 +8,7 @@ using CL.EntityClasses;
 using CL.EntityClasses.KharidForush;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using DALC.LIB;
 using Dapper;
 

@@ -8,7 +8,7 @@ using static CL.General;
 using cynevo.Setup.Entities;
 using System.Collections.Generic;
 using CL.EntityClasses;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using System.Windows.Forms;
 using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
 

@@ -6,7 +6,7 @@ using CL.EntityClasses.Official;
 using System.Collections.Generic;
 using DALC.LIB;
 using CL.EntityClasses;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.Entities.ManageCTL;
 

@@ -9,7 +9,7 @@ using static CL.General;
 using DALC.LIB;
 using CL.EntityClasses.Pay;
 using static cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
 
 namespace DALC.Pay

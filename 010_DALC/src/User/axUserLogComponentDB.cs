@@ -7,7 +7,7 @@ using CL.Security;
 using DALC.LIB;
 using cynevo.Setup.Utility;
 using cynevo.Setup;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using System.Data;
 namespace DALC.User
 {
