@@ -365,7 +365,7 @@ namespace DALC
                     catch (Exception exRun)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataBase, exRun, "Can Not Be Opened Connection!");
+                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exRun, "Can Not Be Opened Connection!");
                     }
                 }
 
@@ -374,7 +374,7 @@ namespace DALC
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataBase, ex, "axcCodingComponentDB::CodeHesabDB()");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "axcCodingComponentDB::CodeHesabDB()");
             }
 
             return operationStatus;

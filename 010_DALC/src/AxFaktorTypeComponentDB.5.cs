@@ -88,7 +88,7 @@ namespace DALC
                         catch (Exception e)
                         {
                             status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, e, "axKalahaComponentDB::CodeKalaCheck()");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "axKalahaComponentDB::CodeKalaCheck()");
                         }
 
                         // This is still reached after a read failure, because the inner catch does
@@ -99,14 +99,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, e, "Can not Be Open Connection");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception e)
             {
                 status = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, e, "axKalahaComponentDB::CodeKalahaCheck()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return status;
         }
@@ -198,7 +198,7 @@ namespace DALC
                         catch (Exception e)
                         {
                             status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListNew(List<axFaktorType> axFType, axFaktorType iFakFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListNew(List<axFaktorType> axFType, axFaktorType iFakFilter)");
                         }
 
                         reader.Close();
@@ -207,14 +207,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListNew(List<axFaktorType> axFType, axFaktorType iFakFilter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListNew(List<axFaktorType> axFType, axFaktorType iFakFilter)");
                     }
                 }
             }
             catch (Exception e)
             {
                 status = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListNew(List<axFaktorType> axFType, axFaktorType iFakFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListNew(List<axFaktorType> axFType, axFaktorType iFakFilter)");
             }
             return status;
         }
@@ -301,7 +301,7 @@ namespace DALC
                         catch (Exception e)
                         {
                             status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListNew(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListNew(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
                         }
 
                         reader.Close();
@@ -310,14 +310,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListNew(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListNew(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
                     }
                 }
             }
             catch (Exception e)
             {
                 status = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListNew(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListNew(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
             }
             return status;
         }
@@ -373,7 +373,7 @@ namespace DALC
                         catch (Exception e)
                         {
                             status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyAmval(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyAmval(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
                         }
 
                         reader.Close();
@@ -382,14 +382,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyAmval(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyAmval(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
                     }
                 }
             }
             catch (Exception e)
             {
                 status = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyAmval(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyAmval(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
             }
             return status;
         }
@@ -457,7 +457,7 @@ namespace DALC
                         catch (Exception e)
                         {
                             status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyKharid(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyKharid(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
                         }
 
                         reader.Close();
@@ -466,14 +466,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyKharid(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyKharid(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
                     }
                 }
             }
             catch (Exception e)
             {
                 status = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyKharid(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyKharid(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
             }
             return status;
         }
@@ -543,7 +543,7 @@ namespace DALC
                         catch (Exception e)
                         {
                             status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyBargashtKharid(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyBargashtKharid(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
                         }
 
                         reader.Close();
@@ -552,14 +552,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyBargashtKharid(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyBargashtKharid(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
                     }
                 }
             }
             catch (Exception e)
             {
                 status = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyBargashtKharid(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyBargashtKharid(List<axFaktorType> axFType, axReportFilterNew axFakFilter)");
             }
             return status;
         }

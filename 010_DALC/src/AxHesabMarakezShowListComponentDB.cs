@@ -57,7 +57,7 @@ namespace DALC
             {
                 // Every failure is logged and reported as false. In that case the RowCount and
                 // CurrentRowNumber values on the filter are left as they were before the call.
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public bool ReturnListHesabCount(CodesShowFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool ReturnListHesabCount(CodesShowFilter filter)");
 
                 return false;
             }
@@ -82,7 +82,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public List<CodesShowOnTreeView> ReturnListHesab(CodesShowOnTreeViewFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<CodesShowOnTreeView> ReturnListHesab(CodesShowOnTreeViewFilter filter)");
                 // On any error the caller gets an empty list, so a failure looks the same as a
                 // search with no results.
                 return new List<CodesShowOnList>();
@@ -350,7 +350,7 @@ namespace DALC
             catch (Exception ex)
             {
                 // On failure this returns false and leaves the counts on the filter unchanged.
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public bool ReturnListMarkaz1Count(CodesShowFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool ReturnListMarkaz1Count(CodesShowFilter filter)");
 
                 return false;
             }
@@ -371,7 +371,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public List<CodesShowOnList> ReturnListMarkaz1(CodesShowFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<CodesShowOnList> ReturnListMarkaz1(CodesShowFilter filter)");
                 // On any error the result is an empty list, the same as when no rows match.
                 return new List<CodesShowOnList>();
             }
@@ -623,7 +623,7 @@ namespace DALC
             catch (Exception ex)
             {
                 // On failure this returns false; the filter counts stay untouched.
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public bool ReturnListMarkaz2Count(CodesShowFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool ReturnListMarkaz2Count(CodesShowFilter filter)");
 
                 return false;
             }
@@ -644,7 +644,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public List<CodesShowOnList> ReturnListMarkaz2(CodesShowFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<CodesShowOnList> ReturnListMarkaz2(CodesShowFilter filter)");
                 // An error yields an empty list.
                 return new List<CodesShowOnList>();
             }
@@ -893,7 +893,7 @@ namespace DALC
             {
                 // On failure this returns false; RowCount and CurrentRowNumber keep their earlier
                 // values.
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public bool ReturnListMarkaz3Count(CodesShowFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool ReturnListMarkaz3Count(CodesShowFilter filter)");
 
                 return false;
             }
@@ -914,7 +914,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public List<CodesShowOnList> ReturnListMarkaz3(CodesShowFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<CodesShowOnList> ReturnListMarkaz3(CodesShowFilter filter)");
                 // An error yields an empty list.
                 return new List<CodesShowOnList>();
             }

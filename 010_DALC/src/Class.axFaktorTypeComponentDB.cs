@@ -83,14 +83,14 @@ UPDATE tbl_IvAnbarFaktorToAnbarType SET FetchMablagTakhfifFaktorToAnbarFormType 
                     catch (Exception ex)
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "private GeneralDAL.OperationStatus RplaceFetchMablagTakhfifFaktorToAnbarFormType(IvAnbarFaktorToAnbarType ivAnbarFaktorToAnbarType)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "private GeneralDAL.OperationStatus RplaceFetchMablagTakhfifFaktorToAnbarFormType(IvAnbarFaktorToAnbarType ivAnbarFaktorToAnbarType)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "private GeneralDAL.OperationStatus RplaceFetchMablagTakhfifFaktorToAnbarFormType(IvAnbarFaktorToAnbarType ivAnbarFaktorToAnbarType)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "private GeneralDAL.OperationStatus RplaceFetchMablagTakhfifFaktorToAnbarFormType(IvAnbarFaktorToAnbarType ivAnbarFaktorToAnbarType)");
             }
 
             return _OperationStatus;
@@ -157,14 +157,14 @@ UPDATE tbl_IvAnbarFaktorToAnbarType SET FetchMablagTakhfifFaktorToAnbarFormM2Typ
                     catch (Exception ex)
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "private GeneralDAL.OperationStatus RplaceFetchMablagTakhfifFaktorToAnbarFormM2Type(IvAnbarFaktorToAnbarType ivAnbarFaktorToAnbarType)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "private GeneralDAL.OperationStatus RplaceFetchMablagTakhfifFaktorToAnbarFormM2Type(IvAnbarFaktorToAnbarType ivAnbarFaktorToAnbarType)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "private GeneralDAL.OperationStatus RplaceFetchMablagTakhfifFaktorToAnbarFormM2Type(IvAnbarFaktorToAnbarType ivAnbarFaktorToAnbarType)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "private GeneralDAL.OperationStatus RplaceFetchMablagTakhfifFaktorToAnbarFormM2Type(IvAnbarFaktorToAnbarType ivAnbarFaktorToAnbarType)");
             }
 
             return _OperationStatus;
@@ -230,7 +230,7 @@ INSERT INTO tbl_axUserLogFaktorType (FK_tbl_axUserLog, FK_tbl_axFaktorType, Tash
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.DataAccess, ex, "Connection Can not be Conected!");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "Connection Can not be Conected!");
                     _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                 }
             }
@@ -284,7 +284,7 @@ INSERT INTO tbl_axUserLogFaktorType (FK_tbl_axUserLog, FK_tbl_axFaktorType, Tash
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.DataAccess, ex, "Connection Can not be Conected!");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "Connection Can not be Conected!");
                     _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                 }
             }
@@ -331,7 +331,7 @@ INSERT INTO tbl_axUserLogFaktorType (FK_tbl_axUserLog, FK_tbl_axFaktorType, Tash
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.DataAccess, ex, "Connection Can not be Conected!");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "Connection Can not be Conected!");
                     _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                 }
             }
@@ -379,7 +379,7 @@ INSERT INTO tbl_axUserLogFaktorType (FK_tbl_axUserLog, FK_tbl_axFaktorType, Tash
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteAllSefareshatTypeIn(DataBaseWork db)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllSefareshatTypeIn(DataBaseWork db)");
                     _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                 }
             }
@@ -426,7 +426,7 @@ INSERT INTO tbl_axUserLogFaktorType (FK_tbl_axUserLog, FK_tbl_axFaktorType, Tash
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteAllSefareshatTypeOut(DataBaseWork db)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllSefareshatTypeOut(DataBaseWork db)");
                     _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                 }
             }
@@ -473,7 +473,7 @@ INSERT INTO tbl_axUserLogFaktorType (FK_tbl_axUserLog, FK_tbl_axFaktorType, Tash
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteAllKhadamatType(DataBaseWork db)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllKhadamatType(DataBaseWork db)");
                     _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                 }
             }
@@ -518,7 +518,7 @@ INSERT INTO tbl_axUserLogFaktorType (FK_tbl_axUserLog, FK_tbl_axFaktorType, Tash
                         catch (Exception ex)
                         {
                             _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus FetchCodeFaktorTypeMogodiKala(axFaktorList _ReturnFaktorMogodiKalaKharidForush)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FetchCodeFaktorTypeMogodiKala(axFaktorList _ReturnFaktorMogodiKalaKharidForush)");
                         }
 
                         _SqlDataReader.Close();
@@ -528,7 +528,7 @@ INSERT INTO tbl_axUserLogFaktorType (FK_tbl_axUserLog, FK_tbl_axFaktorType, Tash
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus FetchCodeFaktorTypeMogodiKala(axFaktorList _ReturnFaktorMogodiKalaKharidForush)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FetchCodeFaktorTypeMogodiKala(axFaktorList _ReturnFaktorMogodiKalaKharidForush)");
                     }
 
 
@@ -537,7 +537,7 @@ INSERT INTO tbl_axUserLogFaktorType (FK_tbl_axUserLog, FK_tbl_axFaktorType, Tash
             catch (Exception ex)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus FetchCodeFaktorTypeMogodiKala(axFaktorList _ReturnFaktorMogodiKalaKharidForush)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FetchCodeFaktorTypeMogodiKala(axFaktorList _ReturnFaktorMogodiKalaKharidForush)");
             }
 
             return _OperationStatus;
@@ -596,14 +596,14 @@ INSERT INTO tbl_axUserLogFaktorType (FK_tbl_axUserLog, FK_tbl_axFaktorType, Tash
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus FetchSodorSanadAnbarCodeOldToNew()");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FetchSodorSanadAnbarCodeOldToNew()");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus FetchSodorSanadAnbarCodeOldToNew()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FetchSodorSanadAnbarCodeOldToNew()");
             }
 
             return _OperationStatus;
@@ -704,7 +704,7 @@ INSERT INTO tbl_axUserLogFaktorType (FK_tbl_axUserLog, FK_tbl_axFaktorType, Tash
                         catch (Exception ex)
                         {
                             _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadTypeKharidAndBargashtKharid(List<axFaktorType> list)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTypeKharidAndBargashtKharid(List<axFaktorType> list)");
                         }
 
                         _SqlDataReader.Close();
@@ -714,14 +714,14 @@ INSERT INTO tbl_axUserLogFaktorType (FK_tbl_axUserLog, FK_tbl_axFaktorType, Tash
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadTypeKharidAndBargashtKharid(List<axFaktorType> list)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTypeKharidAndBargashtKharid(List<axFaktorType> list)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadTypeKharidAndBargashtKharid(List<axFaktorType> list)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTypeKharidAndBargashtKharid(List<axFaktorType> list)");
             }
 
             return _OperationStatus;

@@ -41,7 +41,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BL, ex, "public static CodingCheck CheckCodeHeab(string str)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public static CodingCheck CheckCodeHeab(string str)");
                 Result = CL.General.CodeStatus.NotCorrectCoding;
             }
             return Result;
@@ -75,7 +75,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BL, ex, "public static CodingCheck CheckCodeHeab(string str)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public static CodingCheck CheckCodeHeab(string str)");
                 Result = CL.General.CodeStatus.NotCorrectCoding;
             }
             return Result;
@@ -109,7 +109,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BL, ex, "public static CodingCheck CheckCodeHeab(string str)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public static CodingCheck CheckCodeHeab(string str)");
                 Result = CL.General.CodeStatus.NotCorrectCoding;
             }
             return Result;
@@ -147,7 +147,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BL, ex, "public static CodingCheck CheckCodeHeab(string str)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public static CodingCheck CheckCodeHeab(string str)");
                 Result = CL.General.CodeStatus.NotCorrectCoding;
             }
             return Result;
@@ -184,7 +184,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BL, ex, "public static CodingCheck CheckCodeKala(string str)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public static CodingCheck CheckCodeKala(string str)");
                 Result = CL.General.CodeStatus.NotCorrectCoding;
             }
             return Result;

@@ -71,7 +71,7 @@ namespace DALC
                         // Any failure is reported as a duplicate, so a caller that blocks on true
                         // will not save an invoice whose number could not be checked.
                         isDuplicate = true;
-                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataBase, ex, "public bool Num1Cheack(axFaktorList axFaklst)");
+                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public bool Num1Cheack(axFaktorList axFaklst)");
                     }
 
                     dataReader.Close();
@@ -81,7 +81,7 @@ namespace DALC
             catch (Exception ex)
             {
                 isDuplicate = true;
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataBase, ex, "public bool Num1Cheack(axFaktorList axFaklst)");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public bool Num1Cheack(axFaktorList axFaklst)");
             }
 
             return isDuplicate;
@@ -156,7 +156,7 @@ namespace DALC
                     {
                         // A read failure counts as a duplicate, the same as in Num1Cheack.
                         isDuplicate = true;
-                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataBase, ex, "public bool Num2Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
+                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public bool Num2Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
                     }
 
                     dataReader.Close();
@@ -166,7 +166,7 @@ namespace DALC
             catch (Exception ex)
             {
                 isDuplicate = true;
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataBase, ex, "public bool Num2Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public bool Num2Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
             }
 
             return isDuplicate;
@@ -236,7 +236,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         isDuplicate = true;
-                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataBase, ex, "public bool Num3Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
+                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public bool Num3Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
                     }
 
                     dataReader.Close();
@@ -246,7 +246,7 @@ namespace DALC
             catch (Exception ex)
             {
                 isDuplicate = true;
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataBase, ex, "public bool Num3Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public bool Num3Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
             }
 
             return isDuplicate;
@@ -300,7 +300,7 @@ namespace DALC
                         catch (Exception Ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DataBase, Ex, "");
+                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, Ex, "");
                         }
 
                         dataReader.Close();
@@ -309,14 +309,14 @@ namespace DALC
                     catch (Exception Ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, Ex, "");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "");
                     }
                 }
             }
             catch (Exception Ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, Ex, "");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "");
             }
 
             return status;
@@ -367,7 +367,7 @@ namespace DALC
                         catch (Exception Ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DataBase, Ex, "public GeneralDAL.OperationStatus FaktorListLoadForPrint(DataSet axDt, axFaktorList axFakFilter)");
+                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus FaktorListLoadForPrint(DataSet axDt, axFaktorList axFakFilter)");
                         }
 
                         sqlConn.Close();
@@ -375,14 +375,14 @@ namespace DALC
                     catch (Exception Ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DataBase, Ex, "public GeneralDAL.OperationStatus FaktorListLoadForPrint(DataSet axDt, axFaktorList axFakFilter)");
+                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus FaktorListLoadForPrint(DataSet axDt, axFaktorList axFakFilter)");
                     }
                 }
             }
             catch (Exception Ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DataBase, Ex, "public GeneralDAL.OperationStatus FaktorListLoadForPrint(DataSet axDt, axFaktorList axFakFilter)");
+                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus FaktorListLoadForPrint(DataSet axDt, axFaktorList axFakFilter)");
             }
 
             return status;

@@ -106,7 +106,7 @@ namespace DALC
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.PresentationLayer, Ex, "INSERTUPUPDATE::private double ReturnDarsadMab(long lKol, long lMabArt)");
+                Logger.Log(Logger.LogLayer.PRL, Ex, "INSERTUPUPDATE::private double ReturnDarsadMab(long lKol, long lMabArt)");
                 return 0;
             }
         }
@@ -133,7 +133,7 @@ namespace DALC
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.PresentationLayer, Ex, "private long Return1000000(long lMabArt)");
+                Logger.Log(Logger.LogLayer.PRL, Ex, "private long Return1000000(long lMabArt)");
                 return lDivider;
             }
         }

@@ -208,7 +208,7 @@ namespace DALC
                     {
                         // Every Insert overload in this class logs this same label, so the owner
                         // type has to be read from the exception itself.
-                        Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
                         // Covers failures in Open, BeginTransaction, ExecuteNonQuery and Commit.
                         // By this point the transaction's using has already rolled back anything
                         // uncommitted.
@@ -220,7 +220,7 @@ namespace DALC
             {
                 // Covers failures before the connection is obtained, such as a null argument when
                 // CodeProject or the SN value is read.
-                Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -280,7 +280,7 @@ namespace DALC
                             // Read and mapping failures, such as a missing column or a column of
                             // another type, land here as InvalidArgument rather than
                             // CanNotAccessDB. The reader and connection are still closed below.
-                            Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SQLDR.Close();
@@ -288,7 +288,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -296,7 +296,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -348,14 +348,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -436,14 +436,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -487,7 +487,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SQLDR.Close();
@@ -495,7 +495,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -503,7 +503,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -550,14 +550,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -639,14 +639,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -692,7 +692,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SQLDR.Close();
@@ -700,7 +700,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -708,7 +708,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -756,14 +756,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -848,14 +848,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -901,7 +901,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SQLDR.Close();
@@ -909,7 +909,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -917,7 +917,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -965,14 +965,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1058,14 +1058,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1112,7 +1112,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SQLDR.Close();
@@ -1120,7 +1120,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -1128,7 +1128,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1176,14 +1176,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1268,14 +1268,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(OfficialProjectLink OfficialProjectLinkIns)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1321,7 +1321,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SQLDR.Close();
@@ -1329,7 +1329,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -1337,7 +1337,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialProjectLink OfficialProjectLinkLoad)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1385,14 +1385,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Bussiness, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(OfficialProjectLink OfficialProjectLinkDel)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;

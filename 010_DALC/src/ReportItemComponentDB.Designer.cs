@@ -65,7 +65,7 @@ namespace DALC
 					}
 					catch(Exception exc)
 					{
-						Logger.Log(Logger.LogLayer.BALC, exc, "public GeneralDAL.OperationStatus InsertReportItem(ReportItem repItem)");
+						Logger.Log(Logger.LogLayer.BLL, exc, "public GeneralDAL.OperationStatus InsertReportItem(ReportItem repItem)");
 						retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
@@ -73,7 +73,7 @@ namespace DALC
 			}
 			catch (Exception exc)
 			{
-				Logger.Log(Logger.LogLayer.BALC, exc, "public GeneralDAL.OperationStatus InsertReportItem(ReportItem repItem)");
+				Logger.Log(Logger.LogLayer.BLL, exc, "public GeneralDAL.OperationStatus InsertReportItem(ReportItem repItem)");
 				retVal = GeneralDAL.OperationStatus.UnhandledError;
 			}
 
@@ -115,7 +115,7 @@ namespace DALC
 					}
 					catch(Exception exc)
 					{
-						Logger.Log(Logger.LogLayer.BALC, exc, "public GeneralDAL.OperationStatus DeleteReportItem(string strFilter)");
+						Logger.Log(Logger.LogLayer.BLL, exc, "public GeneralDAL.OperationStatus DeleteReportItem(string strFilter)");
 						retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
@@ -123,7 +123,7 @@ namespace DALC
 			}
 			catch (Exception exc)
 			{
-				Logger.Log(Logger.LogLayer.BALC, exc, "public GeneralDAL.OperationStatus DeleteReportItem(string strFilter)");
+				Logger.Log(Logger.LogLayer.BLL, exc, "public GeneralDAL.OperationStatus DeleteReportItem(string strFilter)");
 				retVal = GeneralDAL.OperationStatus.UnhandledError;
 			}
 
@@ -214,7 +214,7 @@ namespace DALC
 						}
 						catch(Exception exc)
 						{
-							Logger.Log(Logger.LogLayer.BALC, exc, "public GeneralDAL.OperationStatus LoadReportItem(ReportItem repItem)");
+							Logger.Log(Logger.LogLayer.BLL, exc, "public GeneralDAL.OperationStatus LoadReportItem(ReportItem repItem)");
 							retVal = GeneralDAL.OperationStatus.InvalidArgument;
 						}
 						sqldr.Close();
@@ -222,7 +222,7 @@ namespace DALC
 					}
 					catch(Exception exc)
 					{
-						Logger.Log(Logger.LogLayer.BALC, exc, "public GeneralDAL.OperationStatus LoadReportItem(ReportItem repItem)");
+						Logger.Log(Logger.LogLayer.BLL, exc, "public GeneralDAL.OperationStatus LoadReportItem(ReportItem repItem)");
 						retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
@@ -230,7 +230,7 @@ namespace DALC
 			}
 			catch (Exception exc)
 			{
-				Logger.Log(Logger.LogLayer.BALC, exc, "public GeneralDAL.OperationStatus LoadReportItem(ReportItem repItem)");
+				Logger.Log(Logger.LogLayer.BLL, exc, "public GeneralDAL.OperationStatus LoadReportItem(ReportItem repItem)");
 				retVal = GeneralDAL.OperationStatus.UnhandledError;
 			}
 
@@ -316,7 +316,7 @@ namespace DALC
 						}
 						catch(Exception exc)
 						{
-							Logger.Log(Logger.LogLayer.BALC, exc, "public GeneralDAL.OperationStatus LoadReportItem(ReportItem temp)");
+							Logger.Log(Logger.LogLayer.BLL, exc, "public GeneralDAL.OperationStatus LoadReportItem(ReportItem temp)");
 							retVal = GeneralDAL.OperationStatus.InvalidArgument;
 						}
 						sqldr.Close();
@@ -324,7 +324,7 @@ namespace DALC
 					}
 					catch(Exception exc)
 					{
-						Logger.Log(Logger.LogLayer.BALC, exc, "public GeneralDAL.OperationStatus LoadReportItem(ReportItem temp)");
+						Logger.Log(Logger.LogLayer.BLL, exc, "public GeneralDAL.OperationStatus LoadReportItem(ReportItem temp)");
 						retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
@@ -332,7 +332,7 @@ namespace DALC
 			}
 			catch (Exception exc)
 			{
-				Logger.Log(Logger.LogLayer.BALC, exc, "public GeneralDAL.OperationStatus LoadReportItem(ReportItem temp)");
+				Logger.Log(Logger.LogLayer.BLL, exc, "public GeneralDAL.OperationStatus LoadReportItem(ReportItem temp)");
 				retVal = GeneralDAL.OperationStatus.UnhandledError;
 			}
 

@@ -155,14 +155,14 @@ namespace DALC
 					catch (Exception exc)
 					{
 						retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-						Logger.Log(Logger.LogLayer.DalcError, exc, "public GeneralDAL.OperationStatus InsertStateDataForm(StateDataFormClass cla)");
+						Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus InsertStateDataForm(StateDataFormClass cla)");
 					}
 				}
 			}
 			catch (Exception exc)
 			{
 				retVal = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.DalcError, exc, "public GeneralDAL.OperationStatus InsertStateDataForm(StateDataFormClass cla)");
+				Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus InsertStateDataForm(StateDataFormClass cla)");
 			}
 			return retVal;
 		}
@@ -397,7 +397,7 @@ namespace DALC
 						}
 						catch (Exception exc)
 						{
-							Logger.Log(Logger.LogLayer.DalcError, exc, "public GeneralDAL.OperationStatus LoadStateDataForm(StateDataFormClass cla)");
+							Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadStateDataForm(StateDataFormClass cla)");
 							// A column that is missing or has an unexpected type is reported as
 							// InvalidArgument. Fields assigned before the failing one keep their
 							// new values, so cla may be left partly updated.
@@ -410,14 +410,14 @@ namespace DALC
 					}
 					catch (Exception exc)
 					{
-						Logger.Log(Logger.LogLayer.DalcError, exc, "public GeneralDAL.OperationStatus LoadStateDataForm(StateDataFormClass cla)");
+						Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadStateDataForm(StateDataFormClass cla)");
 						retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			}
 			catch (Exception exc)
 			{
-				Logger.Log(Logger.LogLayer.DalcError, exc, "public GeneralDAL.OperationStatus LoadStateDataForm(StateDataFormClass cla)");
+				Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadStateDataForm(StateDataFormClass cla)");
 				retVal = GeneralDAL.OperationStatus.UnhandledError;
 			}
 			return retVal;
@@ -466,13 +466,13 @@ namespace DALC
                         catch (Exception exc)
                         {
                             retVal = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DalcError, exc, "public GeneralDAL.OperationStatus LoadStateDataFormForPrint(DataSet axDt, int _ID)");
+                            Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadStateDataFormForPrint(DataSet axDt, int _ID)");
                         }
                         selectConnection.Close();
                     }
                     catch (Exception exc)
                     {
-                        Logger.Log(Logger.LogLayer.DalcError, exc, "public GeneralDAL.OperationStatus LoadStateDataFormForPrint(DataSet axDt, int _ID)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadStateDataFormForPrint(DataSet axDt, int _ID)");
                         retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -480,7 +480,7 @@ namespace DALC
             catch (Exception exc)
             {
                 retVal = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DalcError, exc, "public GeneralDAL.OperationStatus LoadStateDataFormForPrint(DataSet axDt, int _ID)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadStateDataFormForPrint(DataSet axDt, int _ID)");
             }
             return retVal;
         }

@@ -164,7 +164,7 @@ namespace DALC
                             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                             // The logged signature text is a fixed label and names the single-item
                             // overload, even though this is the list version.
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InserWarReciveServiceArticlecs(warReciveServiceArticlecs warArt)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InserWarReciveServiceArticlecs(warReciveServiceArticlecs warArt)");
                         }
                     }
                 }
@@ -172,7 +172,7 @@ namespace DALC
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InserWarReciveServiceArticlecs(warReciveServiceArticlecs warArt)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InserWarReciveServiceArticlecs(warReciveServiceArticlecs warArt)");
             }
             return operationStatus;
         }
@@ -302,14 +302,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InserWarReciveServiceArticlecs(warReciveServiceArticlecs warArt)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InserWarReciveServiceArticlecs(warReciveServiceArticlecs warArt)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InserWarReciveServiceArticlecs(warReciveServiceArticlecs warArt)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InserWarReciveServiceArticlecs(warReciveServiceArticlecs warArt)");
             }
             return operationStatus;
 
@@ -538,7 +538,7 @@ namespace DALC
                             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                             // The logged label names a different method and parameter list. Search
                             // the log by this text, not by this method's name.
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "GeneralDAL.OperationStatus FaktorArticleLoad(List<warReciveServiceArticlecs> axFaktorArt, axFaktorList axFakFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "GeneralDAL.OperationStatus FaktorArticleLoad(List<warReciveServiceArticlecs> axFaktorArt, axFaktorList axFakFilter)");
                         }
                         // Reached after both success and a read failure, because the inner catch
                         // does not rethrow. The reader is closed before its connection.
@@ -549,14 +549,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "GeneralDAL.OperationStatus FaktorArticleLoad(List<warReciveServiceArticlecs> axFaktorArt, axFaktorList axFakFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "GeneralDAL.OperationStatus FaktorArticleLoad(List<warReciveServiceArticlecs> axFaktorArt, axFaktorList axFakFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "GeneralDAL.OperationStatus FaktorArticleLoad(List<warReciveServiceArticlecs> axFaktorArt, axFaktorList axFakFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "GeneralDAL.OperationStatus FaktorArticleLoad(List<warReciveServiceArticlecs> axFaktorArt, axFaktorList axFakFilter)");
             }
             return operationStatus;
         }
@@ -598,7 +598,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus WarReciveServiceArticlecsLoad(DataSet axDt, warReciveServiceHead rcsHead)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus WarReciveServiceArticlecsLoad(DataSet axDt, warReciveServiceHead rcsHead)");
                         }
                         con.Close();
                         #endregion
@@ -608,14 +608,14 @@ namespace DALC
                         // A failure to open the connection is reported as InvalidArgument, the
                         // same mapping as the object loader.
                         operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus WarReciveServiceArticlecsLoad(DataSet axDt, warReciveServiceHead rcsHead)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus WarReciveServiceArticlecsLoad(DataSet axDt, warReciveServiceHead rcsHead)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus WarReciveServiceArticlecsLoad(DataSet axDt, warReciveServiceHead rcsHead)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus WarReciveServiceArticlecsLoad(DataSet axDt, warReciveServiceHead rcsHead)");
             }
             return operationStatus;
         }

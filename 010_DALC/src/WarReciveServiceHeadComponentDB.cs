@@ -549,7 +549,7 @@ namespace DALC
                         // execute, commit or list saving, are reported as a database access
                         // failure and logged together with the method signature.
                         mResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessLogicalLayer, ext, "public GeneralDAL.OperationStatus InserWarReciveServiceHead(warReciveServiceHead warHead)");
+                        Logger.Log(Logger.LogLayer.BLL, ext, "public GeneralDAL.OperationStatus InserWarReciveServiceHead(warReciveServiceHead warHead)");
                     }
                 }
             }
@@ -558,7 +558,7 @@ namespace DALC
                 // Errors raised while building the command, before any connection exists, end up
                 // here, and nothing has been written to the database.
                 mResult = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLogicalLayer, ex, "public GeneralDAL.OperationStatus InserWarReciveServiceHead(warReciveServiceHead warHead)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus InserWarReciveServiceHead(warReciveServiceHead warHead)");
             }           
             return mResult;
         }

@@ -329,7 +329,7 @@ namespace DALC
                         {
                             // A failure on one line is logged and recorded, but the loop goes on
                             // to the next line.
-                            Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus InsertArticleSanad(List<axArticleSanad> axArticleForInsert)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus InsertArticleSanad(List<axArticleSanad> axArticleForInsert)");
                             opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                     }
@@ -337,7 +337,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus InsertArticleSanad(List<axArticleSanad> axArticleForInsert)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus InsertArticleSanad(List<axArticleSanad> axArticleForInsert)");
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             // Return Status of Operation
@@ -369,7 +369,7 @@ namespace DALC
             catch (Exception ex)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BL, ex);
+                Logger.Log(Logger.LogLayer.BLL, ex);
             }
             // Return Status of Operation
             return opStatus;
@@ -424,7 +424,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BL, ex);
+                        Logger.Log(Logger.LogLayer.BLL, ex);
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -432,7 +432,7 @@ namespace DALC
             catch (Exception ex)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BL, ex);
+                Logger.Log(Logger.LogLayer.BLL, ex);
             }
             // Return Status of Operation
             return opStatus;
@@ -462,7 +462,7 @@ namespace DALC
             catch (Exception ex)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BL, ex);
+                Logger.Log(Logger.LogLayer.BLL, ex);
             }
             // Return Status of Operation
             return opStatus;
@@ -638,7 +638,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BL, ex);
+                        Logger.Log(Logger.LogLayer.BLL, ex);
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -646,7 +646,7 @@ namespace DALC
             catch (Exception ex)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BL, ex);
+                Logger.Log(Logger.LogLayer.BLL, ex);
             }
             // Return Status of Operation
             return opStatus;
@@ -710,7 +710,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.BL, ex);
+                            Logger.Log(Logger.LogLayer.BLL, ex);
                         }
                     }
                     catch (Exception ex)
@@ -718,14 +718,14 @@ namespace DALC
                         // A failure to open the connection or execute the command lands here and
                         // is reported as InvalidArgument.
                         opStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.BL, ex);
+                        Logger.Log(Logger.LogLayer.BLL, ex);
                     }
                 }
             }
             catch (Exception ex)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BL, ex);
+                Logger.Log(Logger.LogLayer.BLL, ex);
             }
             return opStatus;
         }
@@ -786,20 +786,20 @@ namespace DALC
                         catch (Exception ex)
                         {
                             opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus LoadArticlesSanad(axHeaderSanad axHead)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadArticlesSanad(axHeaderSanad axHead)");
                         }
                     }
                     catch (Exception ex)
                     {
                         opStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus LoadArticlesSanad(axHeaderSanad axHead)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadArticlesSanad(axHeaderSanad axHead)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus LoadArticlesSanad(axHeaderSanad axHead)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadArticlesSanad(axHeaderSanad axHead)");
             }
             return opStatus;
         }
@@ -852,13 +852,13 @@ namespace DALC
                         catch (Exception ex)
                         {
                             opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus LoadOnlyDeletedArticlesSanad(axHeaderSanad axHead)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadOnlyDeletedArticlesSanad(axHeaderSanad axHead)");
                         }
                     }
                     catch (Exception ex)
                     {
                         opStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus LoadOnlyDeletedArticlesSanad(axHeaderSanad axHead)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadOnlyDeletedArticlesSanad(axHeaderSanad axHead)");
 
                     }
                 }
@@ -866,7 +866,7 @@ namespace DALC
             catch (Exception ex)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus LoadOnlyDeletedArticlesSanad(axHeaderSanad axHead)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadOnlyDeletedArticlesSanad(axHeaderSanad axHead)");
             }
             return opStatus;
         }
@@ -1186,7 +1186,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BL, ex);
+                        Logger.Log(Logger.LogLayer.BLL, ex);
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -1194,7 +1194,7 @@ namespace DALC
             catch (Exception ex)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BL, ex);
+                Logger.Log(Logger.LogLayer.BLL, ex);
             }
             return opStatus;
         }
@@ -1236,20 +1236,20 @@ namespace DALC
                         catch (Exception ex)
                         {
                             opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.BL, ex);
+                            Logger.Log(Logger.LogLayer.BLL, ex);
                         }
                     }
                     catch (Exception ex)
                     {
                         opStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.BL, ex);
+                        Logger.Log(Logger.LogLayer.BLL, ex);
                     }
                 }
             }
             catch (Exception ex)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BL, ex);
+                Logger.Log(Logger.LogLayer.BLL, ex);
             }
             return opStatus;
         }
@@ -1291,20 +1291,20 @@ namespace DALC
                         catch (Exception ex)
                         {
                             opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.BL, ex);
+                            Logger.Log(Logger.LogLayer.BLL, ex);
                         }
                     }
                     catch (Exception ex)
                     {
                         opStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.BL, ex);
+                        Logger.Log(Logger.LogLayer.BLL, ex);
                     }
                 }
             }
             catch (Exception ex)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BL, ex);
+                Logger.Log(Logger.LogLayer.BLL, ex);
             }
             return opStatus;
         }
@@ -1347,20 +1347,20 @@ namespace DALC
                         catch (Exception ex)
                         {
                             opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.BL, ex);
+                            Logger.Log(Logger.LogLayer.BLL, ex);
                         }
                     }
                     catch (Exception ex)
                     {
                         opStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.BL, ex);
+                        Logger.Log(Logger.LogLayer.BLL, ex);
                     }
                 }
             }
             catch (Exception ex)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BL, ex);
+                Logger.Log(Logger.LogLayer.BLL, ex);
             }
             return opStatus;
         }
@@ -1419,7 +1419,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus LoadForControlJamBedBes(axHeaderSanad axHeadSan)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadForControlJamBedBes(axHeaderSanad axHeadSan)");
                         }
 
                         // The reader and connection are closed before the parameters are passed
@@ -1432,14 +1432,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         opStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus LoadForControlJamBedBes(axHeaderSanad axHeadSan)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadForControlJamBedBes(axHeaderSanad axHeadSan)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus LoadForControlJamBedBes(axHeaderSanad axHeadSan)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadForControlJamBedBes(axHeaderSanad axHeadSan)");
             }
             return opStatus;
         }
@@ -1495,7 +1495,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BL, ex);
+                        Logger.Log(Logger.LogLayer.BLL, ex);
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -1503,7 +1503,7 @@ namespace DALC
             catch (Exception ex)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BL, ex);
+                Logger.Log(Logger.LogLayer.BLL, ex);
             }
             // Return Status of Operation
             return opStatus;
@@ -1562,7 +1562,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BL, ex);
+                        Logger.Log(Logger.LogLayer.BLL, ex);
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -1570,7 +1570,7 @@ namespace DALC
             catch (Exception ex)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BL, ex);
+                Logger.Log(Logger.LogLayer.BLL, ex);
             }
             // Return Status of Operation
             return opStatus;
@@ -1653,7 +1653,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus FetchMablagMandeLahzei(axArticleSanad axArt)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus FetchMablagMandeLahzei(axArticleSanad axArt)");
                         }
 
                         sqlDRD.Close();
@@ -1663,14 +1663,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         opStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus FetchMablagMandeLahzei(axArticleSanad axArt)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus FetchMablagMandeLahzei(axArticleSanad axArt)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus FetchMablagMandeLahzei(axArticleSanad axArt)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus FetchMablagMandeLahzei(axArticleSanad axArt)");
             }
             return opStatus;
         }
@@ -1727,7 +1727,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus FetchControlArticleNew(int _ID, int _Type)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus FetchControlArticleNew(int _ID, int _Type)");
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -1735,7 +1735,7 @@ namespace DALC
             catch (Exception ex)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus FetchControlArticleNew(int _ID, int _Type)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus FetchControlArticleNew(int _ID, int _Type)");
             }
             // Return Status of Operation
             return opStatus;

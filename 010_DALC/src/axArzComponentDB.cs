@@ -72,7 +72,7 @@ namespace DALC
                     }
                     catch (Exception dex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, dex, "");
+                        Logger.Log(Logger.LogLayer.DAL, dex, "");
                         Res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -80,7 +80,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "");
+                Logger.Log(Logger.LogLayer.DAL, ex, "");
                 Res = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Res;
@@ -126,7 +126,7 @@ namespace DALC
                     }
                     catch (Exception dex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, dex, "");
+                        Logger.Log(Logger.LogLayer.DAL, dex, "");
                         Res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -134,7 +134,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "");
+                Logger.Log(Logger.LogLayer.DAL, ex, "");
                 Res = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Res;
@@ -197,7 +197,7 @@ namespace DALC
                         }
                         catch (Exception oEx)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, oEx, "");
+                            Logger.Log(Logger.LogLayer.DAL, oEx, "");
                             Res = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader1.Close();
@@ -205,14 +205,14 @@ namespace DALC
                     }
                     catch (Exception dex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, dex, "");
+                        Logger.Log(Logger.LogLayer.DAL, dex, "");
                         Res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "");
+                Logger.Log(Logger.LogLayer.DAL, ex, "");
                 Res = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Res;
@@ -258,7 +258,7 @@ namespace DALC
                         }
                         catch (Exception oEx)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, oEx, "public GeneralDAL.OperationStatus IsRialThisArz(axArz Arz)");
+                            Logger.Log(Logger.LogLayer.DAL, oEx, "public GeneralDAL.OperationStatus IsRialThisArz(axArz Arz)");
                             Res = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader1.Close();
@@ -266,14 +266,14 @@ namespace DALC
                     }
                     catch (Exception dex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, dex, "public GeneralDAL.OperationStatus IsRialThisArz(axArz Arz)");
+                        Logger.Log(Logger.LogLayer.DAL, dex, "public GeneralDAL.OperationStatus IsRialThisArz(axArz Arz)");
                         Res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus IsRialThisArz(axArz Arz)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsRialThisArz(axArz Arz)");
                 Res = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Res;
@@ -332,7 +332,7 @@ namespace DALC
                         }
                         catch (Exception oEx)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, oEx, "");
+                            Logger.Log(Logger.LogLayer.DAL, oEx, "");
                             Res = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -341,14 +341,14 @@ namespace DALC
                     }
                     catch (Exception dex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, dex, "");
+                        Logger.Log(Logger.LogLayer.DAL, dex, "");
                         Res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "");
+                Logger.Log(Logger.LogLayer.DAL, ex, "");
                 Res = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Res;
@@ -417,7 +417,7 @@ namespace DALC
 
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "");
+                Logger.Log(Logger.LogLayer.DAL, ex, "");
                 Res = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Res;
@@ -495,7 +495,7 @@ namespace DALC
                     }
                     catch (Exception dex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, dex, "");
+                        Logger.Log(Logger.LogLayer.DAL, dex, "");
                         Res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -503,7 +503,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "");
+                Logger.Log(Logger.LogLayer.DAL, ex, "");
                 Res = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Res;
@@ -569,7 +569,7 @@ namespace DALC
                     }
                     catch (Exception dex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, dex, "public GeneralDAL.OperationStatus CheckArz(axCodeCheck check)");
+                        Logger.Log(Logger.LogLayer.DAL, dex, "public GeneralDAL.OperationStatus CheckArz(axCodeCheck check)");
                         Res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -577,7 +577,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CheckArz(axCodeCheck check)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckArz(axCodeCheck check)");
                 Res = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Res;
@@ -625,7 +625,7 @@ namespace DALC
                         }
                         catch (Exception oEx)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, oEx, "public GeneralDAL.OperationStatus ReturnArzeshArz(axArz Arz)");
+                            Logger.Log(Logger.LogLayer.DAL, oEx, "public GeneralDAL.OperationStatus ReturnArzeshArz(axArz Arz)");
                             Res = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader1.Close();
@@ -633,14 +633,14 @@ namespace DALC
                     }
                     catch (Exception dex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, dex, "public GeneralDAL.OperationStatus ReturnArzeshArz(axArz Arz)");
+                        Logger.Log(Logger.LogLayer.DAL, dex, "public GeneralDAL.OperationStatus ReturnArzeshArz(axArz Arz)");
                         Res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnArzeshArz(axArz Arz)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnArzeshArz(axArz Arz)");
                 Res = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Res;
@@ -684,7 +684,7 @@ namespace DALC
                         }
                         catch (Exception oEx)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, oEx, "public GeneralDAL.OperationStatus ReturnNameArz(axArz Arz)");
+                            Logger.Log(Logger.LogLayer.DAL, oEx, "public GeneralDAL.OperationStatus ReturnNameArz(axArz Arz)");
                             Res = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader1.Close();
@@ -692,14 +692,14 @@ namespace DALC
                     }
                     catch (Exception dex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, dex, "public GeneralDAL.OperationStatus ReturnNameArz(axArz Arz)");
+                        Logger.Log(Logger.LogLayer.DAL, dex, "public GeneralDAL.OperationStatus ReturnNameArz(axArz Arz)");
                         Res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnNameArz(axArz Arz)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNameArz(axArz Arz)");
                 Res = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Res;

@@ -77,7 +77,7 @@ namespace DALC
             {
                 // Any failure is logged and an empty list is returned, so callers cannot tell an
                 // error from having no alarms.
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "axCashArticleComponentDB::public List<CashArticleAlarmShow> LoadListAlarm()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axCashArticleComponentDB::public List<CashArticleAlarmShow> LoadListAlarm()");
                 return new List<CashArticleAlarmShow>();
             }
         }
@@ -202,20 +202,20 @@ namespace DALC
                         catch (Exception ex)
                         {
                             result = OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "axAsnadModatDarComponentDB::LoadAsnadDaryaftaniHame()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "axAsnadModatDarComponentDB::LoadAsnadDaryaftaniHame()");
                         }
                     }
                     catch (Exception ex)
                     {
                         result = OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "axAsnadModatDarComponentDB::LoadAsnadDaryaftaniHame()");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "axAsnadModatDarComponentDB::LoadAsnadDaryaftaniHame()");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "axAsnadModatDarComponentDB::LoadAsnadDaryaftaniHame()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axAsnadModatDarComponentDB::LoadAsnadDaryaftaniHame()");
             }
             return result;
         }
@@ -475,20 +475,20 @@ namespace DALC
                         catch (Exception ex)
                         {
                             result = OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "axAsnadModatDarComponentDB::AsnadDaryaftaniVosoli()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "axAsnadModatDarComponentDB::AsnadDaryaftaniVosoli()");
                         }
                     }
                     catch (Exception ex)
                     {
                         result = OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "axAsnadModatDarComponentDB::AsnadDaryaftaniVosoli()");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "axAsnadModatDarComponentDB::AsnadDaryaftaniVosoli()");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "axAsnadModatDarComponentDB::AsnadDaryaftaniVosoli()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axAsnadModatDarComponentDB::AsnadDaryaftaniVosoli()");
             }
             return result;
         }
@@ -519,20 +519,20 @@ namespace DALC
                         catch (Exception ex)
                         {
                             result = OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "axAsnadModatDarComponentDB::AsnadDaryaftaniVosoli()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "axAsnadModatDarComponentDB::AsnadDaryaftaniVosoli()");
                         }
                     }
                     catch (Exception ex)
                     {
                         result = OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "axAsnadModatDarComponentDB::AsnadDaryaftaniVosoli()");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "axAsnadModatDarComponentDB::AsnadDaryaftaniVosoli()");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "axAsnadModatDarComponentDB::AsnadDaryaftaniVosoli()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axAsnadModatDarComponentDB::AsnadDaryaftaniVosoli()");
             }
             return result;
         }
@@ -637,20 +637,20 @@ namespace DALC
                         catch (Exception ex)
                         {
                             result = OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "");
                         }
                     }
                     catch (Exception ex)
                     {
                         result = OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "");
+                Logger.Log(Logger.LogLayer.DAL, ex, "");
             }
             return result;
         }

@@ -93,7 +93,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         ReturnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus InsertAttachFileToDataBase(axAttachFileToDataBase axAttachFileToDataBaseIns)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus InsertAttachFileToDataBase(axAttachFileToDataBase axAttachFileToDataBaseIns)");
 
                     }
                 }
@@ -101,7 +101,7 @@ namespace DALC
             catch (Exception ex)
             {
                 ReturnValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus InsertAttachFileToDataBase(axAttachFileToDataBase axAttachFileToDataBaseIns)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus InsertAttachFileToDataBase(axAttachFileToDataBase axAttachFileToDataBaseIns)");
             }
             return ReturnValue;
         }
@@ -155,7 +155,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         ReturnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus DeleteAttachFileToDataBase(axAttachFileToDataBase axAttachFileToDataBaseIns)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus DeleteAttachFileToDataBase(axAttachFileToDataBase axAttachFileToDataBaseIns)");
 
                     }
                 }
@@ -163,7 +163,7 @@ namespace DALC
             catch (Exception ex)
             {
                 ReturnValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus DeleteAttachFileToDataBase(axAttachFileToDataBase axAttachFileToDataBaseIns)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus DeleteAttachFileToDataBase(axAttachFileToDataBase axAttachFileToDataBaseIns)");
             }
             return ReturnValue;
         }
@@ -272,7 +272,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         ReturnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileByHeaderSanad(axAttachFileToDataBase axAttachFileToDataBaseIns)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileByHeaderSanad(axAttachFileToDataBase axAttachFileToDataBaseIns)");
 
                     }
                 }
@@ -280,7 +280,7 @@ namespace DALC
             catch (Exception ex)
             {
                 ReturnValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileByHeaderSanad(axAttachFileToDataBase axAttachFileToDataBaseIns)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileByHeaderSanad(axAttachFileToDataBase axAttachFileToDataBaseIns)");
             }
             return ReturnValue;
         }
@@ -329,7 +329,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByHeaderSanad(List<axAttachFileToDataBase> _List, int _ID)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByHeaderSanad(List<axAttachFileToDataBase> _List, int _ID)");
                             returnValue = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -338,14 +338,14 @@ namespace DALC
                     catch (Exception ex)
                     {
 
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByHeaderSanad(List<axAttachFileToDataBase> _List, int _ID)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByHeaderSanad(List<axAttachFileToDataBase> _List, int _ID)");
                         returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByHeaderSanad(List<axAttachFileToDataBase> _List, int _ID)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByHeaderSanad(List<axAttachFileToDataBase> _List, int _ID)");
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnValue;
@@ -396,7 +396,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.Business, ex, "public bool IsAttachedByFile(axHeaderSanad _row)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public bool IsAttachedByFile(axHeaderSanad _row)");
                         }
 
                         sqlDRD.Close();
@@ -404,14 +404,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Business, ex, "public bool IsAttachedByFile(axHeaderSanad _row)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public bool IsAttachedByFile(axHeaderSanad _row)");
 
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Business, ex, "public bool IsAttachedByFile(axHeaderSanad _row)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public bool IsAttachedByFile(axHeaderSanad _row)");
             }
             return ret;
         }
@@ -471,7 +471,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         ReturnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileByFaktorHead(axAttachFileToDataBase axAttachFileToDataBaseIns)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileByFaktorHead(axAttachFileToDataBase axAttachFileToDataBaseIns)");
 
                     }
                 }
@@ -479,7 +479,7 @@ namespace DALC
             catch (Exception ex)
             {
                 ReturnValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileByFaktorHead(axAttachFileToDataBase axAttachFileToDataBaseIns)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileByFaktorHead(axAttachFileToDataBase axAttachFileToDataBaseIns)");
             }
             return ReturnValue;
         }
@@ -521,7 +521,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByFaktorHead(List<axAttachFileToDataBase> _List, int _ID)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByFaktorHead(List<axAttachFileToDataBase> _List, int _ID)");
                             returnValue = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -530,14 +530,14 @@ namespace DALC
                     catch (Exception ex)
                     {
 
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByFaktorHead(List<axAttachFileToDataBase> _List, int _ID)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByFaktorHead(List<axAttachFileToDataBase> _List, int _ID)");
                         returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByFaktorHead(List<axAttachFileToDataBase> _List, int _ID)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByFaktorHead(List<axAttachFileToDataBase> _List, int _ID)");
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnValue;
@@ -586,7 +586,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.Business, ex, "public bool IsAttachedByFile(axFaktorListForShow _row)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public bool IsAttachedByFile(axFaktorListForShow _row)");
                         }
 
                         sqlDRD.Close();
@@ -594,14 +594,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Business, ex, "public bool IsAttachedByFile(axFaktorListForShow _row)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public bool IsAttachedByFile(axFaktorListForShow _row)");
 
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Business, ex, "public bool IsAttachedByFile(axFaktorListForShow _row)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public bool IsAttachedByFile(axFaktorListForShow _row)");
             }
             return ret;
         }
@@ -660,7 +660,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         ReturnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileBySefareshatList(axAttachFileToDataBase axAttachFileToDataBaseIns)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileBySefareshatList(axAttachFileToDataBase axAttachFileToDataBaseIns)");
 
                     }
                 }
@@ -668,7 +668,7 @@ namespace DALC
             catch (Exception ex)
             {
                 ReturnValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileBySefareshatList(axAttachFileToDataBase axAttachFileToDataBaseIns)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileBySefareshatList(axAttachFileToDataBase axAttachFileToDataBaseIns)");
             }
             return ReturnValue;
         }
@@ -710,7 +710,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileBySefareshatList(List<axAttachFileToDataBase> _List, int _ID)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileBySefareshatList(List<axAttachFileToDataBase> _List, int _ID)");
                             returnValue = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -719,14 +719,14 @@ namespace DALC
                     catch (Exception ex)
                     {
 
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileBySefareshatList(List<axAttachFileToDataBase> _List, int _ID)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileBySefareshatList(List<axAttachFileToDataBase> _List, int _ID)");
                         returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileBySefareshatList(List<axAttachFileToDataBase> _List, int _ID)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileBySefareshatList(List<axAttachFileToDataBase> _List, int _ID)");
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnValue;
@@ -774,7 +774,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.Business, ex, "public bool IsAttachedByFile(frSefareshatList _row)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public bool IsAttachedByFile(frSefareshatList _row)");
                         }
 
                         sqlDRD.Close();
@@ -782,14 +782,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Business, ex, "public bool IsAttachedByFile(frSefareshatList _row)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public bool IsAttachedByFile(frSefareshatList _row)");
 
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Business, ex, "public bool IsAttachedByFile(frSefareshatList _row)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public bool IsAttachedByFile(frSefareshatList _row)");
             }
             return ret;
         }
@@ -849,7 +849,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         ReturnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileByAnbarList(axAttachFileToDataBase axAttachFileToDataBaseIns)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileByAnbarList(axAttachFileToDataBase axAttachFileToDataBaseIns)");
 
                     }
                 }
@@ -857,7 +857,7 @@ namespace DALC
             catch (Exception ex)
             {
                 ReturnValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileByAnbarList(axAttachFileToDataBase axAttachFileToDataBaseIns)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileByAnbarList(axAttachFileToDataBase axAttachFileToDataBaseIns)");
             }
             return ReturnValue;
         }
@@ -899,7 +899,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByAnbarList(List<axAttachFileToDataBase> _List, int _ID)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByAnbarList(List<axAttachFileToDataBase> _List, int _ID)");
                             returnValue = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -908,14 +908,14 @@ namespace DALC
                     catch (Exception ex)
                     {
 
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByAnbarList(List<axAttachFileToDataBase> _List, int _ID)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByAnbarList(List<axAttachFileToDataBase> _List, int _ID)");
                         returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByAnbarList(List<axAttachFileToDataBase> _List, int _ID)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByAnbarList(List<axAttachFileToDataBase> _List, int _ID)");
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnValue;
@@ -964,7 +964,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.Business, ex, "public bool IsAttachedByFile(IvAnbarListForShow _row)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public bool IsAttachedByFile(IvAnbarListForShow _row)");
                         }
 
                         sqlDRD.Close();
@@ -972,14 +972,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Business, ex, "public bool IsAttachedByFile(IvAnbarListForShow _row)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public bool IsAttachedByFile(IvAnbarListForShow _row)");
 
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Business, ex, "public bool IsAttachedByFile(IvAnbarListForShow _row)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public bool IsAttachedByFile(IvAnbarListForShow _row)");
             }
             return ret;
         }
@@ -1040,7 +1040,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         ReturnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileByKalaha(axAttachFileToDataBase axAttachFileToDataBaseIns)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileByKalaha(axAttachFileToDataBase axAttachFileToDataBaseIns)");
 
                     }
                 }
@@ -1048,7 +1048,7 @@ namespace DALC
             catch (Exception ex)
             {
                 ReturnValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileByKalaha(axAttachFileToDataBase axAttachFileToDataBaseIns)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus InsertLinkAttachFileByKalaha(axAttachFileToDataBase axAttachFileToDataBaseIns)");
             }
             return ReturnValue;
         }
@@ -1093,7 +1093,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByKalaha(List<axAttachFileToDataBase> _List, int _ID)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByKalaha(List<axAttachFileToDataBase> _List, int _ID)");
                             returnValue = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -1102,14 +1102,14 @@ namespace DALC
                     catch (Exception ex)
                     {
 
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByKalaha(List<axAttachFileToDataBase> _List, int _ID)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByKalaha(List<axAttachFileToDataBase> _List, int _ID)");
                         returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByKalaha(List<axAttachFileToDataBase> _List, int _ID)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadListLinkAttachFileByKalaha(List<axAttachFileToDataBase> _List, int _ID)");
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnValue;
@@ -1159,7 +1159,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.Business, ex, "public bool IsAttachedByFile(axKalaha _row)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public bool IsAttachedByFile(axKalaha _row)");
                         }
 
                         sqlDRD.Close();
@@ -1167,14 +1167,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Business, ex, "public bool IsAttachedByFile(axKalaha _row)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public bool IsAttachedByFile(axKalaha _row)");
 
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Business, ex, "public bool IsAttachedByFile(axKalaha _row)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public bool IsAttachedByFile(axKalaha _row)");
             }
             return ret;
         }

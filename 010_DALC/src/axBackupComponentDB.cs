@@ -42,7 +42,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DA, ex, "public GeneralDAL.OperationStatus CreateBackupNew(axBackup axBak)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CreateBackupNew(axBackup axBak)");
                 output = GeneralDAL.OperationStatus.UnhandledError;
             }
             return output;
@@ -89,7 +89,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DA, ex, "GeneralDAL.OperationStatus CreateBackup(axBackup axBak)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "GeneralDAL.OperationStatus CreateBackup(axBackup axBak)");
                 output = GeneralDAL.OperationStatus.UnhandledError;
             }
             return output;
@@ -129,7 +129,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DA, ex, "GeneralDAL.OperationStatus CreateBackup(axBackup axBak)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "GeneralDAL.OperationStatus CreateBackup(axBackup axBak)");
                 output = GeneralDAL.OperationStatus.UnhandledError;
             }
             return output;
@@ -150,7 +150,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DA, (ex), "GeneralDAL.OperationStatus RestoreBackup(axBackup axBak)");
+                Logger.Log(Logger.LogLayer.DAL, (ex), "GeneralDAL.OperationStatus RestoreBackup(axBackup axBak)");
                 output = GeneralDAL.OperationStatus.UnhandledError;
             }
             return output;
@@ -178,7 +178,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DA, ex, "public GeneralDAL.OperationStatus RestoreBackupNew(System.Drawing.Font fnt, axBackup axBak)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus RestoreBackupNew(System.Drawing.Font fnt, axBackup axBak)");
                 output = GeneralDAL.OperationStatus.UnhandledError;
             }
             return output;

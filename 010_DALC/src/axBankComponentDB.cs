@@ -161,14 +161,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Datalayer, ex, "Can Not Be Opened Connection!");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "Can Not Be Opened Connection!");
                     }
                 }
             }
             catch (Exception e)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Datalayer, e, "axcCodingComponentDB::CodeHesabDB()");
+                Logger.Log(Logger.LogLayer.DAL, e, "axcCodingComponentDB::CodeHesabDB()");
             }
             return opStatus;
         }
@@ -411,7 +411,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             opStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Datalayer, ex, "axBankComponentDB::CodeKalaCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "axBankComponentDB::CodeKalaCheck()");
                         }
                         Reader.Close();
                         oConn.Close();
@@ -419,7 +419,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Datalayer, ex, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "Can not Be Open Connection");
                     }
 
                 }
@@ -427,7 +427,7 @@ namespace DALC
             catch (Exception e)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Datalayer, e, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, e, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return opStatus;
         }
@@ -463,14 +463,14 @@ namespace DALC
                        catch (Exception ex)
                        {
                            opStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                           Logger.Log(Logger.LogLayer.Datalayer, ex, "public GeneralDAL.OperationStatus BankLoadAll(List<axBank> axBan, axBank axBankFilter)");
+                           Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus BankLoadAll(List<axBank> axBan, axBank axBankFilter)");
                        }
                        oConn.Close();
                    }
                    catch (Exception ex)
                    {
                        opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                       Logger.Log(Logger.LogLayer.Datalayer, ex, "public GeneralDAL.OperationStatus BankLoadAll(List<axBank> axBan, axBank axBankFilter)");
+                       Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus BankLoadAll(List<axBank> axBan, axBank axBankFilter)");
                    }
 
                }
@@ -478,7 +478,7 @@ namespace DALC
            catch (Exception e)
            {
                opStatus = GeneralDAL.OperationStatus.UnhandledError;
-               Logger.Log(Logger.LogLayer.Datalayer, e, "public GeneralDAL.OperationStatus BankLoadAll(List<axBank> axBan, axBank axBankFilter)");
+               Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus BankLoadAll(List<axBank> axBan, axBank axBankFilter)");
            }
            return opStatus;
        }
@@ -698,7 +698,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             opStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Datalayer, ex, "axBankComponentDB::CodeKalaCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "axBankComponentDB::CodeKalaCheck()");
                         }
                         Reader.Close();
                         oConn.Close();
@@ -706,7 +706,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Datalayer, ex, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "Can not Be Open Connection");
                     }
 
                 }
@@ -714,7 +714,7 @@ namespace DALC
             catch (Exception e)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Datalayer, e, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, e, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return opStatus;
         }
@@ -759,7 +759,7 @@ namespace DALC
                         {
                             // No status is set to success on the normal path. The method relies on
                             // the initial OperationSuccessful value.
-                            Logger.Log(Logger.LogLayer.Datalayer, ex, "public GeneralDAL.OperationStatus LoadNewBank(axBank axBank)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNewBank(axBank axBank)");
                             opStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -768,14 +768,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Datalayer, ex, "public GeneralDAL.OperationStatus LoadNewBank(axBank axBank)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNewBank(axBank axBank)");
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.Datalayer, e, "public GeneralDAL.OperationStatus LoadNewBank(axBank axBank)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadNewBank(axBank axBank)");
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             // This increment runs on every path, including after a failed query. On failure it
@@ -825,14 +825,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Datalayer, ex, "public GeneralDAL.OperationStatus DeleteBank(axBank axBan)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteBank(axBank axBan)");
                     }
                 }
             }
             catch (Exception e)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Datalayer, e, "public GeneralDAL.OperationStatus DeleteBank(axBank axBan)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteBank(axBank axBan)");
             }
             return opStatus;
         }
@@ -877,14 +877,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Datalayer, ex, "public GeneralDAL.OperationStatus DeleteAllBank(DataBaseWork db)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllBank(DataBaseWork db)");
                     }
                 }
             }
             catch (Exception e)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Datalayer, e, "public GeneralDAL.OperationStatus DeleteAllBank(DataBaseWork db)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteAllBank(DataBaseWork db)");
             }
             return opStatus;
         }
@@ -933,7 +933,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             opStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Datalayer, ex, "public GeneralDAL.OperationStatus BankLoadName(axBank axBan)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus BankLoadName(axBank axBan)");
                         }
                         Reader.Close();
                         oConn.Close();
@@ -941,7 +941,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Datalayer, ex, "public GeneralDAL.OperationStatus BankLoadName(axBank axBan)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus BankLoadName(axBank axBan)");
                     }
 
                 }
@@ -949,7 +949,7 @@ namespace DALC
             catch (Exception e)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Datalayer, e, "public GeneralDAL.OperationStatus BankLoadName(axBank axBan)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus BankLoadName(axBank axBan)");
             }
             return opStatus;
         }

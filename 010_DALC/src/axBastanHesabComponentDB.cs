@@ -158,20 +158,20 @@ namespace DALC
                         catch (Exception x)
                         {
                             returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadBastanMogodiKalaNew(List<axArticleSanad> axArt)");
+                            Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadBastanMogodiKalaNew(List<axArticleSanad> axArt)");
                         }
                     }
                     catch (Exception x)
                     {
                         returnValue = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadBastanMogodiKalaNew(List<axArticleSanad> axArt)");
+                        Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadBastanMogodiKalaNew(List<axArticleSanad> axArt)");
                     }
                 }
             }
             catch (Exception x)
             {
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadBastanMogodiKalaNew(List<axArticleSanad> axArt)");
+                Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadBastanMogodiKalaNew(List<axArticleSanad> axArt)");
             }
             return returnValue;
         }
@@ -211,20 +211,20 @@ namespace DALC
                         catch (Exception x)
                         {
                             ReturnValue = "";
-                            Logger.Log(Logger.LogLayer.DALC, x, "private string ReturnCodeHesabKharidForProcedureBastanMogodiKalaNew()");
+                            Logger.Log(Logger.LogLayer.DAL, x, "private string ReturnCodeHesabKharidForProcedureBastanMogodiKalaNew()");
                         }
                     }
                     catch (Exception x)
                     {
                         ReturnValue = "";
-                        Logger.Log(Logger.LogLayer.DALC, x, "private string ReturnCodeHesabKharidForProcedureBastanMogodiKalaNew()");
+                        Logger.Log(Logger.LogLayer.DAL, x, "private string ReturnCodeHesabKharidForProcedureBastanMogodiKalaNew()");
                     }
                 }
             }
             catch (Exception x)
             {
                 ReturnValue = "";
-                Logger.Log(Logger.LogLayer.DALC, x, "private string ReturnCodeHesabKharidForProcedureBastanMogodiKalaNew()");
+                Logger.Log(Logger.LogLayer.DAL, x, "private string ReturnCodeHesabKharidForProcedureBastanMogodiKalaNew()");
             }
             return ReturnValue;
         }
@@ -445,20 +445,20 @@ namespace DALC
                         catch (Exception x)
                         {
                             returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadBastanFroush(List<axArticleSanad> axArt)");
+                            Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadBastanFroush(List<axArticleSanad> axArt)");
                         }
                     }
                     catch (Exception x)
                     {
                         returnValue = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadBastanFroush(List<axArticleSanad> axArt)");
+                        Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadBastanFroush(List<axArticleSanad> axArt)");
                     }
                 }
             }
             catch (Exception x)
             {
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadBastanFroush(List<axArticleSanad> axArt)");
+                Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadBastanFroush(List<axArticleSanad> axArt)");
             }
             return returnValue;
         }
@@ -659,20 +659,20 @@ namespace DALC
                         catch (Exception x)
                         {
                             returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadBastanHazine(List<axArticleSanad> axArt)");
+                            Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadBastanHazine(List<axArticleSanad> axArt)");
                         }
                     }
                     catch (Exception x)
                     {
                         returnValue = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadBastanHazine(List<axArticleSanad> axArt)");
+                        Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadBastanHazine(List<axArticleSanad> axArt)");
                     }
                 }
             }
             catch (Exception x)
             {
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadBastanHazine(List<axArticleSanad> axArt)");
+                Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadBastanHazine(List<axArticleSanad> axArt)");
             }
             return returnValue;
         }
@@ -883,20 +883,20 @@ namespace DALC
                         catch (Exception x)
                         {
                             returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadBastanDaramad(List<axArticleSanad> axArt)");
+                            Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadBastanDaramad(List<axArticleSanad> axArt)");
                         }
                     }
                     catch (Exception x)
                     {
                         returnValue = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadBastanDaramad(List<axArticleSanad> axArt)");
+                        Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadBastanDaramad(List<axArticleSanad> axArt)");
                     }
                 }
             }
             catch (Exception x)
             {
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadBastanDaramad(List<axArticleSanad> axArt)");
+                Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadBastanDaramad(List<axArticleSanad> axArt)");
             }
             return returnValue;
         }
@@ -1061,20 +1061,20 @@ namespace DALC
                         catch (Exception x)
                         {
                             returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadEkhtetamie(List<axArticleSanad> axArt)");
+                            Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadEkhtetamie(List<axArticleSanad> axArt)");
                         }
                     }
                     catch (Exception x)
                     {
                         returnValue = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadEkhtetamie(List<axArticleSanad> axArt)");
+                        Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadEkhtetamie(List<axArticleSanad> axArt)");
                     }
                 }
             }
             catch (Exception x)
             {
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadEkhtetamie(List<axArticleSanad> axArt)");
+                Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadEkhtetamie(List<axArticleSanad> axArt)");
             }
             return returnValue;
         }
@@ -1249,20 +1249,20 @@ namespace DALC
                         catch (Exception x)
                         {
                             returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadEkhtetamieAsnadModatDar(List<axArticleSanad> axArt)");
+                            Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadEkhtetamieAsnadModatDar(List<axArticleSanad> axArt)");
                         }
                     }
                     catch (Exception x)
                     {
                         returnValue = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadEkhtetamieAsnadModatDar(List<axArticleSanad> axArt)");
+                        Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadEkhtetamieAsnadModatDar(List<axArticleSanad> axArt)");
                     }
                 }
             }
             catch (Exception x)
             {
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadEkhtetamieAsnadModatDar(List<axArticleSanad> axArt)");
+                Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadEkhtetamieAsnadModatDar(List<axArticleSanad> axArt)");
             }
             return returnValue;
         }
@@ -1362,20 +1362,20 @@ namespace DALC
                         catch (Exception x)
                         {
                             ReturnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALC, x, "private string ReturnSharhArticle(axArticleSanad axArticleTemp)");
+                            Logger.Log(Logger.LogLayer.DAL, x, "private string ReturnSharhArticle(axArticleSanad axArticleTemp)");
                         }
                     }
                     catch (Exception x)
                     {
                         ReturnValue = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, x, "private string ReturnSharhArticle(axArticleSanad axArticleTemp)");
+                        Logger.Log(Logger.LogLayer.DAL, x, "private string ReturnSharhArticle(axArticleSanad axArticleTemp)");
                     }
                 }
             }
             catch (Exception x)
             {
                 ReturnValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, x, "private string ReturnSharhArticle(axArticleSanad axArticleTemp)");
+                Logger.Log(Logger.LogLayer.DAL, x, "private string ReturnSharhArticle(axArticleSanad axArticleTemp)");
             }
             return ReturnValue;
         }
@@ -1461,20 +1461,20 @@ namespace DALC
                         catch (Exception x)
                         {
                             returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadBastanKharid(List<axArticleSanad> axArt)");
+                            Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadBastanKharid(List<axArticleSanad> axArt)");
                         }
                     }
                     catch (Exception x)
                     {
                         returnValue = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadBastanKharid(List<axArticleSanad> axArt)");
+                        Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadBastanKharid(List<axArticleSanad> axArt)");
                     }
                 }
             }
             catch (Exception x)
             {
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, x, "public GeneralDAL.OperationStatus SanadBastanKharid(List<axArticleSanad> axArt)");
+                Logger.Log(Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus SanadBastanKharid(List<axArticleSanad> axArt)");
             }
             return returnValue;
         }

@@ -195,7 +195,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             ret = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoadForList(DataSet cashDt, axReportFilterNew axFil, axSetup axSetup, ManageApp.CashageCash ManageApp.CashageCash)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadForList(DataSet cashDt, axReportFilterNew axFil, axSetup axSetup, ManageApp.CashageCash ManageApp.CashageCash)");
 
                         }
 
@@ -204,7 +204,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         ret = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoadForList(DataSet cashDt, axReportFilterNew axFil, axSetup axSetup, ManageApp.CashageCash ManageApp.CashageCash)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadForList(DataSet cashDt, axReportFilterNew axFil, axSetup axSetup, ManageApp.CashageCash ManageApp.CashageCash)");
 
 
                     }
@@ -213,7 +213,7 @@ namespace DALC
             catch (Exception ex)
             {
                 ret = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoadForList(DataSet cashDt, axReportFilterNew axFil, axSetup axSetup, ManageApp.CashageCash ManageApp.CashageCash)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadForList(DataSet cashDt, axReportFilterNew axFil, axSetup axSetup, ManageApp.CashageCash ManageApp.CashageCash)");
 
             }
             return ret;
@@ -249,7 +249,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             ret = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoadForListFaktorBalanced(DataSet cashDt, axReportFilterNew axFil, axSetup axSetup, ManageApp.CashageCash ManageApp.CashageCash)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadForListFaktorBalanced(DataSet cashDt, axReportFilterNew axFil, axSetup axSetup, ManageApp.CashageCash ManageApp.CashageCash)");
 
                         }
 
@@ -258,7 +258,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         ret = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoadForListFaktorBalanced(DataSet cashDt, axReportFilterNew axFil, axSetup axSetup, ManageApp.CashageCash ManageApp.CashageCash)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadForListFaktorBalanced(DataSet cashDt, axReportFilterNew axFil, axSetup axSetup, ManageApp.CashageCash ManageApp.CashageCash)");
 
 
                     }
@@ -267,7 +267,7 @@ namespace DALC
             catch (Exception ex)
             {
                 ret = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoadForListFaktorBalanced(DataSet cashDt, axReportFilterNew axFil, axSetup axSetup, ManageApp.CashageCash ManageApp.CashageCash)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadForListFaktorBalanced(DataSet cashDt, axReportFilterNew axFil, axSetup axSetup, ManageApp.CashageCash ManageApp.CashageCash)");
 
             }
             return ret;
@@ -347,7 +347,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             ret = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoadDaryaftForEnteghalOtherData(List<axCashArticle> list)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadDaryaftForEnteghalOtherData(List<axCashArticle> list)");
 
                         }
 
@@ -359,7 +359,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         ret = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoadDaryaftForEnteghalOtherData(List<axCashArticle> list)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadDaryaftForEnteghalOtherData(List<axCashArticle> list)");
 
 
                     }
@@ -368,7 +368,7 @@ namespace DALC
             catch (Exception ex)
             {
                 ret = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoadDaryaftForEnteghalOtherData(List<axCashArticle> list)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadDaryaftForEnteghalOtherData(List<axCashArticle> list)");
 
             }
             return ret;
@@ -591,7 +591,7 @@ Then 1 Else 0 End) = 1 " +
                         catch (Exception ex)
                         {
                             ret = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoadPardakhtForEnteghalOtherData(List<axCashArticle> list)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadPardakhtForEnteghalOtherData(List<axCashArticle> list)");
 
                         }
 
@@ -601,7 +601,7 @@ Then 1 Else 0 End) = 1 " +
                     catch (Exception ex)
                     {
                         ret = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoadPardakhtForEnteghalOtherData(List<axCashArticle> list)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadPardakhtForEnteghalOtherData(List<axCashArticle> list)");
 
 
                     }
@@ -610,7 +610,7 @@ Then 1 Else 0 End) = 1 " +
             catch (Exception ex)
             {
                 ret = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoadDaryaftForEnteghalOtherData(List<axCashArticle> list)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadDaryaftForEnteghalOtherData(List<axCashArticle> list)");
 
             }
             return ret;
@@ -651,7 +651,7 @@ Then 1 Else 0 End) = 1 " +
                         catch (Exception ex)
                         {
                             ret = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoad(axCashArticle ReturnCurrenCash)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoad(axCashArticle ReturnCurrenCash)");
 
                         }
 
@@ -661,7 +661,7 @@ Then 1 Else 0 End) = 1 " +
                     catch (Exception ex)
                     {
                         ret = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoad(axCashArticle ReturnCurrenCash)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoad(axCashArticle ReturnCurrenCash)");
 
 
                     }
@@ -670,7 +670,7 @@ Then 1 Else 0 End) = 1 " +
             catch (Exception ex)
             {
                 ret = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoad(axCashArticle ReturnCurrenCash)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoad(axCashArticle ReturnCurrenCash)");
 
             }
             return ret;

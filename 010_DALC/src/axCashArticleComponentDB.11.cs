@@ -57,7 +57,7 @@ namespace DALC
                             // or executing gives InvalidArgument, and a failure building the
                             // command gives UnhandledError. Every method here keeps this mapping.
                             returnOperation = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer2, ex, "public GeneralDAL.OperationStatus ReturnCashHeadID(int _ID, out int _CashHeadID)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCashHeadID(int _ID, out int _CashHeadID)");
                         }
 
                         dataReader.Close();
@@ -66,7 +66,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         returnOperation = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer2, ex, "public GeneralDAL.OperationStatus ReturnCashHeadID(int _ID, out int _CashHeadID)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCashHeadID(int _ID, out int _CashHeadID)");
                     }
                 }
 
@@ -74,7 +74,7 @@ namespace DALC
             catch (Exception ex)
             {
                 returnOperation = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer2, ex, "public GeneralDAL.OperationStatus ReturnCashHeadID(int _ID, out int _CashHeadID)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCashHeadID(int _ID, out int _CashHeadID)");
             }
 
 
@@ -183,7 +183,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             returnOperation = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer2, ex, "public GeneralDAL.OperationStatus CashArticleLoadForAlarmCheq(List<axCashArticle> axCashArt, axReportFilterNew artForFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadForAlarmCheq(List<axCashArticle> axCashArt, axReportFilterNew artForFilter)");
                         }
 
                         dataReader.Close();
@@ -192,7 +192,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         returnOperation = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer2, ex, "public GeneralDAL.OperationStatus CashArticleLoadForAlarmCheq(List<axCashArticle> axCashArt, axReportFilterNew artForFilter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadForAlarmCheq(List<axCashArticle> axCashArt, axReportFilterNew artForFilter)");
                     }
                 }
 
@@ -201,7 +201,7 @@ namespace DALC
             catch (Exception ex)
             {
                 returnOperation = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer2, ex, "public GeneralDAL.OperationStatus CashArticleLoadForAlarmCheq(List<axCashArticle> axCashArt, axReportFilterNew artForFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadForAlarmCheq(List<axCashArticle> axCashArt, axReportFilterNew artForFilter)");
             }
 
             return returnOperation;
@@ -303,7 +303,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         returnOperation = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer2, ex, "public GeneralDAL.OperationStatus InsertUpdateStateSanad(axFaktorList _ReturnFaktorList)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertUpdateStateSanad(axFaktorList _ReturnFaktorList)");
                     }
                 }
 
@@ -311,7 +311,7 @@ namespace DALC
             catch (Exception ex)
             {
                 returnOperation = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer2, ex, "public GeneralDAL.OperationStatus InsertUpdateStateSanad(axFaktorList _ReturnFaktorList)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertUpdateStateSanad(axFaktorList _ReturnFaktorList)");
             }
 
             return returnOperation;
@@ -395,7 +395,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         returnOperation = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer2, ex, "public GeneralDAL.OperationStatus EbtalArticleLoad(axCashArticle axCashArt)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus EbtalArticleLoad(axCashArticle axCashArt)");
                     }
                 }
 
@@ -404,7 +404,7 @@ namespace DALC
             catch (Exception ex)
             {
                 returnOperation = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer2, ex, "public GeneralDAL.OperationStatus EbtalArticleLoad(axCashArticle axCashArt)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus EbtalArticleLoad(axCashArticle axCashArt)");
             }
 
             return returnOperation;
@@ -458,7 +458,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             returnOperation = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer2, ex, "public GeneralDAL.OperationStatus CheckNumCheqCount(axCashArticle currentCash)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckNumCheqCount(axCashArticle currentCash)");
                         }
 
                         dataReader.Close();
@@ -467,7 +467,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         returnOperation = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer2, ex, "public GeneralDAL.OperationStatus CheckNumCheqCount(axCashArticle currentCash)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckNumCheqCount(axCashArticle currentCash)");
                     }
                 }
 
@@ -477,7 +477,7 @@ namespace DALC
             catch (Exception ex)
             {
                 returnOperation = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer2, ex, "public GeneralDAL.OperationStatus CheckNumCheqCount(axCashArticle currentCash)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckNumCheqCount(axCashArticle currentCash)");
             }
 
             return returnOperation;
@@ -559,7 +559,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer2, ex, " public GeneralDAL.OperationStatus CashArticleLoadForShowAsnadDaryaftaniForShowPardaktani(DataTable dt, axReportFilterNew artForFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, " public GeneralDAL.OperationStatus CashArticleLoadForShowAsnadDaryaftaniForShowPardaktani(DataTable dt, axReportFilterNew artForFilter)");
                             returnOperation = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -570,7 +570,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         returnOperation = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer2, ex, "public GeneralDAL.OperationStatus CashArticleLoadForShowAsnadDaryaftaniForShowPardaktani(DataTable dt, axReportFilterNew artForFilter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadForShowAsnadDaryaftaniForShowPardaktani(DataTable dt, axReportFilterNew artForFilter)");
 
                     }
                 }
@@ -579,7 +579,7 @@ namespace DALC
             catch (Exception ex)
             {
                 returnOperation = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer2, ex, "public GeneralDAL.OperationStatus CashArticleLoadForShowAsnadDaryaftaniForShowPardaktani(DataTable dt, axReportFilterNew artForFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadForShowAsnadDaryaftaniForShowPardaktani(DataTable dt, axReportFilterNew artForFilter)");
             }
 
 
@@ -816,7 +816,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             returnOperation = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer2, ex, "public GeneralDAL.OperationStatus CashArticleLoadForSodorSanad(List<axCashArticle> lstCash, axReportFilterNew axFil, ManageApp.CashageCash ManageApp.Cash)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadForSodorSanad(List<axCashArticle> lstCash, axReportFilterNew axFil, ManageApp.CashageCash ManageApp.Cash)");
                         }
 
                         dataReader.Close();
@@ -825,7 +825,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         returnOperation = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer2, ex, "public GeneralDAL.OperationStatus CashArticleLoadForSodorSanad(List<axCashArticle> lstCash, axReportFilterNew axFil, ManageApp.CashageCash ManageApp.Cash)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadForSodorSanad(List<axCashArticle> lstCash, axReportFilterNew axFil, ManageApp.CashageCash ManageApp.Cash)");
                     }
                 }
 
@@ -834,7 +834,7 @@ namespace DALC
             catch (Exception ex)
             {
                 returnOperation = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer2, ex, "public GeneralDAL.OperationStatus CashArticleLoadForSodorSanad(List<axCashArticle> lstCash, axReportFilterNew axFil, ManageApp.CashageCash ManageApp.Cash)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadForSodorSanad(List<axCashArticle> lstCash, axReportFilterNew axFil, ManageApp.CashageCash ManageApp.Cash)");
             }
 
             return returnOperation;

@@ -203,7 +203,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CashArticleLoadNotBalancedCheq(DataSet cashDt, axReportFilterNew axFil, ManageApp.CashageCash ManageApp.Cash)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadNotBalancedCheq(DataSet cashDt, axReportFilterNew axFil, ManageApp.CashageCash ManageApp.Cash)");
             }
 
             return new List<CashArticleForBalance>();
@@ -303,7 +303,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CashArticleLoadBalancedCheq(DataSet cashDt, axReportFilterNew axFil, ManageApp.CashageCash ManageApp.Cash)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadBalancedCheq(DataSet cashDt, axReportFilterNew axFil, ManageApp.CashageCash ManageApp.Cash)");
             }
 
             return new List<CashArticleForBalance>();
@@ -522,7 +522,7 @@ namespace DALC
                     {
                         ostat = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus SetFiltersArticle(axCashArticle art)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SetFiltersArticle(axCashArticle art)");
                     }
                 }
             }
@@ -531,7 +531,7 @@ namespace DALC
             {
                 ostat = GeneralDAL.OperationStatus.UnhandledError;
 
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus SetFiltersArticle(axCashArticle art)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SetFiltersArticle(axCashArticle art)");
             }
             return ostat;
         }

@@ -59,14 +59,14 @@ namespace DALC
                         // CanNotAccessDB. Only failures while building the command reach the outer
                         // UnhandledError catch.
                         _state = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus SetControlCashArticleType(int _ID, int _Type)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SetControlCashArticleType(int _ID, int _Type)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _state = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus SetControlCashArticleType(int _ID, int _Type)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SetControlCashArticleType(int _ID, int _Type)");
             }
             return _state;
         }
@@ -114,7 +114,7 @@ namespace DALC
                             // while opening or executing map to InvalidArgument in the catch
                             // below.
                             _state = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus IsHasNewRowData(axCashArticle art)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsHasNewRowData(axCashArticle art)");
                         }
 
                         // Close runs only on paths that reach it. If the reader step throws
@@ -128,14 +128,14 @@ namespace DALC
                         // Open or ExecuteReader failures, including a bad connection, are reported
                         // here as InvalidArgument rather than as a database-access status.
                         _state = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus IsHasNewRowData(axCashArticle art)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsHasNewRowData(axCashArticle art)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _state = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus IsHasNewRowData(axCashArticle art)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsHasNewRowData(axCashArticle art)");
             }
             return _state;
         }
@@ -185,7 +185,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _state = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus IsHasNewRowData(axCashList head, out int id)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsHasNewRowData(axCashList head, out int id)");
                         }
 
                         _objReader.Close();
@@ -194,14 +194,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _state = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus IsHasNewRowData(axCashList head, out int id)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsHasNewRowData(axCashList head, out int id)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _state = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus IsHasNewRowData(axCashList head, out int id)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsHasNewRowData(axCashList head, out int id)");
             }
             return _state;
         }
@@ -265,7 +265,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _state = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus IsHasOldRowDataAandHasSanadHesabdariL4(axCashArticle art, out int count_owner_row, out int count_sanad)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsHasOldRowDataAandHasSanadHesabdariL4(axCashArticle art, out int count_owner_row, out int count_sanad)");
                         }
 
                         _objReader.Close();
@@ -274,14 +274,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _state = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus IsHasOldRowDataAandHasSanadHesabdariL4(axCashArticle art, out int count_owner_row, out int count_sanad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsHasOldRowDataAandHasSanadHesabdariL4(axCashArticle art, out int count_owner_row, out int count_sanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _state = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus IsHasOldRowDataAandHasSanadHesabdariL4(axCashArticle art, out int count_owner_row, out int count_sanad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsHasOldRowDataAandHasSanadHesabdariL4(axCashArticle art, out int count_owner_row, out int count_sanad)");
             }
             return _state;
         }
@@ -344,14 +344,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _state = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteDateBargashtOldRow(axCashArticle art)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteDateBargashtOldRow(axCashArticle art)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _state = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteDateBargashtOldRow(axCashArticle art)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteDateBargashtOldRow(axCashArticle art)");
             }
             return _state;
         }
@@ -418,7 +418,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _state = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus IsHasOldRowDataAandHasSanadHesabdariL4(axCashArticle head, out int count_owner_row, out int count_sanad)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsHasOldRowDataAandHasSanadHesabdariL4(axCashArticle head, out int count_owner_row, out int count_sanad)");
                         }
 
                         _objReader.Close();
@@ -427,14 +427,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _state = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus IsHasOldRowDataAandHasSanadHesabdariL4(axCashArticle head, out int count_owner_row, out int count_sanad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsHasOldRowDataAandHasSanadHesabdariL4(axCashArticle head, out int count_owner_row, out int count_sanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _state = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus IsHasOldRowDataAandHasSanadHesabdariL4(axCashArticle head, out int count_owner_row, out int count_sanad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsHasOldRowDataAandHasSanadHesabdariL4(axCashArticle head, out int count_owner_row, out int count_sanad)");
             }
             return _state;
         }
@@ -493,14 +493,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _state = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteDateBargashtOldRow(axCashArticle head)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteDateBargashtOldRow(axCashArticle head)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _state = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteDateBargashtOldRow(axCashArticle head)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteDateBargashtOldRow(axCashArticle head)");
             }
             return _state;
         }

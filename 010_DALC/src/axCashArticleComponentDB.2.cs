@@ -353,7 +353,7 @@ namespace DALC
                             // The status is named after the connection, but it covers any failure
                             // inside the inner try, including execution and commit errors.
                             result = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.LAYER_DALC, e, "Can Not Be Opened Connection!");
+                            Logger.Log(Logger.LogLayer.DAL, e, "Can Not Be Opened Connection!");
                         }
                     }
                 }
@@ -363,7 +363,7 @@ namespace DALC
                 // Reached when building parameters throws, for example on a null nested object.
                 // This stops processing of the rest of the list.
                 result = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.LAYER_DALC, e, "axcCodingComponentDB::CodeHesabDB()");
+                Logger.Log(Logger.LogLayer.DAL, e, "axcCodingComponentDB::CodeHesabDB()");
             }
             return result;
         }

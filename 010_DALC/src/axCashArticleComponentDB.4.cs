@@ -691,7 +691,7 @@ namespace DALC
                             // A failed Fill can leave part of the rows in axDt. Callers should not
                             // use the table's contents when this status comes back.
                             operationStatus = OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.BusinessLayer, ex, "");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "");
                         }
 
                         // Reached after both a successful and a failed Fill, because the Fill
@@ -704,7 +704,7 @@ namespace DALC
                         // here. Any caller that reads this status as a connection problem relies
                         // on that ordering.
                         operationStatus = OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.BusinessLayer, ex, "");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "");
                     }
                 }
             }
@@ -714,7 +714,7 @@ namespace DALC
                 // parameter, or from getting GeneralDAL.Connection. Everything inside the using
                 // block is already caught by the inner handlers.
                 operationStatus = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLayer, ex, "");
+                Logger.Log(Logger.LogLayer.BLL, ex, "");
             }
 
             return operationStatus;

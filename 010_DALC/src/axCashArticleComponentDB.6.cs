@@ -179,7 +179,7 @@ namespace DALC
                         {
                             result = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                            Logger.LogLayer logLayer = Logger.LogLayer.ClassLayer_PublicMethod;
+                            Logger.LogLayer logLayer = Logger.LogLayer.DAL;
 
                             // call log method; this is static so it can be called anywhere                
                             Logger.Log(logLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoadForList(List<axCashArticle> axCashArt, axCashList axCsFilter)");
@@ -194,7 +194,7 @@ namespace DALC
                     {
                         result = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
 
-                        Logger.LogLayer logLayer = Logger.LogLayer.ClassLayer_PublicMethod;
+                        Logger.LogLayer logLayer = Logger.LogLayer.DAL;
 
                         // call log method; this is static so it can be called anywhere                
                         Logger.Log(logLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoadForList(List<axCashArticle> axCashArt, axCashList axCsFilter)");
@@ -205,7 +205,7 @@ namespace DALC
             {
                 result = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
 
-                Logger.LogLayer logLayer = Logger.LogLayer.ClassLayer_PublicMethod;
+                Logger.LogLayer logLayer = Logger.LogLayer.DAL;
 
                 // call log method; this is static so it can be called anywhere                
                 Logger.Log(logLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoadForList(List<axCashArticle> axCashArt, axCashList axCsFilter)");
@@ -264,7 +264,7 @@ namespace DALC
                         {
                             result = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                            Logger.LogLayer logLayer = Logger.LogLayer.ClassLayer_PublicMethod;
+                            Logger.LogLayer logLayer = Logger.LogLayer.DAL;
 
                             // call log method; this is static so it can be called anywhere                
                             Logger.Log(logLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoadForListForListCount(axReportFilterNew axArtFilter, axSetup axSet, ManageApp.CashageCash ManageApp.Cash)");
@@ -277,7 +277,7 @@ namespace DALC
                     {
                         result = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
 
-                        Logger.LogLayer logLayer = Logger.LogLayer.ClassLayer_PublicMethod;
+                        Logger.LogLayer logLayer = Logger.LogLayer.DAL;
 
                         // call log method; this is static so it can be called anywhere                
                         Logger.Log(logLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoadForListForListCount(axReportFilterNew axArtFilter, axSetup axSet, ManageApp.CashageCash ManageApp.Cash)");
@@ -288,7 +288,7 @@ namespace DALC
             {
                 result = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
 
-                Logger.LogLayer logLayer = Logger.LogLayer.ClassLayer_PublicMethod;
+                Logger.LogLayer logLayer = Logger.LogLayer.DAL;
 
                 // call log method; this is static so it can be called anywhere                
                 Logger.Log(logLayer, ex, "public GeneralDAL.OperationStatus CashArticleLoadForListForListCount(axReportFilterNew axArtFilter, axSetup axSet, ManageApp.CashageCash ManageApp.Cash)");

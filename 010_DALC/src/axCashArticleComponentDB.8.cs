@@ -409,21 +409,21 @@ namespace DALC
                         catch (Exception err)
                         {
                             retStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALComponent, err, "");
+                            Logger.Log(Logger.LogLayer.DAL, err, "");
                         }
                         sqlConLoadCashArticle.Close();
                     }
                     catch (Exception err0)
                     {
                         retStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALComponent, err0, "");
+                        Logger.Log(Logger.LogLayer.DAL, err0, "");
                     }
                 }
             }
             catch (Exception err1)
             {
                 retStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALComponent, err1, "");
+                Logger.Log(Logger.LogLayer.DAL, err1, "");
             }
             return retStatus;
         }

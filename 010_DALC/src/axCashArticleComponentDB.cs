@@ -94,7 +94,7 @@ namespace DALC
             {
                 // On any failure the method logs the error and returns an empty list, so callers
                 // cannot tell a failed query from a day with no reminders.
-                Logger.Log(Logger.LogLayer.Component, ex, "axCashArticleComponentDB::public List<CashArticleAlarmShow> LoadListAlarm()");
+                Logger.Log(Logger.LogLayer.BLL, ex, "axCashArticleComponentDB::public List<CashArticleAlarmShow> LoadListAlarm()");
                 return new List<CashArticleAlarmShow>();
             }                       
         }
@@ -134,7 +134,7 @@ namespace DALC
 						}
 						catch (System.Exception ex)
 						{
-							Logger.Log(Logger.LogLayer.Component, ex,
+							Logger.Log(Logger.LogLayer.BLL, ex,
 											"public List<axCashArticle> Load(int iD)");
 						}
 						myReader.Close();
@@ -142,14 +142,14 @@ namespace DALC
 					}
 					catch (System.Exception ex)
 					{
-						Logger.Log(Logger.LogLayer.Component, ex,
+						Logger.Log(Logger.LogLayer.BLL, ex,
 										"public List<axCashArticle> Load(int iD)");
 					}
 				}
 			}
 			catch (System.Exception ex)
 			{
-				Logger.Log(Logger.LogLayer.Component, ex,
+				Logger.Log(Logger.LogLayer.BLL, ex,
 								"public List<axCashArticle> Load(int iD)");
 			}
 			return lstAxCashArticle;

@@ -71,14 +71,14 @@ namespace DALC
                             // transaction's using block disposes it without a commit, which rolls
                             // back uncommitted work.
                             tmp_Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataBaseAccessLayer, sqlex, "public GeneralDAL.OperationStatus InsertLinkDaryaftAndPardakht(axCashArticleLinkDaryaftAndPardakht axCash)");
+                            Logger.Log(Logger.LogLayer.DAL, sqlex, "public GeneralDAL.OperationStatus InsertLinkDaryaftAndPardakht(axCashArticleLinkDaryaftAndPardakht axCash)");
                         }
                     }
                 }
                 catch (Exception ex)
                 {
                     tmp_Status = GeneralDAL.OperationStatus.UnhandledError;
-                    Logger.Log(Logger.LogLayer.DataBaseAccessLayer, ex, "public GeneralDAL.OperationStatus InsertLinkDaryaftAndPardakht(axCashArticleLinkDaryaftAndPardakht axCash)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLinkDaryaftAndPardakht(axCashArticleLinkDaryaftAndPardakht axCash)");
                 }
 
                 return tmp_Status;
@@ -132,14 +132,14 @@ namespace DALC
                         catch (Exception sqlex)
                         {
                             tmp_Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataBaseAccessLayer, sqlex, "public GeneralDAL.OperationStatus DeleteLinkDaryaftAndPardakht(axCashArticleLinkDaryaftAndPardakht axCashArticleLinkDaryaftAndPardakhtIns)");
+                            Logger.Log(Logger.LogLayer.DAL, sqlex, "public GeneralDAL.OperationStatus DeleteLinkDaryaftAndPardakht(axCashArticleLinkDaryaftAndPardakht axCashArticleLinkDaryaftAndPardakhtIns)");
                         }
                     }
                 }
                 catch (Exception ex)
                 {
                     tmp_Status = GeneralDAL.OperationStatus.UnhandledError;
-                    Logger.Log(Logger.LogLayer.DataBaseAccessLayer, ex, "public GeneralDAL.OperationStatus DeleteLinkDaryaftAndPardakht(axCashArticleLinkDaryaftAndPardakht axCashArticleLinkDaryaftAndPardakhtIns)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteLinkDaryaftAndPardakht(axCashArticleLinkDaryaftAndPardakht axCashArticleLinkDaryaftAndPardakhtIns)");
                 }
 
                 return tmp_Status;
@@ -199,7 +199,7 @@ namespace DALC
                             }
                             catch (Exception ex)
                             {
-                                Logger.Log(Logger.LogLayer.DataBaseAccessLayer, ex, "public GeneralDAL.OperationStatus LoadLinkDaryaftAndPardakhtFromDaryaft(axCashArticleLinkDaryaftAndPardakht axCashArticleLinkDaryaftAndPardakhtLoad)");
+                                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLinkDaryaftAndPardakhtFromDaryaft(axCashArticleLinkDaryaftAndPardakht axCashArticleLinkDaryaftAndPardakhtLoad)");
                                 tmp_Status = GeneralDAL.OperationStatus.InvalidArgument;
                             }
                             // Reached after both a successful read and a caught read failure, so
@@ -209,14 +209,14 @@ namespace DALC
                         }
                         catch (Exception sqlex)
                         {
-                            Logger.Log(Logger.LogLayer.DataBaseAccessLayer, sqlex, "public GeneralDAL.OperationStatus LoadLinkDaryaftAndPardakhtFromDaryaft(axCashArticleLinkDaryaftAndPardakht axCashArticleLinkDaryaftAndPardakhtLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, sqlex, "public GeneralDAL.OperationStatus LoadLinkDaryaftAndPardakhtFromDaryaft(axCashArticleLinkDaryaftAndPardakht axCashArticleLinkDaryaftAndPardakhtLoad)");
                             tmp_Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                     }
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.DataBaseAccessLayer, ex, "public GeneralDAL.OperationStatus LoadLinkDaryaftAndPardakhtFromDaryaft(axCashArticleLinkDaryaftAndPardakht axCashArticleLinkDaryaftAndPardakhtLoad)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLinkDaryaftAndPardakhtFromDaryaft(axCashArticleLinkDaryaftAndPardakht axCashArticleLinkDaryaftAndPardakhtLoad)");
                     tmp_Status = GeneralDAL.OperationStatus.UnhandledError;
                 }
                 return tmp_Status;
@@ -270,7 +270,7 @@ namespace DALC
                             }
                             catch (Exception ex)
                             {
-                                Logger.Log(Logger.LogLayer.DataBaseAccessLayer, ex, "public GeneralDAL.OperationStatus LoadLinkDaryaftAndPardakhtFromPardakht(axCashArticleLinkDaryaftAndPardakht axCashArticleLinkDaryaftAndPardakhtLoad)");
+                                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLinkDaryaftAndPardakhtFromPardakht(axCashArticleLinkDaryaftAndPardakht axCashArticleLinkDaryaftAndPardakhtLoad)");
                                 // Read or conversion errors map to InvalidArgument. Fields
                                 // assigned before the failure keep their new values.
                                 tmp_Status = GeneralDAL.OperationStatus.InvalidArgument;
@@ -280,14 +280,14 @@ namespace DALC
                         }
                         catch (Exception sqlex)
                         {
-                            Logger.Log(Logger.LogLayer.DataBaseAccessLayer, sqlex, "public GeneralDAL.OperationStatus LoadLinkDaryaftAndPardakhtFromPardakht(axCashArticleLinkDaryaftAndPardakht axCashArticleLinkDaryaftAndPardakhtLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, sqlex, "public GeneralDAL.OperationStatus LoadLinkDaryaftAndPardakhtFromPardakht(axCashArticleLinkDaryaftAndPardakht axCashArticleLinkDaryaftAndPardakhtLoad)");
                             tmp_Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                     }
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.DataBaseAccessLayer, ex, "public GeneralDAL.OperationStatus LoadLinkDaryaftAndPardakhtFromPardakht(axCashArticleLinkDaryaftAndPardakht axCashArticleLinkDaryaftAndPardakhtLoad)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLinkDaryaftAndPardakhtFromPardakht(axCashArticleLinkDaryaftAndPardakht axCashArticleLinkDaryaftAndPardakhtLoad)");
                     tmp_Status = GeneralDAL.OperationStatus.UnhandledError;
                 }
                 return tmp_Status;

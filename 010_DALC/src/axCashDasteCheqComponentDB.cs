@@ -153,14 +153,14 @@ namespace DALC
                   // Any failure from opening, executing or committing is reported as
                   // CanNotAccessDB. The outer catch only sees failures while building the command.
                   myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                  Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus InsertCashDasteCheq(axCashDasteCheq axCashDasteCheqIns)");
+                  Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus InsertCashDasteCheq(axCashDasteCheq axCashDasteCheqIns)");
                }
             }
          }
          catch (Exception aException)
          {
             myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus InsertCashDasteCheq(axCashDasteCheq axCashDasteCheqIns)");
+            Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus InsertCashDasteCheq(axCashDasteCheq axCashDasteCheqIns)");
          }
          return myOperationStatus;
       }
@@ -211,14 +211,14 @@ namespace DALC
                catch (Exception aException)
                {
                   myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                  Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus DeleteCashDasteCheq(axCashDasteCheq axCashDasteCheqIns)");
+                  Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus DeleteCashDasteCheq(axCashDasteCheq axCashDasteCheqIns)");
                }
             }
          }
          catch (Exception aException)
          {
             myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus DeleteCashDasteCheq(axCashDasteCheq axCashDasteCheqIns)");
+            Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus DeleteCashDasteCheq(axCashDasteCheq axCashDasteCheqIns)");
          }
          return myOperationStatus;
       }
@@ -272,7 +272,7 @@ namespace DALC
                   catch (Exception aException)
                   {
                      myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                     Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadCodeShogli(List<pyCodeShogliList> pyCodeShogliListLoad, pyCodeShogliList pyFil)");
+                     Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadCodeShogli(List<pyCodeShogliList> pyCodeShogliListLoad, pyCodeShogliList pyFil)");
                   }
                   aSqlDataReader.Close();
                   cn.Close();
@@ -280,14 +280,14 @@ namespace DALC
                catch (Exception aException)
                {
                   myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                  Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadCodeShogli(List<pyCodeShogliList> pyCodeShogliListLoad, pyCodeShogliList pyFil)");
+                  Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadCodeShogli(List<pyCodeShogliList> pyCodeShogliListLoad, pyCodeShogliList pyFil)");
                }
             }
          }
          catch (Exception aException)
          {
             myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadCodeShogli(List<pyCodeShogliList> pyCodeShogliListLoad, pyCodeShogliList pyFil)");
+            Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadCodeShogli(List<pyCodeShogliList> pyCodeShogliListLoad, pyCodeShogliList pyFil)");
          }
          return myOperationStatus;
       }
@@ -333,7 +333,7 @@ namespace DALC
                   catch (Exception aException)
                   {
                      myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                     Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadLastNumCashDasteCheq(List<axCashDasteCheq> axDasteCheq)");
+                     Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadLastNumCashDasteCheq(List<axCashDasteCheq> axDasteCheq)");
                   }
                   aSqlDataReader.Close();
                   cn.Close();
@@ -341,14 +341,14 @@ namespace DALC
                catch (Exception aException)
                {
                   myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                  Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadLastNumCashDasteCheq(List<axCashDasteCheq> axDasteCheq)");
+                  Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadLastNumCashDasteCheq(List<axCashDasteCheq> axDasteCheq)");
                }
             }
          }
          catch (Exception aException)
          {
             myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadLastNumCashDasteCheq(List<axCashDasteCheq> axDasteCheq)");
+            Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadLastNumCashDasteCheq(List<axCashDasteCheq> axDasteCheq)");
          }
          return myOperationStatus;
       }
@@ -542,7 +542,7 @@ namespace DALC
                   catch (Exception aException)
                   {
                      myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                     Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadLastNumCashDasteCheq(List<axCashDasteCheq> axDasteCheq)");
+                     Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadLastNumCashDasteCheq(List<axCashDasteCheq> axDasteCheq)");
                   }
                   aSqlDataReader.Close();
                   cn.Close();
@@ -550,14 +550,14 @@ namespace DALC
                catch (Exception aException)
                {
                   myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                  Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadLastNumCashDasteCheq(List<axCashDasteCheq> axDasteCheq)");
+                  Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadLastNumCashDasteCheq(List<axCashDasteCheq> axDasteCheq)");
                }
             }
          }
          catch (Exception aException)
          {
             myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadLastNumCashDasteCheq(List<axCashDasteCheq> axDasteCheq)");
+            Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadLastNumCashDasteCheq(List<axCashDasteCheq> axDasteCheq)");
          }
          return myOperationStatus;
       }
@@ -623,7 +623,7 @@ namespace DALC
                       // Failures inside the connection block are reported as InvalidArgument here,
                       // not CanNotAccessDB as in the public methods.
                       myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                      Logger.Log(Logger.LogLayer.DataLayer, aException, "private void ReplaceTypeTasvieSelectType(axFaktorType axFakType)");
+                      Logger.Log(Logger.LogLayer.DAL, aException, "private void ReplaceTypeTasvieSelectType(axFaktorType axFakType)");
                   }
               }
 
@@ -631,7 +631,7 @@ namespace DALC
           catch (Exception aException)
           {
               myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-              Logger.Log(Logger.LogLayer.DataLayer, aException, "private void ReplaceTypeTasvieSelectType(axFaktorType axFakType)");
+              Logger.Log(Logger.LogLayer.DAL, aException, "private void ReplaceTypeTasvieSelectType(axFaktorType axFakType)");
           }
 
           return myOperationStatus;
@@ -750,7 +750,7 @@ namespace DALC
                   catch (Exception aException)
                   {
                      myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                     Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadCashDasteCheqAndNotPassedSerial(List<axCashDasteCheq> axDasteCheq, axReportFilterNew axFil)");
+                     Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadCashDasteCheqAndNotPassedSerial(List<axCashDasteCheq> axDasteCheq, axReportFilterNew axFil)");
                   }
                   aSqlDataReader.Close();
                   cn.Close();
@@ -758,14 +758,14 @@ namespace DALC
                catch (Exception aException)
                {
                   myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                  Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadCashDasteCheqAndNotPassedSerial(List<axCashDasteCheq> axDasteCheq, axReportFilterNew axFil)");
+                  Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadCashDasteCheqAndNotPassedSerial(List<axCashDasteCheq> axDasteCheq, axReportFilterNew axFil)");
                }
             }
          }
          catch (Exception aException)
          {
             myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadCashDasteCheqAndNotPassedSerial(List<axCashDasteCheq> axDasteCheq, axReportFilterNew axFil)");
+            Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadCashDasteCheqAndNotPassedSerial(List<axCashDasteCheq> axDasteCheq, axReportFilterNew axFil)");
          }
          return myOperationStatus;
       }
@@ -885,7 +885,7 @@ namespace DALC
                   catch (Exception aException)
                   {
                      myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                     Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadListBank(List<axGroh> _LstBank)");
+                     Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadListBank(List<axGroh> _LstBank)");
                   }
                   aSqlDataReader.Close();
                   cn.Close();
@@ -893,14 +893,14 @@ namespace DALC
                catch (Exception aException)
                {
                   myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                  Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadListBank(List<axGroh> _LstBank)");
+                  Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadListBank(List<axGroh> _LstBank)");
                }
             }
          }
          catch (Exception aException)
          {
             myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadListBank(List<axGroh> _LstBank)");
+            Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadListBank(List<axGroh> _LstBank)");
          }
          return myOperationStatus;
       }
@@ -1001,7 +1001,7 @@ namespace DALC
                   catch (Exception aException)
                   {
                      myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                     Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadCashDasteCheqAll(List<axCashDasteCheq> axDasteCheq, bool _ShowByBankTafkik)");
+                     Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadCashDasteCheqAll(List<axCashDasteCheq> axDasteCheq, bool _ShowByBankTafkik)");
                   }
                   aSqlDataReader.Close();
                   cn.Close();
@@ -1009,14 +1009,14 @@ namespace DALC
                catch (Exception aException)
                {
                   myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                  Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadCashDasteCheqAll(List<axCashDasteCheq> axDasteCheq, bool _ShowByBankTafkik)");
+                  Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadCashDasteCheqAll(List<axCashDasteCheq> axDasteCheq, bool _ShowByBankTafkik)");
                }
             }
          }
          catch (Exception aException)
          {
             myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadCashDasteCheqAll(List<axCashDasteCheq> axDasteCheq, bool _ShowByBankTafkik)");
+            Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadCashDasteCheqAll(List<axCashDasteCheq> axDasteCheq, bool _ShowByBankTafkik)");
          }
          return myOperationStatus;
       }
@@ -1166,7 +1166,7 @@ namespace DALC
                   catch (Exception aException)
                   {
                      myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                     Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadLastNumCashDasteCheq(List<axCashDasteCheq> axDasteCheq)");
+                     Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadLastNumCashDasteCheq(List<axCashDasteCheq> axDasteCheq)");
                   }
                   aSqlDataReader.Close();
                   cn.Close();
@@ -1174,14 +1174,14 @@ namespace DALC
                catch (Exception aException)
                {
                   myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                  Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadLastNumCashDasteCheq(List<axCashDasteCheq> axDasteCheq)");
+                  Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadLastNumCashDasteCheq(List<axCashDasteCheq> axDasteCheq)");
                }
             }
          }
          catch (Exception aException)
          {
             myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadLastNumCashDasteCheq(List<axCashDasteCheq> axDasteCheq)");
+            Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadLastNumCashDasteCheq(List<axCashDasteCheq> axDasteCheq)");
          }
          return myOperationStatus;
       }
@@ -1273,7 +1273,7 @@ namespace DALC
                   catch (Exception aException)
                   {
                      myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                     Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus CheckNumDasteCheqFromSerial(List<axCashDasteCheq> axDasteCheq, int _IDCurrentRow)");
+                     Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus CheckNumDasteCheqFromSerial(List<axCashDasteCheq> axDasteCheq, int _IDCurrentRow)");
                   }
                   aSqlDataReader.Close();
                   cn.Close();
@@ -1281,14 +1281,14 @@ namespace DALC
                catch (Exception aException)
                {
                   myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                  Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus CheckNumDasteCheqFromSerial(List<axCashDasteCheq> axDasteCheq, int _IDCurrentRow)");
+                  Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus CheckNumDasteCheqFromSerial(List<axCashDasteCheq> axDasteCheq, int _IDCurrentRow)");
                }
             }
          }
          catch (Exception aException)
          {
             myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus CheckNumDasteCheqFromSerial(List<axCashDasteCheq> axDasteCheq, int _IDCurrentRow)");
+            Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus CheckNumDasteCheqFromSerial(List<axCashDasteCheq> axDasteCheq, int _IDCurrentRow)");
          }
          return myOperationStatus;
       }
@@ -1419,7 +1419,7 @@ namespace DALC
                       catch (Exception aException)
                       {
                           myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                          Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadOnlyStateSerial(axCashDasteCheq axCashDasteCheqLoad)");
+                          Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadOnlyStateSerial(axCashDasteCheq axCashDasteCheqLoad)");
                       }
                       aSqlDataReader.Close();
                       cn.Close();
@@ -1427,14 +1427,14 @@ namespace DALC
                   catch (Exception aException)
                   {
                       myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                      Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadOnlyStateSerial(axCashDasteCheq axCashDasteCheqLoad)");
+                      Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadOnlyStateSerial(axCashDasteCheq axCashDasteCheqLoad)");
                   }
               }
           }
           catch (Exception aException)
           {
               myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-              Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadOnlyStateSerial(axCashDasteCheq axCashDasteCheqLoad)");
+              Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadOnlyStateSerial(axCashDasteCheq axCashDasteCheqLoad)");
           }
           return myOperationStatus;
       }
@@ -1651,7 +1651,7 @@ namespace DALC
                   catch (Exception aException)
                   {
                      myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                     Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadDasteCheqForEnteghal(List<axCashDasteCheq> _LST)");
+                     Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadDasteCheqForEnteghal(List<axCashDasteCheq> _LST)");
                   }
                   aSqlDataReader.Close();
                   cn.Close();
@@ -1659,14 +1659,14 @@ namespace DALC
                catch (Exception aException)
                {
                   myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                  Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadDasteCheqForEnteghal(List<axCashDasteCheq> _LST)");
+                  Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadDasteCheqForEnteghal(List<axCashDasteCheq> _LST)");
                }
             }
          }
          catch (Exception aException)
          {
             myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus LoadDasteCheqForEnteghal(List<axCashDasteCheq> _LST)");
+            Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus LoadDasteCheqForEnteghal(List<axCashDasteCheq> _LST)");
          }
          return myOperationStatus;
       }
@@ -1711,7 +1711,7 @@ namespace DALC
             }
             catch (Exception aException)
             {
-               Logger.Log(Logger.LogLayer.DataLayer, aException, "public GeneralDAL.OperationStatus DeleteCashDasteCheq(DataBaseWork _DataBaseMagsad)!");
+               Logger.Log(Logger.LogLayer.DAL, aException, "public GeneralDAL.OperationStatus DeleteCashDasteCheq(DataBaseWork _DataBaseMagsad)!");
                myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
             }
          }
@@ -1741,7 +1741,7 @@ namespace DALC
          }
          catch (Exception ex)
          {
-            Logger.Log(Logger.LogLayer.DataLayer, ex, "public int LoadCountCashDasteCheqRowExcist(DataBaseWork _DataBaseMagsad)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public int LoadCountCashDasteCheqRowExcist(DataBaseWork _DataBaseMagsad)");
          }
 
          return -1;

@@ -71,7 +71,7 @@ namespace DALC
                         // Catches any failure from open through commit. The using on the
                         // transaction rolls back an uncommitted transaction when it is disposed.
                         operationStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DalcLayer, ex, "public GeneralDAL.OperationStatus UnLockForm(axCashList axCash)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus UnLockForm(axCashList axCash)");
                     }
                 }
 
@@ -80,7 +80,7 @@ namespace DALC
             {
                 // Reached only by failures while building the command, for example a null axCash.
                 operationStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DalcLayer, ex, "public GeneralDAL.OperationStatus UnLockForm(axCashList axCash)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus UnLockForm(axCashList axCash)");
             }
 
             return operationStatus;
@@ -133,7 +133,7 @@ namespace DALC
                             // A read or cast failure here still lets the reader and connection
                             // close below.
                             operationStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DalcLayer, ex, "public GeneralDAL.OperationStatus IsLockedForm(axCashList axCash)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsLockedForm(axCashList axCash)");
                         }
                         dr.Close();
                         cn.Close();
@@ -143,14 +143,14 @@ namespace DALC
                         // An open or execute failure is mapped to InvalidArgument. Read failures
                         // are mapped to CanNotAccessDB.
                         operationStatus = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DalcLayer, ex, "public GeneralDAL.OperationStatus IsLockedForm(axCashList axCash)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsLockedForm(axCashList axCash)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DalcLayer, ex, "public GeneralDAL.OperationStatus IsLockedForm(axCashList axCash)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsLockedForm(axCashList axCash)");
             }
             return operationStatus;
 
@@ -197,20 +197,20 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DalcLayer, ex, "public axCashList LoadByFaktorID(int ID)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public axCashList LoadByFaktorID(int ID)");
                         }
                         dr.Close();
                         cn.Close();
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DalcLayer, ex, "public axCashList LoadByFaktorID(int ID)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public axCashList LoadByFaktorID(int ID)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DalcLayer, ex, "public axCashList LoadByFaktorID(int ID)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public axCashList LoadByFaktorID(int ID)");
             }
 
             return tmpCash;

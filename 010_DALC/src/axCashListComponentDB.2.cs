@@ -94,7 +94,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             operStat1st = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus CashListLoadAll(List<axCashList> axCash, axReportFilterNew axCsFilter, axSetup axSet)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashListLoadAll(List<axCashList> axCash, axReportFilterNew axCsFilter, axSetup axSet)");
                         }
                         dr.Close();
                         cn.Close();
@@ -102,14 +102,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operStat1st = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus CashListLoadAll(List<axCashList> axCash, axReportFilterNew axCsFilter, axSetup axSet)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashListLoadAll(List<axCashList> axCash, axReportFilterNew axCsFilter, axSetup axSet)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operStat1st = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus CashListLoadAll(List<axCashList> axCash, axReportFilterNew axCsFilter, axSetup axSet)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashListLoadAll(List<axCashList> axCash, axReportFilterNew axCsFilter, axSetup axSet)");
             }
             return operStat1st;
         }
@@ -152,20 +152,20 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.Database, ex, "public axCashList CashListLoadByFaktorID(int iD)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public axCashList CashListLoadByFaktorID(int iD)");
                         }
                         dr.Close();
                         cn.Close();
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Database, ex, "public axCashList CashListLoadByFaktorID(int iD)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public axCashList CashListLoadByFaktorID(int iD)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Database, ex, "public axCashList CashListLoadByFaktorID(int iD)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public axCashList CashListLoadByFaktorID(int iD)");
             }
             return null;
         }
@@ -196,7 +196,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Database, ex, "public bool EbtalByFaktorId(int iD)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool EbtalByFaktorId(int iD)");
                 return false;
             }
         }
@@ -445,7 +445,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             operStat1st = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.Database, ex, "");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "");
                         }
                         dr.Close();
                         cn.Close();
@@ -456,14 +456,14 @@ namespace DALC
                         // InvalidArgument. Errors while reading are reported as CanNotAccessDB,
                         // and errors before the connection is made as UnhandledError.
                         operStat1st = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.Database, ex, "");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operStat1st = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Database, ex, "");
+                Logger.Log(Logger.LogLayer.DAL, ex, "");
             }
             return operStat1st;
         }

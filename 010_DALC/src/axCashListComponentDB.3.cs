@@ -209,21 +209,21 @@ namespace DALC
                         catch (Exception ex1)
                         {
                             NumExist = true;
-                            Logger.Log(Logger.LogLayer.Data, ex1, "");
+                            Logger.Log(Logger.LogLayer.DAL, ex1, "");
                         }
                         cnnSql.Close();
                     }
                     catch (Exception ex)
                     {
                         NumExist = true;
-                        Logger.Log(Logger.LogLayer.Data, ex, "");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "");
                     }
                 }
             }
             catch (Exception ex2)
             {
                 NumExist = true;
-                Logger.Log(Logger.LogLayer.Data, ex2, "");
+                Logger.Log(Logger.LogLayer.DAL, ex2, "");
             }
             return NumExist;
         }
@@ -265,21 +265,21 @@ namespace DALC
                         catch (Exception exDrd)
                         {
                             rtnOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.Data, exDrd, "");
+                            Logger.Log(Logger.LogLayer.DAL, exDrd, "");
                         }
                         cnnSql.Close();
                     }
                     catch (Exception exCn)
                     {
                         rtnOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.Data, exCn, "");
+                        Logger.Log(Logger.LogLayer.DAL, exCn, "");
                     }
                 }
             }
             catch (Exception ex)
             {
                 rtnOpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data, ex, "");
+                Logger.Log(Logger.LogLayer.DAL, ex, "");
             }
             return rtnOpStatus;
 
@@ -319,14 +319,14 @@ namespace DALC
                     catch (Exception exDrd)
                     {
                         rtnOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Data, exDrd, "Can Not Be Opened Connection!");
+                        Logger.Log(Logger.LogLayer.DAL, exDrd, "Can Not Be Opened Connection!");
                     }
                 }
             }
             catch (Exception ex)
             {
                 rtnOpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data, ex, "axcCodingComponentDB::CodeHesabDB()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axcCodingComponentDB::CodeHesabDB()");
             }
             return rtnOpStatus;
 
@@ -401,14 +401,14 @@ namespace DALC
                     catch (Exception exDrd)
                     {
                         rtnOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Data, exDrd, "Can Not Be Opened Connection!");
+                        Logger.Log(Logger.LogLayer.DAL, exDrd, "Can Not Be Opened Connection!");
                     }
                 }
             }
             catch (Exception ex)
             {
                 rtnOpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data, ex, "axcCodingComponentDB::CodeHesabDB()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axcCodingComponentDB::CodeHesabDB()");
             }
             return rtnOpStatus;
         }
@@ -463,7 +463,7 @@ namespace DALC
                         catch (Exception exDrd)
                         {
                             rtnOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.Data, exDrd, "");
+                            Logger.Log(Logger.LogLayer.DAL, exDrd, "");
                         }
                         drdSql.Close();
                         cnnSql.Close();
@@ -471,14 +471,14 @@ namespace DALC
                     catch (Exception exCn)
                     {
                         rtnOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.Data, exCn, "");
+                        Logger.Log(Logger.LogLayer.DAL, exCn, "");
                     }
                 }
             }
             catch (Exception ex)
             {
                 rtnOpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data, ex, "");
+                Logger.Log(Logger.LogLayer.DAL, ex, "");
             }
             return rtnOpStatus;
         }
@@ -605,21 +605,21 @@ namespace DALC
                         catch (Exception exDrd)
                         {
                             rtnOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.Data, exDrd, "");
+                            Logger.Log(Logger.LogLayer.DAL, exDrd, "");
                         }
                         cnnSql.Close();
                     }
                     catch (Exception exCn)
                     {
                         rtnOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.Data, exCn, "");
+                        Logger.Log(Logger.LogLayer.DAL, exCn, "");
                     }
                 }
             }
             catch (Exception ex)
             {
                 rtnOpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data, ex, "");
+                Logger.Log(Logger.LogLayer.DAL, ex, "");
             }
             return rtnOpStatus;
         }
@@ -654,21 +654,21 @@ namespace DALC
                         catch (Exception exDrd)
                         {
                             rtnOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.Data, exDrd, "public GeneralDAL.OperationStatus CashListLoadDefalut(DataSet axDt, axCashList axCashLst, axSetup axSet)");
+                            Logger.Log(Logger.LogLayer.DAL, exDrd, "public GeneralDAL.OperationStatus CashListLoadDefalut(DataSet axDt, axCashList axCashLst, axSetup axSet)");
                         }
                         cnnSql.Close();
                     }
                     catch (Exception exCn)
                     {
                         rtnOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.Data, exCn, "public GeneralDAL.OperationStatus CashListLoadDefalut(DataSet axDt, axCashList axCashLst, axSetup axSet)");
+                        Logger.Log(Logger.LogLayer.DAL, exCn, "public GeneralDAL.OperationStatus CashListLoadDefalut(DataSet axDt, axCashList axCashLst, axSetup axSet)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 rtnOpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus CashListLoadDefalut(DataSet axDt, axCashList axCashLst, axSetup axSet)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashListLoadDefalut(DataSet axDt, axCashList axCashLst, axSetup axSet)");
             }
             return rtnOpStatus;
         }

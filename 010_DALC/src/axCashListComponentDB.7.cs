@@ -146,7 +146,7 @@ namespace DALC
                         catch (Exception ee)
                         {
                             OS = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccess, ee,
+                            Logger.Log(Logger.LogLayer.DAL, ee,
                                                                 "public GeneralDAL.OperationStatus CashArticleLoadForAnalizBank(DataSet axDt, axReportFilterNew axFil, axSetup axSet)");
                         }
                         cnn.Close();
@@ -154,7 +154,7 @@ namespace DALC
                     catch (Exception eee)
                     {
                         OS = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccess, eee,
+                        Logger.Log(Logger.LogLayer.DAL, eee,
                                                                 "public GeneralDAL.OperationStatus CashArticleLoadForAnalizBank(DataSet axDt, axReportFilterNew axFil, axSetup axSet)");
                     }
                 }
@@ -162,7 +162,7 @@ namespace DALC
             catch (Exception eeee)
             {
                 OS = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, eeee,
+                Logger.Log(Logger.LogLayer.DAL, eeee,
                                                                 "public GeneralDAL.OperationStatus CashArticleLoadForAnalizBank(DataSet axDt, axReportFilterNew axFil, axSetup axSet)");
             }
 

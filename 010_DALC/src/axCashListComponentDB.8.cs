@@ -307,7 +307,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             st = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus CashArticleLoadForReport(DataSet axDt, axReportFilterNew axFil, axSetup axSetup, axManageCash axManageCash)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadForReport(DataSet axDt, axReportFilterNew axFil, axSetup axSetup, axManageCash axManageCash)");
                         }
                         // close _sql Connection
                         Connection.Close();
@@ -315,14 +315,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         st = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus CashArticleLoadForReport(DataSet axDt, axReportFilterNew axFil, axSetup axSetup, axManageCash axManageCash)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadForReport(DataSet axDt, axReportFilterNew axFil, axSetup axSetup, axManageCash axManageCash)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 st = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus CashArticleLoadForReport(DataSet axDt, axReportFilterNew axFil, axSetup axSetup, axManageCash axManageCash)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CashArticleLoadForReport(DataSet axDt, axReportFilterNew axFil, axSetup axSetup, axManageCash axManageCash)");
             }
             return st;
         }

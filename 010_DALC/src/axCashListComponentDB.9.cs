@@ -666,7 +666,7 @@ namespace DALC
                     {
                         _status = GeneralDAL.OperationStatus.CanNotAccessDB;
                         //عدم دسترسی به پایگاه داده
-                        Logger.Log(Logger.LogLayer.CLASS_LAYER, ex, "public GeneralDAL.OperationStatus LockForm(axCashList axCash)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LockForm(axCashList axCash)");
                     }
                 }
 
@@ -675,7 +675,7 @@ namespace DALC
             {
                 //خطای مدیریت نشده
                 _status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.CLASS_LAYER, ex, "public GeneralDAL.OperationStatus LockForm(axCashList axCash)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LockForm(axCashList axCash)");
             }
 
             return _status;

@@ -161,7 +161,7 @@ namespace DALC
                         // Any failure from opening, executing or committing ends up here.
                         // Disposing the transaction without a commit rolls back the whole batch.
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DB, ex, "Can Not Be Opened Connection!");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "Can Not Be Opened Connection!");
                     }
                 }
             }
@@ -170,7 +170,7 @@ namespace DALC
                 // This outer catch only sees exceptions thrown while the parameters are built, for
                 // example when a nested object such as NumFaktor or Groh1Old is null.
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DB, ex, "axcCodingComponentDB::CodeHesabDB()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axcCodingComponentDB::CodeHesabDB()");
             }
             return operationStatus;
         }
@@ -225,7 +225,7 @@ namespace DALC
             {
                 // Errors are only logged. The entity's totals keep whatever values they had before
                 // the call.
-                Logger.Log(Logger.LogLayer.DB, ex, "public GeneralDAL.OperationStatus LoadForCloseCash(frCashShiftWork cashShiftWork)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadForCloseCash(frCashShiftWork cashShiftWork)");
             }
             return GeneralDAL.OperationStatus.OperationSuccessful;
         }

@@ -78,7 +78,7 @@ namespace DALC
                             // Partial results already added to axCashlst stay in the list when
                             // this status is returned.
                             operationStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DalcLayer, ex, "public GeneralDAL.OperationStatus LoadForErsalCashList(List<axCashList> axCashlst, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadForErsalCashList(List<axCashList> axCashlst, axReportFilterNew axFil)");
                         }
                         dr.Close();
                         cn.Close();
@@ -86,14 +86,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DalcLayer, ex, "public GeneralDAL.OperationStatus LoadForErsalCashList(List<axCashList> axCashlst, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadForErsalCashList(List<axCashList> axCashlst, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DalcLayer, ex, "public GeneralDAL.OperationStatus LoadForErsalCashList(List<axCashList> axCashlst, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadForErsalCashList(List<axCashList> axCashlst, axReportFilterNew axFil)");
             }
             return operationStatus;
 
@@ -229,7 +229,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             operationStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DalcLayer, ex, "private GeneralDAL.OperationStatus CashArticleLoadFroErsal(axCashList axCashList, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "private GeneralDAL.OperationStatus CashArticleLoadFroErsal(axCashList axCashList, axReportFilterNew axFil)");
                         }
                         dr.Close();
                         cn.Close();
@@ -237,14 +237,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DalcLayer, ex, "private GeneralDAL.OperationStatus CashArticleLoadFroErsal(axCashList axCashList, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "private GeneralDAL.OperationStatus CashArticleLoadFroErsal(axCashList axCashList, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DalcLayer, ex, "private GeneralDAL.OperationStatus CashArticleLoadFroErsal(axCashList axCashList, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "private GeneralDAL.OperationStatus CashArticleLoadFroErsal(axCashList axCashList, axReportFilterNew axFil)");
             }
             return operationStatus;
         }
@@ -397,7 +397,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DalcLayer, ex, "public GeneralDAL.OperationStatus FetchTickErsalCash(axCashList axFetchTick)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FetchTickErsalCash(axCashList axFetchTick)");
                     }
                 }
 
@@ -405,7 +405,7 @@ namespace DALC
             catch (Exception ex)
             {
                 operationStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DalcLayer, ex, "public GeneralDAL.OperationStatus FetchTickErsalCash(axCashList axFetchTick)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FetchTickErsalCash(axCashList axFetchTick)");
             }
 
             return operationStatus;

@@ -61,14 +61,14 @@ namespace DALC
                         // outer catch as UnhandledError. In both cases the exception is logged and
                         // not rethrown.
                         axStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus DeleteAllDataForOldReport(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus DeleteAllDataForOldReport(axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ax)
             {
                 axStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus DeleteAllDataForOldReport(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus DeleteAllDataForOldReport(axReportFilterNew axFil)");
             }
             return axStatus;
         }
@@ -129,14 +129,14 @@ namespace DALC
                     catch (Exception ax)
                     {
                         axStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_Naghd_CheqNaghd_AvalDore(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_Naghd_CheqNaghd_AvalDore(axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ax)
             {
                 axStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_Naghd_CheqNaghd_AvalDore(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_Naghd_CheqNaghd_AvalDore(axReportFilterNew axFil)");
             }
             return axStatus;
         }
@@ -190,14 +190,14 @@ namespace DALC
                     catch (Exception ax)
                     {
                         axStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_VosolCheqModatDar(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_VosolCheqModatDar(axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ax)
             {
                 axStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_VosolCheqModatDar(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_VosolCheqModatDar(axReportFilterNew axFil)");
             }
             return axStatus;
         }
@@ -248,14 +248,14 @@ namespace DALC
                     catch (Exception ax)
                     {
                         axStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GestBank(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GestBank(axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ax)
             {
                 axStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GestBank(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GestBank(axReportFilterNew axFil)");
             }
             return axStatus;
         }
@@ -307,14 +307,14 @@ namespace DALC
                     catch (Exception ax)
                     {
                         axStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GabegaieBankPardakhtKonande(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GabegaieBankPardakhtKonande(axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ax)
             {
                 axStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GabegaieBankPardakhtKonande(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GabegaieBankPardakhtKonande(axReportFilterNew axFil)");
             }
             return axStatus;
         }
@@ -364,14 +364,14 @@ namespace DALC
                     catch (Exception ax)
                     {
                         axStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GabegaieBankByCheqPardakhtKonande(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GabegaieBankByCheqPardakhtKonande(axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ax)
             {
                 axStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GabegaieBankByCheqPardakhtKonande(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GabegaieBankByCheqPardakhtKonande(axReportFilterNew axFil)");
             }
             return axStatus;
         }
@@ -418,14 +418,14 @@ namespace DALC
                     catch (Exception ax)
                     {
                         axStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GabegaieBankDaryaftKonande(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GabegaieBankDaryaftKonande(axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ax)
             {
                 axStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GabegaieBankDaryaftKonande(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GabegaieBankDaryaftKonande(axReportFilterNew axFil)");
             }
             return axStatus;
         }
@@ -472,14 +472,14 @@ namespace DALC
                     catch (Exception ax)
                     {
                         axStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GabegaieBankByCheqDaryaftKonande(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GabegaieBankByCheqDaryaftKonande(axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ax)
             {
                 axStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GabegaieBankByCheqDaryaftKonande(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GabegaieBankByCheqDaryaftKonande(axReportFilterNew axFil)");
             }
             return axStatus;
         }
@@ -538,14 +538,14 @@ namespace DALC
                     catch (Exception ax)
                     {
                         axStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_CheqVagozariShodeVosolNaShode(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_CheqVagozariShodeVosolNaShode(axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ax)
             {
                 axStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_CheqVagozariShodeVosolNaShode(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_CheqVagozariShodeVosolNaShode(axReportFilterNew axFil)");
             }
             return axStatus;
         }
@@ -596,14 +596,14 @@ namespace DALC
                     catch (Exception ax)
                     {
                         axStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_CheqVagozariShodeFromGabegaeiCheqVosolNaShode(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_CheqVagozariShodeFromGabegaeiCheqVosolNaShode(axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ax)
             {
                 axStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_CheqVagozariShodeFromGabegaeiCheqVosolNaShode(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_CheqVagozariShodeFromGabegaeiCheqVosolNaShode(axReportFilterNew axFil)");
             }
             return axStatus;
         }
@@ -655,14 +655,14 @@ namespace DALC
                     catch (Exception ax)
                     {
                         axStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_CheqPardakhtShodeVosolNashode(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_CheqPardakhtShodeVosolNashode(axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ax)
             {
                 axStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_CheqPardakhtShodeVosolNashode(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_CheqPardakhtShodeVosolNashode(axReportFilterNew axFil)");
             }
             return axStatus;
         }
@@ -713,14 +713,14 @@ namespace DALC
                     catch (Exception ax)
                     {
                         axStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_CheqPardakhtShodeFromGabegaeiCheqVosolNashode(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_CheqPardakhtShodeFromGabegaeiCheqVosolNashode(axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ax)
             {
                 axStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_CheqPardakhtShodeFromGabegaeiCheqVosolNashode(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_CheqPardakhtShodeFromGabegaeiCheqVosolNashode(axReportFilterNew axFil)");
             }
             return axStatus;
         }
@@ -771,14 +771,14 @@ namespace DALC
                     catch (Exception ax)
                     {
                         axStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GesteVosolNashode(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GesteVosolNashode(axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ax)
             {
                 axStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GesteVosolNashode(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus InsertToTableReport_GesteVosolNashode(axReportFilterNew axFil)");
             }
             return axStatus;
         }
@@ -849,7 +849,7 @@ namespace DALC
                         catch (Exception ax)
                         {
                             axStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus LoadReportBaravordNaghdinegi(axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus LoadReportBaravordNaghdinegi(axReportFilterNew axFil)");
                         }
                         axConn.Close();
                     }
@@ -859,14 +859,14 @@ namespace DALC
                         // InvalidArgument. A failure inside Fill is reported as CanNotAccessDB.
                         // The DataSet may be partly filled when Fill fails.
                         axStatus = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus LoadReportBaravordNaghdinegi(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus LoadReportBaravordNaghdinegi(axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ax)
             {
                 axStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus LoadReportBaravordNaghdinegi(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus LoadReportBaravordNaghdinegi(axReportFilterNew axFil)");
             }
             return axStatus;
         }
@@ -1090,7 +1090,7 @@ namespace DALC
                         }
                         catch (Exception ax)
                         {
-                            Logger.Log(Logger.LogLayer.ClassDAL, ax, "public long LoadJamMablagCheqHaieVagozarNashode(axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ax, "public long LoadJamMablagCheqHaieVagozarNashode(axReportFilterNew axFil)");
                             // Every failure path returns 0. A caller cannot tell an error from an
                             // empty total; only the log records it.
                             axTotalMablagCheqHaieVagozarNashode = 0;
@@ -1100,7 +1100,7 @@ namespace DALC
                     }
                     catch (Exception ax)
                     {
-                        Logger.Log(Logger.LogLayer.ClassDAL, ax, "public long LoadJamMablagCheqHaieVagozarNashode(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ax, "public long LoadJamMablagCheqHaieVagozarNashode(axReportFilterNew axFil)");
                         axTotalMablagCheqHaieVagozarNashode = 0;
                     }
 
@@ -1108,7 +1108,7 @@ namespace DALC
             }
             catch (Exception ax)
             {
-                Logger.Log(Logger.LogLayer.ClassDAL, ax, "public long LoadJamMablagCheqHaieVagozarNashode(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ax, "public long LoadJamMablagCheqHaieVagozarNashode(axReportFilterNew axFil)");
                 axTotalMablagCheqHaieVagozarNashode = 0;
             }
             return axTotalMablagCheqHaieVagozarNashode;
@@ -1174,21 +1174,21 @@ namespace DALC
                         catch (Exception ax)
                         {
                             axStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus LoadReportRizCheqHaieNazdeSandogh(DataSet axDt, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus LoadReportRizCheqHaieNazdeSandogh(DataSet axDt, axReportFilterNew axFil)");
                         }
                         axConn.Close();
                     }
                     catch (Exception ax)
                     {
                         axStatus = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus LoadReportRizCheqHaieNazdeSandogh(DataSet axDt, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus LoadReportRizCheqHaieNazdeSandogh(DataSet axDt, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ax)
             {
                 axStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus LoadReportRizCheqHaieNazdeSandogh(DataSet axDt, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus LoadReportRizCheqHaieNazdeSandogh(DataSet axDt, axReportFilterNew axFil)");
             }
             return axStatus;
         }
@@ -1261,21 +1261,21 @@ namespace DALC
                         catch (Exception ax)
                         {
                             axStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus LoadReportBaravordNaghdinegiRizGardesh(DataSet axDt, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus LoadReportBaravordNaghdinegiRizGardesh(DataSet axDt, axReportFilterNew axFil)");
                         }
                         axConn.Close();
                     }
                     catch (Exception ax)
                     {
                         axStatus = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus LoadReportBaravordNaghdinegiRizGardesh(DataSet axDt, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus LoadReportBaravordNaghdinegiRizGardesh(DataSet axDt, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ax)
             {
                 axStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ClassDAL, ax, "public GeneralDAL.OperationStatus LoadReportBaravordNaghdinegiRizGardesh(DataSet axDt, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ax, "public GeneralDAL.OperationStatus LoadReportBaravordNaghdinegiRizGardesh(DataSet axDt, axReportFilterNew axFil)");
             }
             return axStatus;
         }

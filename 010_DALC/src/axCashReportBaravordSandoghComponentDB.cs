@@ -62,7 +62,7 @@ namespace DALC
                     catch (Exception errDB)
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBLayer, errDB, "public GeneralDAL.OperationStatus DeleteAllDataForOldReport(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, errDB, "public GeneralDAL.OperationStatus DeleteAllDataForOldReport(axReportFilterNew axFil)");
                     }
                 }
 
@@ -70,7 +70,7 @@ namespace DALC
             catch (Exception err)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, err, "public GeneralDAL.OperationStatus DeleteAllDataForOldReport(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus DeleteAllDataForOldReport(axReportFilterNew axFil)");
             }
 
             return _OperationStatus;
@@ -137,7 +137,7 @@ namespace DALC
                     catch (Exception errDB)
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBLayer, errDB, "public GeneralDAL.OperationStatus InsertToTableReport_Daryaft_Pardakht_AvalDore(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, errDB, "public GeneralDAL.OperationStatus InsertToTableReport_Daryaft_Pardakht_AvalDore(axReportFilterNew axFil)");
                     }
                 }
 
@@ -145,7 +145,7 @@ namespace DALC
             catch (Exception err)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, err, "public GeneralDAL.OperationStatus InsertToTableReport_Daryaft_Pardakht_AvalDore(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus InsertToTableReport_Daryaft_Pardakht_AvalDore(axReportFilterNew axFil)");
             }
 
             return _OperationStatus;
@@ -208,7 +208,7 @@ namespace DALC
                     catch (Exception errDB)
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBLayer, errDB, "public GeneralDAL.OperationStatus InsertToTableReport_Gabegaei_SandoghsDaryaftKonande(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, errDB, "public GeneralDAL.OperationStatus InsertToTableReport_Gabegaei_SandoghsDaryaftKonande(axReportFilterNew axFil)");
                     }
                 }
 
@@ -216,7 +216,7 @@ namespace DALC
             catch (Exception err)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, err, "public GeneralDAL.OperationStatus InsertToTableReport_Gabegaei_SandoghsDaryaftKonande(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus InsertToTableReport_Gabegaei_SandoghsDaryaftKonande(axReportFilterNew axFil)");
             }
 
             return _OperationStatus;
@@ -278,7 +278,7 @@ namespace DALC
                     catch (Exception errDB)
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBLayer, errDB, "public GeneralDAL.OperationStatus InsertToTableReport_Gabegaei_SandoghsPardakhtKonande(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, errDB, "public GeneralDAL.OperationStatus InsertToTableReport_Gabegaei_SandoghsPardakhtKonande(axReportFilterNew axFil)");
                     }
                 }
 
@@ -286,7 +286,7 @@ namespace DALC
             catch (Exception err)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, err, "public GeneralDAL.OperationStatus InsertToTableReport_Gabegaei_SandoghsPardakhtKonande(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus InsertToTableReport_Gabegaei_SandoghsPardakhtKonande(axReportFilterNew axFil)");
             }
 
             return _OperationStatus;
@@ -348,7 +348,7 @@ namespace DALC
                     catch (Exception errDB)
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBLayer, errDB, "public GeneralDAL.OperationStatus InsertToTableReport_DaryaftBankAzSandogh(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, errDB, "public GeneralDAL.OperationStatus InsertToTableReport_DaryaftBankAzSandogh(axReportFilterNew axFil)");
                     }
                 }
 
@@ -356,7 +356,7 @@ namespace DALC
             catch (Exception err)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, err, "public GeneralDAL.OperationStatus InsertToTableReport_DaryaftBankAzSandogh(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus InsertToTableReport_DaryaftBankAzSandogh(axReportFilterNew axFil)");
             }
 
             return _OperationStatus;
@@ -418,7 +418,7 @@ namespace DALC
                     catch (Exception errDB)
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBLayer, errDB, "public GeneralDAL.OperationStatus InsertToTableReport_VagozariCheqDaryaftaniBeSandogh(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, errDB, "public GeneralDAL.OperationStatus InsertToTableReport_VagozariCheqDaryaftaniBeSandogh(axReportFilterNew axFil)");
                     }
                 }
 
@@ -426,7 +426,7 @@ namespace DALC
             catch (Exception err)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, err, "public GeneralDAL.OperationStatus InsertToTableReport_VagozariCheqDaryaftaniBeSandogh(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus InsertToTableReport_VagozariCheqDaryaftaniBeSandogh(axReportFilterNew axFil)");
             }
 
             return _OperationStatus;
@@ -487,7 +487,7 @@ namespace DALC
                     catch (Exception errDB)
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBLayer, errDB, "public GeneralDAL.OperationStatus InsertToTableReport_VagozariCheqDaryaftaniBeSandogh(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, errDB, "public GeneralDAL.OperationStatus InsertToTableReport_VagozariCheqDaryaftaniBeSandogh(axReportFilterNew axFil)");
                     }
                 }
 
@@ -495,7 +495,7 @@ namespace DALC
             catch (Exception err)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, err, "public GeneralDAL.OperationStatus InsertToTableReport_VagozariCheqDaryaftaniBeSandogh(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus InsertToTableReport_VagozariCheqDaryaftaniBeSandogh(axReportFilterNew axFil)");
             }
 
             return _OperationStatus;
@@ -558,7 +558,7 @@ namespace DALC
                     catch (Exception errDB)
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBLayer, errDB, "public GeneralDAL.OperationStatus InsertToTableReport_VagozariCheqDaryaftaniBeSandogh(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, errDB, "public GeneralDAL.OperationStatus InsertToTableReport_VagozariCheqDaryaftaniBeSandogh(axReportFilterNew axFil)");
                     }
                 }
 
@@ -566,7 +566,7 @@ namespace DALC
             catch (Exception err)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, err, "public GeneralDAL.OperationStatus InsertToTableReport_VagozariCheqDaryaftaniBeSandogh(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus InsertToTableReport_VagozariCheqDaryaftaniBeSandogh(axReportFilterNew axFil)");
             }
 
             return _OperationStatus;
@@ -627,7 +627,7 @@ namespace DALC
                     catch (Exception errDB)
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBLayer, errDB, "public GeneralDAL.OperationStatus InsertToTableReport_VagozariCheqDaryaftaniBeSandogh(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, errDB, "public GeneralDAL.OperationStatus InsertToTableReport_VagozariCheqDaryaftaniBeSandogh(axReportFilterNew axFil)");
                     }
                 }
 
@@ -635,7 +635,7 @@ namespace DALC
             catch (Exception err)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, err, "public GeneralDAL.OperationStatus InsertToTableReport_VagozariCheqDaryaftaniBeSandogh(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus InsertToTableReport_VagozariCheqDaryaftaniBeSandogh(axReportFilterNew axFil)");
             }
 
             return _OperationStatus;

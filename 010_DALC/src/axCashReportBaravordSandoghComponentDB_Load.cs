@@ -76,7 +76,7 @@ namespace DALC
                         catch (Exception errDB)
                         {
                             _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DBLayer, errDB, "public GeneralDAL.OperationStatus LoadReportBaravordSandogh(axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, errDB, "public GeneralDAL.OperationStatus LoadReportBaravordSandogh(axReportFilterNew axFil)");
                         }
                         conn.Close();
                     }
@@ -85,7 +85,7 @@ namespace DALC
                         // A failure to open the connection is reported as InvalidArgument. A
                         // failure inside Fill is reported as CanNotAccessDB.
                         _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DBLayer, err, "public GeneralDAL.OperationStatus LoadReportBaravordSandogh(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadReportBaravordSandogh(axReportFilterNew axFil)");
                     }
                 }
 
@@ -93,7 +93,7 @@ namespace DALC
             catch (Exception err)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, err, "public GeneralDAL.OperationStatus LoadReportBaravordSandogh(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadReportBaravordSandogh(axReportFilterNew axFil)");
             }
 
             return _OperationStatus;
@@ -402,14 +402,14 @@ namespace DALC
                         catch (Exception errDB)
                         {
                             _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DBLayer, errDB, "public GeneralDAL.OperationStatus LoadReportBaravordSandoghRizGardeshRowAvalDore(DataSet axDt, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, errDB, "public GeneralDAL.OperationStatus LoadReportBaravordSandoghRizGardeshRowAvalDore(DataSet axDt, axReportFilterNew axFil)");
                         }
                         conn.Close();
                     }
                     catch (Exception err)
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DBLayer, err, "public GeneralDAL.OperationStatus LoadReportBaravordSandoghRizGardeshRowAvalDore(DataSet axDt, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadReportBaravordSandoghRizGardeshRowAvalDore(DataSet axDt, axReportFilterNew axFil)");
                     }
                 }
 
@@ -417,7 +417,7 @@ namespace DALC
             catch (Exception err)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, err, "public GeneralDAL.OperationStatus LoadReportBaravordSandoghRizGardeshRowAvalDore(DataSet axDt, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadReportBaravordSandoghRizGardeshRowAvalDore(DataSet axDt, axReportFilterNew axFil)");
             }
 
             return _OperationStatus;
@@ -474,14 +474,14 @@ namespace DALC
                         catch (Exception errDB)
                         {
                             _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DBLayer, errDB, "public GeneralDAL.OperationStatus LoadReportBaravordSandoghRizGardesh(DataSet axDt, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, errDB, "public GeneralDAL.OperationStatus LoadReportBaravordSandoghRizGardesh(DataSet axDt, axReportFilterNew axFil)");
                         }
                         conn.Close();
                     }
                     catch (Exception err)
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DBLayer, err, "public GeneralDAL.OperationStatus LoadReportBaravordSandoghRizGardesh(DataSet axDt, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadReportBaravordSandoghRizGardesh(DataSet axDt, axReportFilterNew axFil)");
                     }
                 }
 
@@ -489,7 +489,7 @@ namespace DALC
             catch (Exception err)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, err, "public GeneralDAL.OperationStatus LoadReportBaravordSandoghRizGardesh(DataSet axDt, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadReportBaravordSandoghRizGardesh(DataSet axDt, axReportFilterNew axFil)");
             }
 
             return _OperationStatus;
@@ -664,14 +664,14 @@ namespace DALC
                         catch (Exception errDB)
                         {
                             _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DBLayer, errDB, "public GeneralDAL.OperationStatus LoadReportBaravordSandoghRizGardeshAvalDore(DataSet axDt, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, errDB, "public GeneralDAL.OperationStatus LoadReportBaravordSandoghRizGardeshAvalDore(DataSet axDt, axReportFilterNew axFil)");
                         }
                         conn.Close();
                     }
                     catch (Exception err)
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DBLayer, err, "public GeneralDAL.OperationStatus LoadReportBaravordSandoghRizGardeshAvalDore(DataSet axDt, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadReportBaravordSandoghRizGardeshAvalDore(DataSet axDt, axReportFilterNew axFil)");
                     }
                 }
 
@@ -679,7 +679,7 @@ namespace DALC
             catch (Exception err)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, err, "public GeneralDAL.OperationStatus LoadReportBaravordSandoghRizGardeshAvalDore(DataSet axDt, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadReportBaravordSandoghRizGardeshAvalDore(DataSet axDt, axReportFilterNew axFil)");
             }
 
             return _OperationStatus;

@@ -41,7 +41,7 @@ namespace DALC
             }
             catch (Exception exception)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, exception, "325249.234978234");
+                Logger.Log(Logger.LogLayer.DAL, exception, "325249.234978234");
                 return new List<CashTypeForShowList>();
             }
         }
@@ -84,7 +84,7 @@ namespace DALC
             }
             catch (Exception x)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, x, "public List<axCashType> LoadDaryaftPosAndNaghdFirst()");
+                Logger.Log(Logger.LogLayer.DAL, x, "public List<axCashType> LoadDaryaftPosAndNaghdFirst()");
             }
             return new List<axCashType>();
         }

@@ -64,7 +64,7 @@ namespace DALC
                             // A failure while reading rows leaves any rows already added in
                             // axCash.
                             oStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "axBankComponentDB::CodeKalaCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "axBankComponentDB::CodeKalaCheck()");
                         }
                         DataReader.Close();
                         Connection.Close();
@@ -72,14 +72,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         oStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception ex)
             {
                 oStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return oStatus;
         }
@@ -127,7 +127,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             oStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "axBankComponentDB::CodeKalaCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "axBankComponentDB::CodeKalaCheck()");
                         }
                         DataReader.Close();
                         Connection.Close();
@@ -135,14 +135,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         oStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception ex)
             {
                 oStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return oStatus;
         }
@@ -198,7 +198,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             oStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CheckCashType(axCashType axCash)"); 
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCashType(axCashType axCash)"); 
                         }
                         DataReader.Close();
                         Connection.Close();
@@ -206,14 +206,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         oStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CheckCashType(axCashType axCash)"); 
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCashType(axCashType axCash)"); 
                     }
                 }
             }
             catch (Exception ex)
             {
                 oStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CheckCashType(axCashType axCash)"); 
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCashType(axCashType axCash)"); 
             }
             return oStatus;
         }
@@ -276,7 +276,7 @@ namespace DALC
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.DALC, ex, "Connection Can not be Conected!"); oStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
+                    Logger.Log(Logger.LogLayer.DAL, ex, "Connection Can not be Conected!"); oStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                 }
             }
             return oStatus;
@@ -317,21 +317,21 @@ namespace DALC
                         catch (Exception ex)
                         {
                             oStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "axBankComponentDB::CodeKalaCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "axBankComponentDB::CodeKalaCheck()");
                         }
                         Connection.Close();
                     }
                     catch (Exception ex)
                     {
                         oStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception ex)
             {
                 oStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return oStatus;
         }
@@ -383,14 +383,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         oStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus DeleteAllCashTypeDaryaft(DataBaseWork db)"); 
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllCashTypeDaryaft(DataBaseWork db)"); 
                     }
                 }
             }
             catch (Exception ex)
             {
                 oStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus DeleteAllCashTypeDaryaft(DataBaseWork db)"); 
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllCashTypeDaryaft(DataBaseWork db)"); 
             }
             return oStatus;
         }
@@ -440,14 +440,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         oStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus DeleteAllCashTypePardakht(DataBaseWork db)"); 
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllCashTypePardakht(DataBaseWork db)"); 
                     }
                 }
             }
             catch (Exception ex)
             {
                 oStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus DeleteAllCashTypePardakht(DataBaseWork db)"); 
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllCashTypePardakht(DataBaseWork db)"); 
             }
             return oStatus;
         }
@@ -498,7 +498,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             oStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadReportTypeCashFromIDArticle(axCashArticle axArt)"); 
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportTypeCashFromIDArticle(axCashArticle axArt)"); 
                         }
                         DataReader.Close();
                         Connection.Close();
@@ -506,14 +506,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         oStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadReportTypeCashFromIDArticle(axCashArticle axArt)"); 
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportTypeCashFromIDArticle(axCashArticle axArt)"); 
                     }
                 }
             }
             catch (Exception ex)
             {
                 oStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadReportTypeCashFromIDArticle(axCashArticle axArt)"); 
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportTypeCashFromIDArticle(axCashArticle axArt)"); 
             }
             return oStatus;
         }
@@ -564,7 +564,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             isExists = false;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public static bool IsExistsPardakhtGorohiTypes()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public static bool IsExistsPardakhtGorohiTypes()");
                         }
                         DataReader.Close();
                         Connection.Close();
@@ -572,14 +572,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         isExists = false;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public static bool IsExistsPardakhtGorohiTypes()");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public static bool IsExistsPardakhtGorohiTypes()");
                     }
                 }
             }
             catch (Exception ex)
             {
                 isExists = false;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public static bool IsExistsPardakhtGorohiTypes()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public static bool IsExistsPardakhtGorohiTypes()");
             }
             return isExists;
         }
@@ -623,7 +623,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             code = 0;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public static int ReturnCodePardakhtGorohiType()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodePardakhtGorohiType()");
                         }
                         DataReader.Close();
                         Connection.Close();
@@ -631,14 +631,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         code = 0;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public static int ReturnCodePardakhtGorohiType()");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodePardakhtGorohiType()");
                     }
                 }
             }
             catch (Exception ex)
             {
                 code = 0;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public static int ReturnCodePardakhtGorohiType()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodePardakhtGorohiType()");
             }
             return code;
         }
@@ -688,7 +688,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             isCheq = false;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public static bool IsCashTypePardakhtCheqForPardakhtGorohi(int iCode)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public static bool IsCashTypePardakhtCheqForPardakhtGorohi(int iCode)");
                         }
                         DataReader.Close();
                         Connection.Close();
@@ -696,14 +696,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         isCheq = false;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public static bool IsCashTypePardakhtCheqForPardakhtGorohi(int iCode)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public static bool IsCashTypePardakhtCheqForPardakhtGorohi(int iCode)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 isCheq = false;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public static bool IsCashTypePardakhtCheqForPardakhtGorohi(int iCode)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public static bool IsCashTypePardakhtCheqForPardakhtGorohi(int iCode)");
             }
             return isCheq;
         }
@@ -747,7 +747,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             code = 0;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public static int ReturnCodeCashTypeDaryaftNaghd()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodeCashTypeDaryaftNaghd()");
                         }
                         DataReader.Close();
                         Connection.Close();
@@ -755,14 +755,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         code = 0;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public static int ReturnCodeCashTypeDaryaftNaghd()");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodeCashTypeDaryaftNaghd()");
                     }
                 }
             }
             catch (Exception ex)
             {
                 code = 0;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public static int ReturnCodeCashTypeDaryaftNaghd()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodeCashTypeDaryaftNaghd()");
             }
             return code;
         }
@@ -806,7 +806,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             code = 0;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public static int ReturnCodeCashTypePardakhtNaghd()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodeCashTypePardakhtNaghd()");
                         }
                         DataReader.Close();
                         Connection.Close();
@@ -814,14 +814,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         code = 0;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public static int ReturnCodeCashTypePardakhtNaghd()");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodeCashTypePardakhtNaghd()");
                     }
                 }
             }
             catch (Exception ex)
             {
                 code = 0;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public static int ReturnCodeCashTypePardakhtNaghd()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodeCashTypePardakhtNaghd()");
             }
             return code;
         }

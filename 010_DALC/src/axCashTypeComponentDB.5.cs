@@ -59,7 +59,7 @@ namespace DALC
                             // A read failure, a DB access failure and an unexpected error all
                             // collapse to the same 0 result. Only the log tells them apart.
                             _CashType = 0;
-                            Logger.Log(Logger.LogLayer.CLR, ex, "public static int ReturnCodeCashTypeDaryaftCheq()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodeCashTypeDaryaftCheq()");
                         }
 
                         // Close runs after the inner catch, so it is reached on a read failure
@@ -71,14 +71,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _CashType = 0;
-                        Logger.Log(Logger.LogLayer.CLR, ex, "public static int ReturnCodeCashTypeDaryaftCheq()");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodeCashTypeDaryaftCheq()");
                     }
                 }
             }   
             catch (Exception ex)
             {
                  _CashType = 0;
-                Logger.Log(Logger.LogLayer.CLR, ex, "public static int ReturnCodeCashTypeDaryaftCheq()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodeCashTypeDaryaftCheq()");
             }
 
             return _CashType;
@@ -123,7 +123,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _CashType = 0;
-                            Logger.Log(Logger.LogLayer.CLR, ex, "public static int ReturnCodeCashTypePardakhtCheq()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodeCashTypePardakhtCheq()");
                         }
 
                         _Reader.Close();
@@ -132,14 +132,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _CashType = 0;
-                        Logger.Log(Logger.LogLayer.CLR, ex, "public static int ReturnCodeCashTypePardakhtCheq()");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodeCashTypePardakhtCheq()");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _CashType = 0;
-                Logger.Log(Logger.LogLayer.CLR, ex, "public static int ReturnCodeCashTypePardakhtCheq()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodeCashTypePardakhtCheq()");
             }
 
             return _CashType;
@@ -185,7 +185,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _CashType = 0;
-                            Logger.Log(Logger.LogLayer.CLR, ex, "public static int ReturnCodeCashTypeDaryaftNaghdBank()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodeCashTypeDaryaftNaghdBank()");
                         }
 
                         _Reader.Close();
@@ -194,14 +194,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _CashType = 0;
-                        Logger.Log(Logger.LogLayer.CLR, ex, "public static int ReturnCodeCashTypeDaryaftNaghdBank()");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodeCashTypeDaryaftNaghdBank()");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _CashType = 0;
-                Logger.Log(Logger.LogLayer.CLR, ex, "public static int ReturnCodeCashTypeDaryaftNaghdBank()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodeCashTypeDaryaftNaghdBank()");
             }
 
             return _CashType;
@@ -246,7 +246,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _CashType = 0;
-                            Logger.Log(Logger.LogLayer.CLR, ex, "public static int ReturnCodeCashTypePardakhtNaghdBank()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodeCashTypePardakhtNaghdBank()");
                         }
 
                         _Reader.Close();
@@ -255,14 +255,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _CashType = 0;
-                        Logger.Log(Logger.LogLayer.CLR, ex, "public static int ReturnCodeCashTypePardakhtNaghdBank()");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodeCashTypePardakhtNaghdBank()");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _CashType = 0;
-                Logger.Log(Logger.LogLayer.CLR, ex, "public static int ReturnCodeCashTypePardakhtNaghdBank()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public static int ReturnCodeCashTypePardakhtNaghdBank()");
             }
 
             return _CashType;
@@ -359,7 +359,7 @@ namespace DALC
                             // building the SQL (for example in NameCaption or the join helper)
                             // gives UnhandledError.
                             _OperationState = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.CLR, ex, "public GeneralDAL.OperationStatus LoadDaryaftCheqType(List<axCashType> _Lst)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDaryaftCheqType(List<axCashType> _Lst)");
                         }
 
                         _Reader.Close();
@@ -368,14 +368,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _OperationState = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.CLR, ex, "public GeneralDAL.OperationStatus LoadDaryaftCheqType(List<axCashType> _Lst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDaryaftCheqType(List<axCashType> _Lst)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OperationState = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.CLR, ex, "public GeneralDAL.OperationStatus LoadDaryaftCheqType(List<axCashType> _Lst)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDaryaftCheqType(List<axCashType> _Lst)");
             }
 
             return _OperationState;
@@ -457,7 +457,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _OperationState = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.CLR, ex, "public GeneralDAL.OperationStatus LoadDaryaftVariziType(List<axCashType> _Lst)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDaryaftVariziType(List<axCashType> _Lst)");
                         }
 
                         _Reader.Close();
@@ -466,14 +466,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _OperationState = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.CLR, ex, "public GeneralDAL.OperationStatus LoadDaryaftVariziType(List<axCashType> _Lst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDaryaftVariziType(List<axCashType> _Lst)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OperationState = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.CLR, ex, "public GeneralDAL.OperationStatus LoadDaryaftVariziType(List<axCashType> _Lst)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDaryaftVariziType(List<axCashType> _Lst)");
             }
 
             return _OperationState;
@@ -554,7 +554,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _OperationState = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.CLR, ex, "public GeneralDAL.OperationStatus LoadDaryaftAqsat(List<axCashType> _Lst)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDaryaftAqsat(List<axCashType> _Lst)");
                         }
 
                         _Reader.Close();
@@ -563,14 +563,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _OperationState = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.CLR, ex, "public GeneralDAL.OperationStatus LoadDaryaftAqsat(List<axCashType> _Lst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDaryaftAqsat(List<axCashType> _Lst)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OperationState = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.CLR, ex, "public GeneralDAL.OperationStatus LoadDaryaftAqsat(List<axCashType> _Lst)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDaryaftAqsat(List<axCashType> _Lst)");
             }
 
             return _OperationState;
@@ -651,7 +651,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _OperationState = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.CLR, ex, "public GeneralDAL.OperationStatus LoadDaryaftNaqdType(List<axCashType> _Lst)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDaryaftNaqdType(List<axCashType> _Lst)");
                         }
 
                         _Reader.Close();
@@ -660,14 +660,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _OperationState = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.CLR, ex, "public GeneralDAL.OperationStatus LoadDaryaftNaqdType(List<axCashType> _Lst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDaryaftNaqdType(List<axCashType> _Lst)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OperationState = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.CLR, ex, "public GeneralDAL.OperationStatus LoadDaryaftNaqdType(List<axCashType> _Lst)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDaryaftNaqdType(List<axCashType> _Lst)");
             }
 
             return _OperationState;
@@ -725,7 +725,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _OperationState = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.CLR, ex, "public GeneralDAL.OperationStatus LoadDaryaftBaseType(axCashType _type)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDaryaftBaseType(axCashType _type)");
                         }
 
                         _Reader.Close();
@@ -734,14 +734,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _OperationState = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.CLR, ex, "public GeneralDAL.OperationStatus LoadDaryaftBaseType(axCashType _type)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDaryaftBaseType(axCashType _type)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OperationState = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.CLR, ex, "public GeneralDAL.OperationStatus LoadDaryaftBaseType(axCashType _type)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDaryaftBaseType(axCashType _type)");
             }
 
             return _OperationState;
@@ -823,7 +823,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _OperationState = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.CLR, ex, "public GeneralDAL.OperationStatus LoadPardakhtCheqType(List<axCashType> _Lst)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadPardakhtCheqType(List<axCashType> _Lst)");
                         }
 
                         _Reader.Close();
@@ -832,14 +832,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _OperationState = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.CLR, ex, "public GeneralDAL.OperationStatus LoadPardakhtCheqType(List<axCashType> _Lst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadPardakhtCheqType(List<axCashType> _Lst)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OperationState = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.CLR, ex, "public GeneralDAL.OperationStatus LoadPardakhtCheqType(List<axCashType> _Lst)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadPardakhtCheqType(List<axCashType> _Lst)");
             }
 
             return _OperationState;

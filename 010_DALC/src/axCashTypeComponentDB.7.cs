@@ -93,7 +93,7 @@ namespace DALC
                         catch (Exception _Exception)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, _Exception, "public GeneralDAL.OperationStatus LoadPardakhtNaqdGoruhiType(List<axCashType> _Lst)");
+                            Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus LoadPardakhtNaqdGoruhiType(List<axCashType> _Lst)");
                         }
                         myReader.Close();
                         MyConnection.Close();
@@ -101,7 +101,7 @@ namespace DALC
                     catch (Exception _Exception)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, _Exception, "public GeneralDAL.OperationStatus LoadPardakhtNaqdGoruhiType(List<axCashType> _Lst)");
+                        Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus LoadPardakhtNaqdGoruhiType(List<axCashType> _Lst)");
                     }
                 }
             }
@@ -110,7 +110,7 @@ namespace DALC
                 // Only failures outside the connection block reach this catch, such as building
                 // the command text through the helper calls.
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, _Exception, "public GeneralDAL.OperationStatus LoadPardakhtNaqdGoruhiType(List<axCashType> _Lst)");
+                Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus LoadPardakhtNaqdGoruhiType(List<axCashType> _Lst)");
             }
             return operationStatus;
         }
@@ -155,7 +155,7 @@ namespace DALC
                         catch (Exception _Exception)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, _Exception, "public GeneralDAL.OperationStatus LoadPardakhtBaseType(axCashType _type)");
+                            Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus LoadPardakhtBaseType(axCashType _type)");
                         }
                         myReader.Close();
                         MyConnection.Close();
@@ -163,14 +163,14 @@ namespace DALC
                     catch (Exception _Exception)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, _Exception, "public GeneralDAL.OperationStatus LoadPardakhtBaseType(axCashType _type)");
+                        Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus LoadPardakhtBaseType(axCashType _type)");
                     }
                 }
             }
             catch (Exception _Exception)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, _Exception, "public GeneralDAL.OperationStatus LoadPardakhtBaseType(axCashType _type)");
+                Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus LoadPardakhtBaseType(axCashType _type)");
             }
             return operationStatus;
         }

@@ -116,7 +116,7 @@ namespace DALC
                         catch (Exception _Exception)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, _Exception, "axBankComponentDB::CodeKalaCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, _Exception, "axBankComponentDB::CodeKalaCheck()");
                         }
                         myReader.Close();
                         MyConnection.Close();
@@ -124,14 +124,14 @@ namespace DALC
                     catch (Exception _Exception)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, _Exception, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, _Exception, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception _Exception)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, _Exception, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, _Exception, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return operationStatus;
         }
@@ -205,7 +205,7 @@ namespace DALC
                         catch (Exception _Exception)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, _Exception, "axBankComponentDB::CodeKalaCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, _Exception, "axBankComponentDB::CodeKalaCheck()");
                         }
                         myReader.Close();
                         MyConnection.Close();
@@ -213,14 +213,14 @@ namespace DALC
                     catch (Exception _Exception)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, _Exception, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, _Exception, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception _Exception)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, _Exception, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, _Exception, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return operationStatus;
         }

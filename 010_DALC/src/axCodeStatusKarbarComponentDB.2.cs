@@ -78,7 +78,7 @@ namespace DALC
                     }//other error type that say me nothing!
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus InsertKalaStatusKarbar(axCodeStatusKarbar axList)");
                         // Any failure from Open through Commit ends up here, whatever its cause,
                         // including constraint violations reported by SQL Server.
@@ -90,7 +90,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus InsertKalaStatusKarbar(axCodeStatusKarbar axList)");
                 // Reached only for exceptions thrown before the inner try, such as a null axList
                 // or a failure to get the connection.
@@ -158,7 +158,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                                  "public GeneralDAL.OperationStatus LoadKalaStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             iOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -167,7 +167,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus LoadKalaStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         // Open or ExecuteReader failed. axList is left unchanged in that case.
                         iOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -176,7 +176,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus LoadKalaStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 iOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -230,7 +230,7 @@ namespace DALC
                     }//other error type that say me nothing!
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus DeleteAllKalaStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                         iOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -238,7 +238,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus DeleteAllKalaStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                 iOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -297,7 +297,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                                  "internal bool IsLoadKalaFromKarbar(int iCodeKarbar)");
                         }
                         reader.Close();
@@ -305,14 +305,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "internal bool IsLoadKalaFromKarbar(int iCodeKarbar)");
                     }
                 }//End of using
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "internal bool IsLoadKalaFromKarbar(int iCodeKarbar)");
             }
             // This point is reached for a zero count, for an empty result and after any logged
@@ -340,7 +340,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus InsertKalaStatusKarbar(List<axCodeStatusKarbar> axList)");
                 iOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -399,7 +399,7 @@ namespace DALC
                     }//other error type that say me nothing!
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus InsertAnbarLinkByKala(axCodeStatusKarbar axList)");
                         iOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -409,7 +409,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus InsertAnbarLinkByKala(axCodeStatusKarbar axList)");
                 iOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -470,7 +470,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                                  "public GeneralDAL.OperationStatus LoadAnbarLinkByKala(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilAnbar)");
                             // A failure during reading keeps the rows already appended and reports
                             // InvalidArgument.
@@ -481,7 +481,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus LoadAnbarLinkByKala(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilAnbar)");
                         iOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -489,7 +489,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus LoadKalaStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 iOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -539,7 +539,7 @@ namespace DALC
                     }//other error type that say me nothing!
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus DeleteAllAnbarLinkByKala(axCodeStatusKarbar axFilKarbar)");
                         iOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -547,7 +547,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus DeleteAllAnbarLinkByKala(axCodeStatusKarbar axFilKarbar)");
                 iOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -601,7 +601,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                                  "internal bool IsLoadAnbarLinkByKala(int iCodeAnbar)");
                         }
                         reader.Close();
@@ -609,14 +609,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "internal bool IsLoadAnbarLinkByKala(int iCodeAnbar)");
                     }
                 }//End of using
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "internal bool IsLoadAnbarLinkByKala(int iCodeAnbar)");
             }
             return false;
@@ -639,7 +639,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus InsertCustomersStatusKarbar(List<axCodeStatusKarbar> axList)");
                 iOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -698,7 +698,7 @@ namespace DALC
                     }//other error type that say me nothing!
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus InsertKalaLinkByCustomers(axCodeStatusKarbar axList)");
                         iOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -708,7 +708,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus InsertKalaLinkByCustomers(axCodeStatusKarbar axList)");
                 iOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -767,7 +767,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                                  "public GeneralDAL.OperationStatus LoadKalaLinkByCustomers(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKala)");
                             // A mid-read failure keeps the rows already appended and reports
                             // InvalidArgument.
@@ -778,7 +778,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus LoadKalaLinkByCustomers(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKala)");
                         iOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -786,7 +786,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus LoadCustomersStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 iOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -835,7 +835,7 @@ namespace DALC
                     }//other error type that say me nothing!
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus DeleteAllKalaLinkByCustomers(axCodeStatusKarbar axFilKarbar)");
                         iOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -843,7 +843,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "public GeneralDAL.OperationStatus DeleteAllKalaLinkByCustomers(axCodeStatusKarbar axFilKarbar)");
                 iOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -899,7 +899,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                                  "internal bool IsLoadKalaLinkByCustomers(int iCodeKala)");
                         }
                         reader.Close();
@@ -907,14 +907,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "internal bool IsLoadKalaLinkByCustomers(int iCodeKala)");
                     }
                 }//End of using
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                              "internal bool IsLoadKalaLinkByCustomers(int iCodeKala)");
             }
             // This point is reached for a zero count and after any logged exception.

@@ -30,7 +30,7 @@ namespace DALC
             }
             catch (Exception Sqlexp)
             {
-                Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus InsertAnbarStatusKarbar(List<axCodeStatusKarbar> axList)");
+                Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus InsertAnbarStatusKarbar(List<axCodeStatusKarbar> axList)");
                 objOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return objOperationStatus;
@@ -91,7 +91,7 @@ namespace DALC
                     }
                     catch (Exception Sqlexp)
                     {
-                        Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus InsertAnbarStatusKarbar(axCodeStatusKarbar axList)");
+                        Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus InsertAnbarStatusKarbar(axCodeStatusKarbar axList)");
                         // An exception from opening, executing or committing lands here and is
                         // reported as CanNotAccessDB. UnhandledError is kept for failures while
                         // building the command, such as a null argument.
@@ -101,7 +101,7 @@ namespace DALC
             }
             catch (Exception Sqlexp)
             {
-                Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus InsertAnbarStatusKarbar(axCodeStatusKarbar axList)");
+                Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus InsertAnbarStatusKarbar(axCodeStatusKarbar axList)");
                 objOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return objOperationStatus;
@@ -166,7 +166,7 @@ namespace DALC
                         }
                         catch (Exception Sqlexp)
                         {
-                            Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus LoadAnbarStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus LoadAnbarStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             // A failure while reading leaves the rows added so far in axList and
                             // reports InvalidArgument. Callers can get a partial list together
                             // with a non-success status.
@@ -181,7 +181,7 @@ namespace DALC
                     }
                     catch (Exception Sqlexp)
                     {
-                        Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus LoadAnbarStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus LoadAnbarStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         objOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -189,7 +189,7 @@ namespace DALC
             }
             catch (Exception Sqlexp)
             {
-                Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus LoadAnbarStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus LoadAnbarStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 objOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return objOperationStatus;
@@ -244,14 +244,14 @@ namespace DALC
                     }
                     catch (Exception Sqlexp)
                     {
-                        Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus DeleteAllAnbarStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus DeleteAllAnbarStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                         objOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception Sqlexp)
             {
-                Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus DeleteAllAnbarStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus DeleteAllAnbarStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                 objOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return objOperationStatus;
@@ -311,7 +311,7 @@ namespace DALC
                         }
                         catch (Exception Sqlexp)
                         {
-                            Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "internal bool IsLoadAnbarFromKarbar(int iCodeKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, Sqlexp, "internal bool IsLoadAnbarFromKarbar(int iCodeKarbar)");
                         }
 
                         objReader.Close();
@@ -319,13 +319,13 @@ namespace DALC
                     }
                     catch (Exception Sqlexp)
                     {
-                        Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "internal bool IsLoadAnbarFromKarbar(int iCodeKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, Sqlexp, "internal bool IsLoadAnbarFromKarbar(int iCodeKarbar)");
                     }
                 }
             }
             catch (Exception Sqlexp)
             {
-                Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "internal bool IsLoadAnbarFromKarbar(int iCodeKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, Sqlexp, "internal bool IsLoadAnbarFromKarbar(int iCodeKarbar)");
             }
 
             return false;
@@ -350,7 +350,7 @@ namespace DALC
             }
             catch (Exception Sqlexp)
             {
-                Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus InsertAnbarTypeLinkByHesab(List<axCodeStatusKarbar> axList)");
+                Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus InsertAnbarTypeLinkByHesab(List<axCodeStatusKarbar> axList)");
                 objOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return objOperationStatus;
@@ -405,14 +405,14 @@ namespace DALC
                     }
                     catch (Exception Sqlexp)
                     {
-                        Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus InsertAnbarTypeLinkByHesab(axCodeStatusKarbar axList)");
+                        Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus InsertAnbarTypeLinkByHesab(axCodeStatusKarbar axList)");
                         objOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception Sqlexp)
             {
-                Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus InsertAnbarTypeLinkByHesab(axCodeStatusKarbar axList)");
+                Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus InsertAnbarTypeLinkByHesab(axCodeStatusKarbar axList)");
                 objOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return objOperationStatus;
@@ -475,7 +475,7 @@ namespace DALC
                         }
                         catch (Exception Sqlexp)
                         {
-                            Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus LoadAnbarTypeLinkByHesab(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilAnbar)");
+                            Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus LoadAnbarTypeLinkByHesab(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilAnbar)");
                             objOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -487,7 +487,7 @@ namespace DALC
                     }
                     catch (Exception Sqlexp)
                     {
-                        Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus LoadAnbarTypeLinkByHesab(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilAnbar)");
+                        Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus LoadAnbarTypeLinkByHesab(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilAnbar)");
                         objOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -495,7 +495,7 @@ namespace DALC
             }
             catch (Exception Sqlexp)
             {
-                Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus LoadKalaStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus LoadKalaStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 objOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return objOperationStatus;
@@ -549,14 +549,14 @@ namespace DALC
                     }
                     catch (Exception Sqlexp)
                     {
-                        Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus DeleteAllAnbarTypeLinkByHesab(axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus DeleteAllAnbarTypeLinkByHesab(axCodeStatusKarbar axFilKarbar)");
                         objOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception Sqlexp)
             {
-                Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus DeleteAllAnbarTypeLinkByHesab(axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus DeleteAllAnbarTypeLinkByHesab(axCodeStatusKarbar axFilKarbar)");
                 objOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return objOperationStatus;
@@ -610,7 +610,7 @@ namespace DALC
                         }
                         catch (Exception Sqlexp)
                         {
-                            Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "internal bool IsLoadAnbarTypeLinkByHesab(int _ID)");
+                            Logger.Log(Logger.LogLayer.DAL, Sqlexp, "internal bool IsLoadAnbarTypeLinkByHesab(int _ID)");
                         }
 
                         objReader.Close();
@@ -618,13 +618,13 @@ namespace DALC
                     }
                     catch (Exception Sqlexp)
                     {
-                        Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "internal bool IsLoadAnbarTypeLinkByHesab(int _ID)");
+                        Logger.Log(Logger.LogLayer.DAL, Sqlexp, "internal bool IsLoadAnbarTypeLinkByHesab(int _ID)");
                     }
                 }
             }
             catch (Exception Sqlexp)
             {
-                Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "internal bool IsLoadAnbarTypeLinkByHesab(int _ID)");
+                Logger.Log(Logger.LogLayer.DAL, Sqlexp, "internal bool IsLoadAnbarTypeLinkByHesab(int _ID)");
             }
 
             return false;
@@ -650,7 +650,7 @@ namespace DALC
             }
             catch (Exception Sqlexp)
             {
-                Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus InsertShowByCustomStockStatusKarbar(List<axCodeStatusKarbar> axList)");
+                Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus InsertShowByCustomStockStatusKarbar(List<axCodeStatusKarbar> axList)");
                 objOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return objOperationStatus;
@@ -705,14 +705,14 @@ namespace DALC
                     }
                     catch (Exception Sqlexp)
                     {
-                        Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus InsertShowByCustomStockStatusKarbar(axCodeStatusKarbar axList)");
+                        Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus InsertShowByCustomStockStatusKarbar(axCodeStatusKarbar axList)");
                         objOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception Sqlexp)
             {
-                Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus InsertShowByCustomStockStatusKarbar(axCodeStatusKarbar axList)");
+                Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus InsertShowByCustomStockStatusKarbar(axCodeStatusKarbar axList)");
                 objOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return objOperationStatus;
@@ -769,7 +769,7 @@ namespace DALC
                         }
                         catch (Exception Sqlexp)
                         {
-                            Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus LoadShowByCustomStockStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus LoadShowByCustomStockStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             // Rows read before a failure stay in axList while the status reports
                             // InvalidArgument.
                             objOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
@@ -783,7 +783,7 @@ namespace DALC
                     }
                     catch (Exception Sqlexp)
                     {
-                        Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus LoadShowByCustomStockStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus LoadShowByCustomStockStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         objOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -791,7 +791,7 @@ namespace DALC
             }
             catch (Exception Sqlexp)
             {
-                Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus LoadShowByCustomStockStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus LoadShowByCustomStockStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 objOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return objOperationStatus;
@@ -844,14 +844,14 @@ namespace DALC
                     }
                     catch (Exception Sqlexp)
                     {
-                        Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus DeleteAllShowByCustomStockStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus DeleteAllShowByCustomStockStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                         objOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception Sqlexp)
             {
-                Logger.Log(Logger.LogLayer.Layer_DL, Sqlexp, "public GeneralDAL.OperationStatus DeleteAllShowByCustomStockStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, Sqlexp, "public GeneralDAL.OperationStatus DeleteAllShowByCustomStockStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                 objOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return objOperationStatus;

@@ -61,7 +61,7 @@ namespace DALC
                         {
                             // A read failure is only logged. Execution falls through to the final
                             // return false.
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "internal bool IsLoadShowByCustomStockFromKarbar(int iCodeKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadShowByCustomStockFromKarbar(int iCodeKarbar)");
                         }
                         rdr.Close();
 
@@ -69,7 +69,7 @@ namespace DALC
                     }
                     catch (Exception ex2)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex2, "internal bool IsLoadShowByCustomStockFromKarbar(int iCodeKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "internal bool IsLoadShowByCustomStockFromKarbar(int iCodeKarbar)");
                     }
                 }
 
@@ -79,7 +79,7 @@ namespace DALC
             catch (Exception ex)
             {
 
-                   cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "internal bool IsLoadShowByCustomStockFromKarbar(int iCodeKarbar)");
+                   cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "internal bool IsLoadShowByCustomStockFromKarbar(int iCodeKarbar)");
 
             }
             return false;
@@ -107,7 +107,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus InsertMarkaz1StatusKarbar(List<axCodeStatusKarbar> axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertMarkaz1StatusKarbar(List<axCodeStatusKarbar> axList)");
                 oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return oOpStatus;
@@ -166,7 +166,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus InsertMarkaz1StatusKarbar(axCodeStatusKarbar axList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertMarkaz1StatusKarbar(axCodeStatusKarbar axList)");
                         oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -174,7 +174,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus InsertMarkaz1StatusKarbar(axCodeStatusKarbar axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertMarkaz1StatusKarbar(axCodeStatusKarbar axList)");
                 oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return oOpStatus;
@@ -233,7 +233,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadMarkaz1StatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMarkaz1StatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             // If reading fails midway, the rows already added stay in the list and
                             // the status becomes InvalidArgument rather than a database error.
                             oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
@@ -244,7 +244,7 @@ namespace DALC
                     }
                     catch (Exception ex2)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex2, "public GeneralDAL.OperationStatus LoadMarkaz1StatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus LoadMarkaz1StatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         // Failures opening the connection or running the query land here, distinct
                         // from read-time failures above.
                         oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -253,7 +253,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadMarkaz1StatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMarkaz1StatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return oOpStatus;
@@ -302,7 +302,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteAllMarkaz1StatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllMarkaz1StatusKarbar(axCodeStatusKarbar axFilKarbar)");
                         oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -310,7 +310,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteAllMarkaz1StatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllMarkaz1StatusKarbar(axCodeStatusKarbar axFilKarbar)");
                 oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return oOpStatus;
@@ -359,7 +359,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "internal bool IsLoadMarkaz1FromKarbar(int iCodeKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadMarkaz1FromKarbar(int iCodeKarbar)");
                         }
                         rdr.Close();
 
@@ -367,7 +367,7 @@ namespace DALC
                     }
                     catch (Exception ex2)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex2, "internal bool IsLoadMarkaz1FromKarbar(int iCodeKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "internal bool IsLoadMarkaz1FromKarbar(int iCodeKarbar)");
                     }
                 }
 
@@ -377,7 +377,7 @@ namespace DALC
             catch (Exception ex)
             {
 
-                   cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "internal bool IsLoadMarkaz1FromKarbar(int iCodeKarbar)");
+                   cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "internal bool IsLoadMarkaz1FromKarbar(int iCodeKarbar)");
 
             }
             return false;
@@ -402,7 +402,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus InsertMarkaz2StatusKarbar(List<axCodeStatusKarbar> axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertMarkaz2StatusKarbar(List<axCodeStatusKarbar> axList)");
                 oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return oOpStatus;
@@ -455,7 +455,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus InsertMarkaz2StatusKarbar(axCodeStatusKarbar axList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertMarkaz2StatusKarbar(axCodeStatusKarbar axList)");
                         oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -463,7 +463,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus InsertMarkaz2StatusKarbar(axCodeStatusKarbar axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertMarkaz2StatusKarbar(axCodeStatusKarbar axList)");
                 oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return oOpStatus;
@@ -519,7 +519,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadMarkaz2StatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMarkaz2StatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         rdr.Close();
@@ -528,14 +528,14 @@ namespace DALC
                     }
                     catch (Exception ex2)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex2, "public GeneralDAL.OperationStatus LoadMarkaz2StatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus LoadMarkaz2StatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadMarkaz2StatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMarkaz2StatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return oOpStatus;
@@ -583,7 +583,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteAllMarkaz2StatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllMarkaz2StatusKarbar(axCodeStatusKarbar axFilKarbar)");
                         oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -591,7 +591,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteAllMarkaz2StatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllMarkaz2StatusKarbar(axCodeStatusKarbar axFilKarbar)");
                 oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return oOpStatus;
@@ -639,7 +639,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "internal bool IsLoadMarkaz2FromKarbar(int iCodeKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadMarkaz2FromKarbar(int iCodeKarbar)");
                         }
                         rdr.Close();
 
@@ -647,7 +647,7 @@ namespace DALC
                     }
                     catch (Exception ex2)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex2, "internal bool IsLoadMarkaz2FromKarbar(int iCodeKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "internal bool IsLoadMarkaz2FromKarbar(int iCodeKarbar)");
                     }
                 }
 
@@ -657,7 +657,7 @@ namespace DALC
             catch (Exception ex)
             {
 
-                   cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "internal bool IsLoadMarkaz2FromKarbar(int iCodeKarbar)");
+                   cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "internal bool IsLoadMarkaz2FromKarbar(int iCodeKarbar)");
 
             }
             return false;
@@ -682,7 +682,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus InsertMarkaz3StatusKarbar(List<axCodeStatusKarbar> axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertMarkaz3StatusKarbar(List<axCodeStatusKarbar> axList)");
                 oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return oOpStatus;
@@ -735,7 +735,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus InsertMarkaz3StatusKarbar(axCodeStatusKarbar axList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertMarkaz3StatusKarbar(axCodeStatusKarbar axList)");
                         oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -743,7 +743,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus InsertMarkaz3StatusKarbar(axCodeStatusKarbar axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertMarkaz3StatusKarbar(axCodeStatusKarbar axList)");
                 oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return oOpStatus;
@@ -800,7 +800,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadMarkaz3StatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMarkaz3StatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         rdr.Close();
@@ -809,14 +809,14 @@ namespace DALC
                     }
                     catch (Exception ex2)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex2, "public GeneralDAL.OperationStatus LoadMarkaz3StatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus LoadMarkaz3StatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadMarkaz3StatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMarkaz3StatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 oOpStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return oOpStatus;

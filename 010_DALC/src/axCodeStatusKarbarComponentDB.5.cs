@@ -57,14 +57,14 @@ namespace DALC
                     {
                         // Logged under the BusinessLogic layer together with the method signature.
                         // The status is the only failure signal returned to the caller.
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus DeleteAllMarkaz3StatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus DeleteAllMarkaz3StatusKarbar(axCodeStatusKarbar axFilKarbar)");
                         returnState = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (System.Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus DeleteAllMarkaz3StatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus DeleteAllMarkaz3StatusKarbar(axCodeStatusKarbar axFilKarbar)");
                 returnState = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnState;
@@ -117,20 +117,20 @@ namespace DALC
                             // A read failure is logged and the method continues to return false.
                             // Callers therefore see "not loaded" both when the user has no rows
                             // and when the query failed.
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "internal bool IsLoadMarkaz3FromKarbar(int iCodeKarbar)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "internal bool IsLoadMarkaz3FromKarbar(int iCodeKarbar)");
                         }
                         drMarkaz3StatusKarbar.Close();
                         cnnMarkaz3StatusKarbar.Close();
                     }
                     catch (System.Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "internal bool IsLoadMarkaz3FromKarbar(int iCodeKarbar)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "internal bool IsLoadMarkaz3FromKarbar(int iCodeKarbar)");
                     }
                 }
             }
             catch (System.Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "internal bool IsLoadMarkaz3FromKarbar(int iCodeKarbar)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "internal bool IsLoadMarkaz3FromKarbar(int iCodeKarbar)");
             }
             // Reached for zero rows and after any logged exception. The result is false in both
             // cases.
@@ -154,7 +154,7 @@ namespace DALC
             }
             catch (System.Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus InsertFaktorTypeStatusKarbar(List<axCodeStatusKarbar> axList)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus InsertFaktorTypeStatusKarbar(List<axCodeStatusKarbar> axList)");
                 returnState = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnState;
@@ -197,14 +197,14 @@ namespace DALC
                     }
                     catch (System.Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus InsertFaktorTypeStatusKarbar(axCodeStatusKarbar axList)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus InsertFaktorTypeStatusKarbar(axCodeStatusKarbar axList)");
                         returnState = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (System.Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus InsertFaktorTypeStatusKarbar(axCodeStatusKarbar axList)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus InsertFaktorTypeStatusKarbar(axCodeStatusKarbar axList)");
                 returnState = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnState;
@@ -259,7 +259,7 @@ namespace DALC
                         }
                         catch (System.Exception exp)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus LoadFaktorTypeStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus LoadFaktorTypeStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             // A failure while reading leaves any rows already added in the
                             // caller's list and reports InvalidArgument. The reader and connection
                             // are still closed below because this catch does not rethrow.
@@ -270,7 +270,7 @@ namespace DALC
                     }
                     catch (System.Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus LoadFaktorTypeStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus LoadFaktorTypeStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         // Open or ExecuteReader failures land here. In that case nothing has been
                         // added to the caller's list.
                         returnState = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -279,7 +279,7 @@ namespace DALC
             }
             catch (System.Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus LoadFaktorTypeStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus LoadFaktorTypeStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 returnState = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnState;
@@ -325,20 +325,20 @@ namespace DALC
                         }
                         catch (System.Exception exp)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "internal bool IsLoadFaktorTypeFromKarbar(int iCodeKarbar)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "internal bool IsLoadFaktorTypeFromKarbar(int iCodeKarbar)");
                         }
                         drMarkaz3StatusKarbar.Close();
                         cnnStatusKarbar.Close();
                     }
                     catch (System.Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "internal bool IsLoadFaktorTypeFromKarbar(int iCodeKarbar)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "internal bool IsLoadFaktorTypeFromKarbar(int iCodeKarbar)");
                     }
                 }
             }
             catch (System.Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "internal bool IsLoadFaktorTypeFromKarbar(int iCodeKarbar)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "internal bool IsLoadFaktorTypeFromKarbar(int iCodeKarbar)");
             }
             // False covers a count of zero, a missing or NULL count, and any logged exception.
             return false;
@@ -384,14 +384,14 @@ namespace DALC
                     }
                     catch (System.Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus DeleteAllFaktorInTypeStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus DeleteAllFaktorInTypeStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                         returnState = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (System.Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus DeleteAllFaktorInTypeStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus DeleteAllFaktorInTypeStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                 returnState = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnState;
@@ -436,14 +436,14 @@ namespace DALC
                     }
                     catch (System.Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus DeleteAllFaktorOutTypeStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus DeleteAllFaktorOutTypeStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                         returnState = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (System.Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus DeleteAllFaktorOutTypeStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus DeleteAllFaktorOutTypeStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                 returnState = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnState;
@@ -462,7 +462,7 @@ namespace DALC
             }
             catch (System.Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus InsertSefareshatTypeStatusKarbar(List<axCodeStatusKarbar> axList)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus InsertSefareshatTypeStatusKarbar(List<axCodeStatusKarbar> axList)");
                 returnState = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnState;
@@ -505,14 +505,14 @@ namespace DALC
                     }
                     catch (System.Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus InsertSefareshatTypeStatusKarbar(axCodeStatusKarbar axList)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus InsertSefareshatTypeStatusKarbar(axCodeStatusKarbar axList)");
                         returnState = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (System.Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus InsertSefareshatTypeStatusKarbar(axCodeStatusKarbar axList)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus InsertSefareshatTypeStatusKarbar(axCodeStatusKarbar axList)");
                 returnState = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnState;
@@ -565,7 +565,7 @@ namespace DALC
                         }
                         catch (System.Exception exp)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus LoadSefareshatTypeStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus LoadSefareshatTypeStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             returnState = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         drStatus.Close();
@@ -573,14 +573,14 @@ namespace DALC
                     }
                     catch (System.Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus LoadSefareshatTypeStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus LoadSefareshatTypeStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         returnState = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (System.Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus LoadSefareshatTypeStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus LoadSefareshatTypeStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 returnState = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnState;
@@ -625,20 +625,20 @@ namespace DALC
                         }
                         catch (System.Exception exp)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "internal bool IsLoadSefareshatTypeFromKarbar(int iCodeKarbar)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "internal bool IsLoadSefareshatTypeFromKarbar(int iCodeKarbar)");
                         }
                         drSefareshatTypeKarbar.Close();
                         cnnStatusKarbar.Close();
                     }
                     catch (System.Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "internal bool IsLoadSefareshatTypeFromKarbar(int iCodeKarbar)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "internal bool IsLoadSefareshatTypeFromKarbar(int iCodeKarbar)");
                     }
                 }
             }
             catch (System.Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "internal bool IsLoadSefareshatTypeFromKarbar(int iCodeKarbar)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "internal bool IsLoadSefareshatTypeFromKarbar(int iCodeKarbar)");
             }
             // False covers a count of zero, a missing or NULL count, and any logged exception.
             return false;
@@ -679,14 +679,14 @@ namespace DALC
                     }
                     catch (System.Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus DeleteAllSefareshatInTypeStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus DeleteAllSefareshatInTypeStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                         returnState = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (System.Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogic, exp, "public GeneralDAL.OperationStatus DeleteAllSefareshatInTypeStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, exp, "public GeneralDAL.OperationStatus DeleteAllSefareshatInTypeStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                 returnState = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnState;

@@ -49,7 +49,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "internal bool IsLoadOfficialIndicatorsFromKarbar(int iCodeKarbar)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "internal bool IsLoadOfficialIndicatorsFromKarbar(int iCodeKarbar)");
                         }
                         // These closes are reached only on the false path, including after a read
                         // error that was logged above.
@@ -58,13 +58,13 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "internal bool IsLoadOfficialIndicatorsFromKarbar(int iCodeKarbar)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "internal bool IsLoadOfficialIndicatorsFromKarbar(int iCodeKarbar)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "internal bool IsLoadOfficialIndicatorsFromKarbar(int iCodeKarbar)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "internal bool IsLoadOfficialIndicatorsFromKarbar(int iCodeKarbar)");
             }
             return false;
         }
@@ -90,7 +90,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus InsertOfficialSecretriatsStatusKarbar(List<axCodeStatusKarbar> axList)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertOfficialSecretriatsStatusKarbar(List<axCodeStatusKarbar> axList)");
                 axOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return axOperationStatus;
@@ -141,7 +141,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus InsertOfficialSecretriatsStatusKarbar(axCodeStatusKarbar axList)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertOfficialSecretriatsStatusKarbar(axCodeStatusKarbar axList)");
                         // Failures during open, execute or commit end here. Disposing the
                         // transaction without a commit rolls the insert back.
                         axOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -150,7 +150,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus InsertOfficialSecretriatsStatusKarbar(axCodeStatusKarbar axList)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertOfficialSecretriatsStatusKarbar(axCodeStatusKarbar axList)");
                 axOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return axOperationStatus;
@@ -199,7 +199,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadOfficialSecretriatsStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialSecretriatsStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             // An error while reading rows is reported as InvalidArgument. Items
                             // added before the error remain in the list.
                             axOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
@@ -209,7 +209,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadOfficialSecretriatsStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialSecretriatsStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         // A failure to open the connection or run the command is reported as
                         // CanNotAccessDB. Anything outside this block is reported as
                         // UnhandledError.
@@ -219,7 +219,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadOfficialIndicatorsStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialIndicatorsStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 axOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return axOperationStatus;
@@ -271,14 +271,14 @@ namespace DALC
                     {
                         // The transaction is disposed without a commit when execute or commit
                         // throws, so no rows are removed in that case.
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus DeleteAllOfficialSecretriatsStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllOfficialSecretriatsStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                         axOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus DeleteAllOfficialSecretriatsStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllOfficialSecretriatsStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                 axOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return axOperationStatus;
@@ -323,20 +323,20 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "internal bool IsLoadOfficialSecretriatsFromKarbar(int iCodeKarbar)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "internal bool IsLoadOfficialSecretriatsFromKarbar(int iCodeKarbar)");
                         }
                         axReader.Close();
                         axCon.Close();
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "internal bool IsLoadOfficialSecretriatsFromKarbar(int iCodeKarbar)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "internal bool IsLoadOfficialSecretriatsFromKarbar(int iCodeKarbar)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "internal bool IsLoadOfficialSecretriatsFromKarbar(int iCodeKarbar)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "internal bool IsLoadOfficialSecretriatsFromKarbar(int iCodeKarbar)");
             }
             return false;
         }

@@ -38,20 +38,20 @@ namespace DALC
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadReportDaftarKol(axReportFilter axFilter, DataSet dtSet)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportDaftarKol(axReportFilter axFilter, DataSet dtSet)");
                         }
                     }
                     catch (Exception sqlex)
                     {
                         status = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataLayer, sqlex, "public GeneralDAL.OperationStatus LoadReportDaftarKol(axReportFilter axFilter, DataSet dtSet)");
+                        Logger.Log(Logger.LogLayer.DAL, sqlex, "public GeneralDAL.OperationStatus LoadReportDaftarKol(axReportFilter axFilter, DataSet dtSet)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadReportDaftarKol(axReportFilter axFilter, DataSet dtSet)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportDaftarKol(axReportFilter axFilter, DataSet dtSet)");
             }
             return status;
         }

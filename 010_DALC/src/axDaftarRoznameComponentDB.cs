@@ -73,13 +73,13 @@ namespace DALC
                         {
                             // Errors during execution or fill are reported as CanNotAccessDB.
                             status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALayer, exc, "");
+                            Logger.Log(Logger.LogLayer.DAL, exc, "");
                         }
                     }
                     catch (Exception exc)
                     {
                         status = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALayer, exc, "");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "");
                     }
                 }
             }
@@ -88,7 +88,7 @@ namespace DALC
                 // Any failure before the connection is used, including while building the query
                 // text, ends up here.
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALayer, exc, "");
+                Logger.Log(Logger.LogLayer.DAL, exc, "");
             }
             return status;
         }

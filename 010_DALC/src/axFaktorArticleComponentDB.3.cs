@@ -204,7 +204,7 @@ namespace DALC
                             // rethrow.
                             tempOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                           
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "GeneralDAL.OperationStatus FaktorListForSodorSanad(axFaktorList axFak)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "GeneralDAL.OperationStatus FaktorListForSodorSanad(axFaktorList axFak)");
                         }
                         // The reader is closed before the connection. If ExecuteReader itself
                         // throws, neither close runs, and the using block disposes the connection.
@@ -218,7 +218,7 @@ namespace DALC
                         // argument itself is never inspected.
                         tempOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "GeneralDAL.OperationStatus FaktorListForSodorSanad(axFaktorList axFak)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "GeneralDAL.OperationStatus FaktorListForSodorSanad(axFaktorList axFak)");
                     }
                 }
             }
@@ -228,7 +228,7 @@ namespace DALC
                 // null, or when getting or disposing the connection throws.
                 tempOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
                 
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "GeneralDAL.OperationStatus FaktorListForSodorSanad(axFaktorList axFak)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "GeneralDAL.OperationStatus FaktorListForSodorSanad(axFaktorList axFak)");
             }
             return (tempOperationStatus);
         }
@@ -292,7 +292,7 @@ namespace DALC
                         {
                             tempOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                             
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus FaktorListForSodorBargeAnbar(axFaktorList axFak)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListForSodorBargeAnbar(axFaktorList axFak)");
                         }
                         // The reader is closed before the connection. If ExecuteReader throws, the
                         // using block still disposes the connection.
@@ -303,7 +303,7 @@ namespace DALC
                     {
                         tempOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                       
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus FaktorListForSodorBargeAnbar(axFaktorList axFak)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListForSodorBargeAnbar(axFaktorList axFak)");
                     }
                 }
             }
@@ -311,7 +311,7 @@ namespace DALC
             {
                 tempOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
              
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus FaktorListForSodorBargeAnbar(axFaktorList axFak)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListForSodorBargeAnbar(axFaktorList axFak)");
             }
             return (tempOperationStatus);
         }
@@ -495,7 +495,7 @@ namespace DALC
                         {
                             tempOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                             
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "GeneralDAL.OperationStatus FaktorListForErsal(axFaktorList axFak)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "GeneralDAL.OperationStatus FaktorListForErsal(axFaktorList axFak)");
                         }
                         // The reader is closed before the connection on both the success path and
                         // the read-failure path.
@@ -506,7 +506,7 @@ namespace DALC
                     {
                         tempOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                 
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "GeneralDAL.OperationStatus FaktorListForErsal(axFaktorList axFak)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "GeneralDAL.OperationStatus FaktorListForErsal(axFaktorList axFak)");
                     }
                 }
             }
@@ -514,7 +514,7 @@ namespace DALC
             {
                 tempOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
            
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "GeneralDAL.OperationStatus FaktorListForErsal(axFaktorList axFak)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "GeneralDAL.OperationStatus FaktorListForErsal(axFaktorList axFak)");
             }
             return (tempOperationStatus);
         }

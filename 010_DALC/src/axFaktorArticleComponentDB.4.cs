@@ -248,14 +248,14 @@ namespace DALC
                         catch (System.Exception ex)
                         {
                             returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus FaktorListLoad(DataSet axDt, axReportFilterNew axFil)");
+                            Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoad(DataSet axDt, axReportFilterNew axFil)");
                         }
                         conn.Close();
                     }
                     catch (System.Exception ex)
                     {
                         returnValue = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus FaktorListLoad(DataSet axDt, axReportFilterNew axFil)");
+                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoad(DataSet axDt, axReportFilterNew axFil)");
                     }
                 }
             }
@@ -263,7 +263,7 @@ namespace DALC
             catch (System.Exception ex)
             {
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus FaktorListLoad(DataSet axDt, axReportFilterNew axFil)");
+                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoad(DataSet axDt, axReportFilterNew axFil)");
             }
 
             return returnValue;

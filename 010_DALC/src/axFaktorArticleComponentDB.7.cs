@@ -136,7 +136,7 @@ namespace DALC
                             // A failure while reading rows gives CanNotAccessDB. Rows read before
                             // the failure stay in the list.
                             EvalStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALC, Ex, "public GeneralDAL.OperationStatus LoadLastQimatForushAllMoshtari(axFaktorArticle axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadLastQimatForushAllMoshtari(axFaktorArticle axFil)");
                         }
                         #endregion
                         reader.Close();
@@ -147,7 +147,7 @@ namespace DALC
                         // A failure while opening the connection or running the command gives
                         // InvalidArgument.
                         EvalStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, Ex, "public GeneralDAL.OperationStatus LoadLastQimatForushAllMoshtari(axFaktorArticle axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadLastQimatForushAllMoshtari(axFaktorArticle axFil)");
                     }
                 }
             }
@@ -156,7 +156,7 @@ namespace DALC
                 // A failure while building the command or getting the connection gives
                 // UnhandledError.
                 EvalStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, Ex, "public GeneralDAL.OperationStatus LoadLastQimatForushAllMoshtari(axFaktorArticle axFil)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadLastQimatForushAllMoshtari(axFaktorArticle axFil)");
             }
             return EvalStatus;
         }
@@ -226,7 +226,7 @@ namespace DALC
                         catch (Exception Ex)
                         {
                             EvalStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALC, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariForushThisMoshtari(axFaktorArticle axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariForushThisMoshtari(axFaktorArticle axFil)");
                         }
                         #endregion
                         reader.Close();
@@ -235,14 +235,14 @@ namespace DALC
                     catch (Exception Ex)
                     {
                         EvalStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariForushThisMoshtari(axFaktorArticle axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariForushThisMoshtari(axFaktorArticle axFil)");
                     }
                 }
             }
             catch (Exception Ex)
             {
                 EvalStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariForushThisMoshtari(axFaktorArticle axFil)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariForushThisMoshtari(axFaktorArticle axFil)");
             }
             return EvalStatus;
         }
@@ -302,7 +302,7 @@ namespace DALC
                         catch (Exception Ex)
                         {
                             EvalStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALC, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariLastKharid(axFaktorArticle axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariLastKharid(axFaktorArticle axFil)");
                         }
                         #endregion
                         reader.Close();
@@ -311,14 +311,14 @@ namespace DALC
                     catch (Exception Ex)
                     {
                         EvalStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariLastKharid(axFaktorArticle axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariLastKharid(axFaktorArticle axFil)");
                     }
                 }
             }
             catch (Exception Ex)
             {
                 EvalStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariLastKharid(axFaktorArticle axFil)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariLastKharid(axFaktorArticle axFil)");
             }
             return EvalStatus;
         }
@@ -375,7 +375,7 @@ namespace DALC
                         catch (Exception Ex)
                         {
                             EvalStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALC, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariFirstKharid(axFaktorArticle axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariFirstKharid(axFaktorArticle axFil)");
                         }
                         #endregion
                         reader.Close();
@@ -384,14 +384,14 @@ namespace DALC
                     catch (Exception Ex)
                     {
                         EvalStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariFirstKharid(axFaktorArticle axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariFirstKharid(axFaktorArticle axFil)");
                     }
                 }
             }
             catch (Exception Ex)
             {
                 EvalStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariFirstKharid(axFaktorArticle axFil)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariFirstKharid(axFaktorArticle axFil)");
             }
             return EvalStatus;
         }
@@ -443,7 +443,7 @@ namespace DALC
                         catch (Exception Ex)
                         {
                             EvalStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALC, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariMianginKharid(axFaktorArticle axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariMianginKharid(axFaktorArticle axFil)");
                         }
                         #endregion
                         reader.Close();
@@ -452,14 +452,14 @@ namespace DALC
                     catch (Exception Ex)
                     {
                         EvalStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariMianginKharid(axFaktorArticle axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariMianginKharid(axFaktorArticle axFil)");
                     }
                 }
             }
             catch (Exception Ex)
             {
                 EvalStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariMianginKharid(axFaktorArticle axFil)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadGimatAmariMianginKharid(axFaktorArticle axFil)");
             }
             return EvalStatus;
         }

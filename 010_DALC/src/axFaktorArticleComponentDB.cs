@@ -266,7 +266,7 @@ namespace DALC
                             // marked CanNotAccessDB, and the loop carries on with the next
                             // article. A later success overwrites this status.
                             operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, exception, "Can Not Be Opened Connection!");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception, "Can Not Be Opened Connection!");
                         }
                     }
                 }
@@ -277,7 +277,7 @@ namespace DALC
                 // Failures outside the per-article block end the whole loop. Any articles not yet
                 // reached are not saved.
                 operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, exception2, "axcCodingComponentDB::CodeHesabDB()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception2, "axcCodingComponentDB::CodeHesabDB()");
             }
             return operationSuccessful;
         }
@@ -327,7 +327,7 @@ namespace DALC
                             // failure while opening or executing is reported as InvalidArgument in
                             // the outer catch.
                             operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, exception, "public GeneralDAL.OperationStatus LoadFaktorArticle(axFaktorArticle axFaktorArt)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus LoadFaktorArticle(axFaktorArticle axFaktorArt)");
                         }
                         // The reader is closed explicitly after the inner catch. This is why the
                         // inner catch swallows read errors instead of rethrowing them.
@@ -337,7 +337,7 @@ namespace DALC
                     catch (Exception exception2)
                     {
                         operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, exception2, "public GeneralDAL.OperationStatus LoadFaktorArticle(axFaktorArticle axFaktorArt)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus LoadFaktorArticle(axFaktorArticle axFaktorArt)");
                     }
                 }
                 return operationSuccessful;
@@ -345,7 +345,7 @@ namespace DALC
             catch (Exception exception3)
             {
                 operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, exception3, "public GeneralDAL.OperationStatus LoadFaktorArticle(axFaktorArticle axFaktorArt)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus LoadFaktorArticle(axFaktorArticle axFaktorArt)");
             }
             return operationSuccessful;
         }
@@ -529,7 +529,7 @@ namespace DALC
                         catch (Exception exception)
                         {
                             operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, exception, "GeneralDAL.OperationStatus FaktorArticleLoad(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception, "GeneralDAL.OperationStatus FaktorArticleLoad(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter)");
                         }
                         reader.Close();
                         connection.Close();
@@ -540,7 +540,7 @@ namespace DALC
                         // parameter name, are reported as InvalidArgument and not as a
                         // database-access error.
                         operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, exception2, "GeneralDAL.OperationStatus FaktorArticleLoad(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception2, "GeneralDAL.OperationStatus FaktorArticleLoad(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter)");
                     }
                 }
                 return operationSuccessful;
@@ -548,7 +548,7 @@ namespace DALC
             catch (Exception exception3)
             {
                 operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, exception3, "GeneralDAL.OperationStatus FaktorArticleLoad(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exception3, "GeneralDAL.OperationStatus FaktorArticleLoad(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter)");
             }
             return operationSuccessful;
         }

@@ -71,7 +71,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DSLC, ex, "public void Save(SqlConnection connection, axFaktorArticle article)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public void Save(SqlConnection connection, axFaktorArticle article)");
             }
         }
     }

@@ -738,7 +738,7 @@ namespace DALC
                         {
 
                             Status = OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccess, exInner, "");
+                            Logger.Log(Logger.LogLayer.DAL, exInner, "");
                         }
                         // The reader and connection are closed explicitly only after the read loop
                         // finishes or its catch runs. If the open or the execute fails, disposal
@@ -749,14 +749,14 @@ namespace DALC
                     catch (Exception exInner)
                     {
                         Status = OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccess, exInner, "");
+                        Logger.Log(Logger.LogLayer.DAL, exInner, "");
                     }
                 }
             }
             catch (Exception exInner)
             {
                 Status = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, exInner, "");
+                Logger.Log(Logger.LogLayer.DAL, exInner, "");
             }
             return Status;
         }

@@ -126,7 +126,7 @@ namespace DALC
                             // CanNotAccessDB, and the reader and connection are still closed
                             // below.
                             opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALC, eF, "public GeneralDAL.OperationStatus FaktorListForSodorSanad(axFaktorList axFakList)");
+                            Logger.Log(Logger.LogLayer.DAL, eF, "public GeneralDAL.OperationStatus FaktorListForSodorSanad(axFaktorList axFakList)");
                         }
 
                         dataReader.Close();
@@ -139,7 +139,7 @@ namespace DALC
                         // A failure opening the connection or running the command is reported as
                         // InvalidArgument rather than as a database access failure.
                         opStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, eC, "public GeneralDAL.OperationStatus FaktorListForSodorSanad(axFaktorList axFakList)");
+                        Logger.Log(Logger.LogLayer.DAL, eC, "public GeneralDAL.OperationStatus FaktorListForSodorSanad(axFaktorList axFakList)");
 
                     }
 
@@ -151,7 +151,7 @@ namespace DALC
             {
 
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, eG, "public GeneralDAL.OperationStatus FaktorListForSodorSanad(axFaktorList axFakList)");
+                Logger.Log(Logger.LogLayer.DAL, eG, "public GeneralDAL.OperationStatus FaktorListForSodorSanad(axFaktorList axFakList)");
 
             }
 

@@ -263,7 +263,7 @@ namespace DALC
                         catch (Exception e)
                         {
                             hr = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.Data, e, "");
+                            Logger.Log(Logger.LogLayer.DAL, e, "");
                         }
                         // This runs after the inner catch, so the reader is also closed when
                         // fetching fails partway.
@@ -274,14 +274,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         hr = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.Data, e, "");
+                        Logger.Log(Logger.LogLayer.DAL, e, "");
                     }
                 }
             }
             catch (Exception e)
             {
                 hr = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data, e, "");
+                Logger.Log(Logger.LogLayer.DAL, e, "");
             }
             return hr;
         }

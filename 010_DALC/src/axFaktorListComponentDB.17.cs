@@ -439,7 +439,7 @@ namespace DALC
                             // A failure while reading rows reports CanNotAccessDB. Rows already
                             // added before the failure stay in the collection.
                             _GeneralDAlOperationStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.Database, e, "public GeneralDAL.OperationStatus LoadMogodiPayanDore(axFaktorList _ReturnFaktorMogodiKalaKharidForush)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadMogodiPayanDore(axFaktorList _ReturnFaktorMogodiKalaKharidForush)");
                         }
                         // The reader is closed before the connection. The using block still
                         // disposes the connection if an earlier step throws.
@@ -453,14 +453,14 @@ namespace DALC
                         // InvalidArgument. A failure building the command is reported as
                         // UnhandledError by the outer handler.
                         _GeneralDAlOperationStatus = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.Database, e, "public GeneralDAL.OperationStatus LoadMogodiPayanDore(axFaktorList _ReturnFaktorMogodiKalaKharidForush)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadMogodiPayanDore(axFaktorList _ReturnFaktorMogodiKalaKharidForush)");
                     }
                 }
             }
             catch (Exception e)
             {
                 _GeneralDAlOperationStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Database, e, "public GeneralDAL.OperationStatus LoadMogodiPayanDore(axFaktorList _ReturnFaktorMogodiKalaKharidForush)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadMogodiPayanDore(axFaktorList _ReturnFaktorMogodiKalaKharidForush)");
             }
             return _GeneralDAlOperationStatus;
         }

@@ -129,7 +129,7 @@ namespace DALC
                             // A failure while reading is reported as CanNotAccessDB. Entries added
                             // before the failure remain in the caller's list.
                             retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus FaktorListForSodorHavale(List<axFaktorList> axFakList, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus FaktorListForSodorHavale(List<axFaktorList> axFakList, axReportFilterNew axFil)");
                         }
 
                         reader.Close();
@@ -139,7 +139,7 @@ namespace DALC
                     {
                         // Reached when opening the connection or executing the command fails.
                         retVal = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus FaktorListForSodorHavale(List<axFaktorList> axFakList, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus FaktorListForSodorHavale(List<axFaktorList> axFakList, axReportFilterNew axFil)");
                     }
                 }
 
@@ -149,7 +149,7 @@ namespace DALC
                 // Reached only by failures outside the connection block, such as while building
                 // the command text.
                 retVal = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus FaktorListForSodorHavale(List<axFaktorList> axFakList, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus FaktorListForSodorHavale(List<axFaktorList> axFakList, axReportFilterNew axFil)");
             }
 
             return retVal;
@@ -246,7 +246,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus FaktorListForSodorHavale(axFaktorList axFakList)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus FaktorListForSodorHavale(axFaktorList axFakList)");
                         }
 
                         reader.Close();
@@ -255,7 +255,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         retVal = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus FaktorListForSodorHavale(axFaktorList axFakList)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus FaktorListForSodorHavale(axFaktorList axFakList)");
                     }
                 }
 
@@ -263,7 +263,7 @@ namespace DALC
             catch (Exception ex)
             {
                 retVal = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BL, ex, "public GeneralDAL.OperationStatus FaktorListForSodorHavale(axFaktorList axFakList)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus FaktorListForSodorHavale(axFaktorList axFakList)");
             }
 
             return retVal;

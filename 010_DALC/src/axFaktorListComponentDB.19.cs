@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using DALC.LIB;
 using cynevo.Setup.Utility;
-using cynevo.CacheApp;
 using System.Data;
 using CL.EntityClasses;
 

@@ -67,7 +67,7 @@ namespace DALC
                         // whatever its cause, so callers see CanNotAccessDB for constraint or
                         // conversion errors too.
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAO, ex, "public GeneralDAL.OperationStatus UpdateFaktorNum1(axFaktorList axFaktorlst)");
+                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus UpdateFaktorNum1(axFaktorList axFaktorlst)");
                     }
                 }
             }
@@ -76,7 +76,7 @@ namespace DALC
                 // Reached only by failures before the connection is used, such as axFaktorlst
                 // being null or GeneralDAL.Connection throwing.
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAO, ex1, "public GeneralDAL.OperationStatus UpdateFaktorNum1(axFaktorList axFaktorlst)");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex1, "public GeneralDAL.OperationStatus UpdateFaktorNum1(axFaktorList axFaktorlst)");
             }
             return res;
         }
@@ -129,14 +129,14 @@ namespace DALC
                         // Database and other exceptions raised after the command is built are
                         // reported uniformly as CanNotAccessDB.
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAO, ex, "public GeneralDAL.OperationStatus UpdateFaktorNum2(axFaktorList axFaktorlst)");
+                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus UpdateFaktorNum2(axFaktorList axFaktorlst)");
                     }
                 }
             }
             catch (Exception ex1)
             {
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAO, ex1, "public GeneralDAL.OperationStatus UpdateFaktorNum2(axFaktorList axFaktorlst)");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex1, "public GeneralDAL.OperationStatus UpdateFaktorNum2(axFaktorList axFaktorlst)");
             }
             return res;
         }
@@ -187,14 +187,14 @@ namespace DALC
                         // Logged with this method's signature text so the log entry names the
                         // failing update.
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAO, ex, "public GeneralDAL.OperationStatus UpdateFaktorNum3(axFaktorList axFaktorlst)");
+                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus UpdateFaktorNum3(axFaktorList axFaktorlst)");
                     }
                 }
             }
             catch (Exception ex1)
             {
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAO, ex1, "public GeneralDAL.OperationStatus UpdateFaktorNum3(axFaktorList axFaktorlst)");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex1, "public GeneralDAL.OperationStatus UpdateFaktorNum3(axFaktorList axFaktorlst)");
             }
             return res;
         }

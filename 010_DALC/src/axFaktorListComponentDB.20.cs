@@ -68,7 +68,7 @@ namespace DALC
                         // Connection, transaction and execution errors all land here, which
                         // separates them from errors raised while the command text is built.
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DB, ee, "public GeneralDAL.OperationStatus InsertUpdateStateSanad(axFaktorList _ReturnFaktorList)");
+                        Logger.Log(Logger.LogLayer.DAL, ee, "public GeneralDAL.OperationStatus InsertUpdateStateSanad(axFaktorList _ReturnFaktorList)");
                     }
                 }
             }
@@ -77,7 +77,7 @@ namespace DALC
                 // Anything thrown before the connection block is reported here. That includes
                 // reading the ID or the state key from the argument.
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DB, ee, "public GeneralDAL.OperationStatus InsertUpdateStateSanad(axFaktorList _ReturnFaktorList)");
+                Logger.Log(Logger.LogLayer.DAL, ee, "public GeneralDAL.OperationStatus InsertUpdateStateSanad(axFaktorList _ReturnFaktorList)");
             }
 
             return status;
@@ -416,7 +416,7 @@ namespace DALC
             }
             catch (Exception ee)
             {
-                Logger.Log(Logger.LogLayer.DB, ee, "public List<BalanceFaktorForShow> FaktorListLoadAllOnlyMandeDarFaktor(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ee, "public List<BalanceFaktorForShow> FaktorListLoadAllOnlyMandeDarFaktor(axReportFilterNew axFil)");
                 return new List<CL.EntityClasses.KharidForush.AvalDore.BalanceFaktorForShow>();
             }
         }
@@ -447,7 +447,7 @@ namespace DALC
             }
             catch (Exception ee)
             {
-                Logger.Log(Logger.LogLayer.DB, ee, "public List<BalanceFaktorForShow> FaktorListLoadAllOnlyBalancedByThisCheq(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ee, "public List<BalanceFaktorForShow> FaktorListLoadAllOnlyBalancedByThisCheq(axReportFilterNew axFil)");
                 return new List<CL.EntityClasses.KharidForush.AvalDore.BalanceFaktorForShow>();
             }
         }
@@ -477,7 +477,7 @@ namespace DALC
             }
             catch (Exception ee)
             {
-                Logger.Log(Logger.LogLayer.DB, ee, "public List<BalanceFaktorForShow> FaktorListLoadAllOnlyBalancedByThisFaktorBargashty(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ee, "public List<BalanceFaktorForShow> FaktorListLoadAllOnlyBalancedByThisFaktorBargashty(axReportFilterNew axFil)");
                 return new List<CL.EntityClasses.KharidForush.AvalDore.BalanceFaktorForShow>();
             }
         }

@@ -129,7 +129,7 @@ namespace DALC
                         catch (Exception ex_1)
                         {
                             retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex_1, "public GeneralDAL.OperationStatus LoadFaktorForReprairLinkByAnbar(List<axLinkFaktorByAnbarList> axList)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex_1, "public GeneralDAL.OperationStatus LoadFaktorForReprairLinkByAnbar(List<axLinkFaktorByAnbarList> axList)");
                         }
                         sqlReader.Close();
                         sqlConn.Close();
@@ -137,7 +137,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         retVal = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadFaktorForReprairLinkByAnbar(List<axLinkFaktorByAnbarList> axList)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorForReprairLinkByAnbar(List<axLinkFaktorByAnbarList> axList)");
                     }
                 }
                 #endregion
@@ -147,7 +147,7 @@ namespace DALC
             catch (Exception ex)
             {
                 retVal = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadFaktorForReprairLinkByAnbar(List<axLinkFaktorByAnbarList> axList)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorForReprairLinkByAnbar(List<axLinkFaktorByAnbarList> axList)");
             }
 
             return retVal;
@@ -196,7 +196,7 @@ namespace DALC
                         catch (Exception ex_1)
                         {
                             retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex_1, "public GeneralDAL.OperationStatus IsFaktorSodorSanaded(axFaktorListForShow axFak)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex_1, "public GeneralDAL.OperationStatus IsFaktorSodorSanaded(axFaktorListForShow axFak)");
                         }
                         sqlReader.Close();
                         sqlConn.Close();
@@ -204,7 +204,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         retVal = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus IsFaktorSodorSanaded(axFaktorListForShow axFak)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsFaktorSodorSanaded(axFaktorListForShow axFak)");
                     }
                 }
                 #endregion
@@ -213,7 +213,7 @@ namespace DALC
             catch (Exception ex)
             {
                 retVal = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus IsFaktorSodorSanaded(axFaktorListForShow axFak)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsFaktorSodorSanaded(axFaktorListForShow axFak)");
             }
 
             return retVal;
@@ -267,7 +267,7 @@ namespace DALC
                     catch (Exception ex_1)
                     {
                         retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex_1, "public GeneralDAL.OperationStatus FetchIsFaktorSodorSanadTrue()");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex_1, "public GeneralDAL.OperationStatus FetchIsFaktorSodorSanadTrue()");
                     }
                 }
                 #endregion
@@ -276,7 +276,7 @@ namespace DALC
             catch (Exception ex)
             {
                 retVal = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus FetchIsFaktorSodorSanadTrue()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FetchIsFaktorSodorSanadTrue()");
             }
 
             return retVal;
@@ -318,7 +318,7 @@ namespace DALC
                         catch (Exception ex_1)
                         {
                             retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex_1, "public GeneralDAL.OperationStatus FaktorListLoadNextFaktor(axFaktorList axFak)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex_1, "public GeneralDAL.OperationStatus FaktorListLoadNextFaktor(axFaktorList axFak)");
                         }
                         dr.Close();
                         conn.Close();
@@ -326,7 +326,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         retVal = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus FaktorListLoadNextFaktor(axFaktorList axFak)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoadNextFaktor(axFaktorList axFak)");
                     }
                 }
                 #endregion
@@ -335,7 +335,7 @@ namespace DALC
             catch (Exception ex)
             {
                 retVal = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus FaktorListLoadNextFaktor(axFaktorList axFak)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoadNextFaktor(axFaktorList axFak)");
             }
             return retVal;
         }
@@ -376,7 +376,7 @@ namespace DALC
                         catch (Exception ex_1)
                         {
                             retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex_1, "public GeneralDAL.OperationStatus FaktorListLoadPreviousFaktor(axFaktorList axFak)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex_1, "public GeneralDAL.OperationStatus FaktorListLoadPreviousFaktor(axFaktorList axFak)");
                         }
                         dr.Close();
                         conn.Close();
@@ -384,7 +384,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         retVal = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus FaktorListLoadPreviousFaktor(axFaktorList axFak)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoadPreviousFaktor(axFaktorList axFak)");
                     }
                 }
                 #endregion
@@ -393,7 +393,7 @@ namespace DALC
             catch (Exception ex)
             {
                 retVal = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus FaktorListLoadPreviousFaktor(axFaktorList axFak)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoadPreviousFaktor(axFaktorList axFak)");
             }
             return retVal;
         }
@@ -434,7 +434,7 @@ namespace DALC
                         catch (Exception ex_1)
                         {
                             retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex_1, "public GeneralDAL.OperationStatus FaktorListLoadNextFaktorNoCodeTypeFaktor(axFaktorList axFak)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex_1, "public GeneralDAL.OperationStatus FaktorListLoadNextFaktorNoCodeTypeFaktor(axFaktorList axFak)");
                         }
                         dr.Close();
                         conn.Close();
@@ -442,7 +442,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         retVal = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus FaktorListLoadNextFaktorNoCodeTypeFaktor(axFaktorList axFak)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoadNextFaktorNoCodeTypeFaktor(axFaktorList axFak)");
                     }
                 }
                 #endregion
@@ -451,7 +451,7 @@ namespace DALC
             catch (Exception ex)
             {
                 retVal = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus FaktorListLoadNextFaktorNoCodeTypeFaktor(axFaktorList axFak)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoadNextFaktorNoCodeTypeFaktor(axFaktorList axFak)");
             }
             return retVal;
         }
@@ -492,7 +492,7 @@ namespace DALC
                         catch (Exception ex_1)
                         {
                             retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex_1, "public GeneralDAL.OperationStatus FaktorListLoadPreviousFaktorNoCodeTypeFaktor(axFaktorList axFak)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex_1, "public GeneralDAL.OperationStatus FaktorListLoadPreviousFaktorNoCodeTypeFaktor(axFaktorList axFak)");
                         }
                         dr.Close();
                         conn.Close();
@@ -500,7 +500,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         retVal = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus FaktorListLoadPreviousFaktorNoCodeTypeFaktor(axFaktorList axFak)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoadPreviousFaktorNoCodeTypeFaktor(axFaktorList axFak)");
                     }
                 }
                 #endregion
@@ -509,7 +509,7 @@ namespace DALC
             catch (Exception ex)
             {
                 retVal = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus FaktorListLoadPreviousFaktorNoCodeTypeFaktor(axFaktorList axFak)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoadPreviousFaktorNoCodeTypeFaktor(axFaktorList axFak)");
             }
             return retVal;
         }
@@ -574,7 +574,7 @@ namespace DALC
                     catch (Exception ex_1)
                     {
                         retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex_1, "public GeneralDAL.OperationStatus UpdateFaktorNum1(axFaktorList axFaktorlst)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex_1, "public GeneralDAL.OperationStatus UpdateFaktorNum1(axFaktorList axFaktorlst)");
                     }
                 }
                 #endregion
@@ -583,7 +583,7 @@ namespace DALC
             catch (Exception ex)
             {
                 retVal = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus UpdateFaktorNum1(axFaktorList axFaktorlst)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus UpdateFaktorNum1(axFaktorList axFaktorlst)");
             }
 
             return retVal;

@@ -87,7 +87,7 @@ namespace DALC
                         // transaction without a commit rolls back the whole batch.
                         os = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus EbtalFaktor(axFaktorList axFak)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus EbtalFaktor(axFaktorList axFak)");
                     }
                 }
             }
@@ -97,7 +97,7 @@ namespace DALC
                 // UnhandledError rather than CanNotAccessDB.
                 os = GeneralDAL.OperationStatus.UnhandledError;
 
-                Logger.Log(Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus EbtalFaktor(axFaktorList axFak)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus EbtalFaktor(axFaktorList axFak)");
             }
             return os;
         }
@@ -161,7 +161,7 @@ namespace DALC
                     {
                         os = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LockFaktor(axFaktorList axFak)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LockFaktor(axFaktorList axFak)");
                     }
                 }
             }
@@ -169,7 +169,7 @@ namespace DALC
             {
                 os = GeneralDAL.OperationStatus.UnhandledError;
 
-                Logger.Log(Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LockFaktor(axFaktorList axFak)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LockFaktor(axFaktorList axFak)");
             }
             return os;
         }
@@ -233,7 +233,7 @@ namespace DALC
                     {
                         os = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus UnLockFaktor(axFaktorList axFak)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus UnLockFaktor(axFaktorList axFak)");
                     }
                 }
             }
@@ -241,7 +241,7 @@ namespace DALC
             {
                 os = GeneralDAL.OperationStatus.UnhandledError;
 
-                Logger.Log(Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus UnLockFaktor(axFaktorList axFak)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus UnLockFaktor(axFaktorList axFak)");
             }
             return os;
         }
@@ -337,7 +337,7 @@ namespace DALC
                         {
                             os = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LoadFaktorForReprairLinkByAnbar(List<axLinkFaktorByAnbarList> axList)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadFaktorForReprairLinkByAnbar(List<axLinkFaktorByAnbarList> axList)");
                         }
                         qSqlDataReader.Close();
                         qConnection.Close();
@@ -348,7 +348,7 @@ namespace DALC
                         // list, are reported as InvalidArgument here.
                         os = GeneralDAL.OperationStatus.InvalidArgument;
 
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LoadFaktorForReprairLinkByAnbar(List<axLinkFaktorByAnbarList> axList)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadFaktorForReprairLinkByAnbar(List<axLinkFaktorByAnbarList> axList)");
                     }
                 }
             }
@@ -356,7 +356,7 @@ namespace DALC
             {
                 os = GeneralDAL.OperationStatus.UnhandledError;
 
-                Logger.Log(Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LoadFaktorForReprairLinkByAnbar(List<axLinkFaktorByAnbarList> axList)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadFaktorForReprairLinkByAnbar(List<axLinkFaktorByAnbarList> axList)");
             }
             return os;
         }

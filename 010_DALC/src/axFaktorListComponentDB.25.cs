@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using cynevo.Setup.Utility;
-using cynevo.CacheApp;
 using DALC.LIB;
 using CL.EntityClasses;
 using System.Windows.Forms;

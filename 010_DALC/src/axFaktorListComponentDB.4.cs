@@ -30,7 +30,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, ex, "public List<axFaktorHeadPrint> FaktorListLoadAll(List<int> filter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, "public List<axFaktorHeadPrint> FaktorListLoadAll(List<int> filter)");
                 return new List<axFaktorHeadPrint>();
             }
         }
@@ -151,7 +151,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, ex, "public void GetRowsCount(FaktorListForShowFilter filter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, "public void GetRowsCount(FaktorListForShowFilter filter)");
             }
         }
 
@@ -187,7 +187,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
                             return new List<axFaktorListForShow>(); ;
                         }
                     }
@@ -195,7 +195,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
                 return new List<axFaktorListForShow>(); ;
             }
 
@@ -239,7 +239,7 @@ namespace DALC
                                 catch (Exception ex)
                                 {
                                     result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
+                                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
                                 }
 
                                 drd.Close();
@@ -250,7 +250,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             result = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
                         }
                     }
                 }
@@ -258,7 +258,7 @@ namespace DALC
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
             }
 
             return result;

@@ -246,7 +246,7 @@ namespace DALC
                         {
                             // A failure while reading rows is reported as CanNotAccessDB.
                             op = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus FaktorListLoadAllForRefreshNum(List<axFaktorList> axFakList, axReportFilterNew axFakFilter)");
+                            Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoadAllForRefreshNum(List<axFaktorList> axFakList, axReportFilterNew axFakFilter)");
 
                         }
                         SQLResultReader.Close();
@@ -257,7 +257,7 @@ namespace DALC
                         // A failure opening the connection or running the command is reported as
                         // InvalidArgument.
                         op = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus FaktorListLoadAllForRefreshNum(List<axFaktorList> axFakList, axReportFilterNew axFakFilter)");
+                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoadAllForRefreshNum(List<axFaktorList> axFakList, axReportFilterNew axFakFilter)");
 
                     }
                 }
@@ -267,7 +267,7 @@ namespace DALC
                 // Anything thrown outside the connection block, such as while building the SQL, is
                 // reported as UnhandledError.
                 op = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus FaktorListLoadAllForRefreshNum(List<axFaktorList> axFakList, axReportFilterNew axFakFilter)");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoadAllForRefreshNum(List<axFaktorList> axFakList, axReportFilterNew axFakFilter)");
             }
             return op;
         }

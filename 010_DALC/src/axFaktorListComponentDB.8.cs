@@ -48,7 +48,7 @@ namespace DALC
                             // Execution then falls through to close the reader and connection
                             // below.
                             status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DB, ex,
+                            Logger.Log(Logger.LogLayer.DAL, ex,
                                 "public GeneralDAL.OperationStatus FaktorListLoad(axFaktorList axFakHead)");
                         }
                         dr.Close();
@@ -61,7 +61,7 @@ namespace DALC
                         // on this path; only disposing the connection at the end of the using
                         // block releases it.
                         status = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DB, ex,
+                        Logger.Log(Logger.LogLayer.DAL, ex,
                             "public GeneralDAL.OperationStatus FaktorListLoad(axFaktorList axFakHead)");
                     }
                 }
@@ -71,7 +71,7 @@ namespace DALC
                 // Outer catch: anything thrown before the connection block, such as a null
                 // axFakHead, gives UnhandledError.
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DB, ex,
+                Logger.Log(Logger.LogLayer.DAL, ex,
                       "public GeneralDAL.OperationStatus FaktorListLoad(axFaktorList axFakHead)");
             }
             return status;
@@ -110,7 +110,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DB, ex,
+                            Logger.Log(Logger.LogLayer.DAL, ex,
                                 "public GeneralDAL.OperationStatus FaktorListLoad(axFaktorList axFakHead, warReciveServiceHead warHead)");
                         }
                         dr.Close();
@@ -119,7 +119,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DB, ex,
+                        Logger.Log(Logger.LogLayer.DAL, ex,
                             "public GeneralDAL.OperationStatus FaktorListLoad(axFaktorList axFakHead, warReciveServiceHead warHead)");
                     }
                 }
@@ -127,7 +127,7 @@ namespace DALC
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DB, ex,
+                Logger.Log(Logger.LogLayer.DAL, ex,
                       "public GeneralDAL.OperationStatus FaktorListLoad(axFaktorList axFakHead, warReciveServiceHead warHead)");
             }
             return status;

@@ -422,7 +422,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Data, ex, "Can Not Be Opened Connection!");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "Can Not Be Opened Connection!");
                     }
                 }
             }
@@ -431,7 +431,7 @@ namespace DALC
                 result = GeneralDAL.OperationStatus.UnhandledError;
                 // Reached only for failures outside the connection block, mainly null sub-objects
                 // on axFaktorlst while the parameters are being built.
-                Logger.Log(Logger.LogLayer.Data, e, "axcCodingComponentDB::CodeHesabDB()");
+                Logger.Log(Logger.LogLayer.DAL, e, "axcCodingComponentDB::CodeHesabDB()");
             }
             return result;
         }
@@ -461,7 +461,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Data, ex, "public int LoadFK_tbl_StateDataFormClassFaktor(int iD)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public int LoadFK_tbl_StateDataFormClassFaktor(int iD)");
                 return 0;
             }
 
@@ -551,14 +551,14 @@ namespace DALC
                         // Every failure from opening the connection through the commit maps to
                         // CanNotAccessDB.
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus FetchMablagMandeAfterReciveCash(axFaktorList axFaktorlst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FetchMablagMandeAfterReciveCash(axFaktorList axFaktorlst)");
                     }
                 }
             }
             catch (Exception e)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data, e, "public GeneralDAL.OperationStatus FetchMablagMandeAfterReciveCash(axFaktorList axFaktorlst)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus FetchMablagMandeAfterReciveCash(axFaktorList axFaktorlst)");
             }
             return result;
         }

@@ -598,7 +598,7 @@ namespace DALC {
                         // The log entry carries the method signature as text, so renaming the
                         // method does not change what the log shows unless this string is edited
                         // too.
-                        Logger.Log(Logger.LogLayer.DataBase, e, "private GeneralDAL.OperationStatus InsertFaktorToAnbarType(axFaktorType axFType)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "private GeneralDAL.OperationStatus InsertFaktorToAnbarType(axFaktorType axFType)");
                     }
                 }
 
@@ -607,7 +607,7 @@ namespace DALC {
                 // chiefly a null axFType or a null settings object. No database call has been made
                 // at that point.
                 ret = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "private GeneralDAL.OperationStatus InsertFaktorToAnbarType(axFaktorType axFType)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "private GeneralDAL.OperationStatus InsertFaktorToAnbarType(axFaktorType axFType)");
             }
             // ret is set on every path. It starts as OperationSuccessful and is overwritten by the
             // row-count check or by one of the two catches.

@@ -105,7 +105,7 @@ namespace DALC
                             // covers building the command.
                             status = GeneralDAL.OperationStatus.InvalidArgument;
                             cynevo.Setup.Utility.Logger.Log(
-                                cynevo.Setup.Utility.Logger.LogLayer.DataBase
+                                cynevo.Setup.Utility.Logger.LogLayer.DAL
                                 , ex, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlySefareshTolid(List<axFaktorType> axFType, axReportFilterNew axFakFilter)"
                                 );
                         }
@@ -118,7 +118,7 @@ namespace DALC
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                         cynevo.Setup.Utility.Logger.Log(
-                            cynevo.Setup.Utility.Logger.LogLayer.DataBase
+                            cynevo.Setup.Utility.Logger.LogLayer.DAL
                             , ex, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyReciveService(List<axFaktorType> axFType, axReportFilterNew axFakFilter)"
                             );
                     }
@@ -128,7 +128,7 @@ namespace DALC
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
                 cynevo.Setup.Utility.Logger.Log(
-                    cynevo.Setup.Utility.Logger.LogLayer.DataBase
+                    cynevo.Setup.Utility.Logger.LogLayer.DAL
                     , ex, "public GeneralDAL.OperationStatus LoadAllFaktorTypeForListOnlyReciveService(List<axFaktorType> axFType, axReportFilterNew axFakFilter)"
                     );
             }
@@ -211,7 +211,7 @@ namespace DALC
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
                             cynevo.Setup.Utility.Logger.Log(
-                                cynevo.Setup.Utility.Logger.LogLayer.DataBase
+                                cynevo.Setup.Utility.Logger.LogLayer.DAL
                                 , ex, "public GeneralDAL.OperationStatus LoadAllSefareshatTypeForListNew(List<axFaktorType> axFType, axReportFilterNew axFakFilter)"
                                 );
                         }
@@ -222,7 +222,7 @@ namespace DALC
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                         cynevo.Setup.Utility.Logger.Log(
-                            cynevo.Setup.Utility.Logger.LogLayer.DataBase
+                            cynevo.Setup.Utility.Logger.LogLayer.DAL
                             , ex, "public GeneralDAL.OperationStatus LoadAllSefareshatTypeForListNew(List<axFaktorType> axFType, axReportFilterNew axFakFilter)"
                             );
                     }
@@ -232,7 +232,7 @@ namespace DALC
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
                 cynevo.Setup.Utility.Logger.Log(
-                    cynevo.Setup.Utility.Logger.LogLayer.DataBase
+                    cynevo.Setup.Utility.Logger.LogLayer.DAL
                     , ex, "public GeneralDAL.OperationStatus LoadAllSefareshatTypeForListNew(List<axFaktorType> axFType, axReportFilterNew axFakFilter)"
                     );
             }
@@ -285,7 +285,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "axKalahaComponentDB::CodeKalaCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "axKalahaComponentDB::CodeKalaCheck()");
                         }
                         sqlread.Close();
                         sqlconn.Close();
@@ -293,14 +293,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return status;
         }
@@ -334,21 +334,21 @@ namespace DALC
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus FaktorTypeLoadAll(DataSet axDt)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorTypeLoadAll(DataSet axDt)");
                         }
                         sqlconn.Close();
                     }
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus FaktorTypeLoadAll(DataSet axDt)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorTypeLoadAll(DataSet axDt)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return status;
         }
@@ -404,7 +404,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "axFaktorTypeComponentDB::CodeKalaCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "axFaktorTypeComponentDB::CodeKalaCheck()");
                         }
                         sqlread.Close();
                         sqlconn.Close();
@@ -412,14 +412,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return status;
         }

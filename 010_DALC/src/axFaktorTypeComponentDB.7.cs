@@ -104,7 +104,7 @@ namespace DALC
                             // A failure while reading rows is reported as InvalidArgument. Rows
                             // added before the failure stay in the caller's list.
                             Status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadTypeForushAndBargashtForush(List<axFaktorType> list)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTypeForushAndBargashtForush(List<axFaktorType> list)");
                         }
                         reader.Close();
                         cn.Close();
@@ -114,7 +114,7 @@ namespace DALC
                         // Failures in Open or ExecuteReader are reported as CanNotAccessDB.
                         // Because this catch wraps the inner one, a read error never reaches it.
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadTypeForushAndBargashtForush(List<axFaktorType> list)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTypeForushAndBargashtForush(List<axFaktorType> list)");
                     }
                 }
             }
@@ -123,7 +123,7 @@ namespace DALC
                 // Catches errors outside the connection block, such as building the command or
                 // obtaining the connection.
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadTypeForushAndBargashtForush(List<axFaktorType> list)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTypeForushAndBargashtForush(List<axFaktorType> list)");
             }
 
             return Status;
@@ -194,7 +194,7 @@ namespace DALC
                         {
 
                             Status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CheckFaktorTypeAndRoleUser(axFaktorType axFaktor)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckFaktorTypeAndRoleUser(axFaktorType axFaktor)");
                         }
                         reader.Close();
                         cn.Close();
@@ -202,14 +202,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CheckFaktorTypeAndRoleUser(axFaktorType axFaktor)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckFaktorTypeAndRoleUser(axFaktorType axFaktor)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CheckFaktorTypeAndRoleUser(axFaktorType axFaktor)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckFaktorTypeAndRoleUser(axFaktorType axFaktor)");
             }
 
             return Status;
@@ -272,7 +272,7 @@ namespace DALC
                         {
 
                             Status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnNameType(axFaktorType axFaktor)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNameType(axFaktorType axFaktor)");
                         }
                         reader.Close();
                         cn.Close();
@@ -280,14 +280,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnNameType(axFaktorType axFaktor)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNameType(axFaktorType axFaktor)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnNameType(axFaktorType axFaktor)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNameType(axFaktorType axFaktor)");
             }
 
             return Status;
@@ -369,7 +369,7 @@ namespace DALC
                             // A read failure partway through leaves the rows already added in the
                             // list, and the status is InvalidArgument.
                             Status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadTypeForushAndBargashtForush(List<axFaktorType> list)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTypeForushAndBargashtForush(List<axFaktorType> list)");
                         }
                         reader.Close();
                         cn.Close();
@@ -377,14 +377,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadTypeForushAndBargashtForush(List<axFaktorType> list)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTypeForushAndBargashtForush(List<axFaktorType> list)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadTypeForushAndBargashtForush(List<axFaktorType> list)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTypeForushAndBargashtForush(List<axFaktorType> list)");
             }
 
             return Status;

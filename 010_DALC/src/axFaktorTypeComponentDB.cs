@@ -83,7 +83,7 @@ namespace DALC
                         // InvalidArgument, not UnhandledError.
                         operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
 
-                        Logger.Log(Logger.LogLayer.DataBaseLayer, exp, "private GeneralDAL.OperationStatus ReplaceAutoDateToFaktorDate1Type(axFaktorType faktorType)");
+                        Logger.Log(Logger.LogLayer.DAL, exp, "private GeneralDAL.OperationStatus ReplaceAutoDateToFaktorDate1Type(axFaktorType faktorType)");
                     }
                 }
             }
@@ -93,7 +93,7 @@ namespace DALC
                 // work.
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
 
-                Logger.Log(Logger.LogLayer.DataBaseLayer, exp, "private GeneralDAL.OperationStatus ReplaceAutoDateToFaktorDate1Type(axFaktorType faktorType)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "private GeneralDAL.OperationStatus ReplaceAutoDateToFaktorDate1Type(axFaktorType faktorType)");
             }
             return operationStatus;
         }
@@ -177,7 +177,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DataBaseLayer, exp, "internal static List<axFaktorType> LoadAllTradeForSettingWebApi()");
+                Logger.Log(Logger.LogLayer.DAL, exp, "internal static List<axFaktorType> LoadAllTradeForSettingWebApi()");
                 // Errors yield an empty list, so callers cannot tell a failure from a user with no
                 // permitted types.
                 return new List<tableName>();

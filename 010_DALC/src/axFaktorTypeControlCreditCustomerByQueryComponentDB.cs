@@ -72,14 +72,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         rstatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DL, ex, "public GeneralDAL.OperationStatus InsertFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQueryIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQueryIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 rstatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DL, ex, "public GeneralDAL.OperationStatus InsertFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQueryIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQueryIns)");
             }
             return rstatus;
         }
@@ -149,7 +149,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQuerylod)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQuerylod)");
                             rstatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         dr.Close();
@@ -157,14 +157,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQuerylod)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQuerylod)");
                         rstatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQuerylod)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQuerylod)");
                 rstatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return rstatus;
@@ -215,14 +215,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         rstatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DL, ex, "public GeneralDAL.OperationStatus DeleteFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQueryIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQueryIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 rstatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DL, ex, "public GeneralDAL.OperationStatus DeleteFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQueryIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQueryIns)");
             }
             return rstatus;
         }
@@ -267,7 +267,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQuerylod)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQuerylod)");
 
                         }
                         dr.Close();
@@ -276,14 +276,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQuerylod)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQuerylod)");
 
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQuerylod)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQuerylod)");
 
             }
             return IsTrue;
@@ -315,7 +315,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQuerylod)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQuerylod)");
                             IsTrue = 0;
                         }
                         dr.Close();
@@ -323,7 +323,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQuerylod)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQuerylod)");
                         IsTrue = 0;
 
                     }
@@ -331,7 +331,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQuerylod)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControlCreditCustomerByQuery axFaktorTypeControlCreditCustomerByQuerylod)");
                 IsTrue = 0;
 
             }

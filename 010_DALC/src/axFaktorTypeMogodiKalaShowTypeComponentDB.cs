@@ -92,14 +92,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         oeRetVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus InsertFaktorTypeMogodiKalaShowType(axFaktorTypeMogodiKalaShowType axFaktorTypeMogodiKalaShowTypeIns)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFaktorTypeMogodiKalaShowType(axFaktorTypeMogodiKalaShowType axFaktorTypeMogodiKalaShowTypeIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 oeRetVal = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus InsertFaktorTypeMogodiKalaShowType(axFaktorTypeMogodiKalaShowType axFaktorTypeMogodiKalaShowTypeIns)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFaktorTypeMogodiKalaShowType(axFaktorTypeMogodiKalaShowType axFaktorTypeMogodiKalaShowTypeIns)");
             }
             return oeRetVal;
         }
@@ -173,7 +173,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeMogodiKalaShowType(axFaktorTypeMogodiKalaShowType axFaktorTypeMogodiKalaShowTypelod)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeMogodiKalaShowType(axFaktorTypeMogodiKalaShowType axFaktorTypeMogodiKalaShowTypelod)");
                             oeRetVal = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         // This close is skipped when ExecuteReader or Open throws; disposing the
@@ -183,14 +183,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeMogodiKalaShowType(axFaktorTypeMogodiKalaShowType axFaktorTypeMogodiKalaShowTypelod)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeMogodiKalaShowType(axFaktorTypeMogodiKalaShowType axFaktorTypeMogodiKalaShowTypelod)");
                         oeRetVal = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeMogodiKalaShowType(axFaktorTypeMogodiKalaShowType axFaktorTypeMogodiKalaShowTypelod)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeMogodiKalaShowType(axFaktorTypeMogodiKalaShowType axFaktorTypeMogodiKalaShowTypelod)");
                 oeRetVal = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oeRetVal;
@@ -253,14 +253,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         oeRetVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteFaktorTypeMogodiKalaShowType(axFaktorTypeMogodiKalaShowType axFaktorTypeMogodiKalaShowTypeIns)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteFaktorTypeMogodiKalaShowType(axFaktorTypeMogodiKalaShowType axFaktorTypeMogodiKalaShowTypeIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 oeRetVal = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteFaktorTypeMogodiKalaShowType(axFaktorTypeMogodiKalaShowType axFaktorTypeMogodiKalaShowTypeIns)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteFaktorTypeMogodiKalaShowType(axFaktorTypeMogodiKalaShowType axFaktorTypeMogodiKalaShowTypeIns)");
             }
             return oeRetVal;
         }

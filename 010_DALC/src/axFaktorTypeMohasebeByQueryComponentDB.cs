@@ -110,14 +110,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         resualt = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.UI, ex, "public GeneralDAL.OperationStatus InsertFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQueryIns)");
+                        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQueryIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 resualt = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.UI, ex, "public GeneralDAL.OperationStatus InsertFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQueryIns)");
+                Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQueryIns)");
             }
             return resualt;
         }
@@ -217,7 +217,7 @@ namespace DALC
                                 }
                                 catch (Exception ex)
                                 {
-                                    Logger.Log(Logger.LogLayer.UI, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQuerylod)");
+                                    Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQuerylod)");
                                     result = GeneralDAL.OperationStatus.InvalidArgument;
                                 }
                                 dr.Close();
@@ -225,7 +225,7 @@ namespace DALC
                             }
                             catch (Exception ex)
                             {
-                                Logger.Log(Logger.LogLayer.UI, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQuerylod)");
+                                Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQuerylod)");
                                 result = GeneralDAL.OperationStatus.CanNotAccessDB;
                             }
                         }
@@ -233,7 +233,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.UI, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQuerylod)");
+                        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQuerylod)");
                         result = GeneralDAL.OperationStatus.UnhandledError;
                     }
                     return result;
@@ -291,7 +291,7 @@ namespace DALC
                             catch (Exception ex)
                             {
                                 resualt = GeneralDAL.OperationStatus.CanNotAccessDB;
-                                Logger.Log(Logger.LogLayer.UI, ex, "public GeneralDAL.OperationStatus DeleteFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQueryIns)");
+                                Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus DeleteFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQueryIns)");
                             }
                         }
              
@@ -299,7 +299,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         resualt = GeneralDAL.OperationStatus.UnhandledError;
-                        Logger.Log(Logger.LogLayer.UI, ex, "public GeneralDAL.OperationStatus DeleteFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQueryIns)");
+                        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus DeleteFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQueryIns)");
                     }
                     return resualt;
                 }
@@ -351,20 +351,20 @@ namespace DALC
                                 }
                                 catch (Exception ex)
                                 {
-                                    Logger.Log(Logger.LogLayer.UI, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQuerylod)");
+                                    Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQuerylod)");
                                 }
                                 dr.Close();
                                 conn.Close();
                             }
                             catch (Exception ex)
                             {
-                                Logger.Log(Logger.LogLayer.UI, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQuerylod)");
+                                Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQuerylod)");
                             }
                         }
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.UI, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQuerylod)");
+                        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus LoadFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQuerylod)");
                     }
                     return result;
                 }
@@ -415,7 +415,7 @@ namespace DALC
                             catch (Exception ex)
                             {
                                 resualt = GeneralDAL.OperationStatus.CanNotAccessDB;
-                                Logger.Log(Logger.LogLayer.UI, ex, "public GeneralDAL.OperationStatus MohasebeFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQueryIns)");
+                                Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus MohasebeFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQueryIns)");
                             }
                         }
                 
@@ -423,7 +423,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         resualt = GeneralDAL.OperationStatus.UnhandledError;
-                        Logger.Log(Logger.LogLayer.UI, ex, "public GeneralDAL.OperationStatus MohasebeFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQueryIns)");
+                        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus MohasebeFaktorTypeMohasebeByQuery(axFaktorTypeMohasebeByQuery axFaktorTypeMohasebeByQueryIns)");
                     }
                     return resualt;
                 }

@@ -71,7 +71,7 @@ namespace DALC
                                 // An exception here skips the assignment above, so CounSanad keeps
                                 // its previous value. The caller has to check the returned status
                                 // before trusting it.
-                                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckFaktorChildFormSanadHesabdari(axFaktorList axFakList)");
+                                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckFaktorChildFormSanadHesabdari(axFaktorList axFakList)");
                                 result = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                             }
                             // The reader is closed before the connection. If reading failed, the
@@ -81,7 +81,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckFaktorChildFormSanadHesabdari(axFaktorList axFakList)");
+                            Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckFaktorChildFormSanadHesabdari(axFaktorList axFakList)");
                             result = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                     }
@@ -91,7 +91,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckFaktorChildFormSanadHesabdari(axFaktorList axFakList)");
+                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckFaktorChildFormSanadHesabdari(axFaktorList axFakList)");
                 result = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -152,7 +152,7 @@ namespace DALC
                             }
                             catch (Exception exp)
                             {
-                                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckFaktorChildFormSanadAnbardari(axFormDataCheckParentData axForm)");
+                                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckFaktorChildFormSanadAnbardari(axFormDataCheckParentData axForm)");
                                 result = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                             }
                             dr.Close();
@@ -160,7 +160,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckFaktorChildFormSanadAnbardari(axFormDataCheckParentData axForm)");
+                            Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckFaktorChildFormSanadAnbardari(axFormDataCheckParentData axForm)");
                             result = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                     }
@@ -170,7 +170,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckFaktorChildFormSanadAnbardari(axFormDataCheckParentData axForm)");
+                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckFaktorChildFormSanadAnbardari(axFormDataCheckParentData axForm)");
                 result = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -225,7 +225,7 @@ namespace DALC
                             }
                             catch (Exception exp)
                             {
-                                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckFaktorIsLocked(axFormDataCheckParentData axForm)");
+                                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckFaktorIsLocked(axFormDataCheckParentData axForm)");
                                 result = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                             }
                             dr.Close();
@@ -233,7 +233,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckFaktorIsLocked(axFormDataCheckParentData axForm)");
+                            Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckFaktorIsLocked(axFormDataCheckParentData axForm)");
                             result = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                     }
@@ -243,7 +243,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckFaktorIsLocked(axFormDataCheckParentData axForm)");
+                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckFaktorIsLocked(axFormDataCheckParentData axForm)");
                 result = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -298,7 +298,7 @@ namespace DALC
                             }
                             catch (Exception exp)
                             {
-                                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckFaktorIsLocked(axFormDataCheckParentData axForm)");
+                                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckFaktorIsLocked(axFormDataCheckParentData axForm)");
                                 result = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                             }
                             dr.Close();
@@ -306,7 +306,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckFaktorIsLocked(axFormDataCheckParentData axForm)");
+                            Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckFaktorIsLocked(axFormDataCheckParentData axForm)");
                             result = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                     }
@@ -316,7 +316,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckFaktorIsLocked(axFormDataCheckParentData axForm)");
+                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckFaktorIsLocked(axFormDataCheckParentData axForm)");
                 result = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -362,7 +362,7 @@ namespace DALC
                             }
                             catch (Exception exp)
                             {
-                                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSefareshatChildFormFaktors(axFormDataCheckParentData axForm)");
+                                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSefareshatChildFormFaktors(axFormDataCheckParentData axForm)");
                                 result = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                             }
                             dr.Close();
@@ -370,7 +370,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSefareshatChildFormFaktors(axFormDataCheckParentData axForm)");
+                            Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSefareshatChildFormFaktors(axFormDataCheckParentData axForm)");
                             result = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                     }
@@ -380,7 +380,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSefareshatChildFormFaktors(axFormDataCheckParentData axForm)");
+                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSefareshatChildFormFaktors(axFormDataCheckParentData axForm)");
                 result = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -427,7 +427,7 @@ namespace DALC
                             }
                             catch (Exception exp)
                             {
-                                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckFaktorIsLocked(axFormDataCheckParentData axForm)");
+                                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckFaktorIsLocked(axFormDataCheckParentData axForm)");
                                 result = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                             }
                             dr.Close();
@@ -435,7 +435,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckFaktorIsLocked(axFormDataCheckParentData axForm)");
+                            Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckFaktorIsLocked(axFormDataCheckParentData axForm)");
                             result = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                     }
@@ -445,7 +445,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckFaktorIsLocked(axFormDataCheckParentData axForm)");
+                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckFaktorIsLocked(axFormDataCheckParentData axForm)");
                 result = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -470,7 +470,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DataAccess, ex, "public int CheckFaktorsChildFormAssete(int iD)");
+                Log(LogLayer.DAL, ex, "public int CheckFaktorsChildFormAssete(int iD)");
                 return -1;
             }
         }
@@ -515,7 +515,7 @@ namespace DALC
                             }
                             catch (Exception exp)
                             {
-                                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSefareshatChildFormSanadAnbar(axFormDataCheckParentData axForm)");
+                                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSefareshatChildFormSanadAnbar(axFormDataCheckParentData axForm)");
                                 result = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                             }
                             dr.Close();
@@ -523,7 +523,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSefareshatChildFormSanadAnbar(axFormDataCheckParentData axForm)");
+                            Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSefareshatChildFormSanadAnbar(axFormDataCheckParentData axForm)");
                             result = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                     }
@@ -533,7 +533,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSefareshatChildFormSanadAnbar(axFormDataCheckParentData axForm)");
+                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSefareshatChildFormSanadAnbar(axFormDataCheckParentData axForm)");
                 result = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -577,7 +577,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DataAccess, ex, "public int CheckAssetIncreaseDecreaseSanadHesabdari(int iD)");
+                Log(LogLayer.DAL, ex, "public int CheckAssetIncreaseDecreaseSanadHesabdari(int iD)");
                 return -1;
             }
         }
@@ -626,7 +626,7 @@ namespace DALC
                             }
                             catch (Exception exp)
                             {
-                                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormSanadHesab(axFormDataCheckParentData axForm)");
+                                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormSanadHesab(axFormDataCheckParentData axForm)");
                                 result = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                             }
                             dr.Close();
@@ -634,7 +634,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormSanadHesab(axFormDataCheckParentData axForm)");
+                            Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormSanadHesab(axFormDataCheckParentData axForm)");
                             result = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                     }
@@ -644,7 +644,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormSanadHesab(axFormDataCheckParentData axForm)");
+                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormSanadHesab(axFormDataCheckParentData axForm)");
                 result = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -692,7 +692,7 @@ namespace DALC
                             }
                             catch (Exception exp)
                             {
-                                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarIsLocked(axFormDataCheckParentData axForm)");
+                                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarIsLocked(axFormDataCheckParentData axForm)");
                                 result = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                             }
                             dr.Close();
@@ -700,7 +700,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarIsLocked(axFormDataCheckParentData axForm)");
+                            Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarIsLocked(axFormDataCheckParentData axForm)");
                             result = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                     }
@@ -710,7 +710,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarIsLocked(axFormDataCheckParentData axForm)");
+                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarIsLocked(axFormDataCheckParentData axForm)");
                 result = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -760,7 +760,7 @@ namespace DALC
                             }
                             catch (Exception exp)
                             {
-                                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarMoghabelIsLocked(axFormDataCheckParentData axForm)");
+                                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarMoghabelIsLocked(axFormDataCheckParentData axForm)");
                                 result = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                             }
                             dr.Close();
@@ -768,7 +768,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarMoghabelIsLocked(axFormDataCheckParentData axForm)");
+                            Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarMoghabelIsLocked(axFormDataCheckParentData axForm)");
                             result = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                     }
@@ -778,7 +778,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarMoghabelIsLocked(axFormDataCheckParentData axForm)");
+                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarMoghabelIsLocked(axFormDataCheckParentData axForm)");
                 result = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -825,7 +825,7 @@ namespace DALC
                             }
                             catch (Exception exp)
                             {
-                                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormFaktor(axFormDataCheckParentData axForm)");
+                                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormFaktor(axFormDataCheckParentData axForm)");
                                 result = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                             }
                             dr.Close();
@@ -833,7 +833,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormFaktor(axFormDataCheckParentData axForm)");
+                            Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormFaktor(axFormDataCheckParentData axForm)");
                             result = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                     }
@@ -843,7 +843,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormFaktor(axFormDataCheckParentData axForm)");
+                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormFaktor(axFormDataCheckParentData axForm)");
                 result = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -899,7 +899,7 @@ namespace DALC
                             }
                             catch (Exception exp)
                             {
-                                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadHesabdariChildFormErsal(axFormDataCheckParentData axForm)");
+                                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadHesabdariChildFormErsal(axFormDataCheckParentData axForm)");
                                 result = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                             }
                             dr.Close();
@@ -907,7 +907,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadHesabdariChildFormErsal(axFormDataCheckParentData axForm)");
+                            Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadHesabdariChildFormErsal(axFormDataCheckParentData axForm)");
                             result = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                     }
@@ -917,7 +917,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadHesabdariChildFormErsal(axFormDataCheckParentData axForm)");
+                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadHesabdariChildFormErsal(axFormDataCheckParentData axForm)");
                 result = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -969,7 +969,7 @@ namespace DALC
                             }
                             catch (Exception exp)
                             {
-                                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormErsal(axFormDataCheckParentData axForm)");
+                                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormErsal(axFormDataCheckParentData axForm)");
                                 result = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                             }
                             dr.Close();
@@ -977,7 +977,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormErsal(axFormDataCheckParentData axForm)");
+                            Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormErsal(axFormDataCheckParentData axForm)");
                             result = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                     }
@@ -987,7 +987,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormErsal(axFormDataCheckParentData axForm)");
+                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormErsal(axFormDataCheckParentData axForm)");
                 result = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1040,7 +1040,7 @@ namespace DALC
                             }
                             catch (Exception exp)
                             {
-                                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckFaktorsChildFormErsal(axFormDataCheckParentData axForm)");
+                                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckFaktorsChildFormErsal(axFormDataCheckParentData axForm)");
                                 result = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                             }
                             dr.Close();
@@ -1048,7 +1048,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormErsal(axFormDataCheckParentData axForm)");
+                            Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormErsal(axFormDataCheckParentData axForm)");
                             result = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                     }
@@ -1058,7 +1058,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormErsal(axFormDataCheckParentData axForm)");
+                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSanadAnbarChildFormErsal(axFormDataCheckParentData axForm)");
                 result = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1110,7 +1110,7 @@ namespace DALC
                             }
                             catch (Exception exp)
                             {
-                                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSefareshsChildFormErsal(axFormDataCheckParentData axForm)");
+                                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSefareshsChildFormErsal(axFormDataCheckParentData axForm)");
                                 result = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                             }
                             dr.Close();
@@ -1118,7 +1118,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSefareshsChildFormErsal(axFormDataCheckParentData axForm)");
+                            Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSefareshsChildFormErsal(axFormDataCheckParentData axForm)");
                             result = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                     }
@@ -1128,7 +1128,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                Log(LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus CheckSefareshsChildFormErsal(axFormDataCheckParentData axForm)");
+                Log(LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CheckSefareshsChildFormErsal(axFormDataCheckParentData axForm)");
                 result = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;

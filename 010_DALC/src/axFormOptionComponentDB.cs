@@ -86,14 +86,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         aOS = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, e, "public GeneralDAL.OperationStatus InsertFormOption(axFormOption axOpt)");
+                        Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus InsertFormOption(axFormOption axOpt)");
                     }
                 }
             }
             catch (Exception e)
             {
                 aOS = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, e, "public GeneralDAL.OperationStatus InsertFormOption(axFormOption axOpt)");
+                Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus InsertFormOption(axFormOption axOpt)");
             }
             return aOS;
 
@@ -151,14 +151,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         aOS = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, e, "public GeneralDAL.OperationStatus InsertFormOption(axFormOption axOpt)");
+                        Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus InsertFormOption(axFormOption axOpt)");
                     }
                 }
             }
             catch (Exception e)
             {
                 aOS = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, e, "public GeneralDAL.OperationStatus InsertFormOption(axFormOption axOpt)");
+                Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus InsertFormOption(axFormOption axOpt)");
             }
             return aOS;
 
@@ -227,7 +227,7 @@ namespace DALC
                         catch (Exception e)
                         {
                             aOS = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Business, e, "public GeneralDAL.OperationStatus LoadFormOption(List<axFormOption> axOpt)");
+                            Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus LoadFormOption(List<axFormOption> axOpt)");
                         }
                         // The reader and connection are closed here only when reading ends
                         // normally or its handler returns; if the inner handler itself throws, the
@@ -238,14 +238,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         aOS = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, e, "public GeneralDAL.OperationStatus LoadFormOption(List<axFormOption> axOpt)");
+                        Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus LoadFormOption(List<axFormOption> axOpt)");
                     }
                 }
             }
             catch (Exception e)
             {
                 aOS = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, e, "public GeneralDAL.OperationStatus LoadFormOption(List<axFormOption> axOpt)");
+                Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus LoadFormOption(List<axFormOption> axOpt)");
             }
             return aOS;
 

@@ -118,14 +118,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         aOS = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, e, "public GeneralDAL.OperationStatus InsertFormSetting(axFormSetting axOpt)");
+                        Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus InsertFormSetting(axFormSetting axOpt)");
                     }
                 }
             }
             catch (Exception e)
             {                
                 aOS = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, e, "public GeneralDAL.OperationStatus InsertFormSetting(axFormSetting axOpt)");
+                Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus InsertFormSetting(axFormSetting axOpt)");
             }
             return aOS;
 
@@ -182,14 +182,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         aOS = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, e, "public GeneralDAL.OperationStatus InsertFormSetting(axFormSetting axOpt)");
+                        Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus InsertFormSetting(axFormSetting axOpt)");
                     }
                 }
             }
             catch (Exception e)
             {
                 aOS = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, e, "public GeneralDAL.OperationStatus InsertFormSetting(axFormSetting axOpt)");
+                Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus InsertFormSetting(axFormSetting axOpt)");
             }
             return aOS;
 
@@ -255,7 +255,7 @@ namespace DALC
                         catch (Exception e)
                         {
                             aOS = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Business, e, "public GeneralDAL.OperationStatus LoadFormSetting(List<axFormSetting> axOpt)");
+                            Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus LoadFormSetting(List<axFormSetting> axOpt)");
                         }
                         // The connection is also released by the using block if Close is skipped
                         // by an exception.
@@ -265,14 +265,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         aOS = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, e, "public GeneralDAL.OperationStatus LoadFormSetting(List<axFormSetting> axOpt)");
+                        Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus LoadFormSetting(List<axFormSetting> axOpt)");
                     }
                 }
             }
             catch (Exception e)
             {
                 aOS = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, e, "public GeneralDAL.OperationStatus LoadFormSetting(List<axFormSetting> axOpt)");
+                Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus LoadFormSetting(List<axFormSetting> axOpt)");
             }
             return aOS;
 

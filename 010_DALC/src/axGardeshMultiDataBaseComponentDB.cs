@@ -36,20 +36,20 @@ namespace DALC
                         catch (Exception exAccess)
                         {
                             resultQuery = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC_Layer, exAccess, "public GeneralDAL.OperationStatus LoadReportGardesh(DataSet dtSet, axReportFilterNew axFil)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exAccess, "public GeneralDAL.OperationStatus LoadReportGardesh(DataSet dtSet, axReportFilterNew axFil)");
                         }
                     }
                     catch (Exception exSpAccess)
                     {
                         resultQuery = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC_Layer, exSpAccess, "public GeneralDAL.OperationStatus LoadReportGardesh(DataSet dtSet, axReportFilterNew axFil)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exSpAccess, "public GeneralDAL.OperationStatus LoadReportGardesh(DataSet dtSet, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 resultQuery = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC_Layer, ex, "public GeneralDAL.OperationStatus LoadReportGardesh(DataSet dtSet, axReportFilterNew axFil)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportGardesh(DataSet dtSet, axReportFilterNew axFil)");
             }
             return resultQuery;
         }
@@ -443,20 +443,20 @@ namespace DALC
                         catch (Exception exAccess)
                         {
                             resultQuery = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC_Layer, exAccess, "public GeneralDAL.OperationStatus LoadReportTarazHesab(DataSet dtSet, axReportFilterNew axFil)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exAccess, "public GeneralDAL.OperationStatus LoadReportTarazHesab(DataSet dtSet, axReportFilterNew axFil)");
                         }
                     }
                     catch (Exception exSpAccess)
                     {
                         resultQuery = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC_Layer, exSpAccess, "public GeneralDAL.OperationStatus LoadReportTarazHesab(DataSet dtSet, axReportFilterNew axFil)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exSpAccess, "public GeneralDAL.OperationStatus LoadReportTarazHesab(DataSet dtSet, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 resultQuery = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC_Layer, ex, "public GeneralDAL.OperationStatus LoadReportTarazHesab(DataSet dtSet, axReportFilterNew axFil)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportTarazHesab(DataSet dtSet, axReportFilterNew axFil)");
             }
             return resultQuery;
         }

@@ -46,7 +46,7 @@ namespace DALC
                         {
                             //An error occurred
                             myStatus = OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.BBL, ex, "");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "");
                         }
 
 
@@ -55,7 +55,7 @@ namespace DALC
                     {
                         //An error occurred
                         myStatus = OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.BBL, ex, "");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "");
 
                     }
 
@@ -67,7 +67,7 @@ namespace DALC
                 //*****************************************************//
                 //An error occurred
                 myStatus = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BBL, ex, "");
+                Logger.Log(Logger.LogLayer.BLL, ex, "");
 
             }
             return myStatus;

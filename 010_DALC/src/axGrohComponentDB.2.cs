@@ -662,7 +662,7 @@ namespace DALC
                         catch (System.Exception exc)
                         {
                             status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, exc, "public GeneralDAL.OperationStatus LoadNewGroh(axGroh axForLoad)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadNewGroh(axGroh axForLoad)");
                         }
                         // The reader is closed before the connection because the reader depends on
                         // the open connection. The using block disposes the connection again, so
@@ -672,7 +672,7 @@ namespace DALC
                     }
                     catch (System.Exception exc)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, exc, "public GeneralDAL.OperationStatus LoadNewGroh(axGroh axForLoad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadNewGroh(axGroh axForLoad)");
                         status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -680,7 +680,7 @@ namespace DALC
             catch (Exception exc)
             {
                 status = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, exc, "public GeneralDAL.OperationStatus LoadNewGroh(axGroh axForLoad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadNewGroh(axGroh axForLoad)");
             }
             return status;
         }
@@ -742,7 +742,7 @@ namespace DALC
                         catch (System.Exception exc)
                         {
                             status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, exc, "axGrohComponentDB::axGroh_Fetch()");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exc, "axGrohComponentDB::axGroh_Fetch()");
                         }
                         sqlDRD.Close();
                         cnn.Close();
@@ -751,7 +751,7 @@ namespace DALC
                     {
                         // Open and ExecuteReader failures are both reported as CanNotAccessDB,
                         // even though the log message mentions only the connection.
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, exc, "Connection Cannot be opened!");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exc, "Connection Cannot be opened!");
                         status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -759,7 +759,7 @@ namespace DALC
             catch (Exception exc)
             {
                 status = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, exc, "axGrohComponentDB::axGroh_Fetch()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exc, "axGrohComponentDB::axGroh_Fetch()");
             }
             return status;
         }

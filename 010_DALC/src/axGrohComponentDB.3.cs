@@ -195,7 +195,7 @@ namespace DALC
 								 OpStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
 								// The log tag names a different method than this one, so searches
 								// for these log entries need that tag.
-								cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex, "axGrohComponentDB::axGroh_Fetch()");
+								cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
 						  }
 				
 						  //--Close DataReader
@@ -209,7 +209,7 @@ namespace DALC
                         // Every failure after the command is built and before the reader work ends
                         // is logged under this message, even when the connection itself opened
                         // fine.
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex, "Connection Cannot be opened!");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "Connection Cannot be opened!");
 					   OpStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
 				    }
 				}
@@ -219,7 +219,7 @@ namespace DALC
 				 // This catch only sees failures that the inner catches do not handle, mainly
 				 // building the command text or obtaining the connection.
 				 OpStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-				cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex, "axGrohComponentDB::axGroh_Fetch()");
+				cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
 			}
 			return OpStatus;
 		}

@@ -303,7 +303,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             returnStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "axGrohComponentDB::axGroh_Fetch()");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
                         }//try_catch for fetch groups
 
                         // If the loop throws, these Close calls still run because the inner catch
@@ -316,7 +316,7 @@ namespace DALC
                     {
                         // This handler also catches a failed ExecuteReader, not only a failed
                         // Open, so a missing procedure is reported as CanNotAccessDB too.
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "Connection Cannot be opened!");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "Connection Cannot be opened!");
                         returnStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }//try_catch for database open connection
                 }//using for database connection
@@ -326,7 +326,7 @@ namespace DALC
                 // Only reached if something outside the connection block throws, such as
                 // LIB.GeneralDAL.Connection failing to build a connection.
                 returnStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "axGrohComponentDB::axGroh_Fetch()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
             }//try_catch for whole procedure
 
             return returnStatus;
@@ -422,7 +422,7 @@ namespace DALC
                 {
                     // Every failure in this block, including a failed delete or commit and not
                     // just a failed Open, is reported as CanNotAccessDB.
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "Connection Can not be Conected!");
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "Connection Can not be Conected!");
                     returnStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                 }//try_catch database connection
             }//using connection
@@ -506,14 +506,14 @@ namespace DALC
                             // CanNotAccessDB for a failed Open. Callers can tell a bad query or
                             // parameter from an unreachable database this way.
                             returnStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "axGrohComponentDB::axGroh_Fetch()");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
                         }//try_catch for fetch the group
 
                         masterConnection.Close();
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "Connection Cannot be opened!");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "Connection Cannot be opened!");
                         returnStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }//try_catch for database open connection
                 }//using for database connection
@@ -521,7 +521,7 @@ namespace DALC
             catch (Exception ex)
             {
                 returnStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "axGrohComponentDB::axGroh_Fetch()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
             }//try_catch for whole procedure
 
             return returnStatus;
@@ -580,14 +580,14 @@ namespace DALC
                         catch (Exception ex)
                         {
                             returnStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "axGrohComponentDB::axGroh_Fetch()");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
                         }//try_catch for fetch the group
 
                         masterConnection.Close();
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "Connection Cannot be opened!");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "Connection Cannot be opened!");
                         returnStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }//try_catch for database open connection
                 }//using for database connection
@@ -595,7 +595,7 @@ namespace DALC
             catch (Exception ex)
             {
                 returnStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "axGrohComponentDB::axGroh_Fetch()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
             }//try_catch for whole procedure
 
             return returnStatus;
@@ -653,14 +653,14 @@ namespace DALC
                         catch (Exception ex)
                         {
                             returnStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "axGrohComponentDB::axGroh_Fetch()");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
                         }//try_catch for fetch the group
 
                         masterConnection.Close();
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "Connection Cannot be opened!");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "Connection Cannot be opened!");
                         returnStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }//try_catch for database open connection
                 }//using for database connection
@@ -668,7 +668,7 @@ namespace DALC
             catch (Exception ex)
             {
                 returnStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "axGrohComponentDB::axGroh_Fetch()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
             }//try_catch for whole procedure
 
             return returnStatus;
@@ -726,14 +726,14 @@ namespace DALC
                         catch (Exception ex)
                         {
                             returnStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "axGrohComponentDB::axGroh_Fetch()");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
                         }//try_catch for fetch the group
 
                         masterConnection.Close();
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "Connection Cannot be opened!");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "Connection Cannot be opened!");
                         returnStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }//try_catch for database open connection
                 }//using for database connection
@@ -741,7 +741,7 @@ namespace DALC
             catch (Exception ex)
             {
                 returnStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "axGrohComponentDB::axGroh_Fetch()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
             }//try_catch for whole procedure
 
             return returnStatus;
@@ -800,14 +800,14 @@ namespace DALC
                         catch (Exception ex)
                         {
                             returnStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "axGrohComponentDB::axGroh_Fetch()");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
                         }//try_catch for fetch the group
 
                         masterConnection.Close();
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "Connection Cannot be opened!");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "Connection Cannot be opened!");
                         returnStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }//try_catch for database open connection
                 }//using for database connection
@@ -815,7 +815,7 @@ namespace DALC
             catch (Exception ex)
             {
                 returnStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "axGrohComponentDB::axGroh_Fetch()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
             }//try_catch for whole procedure
 
             return returnStatus;
@@ -873,14 +873,14 @@ namespace DALC
                         catch (Exception ex)
                         {
                             returnStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "axGrohComponentDB::axGroh_Fetch()");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
                         }//try_catch for fetch the group
 
                         masterConnection.Close();
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "Connection Cannot be opened!");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "Connection Cannot be opened!");
                         returnStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }//try_catch for database open connection
                 }//using for database connection
@@ -888,7 +888,7 @@ namespace DALC
             catch (Exception ex)
             {
                 returnStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "axGrohComponentDB::axGroh_Fetch()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
             }//try_catch for whole procedure
 
             return returnStatus;

@@ -73,7 +73,7 @@ namespace DALC
 							// Every exception Fill throws maps to InvalidArgument, including
 							// timeouts and procedure errors, not only bad parameter values.
 							operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.DataAccess, ex, "axGrohComponentDB::axGroh_Fetch()");
+							Logger.Log(Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
 						}
 						sqlConnection.Close();
 						// The return is inside the using block, and the connection is still
@@ -82,7 +82,7 @@ namespace DALC
 					}
 					catch (Exception ex2)
 					{
-						Logger.Log(Logger.LogLayer.DataAccess, ex2, "Connection Cannot be opened!");
+						Logger.Log(Logger.LogLayer.DAL, ex2, "Connection Cannot be opened!");
 						return GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
@@ -93,7 +93,7 @@ namespace DALC
 				// disposed, such as a null axGrh or an exception thrown while
 				// GeneralDAL.Connection is obtained.
 				operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.DataAccess, ex3, "axGrohComponentDB::axGroh_Fetch()");
+				Logger.Log(Logger.LogLayer.DAL, ex3, "axGrohComponentDB::axGroh_Fetch()");
 			}
 			return operationStatus;
 		}
@@ -140,14 +140,14 @@ namespace DALC
 						catch (Exception ex)
 						{
 							operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.DataAccess, ex, "axGrohComponentDB::axGroh_Fetch()");
+							Logger.Log(Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
 						}
 						sqlConnection.Close();
 						return operationStatus;
 					}
 					catch (Exception ex2)
 					{
-						Logger.Log(Logger.LogLayer.DataAccess, ex2, "Connection Cannot be opened!");
+						Logger.Log(Logger.LogLayer.DAL, ex2, "Connection Cannot be opened!");
 						return GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
@@ -155,7 +155,7 @@ namespace DALC
 			catch (Exception ex3)
 			{
 				operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.DataAccess, ex3, "axGrohComponentDB::axGroh_Fetch()");
+				Logger.Log(Logger.LogLayer.DAL, ex3, "axGrohComponentDB::axGroh_Fetch()");
 			}
 			return operationStatus;
 		}
@@ -194,7 +194,7 @@ namespace DALC
 						catch (Exception ex)
 						{
 							operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Groh1ListLoad(DataSet axDt, axGroh axGrh)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Groh1ListLoad(DataSet axDt, axGroh axGrh)");
 						}
 						// Unlike Groh7Load, the status is returned only at the end of the method,
 						// so every path passes through the final return.
@@ -202,7 +202,7 @@ namespace DALC
 					}
 					catch (Exception ex2)
 					{
-						Logger.Log(Logger.LogLayer.DataAccess, ex2, "public GeneralDAL.OperationStatus Groh1ListLoad(DataSet axDt, axGroh axGrh)");
+						Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus Groh1ListLoad(DataSet axDt, axGroh axGrh)");
 						operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
@@ -210,7 +210,7 @@ namespace DALC
 			catch (Exception ex3)
 			{
 				operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.DataAccess, ex3, "public GeneralDAL.OperationStatus Groh1ListLoad(DataSet axDt, axGroh axGrh)");
+				Logger.Log(Logger.LogLayer.DAL, ex3, "public GeneralDAL.OperationStatus Groh1ListLoad(DataSet axDt, axGroh axGrh)");
 			}
 			return operationStatus;
 		}
@@ -244,13 +244,13 @@ namespace DALC
 						catch (Exception ex)
 						{
 							operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Groh2ListLoad(DataSet axDt, axGroh axGrh)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Groh2ListLoad(DataSet axDt, axGroh axGrh)");
 						}
 						sqlConnection.Close();
 					}
 					catch (Exception ex2)
 					{
-						Logger.Log(Logger.LogLayer.DataAccess, ex2, "public GeneralDAL.OperationStatus Groh2ListLoad(DataSet axDt, axGroh axGrh)");
+						Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus Groh2ListLoad(DataSet axDt, axGroh axGrh)");
 						operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
@@ -258,7 +258,7 @@ namespace DALC
 			catch (Exception ex3)
 			{
 				operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.DataAccess, ex3, "public GeneralDAL.OperationStatus Groh2ListLoad(DataSet axDt, axGroh axGrh)");
+				Logger.Log(Logger.LogLayer.DAL, ex3, "public GeneralDAL.OperationStatus Groh2ListLoad(DataSet axDt, axGroh axGrh)");
 			}
 			return operationStatus;
 		}
@@ -292,13 +292,13 @@ namespace DALC
 						catch (Exception ex)
 						{
 							operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Groh3ListLoad(DataSet axDt, axGroh axGrh)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Groh3ListLoad(DataSet axDt, axGroh axGrh)");
 						}
 						sqlConnection.Close();
 					}
 					catch (Exception ex2)
 					{
-						Logger.Log(Logger.LogLayer.DataAccess, ex2, "public GeneralDAL.OperationStatus Groh3ListLoad(DataSet axDt, axGroh axGrh)");
+						Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus Groh3ListLoad(DataSet axDt, axGroh axGrh)");
 						operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
@@ -306,7 +306,7 @@ namespace DALC
 			catch (Exception ex3)
 			{
 				operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.DataAccess, ex3, "public GeneralDAL.OperationStatus Groh3ListLoad(DataSet axDt, axGroh axGrh)");
+				Logger.Log(Logger.LogLayer.DAL, ex3, "public GeneralDAL.OperationStatus Groh3ListLoad(DataSet axDt, axGroh axGrh)");
 			}
 			return operationStatus;
 		}
@@ -340,13 +340,13 @@ namespace DALC
 						catch (Exception ex)
 						{
 							operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Groh4ListLoad(DataSet axDt, axGroh axGrh)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Groh4ListLoad(DataSet axDt, axGroh axGrh)");
 						}
 						sqlConnection.Close();
 					}
 					catch (Exception ex2)
 					{
-						Logger.Log(Logger.LogLayer.DataAccess, ex2, "public GeneralDAL.OperationStatus Groh4ListLoad(DataSet axDt, axGroh axGrh)");
+						Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus Groh4ListLoad(DataSet axDt, axGroh axGrh)");
 						operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
@@ -354,7 +354,7 @@ namespace DALC
 			catch (Exception ex3)
 			{
 				operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.DataAccess, ex3, "public GeneralDAL.OperationStatus Groh4ListLoad(DataSet axDt, axGroh axGrh)");
+				Logger.Log(Logger.LogLayer.DAL, ex3, "public GeneralDAL.OperationStatus Groh4ListLoad(DataSet axDt, axGroh axGrh)");
 			}
 			return operationStatus;
 		}
@@ -389,13 +389,13 @@ namespace DALC
 						catch (Exception ex)
 						{
 							operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Groh1LoadAll(DataSet axDt)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Groh1LoadAll(DataSet axDt)");
 						}
 						sqlConnection.Close();
 					}
 					catch (Exception ex2)
 					{
-						Logger.Log(Logger.LogLayer.DataAccess, ex2, "public GeneralDAL.OperationStatus Groh1LoadAll(DataSet axDt)");
+						Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus Groh1LoadAll(DataSet axDt)");
 						operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
@@ -403,7 +403,7 @@ namespace DALC
 			catch (Exception ex3)
 			{
 				operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.DataAccess, ex3, "public GeneralDAL.OperationStatus Groh1LoadAll(DataSet axDt)");
+				Logger.Log(Logger.LogLayer.DAL, ex3, "public GeneralDAL.OperationStatus Groh1LoadAll(DataSet axDt)");
 			}
 			return operationStatus;
 		}
@@ -436,13 +436,13 @@ namespace DALC
 						catch (Exception ex)
 						{
 							operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Groh2LoadAll(DataSet axDt)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Groh2LoadAll(DataSet axDt)");
 						}
 						sqlConnection.Close();
 					}
 					catch (Exception ex2)
 					{
-						Logger.Log(Logger.LogLayer.DataAccess, ex2, "public GeneralDAL.OperationStatus Groh2LoadAll(DataSet axDt)");
+						Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus Groh2LoadAll(DataSet axDt)");
 						operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
@@ -450,7 +450,7 @@ namespace DALC
 			catch (Exception ex3)
 			{
 				operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.DataAccess, ex3, "public GeneralDAL.OperationStatus Groh2LoadAll(DataSet axDt)");
+				Logger.Log(Logger.LogLayer.DAL, ex3, "public GeneralDAL.OperationStatus Groh2LoadAll(DataSet axDt)");
 			}
 			return operationStatus;
 		}
@@ -483,13 +483,13 @@ namespace DALC
 						catch (Exception ex)
 						{
 							operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Groh3LoadAll(DataSet axDt)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Groh3LoadAll(DataSet axDt)");
 						}
 						sqlConnection.Close();
 					}
 					catch (Exception ex2)
 					{
-						Logger.Log(Logger.LogLayer.DataAccess, ex2, "public GeneralDAL.OperationStatus Groh3LoadAll(DataSet axDt)");
+						Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus Groh3LoadAll(DataSet axDt)");
 						operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
@@ -497,7 +497,7 @@ namespace DALC
 			catch (Exception ex3)
 			{
 				operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.DataAccess, ex3, "public GeneralDAL.OperationStatus Groh3LoadAll(DataSet axDt)");
+				Logger.Log(Logger.LogLayer.DAL, ex3, "public GeneralDAL.OperationStatus Groh3LoadAll(DataSet axDt)");
 			}
 			return operationStatus;
 		}
@@ -530,13 +530,13 @@ namespace DALC
 						catch (Exception ex)
 						{
 							operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Groh4LoadAll(DataSet axDt)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Groh4LoadAll(DataSet axDt)");
 						}
 						sqlConnection.Close();
 					}
 					catch (Exception ex2)
 					{
-						Logger.Log(Logger.LogLayer.DataAccess, ex2, "public GeneralDAL.OperationStatus Groh4LoadAll(DataSet axDt)");
+						Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus Groh4LoadAll(DataSet axDt)");
 						operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
@@ -544,7 +544,7 @@ namespace DALC
 			catch (Exception ex3)
 			{
 				operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.DataAccess, ex3, "public GeneralDAL.OperationStatus Groh4LoadAll(DataSet axDt)");
+				Logger.Log(Logger.LogLayer.DAL, ex3, "public GeneralDAL.OperationStatus Groh4LoadAll(DataSet axDt)");
 			}
 			return operationStatus;
 		}

@@ -563,7 +563,7 @@ namespace DALC
                             // The log text names an overload with a strSp_ForLoad argument, and
                             // that text is only a label. This method takes no such argument.
                             _Operation_Status = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC_Layer, x1, "public GeneralDAL.OperationStatus GrohLoadAllForShow(List<axGroh> axGlst, axGroh axGFilter, string strSp_ForLoad)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, x1, "public GeneralDAL.OperationStatus GrohLoadAllForShow(List<axGroh> axGlst, axGroh axGFilter, string strSp_ForLoad)");
                         }
                         // Closing the reader comes before closing the connection. If the read loop
                         // fails, its catch swallows the exception, so this close still runs.
@@ -574,7 +574,7 @@ namespace DALC
                     }
                     catch (Exception x)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC_Layer, x, "public GeneralDAL.OperationStatus GrohLoadAllForShow(List<axGroh> axGlst, axGroh axGFilter, string strSp_ForLoad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus GrohLoadAllForShow(List<axGroh> axGlst, axGroh axGFilter, string strSp_ForLoad)");
                         // Execution errors land here too, such as a missing procedure or a bad
                         // parameter, not only connection failures.
                         _Operation_Status = GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -584,7 +584,7 @@ namespace DALC
             catch (Exception x)
             {
                 _Operation_Status = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC_Layer, x, "public GeneralDAL.OperationStatus GrohLoadAllForShow(List<axGroh> axGlst, axGroh axGFilter, string strSp_ForLoad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, x, "public GeneralDAL.OperationStatus GrohLoadAllForShow(List<axGroh> axGlst, axGroh axGFilter, string strSp_ForLoad)");
             }
             // The list is filled through the parameter. The only result returned is the status.
             return _Operation_Status;
@@ -659,7 +659,7 @@ namespace DALC
                 }
                 catch (Exception e)
                 {
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC_Layer, e, "Connection Can not be Conected!");
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "Connection Can not be Conected!");
                     _Operation_Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                 }
             }
@@ -712,7 +712,7 @@ namespace DALC
                 }
                 catch (Exception e)
                 {
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC_Layer, e, "Connection Can not be Conected!");
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "Connection Can not be Conected!");
                     _Operation_Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                 }
             }
@@ -765,7 +765,7 @@ namespace DALC
                 }
                 catch (Exception e)
                 {
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC_Layer, e, "Connection Can not be Conected!");
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "Connection Can not be Conected!");
                     _Operation_Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                 }
             }
@@ -813,7 +813,7 @@ namespace DALC
                 }
                 catch (Exception e)
                 {
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC_Layer, e, "Connection Can not be Conected!");
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "Connection Can not be Conected!");
                     _Operation_Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                 }
             }
@@ -864,7 +864,7 @@ namespace DALC
                 }
                 catch (Exception e)
                 {
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC_Layer, e, "Connection Can not be Conected!");
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "Connection Can not be Conected!");
                     _Operation_Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                 }
             }
@@ -912,7 +912,7 @@ namespace DALC
                 }
                 catch (Exception e)
                 {
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC_Layer, e, "Connection Can not be Conected!");
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "Connection Can not be Conected!");
                     _Operation_Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                 }
             }
@@ -968,7 +968,7 @@ namespace DALC
                 }
                 catch (Exception e)
                 {
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC_Layer, e, "Connection Can not be Conected!");
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "Connection Can not be Conected!");
                     _Operation_Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                 }
             }

@@ -70,7 +70,7 @@ namespace DALC
                         catch (System.Exception eIns)
                         {
                             Res = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, eIns, "public GeneralDAL.OperationStatus GrohLoadCodeHesab(axGroh axForLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, eIns, "public GeneralDAL.OperationStatus GrohLoadCodeHesab(axGroh axForLoad)");
                         }
                         // The reader is closed before the connection. This step is skipped when
                         // the reader catch itself throws, and the using block then disposes the
@@ -81,7 +81,7 @@ namespace DALC
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus GrohLoadCodeHesab(axGroh axForLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus GrohLoadCodeHesab(axGroh axForLoad)");
                         Res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -91,7 +91,7 @@ namespace DALC
             catch (Exception eIns)
             {
                 Res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, eIns, "public GeneralDAL.OperationStatus GrohLoadCodeHesab(axGroh axForLoad)");
+                Logger.Log(Logger.LogLayer.DAL, eIns, "public GeneralDAL.OperationStatus GrohLoadCodeHesab(axGroh axForLoad)");
             }
 
 
@@ -151,7 +151,7 @@ namespace DALC
                         catch (System.Exception eIns)
                         {
                             Res = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, eIns, "public GeneralDAL.OperationStatus GrohLoadCodeMarkaz1(axGroh axForLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, eIns, "public GeneralDAL.OperationStatus GrohLoadCodeMarkaz1(axGroh axForLoad)");
                         }
                         SQ_Read.Close();
 
@@ -159,7 +159,7 @@ namespace DALC
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus GrohLoadCodeMarkaz1(axGroh axForLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus GrohLoadCodeMarkaz1(axGroh axForLoad)");
                         Res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -169,7 +169,7 @@ namespace DALC
             catch (Exception eIns)
             {
                 Res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, eIns, "public GeneralDAL.OperationStatus GrohLoadCodeMarkaz1(axGroh axForLoad)");
+                Logger.Log(Logger.LogLayer.DAL, eIns, "public GeneralDAL.OperationStatus GrohLoadCodeMarkaz1(axGroh axForLoad)");
             }
 
 
@@ -227,7 +227,7 @@ namespace DALC
                         catch (System.Exception eIns)
                         {
                             Res = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, eIns, "public GeneralDAL.OperationStatus GrohLoadCodeMarkaz2(axGroh axForLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, eIns, "public GeneralDAL.OperationStatus GrohLoadCodeMarkaz2(axGroh axForLoad)");
                         }
                         SQ_Read.Close();
 
@@ -235,7 +235,7 @@ namespace DALC
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus GrohLoadCodeMarkaz2(axGroh axForLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus GrohLoadCodeMarkaz2(axGroh axForLoad)");
                         Res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -245,7 +245,7 @@ namespace DALC
             catch (Exception eIns)
             {
                 Res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, eIns, "public GeneralDAL.OperationStatus GrohLoadCodeMarkaz2(axGroh axForLoad)");
+                Logger.Log(Logger.LogLayer.DAL, eIns, "public GeneralDAL.OperationStatus GrohLoadCodeMarkaz2(axGroh axForLoad)");
             }
 
 
@@ -300,7 +300,7 @@ namespace DALC
                         catch (System.Exception eIns)
                         {
                             Res = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, eIns, "public GeneralDAL.OperationStatus GrohLoadCodeMarkaz3(axGroh axForLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, eIns, "public GeneralDAL.OperationStatus GrohLoadCodeMarkaz3(axGroh axForLoad)");
                         }
                         SQ_Read.Close();
 
@@ -308,7 +308,7 @@ namespace DALC
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus GrohLoadCodeMarkaz3(axGroh axForLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus GrohLoadCodeMarkaz3(axGroh axForLoad)");
                         Res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -318,7 +318,7 @@ namespace DALC
             catch (Exception eIns)
             {
                 Res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, eIns, "public GeneralDAL.OperationStatus GrohLoadCodeMarkaz3(axGroh axForLoad)");
+                Logger.Log(Logger.LogLayer.DAL, eIns, "public GeneralDAL.OperationStatus GrohLoadCodeMarkaz3(axGroh axForLoad)");
             }
 
 
@@ -365,14 +365,14 @@ namespace DALC
                         catch (System.Exception eIns)
                         {
                             Res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, eIns, "public GeneralDAL.OperationStatus LoadReportGroh(DataSet axDt, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, eIns, "public GeneralDAL.OperationStatus LoadReportGroh(DataSet axDt, axReportFilterNew axFil)");
 
                         }
                     }
                     catch (System.Exception eIns)
                     {
                         Res = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, eIns, "public GeneralDAL.OperationStatus LoadReportGroh(DataSet axDt, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, eIns, "public GeneralDAL.OperationStatus LoadReportGroh(DataSet axDt, axReportFilterNew axFil)");
 
                     }
                 }
@@ -381,7 +381,7 @@ namespace DALC
             catch (System.Exception eIns)
             {
                 Res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, eIns, "public GeneralDAL.OperationStatus LoadReportGroh(DataSet axDt, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, eIns, "public GeneralDAL.OperationStatus LoadReportGroh(DataSet axDt, axReportFilterNew axFil)");
 
             }
             return Res;
@@ -721,7 +721,7 @@ namespace DALC
                         catch (System.Exception eIns)
                         {
                             Res = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, eIns, "public GeneralDAL.OperationStatus GrohLoadMohasebeAvarez(axGroh axG)");
+                            Logger.Log(Logger.LogLayer.DAL, eIns, "public GeneralDAL.OperationStatus GrohLoadMohasebeAvarez(axGroh axG)");
                         }
                         SQ_Read.Close();
 
@@ -729,7 +729,7 @@ namespace DALC
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus GrohLoadMohasebeAvarez(axGroh axG)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus GrohLoadMohasebeAvarez(axGroh axG)");
                         Res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -739,7 +739,7 @@ namespace DALC
             catch (Exception eIns)
             {
                 Res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, eIns, "public GeneralDAL.OperationStatus GrohLoadMohasebeAvarez(axGroh axG)");
+                Logger.Log(Logger.LogLayer.DAL, eIns, "public GeneralDAL.OperationStatus GrohLoadMohasebeAvarez(axGroh axG)");
             }
 
 
@@ -807,7 +807,7 @@ namespace DALC
                         catch (System.Exception eIns)
                         {
                             Res = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, eIns, "public GeneralDAL.OperationStatus ReturnMablagEtebar(axGroh axGro, int p)");
+                            Logger.Log(Logger.LogLayer.DAL, eIns, "public GeneralDAL.OperationStatus ReturnMablagEtebar(axGroh axGro, int p)");
                         }
                         SQ_Read.Close();
 
@@ -816,7 +816,7 @@ namespace DALC
                     catch (Exception Ex)
                     {
                         Res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus ReturnMablagEtebar(axGroh axGro, int p)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus ReturnMablagEtebar(axGroh axGro, int p)");
                     }
                 }
 
@@ -825,7 +825,7 @@ namespace DALC
             catch (Exception eIns)
             {
                 Res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, eIns, "public GeneralDAL.OperationStatus ReturnMablagEtebar(axGroh axGro, int p)");
+                Logger.Log(Logger.LogLayer.DAL, eIns, "public GeneralDAL.OperationStatus ReturnMablagEtebar(axGroh axGro, int p)");
             }
 
 

@@ -79,7 +79,7 @@ namespace DALC {
                             // outer handler, and errors while building the command are reported as
                             // UnhandledError.
                             _Result = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus LoadNextGroh(axGroh axForLoad)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus LoadNextGroh(axGroh axForLoad)");
 
                         }
                         // Reading errors are caught above, so this close still runs after them.
@@ -90,7 +90,7 @@ namespace DALC {
                     }
                     catch (Exception excep)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus LoadNextGroh(axGroh axForLoad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus LoadNextGroh(axGroh axForLoad)");
                         _Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -98,7 +98,7 @@ namespace DALC {
             catch (Exception excep)
             {
                 _Result = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus LoadNextGroh(axGroh axForLoad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus LoadNextGroh(axGroh axForLoad)");
             }
 
             return _Result;
@@ -158,7 +158,7 @@ namespace DALC {
                         catch (Exception excep)
                         {
                             _Result = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus LoadPreviousGroh(axGroh axForLoad)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus LoadPreviousGroh(axGroh axForLoad)");
 
                         }
                         SqlReader.Close();
@@ -167,7 +167,7 @@ namespace DALC {
                     }
                     catch (Exception excep)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus LoadPreviousGroh(axGroh axForLoad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus LoadPreviousGroh(axGroh axForLoad)");
                         _Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -175,7 +175,7 @@ namespace DALC {
             catch (Exception excep)
             {
                 _Result = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus LoadPreviousGroh(axGroh axForLoad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus LoadPreviousGroh(axGroh axForLoad)");
             }
 
             return _Result;
@@ -227,7 +227,7 @@ namespace DALC {
                         catch (Exception excep)
                         {
                             _Result = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus LoadFirstGroh(axGroh axForLoad)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus LoadFirstGroh(axGroh axForLoad)");
 
                         }
                         SqlReader.Close();
@@ -235,7 +235,7 @@ namespace DALC {
                     }
                     catch (Exception excep)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus LoadFirstGroh(axGroh axForLoad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus LoadFirstGroh(axGroh axForLoad)");
                         _Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -243,7 +243,7 @@ namespace DALC {
             catch (Exception excep)
             {
                 _Result = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus LoadFirstGroh(axGroh axForLoad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus LoadFirstGroh(axGroh axForLoad)");
             }
 
             return _Result;
@@ -296,7 +296,7 @@ namespace DALC {
                         catch (Exception excep)
                         {
                             _Result = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus LoadLastGroh(axGroh axForLoad)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus LoadLastGroh(axGroh axForLoad)");
 
                         }
                         SqlReader.Close();
@@ -305,7 +305,7 @@ namespace DALC {
                     }
                     catch (Exception excep)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus LoadLastGroh(axGroh axForLoad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus LoadLastGroh(axGroh axForLoad)");
                         _Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -313,7 +313,7 @@ namespace DALC {
             catch (Exception excep)
             {
                 _Result = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus LoadLastGroh(axGroh axForLoad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus LoadLastGroh(axGroh axForLoad)");
             }
 
             return _Result;
@@ -414,7 +414,7 @@ namespace DALC {
                         catch (Exception excep)
                         {
                             _Result = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus ReturnTel(axMarakez axCode, int _Num)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus ReturnTel(axMarakez axCode, int _Num)");
 
                         }
                         SqlReader.Close();
@@ -424,13 +424,13 @@ namespace DALC {
                     catch (Exception excep)
                     {
                         _Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus ReturnTel(axMarakez axCode, int _Num)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus ReturnTel(axMarakez axCode, int _Num)");
                     }
                 }
             }
             catch (Exception excep)
             {
-                _Result = GeneralDAL.OperationStatus.UnhandledError; cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus ReturnTel(axMarakez axCode, int _Num)");
+                _Result = GeneralDAL.OperationStatus.UnhandledError; cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus ReturnTel(axMarakez axCode, int _Num)");
             }
             return _Result;
         }
@@ -498,7 +498,7 @@ namespace DALC {
                         catch (Exception excep)
                         {
                             _Result = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus ReturnParametr1(axGroh axCode, int p)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus ReturnParametr1(axGroh axCode, int p)");
 
                         }
                         SqlReader.Close();
@@ -507,7 +507,7 @@ namespace DALC {
                     }
                     catch (Exception excep)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus ReturnParametr1(axGroh axCode, int p)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus ReturnParametr1(axGroh axCode, int p)");
                         _Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -515,7 +515,7 @@ namespace DALC {
             catch (Exception excep)
             {
                 _Result = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus ReturnParametr1(axGroh axCode, int p)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus ReturnParametr1(axGroh axCode, int p)");
             }
 
             return _Result;
@@ -613,7 +613,7 @@ namespace DALC {
                         catch (Exception excep)
                         {
                             _Result = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus ReturnAddress(axGroh axGr, int _Num)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus ReturnAddress(axGroh axGr, int _Num)");
 
                         }
                         SqlReader.Close();
@@ -623,13 +623,13 @@ namespace DALC {
                     catch (Exception excep)
                     {
                         _Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus ReturnAddress(axGroh axGr, int _Num)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus ReturnAddress(axGroh axGr, int _Num)");
                     }
                 }
             }
             catch (Exception excep)
             {
-                _Result = GeneralDAL.OperationStatus.UnhandledError; cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer , excep, "public GeneralDAL.OperationStatus ReturnAddress(axGroh axGr, int _Num)");
+                _Result = GeneralDAL.OperationStatus.UnhandledError; cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL , excep, "public GeneralDAL.OperationStatus ReturnAddress(axGroh axGr, int _Num)");
             }
             return _Result;
         }

@@ -386,7 +386,7 @@ namespace DALC
                     // status, including errors raised inside the stored procedure. If the commit
                     // was not reached, disposing the transaction rolls it back.
                     _GrohAdd_result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, _ex, "Can Not Be Opened Connection!");
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, _ex, "Can Not Be Opened Connection!");
                 }
             }
             // The method returns one of three statuses: OperationSuccessful, InvalidArgument or
@@ -472,7 +472,7 @@ namespace DALC
                             // A failure while copying columns into the object is reported as
                             // InvalidArgument. The object may be left partly filled.
                             _axGroh_result = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "axGrohComponentDB::axGroh_Fetch()");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
                         }
                         //--
                         sqlDataReader.Close();
@@ -484,7 +484,7 @@ namespace DALC
                     {
                         // The log message names the connection, but this handler also catches
                         // errors raised while executing the procedure.
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, _ex, "Connection Cannot be opened!");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, _ex, "Connection Cannot be opened!");
                         _axGroh_result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -494,7 +494,7 @@ namespace DALC
                 // The outermost handler catches whatever the inner handlers do not reach, mainly
                 // failures while building the command.
                 _axGroh_result = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "axGrohComponentDB::axGroh_Fetch()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "axGrohComponentDB::axGroh_Fetch()");
             }
             // GrohLoad can return four statuses: OperationSuccessful, InvalidArgument,
             // CanNotAccessDB or UnhandledError.

@@ -125,14 +125,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex);
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex);
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex);
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex);
             }
             return status;
         }
@@ -187,7 +187,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex);
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex);
                         }
                     }
                 }
@@ -195,7 +195,7 @@ namespace DALC
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex);
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex);
             }
             return status;
         }
@@ -272,7 +272,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex);
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex);
                         }
                         reader.Close();
                         cnn.Close();
@@ -282,14 +282,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex);
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex);
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex);
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex);
             }
             return status;
         }
@@ -347,7 +347,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex);
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex);
                         }
                         reader.Close();
                         cnn.Close();
@@ -357,14 +357,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex);
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex);
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex);
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex);
             }
             return status;
         }
@@ -408,14 +408,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex, "public GeneralDAL.OperationStatus RefreshNumSanadNew(axHeaderSanad NewHeadSan)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus RefreshNumSanadNew(axHeaderSanad NewHeadSan)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex, "public GeneralDAL.OperationStatus RefreshNumSanadNew(axHeaderSanad NewHeadSan)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus RefreshNumSanadNew(axHeaderSanad NewHeadSan)");
             }
             return status;
         }
@@ -458,14 +458,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex, "public GeneralDAL.OperationStatus RefreshNumSanadNew(axHeaderSanad NewHeadSan)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus RefreshNumSanadNew(axHeaderSanad NewHeadSan)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex, "public GeneralDAL.OperationStatus RefreshNumSanadNew(axHeaderSanad NewHeadSan)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus RefreshNumSanadNew(axHeaderSanad NewHeadSan)");
             }
             return status;
         }
@@ -626,7 +626,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex, "public GeneralDAL.OperationStatus LoadLastNumSanadFromDateForRefreshNumSanad(axHeaderSanad axHead)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLastNumSanadFromDateForRefreshNumSanad(axHeaderSanad axHead)");
                         }
                         reader.Close();
                         cnn.Close();
@@ -634,14 +634,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex, "public GeneralDAL.OperationStatus LoadLastNumSanadFromDateForRefreshNumSanad(axHeaderSanad axHead)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLastNumSanadFromDateForRefreshNumSanad(axHeaderSanad axHead)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex, "public GeneralDAL.OperationStatus LoadLastNumSanadFromDateForRefreshNumSanad(axHeaderSanad axHead)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLastNumSanadFromDateForRefreshNumSanad(axHeaderSanad axHead)");
             }
             return status;
         }
@@ -706,7 +706,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex, "public GeneralDAL.OperationStatus LoadLastDateSanadGhatei(axHeaderSanad axHead)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLastDateSanadGhatei(axHeaderSanad axHead)");
                         }
                         reader.Close();
                         cnn.Close();
@@ -716,14 +716,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex, "public GeneralDAL.OperationStatus LoadLastDateSanadGhatei(axHeaderSanad axHead)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLastDateSanadGhatei(axHeaderSanad axHead)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Error, ex, "public GeneralDAL.OperationStatus LoadLastDateSanadGhatei(axHeaderSanad axHead)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLastDateSanadGhatei(axHeaderSanad axHead)");
             }
             return status;
         }

@@ -53,7 +53,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             res = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALLayer, ex, "");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "");
                         }
                         // Closing the reader a second time is harmless when it was already closed
                         // in the try block.
@@ -63,7 +63,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALLayer, ex, "");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "");
                     }
                 }
 
@@ -71,7 +71,7 @@ namespace DALC
             catch (Exception ex)
             {
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALLayer, ex, "");
+                Logger.Log(Logger.LogLayer.DAL, ex, "");
             }
             return res;
         }
@@ -173,7 +173,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALLayer, ex, "public GeneralDAL.OperationStatus LoadHeaderForEdgham(List<axHeaderSanad> axHeadLst, axReportFilterNew artForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadHeaderForEdgham(List<axHeaderSanad> axHeadLst, axReportFilterNew artForFilter)");
                           }
                         dr.Close();
                         conn.Close();
@@ -184,14 +184,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         res = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALLayer, ex, "public GeneralDAL.OperationStatus LoadHeaderForEdgham(List<axHeaderSanad> axHeadLst, axReportFilterNew artForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadHeaderForEdgham(List<axHeaderSanad> axHeadLst, axReportFilterNew artForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALLayer, ex, "public GeneralDAL.OperationStatus LoadHeaderForEdgham(List<axHeaderSanad> axHeadLst, axReportFilterNew artForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadHeaderForEdgham(List<axHeaderSanad> axHeadLst, axReportFilterNew artForFilter)");
             }
             return res;
         }
@@ -309,7 +309,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALLayer, ex, "public GeneralDAL.OperationStatus LoadHeaderForErsal(List<axHeaderSanad> axHeadLst, axReportFilterNew artForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadHeaderForErsal(List<axHeaderSanad> axHeadLst, axReportFilterNew artForFilter)");
                         }
                         dr.Close();
                         conn.Close();
@@ -318,14 +318,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         res = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALLayer, ex, "public GeneralDAL.OperationStatus LoadHeaderForErsal(List<axHeaderSanad> axHeadLst, axReportFilterNew artForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadHeaderForErsal(List<axHeaderSanad> axHeadLst, axReportFilterNew artForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALLayer, ex, "public GeneralDAL.OperationStatus LoadHeaderForErsal(List<axHeaderSanad> axHeadLst, axReportFilterNew artForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadHeaderForErsal(List<axHeaderSanad> axHeadLst, axReportFilterNew artForFilter)");
             }
             return res;
         }
@@ -519,14 +519,14 @@ namespace DALC
                         // CanNotAccessDB. An uncommitted transaction is rolled back when it is
                         // disposed.
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALLayer, ex, "");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "");
                     }
                 }
             }
             catch (Exception ex)
             {
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALLayer, ex, "");
+                Logger.Log(Logger.LogLayer.DAL, ex, "");
             }
             return res;
         }
@@ -605,7 +605,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             res = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALLayer, ex, "LoadLastNumSanadFromDate(axHeaderSanad axHeadForLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "LoadLastNumSanadFromDate(axHeaderSanad axHeadForLoad)");
                         }
                         dr.Close();
                         conn.Close();
@@ -613,14 +613,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALLayer, ex, "LoadLastNumSanadFromDate(axHeaderSanad axHeadForLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "LoadLastNumSanadFromDate(axHeaderSanad axHeadForLoad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALLayer, ex, "LoadLastNumSanadFromDate(axHeaderSanad axHeadForLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "LoadLastNumSanadFromDate(axHeaderSanad axHeadForLoad)");
             }
             return res;
         }
@@ -695,7 +695,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             res = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALLayer, ex, "LoadFirstNumSanadFromDate(axHeaderSanad axHeadForLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "LoadFirstNumSanadFromDate(axHeaderSanad axHeadForLoad)");
                         }
                         dr.Close();
                         conn.Close();
@@ -703,14 +703,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALLayer, ex, "LoadFirstNumSanadFromDate(axHeaderSanad axHeadForLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "LoadFirstNumSanadFromDate(axHeaderSanad axHeadForLoad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALLayer, ex, "LoadFirstNumSanadFromDate(axHeaderSanad axHeadForLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "LoadFirstNumSanadFromDate(axHeaderSanad axHeadForLoad)");
             }
             return res;
         }

@@ -84,7 +84,7 @@ namespace DALC
                         catch (Exception exc)
                         {
                             ReturnStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.GeneralDAL, exc, "LoadLastDateSanadFromNum(axHeaderSanad axHeadForLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, exc, "LoadLastDateSanadFromNum(axHeaderSanad axHeadForLoad)");
                         }
                         // These Close calls run only when the reading step did not escape its own
                         // try. The using block still disposes the connection otherwise.
@@ -94,14 +94,14 @@ namespace DALC
                     catch (Exception exc)
                     {
                         ReturnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.GeneralDAL, exc, "LoadLastDateSanadFromNum(axHeaderSanad axHeadForLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "LoadLastDateSanadFromNum(axHeaderSanad axHeadForLoad)");
                     }
                 }
             }
             catch (Exception exc)
             {
                 ReturnStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.GeneralDAL, exc, "LoadLastDateSanadFromNum(axHeaderSanad axHeadForLoad)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "LoadLastDateSanadFromNum(axHeaderSanad axHeadForLoad)");
             }
             return ReturnStatus;
         }
@@ -165,7 +165,7 @@ namespace DALC
                         catch (Exception exc)
                         {
                             ReturnStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.GeneralDAL, exc, "LoadFirstDateSanadFromNum(axHeaderSanad axHeadForLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, exc, "LoadFirstDateSanadFromNum(axHeaderSanad axHeadForLoad)");
                         }
                         HeadSanadReader.Close();
                         thisConnection.Close();
@@ -173,14 +173,14 @@ namespace DALC
                     catch (Exception exc)
                     {
                         ReturnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.GeneralDAL, exc, "LoadFirstDateSanadFromNum(axHeaderSanad axHeadForLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "LoadFirstDateSanadFromNum(axHeaderSanad axHeadForLoad)");
                     }
                 }
             }
             catch (Exception exc)
             {
                 ReturnStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.GeneralDAL, exc, "LoadFirstDateSanadFromNum(axHeaderSanad axHeadForLoad)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "LoadFirstDateSanadFromNum(axHeaderSanad axHeadForLoad)");
             }
             return ReturnStatus;
         }
@@ -230,7 +230,7 @@ namespace DALC
                         catch (Exception exc)
                         {
                             ReturnStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.GeneralDAL, exc, "LoadNextSanad(axHeaderSanad axHead)");
+                            Logger.Log(Logger.LogLayer.DAL, exc, "LoadNextSanad(axHeaderSanad axHead)");
                         }
                         HeadSanadReader.Close();
                         thisConnection.Close();
@@ -238,14 +238,14 @@ namespace DALC
                     catch (Exception exc)
                     {
                         ReturnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.GeneralDAL, exc, "LoadNextSanad(axHeaderSanad axHead)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "LoadNextSanad(axHeaderSanad axHead)");
                     }
                 }
             }
             catch (Exception exc)
             {
                 ReturnStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.GeneralDAL, exc, "LoadNextSanad(axHeaderSanad axHead)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "LoadNextSanad(axHeaderSanad axHead)");
             }
             return ReturnStatus;
 
@@ -299,7 +299,7 @@ namespace DALC
                         catch (Exception exc)
                         {
                             ReturnStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.GeneralDAL, exc, "LoadBackSanad(axHeaderSanad axHead)");
+                            Logger.Log(Logger.LogLayer.DAL, exc, "LoadBackSanad(axHeaderSanad axHead)");
                         }
                         HeadSanadReader.Close();
                         thisConnection.Close();
@@ -307,14 +307,14 @@ namespace DALC
                     catch (Exception exc)
                     {
                         ReturnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.GeneralDAL, exc, "LoadBackSanad(axHeaderSanad axHead)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "LoadBackSanad(axHeaderSanad axHead)");
                     }
                 }
             }
             catch (Exception exc)
             {
                 ReturnStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.GeneralDAL, exc, "LoadBackSanad(axHeaderSanad axHead)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "LoadBackSanad(axHeaderSanad axHead)");
             }
             return ReturnStatus;
         }
@@ -383,7 +383,7 @@ namespace DALC
                         catch (Exception exc)
                         {
                             ReturnStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.GeneralDAL, exc, "LoadCountSandOnDate(axReportFilter axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, exc, "LoadCountSandOnDate(axReportFilter axFil)");
                         }
                         HeadSanadReader.Close();
                         thisConnection.Close();
@@ -391,14 +391,14 @@ namespace DALC
                     catch (Exception exc)
                     {
                         ReturnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.GeneralDAL, exc, "LoadCountSandOnDate(axReportFilter axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "LoadCountSandOnDate(axReportFilter axFil)");
                     }
                 }
             }
             catch (Exception exc)
             {
                 ReturnStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.GeneralDAL, exc, "LoadCountSandOnDate(axReportFilter axFil)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "LoadCountSandOnDate(axReportFilter axFil)");
             }
             return ReturnStatus;
         }
@@ -467,14 +467,14 @@ namespace DALC
                     catch (Exception exc)
                     {
                         ReturnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.GeneralDAL, exc, "public GeneralDAL.OperationStatus MoveSanadUp(axHeaderSanad HeadSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus MoveSanadUp(axHeaderSanad HeadSanad)");
                     }
                 }
             }
             catch (Exception exc)
             {
                 ReturnStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.GeneralDAL, exc, "public GeneralDAL.OperationStatus MoveSanadUp(axHeaderSanad HeadSanad)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus MoveSanadUp(axHeaderSanad HeadSanad)");
             }
             return ReturnStatus;
         }
@@ -540,14 +540,14 @@ namespace DALC
                     catch (Exception exc)
                     {
                         ReturnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.GeneralDAL, exc, "public GeneralDAL.OperationStatus MoveSanadDown(axHeaderSanad HeadSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus MoveSanadDown(axHeaderSanad HeadSanad)");
                     }
                 }
             }
             catch (Exception exc)
             {
                 ReturnStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.GeneralDAL, exc, "public GeneralDAL.OperationStatus MoveSanadDown(axHeaderSanad HeadSanad)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus MoveSanadDown(axHeaderSanad HeadSanad)");
             }
             return ReturnStatus;
         }
@@ -591,7 +591,7 @@ namespace DALC
                         catch (Exception exc)
                         {
                             ReturnStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.GeneralDAL, exc, "public GeneralDAL.OperationStatus LoadCountSandMovaghat(axReportFilter axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadCountSandMovaghat(axReportFilter axFil)");
                         }
                         HeadSanadReader.Close();
                         thisConnection.Close();
@@ -599,14 +599,14 @@ namespace DALC
                     catch (Exception exc)
                     {
                         ReturnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.GeneralDAL, exc, "public GeneralDAL.OperationStatus LoadCountSandMovaghat(axReportFilter axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadCountSandMovaghat(axReportFilter axFil)");
                     }
                 }
             }
             catch (Exception exc)
             {
                 ReturnStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.GeneralDAL, exc, "public GeneralDAL.OperationStatus LoadCountSandMovaghat(axReportFilter axFil)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadCountSandMovaghat(axReportFilter axFil)");
             }
             return ReturnStatus;
         }
@@ -648,7 +648,7 @@ namespace DALC
                         catch (Exception exc)
                         {
                             ReturnStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.GeneralDAL, exc, "public GeneralDAL.OperationStatus LoadCountSandGhatei(axReportFilter axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadCountSandGhatei(axReportFilter axFil)");
                         }
                         HeadSanadReader.Close();
                         thisConnection.Close();
@@ -656,14 +656,14 @@ namespace DALC
                     catch (Exception exc)
                     {
                         ReturnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.GeneralDAL, exc, "public GeneralDAL.OperationStatus LoadCountSandGhatei(axReportFilter axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadCountSandGhatei(axReportFilter axFil)");
                     }
                 }
             }
             catch (Exception exc)
             {
                 ReturnStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.GeneralDAL, exc, "public GeneralDAL.OperationStatus LoadCountSandGhatei(axReportFilter axFil)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadCountSandGhatei(axReportFilter axFil)");
             }
             return ReturnStatus;
         }
@@ -738,14 +738,14 @@ namespace DALC
                         ReturnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                         // The log entry carries an empty context string, so entries from this
                         // method cannot be told apart by their description.
-                        Logger.Log(Logger.LogLayer.GeneralDAL, exc, "");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "");
                     }
                 }
             }
             catch (Exception exc)
             {
                 ReturnStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.GeneralDAL, exc, "");
+                Logger.Log(Logger.LogLayer.DAL, exc, "");
             }
             return ReturnStatus;
         }
@@ -802,7 +802,7 @@ namespace DALC
                     catch (Exception exc)
                     {
                         ReturnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.GeneralDAL, exc, "public GeneralDAL.OperationStatus LoadAllHeaderForControl(List<axHeaderSanad> lstHead, axReportFilter axRep)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadAllHeaderForControl(List<axHeaderSanad> lstHead, axReportFilter axRep)");
                     }
                     HeadSanadReader.Close();
                     thisConnection.Close();
@@ -813,14 +813,14 @@ namespace DALC
                 catch (Exception exc)
                 {
                     ReturnStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                    Logger.Log(Logger.LogLayer.GeneralDAL, exc, "public GeneralDAL.OperationStatus LoadAllHeaderForControl(List<axHeaderSanad> lstHead, axReportFilter axRep)");
+                    Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadAllHeaderForControl(List<axHeaderSanad> lstHead, axReportFilter axRep)");
                 }
             }
             }
             catch (Exception exc)
             {
                 ReturnStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.GeneralDAL, exc, "public GeneralDAL.OperationStatus LoadAllHeaderForControl(List<axHeaderSanad> lstHead, axReportFilter axRep)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadAllHeaderForControl(List<axHeaderSanad> lstHead, axReportFilter axRep)");
             }
             return ReturnStatus;
         }

@@ -53,7 +53,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             returnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadOnlyDeletedHeader(axHeaderSanad axHeaderForLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOnlyDeletedHeader(axHeaderSanad axHeaderForLoad)");
                         }
                         reader.Close();
                         connection.Close();
@@ -62,14 +62,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         returnStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadOnlyDeletedHeader(axHeaderSanad axHeaderForLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOnlyDeletedHeader(axHeaderSanad axHeaderForLoad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 returnStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadOnlyDeletedHeader(axHeaderSanad axHeaderForLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOnlyDeletedHeader(axHeaderSanad axHeaderForLoad)");
             }
             return returnStatus;
         }
@@ -104,7 +104,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             returnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadAllHeader(List<axHeaderSanad> axHeaderForLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllHeader(List<axHeaderSanad> axHeaderForLoad)");
                         }
                         reader.Close();
                         connection.Close();
@@ -113,14 +113,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         returnStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadAllHeader(List<axHeaderSanad> axHeaderForLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllHeader(List<axHeaderSanad> axHeaderForLoad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 returnStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadAllHeader(List<axHeaderSanad> axHeaderForLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllHeader(List<axHeaderSanad> axHeaderForLoad)");
             }
             return returnStatus;
         }

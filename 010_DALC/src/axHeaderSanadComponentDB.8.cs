@@ -235,7 +235,7 @@ namespace DALC
                         {
                             // A failure while reading rows is reported as CanNotAccessDB.
                             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex,
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                                 "public GeneralDAL.OperationStatus LoadAllHeaderGhatei(List<axHeaderSanad> axHeaderForLoad)");
                         }
                         sqlDRD.Close();
@@ -247,7 +247,7 @@ namespace DALC
                         // A failure while opening the connection or running the command is
                         // reported as InvalidArgument.
                         operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                             "public GeneralDAL.OperationStatus LoadAllHeaderGhatei(List<axHeaderSanad> axHeaderForLoad)");
                     }
                 }
@@ -256,7 +256,7 @@ namespace DALC
             {
                 // Anything that fails outside the connection block is reported as UnhandledError.
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                     "public GeneralDAL.OperationStatus LoadAllHeaderGhatei(List<axHeaderSanad> axHeaderForLoad)");
             }
             return operationStatus;
@@ -527,7 +527,7 @@ namespace DALC
                         // command is not committed, the flag stays unset.
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                             "public GeneralDAL.OperationStatus FetchTickErsalSanad(axHeaderSanad axFetchTick)");
 
                     }
@@ -537,7 +537,7 @@ namespace DALC
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                     "public GeneralDAL.OperationStatus FetchTickErsalSanad(axHeaderSanad axFetchTick)");
             }
             return operationStatus;
@@ -603,7 +603,7 @@ namespace DALC
                             // A failure while reading is reported as CanNotAccessDB. The object
                             // may keep values from before the call.
                             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex,
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                                 "public GeneralDAL.OperationStatus LoadSumMablagAndCountRadif(axHeaderSanad axCheck)");
                         }
                         sqlDRD.Close();
@@ -615,7 +615,7 @@ namespace DALC
                         // A failure while opening the connection or running the command is
                         // reported as InvalidArgument.
                         operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                             "public GeneralDAL.OperationStatus LoadSumMablagAndCountRadif(axHeaderSanad axCheck)");
                     }
                 }
@@ -623,7 +623,7 @@ namespace DALC
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                     "public GeneralDAL.OperationStatus LoadSumMablagAndCountRadif(axHeaderSanad axCheck)");
             }
             return operationStatus;
@@ -687,7 +687,7 @@ namespace DALC
                         // nothing was committed, no rows are removed.
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                             "public GeneralDAL.OperationStatus DeleteALLArticleSanadSodorMogadadFaktor(axHeaderSanad _ReturnHeaderSanadForRefresh, axFaktorList axFak)");
 
                     }
@@ -697,7 +697,7 @@ namespace DALC
             {
                 // Anything that fails outside the connection block is reported as UnhandledError.
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex,
                     "public GeneralDAL.OperationStatus DeleteALLArticleSanadSodorMogadadFaktor(axHeaderSanad _ReturnHeaderSanadForRefresh, axFaktorList axFak)");
             }
             return operationStatus;

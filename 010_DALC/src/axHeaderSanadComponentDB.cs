@@ -436,7 +436,7 @@ namespace DALC
                         // transaction and connection on the way out, so an uncommitted transaction
                         // is not left open.
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, eConn, "");
+                        Logger.Log(Logger.LogLayer.DAL, eConn, "");
                     }
                 }
             }
@@ -446,7 +446,7 @@ namespace DALC
                 // the parameters. They are reported as UnhandledError, kept apart from database
                 // access failures.
                 Result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, e, "");
+                Logger.Log(Logger.LogLayer.DAL, e, "");
             }
             return Result;
         }
@@ -517,14 +517,14 @@ namespace DALC
                     catch (Exception eConn)
                     {
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, eConn, "public GeneralDAL.OperationStatus SaveStateSanadOption(axHeaderSanad axHeaderForSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, eConn, "public GeneralDAL.OperationStatus SaveStateSanadOption(axHeaderSanad axHeaderForSanad)");
                     }
                 }
             }
             catch (Exception e)
             {
                 Result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, e, "public GeneralDAL.OperationStatus SaveStateSanadOption(axHeaderSanad axHeaderForSanad)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus SaveStateSanadOption(axHeaderSanad axHeaderForSanad)");
             }
             return Result;
         }
@@ -583,14 +583,14 @@ namespace DALC
                     catch (Exception eConn)
                     {
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, eConn, "public GeneralDAL.OperationStatus FetchCodeKarbarFromNameKarbar(KarbarClass axKar)");
+                        Logger.Log(Logger.LogLayer.DAL, eConn, "public GeneralDAL.OperationStatus FetchCodeKarbarFromNameKarbar(KarbarClass axKar)");
                     }
                 }
             }
             catch (Exception e)
             {
                 Result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, e, "public GeneralDAL.OperationStatus FetchCodeKarbarFromNameKarbar(KarbarClass axKar)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus FetchCodeKarbarFromNameKarbar(KarbarClass axKar)");
             }
             return Result;
         }

@@ -145,7 +145,7 @@ namespace DALC
                             // before it stay in the list, so a caller can get a partial list
                             // together with InvalidArgument.
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListHesab(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListHesab(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                         }
                         // This still runs after a read failure, because the catch above does not
                         // rethrow.
@@ -157,14 +157,14 @@ namespace DALC
                         // Open and ExecuteReader fail here. Nothing has been added to the list at
                         // that point.
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListHesab(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListHesab(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListHesab(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListHesab(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
             }
             return operationStatus;
         }
@@ -222,7 +222,7 @@ namespace DALC
                         {
                             // Rows read before the failure remain in the list.
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListMarkaz1(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListMarkaz1(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                         }
                         dr.Close();
                         __con.Close();
@@ -230,14 +230,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListMarkaz1(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListMarkaz1(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListMarkaz1(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListMarkaz1(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
             }
             return operationStatus;
         }
@@ -294,7 +294,7 @@ namespace DALC
                             // A read failure leaves already added rows in place and reports
                             // InvalidArgument.
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListMarkaz2(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListMarkaz2(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                         }
                         dr.Close();
                         __con.Close();
@@ -302,14 +302,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListMarkaz2(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListMarkaz2(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListMarkaz2(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListMarkaz2(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
             }
             return operationStatus;
         }
@@ -365,7 +365,7 @@ namespace DALC
                         {
                             // Partial results can remain in the list alongside this status.
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListMarkaz3(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListMarkaz3(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                         }
                         dr.Close();
                         __con.Close();
@@ -373,14 +373,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListMarkaz3(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListMarkaz3(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListMarkaz3(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListMarkaz3(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
             }
             return operationStatus;
         }
@@ -437,7 +437,7 @@ namespace DALC
                         {
                             // Rows read before the failure stay in the list.
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListKala(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListKala(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                         }
                         dr.Close();
                         __con.Close();
@@ -445,14 +445,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListKala(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListKala(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListKala(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListKala(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
             }
             return operationStatus;
         }
@@ -509,7 +509,7 @@ namespace DALC
                         {
                             // A partial list can come back with InvalidArgument.
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh1(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh1(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                         }
                         dr.Close();
                         __con.Close();
@@ -517,14 +517,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh1(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh1(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh1(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh1(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
             }
             return operationStatus;
         }
@@ -581,7 +581,7 @@ namespace DALC
                         {
                             // Entries added before a read failure are kept.
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh2(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh2(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                         }
                         dr.Close();
                         __con.Close();
@@ -589,14 +589,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh2(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh2(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh2(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh2(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
             }
             return operationStatus;
         }
@@ -652,7 +652,7 @@ namespace DALC
                         {
                             // Entries already added remain in the list with this status.
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh3(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh3(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                         }
                         dr.Close();
                         __con.Close();
@@ -660,14 +660,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh3(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh3(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh3(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh3(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
             }
             return operationStatus;
         }

@@ -69,7 +69,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListVorod(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListVorod(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                         }
                         sqlReader.Close();
                         sqlConnection.Close();
@@ -77,14 +77,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListVorod(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListVorod(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListVorod(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListVorod(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
             }
             return OpStatus;
         }
@@ -142,7 +142,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListKhorg(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListKhorg(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                         }
                         sqlReader.Close();
                         sqlConnection.Close();
@@ -150,14 +150,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListKhorg(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListKhorg(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListKhorg(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListKhorg(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
             }
             return OpStatus;
         }
@@ -215,7 +215,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListSefareshKharid(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListSefareshKharid(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                         }
                         sqlReader.Close();
                         sqlConnection.Close();
@@ -223,14 +223,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListSefareshKharid(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListSefareshKharid(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListSefareshKharid(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListSefareshKharid(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
             }
             return OpStatus;
         }
@@ -288,7 +288,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListSefareshForush(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListSefareshForush(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                         }
                         sqlReader.Close();
                         sqlConnection.Close();
@@ -296,14 +296,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListSefareshForush(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListSefareshForush(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListSefareshForush(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListSefareshForush(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
             }
             return OpStatus;
         }
@@ -361,7 +361,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListWarantyType(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListWarantyType(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                         }
                         sqlReader.Close();
                         sqlConnection.Close();
@@ -369,14 +369,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListWarantyType(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListWarantyType(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListWarantyType(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListWarantyType(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
             }
             return OpStatus;
         }
@@ -434,7 +434,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListBank(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListBank(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                         }
                         sqlReader.Close();
                         sqlConnection.Close();
@@ -442,14 +442,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListBank(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListBank(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListBank(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListBank(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
             }
             return OpStatus;
         }
@@ -507,7 +507,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListCashDaryaft(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListCashDaryaft(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                         }
                         sqlReader.Close();
                         sqlConnection.Close();
@@ -515,14 +515,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListCashDaryaft(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListCashDaryaft(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListCashDaryaft(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListCashDaryaft(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
             }
             return OpStatus;
         }
@@ -580,7 +580,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListCashPardakht(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListCashPardakht(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                         }
                         sqlReader.Close();
                         sqlConnection.Close();
@@ -588,14 +588,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListCashPardakht(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListCashPardakht(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListCashPardakht(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListCashPardakht(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
             }
             return OpStatus;
         }
@@ -646,7 +646,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus MacroLoadForListStringType(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus MacroLoadForListStringType(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
                         sqlReader.Close();
                         sqlConnection.Close();
@@ -654,14 +654,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus MacroLoadForListStringType(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus MacroLoadForListStringType(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus MacroLoadForListStringType(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus MacroLoadForListStringType(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
             return OpStatus;
         }

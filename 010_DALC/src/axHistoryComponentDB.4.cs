@@ -69,7 +69,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             objDALStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListStringTypeCTL(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListStringTypeCTL(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
                         myDataReader.Close();
                         conTrfertoCM.Close();
@@ -77,14 +77,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         objDALStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListStringTypeCTL(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListStringTypeCTL(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objDALStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListStringTypeCTL(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListStringTypeCTL(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
 
             return objDALStatus;
@@ -153,7 +153,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             objDALStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadAllPotentialCustomer(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadAllPotentialCustomer(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
                         myDataReader.Close();
                         conTrfertoCM.Close();
@@ -161,14 +161,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         objDALStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadAllPotentialCustomer(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadAllPotentialCustomer(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objDALStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadAllPotentialCustomer(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadAllPotentialCustomer(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
 
             return objDALStatus;
@@ -227,7 +227,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             objDALStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacroLoadForListHesab(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacroLoadForListHesab(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
                         myDataReader.Close();
                         conTrfertoCM.Close();
@@ -235,14 +235,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         objDALStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacroLoadForListHesab(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacroLoadForListHesab(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objDALStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacroLoadForListHesab(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacroLoadForListHesab(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
 
             return objDALStatus;
@@ -303,7 +303,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             objDALStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListMarkaz1(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListMarkaz1(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
                         myDataReader.Close();
                         conTrfertoCM.Close();
@@ -311,14 +311,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         objDALStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListMarkaz1(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListMarkaz1(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objDALStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListMarkaz1(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListMarkaz1(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
 
             return objDALStatus;
@@ -375,7 +375,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             objDALStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListMarkaz2(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListMarkaz2(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
                         myDataReader.Close();
                         conTrfertoCM.Close();
@@ -383,14 +383,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         objDALStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListMarkaz2(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListMarkaz2(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objDALStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListMarkaz2(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListMarkaz2(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
 
             return objDALStatus;
@@ -449,7 +449,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             objDALStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListMarkaz3(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListMarkaz3(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
                         myDataReader.Close();
                         conTrfertoCM.Close();
@@ -457,14 +457,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         objDALStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListMarkaz3(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListMarkaz3(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objDALStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListMarkaz3(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListMarkaz3(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
 
             return objDALStatus;
@@ -525,7 +525,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             objDALStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListKala(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListKala(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
                         myDataReader.Close();
                         conTrfertoCM.Close();
@@ -533,14 +533,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         objDALStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListKala(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListKala(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objDALStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListKala(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListKala(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
 
             return objDALStatus;
@@ -601,7 +601,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             objDALStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListGroh1(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListGroh1(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
                         myDataReader.Close();
                         conTrfertoCM.Close();
@@ -609,14 +609,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         objDALStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListGroh1(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListGroh1(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objDALStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListGroh1(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListGroh1(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
 
             return objDALStatus;
@@ -677,7 +677,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             objDALStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListGroh2(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListGroh2(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
                         myDataReader.Close();
                         conTrfertoCM.Close();
@@ -685,14 +685,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         objDALStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListGroh2(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListGroh2(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objDALStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus MacrosLoadForListGroh2(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacrosLoadForListGroh2(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
 
             return objDALStatus;

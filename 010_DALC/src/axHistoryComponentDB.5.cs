@@ -83,7 +83,7 @@ namespace DALC
                         catch (Exception db)
                         {
                             tmpOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BusinessLogicLayer, db, "public GeneralDAL.OperationStatus MacrosLoadForListGroh3(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, db, "public GeneralDAL.OperationStatus MacrosLoadForListGroh3(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
                         dr.Close();
                         cn.Close();
@@ -91,14 +91,14 @@ namespace DALC
                     catch (Exception Uap)
                     {
                         tmpOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessLogicLayer, Uap, "public GeneralDAL.OperationStatus MacrosLoadForListGroh3(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, Uap, "public GeneralDAL.OperationStatus MacrosLoadForListGroh3(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception eo)
             {
                 tmpOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLogicLayer, eo, "public GeneralDAL.OperationStatus MacrosLoadForListGroh3(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.BLL, eo, "public GeneralDAL.OperationStatus MacrosLoadForListGroh3(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
             return tmpOperationStatus;
         }
@@ -168,7 +168,7 @@ namespace DALC
                         catch (Exception db)
                         {
                             tmpOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BusinessLogicLayer, db, "public GeneralDAL.OperationStatus MacrosLoadForListGroh4(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, db, "public GeneralDAL.OperationStatus MacrosLoadForListGroh4(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
                         dr.Close();
                         cn.Close();
@@ -176,14 +176,14 @@ namespace DALC
                     catch (Exception Uap)
                     {
                         tmpOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessLogicLayer, Uap, "public GeneralDAL.OperationStatus MacrosLoadForListGroh4(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, Uap, "public GeneralDAL.OperationStatus MacrosLoadForListGroh4(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception eo)
             {
                 tmpOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLogicLayer, eo, "public GeneralDAL.OperationStatus MacrosLoadForListGroh4(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.BLL, eo, "public GeneralDAL.OperationStatus MacrosLoadForListGroh4(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
             return tmpOperationStatus;
         }
@@ -253,7 +253,7 @@ namespace DALC
                         catch (Exception db)
                         {
                             tmpOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BusinessLogicLayer, db, "public GeneralDAL.OperationStatus MacrosLoadForListGroh5(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, db, "public GeneralDAL.OperationStatus MacrosLoadForListGroh5(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
                         dr.Close();
                         cn.Close();
@@ -261,14 +261,14 @@ namespace DALC
                     catch (Exception Uap)
                     {
                         tmpOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessLogicLayer, Uap, "public GeneralDAL.OperationStatus MacrosLoadForListGroh5(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, Uap, "public GeneralDAL.OperationStatus MacrosLoadForListGroh5(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception eo)
             {
                 tmpOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLogicLayer, eo, "public GeneralDAL.OperationStatus MacrosLoadForListGroh5(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.BLL, eo, "public GeneralDAL.OperationStatus MacrosLoadForListGroh5(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
             return tmpOperationStatus;
         }
@@ -338,7 +338,7 @@ namespace DALC
                         catch (Exception db)
                         {
                             tmpOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BusinessLogicLayer, db, "public GeneralDAL.OperationStatus MacrosLoadForListGroh6(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, db, "public GeneralDAL.OperationStatus MacrosLoadForListGroh6(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
                         dr.Close();
                         cn.Close();
@@ -346,14 +346,14 @@ namespace DALC
                     catch (Exception Uap)
                     {
                         tmpOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessLogicLayer, Uap, "public GeneralDAL.OperationStatus MacrosLoadForListGroh6(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, Uap, "public GeneralDAL.OperationStatus MacrosLoadForListGroh6(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception eo)
             {
                 tmpOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLogicLayer, eo, "public GeneralDAL.OperationStatus MacrosLoadForListGroh6(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.BLL, eo, "public GeneralDAL.OperationStatus MacrosLoadForListGroh6(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
             return tmpOperationStatus;
         }
@@ -423,7 +423,7 @@ namespace DALC
                         catch (Exception db)
                         {
                             tmpOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BusinessLogicLayer, db, "public GeneralDAL.OperationStatus MacrosLoadForListGroh7(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, db, "public GeneralDAL.OperationStatus MacrosLoadForListGroh7(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
                         dr.Close();
                         cn.Close();
@@ -431,14 +431,14 @@ namespace DALC
                     catch (Exception Uap)
                     {
                         tmpOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessLogicLayer, Uap, "public GeneralDAL.OperationStatus MacrosLoadForListGroh7(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, Uap, "public GeneralDAL.OperationStatus MacrosLoadForListGroh7(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception eo)
             {
                 tmpOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLogicLayer, eo, "public GeneralDAL.OperationStatus MacrosLoadForListGroh7(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.BLL, eo, "public GeneralDAL.OperationStatus MacrosLoadForListGroh7(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
             return tmpOperationStatus;
         }
@@ -508,7 +508,7 @@ namespace DALC
                         catch (Exception db)
                         {
                             tmpOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BusinessLogicLayer, db, "public GeneralDAL.OperationStatus MacrosLoadForListGroh8(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, db, "public GeneralDAL.OperationStatus MacrosLoadForListGroh8(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
                         dr.Close();
                         cn.Close();
@@ -516,14 +516,14 @@ namespace DALC
                     catch (Exception Uap)
                     {
                         tmpOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessLogicLayer, Uap, "public GeneralDAL.OperationStatus MacrosLoadForListGroh8(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, Uap, "public GeneralDAL.OperationStatus MacrosLoadForListGroh8(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception eo)
             {
                 tmpOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLogicLayer, eo, "public GeneralDAL.OperationStatus MacrosLoadForListGroh8(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.BLL, eo, "public GeneralDAL.OperationStatus MacrosLoadForListGroh8(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
             return tmpOperationStatus;
         }
@@ -593,7 +593,7 @@ namespace DALC
                         catch (Exception db)
                         {
                             tmpOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BusinessLogicLayer, db, "public GeneralDAL.OperationStatus MacrosLoadForListArz(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, db, "public GeneralDAL.OperationStatus MacrosLoadForListArz(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
                         dr.Close();
                         cn.Close();
@@ -601,14 +601,14 @@ namespace DALC
                     catch (Exception Uap)
                     {
                         tmpOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessLogicLayer, Uap, "public GeneralDAL.OperationStatus MacrosLoadForListArz(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, Uap, "public GeneralDAL.OperationStatus MacrosLoadForListArz(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception eo)
             {
                 tmpOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLogicLayer, eo, "public GeneralDAL.OperationStatus MacrosLoadForListArz(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.BLL, eo, "public GeneralDAL.OperationStatus MacrosLoadForListArz(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
             return tmpOperationStatus;
         }
@@ -678,7 +678,7 @@ namespace DALC
                         catch (Exception db)
                         {
                             tmpOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BusinessLogicLayer, db, "public GeneralDAL.OperationStatus MacrosLoadForListAnbar(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, db, "public GeneralDAL.OperationStatus MacrosLoadForListAnbar(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
                         dr.Close();
                         cn.Close();
@@ -686,14 +686,14 @@ namespace DALC
                     catch (Exception Uap)
                     {
                         tmpOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessLogicLayer, Uap, "public GeneralDAL.OperationStatus MacrosLoadForListAnbar(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, Uap, "public GeneralDAL.OperationStatus MacrosLoadForListAnbar(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception eo)
             {
                 tmpOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLogicLayer, eo, "public GeneralDAL.OperationStatus MacrosLoadForListAnbar(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.BLL, eo, "public GeneralDAL.OperationStatus MacrosLoadForListAnbar(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
             return tmpOperationStatus;
         }
@@ -763,7 +763,7 @@ namespace DALC
                         catch (Exception db)
                         {
                             tmpOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BusinessLogicLayer, db, "public GeneralDAL.OperationStatus MacrosLoadForListResid(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, db, "public GeneralDAL.OperationStatus MacrosLoadForListResid(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
                         dr.Close();
                         cn.Close();
@@ -771,14 +771,14 @@ namespace DALC
                     catch (Exception Uap)
                     {
                         tmpOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessLogicLayer, Uap, "public GeneralDAL.OperationStatus MacrosLoadForListResid(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, Uap, "public GeneralDAL.OperationStatus MacrosLoadForListResid(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception eo)
             {
                 tmpOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessLogicLayer, eo, "public GeneralDAL.OperationStatus MacrosLoadForListResid(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.BLL, eo, "public GeneralDAL.OperationStatus MacrosLoadForListResid(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
             return tmpOperationStatus;
         }

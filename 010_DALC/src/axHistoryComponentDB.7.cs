@@ -81,14 +81,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         o = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, e, "public GeneralDAL.OperationStatus DeleteHistoryTypeDataBase(axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteHistoryTypeDataBase(axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception e)
             {
                 o = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, e, "public GeneralDAL.OperationStatus DeleteHistoryTypeDataBase(axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteHistoryTypeDataBase(axHistory axHisForFilter)");
             }
             return o;
         }
@@ -155,14 +155,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         o = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, e, "public GeneralDAL.OperationStatus DeleteHistoryTypeCTL(axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteHistoryTypeCTL(axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception e)
             {
                 o = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, e, "public GeneralDAL.OperationStatus DeleteHistoryTypeCTL(axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteHistoryTypeCTL(axHistory axHisForFilter)");
             }
             return o;
         }
@@ -217,14 +217,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         o = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, e, "public GeneralDAL.OperationStatus DeleteMacroDataBase(axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteMacroDataBase(axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception e)
             {
                 o = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, e, "public GeneralDAL.OperationStatus DeleteMacroDataBase(axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteMacroDataBase(axHistory axHisForFilter)");
             }
             return o;
         }
@@ -276,14 +276,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         o = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, e, "public GeneralDAL.OperationStatus DeleteMacroCTL(axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteMacroCTL(axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception e)
             {
                 o = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, e, "public GeneralDAL.OperationStatus DeleteMacroCTL(axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteMacroCTL(axHistory axHisForFilter)");
             }
             return o;
         }

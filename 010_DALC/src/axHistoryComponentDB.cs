@@ -72,14 +72,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Status = GeneralDAL.OperationStatus.CanNotAccessDB; Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus HistoryAddDataBsae(axHistory axHisForAdd)");
+                        Status = GeneralDAL.OperationStatus.CanNotAccessDB; Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoryAddDataBsae(axHistory axHisForAdd)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus HistoryAddDataBsae(axHistory axHisForAdd)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoryAddDataBsae(axHistory axHisForAdd)");
             }
 
             return Status;
@@ -147,14 +147,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Status = GeneralDAL.OperationStatus.CanNotAccessDB; Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus HistoryAddCTL(axHistory axHisForAdd)");
+                        Status = GeneralDAL.OperationStatus.CanNotAccessDB; Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoryAddCTL(axHistory axHisForAdd)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus HistoryAddCTL(axHistory axHisForAdd)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoryAddCTL(axHistory axHisForAdd)");
             }
 
             return Status;
@@ -209,14 +209,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Status = GeneralDAL.OperationStatus.CanNotAccessDB; Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus MacroAddDataBase(axHistory axHisForAdd)");
+                        Status = GeneralDAL.OperationStatus.CanNotAccessDB; Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacroAddDataBase(axHistory axHisForAdd)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus MacroAddDataBase(axHistory axHisForAdd)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacroAddDataBase(axHistory axHisForAdd)");
             }
 
             return Status;
@@ -283,14 +283,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Status = GeneralDAL.OperationStatus.CanNotAccessDB; Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus MacroAddDataBase(axHistory axHisForAdd)");
+                        Status = GeneralDAL.OperationStatus.CanNotAccessDB; Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacroAddDataBase(axHistory axHisForAdd)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus MacroAddDataBase(axHistory axHisForAdd)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MacroAddDataBase(axHistory axHisForAdd)");
             }
 
             return Status;
@@ -336,14 +336,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "Can Not Be Opened Connection!");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "Can Not Be Opened Connection!");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "axcCodingComponentDB::CodeHesabDB()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axcCodingComponentDB::CodeHesabDB()");
             }
 
             return Status;
@@ -399,14 +399,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Status = GeneralDAL.OperationStatus.CanNotAccessDB; Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus HistoryDeleteCTL(axHistory axHisForAdd)");
+                        Status = GeneralDAL.OperationStatus.CanNotAccessDB; Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoryDeleteCTL(axHistory axHisForAdd)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus HistoryDeleteCTL(axHistory axHisForAdd)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoryDeleteCTL(axHistory axHisForAdd)");
             }
 
             return Status;
@@ -496,7 +496,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             Status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "axCodingComponentDB::CodeHesabCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "axCodingComponentDB::CodeHesabCheck()");
                         }
 
                         reader.Close();
@@ -505,14 +505,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "axCodingComponentDB::CodeHesabCheck()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axCodingComponentDB::CodeHesabCheck()");
             }
             return Status;
         }
@@ -567,7 +567,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             Status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus HistoryLoadAllStringTypeDataBase(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoryLoadAllStringTypeDataBase(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                         }
 
                         reader.Close();
@@ -576,14 +576,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus HistoryLoadAllStringTypeDataBase(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoryLoadAllStringTypeDataBase(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus HistoryLoadAllStringTypeDataBase(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoryLoadAllStringTypeDataBase(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
             }
 
             return Status;
@@ -654,7 +654,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             Status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus HistoryLoadAllStringTypeCTL(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoryLoadAllStringTypeCTL(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                         }
 
                         reader.Close();
@@ -663,14 +663,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus HistoryLoadAllStringTypeCTL(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoryLoadAllStringTypeCTL(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus HistoryLoadAllStringTypeCTL(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoryLoadAllStringTypeCTL(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
             }
 
             return Status;
@@ -753,7 +753,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             Status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus HistoryLoadAllPotentialCustomer(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoryLoadAllPotentialCustomer(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                         }
 
                         reader.Close();
@@ -762,14 +762,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus HistoryLoadAllPotentialCustomer(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoryLoadAllPotentialCustomer(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus HistoryLoadAllPotentialCustomer(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoryLoadAllPotentialCustomer(List<axHistory> axMacroForLoad, axHistory axMacroForFilter)");
             }
 
             return Status;

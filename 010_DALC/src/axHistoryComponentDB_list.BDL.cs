@@ -83,7 +83,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh4(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh4(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
 
                     reader.Close();
@@ -95,7 +95,7 @@ namespace DALC
                 catch (Exception ex)
                 {
                     operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh4(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh4(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                 }
                 
             }
@@ -105,7 +105,7 @@ namespace DALC
         catch (Exception ex)
         {
             operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh4(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh4(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
         }
 
         return operationStatus;
@@ -180,7 +180,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh5(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh5(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
 
                     reader.Close();
@@ -192,7 +192,7 @@ namespace DALC
                 catch (Exception ex)
                 {
                     operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh5(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh5(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                 }
                 
             }
@@ -202,7 +202,7 @@ namespace DALC
         catch (Exception ex)
         {
             operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh5(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh5(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
         }
 
         return operationStatus;
@@ -277,7 +277,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh6(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh6(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
 
                     reader.Close();
@@ -289,7 +289,7 @@ namespace DALC
                 catch (Exception ex)
                 {
                     operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh6(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh6(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                 }
                 
             }
@@ -299,7 +299,7 @@ namespace DALC
         catch (Exception ex)
         {
             operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh6(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh6(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
         }
 
         return operationStatus;
@@ -374,7 +374,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh7(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh7(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
 
                     reader.Close();
@@ -386,7 +386,7 @@ namespace DALC
                 catch (Exception ex)
                 {
                     operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh7(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh7(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                 }
                 
             }
@@ -396,7 +396,7 @@ namespace DALC
         catch (Exception ex)
         {
             operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh7(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh7(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
         }
 
         return operationStatus;
@@ -471,7 +471,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh8(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh8(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
 
                     reader.Close();
@@ -483,7 +483,7 @@ namespace DALC
                 catch (Exception ex)
                 {
                     operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh8(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh8(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                 }
                 
             }
@@ -493,7 +493,7 @@ namespace DALC
         catch (Exception ex)
         {
             operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh8(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListGroh8(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
         }
 
         return operationStatus;
@@ -568,7 +568,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListArz(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListArz(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
 
                     reader.Close();
@@ -580,7 +580,7 @@ namespace DALC
                 catch (Exception ex)
                 {
                     operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListArz(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListArz(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                 }
                 
             }
@@ -590,7 +590,7 @@ namespace DALC
         catch (Exception ex)
         {
             operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListArz(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListArz(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
         }
 
         return operationStatus;
@@ -665,7 +665,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListAnbar(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListAnbar(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
 
                     reader.Close();
@@ -677,7 +677,7 @@ namespace DALC
                 catch (Exception ex)
                 {
                     operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListAnbar(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListAnbar(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                 }
                 
             }
@@ -687,7 +687,7 @@ namespace DALC
         catch (Exception ex)
         {
             operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListAnbar(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListAnbar(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
         }
 
         return operationStatus;
@@ -762,7 +762,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListResid(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListResid(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
 
                     reader.Close();
@@ -774,7 +774,7 @@ namespace DALC
                 catch (Exception ex)
                 {
                     operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListResid(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListResid(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                 }
                 
             }
@@ -784,7 +784,7 @@ namespace DALC
         catch (Exception ex)
         {
             operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListResid(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListResid(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
         }
 
         return operationStatus;
@@ -859,7 +859,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListHavale(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListHavale(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                     }
 
                     reader.Close();
@@ -871,7 +871,7 @@ namespace DALC
                 catch (Exception ex)
                 {
                     operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListHavale(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListHavale(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
                 }
                 
             }
@@ -881,7 +881,7 @@ namespace DALC
         catch (Exception ex)
         {
             operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListHavale(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus HistoriesLoadForListHavale(List<axHistory> axHisForLoad, axHistory axHisForFilter)");
         }
 
         return operationStatus;

@@ -321,7 +321,7 @@ namespace DALC
                 catch (Exception e)
                 {
                     o = GeneralDAL.OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.DataBase, e, "public GeneralDAL.OperationStatus InsertInformCode(axInformCode InformCode)");
+                    Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus InsertInformCode(axInformCode InformCode)");
                 }
             }
             return o;

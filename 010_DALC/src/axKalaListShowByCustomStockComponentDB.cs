@@ -69,7 +69,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.ConnectingToDB, exp, "public GeneralDAL.OperationStatus LoadAll(List<axKalaListShowByCustomStock> _Lst, axKalahaListShowByCustomStockManage _Manage)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadAll(List<axKalaListShowByCustomStock> _Lst, axKalahaListShowByCustomStockManage _Manage)");
 
                             operationResult = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -79,7 +79,7 @@ namespace DALC
                     }
                     catch (Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.ConnectingToDB, exp, "public GeneralDAL.OperationStatus LoadAll(List<axKalaListShowByCustomStock> _Lst, axKalahaListShowByCustomStockManage _Manage)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadAll(List<axKalaListShowByCustomStock> _Lst, axKalahaListShowByCustomStockManage _Manage)");
 
                         operationResult = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -87,7 +87,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.ConnectingToDB, exp, "public GeneralDAL.OperationStatus LoadAll(List<axKalaListShowByCustomStock> _Lst, axKalahaListShowByCustomStockManage _Manage)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadAll(List<axKalaListShowByCustomStock> _Lst, axKalahaListShowByCustomStockManage _Manage)");
                 operationResult = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return operationResult;
@@ -307,7 +307,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.ConnectingToDB, exp, "public GeneralDAL.OperationStatus LoadAll(axKalaListShowByCustomStock _Mogodi, List<axKalahaListShowByCustomStockManage> _Manage, string strCodeKala)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadAll(axKalaListShowByCustomStock _Mogodi, List<axKalahaListShowByCustomStockManage> _Manage, string strCodeKala)");
 
                             operationResult = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -317,7 +317,7 @@ namespace DALC
                     }
                     catch (Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.ConnectingToDB, exp, "public GeneralDAL.OperationStatus LoadAll(axKalaListShowByCustomStock _Mogodi, List<axKalahaListShowByCustomStockManage> _Manage, string strCodeKala)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadAll(axKalaListShowByCustomStock _Mogodi, List<axKalahaListShowByCustomStockManage> _Manage, string strCodeKala)");
 
                         operationResult = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -325,7 +325,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.ConnectingToDB, exp, "public GeneralDAL.OperationStatus LoadAll(axKalaListShowByCustomStock _Mogodi, List<axKalahaListShowByCustomStockManage> _Manage, string strCodeKala)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadAll(axKalaListShowByCustomStock _Mogodi, List<axKalahaListShowByCustomStockManage> _Manage, string strCodeKala)");
                 operationResult = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return operationResult;
@@ -391,7 +391,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.ConnectingToDB, exp, "public GeneralDAL.OperationStatus LoadOnlyMogodi(axKalaListShowByCustomStock _Mogodi, List<axKalahaListShowByCustomStockManage> _Manage, string strCodeKala)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadOnlyMogodi(axKalaListShowByCustomStock _Mogodi, List<axKalahaListShowByCustomStockManage> _Manage, string strCodeKala)");
 
                             operationResult = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -401,7 +401,7 @@ namespace DALC
                     }
                     catch (Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.ConnectingToDB, exp, "public GeneralDAL.OperationStatus LoadOnlyMogodi(axKalaListShowByCustomStock _Mogodi, List<axKalahaListShowByCustomStockManage> _Manage, string strCodeKala)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadOnlyMogodi(axKalaListShowByCustomStock _Mogodi, List<axKalahaListShowByCustomStockManage> _Manage, string strCodeKala)");
 
                         operationResult = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -409,7 +409,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.ConnectingToDB, exp, "public GeneralDAL.OperationStatus LoadOnlyMogodi(axKalaListShowByCustomStock _Mogodi, List<axKalahaListShowByCustomStockManage> _Manage, string strCodeKala)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadOnlyMogodi(axKalaListShowByCustomStock _Mogodi, List<axKalahaListShowByCustomStockManage> _Manage, string strCodeKala)");
                 operationResult = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return operationResult;

@@ -49,7 +49,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus FetchLastBarCodeKala(axKalaha axKal)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus FetchLastBarCodeKala(axKalaha axKal)");
                         }
 
                         reader.Close();
@@ -58,14 +58,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus FetchLastBarCodeKala(axKalaha axKal)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus FetchLastBarCodeKala(axKalaha axKal)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus FetchLastBarCodeKala(axKalaha axKal)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus FetchLastBarCodeKala(axKalaha axKal)");
             }
 
 
@@ -222,7 +222,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus FetchGimatsKahridForushKala(axKalaha axKal)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus FetchGimatsKahridForushKala(axKalaha axKal)");
                         }
 
                         reader.Close();
@@ -231,14 +231,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus FetchGimatsKahridForushKala(axKalaha axKal)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus FetchGimatsKahridForushKala(axKalaha axKal)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus FetchGimatsKahridForushKala(axKalaha axKal)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus FetchGimatsKahridForushKala(axKalaha axKal)");
             }
 
 
@@ -334,14 +334,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus UpdateGimatKala(axKalaha axKala)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus UpdateGimatKala(axKalaha axKala)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus UpdateGimatKala(axKalaha axKala)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus UpdateGimatKala(axKalaha axKala)");
             }
 
             return _OpStatus;
@@ -370,7 +370,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadAllParametrsKala(DataSet axDt, IvAnbarList ivAnb)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadAllParametrsKala(DataSet axDt, IvAnbarList ivAnb)");
                         }
 
                         conn.Close();
@@ -378,14 +378,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadAllParametrsKala(DataSet axDt, IvAnbarList ivAnb)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadAllParametrsKala(DataSet axDt, IvAnbarList ivAnb)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadAllParametrsKala(DataSet axDt, IvAnbarList ivAnb)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadAllParametrsKala(DataSet axDt, IvAnbarList ivAnb)");
             }
 
             return _OpStatus;
@@ -414,7 +414,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadAllParametrsKala(DataSet axDt, axFaktorList axFak)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadAllParametrsKala(DataSet axDt, axFaktorList axFak)");
                         }
 
                         conn.Close();
@@ -422,14 +422,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadAllParametrsKala(DataSet axDt, axFaktorList axFak)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadAllParametrsKala(DataSet axDt, axFaktorList axFak)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadAllParametrsKala(DataSet axDt, axFaktorList axFak)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadAllParametrsKala(DataSet axDt, axFaktorList axFak)");
             }
 
             return _OpStatus;
@@ -458,7 +458,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadAllParametrsKala(DataSet axDt, frSefareshatList frSef)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadAllParametrsKala(DataSet axDt, frSefareshatList frSef)");
                         }
 
                         conn.Close();
@@ -466,14 +466,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadAllParametrsKala(DataSet axDt, frSefareshatList frSef)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadAllParametrsKala(DataSet axDt, frSefareshatList frSef)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadAllParametrsKala(DataSet axDt, frSefareshatList frSef)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadAllParametrsKala(DataSet axDt, frSefareshatList frSef)");
             }
 
             return _OpStatus;
@@ -515,7 +515,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus ReturnBarCodeKala(axKalaha axKal)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus ReturnBarCodeKala(axKalaha axKal)");
                         }
 
                         reader.Close();
@@ -524,14 +524,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus ReturnBarCodeKala(axKalaha axKal)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus ReturnBarCodeKala(axKalaha axKal)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus ReturnBarCodeKala(axKalaha axKal)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus ReturnBarCodeKala(axKalaha axKal)");
             }
 
 
@@ -565,7 +565,7 @@ namespace DALC
             catch (Exception ex)
             {
                 _OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus FetchGoruhiMoshakhasatKala(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus FetchGoruhiMoshakhasatKala(axReportFilterNew axFil)");
             }
 
             return _OpStatus;
@@ -608,7 +608,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus ReturnCountFetchGoruhiMoshakhasatKala(axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus ReturnCountFetchGoruhiMoshakhasatKala(axReportFilterNew axFil)");
                         }
 
                         reader.Close();
@@ -617,14 +617,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus ReturnCountFetchGoruhiMoshakhasatKala(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus ReturnCountFetchGoruhiMoshakhasatKala(axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus ReturnCountFetchGoruhiMoshakhasatKala(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus ReturnCountFetchGoruhiMoshakhasatKala(axReportFilterNew axFil)");
             }
 
 

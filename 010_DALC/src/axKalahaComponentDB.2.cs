@@ -153,7 +153,7 @@ namespace DALC
             {
                 // Any failure, including SQL built for a code shorter than LenGroh, is logged
                 // here. The caller then gets a new empty axKalaha instead of an exception.
-                Logger.Log(Logger.LogLayer.DbLayer, ex, "public axKalaha LoadAssetData(string codeKala)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public axKalaha LoadAssetData(string codeKala)");
                 return new axKalaha();
 
             }
@@ -240,7 +240,7 @@ namespace DALC
                             // A failure while reading rows is reported as InvalidArgument, not as
                             // a database access error.
                             Status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DbLayer, ex, "axKalahaComponentDB::CodeKalaCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "axKalahaComponentDB::CodeKalaCheck()");
                         }
 
 
@@ -254,7 +254,7 @@ namespace DALC
 
                         // This catch covers opening the connection and executing the command.
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DbLayer, ex, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "Can not Be Open Connection");
 
                     }
 
@@ -270,7 +270,7 @@ namespace DALC
                 // This catch covers building the command and its parameters, which happens before
                 // any connection exists.
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DbLayer, ex, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return Status;
         }
@@ -332,7 +332,7 @@ namespace DALC
                             // A failure while reading rows is reported as InvalidArgument, not as
                             // a database access error.
                             Status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DbLayer, ex, "axKalahaComponentDB::CodeKalaCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "axKalahaComponentDB::CodeKalaCheck()");
                         }
 
 
@@ -345,7 +345,7 @@ namespace DALC
                     {
 
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DbLayer, ex, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "Can not Be Open Connection");
 
                     }
 
@@ -359,7 +359,7 @@ namespace DALC
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DbLayer, ex, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return Status;
         }
@@ -431,7 +431,7 @@ namespace DALC
                             // A failure while reading rows is reported as InvalidArgument. Rows
                             // already added stay in the list.
                             Status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DbLayer, ex, "public GeneralDAL.OperationStatus LoadAllKalaOnlySathAkhar(List<axKalaha> axkForLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllKalaOnlySathAkhar(List<axKalaha> axkForLoad)");
                         }
 
 
@@ -444,7 +444,7 @@ namespace DALC
                     {
 
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DbLayer, ex, "public GeneralDAL.OperationStatus LoadAllKalaOnlySathAkhar(List<axKalaha> axkForLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllKalaOnlySathAkhar(List<axKalaha> axkForLoad)");
 
                     }
 
@@ -458,7 +458,7 @@ namespace DALC
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DbLayer, ex, "public GeneralDAL.OperationStatus LoadAllKalaOnlySathAkhar(List<axKalaha> axkForLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllKalaOnlySathAkhar(List<axKalaha> axkForLoad)");
             }
             return Status;
         }
@@ -777,7 +777,7 @@ namespace DALC
                             // A failure while reading rows is reported as InvalidArgument. Rows
                             // already added stay in the list.
                             Status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DbLayer, ex, "public GeneralDAL.OperationStatus CodeKalaLoadForListShow(List<axKalaha> axkForLoad, axKalaha axForFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CodeKalaLoadForListShow(List<axKalaha> axkForLoad, axKalaha axForFilter)");
                         }
 
 
@@ -790,7 +790,7 @@ namespace DALC
                     {
 
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DbLayer, ex, "public GeneralDAL.OperationStatus CodeKalaLoadForListShow(List<axKalaha> axkForLoad, axKalaha axForFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CodeKalaLoadForListShow(List<axKalaha> axkForLoad, axKalaha axForFilter)");
 
                     }
 
@@ -804,7 +804,7 @@ namespace DALC
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DbLayer, ex, "public GeneralDAL.OperationStatus CodeKalaLoadForListShow(List<axKalaha> axkForLoad, axKalaha axForFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CodeKalaLoadForListShow(List<axKalaha> axkForLoad, axKalaha axForFilter)");
             }
             return Status;
         }
@@ -880,7 +880,7 @@ namespace DALC
             {
 
                 // Query errors are logged and reported as a price of 0.
-                Logger.Log(Logger.LogLayer.DbLayer, ex, "public double ReturnParentGimatKala(string code_Kala, int numberOfGimat)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public double ReturnParentGimatKala(string code_Kala, int numberOfGimat)");
                 return 0;
             }
 

@@ -215,7 +215,7 @@ FROM           tbl_axKalaha " +global::DALC.LIB.GeneralDAL.LoadKarbarJoinForStat
                             // separate from CanNotAccessDB, which covers a failure to open or
                             // execute.
                             opsResult = OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BAL, ex, "axKalahaComponentDB::CodeKalaCheck()");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "axKalahaComponentDB::CodeKalaCheck()");
                         }
 
                         // The reader is closed before the connection; the using block disposes the
@@ -226,14 +226,14 @@ FROM           tbl_axKalaha " +global::DALC.LIB.GeneralDAL.LoadKarbarJoinForStat
                     catch (Exception ex)
                     {
                         opsResult = OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BAL, ex, "Can not Be Open Connection");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception ex)
             {
                 opsResult = OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BAL, ex, "axKalahaComponentDB::CodeKalahaCheck()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return opsResult;
         }
@@ -273,7 +273,7 @@ FROM           tbl_axKalaha " +global::DALC.LIB.GeneralDAL.LoadKarbarJoinForStat
                         catch (Exception ex)
                         {
                             opsResult = OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BAL, ex, "axKalahaComponentDB::CodeKalaCheck()");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "axKalahaComponentDB::CodeKalaCheck()");
                         }
 
                         reader.Close();
@@ -282,14 +282,14 @@ FROM           tbl_axKalaha " +global::DALC.LIB.GeneralDAL.LoadKarbarJoinForStat
                     catch (Exception ex)
                     {
                         opsResult = OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BAL, ex, "Can not Be Open Connection");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception ex)
             {
                 opsResult = OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BAL, ex, "axKalahaComponentDB::CodeKalahaCheck()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return opsResult;
         }

@@ -60,7 +60,7 @@ namespace DALC
                             // failures building the command as UnhandledError. Callers tell the
                             // failure stages apart by these three codes.
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, expSME, "axKalahaComponentDB::CodeKalaCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, expSME, "axKalahaComponentDB::CodeKalaCheck()");
                         }
                         drdtbl_axKalaha.Close();
                         myConnection_axKalaha.Close();
@@ -68,14 +68,14 @@ namespace DALC
                     catch (Exception expCursor)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, expCursor, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, expCursor, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception exp)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, exp, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, exp, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return status;
         }
@@ -171,7 +171,7 @@ namespace DALC
                         catch (Exception expSME)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, expSME, "public GeneralDAL.OperationStatus LoadCodeKalaFromBarCode(string _BarCode, out string _CodeKala, out double _Tedad, out int _EnterVahedsKalaInFormsDataType)");
+                            Logger.Log(Logger.LogLayer.DAL, expSME, "public GeneralDAL.OperationStatus LoadCodeKalaFromBarCode(string _BarCode, out string _CodeKala, out double _Tedad, out int _EnterVahedsKalaInFormsDataType)");
                         }
                         drdtbl_axKalaha.Close();
                         myConnection_axKalaha.Close();
@@ -179,14 +179,14 @@ namespace DALC
                     catch (Exception expCursor)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, expCursor, "public GeneralDAL.OperationStatus LoadCodeKalaFromBarCode(string _BarCode, out string _CodeKala, out double _Tedad, out int _EnterVahedsKalaInFormsDataType)");
+                        Logger.Log(Logger.LogLayer.DAL, expCursor, "public GeneralDAL.OperationStatus LoadCodeKalaFromBarCode(string _BarCode, out string _CodeKala, out double _Tedad, out int _EnterVahedsKalaInFormsDataType)");
                     }
                 }
             }
             catch (Exception exp)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus LoadCodeKalaFromBarCode(string _BarCode, out string _CodeKala, out double _Tedad, out int _EnterVahedsKalaInFormsDataType)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadCodeKalaFromBarCode(string _BarCode, out string _CodeKala, out double _Tedad, out int _EnterVahedsKalaInFormsDataType)");
             }
             return status;
         }
@@ -265,7 +265,7 @@ namespace DALC
                         catch (Exception expSME)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, expSME, "public GeneralDAL.OperationStatus LoadCodeKalaFromBarCodeByUnitType(string _BarCode, out string _CodeKala, int _UnitType, out _EnterVahedsKalaInFormsDataType)");
+                            Logger.Log(Logger.LogLayer.DAL, expSME, "public GeneralDAL.OperationStatus LoadCodeKalaFromBarCodeByUnitType(string _BarCode, out string _CodeKala, int _UnitType, out _EnterVahedsKalaInFormsDataType)");
                         }
                         drdtbl_axKalaha.Close();
                         myConnection_axKalaha.Close();
@@ -273,14 +273,14 @@ namespace DALC
                     catch (Exception expCursor)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, expCursor, "public GeneralDAL.OperationStatus LoadCodeKalaFromBarCodeByUnitType(string _BarCode, out string _CodeKala, int _UnitType, out _EnterVahedsKalaInFormsDataType)");
+                        Logger.Log(Logger.LogLayer.DAL, expCursor, "public GeneralDAL.OperationStatus LoadCodeKalaFromBarCodeByUnitType(string _BarCode, out string _CodeKala, int _UnitType, out _EnterVahedsKalaInFormsDataType)");
                     }
                 }
             }
             catch (Exception exp)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus LoadCodeKalaFromBarCodeByUnitType(string _BarCode, out string _CodeKala, int _UnitType, out _EnterVahedsKalaInFormsDataType)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadCodeKalaFromBarCodeByUnitType(string _BarCode, out string _CodeKala, int _UnitType, out _EnterVahedsKalaInFormsDataType)");
             }
             return status;
         }
@@ -331,7 +331,7 @@ namespace DALC
                         catch (Exception expSME)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, expSME, "axKalahaComponentDB::CodeKalaCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, expSME, "axKalahaComponentDB::CodeKalaCheck()");
                         }
                         drdtbl_axKalaha.Close();
                         myConnection_axKalaha.Close();
@@ -339,14 +339,14 @@ namespace DALC
                     catch (Exception expCursor)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, expCursor, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, expCursor, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception exp)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, exp, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, exp, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return status;
         }
@@ -390,7 +390,7 @@ namespace DALC
                         catch (Exception expSME)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, expSME, "axKalahaComponentDB::CodeKalaCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, expSME, "axKalahaComponentDB::CodeKalaCheck()");
                         }
                         drdtbl_axKalaha.Close();
                         myConnection_axKalaha.Close();
@@ -398,14 +398,14 @@ namespace DALC
                     catch (Exception expCursor)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, expCursor, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, expCursor, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception exp)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, exp, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, exp, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return status;
         }
@@ -446,7 +446,7 @@ namespace DALC
                         catch (Exception expSME)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, expSME, "axKalahaComponentDB::CodeKalaCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, expSME, "axKalahaComponentDB::CodeKalaCheck()");
                         }
                         drdtbl_axKalaha.Close();
                         myConnection_axKalaha.Close();
@@ -454,14 +454,14 @@ namespace DALC
                     catch (Exception expCursor)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, expCursor, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, expCursor, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception exp)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, exp, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, exp, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return status;
         }
@@ -502,7 +502,7 @@ namespace DALC
                         catch (Exception expSME)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, expSME, "axKalahaComponentDB::CodeKalaCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, expSME, "axKalahaComponentDB::CodeKalaCheck()");
                         }
                         drdtbl_axKalaha.Close();
                         myConnection_axKalaha.Close();
@@ -510,14 +510,14 @@ namespace DALC
                     catch (Exception expCursor)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, expCursor, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, expCursor, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception exp)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, exp, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, exp, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return status;
         }
@@ -561,7 +561,7 @@ namespace DALC
                         catch (Exception expSME)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, expSME, "axKalahaComponentDB::CodeKalaCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, expSME, "axKalahaComponentDB::CodeKalaCheck()");
                         }
                         drdtbl_axKalaha.Close();
                         myConnection_axKalaha.Close();
@@ -569,14 +569,14 @@ namespace DALC
                     catch (Exception expCursor)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, expCursor, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, expCursor, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception exp)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, exp, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, exp, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return status;
         }
@@ -620,7 +620,7 @@ namespace DALC
                         catch (Exception expSME)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, expSME, "axKalahaComponentDB::CodeKalaCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, expSME, "axKalahaComponentDB::CodeKalaCheck()");
                         }
                         drdtbl_axKalaha.Close();
                         myConnection_axKalaha.Close();
@@ -628,14 +628,14 @@ namespace DALC
                     catch (Exception expCursor)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, expCursor, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, expCursor, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception exp)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, exp, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, exp, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return status;
         }
@@ -719,7 +719,7 @@ namespace DALC
                         catch (Exception expSME)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, expSME, "axKalahaComponentDB::CodeKalaCheck()");
+                            Logger.Log(Logger.LogLayer.DAL, expSME, "axKalahaComponentDB::CodeKalaCheck()");
                         }
                         drdtbl_axKalaha.Close();
                         myConnection_axKalaha.Close();
@@ -727,14 +727,14 @@ namespace DALC
                     catch (Exception expCursor)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, expCursor, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, expCursor, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception exp)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, exp, "axKalahaComponentDB::CodeKalahaCheck()");
+                Logger.Log(Logger.LogLayer.DAL, exp, "axKalahaComponentDB::CodeKalahaCheck()");
             }
             return status;
         }

@@ -44,7 +44,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogicLayer, ex, "");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "");
                         operationStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
                     }
                 }
@@ -52,7 +52,7 @@ namespace DALC
             catch (Exception ex)
             {
                 operationStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogicLayer, ex, "");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "");
             }
 
             return operationStatus;
@@ -113,14 +113,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogicLayer, ex, "Can Not Be Opened Connection!");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "Can Not Be Opened Connection!");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogicLayer, ex, "axcCodingComponentDB::CodeHesabDB()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "axcCodingComponentDB::CodeHesabDB()");
             }
 
             return operationStatus;
@@ -156,21 +156,21 @@ namespace DALC
                         catch (Exception ex)
                         {
                             operationStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogicLayer, ex, "axKalahaComponentDB::CodeKalaCheck()");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "axKalahaComponentDB::CodeKalaCheck()");
                         }
                         connection.Close();
                     }
                     catch (Exception ex)
                     {
                         operationStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogicLayer, ex, "Can not Be Open Connection");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogicLayer, ex, "axKalahaComponentDB::CodeKalahaCheck()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "axKalahaComponentDB::CodeKalahaCheck()");
             }
 
             return operationStatus;
@@ -209,14 +209,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogicLayer, ex, "Can Not Be Opened Connection!");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "Can Not Be Opened Connection!");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogicLayer, ex, "axcCodingComponentDB::CodeHesabDB()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "axcCodingComponentDB::CodeHesabDB()");
             }
 
             return operationStatus;
@@ -239,7 +239,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogicLayer, ex, "InsertKala(List<axKalaha> axKala)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "InsertKala(List<axKalaha> axKala)");
                 operationStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -356,21 +356,21 @@ namespace DALC
                         catch (Exception ex)
                         {
                             operationStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogicLayer, ex, "LoadAllKala(DataSet axDt, axReportFilter axFil)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "LoadAllKala(DataSet axDt, axReportFilter axFil)");
                         }
                         connection.Close();
                     }
                     catch (Exception ex)
                     {
                         operationStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogicLayer, ex, "LoadAllKala(DataSet axDt, axReportFilter axFil)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "LoadAllKala(DataSet axDt, axReportFilter axFil)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogicLayer, ex, "axKalahaComponentDB::CodeKalahaCheck()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "axKalahaComponentDB::CodeKalahaCheck()");
             }
 
             return operationStatus;
@@ -466,7 +466,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             operationStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogicLayer, ex, "public GeneralDAL.OperationStatus CodeKalaHasGardesh(axCodeHasGardesh CodeHasGardesh)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus CodeKalaHasGardesh(axCodeHasGardesh CodeHasGardesh)");
                         }
                         reader.Close();
                         connection.Close();
@@ -476,14 +476,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogicLayer, ex, "public GeneralDAL.OperationStatus CodeKalaHasGardesh(axCodeHasGardesh CodeHasGardesh)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus CodeKalaHasGardesh(axCodeHasGardesh CodeHasGardesh)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogicLayer, ex, "public GeneralDAL.OperationStatus CodeKalaHasGardesh(axCodeHasGardesh CodeHasGardesh)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus CodeKalaHasGardesh(axCodeHasGardesh CodeHasGardesh)");
             }
 
             return operationStatus;
@@ -525,7 +525,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             operationStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogicLayer, ex, "public GeneralDAL.OperationStatus CodeHesabHasChild(axCodeHasChild axRep)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus CodeHesabHasChild(axCodeHasChild axRep)");
                         }
                         reader.Close();
                         connection.Close();
@@ -535,14 +535,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogicLayer, ex, "public GeneralDAL.OperationStatus CodeHesabHasChild(axCodeHasChild axRep)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus CodeHesabHasChild(axCodeHasChild axRep)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLogicLayer, ex, "public GeneralDAL.OperationStatus CodeHesabHasChild(axCodeHasChild axRep)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus CodeHesabHasChild(axCodeHasChild axRep)");
             }
 
             return operationStatus;

@@ -205,7 +205,7 @@ namespace DALC
                             // These are reported as InvalidArgument rather than as a database
                             // failure.
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus CheckCodeKala(axCodeCheck axCheck)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCodeKala(axCodeCheck axCheck)");
                         }
                         // The reader and connection are closed here, after the inner catch, so
                         // they are closed both on success and after a read error. If ExecuteReader
@@ -220,7 +220,7 @@ namespace DALC
                         // Open or ExecuteReader failures land here as CanNotAccessDB. The using
                         // block still disposes the connection.
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus CheckCodeKala(axCodeCheck axCheck)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCodeKala(axCodeCheck axCheck)");
                     }
                 }
             }
@@ -229,7 +229,7 @@ namespace DALC
                 // This covers failures before the connection is used, such as a null axCheck or a
                 // null FK_tbl_axKalaha while the SQL text is built.
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus CheckCodeKala(axCodeCheck axCheck)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCodeKala(axCodeCheck axCheck)");
             }
             return operationStatus;
         }
@@ -282,7 +282,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus ReturnNameKala(axKalaha axKal)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNameKala(axKalaha axKal)");
                         }
                         myReader.Close();
                         myCN.Close();
@@ -291,14 +291,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus ReturnNameKala(axKalaha axKal)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNameKala(axKalaha axKal)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus ReturnNameKala(axKalaha axKal)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNameKala(axKalaha axKal)");
             }
             return operationStatus;
         }
@@ -386,7 +386,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus ReturnKalaMogodiOption(axKalaha axKal)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnKalaMogodiOption(axKalaha axKal)");
                         }
                         myReader.Close();
                         myCN.Close();
@@ -395,7 +395,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus ReturnKalaMogodiOption(axKalaha axKal)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnKalaMogodiOption(axKalaha axKal)");
                     }
                 }
 
@@ -403,7 +403,7 @@ namespace DALC
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus ReturnKalaMogodiOption(axKalaha axKal)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnKalaMogodiOption(axKalaha axKal)");
             }
             return operationStatus;
         }
@@ -455,7 +455,7 @@ namespace DALC
                             // Read failures, such as the column not being a string, are reported
                             // as InvalidArgument.
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab1(axKalaha axKal)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab1(axKalaha axKal)");
                         }
                         myReader.Close();
                         myCN.Close();
@@ -464,7 +464,7 @@ namespace DALC
                     {
                         // Connection or execution failures are reported as CanNotAccessDB.
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab1(axKalaha axKal)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab1(axKalaha axKal)");
                     }
                 }
             }
@@ -473,7 +473,7 @@ namespace DALC
                 // Failures before the connection is used, such as a null axKal, are reported as
                 // UnhandledError.
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab1(axKalaha axKal)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab1(axKalaha axKal)");
             }
             return operationStatus;
         }
@@ -517,7 +517,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab2(axKalaha axKal)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab2(axKalaha axKal)");
                         }
                         myReader.Close();
                         myCN.Close();
@@ -525,14 +525,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab2(axKalaha axKal)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab2(axKalaha axKal)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab2(axKalaha axKal)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab2(axKalaha axKal)");
             }
             return operationStatus;
         }
@@ -576,7 +576,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab3(axKalaha axKal)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab3(axKalaha axKal)");
                         }
                         myReader.Close();
                         myCN.Close();
@@ -584,14 +584,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab3(axKalaha axKal)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab3(axKalaha axKal)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab3(axKalaha axKal)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab3(axKalaha axKal)");
             }
             return operationStatus;
         }
@@ -635,7 +635,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab4(axKalaha axKal)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab4(axKalaha axKal)");
                         }
                         myReader.Close();
                         myCN.Close();
@@ -643,14 +643,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab4(axKalaha axKal)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab4(axKalaha axKal)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayerErrors, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab4(axKalaha axKal)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCodeHesab4(axKalaha axKal)");
             }
             return operationStatus;
         }

@@ -74,7 +74,7 @@ namespace DALC
                         catch (Exception err)
                         {
                             OpState = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus ReturnCodeHesab5(axKalaha axKal)");
+                            Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus ReturnCodeHesab5(axKalaha axKal)");
                         }
 
                         // These closes run only when no exception escapes the inner try. The using
@@ -86,14 +86,14 @@ namespace DALC
                     catch (Exception err)
                     {
                         OpState = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus ReturnCodeHesab5(axKalaha axKal)");
+                        Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus ReturnCodeHesab5(axKalaha axKal)");
                     }
                 }
             }
             catch (Exception err)
             {
                 OpState = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus ReturnCodeHesab5(axKalaha axKal)");
+                Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus ReturnCodeHesab5(axKalaha axKal)");
             }
 
             return OpState;
@@ -167,7 +167,7 @@ namespace DALC
                         catch (Exception err)
                         {
                             OpState = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus FetchGimatKharidKala(axKalaha axKal)");
+                            Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus FetchGimatKharidKala(axKalaha axKal)");
                         }
 
                         reder.Close();
@@ -177,14 +177,14 @@ namespace DALC
                     catch (Exception err)
                     {
                         OpState = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus FetchGimatKharidKala(axKalaha axKal)");
+                        Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus FetchGimatKharidKala(axKalaha axKal)");
                     }
                 }
             }
             catch (Exception err)
             {
                 OpState = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus FetchGimatKharidKala(axKalaha axKal)");
+                Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus FetchGimatKharidKala(axKalaha axKal)");
             }
 
             return OpState;
@@ -253,7 +253,7 @@ namespace DALC
                         catch (Exception err)
                         {
                             OpState = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus CheckDublicateNameKala(axKalaha axKal)");
+                            Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus CheckDublicateNameKala(axKalaha axKal)");
                         }
 
                         reder.Close();
@@ -266,14 +266,14 @@ namespace DALC
                     catch (Exception err)
                     {
                         OpState = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus CheckDublicateNameKala(axKalaha axKal)");
+                        Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus CheckDublicateNameKala(axKalaha axKal)");
                     }
                 }
             }
             catch (Exception err)
             {
                 OpState = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus CheckDublicateNameKala(axKalaha axKal)");
+                Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus CheckDublicateNameKala(axKalaha axKal)");
             }
 
             return OpState;
@@ -340,14 +340,14 @@ namespace DALC
                     catch (Exception err)
                     {
                         OpState = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus InsertPicureKala(axKalahaPicture axKalPic)");
+                        Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus InsertPicureKala(axKalahaPicture axKalPic)");
                     }
                 }
             }
             catch (Exception err)
             {
                 OpState = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus InsertPicureKala(axKalahaPicture axKalPic)");
+                Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus InsertPicureKala(axKalahaPicture axKalPic)");
             }
             return OpState;
         }
@@ -415,7 +415,7 @@ namespace DALC
                         catch (Exception err)
                         {
                             op = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus LoadPicureKala(axKalahaPicture axKalaPic)");
+                            Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus LoadPicureKala(axKalahaPicture axKalaPic)");
                         }
                         reader.Close();
                         cn.Close();
@@ -423,14 +423,14 @@ namespace DALC
                     catch (Exception err)
                     {
                         op = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus LoadPicureKala(axKalahaPicture axKalaPic)");
+                        Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus LoadPicureKala(axKalahaPicture axKalaPic)");
                     }
                 }
             }
             catch (Exception err)
             {
                 op = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus LoadPicureKala(axKalahaPicture axKalaPic)");
+                Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus LoadPicureKala(axKalahaPicture axKalaPic)");
             }
             return op;
         }
@@ -483,14 +483,14 @@ namespace DALC
                     catch (Exception err)
                     {
                         OpState = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus DeletePicureKala(axKalahaPicture axKalPic)");
+                        Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus DeletePicureKala(axKalahaPicture axKalPic)");
                     }
                 }
             }
             catch (Exception err)
             {
                 OpState = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus DeletePicureKala(axKalahaPicture axKalPic)");
+                Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus DeletePicureKala(axKalahaPicture axKalPic)");
             }
 
             return OpState;
@@ -538,14 +538,14 @@ namespace DALC
                     catch (Exception err)
                     {
                         OpState = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus DeleteAllPicureKala(axKalahaPicture axKalPic)");
+                        Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus DeleteAllPicureKala(axKalahaPicture axKalPic)");
                     }
                 }
             }
             catch (Exception err)
             {
                 OpState = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus DeleteAllPicureKala(axKalahaPicture axKalPic)");
+                Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus DeleteAllPicureKala(axKalahaPicture axKalPic)");
             }
 
             return OpState;
@@ -735,14 +735,14 @@ namespace DALC
                     catch (Exception err)
                     {
                         OpState = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus InsertParametrsKala(axKalahaParametrs axKalPic)");
+                        Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus InsertParametrsKala(axKalahaParametrs axKalPic)");
                     }
                 }
             }
             catch (Exception err)
             {
                 OpState = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.PresentationLayer, err, "public GeneralDAL.OperationStatus InsertParametrsKala(axKalahaParametrs axKalPic)");
+                Logger.Log(Logger.LogLayer.PRL, err, "public GeneralDAL.OperationStatus InsertParametrsKala(axKalahaParametrs axKalPic)");
             }
             return OpState;
         }

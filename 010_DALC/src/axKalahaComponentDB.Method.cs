@@ -84,7 +84,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             result = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadParametrsKala(axKalahaParametrs axKalaPic)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadParametrsKala(axKalahaParametrs axKalaPic)");
                         }
                         // The reader must be closed before the connection. It is not reached if
                         // ExecuteReader itself throws, and that failure is reported as
@@ -95,14 +95,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadParametrsKala(axKalahaParametrs axKalaPic)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadParametrsKala(axKalahaParametrs axKalaPic)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadParametrsKala(axKalahaParametrs axKalaPic)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadParametrsKala(axKalahaParametrs axKalaPic)");
             }
             return result;
         }
@@ -154,14 +154,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteParametrsKala(axKalahaParametrs axKalPic)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteParametrsKala(axKalahaParametrs axKalPic)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteParametrsKala(axKalahaParametrs axKalPic)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteParametrsKala(axKalahaParametrs axKalPic)");
             }
             return result;
         }
@@ -202,14 +202,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteAllParametrsKala(axKalahaParametrs axKalPic)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllParametrsKala(axKalahaParametrs axKalPic)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteAllParametrsKala(axKalahaParametrs axKalPic)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllParametrsKala(axKalahaParametrs axKalPic)");
             }
             return result;
         }
@@ -283,7 +283,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             result = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadAllKalaForDerakhti(List<axHesabAndMarakez> lstKalaup)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllKalaForDerakhti(List<axHesabAndMarakez> lstKalaup)");
                         }
                         // This close is skipped when a failure is not caught by the inner handler.
                         // In that case the reader is only released when the using block disposes
@@ -294,14 +294,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadAllKalaForDerakhti(List<axHesabAndMarakez> lstKalaup)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllKalaForDerakhti(List<axHesabAndMarakez> lstKalaup)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadAllKalaForDerakhti(List<axHesabAndMarakez> lstKalaup)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllKalaForDerakhti(List<axHesabAndMarakez> lstKalaup)");
             }
             return result;
         }

@@ -722,7 +722,7 @@ FROM (SELECT Code_Kala, IsParentCodeKala,
                         // This covers opening the connection, executing the batch, committing and
                         // converting the ID, so it does not only mean that the connection failed.
                         CurrentOpStatus = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.F, exConnection, "Can Not Be Opened Connection!");
+                        Logger.Log(Logger.LogLayer.DAL, exConnection, "Can Not Be Opened Connection!");
                     }
                 }
                 #endregion  
@@ -735,7 +735,7 @@ FROM (SELECT Code_Kala, IsParentCodeKala,
                 // Reached mainly while the parameters are built, before any connection is opened.
                 // A null unit object on the product is one way to get here. Nothing has been
                 // written to the database at this point.
-                Logger.Log(Logger.LogLayer.F, ex, "axcCodingComponentDB::CodeHesabDB()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axcCodingComponentDB::CodeHesabDB()");
             }
             return CurrentOpStatus;
 

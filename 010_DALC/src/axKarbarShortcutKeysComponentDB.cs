@@ -82,14 +82,14 @@ namespace DALC {
                     }
                     catch (Exception err)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL, err, "public GeneralDAL.OperationStatus Insert(axKarbarShortcutKeys axKarbarShortcutKeysIns)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus Insert(axKarbarShortcutKeys axKarbarShortcutKeysIns)");
                         status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL, err, "public GeneralDAL.OperationStatus Insert(axKarbarShortcutKeys axKarbarShortcutKeysIns)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus Insert(axKarbarShortcutKeys axKarbarShortcutKeysIns)");
                 status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -137,14 +137,14 @@ namespace DALC {
                     } 
                     catch (Exception err) 
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus Delete(axKarbarShortcutKeys KarbarShortcutKeys)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,err, "public GeneralDAL.OperationStatus Delete(axKarbarShortcutKeys KarbarShortcutKeys)");
                         status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 				}                
 			} 
 			catch (Exception err) 
 			{
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus Delete(axKarbarShortcutKeys KarbarShortcutKeys)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,err, "public GeneralDAL.OperationStatus Delete(axKarbarShortcutKeys KarbarShortcutKeys)");
                 status = LIB.GeneralDAL.OperationStatus.UnhandledError;
 			}	
 			return status ;
@@ -178,7 +178,7 @@ namespace DALC {
                         }
                         catch (Exception err)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus Load(axKarbarShortcutKeys KarbarShortcutKeys)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,err, "public GeneralDAL.OperationStatus Load(axKarbarShortcutKeys KarbarShortcutKeys)");
                             // A failure while reading or mapping the row, such as a missing column
                             // name, is reported as InvalidArgument. The entity may already be
                             // partly filled when this happens.
@@ -189,14 +189,14 @@ namespace DALC {
                     }
                     catch (Exception err)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus Load(axKarbarShortcutKeys KarbarShortcutKeys)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,err, "public GeneralDAL.OperationStatus Load(axKarbarShortcutKeys KarbarShortcutKeys)");
                         status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus Load(axKarbarShortcutKeys KarbarShortcutKeys)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,err, "public GeneralDAL.OperationStatus Load(axKarbarShortcutKeys KarbarShortcutKeys)");
                 status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -300,7 +300,7 @@ namespace DALC {
                     } 
                     catch (Exception err) 
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus Load(List<axKarbarShortcutKeys> _lst, axKarbarShortcutKeys axFilter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,err, "public GeneralDAL.OperationStatus Load(List<axKarbarShortcutKeys> _lst, axKarbarShortcutKeys axFilter)");
                         // When a row fails to map, the rows added before it stay in the list even
                         // though the status is InvalidArgument.
                         status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
@@ -310,14 +310,14 @@ namespace DALC {
 					}
                     catch (Exception err) 
 					{
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus Load(List<axKarbarShortcutKeys> _lst, axKarbarShortcutKeys axFilter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,err, "public GeneralDAL.OperationStatus Load(List<axKarbarShortcutKeys> _lst, axKarbarShortcutKeys axFilter)");
                         status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			} 
 			catch (Exception err) 
 			{
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus Load(List<axKarbarShortcutKeys> _lst, axKarbarShortcutKeys axFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,err, "public GeneralDAL.OperationStatus Load(List<axKarbarShortcutKeys> _lst, axKarbarShortcutKeys axFilter)");
                 status = LIB.GeneralDAL.OperationStatus.UnhandledError;
 			}
             return status;
@@ -379,7 +379,7 @@ namespace DALC {
                         }
                         catch (Exception err)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus CheckUsedBefore(axKarbarShortcutKeys axCheck)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,err, "public GeneralDAL.OperationStatus CheckUsedBefore(axKarbarShortcutKeys axCheck)");
                             // A read failure here leaves SN_tbl_axKarbarShortcutKeys as it was, so
                             // the caller should check the status before trusting it.
                             status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
@@ -389,14 +389,14 @@ namespace DALC {
                     }
                     catch (Exception err)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus CheckUsedBefore(axKarbarShortcutKeys axCheck)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,err, "public GeneralDAL.OperationStatus CheckUsedBefore(axKarbarShortcutKeys axCheck)");
                         status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GroupDAL,err, "public GeneralDAL.OperationStatus CheckUsedBefore(axKarbarShortcutKeys axCheck)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,err, "public GeneralDAL.OperationStatus CheckUsedBefore(axKarbarShortcutKeys axCheck)");
                 status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;

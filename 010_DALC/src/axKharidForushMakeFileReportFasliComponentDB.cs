@@ -26,7 +26,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public List<FrKharidForushFasliKharid_Detail> ReportKharid_Detail(FrKharidForushFasliForoush_DetailFilter filter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<FrKharidForushFasliKharid_Detail> ReportKharid_Detail(FrKharidForushFasliForoush_DetailFilter filter)");
                 return new List<FrKharidForushFasliKharid_Detail>();
             }
         }
@@ -65,7 +65,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public List<FrKharidForushFasliForoush_Detail> ReportForush_Detail(FrKharidForushFasliForoush_DetailFilter filter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<FrKharidForushFasliForoush_Detail> ReportForush_Detail(FrKharidForushFasliForoush_DetailFilter filter)");
                 return new List<FrKharidForushFasliForoush_Detail>();
             }
         }

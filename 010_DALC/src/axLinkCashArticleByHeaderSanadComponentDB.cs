@@ -64,14 +64,14 @@ namespace DALC
                     catch (Exception exception)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Component, exception, "public GeneralDAL.OperationStatus InsertLink(axLinkCashArticleByHeaderSanad axLink)");
+                        Logger.Log(Logger.LogLayer.BLL, exception, "public GeneralDAL.OperationStatus InsertLink(axLinkCashArticleByHeaderSanad axLink)");
                     }
                 }
             }
             catch (Exception exception1)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Component, exception1, "public GeneralDAL.OperationStatus InsertLink(axLinkCashArticleByHeaderSanad axLink)");
+                Logger.Log(Logger.LogLayer.BLL, exception1, "public GeneralDAL.OperationStatus InsertLink(axLinkCashArticleByHeaderSanad axLink)");
             }
             return status;
         }
@@ -124,14 +124,14 @@ namespace DALC
                     catch (Exception exception)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Component, exception, "public GeneralDAL.OperationStatus DeleteLinkSefareshatByAnbarList(axLinkSefareshatByAnbarList axLink)");
+                        Logger.Log(Logger.LogLayer.BLL, exception, "public GeneralDAL.OperationStatus DeleteLinkSefareshatByAnbarList(axLinkSefareshatByAnbarList axLink)");
                     }
                 }
             }
             catch (Exception exception1)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Component, exception1, "public GeneralDAL.OperationStatus DeleteLinkSefareshatByAnbarList(axLinkSefareshatByAnbarList axLink)");
+                Logger.Log(Logger.LogLayer.BLL, exception1, "public GeneralDAL.OperationStatus DeleteLinkSefareshatByAnbarList(axLinkSefareshatByAnbarList axLink)");
             }
             return status;
         }
@@ -189,7 +189,7 @@ namespace DALC
                         catch (Exception exception)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Component, exception, "public GeneralDAL.OperationStatus CheckSodorSanad(axLinkCashArticleByHeaderSanad axLink)");
+                            Logger.Log(Logger.LogLayer.BLL, exception, "public GeneralDAL.OperationStatus CheckSodorSanad(axLinkCashArticleByHeaderSanad axLink)");
                         }
                         // If the catch above rethrows nothing, closing happens here; an exception
                         // from ExecuteReader itself skips these calls and relies on the using
@@ -200,14 +200,14 @@ namespace DALC
                     catch (Exception exception2)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Component, exception2, "public GeneralDAL.OperationStatus CheckSodorSanad(axLinkCashArticleByHeaderSanad axLink)");
+                        Logger.Log(Logger.LogLayer.BLL, exception2, "public GeneralDAL.OperationStatus CheckSodorSanad(axLinkCashArticleByHeaderSanad axLink)");
                     }
                 }
             }
             catch (Exception exception3)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Component, exception3, "public GeneralDAL.OperationStatus CheckSodorSanad(axLinkCashArticleByHeaderSanad axLink)");
+                Logger.Log(Logger.LogLayer.BLL, exception3, "public GeneralDAL.OperationStatus CheckSodorSanad(axLinkCashArticleByHeaderSanad axLink)");
             }
             return status;
         }
@@ -254,7 +254,7 @@ namespace DALC
                         catch (Exception exception)
                         {
                             returnValue = false;
-                            Logger.Log(Logger.LogLayer.Component, exception, "public bool CheckSodorSanadFromCashListId(int IdCashList)");
+                            Logger.Log(Logger.LogLayer.BLL, exception, "public bool CheckSodorSanadFromCashListId(int IdCashList)");
                         }
                         reader.Close();
                         connection.Close();
@@ -262,14 +262,14 @@ namespace DALC
                     catch (Exception exception2)
                     {
                         returnValue = false;
-                        Logger.Log(Logger.LogLayer.Component, exception2, "public bool CheckSodorSanadFromCashListId(int IdCashList)");
+                        Logger.Log(Logger.LogLayer.BLL, exception2, "public bool CheckSodorSanadFromCashListId(int IdCashList)");
                     }
                 }
             }
             catch (Exception exception3)
             {
                 returnValue = false;
-                Logger.Log(Logger.LogLayer.Component, exception3, "public GeneralDAL.OperationStatus CheckSodorSanad(axLinkCashArticleByHeaderSanad axLink)");
+                Logger.Log(Logger.LogLayer.BLL, exception3, "public GeneralDAL.OperationStatus CheckSodorSanad(axLinkCashArticleByHeaderSanad axLink)");
             }
             return returnValue;
         }
@@ -310,7 +310,7 @@ namespace DALC
                         catch (Exception exception)
                         {
                             returnValue = false;
-                            Logger.Log(Logger.LogLayer.Component, exception, "public bool CheckSodorSanadFromCashListIdM1(int IdCashList)");
+                            Logger.Log(Logger.LogLayer.BLL, exception, "public bool CheckSodorSanadFromCashListIdM1(int IdCashList)");
                         }
                         reader.Close();
                         connection.Close();
@@ -318,14 +318,14 @@ namespace DALC
                     catch (Exception exception2)
                     {
                         returnValue = false;
-                        Logger.Log(Logger.LogLayer.Component, exception2, "public bool CheckSodorSanadFromCashListIdM1(int IdCashList)");
+                        Logger.Log(Logger.LogLayer.BLL, exception2, "public bool CheckSodorSanadFromCashListIdM1(int IdCashList)");
                     }
                 }
             }
             catch (Exception exception3)
             {
                 returnValue = false;
-                Logger.Log(Logger.LogLayer.Component, exception3, "public bool CheckSodorSanadFromCashListIdM1(int IdCashList)");
+                Logger.Log(Logger.LogLayer.BLL, exception3, "public bool CheckSodorSanadFromCashListIdM1(int IdCashList)");
             }
             return returnValue;
         }
@@ -375,7 +375,7 @@ namespace DALC
                         catch (Exception exception)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Component, exception, "public GeneralDAL.OperationStatus LoadCoundRadifCheqForSanad(axLinkCashArticleByHeaderSanad axLink)");
+                            Logger.Log(Logger.LogLayer.BLL, exception, "public GeneralDAL.OperationStatus LoadCoundRadifCheqForSanad(axLinkCashArticleByHeaderSanad axLink)");
                         }
                         reader.Close();
                         connection.Close();
@@ -383,14 +383,14 @@ namespace DALC
                     catch (Exception exception2)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Component, exception2, "public GeneralDAL.OperationStatus LoadCoundRadifCheqForSanad(axLinkCashArticleByHeaderSanad axLink)");
+                        Logger.Log(Logger.LogLayer.BLL, exception2, "public GeneralDAL.OperationStatus LoadCoundRadifCheqForSanad(axLinkCashArticleByHeaderSanad axLink)");
                     }
                 }
             }
             catch (Exception exception3)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Component, exception3, "public GeneralDAL.OperationStatus LoadCoundRadifCheqForSanad(axLinkCashArticleByHeaderSanad axLink)");
+                Logger.Log(Logger.LogLayer.BLL, exception3, "public GeneralDAL.OperationStatus LoadCoundRadifCheqForSanad(axLinkCashArticleByHeaderSanad axLink)");
             }
             return status;
         }
@@ -439,7 +439,7 @@ namespace DALC
                         catch (Exception exception)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Component, exception, "public GeneralDAL.OperationStatus LoadTashkisCashArticleFromIDHeaderSanad(axLinkCashArticleByHeaderSanad axLink)");
+                            Logger.Log(Logger.LogLayer.BLL, exception, "public GeneralDAL.OperationStatus LoadTashkisCashArticleFromIDHeaderSanad(axLinkCashArticleByHeaderSanad axLink)");
                         }
                         reader.Close();
                         connection.Close();
@@ -447,14 +447,14 @@ namespace DALC
                     catch (Exception exception2)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Component, exception2, "public GeneralDAL.OperationStatus LoadTashkisCashArticleFromIDHeaderSanad(axLinkCashArticleByHeaderSanad axLink)");
+                        Logger.Log(Logger.LogLayer.BLL, exception2, "public GeneralDAL.OperationStatus LoadTashkisCashArticleFromIDHeaderSanad(axLinkCashArticleByHeaderSanad axLink)");
                     }
                 }
             }
             catch (Exception exception3)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Component, exception3, "public GeneralDAL.OperationStatus LoadTashkisCashArticleFromIDHeaderSanad(axLinkCashArticleByHeaderSanad axLink)");
+                Logger.Log(Logger.LogLayer.BLL, exception3, "public GeneralDAL.OperationStatus LoadTashkisCashArticleFromIDHeaderSanad(axLinkCashArticleByHeaderSanad axLink)");
             }
             return status;
         }

@@ -62,7 +62,7 @@ namespace DALC
                         // Open, execute or commit failures all land here as CanNotAccessDB;
                         // disposing the transaction without a commit rolls it back.
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DalInput, ex, "public GeneralDAL.OperationStatus InsertLinkFishHogugByHeaderSanad(axLinkFishHogugByHeaderSanad axLink)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLinkFishHogugByHeaderSanad(axLinkFishHogugByHeaderSanad axLink)");
                     }
                 }
             }
@@ -71,7 +71,7 @@ namespace DALC
                 // Reached only when building the command or parameters throws, before any
                 // connection is used.
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DalInput, ex, "public GeneralDAL.OperationStatus InsertLinkFishHogugByHeaderSanad(axLinkFishHogugByHeaderSanad axLink)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLinkFishHogugByHeaderSanad(axLinkFishHogugByHeaderSanad axLink)");
             }
             return res;
         }
@@ -126,7 +126,7 @@ namespace DALC
                             // A failure while reading the result is reported as InvalidArgument,
                             // separately from connection failures.
                             res = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DalInput, ex, "public GeneralDAL.OperationStatus LoadCountLinkFishHogugByHeaderSanad(axHeaderSanad axHead)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCountLinkFishHogugByHeaderSanad(axHeaderSanad axHead)");
                         }
                         // The reader is closed before the connection so that both are released
                         // even when reading failed and was caught above.
@@ -136,14 +136,14 @@ namespace DALC
                     catch (System.Exception ex)
                     {
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DalInput, ex, "public GeneralDAL.OperationStatus LoadCountLinkFishHogugByHeaderSanad(axHeaderSanad axHead)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCountLinkFishHogugByHeaderSanad(axHeaderSanad axHead)");
                     }
                 }
             }
             catch (System.Exception ex)
             {
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DalInput, ex, "public GeneralDAL.OperationStatus LoadCountLinkFishHogugByHeaderSanad(axHeaderSanad axHead)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCountLinkFishHogugByHeaderSanad(axHeaderSanad axHead)");
             }
             return res;
         }

@@ -86,14 +86,14 @@ namespace DALC
                     catch (Exception Exp)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus InsertLinkSefareshatByAnbarList(axLinkSefareshatByAnbarList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus InsertLinkSefareshatByAnbarList(axLinkSefareshatByAnbarList axLink)");
                     }
                 }//End using 
             }
             catch (Exception Exp)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus InsertLinkSefareshatByAnbarList(axLinkSefareshatByAnbarList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus InsertLinkSefareshatByAnbarList(axLinkSefareshatByAnbarList axLink)");
             }
             return operationStatus;
         } 
@@ -151,14 +151,14 @@ namespace DALC
                     catch (Exception Exp)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus DeleteLinkSefareshatByAnbarList(axLinkSefareshatByAnbarList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus DeleteLinkSefareshatByAnbarList(axLinkSefareshatByAnbarList axLink)");
                     }
                 }//End using 
             }
             catch (Exception Exp)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus DeleteLinkSefareshatByAnbarList(axLinkSefareshatByAnbarList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus DeleteLinkSefareshatByAnbarList(axLinkSefareshatByAnbarList axLink)");
             }
             return operationStatus;
         }
@@ -210,14 +210,14 @@ namespace DALC
                     catch (Exception Exp)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus DeleteAllLinkByAnbarList(axLinkSefareshatByAnbarList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus DeleteAllLinkByAnbarList(axLinkSefareshatByAnbarList axLink)");
                     }
                 }//End using 
             }
             catch (Exception Exp)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus DeleteAllLinkByAnbarList(axLinkSefareshatByAnbarList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus DeleteAllLinkByAnbarList(axLinkSefareshatByAnbarList axLink)");
             }
             return operationStatus;
         }
@@ -267,14 +267,14 @@ namespace DALC
                     catch (Exception Exp)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus DeleteAllLinkBySefareshat(axLinkSefareshatByAnbarList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus DeleteAllLinkBySefareshat(axLinkSefareshatByAnbarList axLink)");
                     }
                 }//End using 
             }
             catch (Exception Exp)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus DeleteAllLinkBySefareshat(axLinkSefareshatByAnbarList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus DeleteAllLinkBySefareshat(axLinkSefareshatByAnbarList axLink)");
             }
             return operationStatus;
         }
@@ -322,7 +322,7 @@ namespace DALC
                         }
                         catch (Exception ecpt)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ecpt, "public GeneralDAL.OperationStatus LoadLinkSefareshatFromAnbarID(axLinkSefareshatByAnbarList axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, ecpt, "public GeneralDAL.OperationStatus LoadLinkSefareshatFromAnbarID(axLinkSefareshatByAnbarList axLink)");
                             status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         // The reader is closed only after the inner catch, so a read error does
@@ -332,14 +332,14 @@ namespace DALC
                     }
                     catch (Exception Exp)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus LoadLinkSefareshatFromAnbarID(axLinkSefareshatByAnbarList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus LoadLinkSefareshatFromAnbarID(axLinkSefareshatByAnbarList axLink)");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception Exp)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus LoadLinkSefareshatFromAnbarID(axLinkSefareshatByAnbarList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus LoadLinkSefareshatFromAnbarID(axLinkSefareshatByAnbarList axLink)");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -385,7 +385,7 @@ namespace DALC
                         }
                         catch (Exception ecpt)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ecpt, "public GeneralDAL.OperationStatus LoadLinkAnbarFromSefareshatID(axLinkSefareshatByAnbarList axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, ecpt, "public GeneralDAL.OperationStatus LoadLinkAnbarFromSefareshatID(axLinkSefareshatByAnbarList axLink)");
                             status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         dr.Close();
@@ -393,14 +393,14 @@ namespace DALC
                     }
                     catch (Exception Exp)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus LoadLinkAnbarFromSefareshatID(axLinkSefareshatByAnbarList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus LoadLinkAnbarFromSefareshatID(axLinkSefareshatByAnbarList axLink)");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception Exp)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus LoadLinkAnbarFromSefareshatID(axLinkSefareshatByAnbarList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus LoadLinkAnbarFromSefareshatID(axLinkSefareshatByAnbarList axLink)");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -452,7 +452,7 @@ namespace DALC
                         }
                         catch (Exception ecpt)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ecpt, "public GeneralDAL.OperationStatus IsLinkSefareshatAndAnbar(axLinkSefareshatByAnbarList axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, ecpt, "public GeneralDAL.OperationStatus IsLinkSefareshatAndAnbar(axLinkSefareshatByAnbarList axLink)");
                             status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         dr.Close();
@@ -460,14 +460,14 @@ namespace DALC
                     }
                     catch (Exception Exp)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus IsLinkSefareshatAndAnbar(axLinkSefareshatByAnbarList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus IsLinkSefareshatAndAnbar(axLinkSefareshatByAnbarList axLink)");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception Exp)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus IsLinkSefareshatAndAnbar(axLinkSefareshatByAnbarList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus IsLinkSefareshatAndAnbar(axLinkSefareshatByAnbarList axLink)");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -520,7 +520,7 @@ namespace DALC
                         }
                         catch (Exception ecpt)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ecpt, "public GeneralDAL.OperationStatus LoadCountFormSefareshLinkedByAnbar(axLinkSefareshatByAnbarList axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, ecpt, "public GeneralDAL.OperationStatus LoadCountFormSefareshLinkedByAnbar(axLinkSefareshatByAnbarList axLink)");
                             status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         dr.Close();
@@ -528,14 +528,14 @@ namespace DALC
                     }
                     catch (Exception Exp)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus LoadCountFormSefareshLinkedByAnbar(axLinkSefareshatByAnbarList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus LoadCountFormSefareshLinkedByAnbar(axLinkSefareshatByAnbarList axLink)");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception Exp)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus LoadCountFormSefareshLinkedByAnbar(axLinkSefareshatByAnbarList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus LoadCountFormSefareshLinkedByAnbar(axLinkSefareshatByAnbarList axLink)");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -584,7 +584,7 @@ namespace DALC
                         }
                         catch (Exception ecpt)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ecpt, "public GeneralDAL.OperationStatus LoadCountFormAnbarLinkedBySefaresh(axLinkSefareshatByAnbarList axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, ecpt, "public GeneralDAL.OperationStatus LoadCountFormAnbarLinkedBySefaresh(axLinkSefareshatByAnbarList axLink)");
                             status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         dr.Close();
@@ -592,14 +592,14 @@ namespace DALC
                     }
                     catch (Exception Exp)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus LoadCountFormAnbarLinkedBySefaresh(axLinkSefareshatByAnbarList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus LoadCountFormAnbarLinkedBySefaresh(axLinkSefareshatByAnbarList axLink)");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception Exp)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus LoadCountFormAnbarLinkedBySefaresh(axLinkSefareshatByAnbarList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus LoadCountFormAnbarLinkedBySefaresh(axLinkSefareshatByAnbarList axLink)");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -646,7 +646,7 @@ namespace DALC
 
                             OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                            Logger.Log(Logger.LogLayer.DBLayer, eptCn, "public GeneralDAL.OperationStatus LoadLinkedByAnbarListSefaresh(DataSet _dt, IvAnbarList _ivLst)");
+                            Logger.Log(Logger.LogLayer.DAL, eptCn, "public GeneralDAL.OperationStatus LoadLinkedByAnbarListSefaresh(DataSet _dt, IvAnbarList _ivLst)");
                         }
 
                         cn.Close();
@@ -655,7 +655,7 @@ namespace DALC
                     catch (Exception Ept)
                     {
                         OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DBLayer, Ept, "public GeneralDAL.OperationStatus LoadLinkedByAnbarListSefaresh(DataSet _dt, IvAnbarList _ivLst)");
+                        Logger.Log(Logger.LogLayer.DAL, Ept, "public GeneralDAL.OperationStatus LoadLinkedByAnbarListSefaresh(DataSet _dt, IvAnbarList _ivLst)");
                     }
 
                 }
@@ -663,7 +663,7 @@ namespace DALC
             catch (Exception Ep)
             {
                 OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, Ep, "public GeneralDAL.OperationStatus LoadLinkedByAnbarListSefaresh(DataSet _dt, IvAnbarList _ivLst)");
+                Logger.Log(Logger.LogLayer.DAL, Ep, "public GeneralDAL.OperationStatus LoadLinkedByAnbarListSefaresh(DataSet _dt, IvAnbarList _ivLst)");
             }
             return OperationStatus;
         }  
@@ -705,7 +705,7 @@ namespace DALC
 
                             OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                            Logger.Log(Logger.LogLayer.DBLayer, eptCn, "public GeneralDAL.OperationStatus LoadLinkedBySefareshListAnbar(DataSet _dt, frSefareshatList _frLst)");
+                            Logger.Log(Logger.LogLayer.DAL, eptCn, "public GeneralDAL.OperationStatus LoadLinkedBySefareshListAnbar(DataSet _dt, frSefareshatList _frLst)");
                         }
 
                         cn.Close();
@@ -714,7 +714,7 @@ namespace DALC
                     catch (Exception Ept)
                     {
                         OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DBLayer, Ept, "public GeneralDAL.OperationStatus LoadLinkedBySefareshListAnbar(DataSet _dt, frSefareshatList _frLst)");
+                        Logger.Log(Logger.LogLayer.DAL, Ept, "public GeneralDAL.OperationStatus LoadLinkedBySefareshListAnbar(DataSet _dt, frSefareshatList _frLst)");
                     }
 
                 }
@@ -722,7 +722,7 @@ namespace DALC
             catch (Exception Ep)
             {
                 OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, Ep, "public GeneralDAL.OperationStatus LoadLinkedBySefareshListAnbar(DataSet _dt, frSefareshatList _frLst)");
+                Logger.Log(Logger.LogLayer.DAL, Ep, "public GeneralDAL.OperationStatus LoadLinkedBySefareshListAnbar(DataSet _dt, frSefareshatList _frLst)");
             }
             return OperationStatus;
         }
@@ -771,7 +771,7 @@ namespace DALC
                         }
                         catch (Exception ecpt)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ecpt, "public GeneralDAL.OperationStatus ReturnDataSefareshtFromAnbarID(int _ID, string _fieldName, int _Tashkis, out object _val)");
+                            Logger.Log(Logger.LogLayer.DAL, ecpt, "public GeneralDAL.OperationStatus ReturnDataSefareshtFromAnbarID(int _ID, string _fieldName, int _Tashkis, out object _val)");
                             status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         dr.Close();
@@ -779,14 +779,14 @@ namespace DALC
                     }
                     catch (Exception Exp)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus ReturnDataSefareshtFromAnbarID(int _ID, string _fieldName, int _Tashkis, out object _val)");
+                        Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus ReturnDataSefareshtFromAnbarID(int _ID, string _fieldName, int _Tashkis, out object _val)");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception Exp)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, Exp, "public GeneralDAL.OperationStatus ReturnDataSefareshtFromAnbarID(int _ID, string _fieldName, int _Tashkis, out object _val)");
+                Logger.Log(Logger.LogLayer.DAL, Exp, "public GeneralDAL.OperationStatus ReturnDataSefareshtFromAnbarID(int _ID, string _fieldName, int _Tashkis, out object _val)");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;

@@ -110,7 +110,7 @@ namespace DALC
                     catch (Exception err)
                     {
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus InsertLinkSefareshatByFaktorList(axLinkSefareshatByFaktorList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus InsertLinkSefareshatByFaktorList(axLinkSefareshatByFaktorList axLink)");
                     }
                 }
 
@@ -118,7 +118,7 @@ namespace DALC
             catch (Exception err)
             {
                 Result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus InsertLinkSefareshatByFaktorList(axLinkSefareshatByFaktorList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus InsertLinkSefareshatByFaktorList(axLinkSefareshatByFaktorList axLink)");
             }
 
             return Result;
@@ -190,7 +190,7 @@ namespace DALC
                         }
                         catch (Exception err)
                         {
-                            Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTopLinkFaktorAndSefareshat(axLinkSefareshatByFaktorList axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTopLinkFaktorAndSefareshat(axLinkSefareshatByFaktorList axLink)");
                             Result = GeneralDAL.OperationStatus.InvalidArgument;
 
                         }
@@ -199,7 +199,7 @@ namespace DALC
                     }
                     catch (Exception err)
                     {
-                        Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTopLinkFaktorAndSefareshat(axLinkSefareshatByFaktorList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTopLinkFaktorAndSefareshat(axLinkSefareshatByFaktorList axLink)");
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -207,7 +207,7 @@ namespace DALC
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTopLinkFaktorAndSefareshat(axLinkSefareshatByFaktorList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTopLinkFaktorAndSefareshat(axLinkSefareshatByFaktorList axLink)");
                 Result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -270,7 +270,7 @@ namespace DALC
                     catch (Exception err)
                     {
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus DeleteLinkSefareshatByFaktorList(axLinkSefareshatByFaktorList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus DeleteLinkSefareshatByFaktorList(axLinkSefareshatByFaktorList axLink)");
                     }
                 }
 
@@ -278,7 +278,7 @@ namespace DALC
             catch (Exception err)
             {
                 Result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus DeleteLinkSefareshatByFaktorList(axLinkSefareshatByFaktorList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus DeleteLinkSefareshatByFaktorList(axLinkSefareshatByFaktorList axLink)");
             }
 
             return Result;
@@ -332,7 +332,7 @@ namespace DALC
                     catch (Exception err)
                     {
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus DeleteAllLinkByFaktorList(axLinkSefareshatByFaktorList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus DeleteAllLinkByFaktorList(axLinkSefareshatByFaktorList axLink)");
                     }
                 }
 
@@ -340,7 +340,7 @@ namespace DALC
             catch (Exception err)
             {
                 Result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus DeleteAllLinkByFaktorList(axLinkSefareshatByFaktorList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus DeleteAllLinkByFaktorList(axLinkSefareshatByFaktorList axLink)");
             }
 
             return Result;
@@ -394,7 +394,7 @@ namespace DALC
                     catch (Exception err)
                     {
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus DeleteAllLinkBySefareshat(axLinkSefareshatByFaktorList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus DeleteAllLinkBySefareshat(axLinkSefareshatByFaktorList axLink)");
                     }
                 }
 
@@ -402,7 +402,7 @@ namespace DALC
             catch (Exception err)
             {
                 Result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus DeleteAllLinkBySefareshat(axLinkSefareshatByFaktorList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus DeleteAllLinkBySefareshat(axLinkSefareshatByFaktorList axLink)");
             }
 
             return Result;
@@ -470,7 +470,7 @@ namespace DALC
                         }
                         catch (Exception err)
                         {
-                            Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus IsLinkFaktorAndSefareshat(axLinkSefareshatByFaktorList axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus IsLinkFaktorAndSefareshat(axLinkSefareshatByFaktorList axLink)");
                             Result = GeneralDAL.OperationStatus.InvalidArgument;
 
                         }
@@ -479,14 +479,14 @@ namespace DALC
                     }
                     catch (Exception err)
                     {
-                        Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus IsLinkFaktorAndSefareshat(axLinkSefareshatByFaktorList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus IsLinkFaktorAndSefareshat(axLinkSefareshatByFaktorList axLink)");
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus IsLinkFaktorAndSefareshat(axLinkSefareshatByFaktorList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus IsLinkFaktorAndSefareshat(axLinkSefareshatByFaktorList axLink)");
                 Result = GeneralDAL.OperationStatus.UnhandledError;
             }
             
@@ -548,7 +548,7 @@ namespace DALC
                         }
                         catch (Exception err)
                         {
-                            Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadCountFormSefareshLinkedByFaktor(axLinkSefareshatByFaktorList axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadCountFormSefareshLinkedByFaktor(axLinkSefareshatByFaktorList axLink)");
                             Result = GeneralDAL.OperationStatus.InvalidArgument;
 
                         }
@@ -557,14 +557,14 @@ namespace DALC
                     }
                     catch (Exception err)
                     {
-                        Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadCountFormSefareshLinkedByFaktor(axLinkSefareshatByFaktorList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadCountFormSefareshLinkedByFaktor(axLinkSefareshatByFaktorList axLink)");
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadCountFormSefareshLinkedByFaktor(axLinkSefareshatByFaktorList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadCountFormSefareshLinkedByFaktor(axLinkSefareshatByFaktorList axLink)");
                 Result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -628,7 +628,7 @@ namespace DALC
                         }
                         catch (Exception err)
                         {
-                            Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadCountFormFaktorLinkedBySefaresh(axLinkSefareshatByFaktorList axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadCountFormFaktorLinkedBySefaresh(axLinkSefareshatByFaktorList axLink)");
                             Result = GeneralDAL.OperationStatus.InvalidArgument;
 
                         }
@@ -637,14 +637,14 @@ namespace DALC
                     }
                     catch (Exception err)
                     {
-                        Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadCountFormFaktorLinkedBySefaresh(axLinkSefareshatByFaktorList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadCountFormFaktorLinkedBySefaresh(axLinkSefareshatByFaktorList axLink)");
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadCountFormFaktorLinkedBySefaresh(axLinkSefareshatByFaktorList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadCountFormFaktorLinkedBySefaresh(axLinkSefareshatByFaktorList axLink)");
                 Result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -707,7 +707,7 @@ namespace DALC
                         }
                         catch (Exception err)
                         {
-                            Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidNum1ByFaktor(frSefareshatList axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidNum1ByFaktor(frSefareshatList axLink)");
                             Result = GeneralDAL.OperationStatus.InvalidArgument;
 
                         }
@@ -716,14 +716,14 @@ namespace DALC
                     }
                     catch (Exception err)
                     {
-                        Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidNum1ByFaktor(frSefareshatList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidNum1ByFaktor(frSefareshatList axLink)");
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidNum1ByFaktor(frSefareshatList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidNum1ByFaktor(frSefareshatList axLink)");
                 Result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -779,7 +779,7 @@ namespace DALC
                         }
                         catch (Exception err)
                         {
-                            Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidNum2ByFaktor(frSefareshatList axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidNum2ByFaktor(frSefareshatList axLink)");
                             Result = GeneralDAL.OperationStatus.InvalidArgument;
 
                         }
@@ -788,14 +788,14 @@ namespace DALC
                     }
                     catch (Exception err)
                     {
-                        Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidNum2ByFaktor(frSefareshatList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidNum2ByFaktor(frSefareshatList axLink)");
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidNum2ByFaktor(frSefareshatList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidNum2ByFaktor(frSefareshatList axLink)");
                 Result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -851,7 +851,7 @@ namespace DALC
                         }
                         catch (Exception err)
                         {
-                            Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidNum3ByFaktor(frSefareshatList axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidNum3ByFaktor(frSefareshatList axLink)");
                             Result = GeneralDAL.OperationStatus.InvalidArgument;
 
                         }
@@ -860,14 +860,14 @@ namespace DALC
                     }
                     catch (Exception err)
                     {
-                        Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidNum3ByFaktor(frSefareshatList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidNum3ByFaktor(frSefareshatList axLink)");
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidNum3ByFaktor(frSefareshatList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidNum3ByFaktor(frSefareshatList axLink)");
                 Result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -924,7 +924,7 @@ namespace DALC
                         }
                         catch (Exception err)
                         {
-                            Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidDate1StrByFaktor(frSefareshatList axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidDate1StrByFaktor(frSefareshatList axLink)");
                             Result = GeneralDAL.OperationStatus.InvalidArgument;
 
                         }
@@ -933,14 +933,14 @@ namespace DALC
                     }
                     catch (Exception err)
                     {
-                        Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidDate1StrByFaktor(frSefareshatList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidDate1StrByFaktor(frSefareshatList axLink)");
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidDate1StrByFaktor(frSefareshatList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshKharidDate1StrByFaktor(frSefareshatList axLink)");
                 Result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1005,7 +1005,7 @@ namespace DALC
                         }
                         catch (Exception err)
                         {
-                            Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushNum1ByFaktor(frSefareshatList axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushNum1ByFaktor(frSefareshatList axLink)");
                             Result = GeneralDAL.OperationStatus.InvalidArgument;
 
                         }
@@ -1014,14 +1014,14 @@ namespace DALC
                     }
                     catch (Exception err)
                     {
-                        Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushNum1ByFaktor(frSefareshatList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushNum1ByFaktor(frSefareshatList axLink)");
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushNum1ByFaktor(frSefareshatList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushNum1ByFaktor(frSefareshatList axLink)");
                 Result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1077,7 +1077,7 @@ namespace DALC
                         }
                         catch (Exception err)
                         {
-                            Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushNum2ByFaktor(frSefareshatList axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushNum2ByFaktor(frSefareshatList axLink)");
                             Result = GeneralDAL.OperationStatus.InvalidArgument;
 
                         }
@@ -1086,14 +1086,14 @@ namespace DALC
                     }
                     catch (Exception err)
                     {
-                        Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushNum2ByFaktor(frSefareshatList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushNum2ByFaktor(frSefareshatList axLink)");
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushNum2ByFaktor(frSefareshatList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushNum2ByFaktor(frSefareshatList axLink)");
                 Result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1149,7 +1149,7 @@ namespace DALC
                         }
                         catch (Exception err)
                         {
-                            Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushNum3ByFaktor(frSefareshatList axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushNum3ByFaktor(frSefareshatList axLink)");
                             Result = GeneralDAL.OperationStatus.InvalidArgument;
 
                         }
@@ -1158,14 +1158,14 @@ namespace DALC
                     }
                     catch (Exception err)
                     {
-                        Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushNum3ByFaktor(frSefareshatList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushNum3ByFaktor(frSefareshatList axLink)");
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushNum3ByFaktor(frSefareshatList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushNum3ByFaktor(frSefareshatList axLink)");
                 Result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1221,7 +1221,7 @@ namespace DALC
                         }
                         catch (Exception err)
                         {
-                            Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushDate1StrByFaktor(frSefareshatList axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushDate1StrByFaktor(frSefareshatList axLink)");
                             Result = GeneralDAL.OperationStatus.InvalidArgument;
 
                         }
@@ -1230,14 +1230,14 @@ namespace DALC
                     }
                     catch (Exception err)
                     {
-                        Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushDate1StrByFaktor(frSefareshatList axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushDate1StrByFaktor(frSefareshatList axLink)");
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushDate1StrByFaktor(frSefareshatList axLink)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadTop1SefareshForushDate1StrByFaktor(frSefareshatList axLink)");
                 Result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1309,7 +1309,7 @@ namespace DALC
                         }
                         catch (Exception err)
                         {
-                            Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus ReturnDataSefareshtFromFaktorID(int _ID, string _fieldName, int _Tashkis, out object _val)");
+                            Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus ReturnDataSefareshtFromFaktorID(int _ID, string _fieldName, int _Tashkis, out object _val)");
                             Result = GeneralDAL.OperationStatus.InvalidArgument;
 
                         }
@@ -1318,14 +1318,14 @@ namespace DALC
                     }
                     catch (Exception err)
                     {
-                        Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus ReturnDataSefareshtFromFaktorID(int _ID, string _fieldName, int _Tashkis, out object _val)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus ReturnDataSefareshtFromFaktorID(int _ID, string _fieldName, int _Tashkis, out object _val)");
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.UIDALC, err, "public GeneralDAL.OperationStatus ReturnDataSefareshtFromFaktorID(int _ID, string _fieldName, int _Tashkis, out object _val)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus ReturnDataSefareshtFromFaktorID(int _ID, string _fieldName, int _Tashkis, out object _val)");
                 Result = GeneralDAL.OperationStatus.UnhandledError;
             }
 

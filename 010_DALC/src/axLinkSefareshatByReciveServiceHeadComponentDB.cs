@@ -60,14 +60,14 @@ namespace DALC
                         // If the exception comes before Commit, disposing the transaction rolls it
                         // back, so no partial change remains.
                         returnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, exd, "public GeneralDAL.OperationStatus InsertLinkSefareshatByReciveServiceHead(axLinkSefareshatByReciveServiceHead axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, exd, "public GeneralDAL.OperationStatus InsertLinkSefareshatByReciveServiceHead(axLinkSefareshatByReciveServiceHead axLink)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 returnStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertLinkSefareshatByReciveServiceHead(axLinkSefareshatByReciveServiceHead axLink)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLinkSefareshatByReciveServiceHead(axLinkSefareshatByReciveServiceHead axLink)");
             }
             return returnStatus;
         }
@@ -114,7 +114,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadTopLinkReciveServiceHeadAndSefareshat(axLinkSefareshatByReciveServiceHead axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTopLinkReciveServiceHeadAndSefareshat(axLinkSefareshatByReciveServiceHead axLink)");
                             // Field errors, such as a missing column or a non-int value, land here
                             // instead of in the connection handler below.
                             returnStatus = GeneralDAL.OperationStatus.InvalidArgument;
@@ -124,7 +124,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadTopLinkReciveServiceHeadAndSefareshat(axLinkSefareshatByReciveServiceHead axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTopLinkReciveServiceHeadAndSefareshat(axLinkSefareshatByReciveServiceHead axLink)");
                         // Reached when Open or ExecuteReader throws. In that case the reader is
                         // never created and the using block disposes the connection.
                         returnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -133,7 +133,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadTopLinkReciveServiceHeadAndSefareshat(axLinkSefareshatByReciveServiceHead axLink)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTopLinkReciveServiceHeadAndSefareshat(axLinkSefareshatByReciveServiceHead axLink)");
                 returnStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnStatus;
@@ -177,14 +177,14 @@ namespace DALC
                     catch (Exception exd)
                     {
                         returnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, exd, "public GeneralDAL.OperationStatus DeleteLinkSefareshatByReciveServiceHead(axLinkSefareshatByReciveServiceHead axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, exd, "public GeneralDAL.OperationStatus DeleteLinkSefareshatByReciveServiceHead(axLinkSefareshatByReciveServiceHead axLink)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 returnStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteLinkSefareshatByReciveServiceHead(axLinkSefareshatByReciveServiceHead axLink)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteLinkSefareshatByReciveServiceHead(axLinkSefareshatByReciveServiceHead axLink)");
             }
             return returnStatus;
         }
@@ -224,14 +224,14 @@ namespace DALC
                     catch (Exception exd)
                     {
                         returnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, exd, "public GeneralDAL.OperationStatus DeleteAllLinkByReciveServiceHead(axLinkSefareshatByReciveServiceHead axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, exd, "public GeneralDAL.OperationStatus DeleteAllLinkByReciveServiceHead(axLinkSefareshatByReciveServiceHead axLink)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 returnStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteAllLinkByReciveServiceHead(axLinkSefareshatByReciveServiceHead axLink)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllLinkByReciveServiceHead(axLinkSefareshatByReciveServiceHead axLink)");
             }
             return returnStatus;
         }
@@ -271,14 +271,14 @@ namespace DALC
                     catch (Exception exd)
                     {
                         returnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, exd, "public GeneralDAL.OperationStatus DeleteAllLinkBySefareshat(axLinkSefareshatByReciveServiceHead axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, exd, "public GeneralDAL.OperationStatus DeleteAllLinkBySefareshat(axLinkSefareshatByReciveServiceHead axLink)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 returnStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteAllLinkBySefareshat(axLinkSefareshatByReciveServiceHead axLink)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllLinkBySefareshat(axLinkSefareshatByReciveServiceHead axLink)");
             }
             return returnStatus;
         }
@@ -320,7 +320,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus IsLinkFaktorAndSefareshat(axLinkSefareshatByReciveServiceHead axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsLinkFaktorAndSefareshat(axLinkSefareshatByReciveServiceHead axLink)");
                             returnStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader.Close();
@@ -328,14 +328,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus IsLinkFaktorAndSefareshat(axLinkSefareshatByReciveServiceHead axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsLinkFaktorAndSefareshat(axLinkSefareshatByReciveServiceHead axLink)");
                         returnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus IsLinkFaktorAndSefareshat(axLinkSefareshatByReciveServiceHead axLink)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus IsLinkFaktorAndSefareshat(axLinkSefareshatByReciveServiceHead axLink)");
                 returnStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnStatus;
@@ -376,7 +376,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadCountFormSefareshLinkedByReciveServiceHead(axLinkSefareshatByReciveServiceHead axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCountFormSefareshLinkedByReciveServiceHead(axLinkSefareshatByReciveServiceHead axLink)");
                             returnStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader.Close();
@@ -384,14 +384,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadCountFormSefareshLinkedByReciveServiceHead(axLinkSefareshatByReciveServiceHead axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCountFormSefareshLinkedByReciveServiceHead(axLinkSefareshatByReciveServiceHead axLink)");
                         returnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadCountFormSefareshLinkedByReciveServiceHead(axLinkSefareshatByReciveServiceHead axLink)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCountFormSefareshLinkedByReciveServiceHead(axLinkSefareshatByReciveServiceHead axLink)");
                 returnStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnStatus;
@@ -431,7 +431,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadCountFormReciveServiceHeadLinkedBySefaresh(axLinkSefareshatByReciveServiceHead axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCountFormReciveServiceHeadLinkedBySefaresh(axLinkSefareshatByReciveServiceHead axLink)");
                             returnStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader.Close();
@@ -439,14 +439,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadCountFormReciveServiceHeadLinkedBySefaresh(axLinkSefareshatByReciveServiceHead axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCountFormReciveServiceHeadLinkedBySefaresh(axLinkSefareshatByReciveServiceHead axLink)");
                         returnStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadCountFormReciveServiceHeadLinkedBySefaresh(axLinkSefareshatByReciveServiceHead axLink)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCountFormReciveServiceHeadLinkedBySefaresh(axLinkSefareshatByReciveServiceHead axLink)");
                 returnStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnStatus;

@@ -84,7 +84,7 @@ namespace DALC
                     catch (Exception excpt)
                     {
                         cStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, excpt, "public GeneralDAL.OperationStatus InsertLinkSerialKalaByFaktorArticle(int iFK_tbl_axSerialKala, int iFK_tbl_axFaktorArticle)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, excpt, "public GeneralDAL.OperationStatus InsertLinkSerialKalaByFaktorArticle(int iFK_tbl_axSerialKala, int iFK_tbl_axFaktorArticle)");
                     }
                 }
 
@@ -93,7 +93,7 @@ namespace DALC
             catch (Exception ex)
             {
                 cStatus = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus InsertLinkSerialKalaByFaktorArticle(int iFK_tbl_axSerialKala, int iFK_tbl_axFaktorArticle)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLinkSerialKalaByFaktorArticle(int iFK_tbl_axSerialKala, int iFK_tbl_axFaktorArticle)");
             }
             return cStatus;
 
@@ -161,7 +161,7 @@ namespace DALC
                     catch (Exception excpt)
                     {
                         cStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, excpt, "public GeneralDAL.OperationStatus InsertLinkSerialKalaByFaktorArticle(axLinkSerialKalaByFaktorArticle axLinkSerialKalaByFaktorArticleIns)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, excpt, "public GeneralDAL.OperationStatus InsertLinkSerialKalaByFaktorArticle(axLinkSerialKalaByFaktorArticle axLinkSerialKalaByFaktorArticleIns)");
                     }
                 }
 
@@ -170,7 +170,7 @@ namespace DALC
             catch (Exception ex)
             {
                 cStatus = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus InsertLinkSerialKalaByFaktorArticle(axLinkSerialKalaByFaktorArticle axLinkSerialKalaByFaktorArticleIns)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLinkSerialKalaByFaktorArticle(axLinkSerialKalaByFaktorArticle axLinkSerialKalaByFaktorArticleIns)");
             }
             return cStatus;
 
@@ -240,7 +240,7 @@ namespace DALC
                         catch (Exception dt)
                         {
                             cStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, dt, "public GeneralDAL.OperationStatus LoadLinkSerialKalaByFaktorArticle(axLinkSerialKalaByFaktorArticle axLinkSerialKalaByFaktorArticleLoad)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, dt, "public GeneralDAL.OperationStatus LoadLinkSerialKalaByFaktorArticle(axLinkSerialKalaByFaktorArticle axLinkSerialKalaByFaktorArticleLoad)");
                         }
                         dr.Close();
                         con.Close();
@@ -248,14 +248,14 @@ namespace DALC
                     catch (Exception excpt)
                     {
                         cStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, excpt, "public GeneralDAL.OperationStatus LoadLinkSerialKalaByFaktorArticle(axLinkSerialKalaByFaktorArticle axLinkSerialKalaByFaktorArticleLoad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, excpt, "public GeneralDAL.OperationStatus LoadLinkSerialKalaByFaktorArticle(axLinkSerialKalaByFaktorArticle axLinkSerialKalaByFaktorArticleLoad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 cStatus = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus LoadLinkSerialKalaByFaktorArticle(axLinkSerialKalaByFaktorArticle axLinkSerialKalaByFaktorArticleLoad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLinkSerialKalaByFaktorArticle(axLinkSerialKalaByFaktorArticle axLinkSerialKalaByFaktorArticleLoad)");
             }
             return cStatus;
         }

@@ -75,7 +75,7 @@ namespace DALC
                     }
                     catch (Exception excpt)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, excpt, "public GeneralDAL.OperationStatus Insert(LockStatus lck)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, excpt, "public GeneralDAL.OperationStatus Insert(LockStatus lck)");
                         cStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -83,7 +83,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus Insert(LockStatus lck)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(LockStatus lck)");
                 cStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -250,7 +250,7 @@ namespace DALC
                         }
                         catch (Exception dt)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, dt, "");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, dt, "");
                             cStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         dr.Close();
@@ -258,14 +258,14 @@ namespace DALC
                     }
                     catch (Exception excpt)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, excpt, "");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, excpt, "");
                         cStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, ex, "");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "");
                 cStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 

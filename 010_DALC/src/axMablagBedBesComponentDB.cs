@@ -1,4 +1,3 @@
-using cynevo.CacheApp;
 using System;
 using System.Data.SqlClient;
 using System.Data;
@@ -93,7 +92,7 @@ namespace DALC
                             // connection are still closed below.
                             statusResult = GeneralDAL.OperationStatus.InvalidArgument;
                             
-                            Logger.Log(Logger.LogLayer.DATA_ACCESS_LAYER, exp, "public GeneralDAL.OperationStatus CodeHesabCheck(axMablagBedBes axcForCheck)");
+                            Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CodeHesabCheck(axMablagBedBes axcForCheck)");
                         }
                         // The reader must be closed before the connection on this path.
                         reader.Close();
@@ -106,7 +105,7 @@ namespace DALC
                         // connection.
                         statusResult = GeneralDAL.OperationStatus.CanNotAccessDB;
                         
-                        Logger.Log(Logger.LogLayer.DATA_ACCESS_LAYER, exp, "public GeneralDAL.OperationStatus CodeHesabCheck(axMablagBedBes axcForCheck)");
+                        Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CodeHesabCheck(axMablagBedBes axcForCheck)");
                         
                     }
                 }
@@ -118,7 +117,7 @@ namespace DALC
                 // reported as UnhandledError. Callers get a status back instead of an exception.
                 statusResult = GeneralDAL.OperationStatus.UnhandledError;
                 
-                Logger.Log(Logger.LogLayer.DATA_ACCESS_LAYER, exp, "public GeneralDAL.OperationStatus CodeHesabCheck(axMablagBedBes axcForCheck)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CodeHesabCheck(axMablagBedBes axcForCheck)");
                 
             }
             return statusResult;
@@ -288,7 +287,7 @@ namespace DALC
                         {
                             statusResult = GeneralDAL.OperationStatus.InvalidArgument;
                             
-                            Logger.Log(Logger.LogLayer.DATA_ACCESS_LAYER, exp, "public GeneralDAL.OperationStatus CodeKalaFromFroushCheck(axMablagBedBes axcForCheck)");
+                            Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CodeKalaFromFroushCheck(axMablagBedBes axcForCheck)");
                         }
                         reader.Close();
                         connection.Close();
@@ -297,7 +296,7 @@ namespace DALC
                     {
                         statusResult = GeneralDAL.OperationStatus.CanNotAccessDB;
                         
-                        Logger.Log(Logger.LogLayer.DATA_ACCESS_LAYER, exp, "public GeneralDAL.OperationStatus CodeKalaFromFroushCheck(axMablagBedBes axcForCheck)");
+                        Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CodeKalaFromFroushCheck(axMablagBedBes axcForCheck)");
                         
                     }
                 }
@@ -307,7 +306,7 @@ namespace DALC
             {
                 statusResult = GeneralDAL.OperationStatus.UnhandledError;
                 
-                Logger.Log(Logger.LogLayer.DATA_ACCESS_LAYER, exp, "public GeneralDAL.OperationStatus CodeKalaFromFroushCheck(axMablagBedBes axcForCheck)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CodeKalaFromFroushCheck(axMablagBedBes axcForCheck)");
                 
             }
             return statusResult;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using cynevo.Setup.Utility;
-using cynevo.CacheApp;
 using DALC.LIB;
 using CL.EntityClasses;
 using System.Windows.Forms;
@@ -44,7 +43,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeHesabdari(axMandeHesabMoshtari axMande)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeHesabdari(axMandeHesabMoshtari axMande)");
                             oprationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         dr.Close();
@@ -52,14 +51,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeHesabdari(axMandeHesabMoshtari axMande)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeHesabdari(axMandeHesabMoshtari axMande)");
                         oprationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeHesabdari(axMandeHesabMoshtari axMande)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeHesabdari(axMandeHesabMoshtari axMande)");
                 oprationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprationStatus;
@@ -101,7 +100,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeCashDaryaft(axMandeHesabMoshtari axMande)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeCashDaryaft(axMandeHesabMoshtari axMande)");
                             oprationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         dr.Close();
@@ -109,14 +108,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeCashDaryaft(axMandeHesabMoshtari axMande)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeCashDaryaft(axMandeHesabMoshtari axMande)");
                         oprationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeCashDaryaft(axMandeHesabMoshtari axMande)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeCashDaryaft(axMandeHesabMoshtari axMande)");
                 oprationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprationStatus;
@@ -158,7 +157,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeCashPardakht(axMandeHesabMoshtari axMande)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeCashPardakht(axMandeHesabMoshtari axMande)");
                             oprationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         dr.Close();
@@ -166,14 +165,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeCashPardakht(axMandeHesabMoshtari axMande)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeCashPardakht(axMandeHesabMoshtari axMande)");
                         oprationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeCashPardakht(axMandeHesabMoshtari axMande)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeCashPardakht(axMandeHesabMoshtari axMande)");
                 oprationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprationStatus;
@@ -212,7 +211,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeKharid(axMandeHesabMoshtari axMande)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeKharid(axMandeHesabMoshtari axMande)");
                             oprationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         dr.Close();
@@ -220,14 +219,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeKharid(axMandeHesabMoshtari axMande)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeKharid(axMandeHesabMoshtari axMande)");
                         oprationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeKharid(axMandeHesabMoshtari axMande)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeKharid(axMandeHesabMoshtari axMande)");
                 oprationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprationStatus;
@@ -266,7 +265,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeForush(axMandeHesabMoshtari axMande)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeForush(axMandeHesabMoshtari axMande)");
                             oprationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         dr.Close();
@@ -274,14 +273,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeForush(axMandeHesabMoshtari axMande)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeForush(axMandeHesabMoshtari axMande)");
                         oprationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeForush(axMandeHesabMoshtari axMande)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeForush(axMandeHesabMoshtari axMande)");
                 oprationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprationStatus;
@@ -320,7 +319,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeKharidBargashty(axMandeHesabMoshtari axMande)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeKharidBargashty(axMandeHesabMoshtari axMande)");
                             oprationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         dr.Close();
@@ -328,14 +327,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeKharidBargashty(axMandeHesabMoshtari axMande)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeKharidBargashty(axMandeHesabMoshtari axMande)");
                         oprationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeKharidBargashty(axMandeHesabMoshtari axMande)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeKharidBargashty(axMandeHesabMoshtari axMande)");
                 oprationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprationStatus;
@@ -374,7 +373,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeForushBargashty(axMandeHesabMoshtari axMande)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeForushBargashty(axMandeHesabMoshtari axMande)");
                             oprationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         dr.Close();
@@ -382,14 +381,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeForushBargashty(axMandeHesabMoshtari axMande)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeForushBargashty(axMandeHesabMoshtari axMande)");
                         oprationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMandeForushBargashty(axMandeHesabMoshtari axMande)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMandeForushBargashty(axMandeHesabMoshtari axMande)");
                 oprationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprationStatus;

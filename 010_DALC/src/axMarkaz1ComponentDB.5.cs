@@ -70,7 +70,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus Markaz1CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Markaz1CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
                         }
                         dr.Close();
                         cn.Close();
@@ -81,14 +81,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus Markaz1CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Markaz1CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus Markaz1CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Markaz1CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
             }
             return myOperationStatus;
         }
@@ -126,7 +126,7 @@ namespace DALC
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.DataLayer, ex, "Connection Can not be Conected!");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "Connection Can not be Conected!");
                     // Every failure here, including one thrown by the procedure itself, is
                     // reported as CanNotAccessDB.
                     myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -221,7 +221,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus CheckCodeMarkaz1(axCodeCheck axCheck)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCodeMarkaz1(axCodeCheck axCheck)");
                         }
                         dr.Close();
                         cn.Close();
@@ -229,14 +229,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus CheckCodeMarkaz1(axCodeCheck axCheck)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCodeMarkaz1(axCodeCheck axCheck)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus CheckCodeMarkaz1(axCodeCheck axCheck)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCodeMarkaz1(axCodeCheck axCheck)");
             }
             return myOperationStatus;
         }
@@ -287,7 +287,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnNameMarkaz1(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNameMarkaz1(axMarakez axMar)");
                         }
                         dr.Close();
                         cn.Close();
@@ -295,14 +295,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnNameMarkaz1(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNameMarkaz1(axMarakez axMar)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnNameMarkaz1(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNameMarkaz1(axMarakez axMar)");
             }
             return myOperationStatus;
         }
@@ -347,7 +347,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
                         }
                         dr.Close();
                         cn.Close();
@@ -355,14 +355,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
             }
             return myOperationStatus;
         }
@@ -405,7 +405,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
                         }
                         dr.Close();
                         cn.Close();
@@ -413,14 +413,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
             }
             return myOperationStatus;
         }
@@ -462,7 +462,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
                         }
                         dr.Close();
                         cn.Close();
@@ -470,14 +470,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
             }
             return myOperationStatus;
         }
@@ -521,7 +521,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
                         }
                         dr.Close();
                         cn.Close();
@@ -529,14 +529,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
             }
             return myOperationStatus;
         }
@@ -578,7 +578,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
                         }
                         dr.Close();
                         cn.Close();
@@ -586,14 +586,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
             }
             return myOperationStatus;
         }
@@ -635,7 +635,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
                         }
                         dr.Close();
                         cn.Close();
@@ -643,14 +643,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
             }
             return myOperationStatus;
         }
@@ -694,7 +694,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             myOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili(axMarakez axMar)");
                         }
                         dr.Close();
                         cn.Close();
@@ -702,14 +702,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         myOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili(axMarakez axMar)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 myOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili(axMarakez axMar)");
             }
             return myOperationStatus;
         }

@@ -80,7 +80,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _OperationStatus = OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Markaz1LoadAllOnlySathAkhar(List<axMarakez> axMar1ForLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Markaz1LoadAllOnlySathAkhar(List<axMarakez> axMar1ForLoad)");
                         }
 
                         // This runs after both a successful read and a read failure caught above,
@@ -90,7 +90,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Markaz1LoadAllOnlySathAkhar(List<axMarakez> axMar1ForLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Markaz1LoadAllOnlySathAkhar(List<axMarakez> axMar1ForLoad)");
                         _OperationStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -100,7 +100,7 @@ namespace DALC
                 // This is reached only when building the query or the command throws, before any
                 // connection is opened.
                 _OperationStatus = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Markaz1LoadAllForListDerakhti(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Markaz1LoadAllForListDerakhti(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
             }
 
             return _OperationStatus;
@@ -160,7 +160,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _OperationStatus = OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnGimatOutMarkaz1(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnGimatOutMarkaz1(axMarakez axMar)");
                         }
 
                         myReader.Close();
@@ -169,14 +169,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _OperationStatus = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnGimatOutMarkaz1(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnGimatOutMarkaz1(axMarakez axMar)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OperationStatus = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnGimatOutMarkaz1(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnGimatOutMarkaz1(axMarakez axMar)");
             }
 
             return _OperationStatus;
@@ -231,7 +231,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _OperationStatus = OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnGimatInMarkaz1(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnGimatInMarkaz1(axMarakez axMar)");
                         }
 
                         myReader.Close();
@@ -239,7 +239,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnGimatInMarkaz1(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnGimatInMarkaz1(axMarakez axMar)");
                         _OperationStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -247,7 +247,7 @@ namespace DALC
             catch (Exception ex)
             {
                 _OperationStatus = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnGimatInMarkaz1(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnGimatInMarkaz1(axMarakez axMar)");
             }
 
             return _OperationStatus;
@@ -300,7 +300,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _OperationStatus = OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnTakhfifOutMarkaz1(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnTakhfifOutMarkaz1(axMarakez axMar)");
                         }
 
                         myReader.Close();
@@ -309,14 +309,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _OperationStatus = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnTakhfifOutMarkaz1(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnTakhfifOutMarkaz1(axMarakez axMar)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OperationStatus = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnTakhfifOutMarkaz1(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnTakhfifOutMarkaz1(axMarakez axMar)");
             }
 
             return _OperationStatus;
@@ -369,7 +369,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _OperationStatus = OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnTakhfifInMarkaz1(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnTakhfifInMarkaz1(axMarakez axMar)");
                         }
 
                         myReader.Close();
@@ -378,14 +378,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _OperationStatus = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnTakhfifInMarkaz1(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnTakhfifInMarkaz1(axMarakez axMar)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OperationStatus = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnTakhfifInMarkaz1(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnTakhfifInMarkaz1(axMarakez axMar)");
             }
 
             return _OperationStatus;
@@ -503,7 +503,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _OperationStatus = OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAllMarakez1(List<axHesabAndMarakez> lstMar1)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllMarakez1(List<axHesabAndMarakez> lstMar1)");
                         }
 
                         myReader.Close();
@@ -511,7 +511,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAllMarakez1(List<axHesabAndMarakez> lstMar1)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllMarakez1(List<axHesabAndMarakez> lstMar1)");
                         _OperationStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -519,7 +519,7 @@ namespace DALC
             catch (Exception ex)
             {
                 _OperationStatus = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAllMarakez1(List<axHesabAndMarakez> lstMar1)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllMarakez1(List<axHesabAndMarakez> lstMar1)");
             }
 
             return _OperationStatus;
@@ -620,7 +620,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             _OperationStatus = OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnAllSathCodeMarkaz1(CodingCheck _CodeSath)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnAllSathCodeMarkaz1(CodingCheck _CodeSath)");
                         }
 
                         myReader.Close();
@@ -633,14 +633,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _OperationStatus = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnAllSathCodeMarkaz1(CodingCheck _CodeSath)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnAllSathCodeMarkaz1(CodingCheck _CodeSath)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OperationStatus = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnAllSathCodeMarkaz1(CodingCheck _CodeSath)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnAllSathCodeMarkaz1(CodingCheck _CodeSath)");
             }
 
             return _OperationStatus;

@@ -76,7 +76,7 @@ namespace DALC
                             // missing column or a non-string value. It does not only mean bad
                             // input.
                             result = OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnCodePrevious(axMarakez axPrevious, axMarakez axCode)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCodePrevious(axMarakez axPrevious, axMarakez axCode)");
                         }
                         // The reader is closed here and not in a finally block. An exception
                         // thrown by ExecuteReader skips these lines and is reported as
@@ -89,14 +89,14 @@ namespace DALC
                         // This covers failures to open the connection or run the command. Errors
                         // while building the command fall through to UnhandledError below.
                         result = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnCodePrevious(axMarakez axPrevious, axMarakez axCode)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCodePrevious(axMarakez axPrevious, axMarakez axCode)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnCodePrevious(axMarakez axPrevious, axMarakez axCode)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCodePrevious(axMarakez axPrevious, axMarakez axCode)");
             }
             return result;
         }
@@ -190,7 +190,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             result = OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnAdrress(axMarakez axCode, int _Num)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnAdrress(axMarakez axCode, int _Num)");
                         }
                         dr.Close();
                         connection.Close();
@@ -198,14 +198,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         result = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnAdrress(axMarakez axCode, int _Num)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnAdrress(axMarakez axCode, int _Num)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnAdrress(axMarakez axCode, int _Num)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnAdrress(axMarakez axCode, int _Num)");
             }
             return result;
         }
@@ -293,7 +293,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             result = OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnTel(axMarakez axCode, int _Num)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnTel(axMarakez axCode, int _Num)");
                         }
                         dr.Close();
                         connection.Close();
@@ -301,14 +301,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         result = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnTel(axMarakez axCode, int _Num)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnTel(axMarakez axCode, int _Num)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnTel(axMarakez axCode, int _Num)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnTel(axMarakez axCode, int _Num)");
             }
             return result;
         }
@@ -371,7 +371,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             result = OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnMobile(axMarakez axCode, int _Num)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMobile(axMarakez axCode, int _Num)");
                         }
                         dr.Close();
                         connection.Close();
@@ -379,14 +379,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         result = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnMobile(axMarakez axCode, int _Num)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMobile(axMarakez axCode, int _Num)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnMobile(axMarakez axCode, int _Num)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMobile(axMarakez axCode, int _Num)");
             }
             return result;
         }
@@ -438,7 +438,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             result = OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnHesabBankPoshtibanMarkaz1(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnHesabBankPoshtibanMarkaz1(axMarakez axMar)");
                         }
                         dr.Close();
                         connection.Close();
@@ -446,14 +446,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         result = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnHesabBankPoshtibanMarkaz1(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnHesabBankPoshtibanMarkaz1(axMarakez axMar)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnHesabBankPoshtibanMarkaz1(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnHesabBankPoshtibanMarkaz1(axMarakez axMar)");
             }
             return result;
         }
@@ -513,7 +513,7 @@ namespace DALC
                 catch (Exception ex)
                 {
                     opStatus = OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus FetchCountParentCode(axMarakez axMar)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FetchCountParentCode(axMarakez axMar)");
                 }
             }
             return opStatus;

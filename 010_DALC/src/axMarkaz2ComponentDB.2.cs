@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Transactions;
 using static CL.General;
 using CL.EntityClasses;
-using cynevo.CacheApp;
 
 
 namespace DALC

@@ -222,7 +222,7 @@ namespace DALC
                             // Any error while reading rows is reported as InvalidArgument,
                             // whatever its real cause.
                             mRetVal = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Data_Layer, er, "axMarakezComponentDB::axMarakez_Fetch()");
+                            Logger.Log(Logger.LogLayer.DAL, er, "axMarakezComponentDB::axMarakez_Fetch()");
                         }
                         // The reader must be closed before the connection, and this happens only
                         // when ExecuteReader succeeded. On the error path the using block still
@@ -235,7 +235,7 @@ namespace DALC
                     }
                     catch (Exception er)
                     {
-                        Logger.Log(Logger.LogLayer.Data_Layer, er, "Connection Cannot be opened!");
+                        Logger.Log(Logger.LogLayer.DAL, er, "Connection Cannot be opened!");
                         mRetVal = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -243,7 +243,7 @@ namespace DALC
             catch (Exception er)
             {
                 mRetVal = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data_Layer, er, "axMarakezComponentDB::axMarakez_Fetch()");
+                Logger.Log(Logger.LogLayer.DAL, er, "axMarakezComponentDB::axMarakez_Fetch()");
             }
             return mRetVal;
         }
@@ -287,7 +287,7 @@ namespace DALC
                         catch (Exception er)
                         {
                             mRetVal = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Data_Layer, er,
+                            Logger.Log(Logger.LogLayer.DAL, er,
                                     "public GeneralDAL.OperationStatus Markaz2LoadForEnteghal(List<axMarakez> axMar2ForLoad)");
                         }
                         SQLDRD.Close();
@@ -295,7 +295,7 @@ namespace DALC
                     }
                     catch (Exception er)
                     {
-                        Logger.Log(Logger.LogLayer.Data_Layer, er,
+                        Logger.Log(Logger.LogLayer.DAL, er,
                                     "public GeneralDAL.OperationStatus Markaz2LoadForEnteghal(List<axMarakez> axMar2ForLoad)");
                         mRetVal = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -304,7 +304,7 @@ namespace DALC
             catch (Exception er)
             {
                 mRetVal = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data_Layer, er,
+                Logger.Log(Logger.LogLayer.DAL, er,
                                     "public GeneralDAL.OperationStatus Markaz2LoadForEnteghal(List<axMarakez> axMar2ForLoad)");
             }
             return mRetVal;
@@ -397,7 +397,7 @@ namespace DALC
                         catch (Exception er)
                         {
                             mRetVal = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Data_Layer, er,
+                            Logger.Log(Logger.LogLayer.DAL, er,
                                                         "public GeneralDAL.OperationStatus Markaz2LoadAllLinkedByHesab(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
                         }
                         SQLDRD.Close();
@@ -406,7 +406,7 @@ namespace DALC
                     }
                     catch (Exception er)
                     {
-                        Logger.Log(Logger.LogLayer.Data_Layer, er,
+                        Logger.Log(Logger.LogLayer.DAL, er,
                                                 "public GeneralDAL.OperationStatus Markaz2LoadAllLinkedByHesab(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
                         mRetVal = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -415,7 +415,7 @@ namespace DALC
             catch (Exception er)
             {
                 mRetVal = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data_Layer, er,
+                Logger.Log(Logger.LogLayer.DAL, er,
                                     "public GeneralDAL.OperationStatus Markaz2LoadAllLinkedByHesab(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
             }
             return mRetVal;
@@ -476,7 +476,7 @@ namespace DALC
                         catch (Exception er)
                         {
                             mRetVal = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Data_Layer, er,
+                            Logger.Log(Logger.LogLayer.DAL, er,
                                             "public GeneralDAL.OperationStatus Markaz2LoadAllForListDerakhti(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
                         }
                         SQLDRD.Close();
@@ -484,7 +484,7 @@ namespace DALC
                     }
                     catch (Exception er)
                     {
-                        Logger.Log(Logger.LogLayer.Data_Layer, er,
+                        Logger.Log(Logger.LogLayer.DAL, er,
                                         "public GeneralDAL.OperationStatus Markaz2LoadAllForListDerakhti(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
                         mRetVal = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -493,7 +493,7 @@ namespace DALC
             catch (Exception er)
             {
                 mRetVal = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data_Layer, er,
+                Logger.Log(Logger.LogLayer.DAL, er,
                                 "public GeneralDAL.OperationStatus Markaz2LoadAllForListDerakhti(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
             }
             return mRetVal;
@@ -659,7 +659,7 @@ namespace DALC
                     // Every failure is reported as CanNotAccessDB, whether it came from opening
                     // the connection, executing the procedure or committing.
                     mRetVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.Data_Layer, ex, "Can Not Be Opened Connection!");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "Can Not Be Opened Connection!");
                 }
             }
 

@@ -121,7 +121,7 @@ namespace DALC
                             // If a read fails partway, the objects built before the failure stay
                             // in axForLoad while the status reports InvalidArgument.
                             res = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "axMarakezComponentDB::axMarakez_Fetch()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "axMarakezComponentDB::axMarakez_Fetch()");
                         }
                         dr.Close();
                         conn.Close();
@@ -133,7 +133,7 @@ namespace DALC
                     {
                         // Failures from Open or ExecuteReader land here. Failures inside the read
                         // loop are caught by the inner handler first.
-                        Logger.Log(Logger.LogLayer.DALC, ex, "Connection Cannot be opened!");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "Connection Cannot be opened!");
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -143,7 +143,7 @@ namespace DALC
                 // Only failures before the connection block reach this handler, such as building
                 // the command or getting the connection.
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "axMarakezComponentDB::axMarakez_Fetch()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axMarakezComponentDB::axMarakez_Fetch()");
             }
             return res;
         }
@@ -191,7 +191,7 @@ namespace DALC
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.DALC, ex, "Connection Can not be Conected!");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "Connection Can not be Conected!");
                     res = GeneralDAL.OperationStatus.CanNotAccessDB;
                 }
             }
@@ -225,7 +225,7 @@ namespace DALC
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.DALC, ex, "Connection Can not be Conected!");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "Connection Can not be Conected!");
                     res = GeneralDAL.OperationStatus.CanNotAccessDB;
                 }
             }
@@ -260,21 +260,21 @@ namespace DALC
                         catch (Exception ex)
                         {
                             res = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "Markaz2LoadAll(DataSet axDt)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "Markaz2LoadAll(DataSet axDt)");
                         }
                         conn.Close();
                     }
                     catch (Exception ex)
                     {
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "Markaz2LoadAll(DataSet axDt)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "Markaz2LoadAll(DataSet axDt)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "Markaz2LoadAll(DataSet axDt)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "Markaz2LoadAll(DataSet axDt)");
             }
             return res;
         }
@@ -369,7 +369,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             res = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CodeMarkaz2HasGardesh(axCodeHasGardesh axGar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CodeMarkaz2HasGardesh(axCodeHasGardesh axGar)");
                         }
                         dr.Close();
                         conn.Close();
@@ -378,14 +378,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CodeMarkaz2HasGardesh(axCodeHasGardesh axGar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CodeMarkaz2HasGardesh(axCodeHasGardesh axGar)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CodeMarkaz2HasGardesh(axCodeHasGardesh axGar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CodeMarkaz2HasGardesh(axCodeHasGardesh axGar)");
             }
             return res;
         }
@@ -424,7 +424,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             res = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CodeMarkaz2HasChild(axCodeHasChild axRep)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CodeMarkaz2HasChild(axCodeHasChild axRep)");
                         }
                         dr.Close();
                         conn.Close();
@@ -433,14 +433,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CodeMarkaz2HasChild(axCodeHasChild axRep)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CodeMarkaz2HasChild(axCodeHasChild axRep)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CodeMarkaz2HasChild(axCodeHasChild axRep)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CodeMarkaz2HasChild(axCodeHasChild axRep)");
             }
             return res;
         }
@@ -482,7 +482,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             res = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CodeMarkaz2Exist(axCodeHasChild axRep)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CodeMarkaz2Exist(axCodeHasChild axRep)");
                         }
                         dr.Close();
                         conn.Close();
@@ -491,14 +491,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CodeMarkaz2Exist(axCodeHasChild axRep)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CodeMarkaz2Exist(axCodeHasChild axRep)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CodeMarkaz2Exist(axCodeHasChild axRep)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CodeMarkaz2Exist(axCodeHasChild axRep)");
             }
             return res;
         }

@@ -44,7 +44,7 @@ namespace DALC
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.DataAccess, ex, "Connection Can not be Conected!");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "Connection Can not be Conected!");
                     // Any failure (opening, starting the transaction, executing or committing) is
                     // reported as CanNotAccessDB. An exception before Commit leaves the
                     // transaction uncommitted, and disposing it rolls it back.
@@ -107,7 +107,7 @@ namespace DALC
                             // type, is reported as InvalidArgument, not as a database access
                             // failure.
                             operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, exception, "public GeneralDAL.OperationStatus Markaz2CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
+                            Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus Markaz2CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
                         }
                         reader.Close();
                         connection.Close();
@@ -118,7 +118,7 @@ namespace DALC
                     catch (Exception exception3)
                     {
                         operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, exception3, "public GeneralDAL.OperationStatus Markaz2CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
+                        Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus Markaz2CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
                     }
                 }
                 // The status is decided by the inner handlers. The outer catch only covers
@@ -128,7 +128,7 @@ namespace DALC
             catch (Exception exception2)
             {
                 operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, exception2, "public GeneralDAL.OperationStatus Markaz2CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
+                Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus Markaz2CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
             }
             return operationSuccessful;
         }
@@ -229,7 +229,7 @@ namespace DALC
                         catch (Exception exception)
                         {
                             operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, exception, "public GeneralDAL.OperationStatus CheckCodeMarkaz2(axCodeCheck axCheck)");
+                            Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus CheckCodeMarkaz2(axCodeCheck axCheck)");
                         }
                         reader.Close();
                         connection.Close();
@@ -237,7 +237,7 @@ namespace DALC
                     catch (Exception exception2)
                     {
                         operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, exception2, "public GeneralDAL.OperationStatus CheckCodeMarkaz2(axCodeCheck axCheck)");
+                        Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus CheckCodeMarkaz2(axCodeCheck axCheck)");
                     }
                 }
                 return operationSuccessful;
@@ -245,7 +245,7 @@ namespace DALC
             catch (Exception exception3)
             {
                 operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, exception3, "public GeneralDAL.OperationStatus CheckCodeMarkaz2(axCodeCheck axCheck)");
+                Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus CheckCodeMarkaz2(axCodeCheck axCheck)");
             }
             return operationSuccessful;
         }
@@ -297,7 +297,7 @@ namespace DALC
                         catch (Exception exception)
                         {
                             operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, exception, "public GeneralDAL.OperationStatus ReturnNameMarkaz2(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus ReturnNameMarkaz2(axMarakez axMar)");
                         }
                         reader.Close();
                         connection.Close();
@@ -305,7 +305,7 @@ namespace DALC
                     catch (Exception exception2)
                     {
                         operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, exception2, "public GeneralDAL.OperationStatus ReturnNameMarkaz2(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus ReturnNameMarkaz2(axMarakez axMar)");
                     }
                 }
                 return operationSuccessful;
@@ -313,7 +313,7 @@ namespace DALC
             catch (Exception exception3)
             {
                 operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, exception3, "public GeneralDAL.OperationStatus ReturnNameMarkaz2(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus ReturnNameMarkaz2(axMarakez axMar)");
             }
             return operationSuccessful;
         }
@@ -358,7 +358,7 @@ namespace DALC
                         catch (Exception exception)
                         {
                             operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, exception, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
                         }
                         reader.Close();
                         connection.Close();
@@ -366,7 +366,7 @@ namespace DALC
                     catch (Exception exception2)
                     {
                         operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, exception2, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
                     }
                 }
                 return operationSuccessful;
@@ -374,7 +374,7 @@ namespace DALC
             catch (Exception exception3)
             {
                 operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, exception3, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
             }
             return operationSuccessful;
         }
@@ -415,7 +415,7 @@ namespace DALC
                         catch (Exception exception)
                         {
                             operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, exception, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
                         }
                         reader.Close();
                         connection.Close();
@@ -423,7 +423,7 @@ namespace DALC
                     catch (Exception exception2)
                     {
                         operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, exception2, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
                     }
                 }
                 return operationSuccessful;
@@ -431,7 +431,7 @@ namespace DALC
             catch (Exception exception3)
             {
                 operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, exception3, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
             }
             return operationSuccessful;
         }
@@ -473,7 +473,7 @@ namespace DALC
                         catch (Exception exception)
                         {
                             operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, exception, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
                         }
                         reader.Close();
                         connection.Close();
@@ -481,7 +481,7 @@ namespace DALC
                     catch (Exception exception2)
                     {
                         operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, exception2, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
                     }
                 }
                 return operationSuccessful;
@@ -489,7 +489,7 @@ namespace DALC
             catch (Exception exception3)
             {
                 operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, exception3, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
             }
             return operationSuccessful;
         }
@@ -530,7 +530,7 @@ namespace DALC
                         catch (Exception exception)
                         {
                             operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, exception, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
                         }
                         reader.Close();
                         connection.Close();
@@ -538,7 +538,7 @@ namespace DALC
                     catch (Exception exception2)
                     {
                         operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, exception2, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
                     }
                 }
                 return operationSuccessful;
@@ -546,7 +546,7 @@ namespace DALC
             catch (Exception exception3)
             {
                 operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, exception3, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
             }
             return operationSuccessful;
         }
@@ -587,7 +587,7 @@ namespace DALC
                         catch (Exception exception)
                         {
                             operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, exception, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
                         }
                         reader.Close();
                         connection.Close();
@@ -595,7 +595,7 @@ namespace DALC
                     catch (Exception exception2)
                     {
                         operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, exception2, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
                     }
                 }
                 return operationSuccessful;
@@ -603,7 +603,7 @@ namespace DALC
             catch (Exception exception3)
             {
                 operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, exception3, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
             }
             return operationSuccessful;
         }
@@ -644,7 +644,7 @@ namespace DALC
                         catch (Exception exception)
                         {
                             operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, exception, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
                         }
                         reader.Close();
                         connection.Close();
@@ -652,7 +652,7 @@ namespace DALC
                     catch (Exception exception2)
                     {
                         operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, exception2, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
                     }
                 }
                 return operationSuccessful;
@@ -660,7 +660,7 @@ namespace DALC
             catch (Exception exception3)
             {
                 operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, exception3, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
             }
             return operationSuccessful;
         }
@@ -706,7 +706,7 @@ namespace DALC
                         catch (Exception exception)
                         {
                             operationSuccessful = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, exception, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili2(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili2(axMarakez axMar)");
                         }
                         reader.Close();
                         connection.Close();
@@ -714,7 +714,7 @@ namespace DALC
                     catch (Exception exception2)
                     {
                         operationSuccessful = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, exception2, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili2(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili2(axMarakez axMar)");
                     }
                 }
                 return operationSuccessful;
@@ -722,7 +722,7 @@ namespace DALC
             catch (Exception exception3)
             {
                 operationSuccessful = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, exception3, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili2(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili2(axMarakez axMar)");
             }
             return operationSuccessful;
         }

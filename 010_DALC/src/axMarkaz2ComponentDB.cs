@@ -344,7 +344,7 @@ namespace DALC
                     // without Commit, so the insert is rolled back whenever the failure came
                     // before the commit.
                     Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.DataAccess, ex, "Can Not Be Opened Connection!");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "Can Not Be Opened Connection!");
                 }      
             }
 
@@ -410,7 +410,7 @@ namespace DALC
                             // closed below and the fields copied before the failure stay set on
                             // axForLoad.
                             Status = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, exp, "axMarakezComponentDB::axMarakez_Fetch()");
+                            Logger.Log(Logger.LogLayer.DAL, exp, "axMarakezComponentDB::axMarakez_Fetch()");
                         }
 
                         drd.Close();
@@ -424,7 +424,7 @@ namespace DALC
                         // Errors from Open or ExecuteReader end here as CanNotAccessDB. On this
                         // path the reader is never explicitly closed, and the using block disposes
                         // the connection.
-                        Logger.Log(Logger.LogLayer.DataAccess, ee, "Connection Cannot be opened!");
+                        Logger.Log(Logger.LogLayer.DAL, ee, "Connection Cannot be opened!");
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -434,7 +434,7 @@ namespace DALC
                 // This catches failures before any connection exists, such as a null axForLoad
                 // when CodeMarakez is read. These are reported as UnhandledError.
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, exp, "axMarakezComponentDB::axMarakez_Fetch()");
+                Logger.Log(Logger.LogLayer.DAL, exp, "axMarakezComponentDB::axMarakez_Fetch()");
             }
 
 

@@ -223,7 +223,7 @@ namespace DALC
                             // type mismatch, is reported as InvalidArgument rather than a
                             // database-access error.
                             result = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DatabaseAccess, ex, "axMarakezComponentDB::axMarakez_Fetch()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "axMarakezComponentDB::axMarakez_Fetch()");
                         }
                         reader.Close();
                         conn.Close();
@@ -231,7 +231,7 @@ namespace DALC
                     }
                     catch(Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DatabaseAccess, ex, "Connection Cannot be opened!");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "Connection Cannot be opened!");
                         // This catch covers both a failed Open and a failed ExecuteReader, since
                         // both sit in the same try. A bad procedure call is therefore reported as
                         // CanNotAccessDB.
@@ -246,7 +246,7 @@ namespace DALC
                 // null filter, which throws when its name is compared. That case ends as
                 // UnhandledError.
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DatabaseAccess, ex, "axMarakezComponentDB::axMarakez_Fetch()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axMarakezComponentDB::axMarakez_Fetch()");
             }
 
             return result;
@@ -293,7 +293,7 @@ namespace DALC
                      catch (Exception ex)
                      {
                          result = GeneralDAL.OperationStatus.InvalidArgument;
-                         Logger.Log(Logger.LogLayer.DatabaseAccess, ex, "public GeneralDAL.OperationStatus Markaz3LoadForEnteghal(List<axMarakez> axMar3ForLoad)");
+                         Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Markaz3LoadForEnteghal(List<axMarakez> axMar3ForLoad)");
                      }
                      reader.Close();
                      conn.Close();
@@ -301,7 +301,7 @@ namespace DALC
                  }
                  catch (Exception ex)
                  {
-                     Logger.Log(Logger.LogLayer.DatabaseAccess, ex, "public GeneralDAL.OperationStatus Markaz3LoadForEnteghal(List<axMarakez> axMar3ForLoad)");
+                     Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Markaz3LoadForEnteghal(List<axMarakez> axMar3ForLoad)");
                      result = GeneralDAL.OperationStatus.CanNotAccessDB;
                  }
 
@@ -310,7 +310,7 @@ namespace DALC
          catch (Exception ex)
          {
              result = GeneralDAL.OperationStatus.UnhandledError;
-             Logger.Log(Logger.LogLayer.DatabaseAccess, ex, "public GeneralDAL.OperationStatus Markaz3LoadForEnteghal(List<axMarakez> axMar3ForLoad)");
+             Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Markaz3LoadForEnteghal(List<axMarakez> axMar3ForLoad)");
          }
 
          return result;
@@ -396,7 +396,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             result = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DatabaseAccess, ex, "public GeneralDAL.OperationStatus Markaz3LoadAllLinkedByHesab(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Markaz3LoadAllLinkedByHesab(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
                         }
                         reader.Close();
                         conn.Close();
@@ -404,7 +404,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DatabaseAccess, ex, "public GeneralDAL.OperationStatus Markaz3LoadAllLinkedByHesab(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Markaz3LoadAllLinkedByHesab(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -413,7 +413,7 @@ namespace DALC
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DatabaseAccess, ex, "public GeneralDAL.OperationStatus Markaz3LoadAllLinkedByHesab(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Markaz3LoadAllLinkedByHesab(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
             }
 
             return result;
@@ -478,14 +478,14 @@ namespace DALC
                      catch (Exception ex)
                      {
                          result = GeneralDAL.OperationStatus.InvalidArgument;
-                         Logger.Log(Logger.LogLayer.DatabaseAccess, ex, "public GeneralDAL.OperationStatus Markaz3LoadAllForListDerakhti(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
+                         Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Markaz3LoadAllForListDerakhti(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
                      }
                      reader.Close();
                      conn.Close();
                  }
                  catch (Exception ex)
                  {
-                     Logger.Log(Logger.LogLayer.DatabaseAccess, ex, "public GeneralDAL.OperationStatus Markaz3LoadAllForListDerakhti(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
+                     Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Markaz3LoadAllForListDerakhti(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
                      result = GeneralDAL.OperationStatus.CanNotAccessDB;
                  }
 
@@ -494,7 +494,7 @@ namespace DALC
          catch (Exception ex)
          {
              result = GeneralDAL.OperationStatus.UnhandledError;
-             Logger.Log(Logger.LogLayer.DatabaseAccess, ex, "public GeneralDAL.OperationStatus Markaz3LoadAllForListDerakhti(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
+             Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Markaz3LoadAllForListDerakhti(List<axMarakez> axMar1ForLoad, axMarakez axMar1Filter)");
          }
 
          return result;
@@ -645,7 +645,7 @@ namespace DALC
                     // begin-transaction, execution and commit errors alike. A constraint violation
                     // inside the procedure gets the same status as an unreachable server.
                     result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.DatabaseAccess, ex, "Can Not Be Opened Connection!");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "Can Not Be Opened Connection!");
                 }
             }
             return result;

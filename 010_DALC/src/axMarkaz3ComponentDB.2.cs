@@ -211,7 +211,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             myReturn = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "axMarakezComponentDB::axMarakez_Fetch()");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "axMarakezComponentDB::axMarakez_Fetch()");
                         }
 
                         // The reader is closed before the connection, because a connection with an
@@ -224,7 +224,7 @@ namespace DALC
                     catch (Exception ex)
                     {
 
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "Connection Cannot be opened!");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "Connection Cannot be opened!");
                         myReturn = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -232,7 +232,7 @@ namespace DALC
             catch (Exception exp)
             {
                 myReturn = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, exp, "axMarakezComponentDB::axMarakez_Fetch()");
+                Logger.Log(Logger.LogLayer.DAL, exp, "axMarakezComponentDB::axMarakez_Fetch()");
 
             }
             return myReturn;
@@ -291,7 +291,7 @@ namespace DALC
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.DBLayer, ex, "Connection Can not be Conected!");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "Connection Can not be Conected!");
                     myReturn = GeneralDAL.OperationStatus.CanNotAccessDB;
 
                 }
@@ -328,7 +328,7 @@ namespace DALC
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.DBLayer, ex, "Connection Can not be Conected!");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "Connection Can not be Conected!");
                     myReturn = GeneralDAL.OperationStatus.CanNotAccessDB;
 
                 }
@@ -367,7 +367,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             myReturn = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "Markaz3LoadAll(DataSet axDt)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "Markaz3LoadAll(DataSet axDt)");
                         }
                         axConn.Close();
 
@@ -375,7 +375,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         myReturn = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "Markaz3LoadAll(DataSet axDt)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "Markaz3LoadAll(DataSet axDt)");
 
                     }
                 }
@@ -383,7 +383,7 @@ namespace DALC
             catch (Exception exp)
             {
                 myReturn = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, exp, "Markaz3LoadAll(DataSet axDt)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "Markaz3LoadAll(DataSet axDt)");
 
             }
             return myReturn;
@@ -485,7 +485,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             myReturn = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus CodeMarkaz3HasGardesh(axCodeHasGardesh axGar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CodeMarkaz3HasGardesh(axCodeHasGardesh axGar)");
                         }
                         myReader.Close();
                         axConn.Close();
@@ -494,14 +494,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         myReturn = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus CodeMarkaz3HasGardesh(axCodeHasGardesh axGar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CodeMarkaz3HasGardesh(axCodeHasGardesh axGar)");
                     }
                 }
             }
             catch (Exception exp)
             {
                 myReturn = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, exp, "public GeneralDAL.OperationStatus CodeMarkaz3HasGardesh(axCodeHasGardesh axGar)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus CodeMarkaz3HasGardesh(axCodeHasGardesh axGar)");
             }
             return myReturn;
         }
@@ -556,7 +556,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             myReturn = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DBLayer, ex,
+                            Logger.Log(Logger.LogLayer.DAL, ex,
                                        "public GeneralDAL.OperationStatus CodeMarkaz3HasChild(axCodeHasChild axRep)");
                         }
 
@@ -567,7 +567,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         myReturn = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBLayer, ex,
+                        Logger.Log(Logger.LogLayer.DAL, ex,
                                    "public GeneralDAL.OperationStatus CodeMarkaz3HasChild(axCodeHasChild axRep)");
 
                     }
@@ -576,7 +576,7 @@ namespace DALC
             catch (Exception exp)
             {
                 myReturn = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, exp,
+                Logger.Log(Logger.LogLayer.DAL, exp,
                            "public GeneralDAL.OperationStatus CodeMarkaz3HasChild(axCodeHasChild axRep)");
             }
             return myReturn;
@@ -631,7 +631,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             myReturn = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DBLayer, ex,
+                            Logger.Log(Logger.LogLayer.DAL, ex,
                                        "public GeneralDAL.OperationStatus CodeMarkaz3Exist(axCodeHasChild axRep)");
                         }
 
@@ -642,7 +642,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         myReturn = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBLayer, ex,
+                        Logger.Log(Logger.LogLayer.DAL, ex,
                                    "public GeneralDAL.OperationStatus CodeMarkaz3Exist(axCodeHasChild axRep)");
 
                     }
@@ -651,7 +651,7 @@ namespace DALC
             catch (Exception exp)
             {
                 myReturn = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, exp,
+                Logger.Log(Logger.LogLayer.DAL, exp,
                            "public GeneralDAL.OperationStatus CodeMarkaz3Exist(axCodeHasChild axRep)");
             }
             return myReturn;

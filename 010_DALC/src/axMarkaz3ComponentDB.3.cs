@@ -70,7 +70,7 @@ namespace DALC
 						{
 							#region Catch Error
 							op = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus Markaz3CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Markaz3CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
 							#endregion;
 						}
 						// These closes run only when reading succeeded or was caught inside. If
@@ -84,14 +84,14 @@ namespace DALC
 					catch (Exception ex)
 					{
 						op = GeneralDAL.OperationStatus.CanNotAccessDB;
-						Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus Markaz3CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
+						Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Markaz3CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				op = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus Markaz3CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
+				Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Markaz3CheckNameDouble(axCodeHasChild axRep, axMarakez axMar1Fil)");
 			}
 			return op;
 		}
@@ -129,7 +129,7 @@ namespace DALC
 				}
 				catch (Exception ex)
 				{
-					Logger.Log(Logger.LogLayer.Data, ex, "Connection Can not be Conected!");
+					Logger.Log(Logger.LogLayer.DAL, ex, "Connection Can not be Conected!");
 					op = GeneralDAL.OperationStatus.CanNotAccessDB;
 				}
 			}
@@ -233,7 +233,7 @@ namespace DALC
 						{
 							#region Catch Error
 							op = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus CheckCodeMarkaz3(axCodeCheck axCheck)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCodeMarkaz3(axCodeCheck axCheck)");
 							#endregion;
 						}
 						dr.Close();
@@ -242,14 +242,14 @@ namespace DALC
 					catch (Exception ex)
 					{
 						op = GeneralDAL.OperationStatus.CanNotAccessDB;
-						Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus CheckCodeMarkaz3(axCodeCheck axCheck)");
+						Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCodeMarkaz3(axCodeCheck axCheck)");
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				op = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus CheckCodeMarkaz3(axCodeCheck axCheck)");
+				Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCodeMarkaz3(axCodeCheck axCheck)");
 			}
 			return op;
 		}
@@ -314,7 +314,7 @@ namespace DALC
 						{
 							#region Catch Error
 							op = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnNameMarkaz3(axMarakez axMar)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNameMarkaz3(axMarakez axMar)");
 							#endregion;
 						}
 						dr.Close();
@@ -323,14 +323,14 @@ namespace DALC
 					catch (Exception ex)
 					{
 						op = GeneralDAL.OperationStatus.CanNotAccessDB;
-						Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnNameMarkaz3(axMarakez axMar)");
+						Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNameMarkaz3(axMarakez axMar)");
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				op = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnNameMarkaz3(axMarakez axMar)");
+				Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNameMarkaz3(axMarakez axMar)");
 			}
 			return op;
 		}
@@ -382,7 +382,7 @@ namespace DALC
 						{
 							#region Catch Error
 							op = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
 							#endregion;
 						}
 						dr.Close();
@@ -391,14 +391,14 @@ namespace DALC
 					catch (Exception ex)
 					{
 						op = GeneralDAL.OperationStatus.CanNotAccessDB;
-						Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
+						Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				op = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
+				Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnHesabTakmili(axMarakez axMar)");
 			}
 			return op;
 		}
@@ -447,7 +447,7 @@ namespace DALC
 						{
 							#region Catch Error
 							op = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
 							#endregion;
 						}
 						dr.Close();
@@ -456,14 +456,14 @@ namespace DALC
 					catch (Exception ex)
 					{
 						op = GeneralDAL.OperationStatus.CanNotAccessDB;
-						Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
+						Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				op = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
+				Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMarkaz1Takmili(axMarakez axMar)");
 			}
 			return op;
 		}
@@ -512,7 +512,7 @@ namespace DALC
 						{
 							#region Catch Error
 							op = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
 							#endregion;
 						}
 						dr.Close();
@@ -521,14 +521,14 @@ namespace DALC
 					catch (Exception ex)
 					{
 						op = GeneralDAL.OperationStatus.CanNotAccessDB;
-						Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
+						Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				op = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
+				Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMarkaz2Takmili(axMarakez axMar)");
 			}
 			return op;
 		}
@@ -578,7 +578,7 @@ namespace DALC
 						{
 							#region Catch Error
 							op = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
 							#endregion;
 						}
 						dr.Close();
@@ -587,14 +587,14 @@ namespace DALC
 					catch (Exception ex)
 					{
 						op = GeneralDAL.OperationStatus.CanNotAccessDB;
-						Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
+						Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				op = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
+				Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMarkaz3Takmili(axMarakez axMar)");
 			}
 			return op;
 		}
@@ -644,7 +644,7 @@ namespace DALC
 						{
 							#region Catch Error
 							op = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
 							#endregion;
 						}
 						dr.Close();
@@ -653,14 +653,14 @@ namespace DALC
 					catch (Exception ex)
 					{
 						op = GeneralDAL.OperationStatus.CanNotAccessDB;
-						Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
+						Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				op = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
+				Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab1Takmili(axMarakez axMar)");
 			}
 			return op;
 		}
@@ -710,7 +710,7 @@ namespace DALC
 						{
 							#region Catch Error
 							op = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
 							#endregion;
 						}
 						dr.Close();
@@ -719,14 +719,14 @@ namespace DALC
 					catch (Exception ex)
 					{
 						op = GeneralDAL.OperationStatus.CanNotAccessDB;
-						Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
+						Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				op = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
+				Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnSayerCodeLinkHesab2Takmili(axMarakez axMar)");
 			}
 			return op;
 		}
@@ -777,7 +777,7 @@ namespace DALC
 						{
 							#region Catch Error
 							op = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili3(axMarakez axMar)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili3(axMarakez axMar)");
 							#endregion;
 						}
 						dr.Close();
@@ -786,14 +786,14 @@ namespace DALC
 					catch (Exception ex)
 					{
 						op = GeneralDAL.OperationStatus.CanNotAccessDB;
-						Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili3(axMarakez axMar)");
+						Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili3(axMarakez axMar)");
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				op = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili3(axMarakez axMar)");
+				Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMohasebeAvarezTakmili3(axMarakez axMar)");
 			}
 			return op;
 		}

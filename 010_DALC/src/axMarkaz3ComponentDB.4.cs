@@ -81,7 +81,7 @@ namespace DALC
                             // A failure while reading rows, such as a column name missing from the
                             // result, is reported as InvalidArgument.
                             mok = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception,
+                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception,
                              "public GeneralDAL.OperationStatus Markaz3LoadAllOnlySathAkhar(List<axMarakez> axMar3ForLoad)");
                         }
                         // The reader is closed before the connection; the using block disposes the
@@ -91,7 +91,7 @@ namespace DALC
                     }
                     catch (Exception _Exception)
                     {
-                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception, "public GeneralDAL.OperationStatus Markaz3LoadAllOnlySathAkhar(List<axMarakez> axMar3ForLoad)");
+                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus Markaz3LoadAllOnlySathAkhar(List<axMarakez> axMar3ForLoad)");
                         mok = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -101,7 +101,7 @@ namespace DALC
                 // Catches failures in building the command or obtaining the connection, before the
                 // inner handlers apply.
                 mok = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception, "public GeneralDAL.OperationStatus Markaz3LoadAllForListDerakhti(List<axMarakez> axMar3ForLoad, axMarakez axMar3Filter)");
+                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus Markaz3LoadAllForListDerakhti(List<axMarakez> axMar3ForLoad, axMarakez axMar3Filter)");
             }
             return mok;
         }
@@ -154,7 +154,7 @@ namespace DALC
                         catch (Exception _Exception)
                         {
                             mok = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception,
+                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception,
                              "public GeneralDAL.OperationStatus ReturnGimatOutMarkaz3(axMarakez axMar)");
                         }
                         reader.Close();
@@ -165,7 +165,7 @@ namespace DALC
                         // Open or execute failures are reported as CanNotAccessDB, separate from
                         // read failures.
                         mok = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception, "public GeneralDAL.OperationStatus ReturnGimatOutMarkaz3(axMarakez axMar)");
+                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus ReturnGimatOutMarkaz3(axMarakez axMar)");
                     }
                 }
             }//End Of try(1)
@@ -173,7 +173,7 @@ namespace DALC
             catch (Exception _Exception)
             {
                 mok = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception, "public GeneralDAL.OperationStatus ReturnGimatOutMarkaz3(axMarakez axMar)");
+                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus ReturnGimatOutMarkaz3(axMarakez axMar)");
             }
             return mok;
         }//End OF ReturnGimatOutMarkaz3
@@ -225,7 +225,7 @@ namespace DALC
                         catch (Exception _Exception)
                         {
                             mok = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception,
+                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception,
                              "public GeneralDAL.OperationStatus ReturnGimatInMarkaz3(axMarakez axMar)");
                         }
                         reader.Close();
@@ -234,7 +234,7 @@ namespace DALC
                     catch (Exception _Exception)
                     {
                         mok = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception, "public GeneralDAL.OperationStatus ReturnGimatInMarkaz3(axMarakez axMar)");
+                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus ReturnGimatInMarkaz3(axMarakez axMar)");
                     }
                 }
             }//End Of try(1)
@@ -242,7 +242,7 @@ namespace DALC
             catch (Exception _Exception)
             {
                 mok = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception, "public GeneralDAL.OperationStatus ReturnGimatInMarkaz3(axMarakez axMar)");
+                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus ReturnGimatInMarkaz3(axMarakez axMar)");
             }
             return mok;
         }//End OF ReturnGimatInMarkaz3
@@ -290,7 +290,7 @@ namespace DALC
                         catch (Exception _Exception)
                         {
                             mok = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception,
+                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception,
                              "public GeneralDAL.OperationStatus ReturnTakhfifOutMarkaz3(axMarakez axMar)");
                         }
                         reader.Close();
@@ -299,7 +299,7 @@ namespace DALC
                     catch (Exception _Exception)
                     {
                         mok = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception, "public GeneralDAL.OperationStatus ReturnTakhfifOutMarkaz3(axMarakez axMar)");
+                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus ReturnTakhfifOutMarkaz3(axMarakez axMar)");
                     }
                 }
             }//End Of try(1)
@@ -307,7 +307,7 @@ namespace DALC
             catch (Exception _Exception)
             {
                 mok = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception, "public GeneralDAL.OperationStatus ReturnTakhfifOutMarkaz3(axMarakez axMar)");
+                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus ReturnTakhfifOutMarkaz3(axMarakez axMar)");
             }
             return mok;
         }//End OF ReturnTakhfifOutMarkaz3
@@ -356,7 +356,7 @@ namespace DALC
                         catch (Exception _Exception)
                         {
                             mok = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception,
+                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception,
                              "public GeneralDAL.OperationStatus ReturnTakhfifInMarkaz3(axMarakez axMar)");
                         }
                         reader.Close();
@@ -365,7 +365,7 @@ namespace DALC
                     catch (Exception _Exception)
                     {
                         mok = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception, "public GeneralDAL.OperationStatus ReturnTakhfifInMarkaz3(axMarakez axMar)");
+                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus ReturnTakhfifInMarkaz3(axMarakez axMar)");
                     }
                 }
             }//End Of try(1)
@@ -373,7 +373,7 @@ namespace DALC
             catch (Exception _Exception)
             {
                 mok = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception, "public GeneralDAL.OperationStatus ReturnTakhfifInMarkaz3(axMarakez axMar)");
+                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus ReturnTakhfifInMarkaz3(axMarakez axMar)");
             }
             return mok;
         }//End OF ReturnTakhfifInMarkaz3
@@ -459,7 +459,7 @@ namespace DALC
                         {
                             // A read failure leaves the rows loaded before it in lstMar3.
                             mok = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception,
+                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception,
                              "public GeneralDAL.OperationStatus LoadAllMarakez2(List<axHesabAndMarakez> lstMar2)");
                         }
                         reader.Close();
@@ -468,7 +468,7 @@ namespace DALC
                     catch (Exception _Exception)
                     {
                         mok = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception, "public GeneralDAL.OperationStatus LoadAllMarakez2(List<axHesabAndMarakez> lstMar2)");
+                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus LoadAllMarakez2(List<axHesabAndMarakez> lstMar2)");
                     }
                 }
             }//End Of try(1)
@@ -476,7 +476,7 @@ namespace DALC
             catch (Exception _Exception)
             {
                 mok = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception, "public GeneralDAL.OperationStatus LoadAllMarakez2(List<axHesabAndMarakez> lstMar2)");
+                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus LoadAllMarakez2(List<axHesabAndMarakez> lstMar2)");
             }
             return mok;
         }
@@ -552,7 +552,7 @@ namespace DALC
                         catch (Exception _Exception)
                         {
                             mok = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception,
+                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception,
                              "public GeneralDAL.OperationStatus ReturnAllSathCodeMarkaz3(CodingCheck _CodeSath)");
                         }
                         reader.Close();
@@ -564,7 +564,7 @@ namespace DALC
                     catch (Exception _Exception)
                     {
                         mok = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception, "public GeneralDAL.OperationStatus ReturnAllSathCodeMarkaz3(CodingCheck _CodeSath)");
+                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus ReturnAllSathCodeMarkaz3(CodingCheck _CodeSath)");
                     }
                 }
             }//End Of try(1)
@@ -572,7 +572,7 @@ namespace DALC
             catch (Exception _Exception)
             {
                 mok = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.CurrentLayer, _Exception, "public GeneralDAL.OperationStatus ReturnAllSathCodeMarkaz3(CodingCheck _CodeSath)");
+                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, _Exception, "public GeneralDAL.OperationStatus ReturnAllSathCodeMarkaz3(CodingCheck _CodeSath)");
             }
             return mok;
         }

@@ -80,7 +80,7 @@ namespace DALC
                             // failure to open or run the command falls to the outer handler as
                             // CanNotAccessDB.
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnAllSathCodeMarkaz3OnlyCode(CodingCheck _CodeSath)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnAllSathCodeMarkaz3OnlyCode(CodingCheck _CodeSath)");
                         }
 
                         myReader.Close();
@@ -93,7 +93,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnAllSathCodeMarkaz3OnlyCode(CodingCheck _CodeSath)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnAllSathCodeMarkaz3OnlyCode(CodingCheck _CodeSath)");
                     }
                 }
             }
@@ -101,7 +101,7 @@ namespace DALC
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnAllSathCodeMarkaz3OnlyCode(CodingCheck _CodeSath)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnAllSathCodeMarkaz3OnlyCode(CodingCheck _CodeSath)");
             }
 
             return status;
@@ -156,7 +156,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadReportListMarakez3(DataSet axDt, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportListMarakez3(DataSet axDt, axReportFilterNew axFil)");
                         }
 
 
@@ -164,14 +164,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadReportListMarakez3(DataSet axDt, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportListMarakez3(DataSet axDt, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadReportListMarakez3(DataSet axDt, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportListMarakez3(DataSet axDt, axReportFilterNew axFil)");
             }
 
             return status;
@@ -529,7 +529,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMablagEtebar(axMarakez axMar, int p)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMablagEtebar(axMarakez axMar, int p)");
                         }
 
                         myReader.Close();
@@ -539,7 +539,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMablagEtebar(axMarakez axMar, int p)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMablagEtebar(axMarakez axMar, int p)");
                     }
                 }
             }
@@ -547,7 +547,7 @@ namespace DALC
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnMablagEtebar(axMarakez axMar, int p)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnMablagEtebar(axMarakez axMar, int p)");
             }
 
             return status;
@@ -599,7 +599,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnFaaliatMarkaz3(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnFaaliatMarkaz3(axMarakez axMar)");
                         }
 
                         myReader.Close();
@@ -609,7 +609,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnFaaliatMarkaz3(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnFaaliatMarkaz3(axMarakez axMar)");
                     }
                 }
             }
@@ -617,7 +617,7 @@ namespace DALC
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnFaaliatMarkaz3(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnFaaliatMarkaz3(axMarakez axMar)");
             }
 
             return status;
@@ -669,7 +669,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnFaktorListGimatKalaMoshtari3(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnFaktorListGimatKalaMoshtari3(axMarakez axMar)");
                         }
 
                         myReader.Close();
@@ -679,7 +679,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnFaktorListGimatKalaMoshtari3(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnFaktorListGimatKalaMoshtari3(axMarakez axMar)");
                     }
                 }
             }
@@ -687,7 +687,7 @@ namespace DALC
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnFaktorListGimatKalaMoshtari3(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnFaktorListGimatKalaMoshtari3(axMarakez axMar)");
             }
 
             return status;
@@ -737,7 +737,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnFaktorListTakhfifKalaMoshtari3(axMarakez axMar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnFaktorListTakhfifKalaMoshtari3(axMarakez axMar)");
                         }
 
                         myReader.Close();
@@ -747,7 +747,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnFaktorListTakhfifKalaMoshtari3(axMarakez axMar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnFaktorListTakhfifKalaMoshtari3(axMarakez axMar)");
                     }
                 }
             }
@@ -755,7 +755,7 @@ namespace DALC
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnFaktorListTakhfifKalaMoshtari3(axMarakez axMar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnFaktorListTakhfifKalaMoshtari3(axMarakez axMar)");
             }
 
             return status;

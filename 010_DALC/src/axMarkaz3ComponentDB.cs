@@ -5,7 +5,6 @@ using CL.EntityClasses;
 using static cynevo.Setup.Entities.ManageApp;
 using DALC.LIB;
 using cynevo.Setup.Utility;
-using cynevo.CacheApp;
 using DALC.Freamwork;
 
 namespace DALC
@@ -358,7 +357,7 @@ namespace DALC
                 catch (Exception iex)
                 {
                     retval = GeneralDAL.OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.DBMS, iex, "Can Not Be Opened Connection!");
+                    Logger.Log(Logger.LogLayer.DAL, iex, "Can Not Be Opened Connection!");
                 }
             }
             return retval;
@@ -417,7 +416,7 @@ namespace DALC
                             // InvalidArgument, unlike connection failures, and does not skip the
                             // closing steps that follow.
                             retval = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log( Logger.LogLayer.DBMS, iex, "axMarakezComponentDB::axMarakez_Fetch()" );
+                            Logger.Log( Logger.LogLayer.DAL, iex, "axMarakezComponentDB::axMarakez_Fetch()" );
 
                         }
                         drd.Close();
@@ -430,7 +429,7 @@ namespace DALC
                     catch (Exception iex)
                     {
                         // Open and execute failures end up here and return CanNotAccessDB.
-                        Logger.Log(Logger.LogLayer.DBMS, iex, "Connection Cannot be opened!");
+                        Logger.Log(Logger.LogLayer.DAL, iex, "Connection Cannot be opened!");
                         retval = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -440,7 +439,7 @@ namespace DALC
                 // This outer handler only catches failures outside the connection block, such as
                 // building the command or reading CodeMarakez on a null axForLoad.
                 retval = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBMS, iex, "axMarakezComponentDB::axMarakez_Fetch()");
+                Logger.Log(Logger.LogLayer.DAL, iex, "axMarakezComponentDB::axMarakez_Fetch()");
 
             }
             return retval;

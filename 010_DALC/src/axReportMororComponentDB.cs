@@ -45,7 +45,7 @@ namespace DALC
                         catch (Exception e)
                         {
                             opStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Lib, e, "public GeneralDAL.OperationStatus LoadReportHesab(List<axReportMoror>axList, axReportMoror axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportHesab(List<axReportMoror>axList, axReportMoror axFil)");
                         }
                         sqlDRD.Close();
                         myConn.Close();
@@ -53,14 +53,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         opStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Lib, e, "public GeneralDAL.OperationStatus LoadReportHesab(List<axReportMoror>axList, axReportMoror axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportHesab(List<axReportMoror>axList, axReportMoror axFil)");
                     }
                 }
             }
             catch (Exception e)
             {
                 opStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Lib, e, "public GeneralDAL.OperationStatus LoadReportHesab(List<axReportMoror>axList, axReportMoror axFil)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportHesab(List<axReportMoror>axList, axReportMoror axFil)");
             }
 
             return opStatus;
@@ -591,7 +591,7 @@ namespace DALC
                         catch (Exception e)
                         {
                             opStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Lib, e, "public GeneralDAL.OperationStatus LoadReportKala(List<axReportMoror> axList, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportKala(List<axReportMoror> axList, axReportFilterNew axFil)");
                         }
                         sqlDRD.Close();
                         myConn.Close();
@@ -599,14 +599,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         opStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Lib, e, "public GeneralDAL.OperationStatus LoadReportKala(List<axReportMoror> axList, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportKala(List<axReportMoror> axList, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception e)
             {
                 opStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Lib, e, "public GeneralDAL.OperationStatus LoadReportKala(List<axReportMoror> axList, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportKala(List<axReportMoror> axList, axReportFilterNew axFil)");
             }
 
             return opStatus;
@@ -801,7 +801,7 @@ namespace DALC
                         catch (Exception e)
                         {
                             opStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Lib, e, "public GeneralDAL.OperationStatus LoadReportArz(List<axReportMoror> axList, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportArz(List<axReportMoror> axList, axReportFilterNew axFil)");
                         }
                         sqlDRD.Close();
                         myConn.Close();
@@ -809,14 +809,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         opStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Lib, e, "public GeneralDAL.OperationStatus LoadReportArz(List<axReportMoror> axList, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportArz(List<axReportMoror> axList, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception e)
             {
                 opStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Lib, e, "public GeneralDAL.OperationStatus LoadReportArz(List<axReportMoror> axList, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportArz(List<axReportMoror> axList, axReportFilterNew axFil)");
             }
 
             return opStatus;
@@ -930,7 +930,7 @@ namespace DALC
                         catch (Exception e)
                         {
                             opStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Lib, e, "public GeneralDAL.OperationStatus LoadReportMarkaz1(List<axReportMoror> axList, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportMarkaz1(List<axReportMoror> axList, axReportFilterNew axFil)");
                         }
                         sqlDRD.Close();
                         myConn.Close();
@@ -938,14 +938,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         opStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Lib, e, "public GeneralDAL.OperationStatus LoadReportMarkaz1(List<axReportMoror> axList, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportMarkaz1(List<axReportMoror> axList, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception e)
             {
                 opStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Lib, e, "public GeneralDAL.OperationStatus LoadReportMarkaz1(List<axReportMoror> axList, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportMarkaz1(List<axReportMoror> axList, axReportFilterNew axFil)");
             }
 
             return opStatus;
@@ -1113,7 +1113,7 @@ namespace DALC
                         catch (Exception e)
                         {
                             opStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Lib, e, "public GeneralDAL.OperationStatus LoadReportMarkaz2(List<axReportMoror> axList, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportMarkaz2(List<axReportMoror> axList, axReportFilterNew axFil)");
                         }
                         sqlDRD.Close();
                         myConn.Close();
@@ -1121,14 +1121,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         opStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Lib, e, "public GeneralDAL.OperationStatus LoadReportMarkaz2(List<axReportMoror> axList, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportMarkaz2(List<axReportMoror> axList, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception e)
             {
                 opStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Lib, e, "public GeneralDAL.OperationStatus LoadReportMarkaz2(List<axReportMoror> axList, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportMarkaz2(List<axReportMoror> axList, axReportFilterNew axFil)");
             }
 
             return opStatus;
@@ -1294,7 +1294,7 @@ namespace DALC
                         catch (Exception e)
                         {
                             opStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Lib, e, "public GeneralDAL.OperationStatus LoadReportMarkaz3(List<axReportMoror> axList, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportMarkaz3(List<axReportMoror> axList, axReportFilterNew axFil)");
                         }
                         sqlDRD.Close();
                         myConn.Close();
@@ -1302,14 +1302,14 @@ namespace DALC
                     catch (Exception e)
                     {
                         opStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Lib, e, "public GeneralDAL.OperationStatus LoadReportMarkaz3(List<axReportMoror> axList, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportMarkaz3(List<axReportMoror> axList, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception e)
             {
                 opStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Lib, e, "public GeneralDAL.OperationStatus LoadReportMarkaz3(List<axReportMoror> axList, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportMarkaz3(List<axReportMoror> axList, axReportFilterNew axFil)");
             }
 
             return opStatus;

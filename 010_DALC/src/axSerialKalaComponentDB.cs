@@ -6,7 +6,6 @@ using System.Linq;
 using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Accounting.SerialKala;
-using CL.EntityClasses.Accounting.Cash;
 using CL.EntityClasses.Anbar;
 using DALC.LIB;
 using cynevo.Setup.Utility;
@@ -71,7 +70,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public bool InsertSerialKalaResid(List<axSerialKala> list, IvAnbarArticle IvArt)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool InsertSerialKalaResid(List<axSerialKala> list, IvAnbarArticle IvArt)");
                 return false;
             }
         }
@@ -96,7 +95,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public bool InsertSerialKalaHavale(List<axSerialKala> list, IvAnbarArticle IvArt)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool InsertSerialKalaHavale(List<axSerialKala> list, IvAnbarArticle IvArt)");
                 return false;
             }
         }
@@ -168,14 +167,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         objGeneralDALOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus InsertSerialKala(axSerialKala axSerialKalaIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSerialKala(axSerialKala axSerialKalaIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objGeneralDALOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus InsertSerialKala(axSerialKala axSerialKalaIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSerialKala(axSerialKala axSerialKalaIns)");
             }
             return objGeneralDALOperationStatus;
         }
@@ -293,7 +292,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public void FetchCount(CashRowsShowListFilter axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public void FetchCount(CashRowsShowListFilter axFil)");
             }
         }
 
@@ -314,7 +313,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public List<SerialKalaForSelect> LoadSerialKalaForShowList(SerialKalaFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<SerialKalaForSelect> LoadSerialKalaForShowList(SerialKalaFilter filter)");
                 return new List<SerialKalaForSelect>();
             }
         }
@@ -434,7 +433,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             objGeneralDALOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKala(axSerialKala axSerialKalaLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKala(axSerialKala axSerialKalaLoad)");
                         }
                         objSqlDataReader.Close();
                         objSqlConnection.Close();
@@ -442,14 +441,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         objGeneralDALOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKala(axSerialKala axSerialKalaLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKala(axSerialKala axSerialKalaLoad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objGeneralDALOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKala(axSerialKala axSerialKalaLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKala(axSerialKala axSerialKalaLoad)");
             }
             return objGeneralDALOperationStatus;
         }
@@ -488,7 +487,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public IvAnbarList FindBargeHavaleBargashtAzTolidForSplit(axSerialKalaShowList item)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public IvAnbarList FindBargeHavaleBargashtAzTolidForSplit(axSerialKalaShowList item)");
                 return null;
             }
         }
@@ -542,14 +541,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         objGeneralDALOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus DeleteSerialKala(axSerialKala axSerialKalaDel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteSerialKala(axSerialKala axSerialKalaDel)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objGeneralDALOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus DeleteSerialKala(axSerialKala axSerialKalaDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteSerialKala(axSerialKala axSerialKalaDel)");
             }
             return objGeneralDALOperationStatus;
         }
@@ -597,14 +596,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         objGeneralDALOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus DeleteSerialKala(IvAnbarArticle IvArt)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteSerialKala(IvAnbarArticle IvArt)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objGeneralDALOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus DeleteSerialKala(IvAnbarArticle IvArt)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteSerialKala(IvAnbarArticle IvArt)");
             }
             return objGeneralDALOperationStatus;
         }
@@ -651,14 +650,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         objGeneralDALOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus DeleteSerialKala(axFaktorArticle axFakArt)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteSerialKala(axFaktorArticle axFakArt)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objGeneralDALOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus DeleteSerialKala(axFaktorArticle axFakArt)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteSerialKala(axFaktorArticle axFakArt)");
             }
             return objGeneralDALOperationStatus;
         }
@@ -718,7 +717,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             objGeneralDALOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKala(CL.EntityClasses.Anbar.IvAnbarArticle _ReturnIvAnbarArticle, List<axSerialKala> _ReturnListForSave)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKala(CL.EntityClasses.Anbar.IvAnbarArticle _ReturnIvAnbarArticle, List<axSerialKala> _ReturnListForSave)");
                         }
                         objSqlDataReader.Close();
                         objSqlConnection.Close();
@@ -726,14 +725,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         objGeneralDALOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKala(CL.EntityClasses.Anbar.IvAnbarArticle _ReturnIvAnbarArticle, List<axSerialKala> _ReturnListForSave)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKala(CL.EntityClasses.Anbar.IvAnbarArticle _ReturnIvAnbarArticle, List<axSerialKala> _ReturnListForSave)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objGeneralDALOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKala(CL.EntityClasses.Anbar.IvAnbarArticle _ReturnIvAnbarArticle, List<axSerialKala> _ReturnListForSave)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKala(CL.EntityClasses.Anbar.IvAnbarArticle _ReturnIvAnbarArticle, List<axSerialKala> _ReturnListForSave)");
             }
             return objGeneralDALOperationStatus;
         }
@@ -780,7 +779,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             objGeneralDALOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKala(axFaktorArticle _ReturnFaktorArticle, List<axSerialKala> _ReturnListForLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKala(axFaktorArticle _ReturnFaktorArticle, List<axSerialKala> _ReturnListForLoad)");
                         }
                         objSqlDataReader.Close();
                         objSqlConnection.Close();
@@ -788,14 +787,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         objGeneralDALOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKala(axFaktorArticle _ReturnFaktorArticle, List<axSerialKala> _ReturnListForLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKala(axFaktorArticle _ReturnFaktorArticle, List<axSerialKala> _ReturnListForLoad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objGeneralDALOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKala(axFaktorArticle _ReturnFaktorArticle, List<axSerialKala> _ReturnListForLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKala(axFaktorArticle _ReturnFaktorArticle, List<axSerialKala> _ReturnListForLoad)");
             }
             return objGeneralDALOperationStatus;
         }
@@ -853,7 +852,7 @@ namespace DALC
             catch (Exception ex)
             {
                 objGeneralDALOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKala(List<axFaktorArticle> list)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKala(List<axFaktorArticle> list)");
             }
             return objGeneralDALOperationStatus;
         }
@@ -908,7 +907,7 @@ namespace DALC
             catch (Exception ex)
             {
                 objGeneralDALOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKala(List<IvAnbarArticle> list)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKala(List<IvAnbarArticle> list)");
             }
             return objGeneralDALOperationStatus;
         }
@@ -982,7 +981,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             objGeneralDALOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKalaForShowList(List<axSerialKalaShowList> axSerialList, string strFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKalaForShowList(List<axSerialKalaShowList> axSerialList, string strFilter)");
                         }
                         objSqlDataReader.Close();
                         objSqlConnection.Close();
@@ -990,14 +989,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         objGeneralDALOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKalaForShowList(List<axSerialKalaShowList> axSerialList, string strFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKalaForShowList(List<axSerialKalaShowList> axSerialList, string strFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objGeneralDALOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKalaForShowList(List<axSerialKalaShowList> axSerialList, string strFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKalaForShowList(List<axSerialKalaShowList> axSerialList, string strFilter)");
             }
             return objGeneralDALOperationStatus;
         }
@@ -1199,7 +1198,7 @@ ReturnSpQueryFilterState(iSerialState) + " ORDER BY SerialKala ";
                         catch (Exception ex)
                         {
                             objGeneralDALOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKala(axSerialKalaShowList axSer)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKala(axSerialKalaShowList axSer)");
                         }
                         objSqlDataReader.Close();
                         objSqlConnection.Close();
@@ -1207,14 +1206,14 @@ ReturnSpQueryFilterState(iSerialState) + " ORDER BY SerialKala ";
                     catch (Exception ex)
                     {
                         objGeneralDALOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKala(axSerialKalaShowList axSer)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKala(axSerialKalaShowList axSer)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objGeneralDALOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKala(axSerialKalaShowList axSer)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKala(axSerialKalaShowList axSer)");
             }
             return objGeneralDALOperationStatus;
         }
@@ -1279,7 +1278,7 @@ ReturnSpQueryFilterState(iSerialState) + " ORDER BY SerialKala ";
                         catch (Exception ex)
                         {
                             objGeneralDALOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadLastSerialKala(axSerialKala axSer)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLastSerialKala(axSerialKala axSer)");
                         }
                         objSqlDataReader.Close();
                         objSqlConnection.Close();
@@ -1287,14 +1286,14 @@ ReturnSpQueryFilterState(iSerialState) + " ORDER BY SerialKala ";
                     catch (Exception ex)
                     {
                         objGeneralDALOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadLastSerialKala(axSerialKala axSer)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLastSerialKala(axSerialKala axSer)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objGeneralDALOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadLastSerialKala(axSerialKala axSer)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLastSerialKala(axSerialKala axSer)");
             }
             return objGeneralDALOperationStatus;
         }
@@ -1364,7 +1363,7 @@ ReturnSpQueryFilterState(iSerialState) + " ORDER BY SerialKala ";
                         catch (Exception ex)
                         {
                             objGeneralDALOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKalaByCheckExisteSerial(axSerialKalaShowList axSer)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKalaByCheckExisteSerial(axSerialKalaShowList axSer)");
                         }
                         objSqlDataReader.Close();
                         objSqlConnection.Close();
@@ -1372,14 +1371,14 @@ ReturnSpQueryFilterState(iSerialState) + " ORDER BY SerialKala ";
                     catch (Exception ex)
                     {
                         objGeneralDALOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKalaByCheckExisteSerial(axSerialKalaShowList axSer)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKalaByCheckExisteSerial(axSerialKalaShowList axSer)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 objGeneralDALOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadSerialKalaByCheckExisteSerial(axSerialKalaShowList axSer)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSerialKalaByCheckExisteSerial(axSerialKalaShowList axSer)");
             }
             return objGeneralDALOperationStatus;
         }
@@ -1440,7 +1439,7 @@ ReturnSpQueryFilterState(iSerialState) + " ORDER BY SerialKala ";
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DatabaseLayer, ex, "public int[] LoadAllSerialKalaForThisBargeAnbar(int sN_tbl_IvAnbarList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public int[] LoadAllSerialKalaForThisBargeAnbar(int sN_tbl_IvAnbarList)");
                 return new int[0];
             }
         }

@@ -69,7 +69,7 @@ namespace DALC
                         catch (Exception exReader)
                         {
                             stat = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, exReader, "Can not Be Open Connection");
+                            Logger.Log(Logger.LogLayer.DAL, exReader, "Can not Be Open Connection");
                         }
 
                         dataReader1.Close();
@@ -79,14 +79,14 @@ namespace DALC
                     catch (Exception exConnection)
                     {
                         stat = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, exConnection, "Can not Be Open Connection");
+                        Logger.Log(Logger.LogLayer.DAL, exConnection, "Can not Be Open Connection");
                     }
                 }
             }
             catch (Exception ex)
             {
                 stat = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "axSetupComponentDB::SetupItemLoadDB");
+                Logger.Log(Logger.LogLayer.DAL, ex, "axSetupComponentDB::SetupItemLoadDB");
             }
             return stat;
         }
@@ -130,7 +130,7 @@ namespace DALC
                         catch (Exception exReader)
                         {
                             stat = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, exReader, "public GeneralDAL.OperationStatus ReturnDataBaseVersionCTL(axDataBase axData)");
+                            Logger.Log(Logger.LogLayer.DAL, exReader, "public GeneralDAL.OperationStatus ReturnDataBaseVersionCTL(axDataBase axData)");
                         }
 
                         dataReader1.Close();
@@ -140,14 +140,14 @@ namespace DALC
                     catch (Exception exConnection)
                     {
                         stat = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, exConnection, "public GeneralDAL.OperationStatus ReturnDataBaseVersionCTL(axDataBase axData)");
+                        Logger.Log(Logger.LogLayer.DAL, exConnection, "public GeneralDAL.OperationStatus ReturnDataBaseVersionCTL(axDataBase axData)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 stat = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ReturnDataBaseVersionCTL(axDataBase axData)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnDataBaseVersionCTL(axDataBase axData)");
             }
             return stat;
         }
@@ -185,7 +185,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public bool LoadDataBaseCTLInformation()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool LoadDataBaseCTLInformation()");
                 retval = false;
             }
             return retval;
@@ -225,7 +225,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public bool LoadDataBaseActiveInformation()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool LoadDataBaseActiveInformation()");
                 retval = true;
             }
             return retval;
@@ -381,7 +381,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public DateTime ReturnDataBaseDateTimeNow()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public DateTime ReturnDataBaseDateTimeNow()");
             }
             return retVAlue;
         }
@@ -420,7 +420,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public DateTime ReturnDataBaseDateTimeNow()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public DateTime ReturnDataBaseDateTimeNow()");
             }
             return retVAlue;
         }

@@ -40,7 +40,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertSanadHesabStatusKarbar(List<axCodeStatusKarbar> axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSanadHesabStatusKarbar(List<axCodeStatusKarbar> axList)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -115,7 +115,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertSanadHesabStatusKarbar(axCodeStatusKarbar axList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSanadHesabStatusKarbar(axCodeStatusKarbar axList)");
                         // Constraint violations are raised by ExecuteNonQuery and also arrive
                         // here, so a rejected pair is reported as CanNotAccessDB, not
                         // InvalidArgument.
@@ -125,7 +125,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertSanadHesabStatusKarbar(axCodeStatusKarbar axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSanadHesabStatusKarbar(axCodeStatusKarbar axList)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -192,7 +192,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadSanadHesabStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSanadHesabStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         // The reader is not in a using, so this explicit Close is what releases
@@ -203,7 +203,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadSanadHesabStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSanadHesabStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         // When Open or ExecuteReader throws, no rows have been added to the list
                         // yet.
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -212,7 +212,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadSanadHesabStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSanadHesabStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 // Reachable only from building the command or obtaining the connection.
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -258,7 +258,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteAllSanadHesabStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllSanadHesabStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                         // Open, execute and commit failures all report CanNotAccessDB here.
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -266,7 +266,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteAllSanadHesabStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllSanadHesabStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -326,20 +326,20 @@ namespace DALC
                         {
                             // A read error is logged, then execution falls through to close the
                             // reader and return false.
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadSanadHesabFromKarbar(int iCodeKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadSanadHesabFromKarbar(int iCodeKarbar)");
                         }
                         MyDataReader.Close();
                         MyConnection.Close();
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadSanadHesabFromKarbar(int iCodeKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadSanadHesabFromKarbar(int iCodeKarbar)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadSanadHesabFromKarbar(int iCodeKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadSanadHesabFromKarbar(int iCodeKarbar)");
             }
             return false;
         }
@@ -366,7 +366,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertHavaleAnbarStatusKarbar(List<axCodeStatusKarbar> axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertHavaleAnbarStatusKarbar(List<axCodeStatusKarbar> axList)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -423,14 +423,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertHavaleAnbarStatusKarbar(axCodeStatusKarbar axList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertHavaleAnbarStatusKarbar(axCodeStatusKarbar axList)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertHavaleAnbarStatusKarbar(axCodeStatusKarbar axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertHavaleAnbarStatusKarbar(axCodeStatusKarbar axList)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -486,7 +486,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             // Rows appended before the error stay in the caller's list.
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadHavaleAnbarStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadHavaleAnbarStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         MyDataReader.Close();
@@ -494,14 +494,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadHavaleAnbarStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadHavaleAnbarStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadHavaleAnbarStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadHavaleAnbarStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -542,14 +542,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteAllHavaleAnbarStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllHavaleAnbarStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteAllHavaleAnbarStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllHavaleAnbarStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -596,20 +596,20 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadHavaleAnbarFromKarbar(int iCodeKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadHavaleAnbarFromKarbar(int iCodeKarbar)");
                         }
                         MyDataReader.Close();
                         MyConnection.Close();
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadHavaleAnbarFromKarbar(int iCodeKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadHavaleAnbarFromKarbar(int iCodeKarbar)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadHavaleAnbarFromKarbar(int iCodeKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadHavaleAnbarFromKarbar(int iCodeKarbar)");
             }
             return false;
         }
@@ -634,7 +634,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertResidAnbarStatusKarbar(List<axCodeStatusKarbar> axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertResidAnbarStatusKarbar(List<axCodeStatusKarbar> axList)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -689,14 +689,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertResidAnbarStatusKarbar(axCodeStatusKarbar axList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertResidAnbarStatusKarbar(axCodeStatusKarbar axList)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertResidAnbarStatusKarbar(axCodeStatusKarbar axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertResidAnbarStatusKarbar(axCodeStatusKarbar axList)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -750,7 +750,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadResidAnbarStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadResidAnbarStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         MyDataReader.Close();
@@ -758,14 +758,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadResidAnbarStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadResidAnbarStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadResidAnbarStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadResidAnbarStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -806,14 +806,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteAllResidAnbarStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllResidAnbarStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteAllResidAnbarStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllResidAnbarStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -857,20 +857,20 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadResidAnbarFromKarbar(int iCodeKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadResidAnbarFromKarbar(int iCodeKarbar)");
                         }
                         MyDataReader.Close();
                         MyConnection.Close();
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadResidAnbarFromKarbar(int iCodeKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadResidAnbarFromKarbar(int iCodeKarbar)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadResidAnbarFromKarbar(int iCodeKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadResidAnbarFromKarbar(int iCodeKarbar)");
             }
             return false;
         }
@@ -894,7 +894,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertFaktorInStatusKarbar(List<axCodeStatusKarbar> axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFaktorInStatusKarbar(List<axCodeStatusKarbar> axList)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -948,14 +948,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertFaktorInStatusKarbar(axCodeStatusKarbar axList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFaktorInStatusKarbar(axCodeStatusKarbar axList)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertFaktorInStatusKarbar(axCodeStatusKarbar axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFaktorInStatusKarbar(axCodeStatusKarbar axList)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1009,7 +1009,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorInStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorInStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         MyDataReader.Close();
@@ -1017,14 +1017,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorInStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorInStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorInStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorInStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1065,14 +1065,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteAllFaktorInStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllFaktorInStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteAllFaktorInStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllFaktorInStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1117,20 +1117,20 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadFaktorInFromKarbar(int iCodeKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadFaktorInFromKarbar(int iCodeKarbar)");
                         }
                         MyDataReader.Close();
                         MyConnection.Close();
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadFaktorInFromKarbar(int iCodeKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadFaktorInFromKarbar(int iCodeKarbar)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadFaktorInFromKarbar(int iCodeKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadFaktorInFromKarbar(int iCodeKarbar)");
             }
             return false;
         }
@@ -1156,7 +1156,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertFaktorOutStatusKarbar(List<axCodeStatusKarbar> axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFaktorOutStatusKarbar(List<axCodeStatusKarbar> axList)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1208,14 +1208,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertFaktorOutStatusKarbar(axCodeStatusKarbar axList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFaktorOutStatusKarbar(axCodeStatusKarbar axList)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertFaktorOutStatusKarbar(axCodeStatusKarbar axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFaktorOutStatusKarbar(axCodeStatusKarbar axList)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1268,7 +1268,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorOutStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorOutStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         MyDataReader.Close();
@@ -1276,14 +1276,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorOutStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorOutStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorOutStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorOutStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1323,14 +1323,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteAllFaktorOutStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllFaktorOutStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteAllFaktorOutStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllFaktorOutStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1377,20 +1377,20 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadFaktorOutFromKarbar(int iCodeKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadFaktorOutFromKarbar(int iCodeKarbar)");
                         }
                         MyDataReader.Close();
                         MyConnection.Close();
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadFaktorOutFromKarbar(int iCodeKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadFaktorOutFromKarbar(int iCodeKarbar)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadFaktorOutFromKarbar(int iCodeKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadFaktorOutFromKarbar(int iCodeKarbar)");
             }
             return false;
         }
@@ -1414,7 +1414,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertSefareshInStatusKarbar(List<axCodeStatusKarbar> axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSefareshInStatusKarbar(List<axCodeStatusKarbar> axList)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1466,14 +1466,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertSefareshInStatusKarbar(axCodeStatusKarbar axList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSefareshInStatusKarbar(axCodeStatusKarbar axList)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertSefareshInStatusKarbar(axCodeStatusKarbar axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSefareshInStatusKarbar(axCodeStatusKarbar axList)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1526,7 +1526,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadSefareshInStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSefareshInStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         MyDataReader.Close();
@@ -1534,14 +1534,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadSefareshInStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSefareshInStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadSefareshInStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSefareshInStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1581,14 +1581,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteAllSefareshInStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllSefareshInStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteAllSefareshInStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllSefareshInStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1632,20 +1632,20 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadSefareshInFromKarbar(int iCodeKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadSefareshInFromKarbar(int iCodeKarbar)");
                         }
                         MyDataReader.Close();
                         MyConnection.Close();
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadSefareshInFromKarbar(int iCodeKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadSefareshInFromKarbar(int iCodeKarbar)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadSefareshInFromKarbar(int iCodeKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadSefareshInFromKarbar(int iCodeKarbar)");
             }
             return false;
         }
@@ -1669,7 +1669,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertSefareshOutStatusKarbar(List<axCodeStatusKarbar> axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSefareshOutStatusKarbar(List<axCodeStatusKarbar> axList)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1721,14 +1721,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertSefareshOutStatusKarbar(axCodeStatusKarbar axList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSefareshOutStatusKarbar(axCodeStatusKarbar axList)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertSefareshOutStatusKarbar(axCodeStatusKarbar axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSefareshOutStatusKarbar(axCodeStatusKarbar axList)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1781,7 +1781,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadSefareshOutStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSefareshOutStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         MyDataReader.Close();
@@ -1789,14 +1789,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadSefareshOutStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSefareshOutStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadSefareshOutStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSefareshOutStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1837,14 +1837,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteAllSefareshOutStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllSefareshOutStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteAllSefareshOutStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllSefareshOutStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1888,20 +1888,20 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadSefareshOutFromKarbar(int iCodeKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadSefareshOutFromKarbar(int iCodeKarbar)");
                         }
                         MyDataReader.Close();
                         MyConnection.Close();
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadSefareshOutFromKarbar(int iCodeKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadSefareshOutFromKarbar(int iCodeKarbar)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadSefareshOutFromKarbar(int iCodeKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadSefareshOutFromKarbar(int iCodeKarbar)");
             }
             return false;
         }
@@ -1925,7 +1925,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertCashDaryaftStatusKarbar(List<axCodeStatusKarbar> axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertCashDaryaftStatusKarbar(List<axCodeStatusKarbar> axList)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -1977,14 +1977,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertCashDaryaftStatusKarbar(axCodeStatusKarbar axList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertCashDaryaftStatusKarbar(axCodeStatusKarbar axList)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertCashDaryaftStatusKarbar(axCodeStatusKarbar axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertCashDaryaftStatusKarbar(axCodeStatusKarbar axList)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -2037,7 +2037,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadCashDaryaftStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCashDaryaftStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         MyDataReader.Close();
@@ -2045,14 +2045,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadCashDaryaftStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCashDaryaftStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadCashDaryaftStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCashDaryaftStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -2093,14 +2093,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteAllCashDaryaftStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllCashDaryaftStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteAllCashDaryaftStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllCashDaryaftStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -2145,20 +2145,20 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadCashDaryaftFromKarbar(int iCodeKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadCashDaryaftFromKarbar(int iCodeKarbar)");
                         }
                         MyDataReader.Close();
                         MyConnection.Close();
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadCashDaryaftFromKarbar(int iCodeKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadCashDaryaftFromKarbar(int iCodeKarbar)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadCashDaryaftFromKarbar(int iCodeKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadCashDaryaftFromKarbar(int iCodeKarbar)");
             }
             return false;
         }
@@ -2182,7 +2182,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertCashPardakhtStatusKarbar(List<axCodeStatusKarbar> axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertCashPardakhtStatusKarbar(List<axCodeStatusKarbar> axList)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -2234,14 +2234,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertCashPardakhtStatusKarbar(axCodeStatusKarbar axList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertCashPardakhtStatusKarbar(axCodeStatusKarbar axList)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertCashPardakhtStatusKarbar(axCodeStatusKarbar axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertCashPardakhtStatusKarbar(axCodeStatusKarbar axList)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -2294,7 +2294,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadCashPardakhtStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCashPardakhtStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         MyDataReader.Close();
@@ -2302,14 +2302,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadCashPardakhtStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCashPardakhtStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadCashPardakhtStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCashPardakhtStatusKarbar(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -2350,14 +2350,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteAllCashPardakhtStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllCashPardakhtStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteAllCashPardakhtStatusKarbar(axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllCashPardakhtStatusKarbar(axCodeStatusKarbar axFilKarbar)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -2402,20 +2402,20 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadCashPardakhtFromKarbar(int iCodeKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadCashPardakhtFromKarbar(int iCodeKarbar)");
                         }
                         MyDataReader.Close();
                         MyConnection.Close();
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadCashPardakhtFromKarbar(int iCodeKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadCashPardakhtFromKarbar(int iCodeKarbar)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "internal bool IsLoadCashPardakhtFromKarbar(int iCodeKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "internal bool IsLoadCashPardakhtFromKarbar(int iCodeKarbar)");
             }
             return false;
         }

@@ -83,13 +83,13 @@ namespace DALC
           catch (Exception ex)
           {
           _Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-          Logger.Log(Logger.LogLayer.BusinessLogic, ex, "public GeneralDAL.OperationStatus Insert(axTableOrderColumnIndex ins)");
+          Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(axTableOrderColumnIndex ins)");
           }
           }
           }
           catch (Exception ex)
           {_Status = GeneralDAL.OperationStatus.UnhandledError;
-          Logger.Log(Logger.LogLayer.BusinessLogic, ex, "public GeneralDAL.OperationStatus Insert(axTableOrderColumnIndex ins)");
+          Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(axTableOrderColumnIndex ins)");
           }
 
           return _Status;
@@ -131,13 +131,13 @@ namespace DALC
           catch (Exception ex)
           {
           _Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-          Logger.Log(Logger.LogLayer.BusinessLogic, ex, "public GeneralDAL.OperationStatus Delete(_NameFilter)");
+          Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(_NameFilter)");
           }
           }
           }
           catch (Exception ex)
           {_Status = GeneralDAL.OperationStatus.UnhandledError;
-          Logger.Log(Logger.LogLayer.BusinessLogic, ex, "public GeneralDAL.OperationStatus Delete(_NameFilter_NameFilter)");
+          Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(_NameFilter_NameFilter)");
           }
 
           return _Status;
@@ -186,7 +186,7 @@ namespace DALC
           // A read failure part way through leaves the rows added so far in the list while the
           // status says InvalidArgument.
           _Status = GeneralDAL.OperationStatus.InvalidArgument;
-          Logger.Log(Logger.LogLayer.BusinessLogic, ex, "public GeneralDAL.OperationStatus Load(List<axTableOrderColumnIndex> lod)");
+          Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(List<axTableOrderColumnIndex> lod)");
           }
           // The reader is closed after a read failure too, because the inner catch does not
           // rethrow.
@@ -196,13 +196,13 @@ namespace DALC
           catch (Exception ex)
           {
           _Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-          Logger.Log(Logger.LogLayer.BusinessLogic, ex, "public GeneralDAL.OperationStatus Load(List<axTableOrderColumnIndex> lod)");
+          Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(List<axTableOrderColumnIndex> lod)");
           }
           }
           }
           catch (Exception ex)
           {_Status = GeneralDAL.OperationStatus.UnhandledError;
-          Logger.Log(Logger.LogLayer.BusinessLogic, ex, "public GeneralDAL.OperationStatus Load(List<axTableOrderColumnIndex> lod)");
+          Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(List<axTableOrderColumnIndex> lod)");
           }
 
           return _Status;

@@ -51,7 +51,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesabMovaghat(DataSet dtSet, axReportFilterNew axFil)"));
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesabMovaghat(DataSet dtSet, axReportFilterNew axFil)"));
                         return Status = GeneralDAL.OperationStatus.InvalidArgument;
                     }
                     #endregion
@@ -68,7 +68,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesabMovaghat(DataSet dtSet, axReportFilterNew axFil)"));
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesabMovaghat(DataSet dtSet, axReportFilterNew axFil)"));
                         // A fill or query failure is reported as CanNotAccessDB.
                         return Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -77,7 +77,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesabMovaghat(DataSet dtSet, axReportFilterNew axFil)"));
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesabMovaghat(DataSet dtSet, axReportFilterNew axFil)"));
                 // Reached only for exceptions outside the two inner try blocks.
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -174,7 +174,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesabDaem(DataSet dtSet, axReportFilterNew axFil)"));
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesabDaem(DataSet dtSet, axReportFilterNew axFil)"));
                         return Status = GeneralDAL.OperationStatus.InvalidArgument;
                     }
                     #endregion
@@ -190,7 +190,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesabDaem(DataSet dtSet, axReportFilterNew axFil)"));
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesabDaem(DataSet dtSet, axReportFilterNew axFil)"));
                         return Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                     #endregion
@@ -198,7 +198,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesabDaem(DataSet dtSet, axReportFilterNew axFil)"));
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesabDaem(DataSet dtSet, axReportFilterNew axFil)"));
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -303,7 +303,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesab(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesab(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
                         return Status = GeneralDAL.OperationStatus.InvalidArgument;
                     }
                     #endregion
@@ -318,7 +318,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesab(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesab(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
                         return Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                     #endregion
@@ -328,7 +328,7 @@ namespace DALC
             {
                 // This outer handler logs with an empty message, so the log entry identifies the
                 // failure only by its exception.
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format(""));
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format(""));
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -931,7 +931,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazMarkaz1(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazMarkaz1(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
                         return Status = GeneralDAL.OperationStatus.InvalidArgument;
                     }
                     #endregion
@@ -948,7 +948,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazMarkaz1(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazMarkaz1(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
                         return Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                     #endregion
@@ -956,7 +956,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format(""));
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format(""));
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1128,7 +1128,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazMarkaz2(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazMarkaz2(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
                         return Status = GeneralDAL.OperationStatus.InvalidArgument;
                     }
                     #endregion
@@ -1143,7 +1143,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazMarkaz2(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazMarkaz2(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
                         return Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                     #endregion
@@ -1151,7 +1151,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazMarkaz2(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazMarkaz2(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1317,7 +1317,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazMarkaz3(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazMarkaz3(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
                         return Status = GeneralDAL.OperationStatus.InvalidArgument;
                     }
                     #endregion
@@ -1332,7 +1332,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazMarkaz3(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazMarkaz3(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
                         return Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                     #endregion
@@ -1340,7 +1340,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazMarkaz3(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazMarkaz3(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1507,7 +1507,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesab(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesab(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
                         return Status = GeneralDAL.OperationStatus.InvalidArgument;
                     }
                     #endregion
@@ -1523,7 +1523,7 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesab(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format("public GeneralDAL.OperationStatus LoadTarazHesab(DataSet dtSet, axReportFilterNew axGardeshForFilter)"));
                         return Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                     #endregion
@@ -1532,7 +1532,7 @@ namespace DALC
             catch (Exception ex)
             {
                 // Logs with an empty message in this outer handler.
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, string.Format(""));
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, string.Format(""));
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
 

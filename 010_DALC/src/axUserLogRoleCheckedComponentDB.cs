@@ -63,7 +63,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DA, ex, "public GeneralDAL.OperationStatus FetchThisRole(List<axUserLogRoleChecked> lst, axDataBase axDt)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FetchThisRole(List<axUserLogRoleChecked> lst, axDataBase axDt)");
                             output = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         // The reader is closed only on this path, so if the outer catch runs, the
@@ -73,14 +73,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DA, ex, "public GeneralDAL.OperationStatus FetchThisRole(List<axUserLogRoleChecked> lst, axDataBase axDt)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FetchThisRole(List<axUserLogRoleChecked> lst, axDataBase axDt)");
                         output = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DA, ex, "public GeneralDAL.OperationStatus FetchThisRole(List<axUserLogRoleChecked> lst, axDataBase axDt)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FetchThisRole(List<axUserLogRoleChecked> lst, axDataBase axDt)");
                 output = GeneralDAL.OperationStatus.UnhandledError;
             }
             return output;
@@ -105,7 +105,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DA, ex, "public int IsFetchThisRoleDataBase(string rolechecked, string datatbasename)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public int IsFetchThisRoleDataBase(string rolechecked, string datatbasename)");
                 output = -1;
             }
             return output;
@@ -128,7 +128,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DA, ex, "public bool InsertThisRoleDataBase(string rolechecked, string datatbasename)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool InsertThisRoleDataBase(string rolechecked, string datatbasename)");
                 return false;
             }
         }
@@ -149,7 +149,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DA, (ex), "public int IsFetchThisRoleCTL(string rolechecked), string datatbasename");
+                Logger.Log(Logger.LogLayer.DAL, (ex), "public int IsFetchThisRoleCTL(string rolechecked), string datatbasename");
                 output = -1;
             }
             return output;
@@ -171,7 +171,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DA, (ex), "public int IsFetchThisRoleCTL(string rolechecked, string datatbasename)");
+                Logger.Log(Logger.LogLayer.DAL, (ex), "public int IsFetchThisRoleCTL(string rolechecked, string datatbasename)");
                 return false;
             }
         }

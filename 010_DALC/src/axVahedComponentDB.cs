@@ -90,14 +90,14 @@ namespace DALC
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.Entity, e, "");
+                        Logger.Log(Logger.LogLayer.DAL, e, "");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.Entity, e, "");
+                Logger.Log(Logger.LogLayer.DAL, e, "");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -143,7 +143,7 @@ namespace DALC
                         }
                         catch (Exception e)
                         {
-                            Logger.Log(Logger.LogLayer.Entity, e, "");
+                            Logger.Log(Logger.LogLayer.DAL, e, "");
                             status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         // Reached even when the mapping above fails, because that exception is
@@ -154,14 +154,14 @@ namespace DALC
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.Entity, e, "");
+                        Logger.Log(Logger.LogLayer.DAL, e, "");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.Entity, e, "");
+                Logger.Log(Logger.LogLayer.DAL, e, "");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -211,14 +211,14 @@ namespace DALC
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.Entity, e, "");
+                        Logger.Log(Logger.LogLayer.DAL, e, "");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.Entity, e, "");
+                Logger.Log(Logger.LogLayer.DAL, e, "");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -260,7 +260,7 @@ namespace DALC
                         }
                         catch (Exception e)
                         {
-                            Logger.Log(Logger.LogLayer.Entity, e, "");
+                            Logger.Log(Logger.LogLayer.DAL, e, "");
                             status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader.Close();
@@ -268,14 +268,14 @@ namespace DALC
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.Entity, e, "");
+                        Logger.Log(Logger.LogLayer.DAL, e, "");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.Entity, e, "");
+                Logger.Log(Logger.LogLayer.DAL, e, "");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -324,7 +324,7 @@ namespace DALC
                         }
                         catch (Exception e)
                         {
-                            Logger.Log(Logger.LogLayer.Entity, e, "");
+                            Logger.Log(Logger.LogLayer.DAL, e, "");
                             status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader.Close();
@@ -332,14 +332,14 @@ namespace DALC
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.Entity, e, "");
+                        Logger.Log(Logger.LogLayer.DAL, e, "");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.Entity, e, "");
+                Logger.Log(Logger.LogLayer.DAL, e, "");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -374,21 +374,21 @@ namespace DALC
                         catch (Exception e) 
                         { 
                             status = GeneralDAL.OperationStatus.InvalidArgument; 
-                            Logger.Log(Logger.LogLayer.Entity, e, "axVahedComponentDB::CodeVahedCheck()"); 
+                            Logger.Log(Logger.LogLayer.DAL, e, "axVahedComponentDB::CodeVahedCheck()"); 
                         } 
                         cnn.Close(); 
                     } 
                     catch (Exception e) 
                     { 
                         status = GeneralDAL.OperationStatus.CanNotAccessDB; 
-                        Logger.Log(Logger.LogLayer.Entity, e, "Can not Be Open Connection"); 
+                        Logger.Log(Logger.LogLayer.DAL, e, "Can not Be Open Connection"); 
                     } 
                 } 
             } 
             catch (Exception e) 
             { 
                 status = GeneralDAL.OperationStatus.UnhandledError; 
-                Logger.Log(Logger.LogLayer.Entity, e, "axVahedhaComponentDB::CodeVahedhaCheck()"); 
+                Logger.Log(Logger.LogLayer.DAL, e, "axVahedhaComponentDB::CodeVahedhaCheck()"); 
             } 
             return status; 
         }
@@ -432,14 +432,14 @@ namespace DALC
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.Entity, e, "");
+                        Logger.Log(Logger.LogLayer.DAL, e, "");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.Entity, e, "");
+                Logger.Log(Logger.LogLayer.DAL, e, "");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;

@@ -33,7 +33,7 @@ namespace DALC
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.Entity, e, "public GeneralDAL.OperationStatus Insert(List<axCodeStatusKarbar> axList)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Insert(List<axCodeStatusKarbar> axList)");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -80,14 +80,14 @@ namespace DALC
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.Entity, e, "public GeneralDAL.OperationStatus Insert(axCodeStatusKarbar axList)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Insert(axCodeStatusKarbar axList)");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.Entity, e, "public GeneralDAL.OperationStatus Insert(axCodeStatusKarbar axList)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Insert(axCodeStatusKarbar axList)");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -121,7 +121,7 @@ namespace DALC
                         }
                         catch (Exception e)
                         {
-                            Logger.Log(Logger.LogLayer.Entity, e, "public GeneralDAL.OperationStatus Load(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Load(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader.Close();
@@ -129,14 +129,14 @@ namespace DALC
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.Entity, e, "public GeneralDAL.OperationStatus Load(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Load(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.Entity, e, "public GeneralDAL.OperationStatus Load(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Load(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -175,7 +175,7 @@ namespace DALC
                         }
                         catch (Exception e)
                         {
-                            Logger.Log(Logger.LogLayer.Entity, e, "public GeneralDAL.OperationStatus LoadList(List<axVizheCodeBank> axList)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadList(List<axVizheCodeBank> axList)");
                             status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader.Close();
@@ -183,14 +183,14 @@ namespace DALC
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.Entity, e, "public GeneralDAL.OperationStatus LoadList(List<axVizheCodeBank> axList)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadList(List<axVizheCodeBank> axList)");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.Entity, e, "public GeneralDAL.OperationStatus LoadList(List<axVizheCodeBank> axList)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadList(List<axVizheCodeBank> axList)");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -262,14 +262,14 @@ namespace DALC
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.Entity, e, "public GeneralDAL.OperationStatus DeleteAll()");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteAll()");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.Entity, e, "public GeneralDAL.OperationStatus DeleteAll()");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteAll()");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;

@@ -34,7 +34,7 @@ namespace DALC
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus Insert(List<axCodeStatusKarbar> axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(List<axCodeStatusKarbar> axList)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -87,14 +87,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus Insert(axCodeStatusKarbar axList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(axCodeStatusKarbar axList)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus Insert(axCodeStatusKarbar axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(axCodeStatusKarbar axList)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -145,7 +145,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus Load(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -154,14 +154,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus Load(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus Load(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<axCodeStatusKarbar> axList, axCodeStatusKarbar axFilKarbar)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -223,7 +223,7 @@ namespace DALC
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadList(List<axVizheCodeCashs> axList)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadList(List<axVizheCodeCashs> axList)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -232,14 +232,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadList(List<axVizheCodeCashs> axList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadList(List<axVizheCodeCashs> axList)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadList(List<axVizheCodeCashs> axList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadList(List<axVizheCodeCashs> axList)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -327,14 +327,14 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteAll()");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAll()");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteAll()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAll()");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 

@@ -125,7 +125,7 @@ namespace DALC
                         // CanNotAccessDB; disposing the transaction without a commit rolls it
                         // back.
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertZoneCustomers(axZoneCustomers axZoneCustomersIns)");
+                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertZoneCustomers(axZoneCustomers axZoneCustomersIns)");
                     }
 
                     #endregion
@@ -136,7 +136,7 @@ namespace DALC
                 // Only failures outside the connection block, such as building the command or
                 // reading the input object, reach this handler.
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertZoneCustomers(axZoneCustomers axZoneCustomersIns)");
+                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertZoneCustomers(axZoneCustomers axZoneCustomersIns)");
             }
             #endregion
 
@@ -215,7 +215,7 @@ namespace DALC
                             // A failure while reading is reported as InvalidArgument, and rows
                             // added before the failure stay in the caller's list.
                             result = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadZoneCustomers(List<axZoneCustomers> axZoneCustomersLoad, axZoneCustomers pyFil)");
+                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadZoneCustomers(List<axZoneCustomers> axZoneCustomersLoad, axZoneCustomers pyFil)");
                         }
                         #endregion
 
@@ -227,7 +227,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadZoneCustomers(List<axZoneCustomers> axZoneCustomersLoad, axZoneCustomers pyFil)");
+                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadZoneCustomers(List<axZoneCustomers> axZoneCustomersLoad, axZoneCustomers pyFil)");
                     }
                     #endregion
 
@@ -236,7 +236,7 @@ namespace DALC
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadZoneCustomers(List<axZoneCustomers> axZoneCustomersLoad, axZoneCustomers pyFil)");
+                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadZoneCustomers(List<axZoneCustomers> axZoneCustomersLoad, axZoneCustomers pyFil)");
             }
             #endregion
 
@@ -321,7 +321,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             result = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadZoneCustomers(axZoneCustomers axZoneCustomersLoad)");
+                            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadZoneCustomers(axZoneCustomers axZoneCustomersLoad)");
                         }
                         #endregion 
 
@@ -331,7 +331,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadZoneCustomers(axZoneCustomers axZoneCustomersLoad)");
+                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadZoneCustomers(axZoneCustomers axZoneCustomersLoad)");
                     }
                     #endregion
 
@@ -340,7 +340,7 @@ namespace DALC
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadZoneCustomers(axZoneCustomers axZoneCustomersLoad)");
+                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadZoneCustomers(axZoneCustomers axZoneCustomersLoad)");
             }
             #endregion
 
@@ -395,7 +395,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeletAllZoneCustomers()");
+                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeletAllZoneCustomers()");
                     }
 
                     #endregion
@@ -404,7 +404,7 @@ namespace DALC
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeletAllZoneCustomers()");
+                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeletAllZoneCustomers()");
             }
             #endregion
 

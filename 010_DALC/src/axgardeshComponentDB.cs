@@ -66,20 +66,20 @@ namespace DALC
                         catch (Exception exp)
                         {
                             Value = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALLayer, exp);
+                            Logger.Log(Logger.LogLayer.DAL, exp);
                         }
                     }
                     catch (Exception exp)
                     {
                         Value = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALLayer, exp);
+                        Logger.Log(Logger.LogLayer.DAL, exp);
                     }
                 }
             }
             catch (Exception exp)
             {
                 Value = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALLayer, exp);
+                Logger.Log(Logger.LogLayer.DAL, exp);
             }
             return Value;
         }
@@ -118,20 +118,20 @@ namespace DALC
                         catch (Exception exp)
                         {
                             Value = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALLayer, exp, "public GeneralDAL.OperationStatus LoadArticlesSanadFaktorRizGardesh(axReportFilterNew axFil, DataSet dtSet)");
+                            Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadArticlesSanadFaktorRizGardesh(axReportFilterNew axFil, DataSet dtSet)");
                         }
                     }
                     catch (Exception exp)
                     {
                         Value = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALLayer, exp, "public GeneralDAL.OperationStatus LoadArticlesSanadFaktorRizGardesh(axReportFilterNew axFil, DataSet dtSet)");
+                        Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadArticlesSanadFaktorRizGardesh(axReportFilterNew axFil, DataSet dtSet)");
                     }
                 }
             }
             catch (Exception exp)
             {
                 Value = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALLayer, exp, "public GeneralDAL.OperationStatus LoadArticlesSanadFaktorRizGardesh(axReportFilterNew axFil, DataSet dtSet)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadArticlesSanadFaktorRizGardesh(axReportFilterNew axFil, DataSet dtSet)");
             }
             return Value;
         }
@@ -840,7 +840,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            Logger.Log(Logger.LogLayer.DALLayer, exp);
+                            Logger.Log(Logger.LogLayer.DAL, exp);
                             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                     }
@@ -849,7 +849,7 @@ namespace DALC
             catch (Exception exp)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALLayer, exp);
+                Logger.Log(Logger.LogLayer.DAL, exp);
             }
 
             return operationStatus;
@@ -878,7 +878,7 @@ namespace DALC
                     }
                     catch (Exception exp)
                     {
-                        Logger.Log(Logger.LogLayer.DALLayer, exp);
+                        Logger.Log(Logger.LogLayer.DAL, exp);
                         value = GeneralDAL.OperationStatus.UnhandledError;
                     }
                 }
@@ -887,7 +887,7 @@ namespace DALC
             catch (Exception exp)
             {
                 value = GeneralDAL.OperationStatus.CanNotAccessDB;
-                Logger.Log(Logger.LogLayer.DALLayer, exp);
+                Logger.Log(Logger.LogLayer.DAL, exp);
             }
 
             return value;

@@ -102,14 +102,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALComponent, ex, "public GeneralDAL.OperationStatus Insert(clLockSoftwareData ins)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(clLockSoftwareData ins)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _Result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALComponent, ex, "public GeneralDAL.OperationStatus Insert(clLockSoftwareData ins)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(clLockSoftwareData ins)");
             }
             return _Result;
         }
@@ -197,13 +197,13 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALComponent, ex, "public GeneralDAL.OperationStatus LoadData(clLockSoftwareData lod, List<clLockSoftwareDataCreate> list)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadData(clLockSoftwareData lod, List<clLockSoftwareDataCreate> list)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALComponent, ex, "public GeneralDAL.OperationStatus LoadData(clLockSoftwareData lod, List<clLockSoftwareDataCreate> list)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadData(clLockSoftwareData lod, List<clLockSoftwareDataCreate> list)");
             }
             return _Result;
         }
@@ -247,13 +247,13 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALComponent, ex, "public clLockSoftwareData ReadSerialPc(string machineName, string processorID)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public clLockSoftwareData ReadSerialPc(string machineName, string processorID)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALComponent, ex, "public clLockSoftwareData ReadSerialPc(string machineName, string processorID)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public clLockSoftwareData ReadSerialPc(string machineName, string processorID)");
             }
             return _Result;
         }
@@ -294,13 +294,13 @@ namespace DALC
                     {
                         // The logged signature text is only a label for the log entry and does not
                         // have to match the method's actual parameters.
-                        Logger.Log(Logger.LogLayer.DALComponent, ex, "public clLockSoftwareData ReadSerialPc(string machineName, string userName, string processorID, string iDECaption, long sizeDriveC)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public clLockSoftwareData ReadSerialPc(string machineName, string userName, string processorID, string iDECaption, long sizeDriveC)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALComponent, ex, "public clLockSoftwareData ReadSerialPc(string machineName, string userName, string processorID, string iDECaption, long sizeDriveC)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public clLockSoftwareData ReadSerialPc(string machineName, string userName, string processorID, string iDECaption, long sizeDriveC)");
             }
             return _Result;
         }
@@ -357,14 +357,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALComponent, ex, "public GeneralDAL.OperationStatus LogEroor(string message, string logmessage)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LogEroor(string message, string logmessage)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _Result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALComponent, ex, "public GeneralDAL.OperationStatus LogEroor(string message, string logmessage)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LogEroor(string message, string logmessage)");
             }
             return _Result;
         }
@@ -417,14 +417,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _Result = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALComponent, ex, "public GeneralDAL.OperationStatus LoadData(clLockSoftwareData lod, List<clLockSoftwareDataCreate> list)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadData(clLockSoftwareData lod, List<clLockSoftwareDataCreate> list)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _Result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALComponent, ex, "public GeneralDAL.OperationStatus LoadData(clLockSoftwareData lod, List<clLockSoftwareDataCreate> list)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadData(clLockSoftwareData lod, List<clLockSoftwareDataCreate> list)");
             }
 
             return _Result;
@@ -463,13 +463,13 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALComponent, ex, "public GeneralDAL.OperationStatus LoadData(clLockSoftwareData lod, List<clLockSoftwareDataCreate> list)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadData(clLockSoftwareData lod, List<clLockSoftwareDataCreate> list)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALComponent, ex, "public GeneralDAL.OperationStatus LoadData(clLockSoftwareData lod, List<clLockSoftwareDataCreate> list)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadData(clLockSoftwareData lod, List<clLockSoftwareDataCreate> list)");
             }
 
             return _Result;
@@ -526,14 +526,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALComponent, ex, "public GeneralDAL.OperationStatus InsertFileData(string _Serial, string _FileData)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFileData(string _Serial, string _FileData)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _Result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALComponent, ex, "public GeneralDAL.OperationStatus InsertFileData(string _Serial, string _FileData)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFileData(string _Serial, string _FileData)");
             }
             return _Result;
         }
@@ -569,13 +569,13 @@ namespace DALC
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALComponent, ex, "public clLockSoftwareData New()");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public clLockSoftwareData New()");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALComponent, ex, "public clLockSoftwareData New()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public clLockSoftwareData New()");
             }
             return _Result;
         }
@@ -663,7 +663,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALComponent, ex, "public GeneralDAL.OperationStatus InsertLogInSoftware" +
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLogInSoftware" +
                             "(int num, @UserId, @Is64BitOperatingSystem, @MachineName, @UserName, string Path, string ProcessorID, string IDECaption, long SizeDriveC)");
                     }
                 }
@@ -671,7 +671,7 @@ namespace DALC
             catch (Exception ex)
             {
                 _Result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALComponent, ex, "public GeneralDAL.OperationStatus InsertLogInSoftware" +
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLogInSoftware" +
                     "(int num, @UserId, @Is64BitOperatingSystem, @MachineName, @UserName, string Path, string ProcessorID, string IDECaption, long SizeDriveC)");
             }
             return _Result;
@@ -740,14 +740,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         _Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALComponent, ex, "public GeneralDAL.OperationStatus InsertLogInSoftwareOld(int Num, int UserId, bool Is64BitOperatingSystem, string MachineName, string UserName)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLogInSoftwareOld(int Num, int UserId, bool Is64BitOperatingSystem, string MachineName, string UserName)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _Result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALComponent, ex, "public GeneralDAL.OperationStatus InsertLogInSoftwareOld(int Num, int UserId, bool Is64BitOperatingSystem, string MachineName, string UserName)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLogInSoftwareOld(int Num, int UserId, bool Is64BitOperatingSystem, string MachineName, string UserName)");
             }
             return _Result;
         }

@@ -371,7 +371,7 @@ namespace DALC
                             // execution or commit for this one line. The loop then moves on to the
                             // next line.
                             LocalStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertSefareshArticle(List<frSefareshatArticle> axSefareshArt)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSefareshArticle(List<frSefareshatArticle> axSefareshArt)");
                         }
                     }
                 }
@@ -379,7 +379,7 @@ namespace DALC
             catch (Exception ex)
             {
                 LocalStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertSefareshArticle(List<frSefareshatArticle> axSefareshArt)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSefareshArticle(List<frSefareshatArticle> axSefareshArt)");
             }
 
             return LocalStatus;
@@ -716,7 +716,7 @@ namespace DALC
                         catch (Exception ex)
                         {
                             LocalStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertSefareshArticle(List<frSefareshatArticle> axSefareshArt)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSefareshArticle(List<frSefareshatArticle> axSefareshArt)");
                         }
                     }
                 }
@@ -724,7 +724,7 @@ namespace DALC
             catch (Exception ex)
             {
                 LocalStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertSefareshArticle(List<frSefareshatArticle> axSefareshArt)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSefareshArticle(List<frSefareshatArticle> axSefareshArt)");
             }
 
             return LocalStatus;
@@ -1089,7 +1089,7 @@ namespace DALC
                             // A failure while reading rows ends up here. Rows already added stay
                             // in the caller's list.
                             LocalStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus SefareshArticleLoad(List<frSefareshatArticle> axSefareshArt, frSefareshatList axFakFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SefareshArticleLoad(List<frSefareshatArticle> axSefareshArt, frSefareshatList axFakFilter)");
                         }
                         reader.Close();
                         localConnection.Close();
@@ -1099,14 +1099,14 @@ namespace DALC
                         // Reached when the connection cannot be opened or the command fails before
                         // reading starts.
                         LocalStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus SefareshArticleLoad(List<frSefareshatArticle> axSefareshArt, frSefareshatList axFakFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SefareshArticleLoad(List<frSefareshatArticle> axSefareshArt, frSefareshatList axFakFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 LocalStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus SefareshArticleLoad(List<frSefareshatArticle> axSefareshArt, frSefareshatList axFakFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SefareshArticleLoad(List<frSefareshatArticle> axSefareshArt, frSefareshatList axFakFilter)");
             }
 
             return LocalStatus;
@@ -1504,7 +1504,7 @@ namespace DALC
                             // Lines already appended before the failure remain in the caller's
                             // list.
                             LocalStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus SefareshArticleLoad(List<frSefareshatArticle> axSefareshArt, frSefareshatList axFakFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SefareshArticleLoad(List<frSefareshatArticle> axSefareshArt, frSefareshatList axFakFilter)");
                         }
                         reader.Close();
                         localConnection.Close();
@@ -1512,14 +1512,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         LocalStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus SefareshArticleLoad(List<frSefareshatArticle> axSefareshArt, frSefareshatList axFakFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SefareshArticleLoad(List<frSefareshatArticle> axSefareshArt, frSefareshatList axFakFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 LocalStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus SefareshArticleLoad(List<frSefareshatArticle> axSefareshArt, frSefareshatList axFakFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SefareshArticleLoad(List<frSefareshatArticle> axSefareshArt, frSefareshatList axFakFilter)");
             }
 
             return LocalStatus;
@@ -1559,21 +1559,21 @@ namespace DALC
                         catch (Exception ex)
                         {
                             LocalStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus SefareshArticleLoad(DataSet axDt, frSefareshatList axFakArt)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SefareshArticleLoad(DataSet axDt, frSefareshatList axFakArt)");
                         }
                         localConnection.Close();
                     }
                     catch (Exception ex)
                     {
                         LocalStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus SefareshArticleLoad(DataSet axDt, frSefareshatList axFakArt)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SefareshArticleLoad(DataSet axDt, frSefareshatList axFakArt)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 LocalStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus SefareshArticleLoad(DataSet axDt, frSefareshatList axFakArt)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SefareshArticleLoad(DataSet axDt, frSefareshatList axFakArt)");
             }
 
             return LocalStatus;

@@ -306,14 +306,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertUpdateStateSanad(frSefareshatList _ReturnSefareshatList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertUpdateStateSanad(frSefareshatList _ReturnSefareshatList)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertUpdateStateSanad(frSefareshatList _ReturnSefareshatList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertUpdateStateSanad(frSefareshatList _ReturnSefareshatList)");
             }
             return Result;
         }
@@ -372,7 +372,7 @@ namespace DALC
                             // while errors opening the connection or executing the query fall to
                             // the outer catch as InvalidArgument.
                             Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccess, Err, "public GeneralDAL.OperationStatus LoadCountFormStateLevel1Taeid(axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadCountFormStateLevel1Taeid(axReportFilterNew axFil)");
                         }
                         // The reader is closed here and not by a using block. If Close itself
                         // throws, control jumps to the outer catch.
@@ -382,14 +382,14 @@ namespace DALC
                     catch (Exception Err)
                     {
                         Result = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccess, Err, "public GeneralDAL.OperationStatus LoadCountFormStateLevel1Taeid(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadCountFormStateLevel1Taeid(axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception Err)
             {
                 Result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, Err, "public GeneralDAL.OperationStatus LoadCountFormStateLevel1Taeid(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadCountFormStateLevel1Taeid(axReportFilterNew axFil)");
             }
             return Result;
         }
@@ -435,7 +435,7 @@ namespace DALC
                         catch (Exception Err)
                         {
                             Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccess, Err, "public GeneralDAL.OperationStatus LoadCountFormStateLevel2Taeid(axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadCountFormStateLevel2Taeid(axReportFilterNew axFil)");
                         }
                         reader2.Close();
                         conn.Close();
@@ -443,14 +443,14 @@ namespace DALC
                     catch (Exception Err)
                     {
                         Result = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccess, Err, "public GeneralDAL.OperationStatus LoadCountFormStateLevel2Taeid(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadCountFormStateLevel2Taeid(axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception Err)
             {
                 Result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, Err, "public GeneralDAL.OperationStatus LoadCountFormStateLevel2Taeid(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadCountFormStateLevel2Taeid(axReportFilterNew axFil)");
             }
             return Result;
         }
@@ -497,7 +497,7 @@ namespace DALC
                         catch (Exception Err)
                         {
                             Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccess, Err, "public GeneralDAL.OperationStatus LoadCountFormStateLevel3Taeid(axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadCountFormStateLevel3Taeid(axReportFilterNew axFil)");
                         }
                         reader2.Close();
                         conn.Close();
@@ -505,14 +505,14 @@ namespace DALC
                     catch (Exception Err)
                     {
                         Result = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccess, Err, "public GeneralDAL.OperationStatus LoadCountFormStateLevel3Taeid(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadCountFormStateLevel3Taeid(axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception Err)
             {
                 Result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, Err, "public GeneralDAL.OperationStatus LoadCountFormStateLevel3Taeid(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadCountFormStateLevel3Taeid(axReportFilterNew axFil)");
             }
             return Result;
         }

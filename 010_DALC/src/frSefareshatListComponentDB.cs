@@ -48,7 +48,7 @@ namespace DALC
                         // is reported as CanNotAccessDB; only failures while building the command
                         // reach the outer UnhandledError branch.
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus DeleteSefareshatListALL()");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus DeleteSefareshatListALL()");
                     }
                 }
 
@@ -56,7 +56,7 @@ namespace DALC
             catch (Exception exp)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus DeleteSefareshatListALL()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus DeleteSefareshatListALL()");
             }
 
             return OpStatus;
@@ -128,7 +128,7 @@ namespace DALC
                     catch (Exception exp)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus DeleteSefareshat(frSefareshatList frFak)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus DeleteSefareshat(frSefareshatList frFak)");
                     }
                 }
 
@@ -136,7 +136,7 @@ namespace DALC
             catch (Exception exp)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus DeleteSefareshat(frSefareshatList frFak)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus DeleteSefareshat(frSefareshatList frFak)");
             }
 
             return OpStatus;
@@ -342,7 +342,7 @@ namespace DALC
                         catch (Exception exp)
                         {
                             OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus SefareshatListLoadForNotify(List<frSefareshatList> axFak, axReportFilterNew axFil, axManageFaktor axManFak)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus SefareshatListLoadForNotify(List<frSefareshatList> axFak, axReportFilterNew axFil, axManageFaktor axManFak)");
                         }
                         // The reader and connection are closed only after the row loop, whether it
                         // succeeded or was caught, since the inner catch does not rethrow.
@@ -355,7 +355,7 @@ namespace DALC
                         // as InvalidArgument, which also covers SQL syntax errors in the built
                         // query.
                         OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus SefareshatListLoadForNotify(List<frSefareshatList> axFak, axReportFilterNew axFil, axManageFaktor axManFak)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus SefareshatListLoadForNotify(List<frSefareshatList> axFak, axReportFilterNew axFil, axManageFaktor axManFak)");
                     }
                 }
 
@@ -363,7 +363,7 @@ namespace DALC
             catch (Exception exp)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus SefareshatListLoadForNotify(List<frSefareshatList> axFak, axReportFilterNew axFil, axManageFaktor axManFak)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus SefareshatListLoadForNotify(List<frSefareshatList> axFak, axReportFilterNew axFil, axManageFaktor axManFak)");
             }
 
             return OpStatus;
@@ -387,7 +387,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, exp, "public List<frSefareshatHeadPrint> SefareshatReportVizhe(axReportFilterNew axFil)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public List<frSefareshatHeadPrint> SefareshatReportVizhe(axReportFilterNew axFil)");
                 return new List<frSefareshatHeadPrint>();
             }
         }
@@ -493,7 +493,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, exp, "public void GetRowsCount(FaktorListForShowFilter filter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public void GetRowsCount(FaktorListForShowFilter filter)");
             }
         }
 
@@ -521,7 +521,7 @@ namespace DALC
                         }
                         catch (Exception exp)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<frSefareshatList> axFak, axReportFilterNew axFil, axManageFaktor axManFak)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<frSefareshatList> axFak, axReportFilterNew axFil, axManageFaktor axManFak)");
                             // Returning here skips DR.Close, but leaving the using block still
                             // disposes the connection, which ends the open reader with it.
                             return new List<frSefareshatList>();
@@ -531,7 +531,7 @@ namespace DALC
                     }
                     catch (Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<frSefareshatList> axFak, axReportFilterNew axFil, axManageFaktor axManFak)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<frSefareshatList> axFak, axReportFilterNew axFil, axManageFaktor axManFak)");
                         return new List<frSefareshatList>();
                     }
                 }
@@ -539,7 +539,7 @@ namespace DALC
             }
             catch (Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<frSefareshatList> axFak, axReportFilterNew axFil, axManageFaktor axManFak)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<frSefareshatList> axFak, axReportFilterNew axFil, axManageFaktor axManFak)");
                 return new List<frSefareshatList>();
             }
             return axFak;
@@ -571,7 +571,7 @@ namespace DALC
                         catch (Exception exp)
                         {
                             OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<frSefareshatList> axFak, axReportFilterNew axFil, axManageFaktor axManFak)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<frSefareshatList> axFak, axReportFilterNew axFil, axManageFaktor axManFak)");
                         }
                         DR.Close();
                         conn.Close();
@@ -579,7 +579,7 @@ namespace DALC
                     catch (Exception exp)
                     {
                         OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<frSefareshatList> axFak, axReportFilterNew axFil, axManageFaktor axManFak)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<frSefareshatList> axFak, axReportFilterNew axFil, axManageFaktor axManFak)");
                     }
                 }
 
@@ -587,7 +587,7 @@ namespace DALC
             catch (Exception exp)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<frSefareshatList> axFak, axReportFilterNew axFil, axManageFaktor axManFak)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<frSefareshatList> axFak, axReportFilterNew axFil, axManageFaktor axManFak)");
             }
 
             return OpStatus;

@@ -178,7 +178,7 @@ namespace DALC
                     // reported the same way. If the commit was not reached, the transaction is
                     // rolled back when its using block disposes it.
                     result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.BLLayer, excep, "public GeneralDAL.OperationStatus InsertwarManage(warGarantyCartDataManage warMan)");
+                    Logger.Log(Logger.LogLayer.BLL, excep, "public GeneralDAL.OperationStatus InsertwarManage(warGarantyCartDataManage warMan)");
                 }
             }
             return result;
@@ -532,7 +532,7 @@ namespace DALC
                         catch (System.Exception excep)
                         {
                             retValue = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BLLayer, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(List<warGarantyCartData> warMan)");
+                            Logger.Log(Logger.LogLayer.BLL, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(List<warGarantyCartData> warMan)");
                         }
                         // This is reached after a row-read failure as well as after success,
                         // because the inner catch does not rethrow. If Open or ExecuteReader
@@ -543,14 +543,14 @@ namespace DALC
                     catch (System.Exception excep)
                     {
                         retValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BLLayer, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(List<warGarantyCartData> warMan)");
+                        Logger.Log(Logger.LogLayer.BLL, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(List<warGarantyCartData> warMan)");
                     }
                 }
             }
             catch (System.Exception excep)
             {
                 retValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BLLayer, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(List<warGarantyCartData> warMan)");
+                Logger.Log(Logger.LogLayer.BLL, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(List<warGarantyCartData> warMan)");
             }
             return retValue;
         }
@@ -598,7 +598,7 @@ namespace DALC
                         catch (System.Exception excep)
                         {
                             retValue = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BLLayer, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(warGarantyCartData warMan)");
+                            Logger.Log(Logger.LogLayer.BLL, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(warGarantyCartData warMan)");
                         }
                         dreader.Close();
                         Con.Close();
@@ -606,14 +606,14 @@ namespace DALC
                     catch (System.Exception excep)
                     {
                         retValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BLLayer, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(warGarantyCartData warMan)");
+                        Logger.Log(Logger.LogLayer.BLL, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(warGarantyCartData warMan)");
                     }
                 }
             }
             catch (System.Exception excep)
             {
                 retValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BLLayer, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(warGarantyCartData warMan)");
+                Logger.Log(Logger.LogLayer.BLL, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(warGarantyCartData warMan)");
             }
             return retValue;
         }
@@ -839,7 +839,7 @@ namespace DALC
                         catch (System.Exception excep)
                         {
                             retValue = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BLLayer, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(warGarantyCartData warMan)");
+                            Logger.Log(Logger.LogLayer.BLL, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(warGarantyCartData warMan)");
                         }
                         dreader.Close();
                         Con.Close();
@@ -847,14 +847,14 @@ namespace DALC
                     catch (System.Exception excep)
                     {
                         retValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BLLayer, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(warGarantyCartData warMan)");
+                        Logger.Log(Logger.LogLayer.BLL, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(warGarantyCartData warMan)");
                     }
                 }
             }
             catch (System.Exception excep)
             {
                 retValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BLLayer, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(warGarantyCartData warMan)");
+                Logger.Log(Logger.LogLayer.BLL, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(warGarantyCartData warMan)");
             }
             return retValue;
         }
@@ -910,14 +910,14 @@ namespace DALC
                     {
                         // Logging comes before the status assignment here. The order does not
                         // change the result.
-                        Logger.Log(Logger.LogLayer.BLLayer, excep, "public GeneralDAL.OperationStatus DeletewarGaranty(warGarantyCartData warMan)");
+                        Logger.Log(Logger.LogLayer.BLL, excep, "public GeneralDAL.OperationStatus DeletewarGaranty(warGarantyCartData warMan)");
                         retValue = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (System.Exception excep)
             {
-                Logger.Log(Logger.LogLayer.BLLayer, excep, "public GeneralDAL.OperationStatus DeletewarGaranty(warGarantyCartData warMan)");
+                Logger.Log(Logger.LogLayer.BLL, excep, "public GeneralDAL.OperationStatus DeletewarGaranty(warGarantyCartData warMan)");
                 retValue = GeneralDAL.OperationStatus.UnhandledError;
             }
             return retValue;
@@ -1001,7 +1001,7 @@ namespace DALC
                             retValue = GeneralDAL.OperationStatus.InvalidArgument;
                             // The log text names the single-argument list overload, so failures
                             // from this filter overload are logged under that name.
-                            Logger.Log(Logger.LogLayer.BLLayer, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(List<warGarantyCartData> warMan)");
+                            Logger.Log(Logger.LogLayer.BLL, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(List<warGarantyCartData> warMan)");
                         }
                         dreader.Close();
                         Con.Close();
@@ -1009,14 +1009,14 @@ namespace DALC
                     catch (System.Exception excep)
                     {
                         retValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BLLayer, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(List<warGarantyCartData> warMan)");
+                        Logger.Log(Logger.LogLayer.BLL, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(List<warGarantyCartData> warMan)");
                     }
                 }
             }
             catch (System.Exception excep)
             {
                 retValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BLLayer, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(List<warGarantyCartData> warMan)");
+                Logger.Log(Logger.LogLayer.BLL, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(List<warGarantyCartData> warMan)");
             }
             return retValue;
         }
@@ -1065,7 +1065,7 @@ namespace DALC
                             // Here a Fill failure maps to CanNotAccessDB. The status mapping is
                             // reversed compared with the other loaders.
                             retValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.BLLayer, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(DataSet axDt, warGarantyCartData war)");
+                            Logger.Log(Logger.LogLayer.BLL, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(DataSet axDt, warGarantyCartData war)");
                         }
 
                         Con.Close();
@@ -1075,7 +1075,7 @@ namespace DALC
                         // Here an Open failure maps to InvalidArgument. Callers comparing status
                         // codes across overloads need to allow for this.
                         retValue = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.BLLayer, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(DataSet axDt, warGarantyCartData war)");
+                        Logger.Log(Logger.LogLayer.BLL, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(DataSet axDt, warGarantyCartData war)");
                     }
 
                 }
@@ -1083,7 +1083,7 @@ namespace DALC
             catch (System.Exception excep)
             {
                 retValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BLLayer, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(DataSet axDt, warGarantyCartData war)");
+                Logger.Log(Logger.LogLayer.BLL, excep, "public GeneralDAL.OperationStatus LoadwarGaranty(DataSet axDt, warGarantyCartData war)");
             }
             return retValue;
         }

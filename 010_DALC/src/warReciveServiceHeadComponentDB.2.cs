@@ -163,14 +163,14 @@ namespace DALC
                         // Failures while opening, executing or committing land here. Errors while
                         // building the command fall to the outer catch as UnhandledError.
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.GeneralDAL, ex2, "private GeneralDAL.OperationStatus SaveTamasha(warReciveServiceTamas warTamas)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "private GeneralDAL.OperationStatus SaveTamasha(warReciveServiceTamas warTamas)");
                     }
                 }
             }
             catch (Exception ex1)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.GeneralDAL, ex1, "private GeneralDAL.OperationStatus SaveTamasha(warReciveServiceTamas warTamas)");
+                Logger.Log(Logger.LogLayer.DAL, ex1, "private GeneralDAL.OperationStatus SaveTamasha(warReciveServiceTamas warTamas)");
             }
 
             return result;
@@ -217,14 +217,14 @@ namespace DALC
                     catch (Exception ex2)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.GeneralDAL, ex2, "private GeneralDAL.OperationStatus DeleteTamasha(warReciveServiceKalaGaneby warDel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "private GeneralDAL.OperationStatus DeleteTamasha(warReciveServiceKalaGaneby warDel)");
                     }
                 }
             }
             catch (Exception ex1)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.GeneralDAL, ex1, "private GeneralDAL.OperationStatus DeleteTamasha(warReciveServiceKalaGaneby warDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex1, "private GeneralDAL.OperationStatus DeleteTamasha(warReciveServiceKalaGaneby warDel)");
             }
 
             return result;
@@ -301,7 +301,7 @@ namespace DALC
                             // methods. A read or mapping error gives CanNotAccessDB, while a
                             // failure to open or execute gives InvalidArgument below.
                             result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.GeneralDAL, ex3, "private GeneralDAL.OperationStatus LoadTamasha(warReciveServiceHead warHead)");
+                            Logger.Log(Logger.LogLayer.DAL, ex3, "private GeneralDAL.OperationStatus LoadTamasha(warReciveServiceHead warHead)");
                         }
                         reader.Close();
                         conn.Close();
@@ -309,14 +309,14 @@ namespace DALC
                     catch (Exception ex2)
                     {
                         result = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.GeneralDAL, ex2, "private GeneralDAL.OperationStatus LoadTamasha(warReciveServiceHead warHead)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "private GeneralDAL.OperationStatus LoadTamasha(warReciveServiceHead warHead)");
                     }
                 }
             }
             catch (Exception ex1)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.GeneralDAL, ex1, "private GeneralDAL.OperationStatus LoadTamasha(warReciveServiceHead warHead)");
+                Logger.Log(Logger.LogLayer.DAL, ex1, "private GeneralDAL.OperationStatus LoadTamasha(warReciveServiceHead warHead)");
             }
 
             return result;
@@ -362,14 +362,14 @@ namespace DALC
                     catch (Exception ex2)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.GeneralDAL, ex2, "private GeneralDAL.OperationStatus DeleteKalaGaneby(warReciveServiceKalaGaneby warDel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "private GeneralDAL.OperationStatus DeleteKalaGaneby(warReciveServiceKalaGaneby warDel)");
                     }
                 }
             }
             catch (Exception ex1)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.GeneralDAL, ex1, "private GeneralDAL.OperationStatus DeleteKalaGaneby(warReciveServiceKalaGaneby warDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex1, "private GeneralDAL.OperationStatus DeleteKalaGaneby(warReciveServiceKalaGaneby warDel)");
             }
 
             return result;
@@ -447,14 +447,14 @@ namespace DALC
                     catch (Exception ex2)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.GeneralDAL, ex2, "private GeneralDAL.OperationStatus SaveKalaGaneby(warReciveServiceKalaGaneby warReciveServiceKalaGanebyIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "private GeneralDAL.OperationStatus SaveKalaGaneby(warReciveServiceKalaGaneby warReciveServiceKalaGanebyIns)");
                     }
                 }
             }
             catch (Exception ex1)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.GeneralDAL, ex1, "private GeneralDAL.OperationStatus SaveKalaGaneby(warReciveServiceKalaGaneby warReciveServiceKalaGanebyIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex1, "private GeneralDAL.OperationStatus SaveKalaGaneby(warReciveServiceKalaGaneby warReciveServiceKalaGanebyIns)");
             }
 
             return result;
@@ -521,7 +521,7 @@ namespace DALC
                             result = GeneralDAL.OperationStatus.CanNotAccessDB;
                             // The log text names ReciveHeadLoad, so entries from this method show
                             // under that name.
-                            Logger.Log(Logger.LogLayer.GeneralDAL, ex3, "public GeneralDAL.OperationStatus ReciveHeadLoad(warReciveServiceHead warHead)");
+                            Logger.Log(Logger.LogLayer.DAL, ex3, "public GeneralDAL.OperationStatus ReciveHeadLoad(warReciveServiceHead warHead)");
                         }
                         reader.Close();
                         conn.Close();
@@ -529,14 +529,14 @@ namespace DALC
                     catch (Exception ex2)
                     {
                         result = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.GeneralDAL, ex2, "public GeneralDAL.OperationStatus ReciveHeadLoad(warReciveServiceHead warHead)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus ReciveHeadLoad(warReciveServiceHead warHead)");
                     }
                 }
             }
             catch (Exception ex1)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.GeneralDAL, ex1, "public GeneralDAL.OperationStatus ReciveHeadLoad(warReciveServiceHead warHead)");
+                Logger.Log(Logger.LogLayer.DAL, ex1, "public GeneralDAL.OperationStatus ReciveHeadLoad(warReciveServiceHead warHead)");
             }
 
             return result;
@@ -574,21 +574,21 @@ namespace DALC
                         catch (Exception ex3)
                         {
                             result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.GeneralDAL, ex3, "public GeneralDAL.OperationStatus LoadKalaGaneby(DataSet axDt, warReciveServiceHead warHead)");
+                            Logger.Log(Logger.LogLayer.DAL, ex3, "public GeneralDAL.OperationStatus LoadKalaGaneby(DataSet axDt, warReciveServiceHead warHead)");
                         }
                         conn.Close();
                     }
                     catch (Exception ex2)
                     {
                         result = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.GeneralDAL, ex2, "public GeneralDAL.OperationStatus LoadKalaGaneby(DataSet axDt, warReciveServiceHead warHead)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus LoadKalaGaneby(DataSet axDt, warReciveServiceHead warHead)");
                     }
                 }
             }
             catch (Exception ex1)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.GeneralDAL, ex1, "public GeneralDAL.OperationStatus LoadKalaGaneby(DataSet axDt, warReciveServiceHead warHead)");
+                Logger.Log(Logger.LogLayer.DAL, ex1, "public GeneralDAL.OperationStatus LoadKalaGaneby(DataSet axDt, warReciveServiceHead warHead)");
             }
 
             return result;

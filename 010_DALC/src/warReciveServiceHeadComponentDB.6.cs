@@ -578,7 +578,7 @@ namespace DALC
                             RetVal = GeneralDAL.OperationStatus.CanNotAccessDB;
                             // The log entry gives the method signature as its location, and the
                             // same text is used in all three catch blocks.
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DL, ex, "public GeneralDAL.OperationStatus ReciveHeadLoad(warReciveServiceHead warHead)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReciveHeadLoad(warReciveServiceHead warHead)");
                         }
                         // The reader and the connection close here, after the inner catch, so they
                         // close on both the success and the read-failure paths. The reader must
@@ -594,7 +594,7 @@ namespace DALC
                         RetVal = GeneralDAL.OperationStatus.InvalidArgument;
                         // The log entry uses the same location text as the other catch blocks, so
                         // only the returned status tells the failure stages apart.
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DL, ex, "public GeneralDAL.OperationStatus ReciveHeadLoad(warReciveServiceHead warHead)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReciveHeadLoad(warReciveServiceHead warHead)");
                     }
                 }
             }
@@ -606,7 +606,7 @@ namespace DALC
                 RetVal = GeneralDAL.OperationStatus.UnhandledError;
                 // This is the outermost handler, so every exception ends in a log entry and a
                 // status code instead of reaching the caller.
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DL, ex, "public GeneralDAL.OperationStatus ReciveHeadLoad(warReciveServiceHead warHead)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReciveHeadLoad(warReciveServiceHead warHead)");
             }
 
             // The status is the only signal to the caller. Each of the three catch blocks sets its

@@ -48,7 +48,7 @@ namespace DALC
                     catch (Exception ex)
                     {
                         op = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.LayerDataAccessC, ex, "public GeneralDAL.OperationStatus DeleteWarHead(warReciveServiceHead warHead)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteWarHead(warReciveServiceHead warHead)");
                     }
                 }
             }
@@ -56,7 +56,7 @@ namespace DALC
             catch (Exception ex)
             {
                 op = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.LayerDataAccessC, ex, "public GeneralDAL.OperationStatus DeleteWarHead(warReciveServiceHead warHead)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteWarHead(warReciveServiceHead warHead)");
             }
             return op;
         }
@@ -106,7 +106,7 @@ namespace DALC
                         catch (Exception e)
                         {
                             op = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.LayerDataAccessC, e, "public GeneralDAL.OperationStatus ReturnLastNim1(warReciveServiceHead warHeadFilter, warReciveServiceHead warHeadLoad)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus ReturnLastNim1(warReciveServiceHead warHeadFilter, warReciveServiceHead warHeadLoad)");
                         }
 
                         dr.Close();
@@ -115,14 +115,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         op = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.LayerDataAccessC, ex, "public GeneralDAL.OperationStatus ReturnLastNim1(warReciveServiceHead warHeadFilter, warReciveServiceHead warHeadLoad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnLastNim1(warReciveServiceHead warHeadFilter, warReciveServiceHead warHeadLoad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 op = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.LayerDataAccessC, ex, "public GeneralDAL.OperationStatus ReturnLastNim1(warReciveServiceHead warHeadFilter, warReciveServiceHead warHeadLoad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnLastNim1(warReciveServiceHead warHeadFilter, warReciveServiceHead warHeadLoad)");
             }
             return op;
         }
@@ -166,7 +166,7 @@ namespace DALC
                         catch (Exception e)
                         {
                             op = true;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.LayerDataAccessC, e, "public bool Num1Cheack(warReciveServiceHead warHead)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public bool Num1Cheack(warReciveServiceHead warHead)");
                         }
                         dr.Close();
                         con.Close();
@@ -175,14 +175,14 @@ namespace DALC
                     catch (Exception ex)
                     {
                         op = true;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.LayerDataAccessC, ex, "public bool Num1Cheack(warReciveServiceHead warHead)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public bool Num1Cheack(warReciveServiceHead warHead)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 op = true;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.LayerDataAccessC, ex, "public bool Num1Cheack(warReciveServiceHead warHead)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public bool Num1Cheack(warReciveServiceHead warHead)");
             }
             return op;
         }
@@ -220,21 +220,21 @@ namespace DALC
                             // failure reports CanNotAccessDB, while a failure to open the
                             // connection reports InvalidArgument.
                             op = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.LayerDataAccessC, e, "public GeneralDAL.OperationStatus ReciveHeadLoad(DataSet axDt, warReciveServiceHead rcsHead)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus ReciveHeadLoad(DataSet axDt, warReciveServiceHead rcsHead)");
                         }
                         con.Close();
                     }
                     catch (Exception ex)
                     {
                         op = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.LayerDataAccessC, ex, "public GeneralDAL.OperationStatus ReciveHeadLoad(DataSet axDt, warReciveServiceHead rcsHead)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReciveHeadLoad(DataSet axDt, warReciveServiceHead rcsHead)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 op = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.LayerDataAccessC, ex, "public GeneralDAL.OperationStatus ReciveHeadLoad(DataSet axDt, warReciveServiceHead rcsHead)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReciveHeadLoad(DataSet axDt, warReciveServiceHead rcsHead)");
             }
             return op;
         }

@@ -63,7 +63,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public List<TreeViewCode> LoadHesabsChild()");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<TreeViewCode> LoadHesabsChild()");
                 return new List<TreeViewCode>();
             }
         }
@@ -128,7 +128,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public List<HesabShowDerakhti> LoadHesabsFirstLevel()");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<HesabShowDerakhti> LoadHesabsFirstLevel()");
                 return new List<TreeViewCode>();
             }
         }
@@ -173,7 +173,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public List<TreeViewCode> LoadMarkaz1Child()");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<TreeViewCode> LoadMarkaz1Child()");
                 return new List<TreeViewCode>();
             }
         }
@@ -225,7 +225,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public List<HesabShowDerakhti> LoadMarkaz1FirstLevel()");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<HesabShowDerakhti> LoadMarkaz1FirstLevel()");
                 return new List<TreeViewCode>();
             }
         }
@@ -270,7 +270,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public List<TreeViewCode> LoadMarkaz2Child()");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<TreeViewCode> LoadMarkaz2Child()");
                 return new List<TreeViewCode>();
             }
         }
@@ -318,7 +318,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public List<HesabShowDerakhti> LoadMarkaz2FirstLevel()");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<HesabShowDerakhti> LoadMarkaz2FirstLevel()");
                 return new List<TreeViewCode>();
             }
         }
@@ -362,7 +362,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public List<TreeViewCode> LoadMarkaz3Child()");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<TreeViewCode> LoadMarkaz3Child()");
                 return new List<TreeViewCode>();
             }
         }
@@ -410,7 +410,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public List<HesabShowDerakhti> LoadMarkaz3FirstLevel()");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<HesabShowDerakhti> LoadMarkaz3FirstLevel()");
                 return new List<TreeViewCode>();
             }
         }
@@ -458,7 +458,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public List<TreeViewCode> LoadMarkaz3Child()");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<TreeViewCode> LoadMarkaz3Child()");
                 return new List<TreeViewCode>();
             }
         }
@@ -538,7 +538,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public List<HesabShowDerakhti> LoadMarkaz3FirstLevel()");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<HesabShowDerakhti> LoadMarkaz3FirstLevel()");
                 return new List<TreeViewCode>();
             }
         }
@@ -572,7 +572,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public List<HesabShowDerakhti> LoadDerakhti(CodesShowFilter filter)");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<HesabShowDerakhti> LoadDerakhti(CodesShowFilter filter)");
                 return new List<CodesShowOnTreeView>();
             }
         }

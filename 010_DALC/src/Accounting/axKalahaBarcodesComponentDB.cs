@@ -44,7 +44,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public bool Save(List<axKalahaBarcodes> barcodes)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool Save(List<axKalahaBarcodes> barcodes)");
                 return false;
             }
         }
@@ -69,7 +69,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public bool DeleteAll(string codeKala)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool DeleteAll(string codeKala)");
                 return false;
 
             }
@@ -94,7 +94,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public List<axKalahaBarcodes> Load(string codeKala)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<axKalahaBarcodes> Load(string codeKala)");
                 return new List<axKalahaBarcodes>();
             }
 

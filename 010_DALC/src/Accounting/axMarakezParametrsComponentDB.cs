@@ -32,7 +32,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public bool LoadDataMarkaz1(string Code)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool LoadDataMarkaz1(string Code)");
                 return new axMarakezParametrs();
             }
         }
@@ -48,7 +48,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public bool LoadDataMarkaz2(string Code)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool LoadDataMarkaz2(string Code)");
                 return new axMarakezParametrs();
             }
         }
@@ -64,7 +64,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public bool LoadDataMarkaz3(string Code)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool LoadDataMarkaz3(string Code)");
                 return new axMarakezParametrs();
             }
         }
@@ -90,7 +90,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public bool SaveDataMarkaz1(axMarakezParametrs parametrs)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool SaveDataMarkaz1(axMarakezParametrs parametrs)");
                 return false;
             }
         }
@@ -106,7 +106,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public bool SaveDataMarkaz2(axMarakezParametrs parametrs)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool SaveDataMarkaz2(axMarakezParametrs parametrs)");
                 return false;
             }
         }
@@ -122,7 +122,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public bool SaveDataMarkaz3(axMarakezParametrs parametrs)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool SaveDataMarkaz3(axMarakezParametrs parametrs)");
                 return false;
             }
         }
@@ -146,7 +146,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public bool DeleteDataMarkaz1(string Code)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool DeleteDataMarkaz1(string Code)");
                 return false;
             }
         }
@@ -162,7 +162,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public bool DeleteDataMarkaz2(string Code)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool DeleteDataMarkaz2(string Code)");
                 return false;
             }
         }
@@ -178,7 +178,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public bool DeleteDataMarkaz3(string Code)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool DeleteDataMarkaz3(string Code)");
                 return false;
             }
         }

@@ -44,7 +44,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public void Save(string StateDataFormLetter, string ValueOfLetter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public void Save(string StateDataFormLetter, string ValueOfLetter)");
             }
         }
 
@@ -66,7 +66,7 @@ namespace DALC.Accounting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public void Save(string StateDataFormLetter, string ValueOfLetter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public void Save(string StateDataFormLetter, string ValueOfLetter)");
                 return "";
             }
         }

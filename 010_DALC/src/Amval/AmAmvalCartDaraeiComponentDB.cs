@@ -471,14 +471,14 @@ namespace DALC.Amval
                    catch (Exception ex)
                    {
                        ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertCartGaranti(AmAmvalCartGaranti AmAmvalCartGarantIns)");
+                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertCartGaranti(AmAmvalCartGaranti AmAmvalCartGarantIns)");
                    }
                }
            }
            catch (Exception ex)
            {
                ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertCartGaranti(AmAmvalCartGaranti AmAmvalCartGarantIns)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertCartGaranti(AmAmvalCartGaranti AmAmvalCartGarantIns)");
            }
 
            return ChangeOpStatus;
@@ -527,14 +527,14 @@ namespace DALC.Amval
                    }
                    catch (Exception ex)
                    {
-                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteAnbar(AmAmvalCartGaranti AmAmvalCartGarantDel)");
+                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAnbar(AmAmvalCartGaranti AmAmvalCartGarantDel)");
                        ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                    }
                }
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteAnbar(AmAmvalCartGaranti AmAmvalCartGarantDel)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAnbar(AmAmvalCartGaranti AmAmvalCartGarantDel)");
                ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
            }
 
@@ -578,7 +578,7 @@ namespace DALC.Amval
                        }
                        catch (Exception ex)
                        {
-                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiFromID(AmAmvalCartDaraei AmAmvalCartGarantLoad)");
+                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiFromID(AmAmvalCartDaraei AmAmvalCartGarantLoad)");
                            ChangeOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                        }
                        SqlRD.Close();
@@ -586,14 +586,14 @@ namespace DALC.Amval
                    }
                    catch (Exception ex)
                    {
-                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiFromID(AmAmvalCartDaraei AmAmvalCartGarantLoad)");
+                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiFromID(AmAmvalCartDaraei AmAmvalCartGarantLoad)");
                        ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                    }
                }
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiFromID(AmAmvalCartDaraei AmAmvalCartGarantLoad)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiFromID(AmAmvalCartDaraei AmAmvalCartGarantLoad)");
                ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
            }
 
@@ -655,7 +655,7 @@ namespace DALC.Amval
                        }
                        catch (Exception ex)
                        {
-                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiFromNumPelak(AmAmvalCartDaraei AmAmvalCartGarantLoad)");
+                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiFromNumPelak(AmAmvalCartDaraei AmAmvalCartGarantLoad)");
                            ChangeOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                        }
                        SqlRD.Close();
@@ -665,14 +665,14 @@ namespace DALC.Amval
                    }
                    catch (Exception ex)
                    {
-                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiFromNumPelak(AmAmvalCartDaraei AmAmvalCartGarantLoad)");
+                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiFromNumPelak(AmAmvalCartDaraei AmAmvalCartGarantLoad)");
                        ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                    }
                }
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiFromNumPelak(AmAmvalCartDaraei AmAmvalCartGarantLoad)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiFromNumPelak(AmAmvalCartDaraei AmAmvalCartGarantLoad)");
                ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
            }
 
@@ -714,7 +714,7 @@ namespace DALC.Amval
                        }
                        catch (Exception ex)
                        {
-                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAnbar(AmAmvalCartGaranti AmAmvalCartGarantLoad)");
+                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbar(AmAmvalCartGaranti AmAmvalCartGarantLoad)");
                            ChangeOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                        }
                        SqlRD.Close();
@@ -722,14 +722,14 @@ namespace DALC.Amval
                    }
                    catch (Exception ex)
                    {
-                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAnbar(AmAmvalCartGaranti AmAmvalCartGarantLoad)");
+                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbar(AmAmvalCartGaranti AmAmvalCartGarantLoad)");
                        ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                    }
                }
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAnbar(AmAmvalCartGaranti AmAmvalCartGarantLoad)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbar(AmAmvalCartGaranti AmAmvalCartGarantLoad)");
                ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
            }
 
@@ -1292,7 +1292,7 @@ namespace DALC.Amval
                        }
                        catch (Exception ex)
                        {
-                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus NewAmvalCartGaranti(AmAmvalCartGaranti AmAmvalCartGarantNew)");
+                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus NewAmvalCartGaranti(AmAmvalCartGaranti AmAmvalCartGarantNew)");
                            ChangeOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                        }
                        SqlRD.Close();
@@ -1300,14 +1300,14 @@ namespace DALC.Amval
                    }
                    catch (Exception ex)
                    {
-                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus NewAmvalCartGaranti(AmAmvalCartGaranti AmAmvalCartGarantNew)");
+                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus NewAmvalCartGaranti(AmAmvalCartGaranti AmAmvalCartGarantNew)");
                        ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                    }
                }
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus NewAmvalCartGaranti(AmAmvalCartGaranti AmAmvalCartGarantNew)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus NewAmvalCartGaranti(AmAmvalCartGaranti AmAmvalCartGarantNew)");
                ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
            }
 
@@ -1366,7 +1366,7 @@ namespace DALC.Amval
                        }
                        catch (Exception ex)
                        {
-                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGaranti(List<AmAmvalCartGaranti> AmAmvalLst, AmAmvalCartGaranti AmFil)");
+                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGaranti(List<AmAmvalCartGaranti> AmAmvalLst, AmAmvalCartGaranti AmFil)");
                            ChangeOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                        }
                        SqlRD.Close();
@@ -1374,14 +1374,14 @@ namespace DALC.Amval
                    }
                    catch (Exception ex)
                    {
-                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGaranti(List<AmAmvalCartGaranti> AmAmvalLst, AmAmvalCartGaranti AmFil)");
+                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGaranti(List<AmAmvalCartGaranti> AmAmvalLst, AmAmvalCartGaranti AmFil)");
                        ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                    }
                }
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGaranti(List<AmAmvalCartGaranti> AmAmvalLst, AmAmvalCartGaranti AmFil)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGaranti(List<AmAmvalCartGaranti> AmAmvalLst, AmAmvalCartGaranti AmFil)");
                ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
            }
 
@@ -1433,7 +1433,7 @@ namespace DALC.Amval
                        }
                        catch (Exception ex)
                        {
-                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForShowList(List<AmAmvalCartDaraei> AmAmvalLst, AmAmvalCartDaraei AmFil)");
+                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForShowList(List<AmAmvalCartDaraei> AmAmvalLst, AmAmvalCartDaraei AmFil)");
                            ChangeOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                        }
                        SqlRD.Close();
@@ -1441,14 +1441,14 @@ namespace DALC.Amval
                    }
                    catch (Exception ex)
                    {
-                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForShowList(List<AmAmvalCartDaraei> AmAmvalLst, AmAmvalCartDaraei AmFil)");
+                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForShowList(List<AmAmvalCartDaraei> AmAmvalLst, AmAmvalCartDaraei AmFil)");
                        ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                    }
                }
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForShowList(List<AmAmvalCartDaraei> AmAmvalLst, AmAmvalCartDaraei AmFil)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForShowList(List<AmAmvalCartDaraei> AmAmvalLst, AmAmvalCartDaraei AmFil)");
                ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
            }
 
@@ -1490,7 +1490,7 @@ namespace DALC.Amval
                        }
                        catch (Exception ex)
                        {
-                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForShowList(List<AmAmvalCartDaraei> AmAmvalLst, AmAmvalCartDaraei AmFil)");
+                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForShowList(List<AmAmvalCartDaraei> AmAmvalLst, AmAmvalCartDaraei AmFil)");
                            ChangeOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                        }
                        SqlRD.Close();
@@ -1498,14 +1498,14 @@ namespace DALC.Amval
                    }
                    catch (Exception ex)
                    {
-                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForShowList(List<AmAmvalCartDaraei> AmAmvalLst, AmAmvalCartDaraei AmFil)");
+                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForShowList(List<AmAmvalCartDaraei> AmAmvalLst, AmAmvalCartDaraei AmFil)");
                        ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                    }
                }
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForShowList(List<AmAmvalCartDaraei> AmAmvalLst, AmAmvalCartDaraei AmFil)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForShowList(List<AmAmvalCartDaraei> AmAmvalLst, AmAmvalCartDaraei AmFil)");
                ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
            }
 
@@ -1610,7 +1610,7 @@ FROM tbl_AmAmvalCartGaranti " + " WHERE CodeCartGaranti = " + GeneralDAL.ShartNu
                        }
                        catch (Exception ex)
                        {
-                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalNameCartGaranti(AmAmvalCartGaranti amAmval)");
+                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalNameCartGaranti(AmAmvalCartGaranti amAmval)");
            ChangeOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                        }
                        SqlRD.Close();
@@ -1618,14 +1618,14 @@ FROM tbl_AmAmvalCartGaranti " + " WHERE CodeCartGaranti = " + GeneralDAL.ShartNu
                    }
                    catch (Exception ex)
                    {
-                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalNameCartGaranti(AmAmvalCartGaranti amAmval)");
+                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalNameCartGaranti(AmAmvalCartGaranti amAmval)");
            ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                    }
                }
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalNameCartGaranti(AmAmvalCartGaranti amAmval)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalNameCartGaranti(AmAmvalCartGaranti amAmval)");
            ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
            }
            return ChangeOpStatus;
@@ -1681,14 +1681,14 @@ FROM tbl_AmAmvalCartGaranti " + " WHERE CodeCartGaranti = " + GeneralDAL.ShartNu
                    catch (Exception ex)
                    {
                        ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                         cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus CheckCodeCardAmval(axCodeCheck check)"); 
+                         cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCodeCardAmval(axCodeCheck check)"); 
                    }
                }
            }
            catch (Exception ex)
            {
                ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                 cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus CheckCodeCardAmval(axCodeCheck check)"); 
+                 cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCodeCardAmval(axCodeCheck check)"); 
            }
 
            return ChangeOpStatus;
@@ -1745,7 +1745,7 @@ FROM tbl_AmAmvalCartGaranti " + " WHERE CodeCartGaranti = " + GeneralDAL.ShartNu
                        }
                        catch (Exception ex)
                        {
-                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiCount(List<AmAmvalCartGaranti> amLst, AmAmvalCartGaranti amFil)");
+                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiCount(List<AmAmvalCartGaranti> amLst, AmAmvalCartGaranti amFil)");
                            ChangeOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                        }
                        SqlRD.Close();
@@ -1753,14 +1753,14 @@ FROM tbl_AmAmvalCartGaranti " + " WHERE CodeCartGaranti = " + GeneralDAL.ShartNu
                    }
                    catch (Exception ex)
                    {
-                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiCount(List<AmAmvalCartGaranti> amLst, AmAmvalCartGaranti amFil)");
+                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiCount(List<AmAmvalCartGaranti> amLst, AmAmvalCartGaranti amFil)");
                        ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                    }
                }
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiCount(List<AmAmvalCartGaranti> amLst, AmAmvalCartGaranti amFil)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiCount(List<AmAmvalCartGaranti> amLst, AmAmvalCartGaranti amFil)");
                ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
            }
 
@@ -1936,7 +1936,7 @@ FROM tbl_AmAmvalCartGaranti " + " WHERE CodeCartGaranti = " + GeneralDAL.ShartNu
                        }
                        catch (Exception ex)
                        {
-                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGaranti(List<AmAmvalCartGaranti> amLst, AmAmvalCartGaranti amFil)");
+                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGaranti(List<AmAmvalCartGaranti> amLst, AmAmvalCartGaranti amFil)");
                            ChangeOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                        }
                        SqlRD.Close();
@@ -1944,14 +1944,14 @@ FROM tbl_AmAmvalCartGaranti " + " WHERE CodeCartGaranti = " + GeneralDAL.ShartNu
                    }
                    catch (Exception ex)
                    {
-                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGaranti(List<AmAmvalCartGaranti> amLst, AmAmvalCartGaranti amFil)");
+                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGaranti(List<AmAmvalCartGaranti> amLst, AmAmvalCartGaranti amFil)");
                        ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                    }
                }
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGaranti(List<AmAmvalCartGaranti> amLst, AmAmvalCartGaranti amFil)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGaranti(List<AmAmvalCartGaranti> amLst, AmAmvalCartGaranti amFil)");
                ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
            }
 
@@ -2499,7 +2499,7 @@ FROM tbl_AmAmvalCartGaranti " + " WHERE CodeCartGaranti = " + GeneralDAL.ShartNu
                        }
                        catch (Exception ex)
                        {
-                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForMohasebeEstehlak(List<AmAmvalCartGaranti> amLst, axReportFilterNew axFil)");
+                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForMohasebeEstehlak(List<AmAmvalCartGaranti> amLst, axReportFilterNew axFil)");
                            ChangeOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
 
                        }
@@ -2508,7 +2508,7 @@ FROM tbl_AmAmvalCartGaranti " + " WHERE CodeCartGaranti = " + GeneralDAL.ShartNu
                    }
                    catch (Exception ex)
                    {
-                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForMohasebeEstehlak(List<AmAmvalCartGaranti> amLst, axReportFilterNew axFil)");
+                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForMohasebeEstehlak(List<AmAmvalCartGaranti> amLst, axReportFilterNew axFil)");
                        ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 
                    }
@@ -2516,7 +2516,7 @@ FROM tbl_AmAmvalCartGaranti " + " WHERE CodeCartGaranti = " + GeneralDAL.ShartNu
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAnbar(AmAmvalCartGaranti AmAmvalCartGarantLoad)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbar(AmAmvalCartGaranti AmAmvalCartGarantLoad)");
                ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
            }
 
@@ -2667,14 +2667,14 @@ FROM tbl_AmAmvalCartGaranti WHERE NerkhMohasebe <> 0 AND TypeMohasebe <> 2 "
                    }
                    catch (Exception ex)
                    {
-                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteAllAmvalCartGaranti(DataBaseWork ReturnDataBaseMagsad)");
+                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllAmvalCartGaranti(DataBaseWork ReturnDataBaseMagsad)");
                        ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                    }
                }
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteAllAmvalCartGaranti(DataBaseWork ReturnDataBaseMagsad)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllAmvalCartGaranti(DataBaseWork ReturnDataBaseMagsad)");
                ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
            }
 
@@ -2752,7 +2752,7 @@ As MablagEstehlakAnbashte
                        }
                        catch (Exception ex)
                        {
-                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForEnteghal(List<AmAmvalCartGaranti> amLst)");
+                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForEnteghal(List<AmAmvalCartGaranti> amLst)");
                            ChangeOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                        }
                        SqlRD.Close();
@@ -2760,14 +2760,14 @@ As MablagEstehlakAnbashte
                    }
                    catch (Exception ex)
                    {
-                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForEnteghal(List<AmAmvalCartGaranti> amLst)");
+                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForEnteghal(List<AmAmvalCartGaranti> amLst)");
                        ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                    }
                }
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForEnteghal(List<AmAmvalCartGaranti> amLst)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmvalCartGarantiForEnteghal(List<AmAmvalCartGaranti> amLst)");
                ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
            }
 
@@ -2935,7 +2935,7 @@ As MablagEstehlakAnbashte
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public int MoveDataToNewDataBase(string nameMabda, string nameMagsad)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public int MoveDataToNewDataBase(string nameMabda, string nameMagsad)");
                return 0;
            }
        }
@@ -2966,7 +2966,7 @@ As MablagEstehlakAnbashte
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public int UpdateAmountEstehlakNewDataBase(string nameMabda, string nameMagsad)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public int UpdateAmountEstehlakNewDataBase(string nameMabda, string nameMagsad)");
                return 0;
            }
 
@@ -3023,7 +3023,7 @@ As MablagEstehlakAnbashte
                        }
                        catch (Exception ex)
                        {
-                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnNextCodeAmval(AmAmvalCartDaraei amCart)");
+                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNextCodeAmval(AmAmvalCartDaraei amCart)");
                            ChangeOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                        }
                        SqlRD.Close();
@@ -3031,14 +3031,14 @@ As MablagEstehlakAnbashte
                    }
                    catch (Exception ex)
                    {
-                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnNextCodeAmval(AmAmvalCartDaraei amCart)");
+                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNextCodeAmval(AmAmvalCartDaraei amCart)");
                        ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                    }
                }
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnNextCodeAmval(AmAmvalCartDaraei amCart)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNextCodeAmval(AmAmvalCartDaraei amCart)");
                ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
            }
 
@@ -3095,7 +3095,7 @@ As MablagEstehlakAnbashte
                        }
                        catch (Exception ex)
                        {
-                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnBackCodeAmval(AmAmvalCartDaraei amCart)");
+                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnBackCodeAmval(AmAmvalCartDaraei amCart)");
                            ChangeOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                        }
                        SqlRD.Close();
@@ -3103,14 +3103,14 @@ As MablagEstehlakAnbashte
                    }
                    catch (Exception ex)
                    {
-                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnBackCodeAmval(AmAmvalCartDaraei amCart)");
+                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnBackCodeAmval(AmAmvalCartDaraei amCart)");
                        ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                    }
                }
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnBackCodeAmval(AmAmvalCartDaraei amCart)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnBackCodeAmval(AmAmvalCartDaraei amCart)");
                ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
            }
 
@@ -3219,7 +3219,7 @@ As MablagEstehlakAnbashte
                        }
                        catch (Exception ex)
                        {
-                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadCountAmaliatStateDaraei(AmAmvalCartDaraei amDara)");
+                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCountAmaliatStateDaraei(AmAmvalCartDaraei amDara)");
                            ChangeOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                        }
                        SqlRD.Close();
@@ -3227,14 +3227,14 @@ As MablagEstehlakAnbashte
                    }
                    catch (Exception ex)
                    {
-                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadCountAmaliatStateDaraei(AmAmvalCartDaraei amDara)");
+                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCountAmaliatStateDaraei(AmAmvalCartDaraei amDara)");
                        ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                    }
                }
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadCountAmaliatStateDaraei(AmAmvalCartDaraei amDara)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCountAmaliatStateDaraei(AmAmvalCartDaraei amDara)");
                ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
            }
 
@@ -3296,7 +3296,7 @@ As MablagEstehlakAnbashte
                        }
                        catch (Exception ex)
                        {
-                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnLastCodeAndNumPelak(AmAmvalCartDaraei amAmval)");
+                           cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnLastCodeAndNumPelak(AmAmvalCartDaraei amAmval)");
                            ChangeOpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                        }
                        SqlRD.Close();
@@ -3304,14 +3304,14 @@ As MablagEstehlakAnbashte
                    }
                    catch (Exception ex)
                    {
-                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnLastCodeAndNumPelak(AmAmvalCartDaraei amAmval)");
+                       cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnLastCodeAndNumPelak(AmAmvalCartDaraei amAmval)");
                        ChangeOpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                    }
                }
            }
            catch (Exception ex)
            {
-               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnLastCodeAndNumPelak(AmAmvalCartDaraei amAmval)");
+               cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnLastCodeAndNumPelak(AmAmvalCartDaraei amAmval)");
                ChangeOpStatus = GeneralDAL.OperationStatus.UnhandledError;
            }
 

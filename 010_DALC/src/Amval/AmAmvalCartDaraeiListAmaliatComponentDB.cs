@@ -147,14 +147,14 @@ namespace DALC.Amval
                 catch (Exception ex)
                 {
                     opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "");
                 }
             }
            }
            catch (Exception Err)
            {
                opStatus = GeneralDAL.OperationStatus.UnhandledError;
-               Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "");
+               Logger.Log(Logger.LogLayer.DAL, Err, "");
            }
             return opStatus;
        }
@@ -221,14 +221,14 @@ namespace DALC.Amval
                     catch (Exception Err)
                     {
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "");
                     }
                 }
             }
             catch (Exception Err)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "");
+                Logger.Log(Logger.LogLayer.DAL, Err, "");
             }
             return opStatus;
         }
@@ -277,14 +277,14 @@ namespace DALC.Amval
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus DeletAllTeyDoreAmvalListAmaliat(AmAmvalCartDaraeiListAmaliat AmFil)");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus DeletAllTeyDoreAmvalListAmaliat(AmAmvalCartDaraeiListAmaliat AmFil)");
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus DeletAllTeyDoreAmvalListAmaliat(AmAmvalCartDaraeiListAmaliat AmFil)");
+                Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus DeletAllTeyDoreAmvalListAmaliat(AmAmvalCartDaraeiListAmaliat AmFil)");
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return opStatus;
@@ -344,14 +344,14 @@ namespace DALC.Amval
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus DeletAllTeyDoreAmvalListAmaliat(AmAmvalCartDaraeiListAmaliat AmFil)");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus DeletAllTeyDoreAmvalListAmaliat(AmAmvalCartDaraeiListAmaliat AmFil)");
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus DeletAllTeyDoreAmvalListAmaliat(AmAmvalCartDaraeiListAmaliat AmFil)");
+                Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus DeletAllTeyDoreAmvalListAmaliat(AmAmvalCartDaraeiListAmaliat AmFil)");
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return opStatus;
@@ -491,7 +491,7 @@ namespace DALC.Amval
                         }
                         catch (Exception err)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, err, "public GeneralDAL.OperationStatus LoadGimatTamamShode(AmAmvalCartDaraeiStateChenge amStateChenge)");
+                            Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadGimatTamamShode(AmAmvalCartDaraeiStateChenge amStateChenge)");
                             // A read failure, such as a column-type mismatch, is reported as
                             // InvalidArgument. Failing to open the connection or execute the
                             // reader gives CanNotAccessDB.
@@ -510,7 +510,7 @@ namespace DALC.Amval
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadGimatTamamShode(AmAmvalCartDaraeiStateChenge amStateChenge)");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadGimatTamamShode(AmAmvalCartDaraeiStateChenge amStateChenge)");
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -518,7 +518,7 @@ namespace DALC.Amval
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadGimatTamamShode(AmAmvalCartDaraeiStateChenge amStateChenge)");
+                Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadGimatTamamShode(AmAmvalCartDaraeiStateChenge amStateChenge)");
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return opStatus;
@@ -569,7 +569,7 @@ namespace DALC.Amval
                         }
                         catch (Exception Err)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadCartGarantiStateChange(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
+                            Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadCartGarantiStateChange(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
                             opStatus = GeneralDAL.OperationStatus.InvalidArgument;
 
                         }
@@ -583,7 +583,7 @@ namespace DALC.Amval
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadCartGarantiStateChange(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadCartGarantiStateChange(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -591,7 +591,7 @@ namespace DALC.Amval
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadCartGarantiStateChange(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
+                Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadCartGarantiStateChange(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return opStatus;
@@ -845,7 +845,7 @@ namespace DALC.Amval
                         }
                         catch (Exception Err)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadCartGarantiStateChange(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
+                            Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadCartGarantiStateChange(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
                             opStatus = GeneralDAL.OperationStatus.InvalidArgument;
 
                         }
@@ -859,7 +859,7 @@ namespace DALC.Amval
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadCartGarantiStateChange(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadCartGarantiStateChange(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -867,7 +867,7 @@ namespace DALC.Amval
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadCartGarantiStateChange(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
+                Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadCartGarantiStateChange(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return opStatus;
@@ -908,7 +908,7 @@ namespace DALC.Amval
                         catch (Exception Err)
                         {
                             opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadReportAmvalEstehlakDaraei(DataSet dtSet, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadReportAmvalEstehlakDaraei(DataSet dtSet, axReportFilterNew axFil)");
                         }
                         sqlCon.Close();
 
@@ -916,7 +916,7 @@ namespace DALC.Amval
                     catch (Exception Err)
                     {
                         opStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadReportAmvalEstehlakDaraei(DataSet dtSet, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadReportAmvalEstehlakDaraei(DataSet dtSet, axReportFilterNew axFil)");
                     }
                 }
 
@@ -924,7 +924,7 @@ namespace DALC.Amval
             catch (Exception Err)
             {
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadReportAmvalEstehlakDaraei(DataSet dtSet, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadReportAmvalEstehlakDaraei(DataSet dtSet, axReportFilterNew axFil)");
             }
             return opStatus;
         }

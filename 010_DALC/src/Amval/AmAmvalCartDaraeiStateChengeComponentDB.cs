@@ -104,7 +104,7 @@ namespace DALC.Amval
                     catch (Exception ex)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus InsertCartGarantiStateChange(AmAmvalCartDaraeiStateChenge AmAmvalCartDaraeiStateChengeIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertCartGarantiStateChange(AmAmvalCartDaraeiStateChenge AmAmvalCartDaraeiStateChengeIns)");
                     }
                 }
 
@@ -112,7 +112,7 @@ namespace DALC.Amval
             catch (Exception ex)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus InsertCartGarantiStateChange(AmAmvalCartDaraeiStateChenge AmAmvalCartDaraeiStateChengeIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertCartGarantiStateChange(AmAmvalCartDaraeiStateChenge AmAmvalCartDaraeiStateChengeIns)");
             }
             return OpStatus;
         }
@@ -170,7 +170,7 @@ namespace DALC.Amval
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus DeleteCartGarantiStateChange(AmAmvalCartDaraeiStateChenge AmAmvalCartDaraeiStateChengeDel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteCartGarantiStateChange(AmAmvalCartDaraeiStateChenge AmAmvalCartDaraeiStateChengeDel)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -179,7 +179,7 @@ namespace DALC.Amval
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus DeleteCartGarantiStateChange(AmAmvalCartDaraeiStateChenge AmAmvalCartDaraeiStateChengeDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteCartGarantiStateChange(AmAmvalCartDaraeiStateChenge AmAmvalCartDaraeiStateChengeDel)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return OpStatus;
@@ -225,7 +225,7 @@ namespace DALC.Amval
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadAnbar(AmAmvalCartGaranti AmAmvalCartGarantLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbar(AmAmvalCartGaranti AmAmvalCartGarantLoad)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -234,14 +234,14 @@ namespace DALC.Amval
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadAnbar(AmAmvalCartGaranti AmAmvalCartGarantLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbar(AmAmvalCartGaranti AmAmvalCartGarantLoad)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadAnbar(AmAmvalCartGaranti AmAmvalCartGarantLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbar(AmAmvalCartGaranti AmAmvalCartGarantLoad)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return OpStatus;
@@ -304,7 +304,7 @@ namespace DALC.Amval
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadCartGarantiStateChangeForShow(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCartGarantiStateChangeForShow(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -313,14 +313,14 @@ namespace DALC.Amval
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadCartGarantiStateChangeForShow(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCartGarantiStateChangeForShow(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadCartGarantiStateChangeForShow(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCartGarantiStateChangeForShow(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return OpStatus;
@@ -358,7 +358,7 @@ namespace DALC.Amval
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadCartGarantiStateChange(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCartGarantiStateChange(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -367,14 +367,14 @@ namespace DALC.Amval
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadCartGarantiStateChange(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCartGarantiStateChange(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadCartGarantiStateChange(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCartGarantiStateChange(List<AmAmvalCartDaraeiStateChenge> amList, AmAmvalCartDaraeiStateChenge amFil)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return OpStatus;
@@ -544,7 +544,7 @@ namespace DALC.Amval
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadNerkhAndRaveshMohasebe(AmAmvalCartDaraeiStateChenge amStateChenge)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNerkhAndRaveshMohasebe(AmAmvalCartDaraeiStateChenge amStateChenge)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -553,7 +553,7 @@ namespace DALC.Amval
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadNerkhAndRaveshMohasebe(AmAmvalCartDaraeiStateChenge amStateChenge)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNerkhAndRaveshMohasebe(AmAmvalCartDaraeiStateChenge amStateChenge)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -561,7 +561,7 @@ namespace DALC.Amval
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadNerkhAndRaveshMohasebe(AmAmvalCartDaraeiStateChenge amStateChenge)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNerkhAndRaveshMohasebe(AmAmvalCartDaraeiStateChenge amStateChenge)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -615,7 +615,7 @@ namespace DALC.Amval
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadArzeshDaftari(AmAmvalCartDaraeiStateChenge amStateChenge)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadArzeshDaftari(AmAmvalCartDaraeiStateChenge amStateChenge)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -624,7 +624,7 @@ namespace DALC.Amval
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadArzeshDaftari(AmAmvalCartDaraeiStateChenge amStateChenge)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadArzeshDaftari(AmAmvalCartDaraeiStateChenge amStateChenge)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -632,7 +632,7 @@ namespace DALC.Amval
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadArzeshDaftari(AmAmvalCartDaraeiStateChenge amStateChenge)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadArzeshDaftari(AmAmvalCartDaraeiStateChenge amStateChenge)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -696,7 +696,7 @@ namespace DALC.Amval
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadDateStartAndEndAdamEstefade(AmAmvalCartDaraeiStateChenge amStateChenge)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDateStartAndEndAdamEstefade(AmAmvalCartDaraeiStateChenge amStateChenge)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -705,7 +705,7 @@ namespace DALC.Amval
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadDateStartAndEndAdamEstefade(AmAmvalCartDaraeiStateChenge amStateChenge)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDateStartAndEndAdamEstefade(AmAmvalCartDaraeiStateChenge amStateChenge)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -713,7 +713,7 @@ namespace DALC.Amval
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadDateStartAndEndAdamEstefade(AmAmvalCartDaraeiStateChenge amStateChenge)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDateStartAndEndAdamEstefade(AmAmvalCartDaraeiStateChenge amStateChenge)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -782,7 +782,7 @@ namespace DALC.Amval
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public bool HasAdamEstefade(int iCode)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public bool HasAdamEstefade(int iCode)");
                         }
                         sqlDRD.Close();
                         SqlConnection.Close();
@@ -790,14 +790,14 @@ namespace DALC.Amval
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public bool HasAdamEstefade(int iCode)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public bool HasAdamEstefade(int iCode)");
                     }
                 }
 
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public bool HasAdamEstefade(int iCode)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool HasAdamEstefade(int iCode)");
             }
 
             return false;
@@ -854,7 +854,7 @@ namespace DALC.Amval
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public bool HasAdamEstefade(int iCode)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public bool HasAdamEstefade(int iCode)");
                         }
                         sqlDRD.Close();
                         SqlConnection.Close();
@@ -862,14 +862,14 @@ namespace DALC.Amval
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public bool HasAdamEstefade(int iCode)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public bool HasAdamEstefade(int iCode)");
                     }
                 }
 
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public bool HasAdamEstefade(int iCode)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool HasAdamEstefade(int iCode)");
             }
 
             return false;
@@ -925,7 +925,7 @@ namespace DALC.Amval
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public bool HasDaraeiTagirat(int iCode)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public bool HasDaraeiTagirat(int iCode)");
                         }
                         sqlDRD.Close();
                         SqlConnection.Close();
@@ -933,14 +933,14 @@ namespace DALC.Amval
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public bool HasDaraeiTagirat(int iCode)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public bool HasDaraeiTagirat(int iCode)");
                     }
                 }
 
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public bool HasDaraeiTagirat(int iCode)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool HasDaraeiTagirat(int iCode)");
             }
 
             return false;
@@ -991,7 +991,7 @@ namespace DALC.Amval
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public bool HasDaraeiTagirat(int iCode)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public bool HasDaraeiTagirat(int iCode)");
                         }
                         sqlDRD.Close();
                         SqlConnection.Close();
@@ -999,14 +999,14 @@ namespace DALC.Amval
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public bool HasDaraeiTagirat(int iCode)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public bool HasDaraeiTagirat(int iCode)");
                     }
                 }
 
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public bool HasDaraeiTagirat(int iCode)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool HasDaraeiTagirat(int iCode)");
             }
 
             return DefaultValues.DateDefaultValue;
@@ -1056,7 +1056,7 @@ namespace DALC.Amval
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public long ReturnMablagTagdidArziabi(int iCode)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public long ReturnMablagTagdidArziabi(int iCode)");
                         }
                         sqlDRD.Close();
                         SqlConnection.Close();
@@ -1064,14 +1064,14 @@ namespace DALC.Amval
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public long ReturnMablagTagdidArziabi(int iCode)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public long ReturnMablagTagdidArziabi(int iCode)");
                     }
                 }
 
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public long ReturnMablagTagdidArziabi(int iCode)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public long ReturnMablagTagdidArziabi(int iCode)");
             }
 
             return 0;
@@ -1160,7 +1160,7 @@ namespace DALC.Amval
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadAllStateChange(AmAmvalCartDaraeiStateChenge amStateChenge)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllStateChange(AmAmvalCartDaraeiStateChenge amStateChenge)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -1169,7 +1169,7 @@ namespace DALC.Amval
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadAllStateChange(AmAmvalCartDaraeiStateChenge amStateChenge)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllStateChange(AmAmvalCartDaraeiStateChenge amStateChenge)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -1177,7 +1177,7 @@ namespace DALC.Amval
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadAllStateChange(AmAmvalCartDaraeiStateChenge amStateChenge)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllStateChange(AmAmvalCartDaraeiStateChenge amStateChenge)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 

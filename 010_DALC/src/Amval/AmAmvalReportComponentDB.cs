@@ -40,21 +40,21 @@ namespace DALC.Amval
 						catch (Exception Ex)		   //  Runtime error
 						{
 							ops = GeneralDAL.OperationStatus.CanNotAccessDB;
-							Logger.Log(Logger.LogLayer.DALC, Ex, "public GeneralDAL.OperationStatus LoadReportAmvalEstehlakDaraeiNoAllFilter(DataSet dtSet, axReportFilterNew axFil)");
+							Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadReportAmvalEstehlakDaraeiNoAllFilter(DataSet dtSet, axReportFilterNew axFil)");
 						}
 						oConnection.Close();	   // close connection
 					}
 					catch (Exception genEx)		 //  DataBase connection error  
 					{
 						ops = GeneralDAL.OperationStatus.InvalidArgument;
-						Logger.Log(Logger.LogLayer.DALC, genEx, "public GeneralDAL.OperationStatus LoadReportAmvalEstehlakDaraeiNoAllFilter(DataSet dtSet, axReportFilterNew axFil)");
+						Logger.Log(Logger.LogLayer.DAL, genEx, "public GeneralDAL.OperationStatus LoadReportAmvalEstehlakDaraeiNoAllFilter(DataSet dtSet, axReportFilterNew axFil)");
 					}
 				}
 			}
 			catch (Exception exOps)
 			{
 				ops = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.DALC, exOps, "public GeneralDAL.OperationStatus LoadReportAmvalEstehlakDaraeiNoAllFilter(DataSet dtSet, axReportFilterNew axFil)");
+				Logger.Log(Logger.LogLayer.DAL, exOps, "public GeneralDAL.OperationStatus LoadReportAmvalEstehlakDaraeiNoAllFilter(DataSet dtSet, axReportFilterNew axFil)");
 			}
 			return ops;
 		}
@@ -96,21 +96,21 @@ namespace DALC.Amval
 						catch (Exception Ex)		   //  Runtime error
 						{
 							ops = GeneralDAL.OperationStatus.CanNotAccessDB;
-							Logger.Log(Logger.LogLayer.DALC, Ex, "public GeneralDAL.OperationStatus LoadReportAmvalEstehlakDaraei(DataSet dtSet, axReportFilterNew axFil)");
+							Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadReportAmvalEstehlakDaraei(DataSet dtSet, axReportFilterNew axFil)");
 						}
 						oConnection.Close();	   // close connection
 					}
 					catch (Exception genEx)		 //  DataBase connection error  
 					{
 						ops = GeneralDAL.OperationStatus.InvalidArgument;
-						Logger.Log(Logger.LogLayer.DALC, genEx, "public GeneralDAL.OperationStatus LoadReportAmvalEstehlakDaraei(DataSet dtSet, axReportFilterNew axFil)");
+						Logger.Log(Logger.LogLayer.DAL, genEx, "public GeneralDAL.OperationStatus LoadReportAmvalEstehlakDaraei(DataSet dtSet, axReportFilterNew axFil)");
 					}
 				}
 			}
 			catch (Exception exOps)
 			{
 				ops = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.DALC, exOps, "public GeneralDAL.OperationStatus LoadReportAmvalEstehlakDaraei(DataSet dtSet, axReportFilterNew axFil)");
+				Logger.Log(Logger.LogLayer.DAL, exOps, "public GeneralDAL.OperationStatus LoadReportAmvalEstehlakDaraei(DataSet dtSet, axReportFilterNew axFil)");
 			}
 			return ops;
 		}

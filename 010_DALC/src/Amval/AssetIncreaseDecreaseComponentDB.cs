@@ -73,7 +73,7 @@ namespace DALC.Amval
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public int Insert(AssetIncreaseDecrease value)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public int Insert(AssetIncreaseDecrease value)");
                 return -1;
             }
         }
@@ -90,7 +90,7 @@ namespace DALC.Amval
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<AssetIncreaseDecreaseLine> LoadLines(AssetIncreaseDecrease item)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<AssetIncreaseDecreaseLine> LoadLines(AssetIncreaseDecrease item)");
                 // On any error the caller gets an empty list, the same as a document with no
                 // lines.
                 return new List<AssetIncreaseDecreaseLine>();
@@ -119,7 +119,7 @@ namespace DALC.Amval
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public void SaveLinkSanad(List<int> list, int FK_tbl_axHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public void SaveLinkSanad(List<int> list, int FK_tbl_axHeaderSanad)");
             }
         }
         public List<AssetIncreaseDecrease> LoadListForSodorSanad(AssetIncreaseDecreaseSodorSanadFilter filter)
@@ -142,7 +142,7 @@ namespace DALC.Amval
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<AssetIncreaseDecrease> LoadListForSodorSanad(AssetIncreaseDecreaseSodorSanadFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<AssetIncreaseDecrease> LoadListForSodorSanad(AssetIncreaseDecreaseSodorSanadFilter filter)");
                 return new List<AssetIncreaseDecrease>();
             }
         }
@@ -195,7 +195,7 @@ namespace DALC.Amval
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public bool Delete(int iD)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool Delete(int iD)");
                 return false;
             }
         }
@@ -217,7 +217,7 @@ namespace DALC.Amval
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<AssetIncreaseDecreaseShowList> load(AssetIncreaseDecreaseFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<AssetIncreaseDecreaseShowList> load(AssetIncreaseDecreaseFilter filter)");
                 return new List<AssetIncreaseDecreaseShowList>();
             }
         }
@@ -246,7 +246,7 @@ namespace DALC.Amval
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public AssetIncreaseDecrease load(int iD)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public AssetIncreaseDecrease load(int iD)");
                 return new AssetIncreaseDecrease();
             }
         }

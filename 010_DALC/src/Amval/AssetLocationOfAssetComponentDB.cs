@@ -191,7 +191,7 @@ namespace DALC.Amval
                 // Any failure, whether building parameters, connecting, a timeout or mapping rows,
                 // is logged and turned into an empty list, so callers cannot tell an error from a
                 // report with no rows.
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public List<AssetReportLocationAsset> LoadReport(AssetReportGeneralFilter filter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<AssetReportLocationAsset> LoadReport(AssetReportGeneralFilter filter)");
                 return new List<AssetReportLocationAsset>();
             }
         }

@@ -29,7 +29,7 @@ namespace DALC.Amval
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, exp, "public List<AssetReportGeneral> LoadReport(AssetReportGeneralFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public List<AssetReportGeneral> LoadReport(AssetReportGeneralFilter filter)");
                 return new List<AssetReportGeneral>();
             }
         }

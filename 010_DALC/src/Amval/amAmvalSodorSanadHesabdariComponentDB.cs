@@ -60,7 +60,7 @@ namespace DALC.Amval
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DATA_ACCESS_LAYER, ex, "public GeneralDAL.OperationStatus LoadListForBarkenari(List<amAmvalSodorSanadHesabdari> amLst, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListForBarkenari(List<amAmvalSodorSanadHesabdari> amLst, axReportFilterNew axFil)");
                             res = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         rd.Close();
@@ -68,14 +68,14 @@ namespace DALC.Amval
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.DATA_ACCESS_LAYER, e, "public GeneralDAL.OperationStatus LoadListForBarkenari(List<amAmvalSodorSanadHesabdari> amLst, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadListForBarkenari(List<amAmvalSodorSanadHesabdari> amLst, axReportFilterNew axFil)");
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex1)
             {
-                Logger.Log(Logger.LogLayer.DATA_ACCESS_LAYER, ex1, "public GeneralDAL.OperationStatus LoadListForBarkenari(List<amAmvalSodorSanadHesabdari> amLst, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex1, "public GeneralDAL.OperationStatus LoadListForBarkenari(List<amAmvalSodorSanadHesabdari> amLst, axReportFilterNew axFil)");
                 res = GeneralDAL.OperationStatus.UnhandledError;
 
             }
@@ -147,14 +147,14 @@ namespace DALC.Amval
                     catch (Exception e)
                     {
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DATA_ACCESS_LAYER, e, "public GeneralDAL.OperationStatus SaveLinkSanadBarkenari(axHeaderSanad axHead, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus SaveLinkSanadBarkenari(axHeaderSanad axHead, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DATA_ACCESS_LAYER, ex, "public GeneralDAL.OperationStatus SaveLinkSanadBarkenari(axHeaderSanad axHead, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SaveLinkSanadBarkenari(axHeaderSanad axHead, axReportFilterNew axFil)");
             }
             return res;
         }
@@ -264,7 +264,7 @@ namespace DALC.Amval
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DATA_ACCESS_LAYER, ex, "public GeneralDAL.OperationStatus Load(List<amAmvalSodorSanadHesabdari> amLst, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<amAmvalSodorSanadHesabdari> amLst, axReportFilterNew axFil)");
                             res = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         rd.Close();
@@ -272,14 +272,14 @@ namespace DALC.Amval
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.DATA_ACCESS_LAYER, e, "public GeneralDAL.OperationStatus Load(List<amAmvalSodorSanadHesabdari> amLst, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Load(List<amAmvalSodorSanadHesabdari> amLst, axReportFilterNew axFil)");
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex1)
             {
-                Logger.Log(Logger.LogLayer.DATA_ACCESS_LAYER, ex1, "public GeneralDAL.OperationStatus Load(List<amAmvalSodorSanadHesabdari> amLst, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex1, "public GeneralDAL.OperationStatus Load(List<amAmvalSodorSanadHesabdari> amLst, axReportFilterNew axFil)");
                 res = GeneralDAL.OperationStatus.UnhandledError;
 
             }
@@ -448,14 +448,14 @@ namespace DALC.Amval
                     catch (Exception e)
                     {
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DATA_ACCESS_LAYER, e, "public GeneralDAL.OperationStatus SaveLinkSanad(axHeaderSanad axHead, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus SaveLinkSanad(axHeaderSanad axHead, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DATA_ACCESS_LAYER, ex, "public GeneralDAL.OperationStatus SaveLinkSanad(axHeaderSanad axHead, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SaveLinkSanad(axHeaderSanad axHead, axReportFilterNew axFil)");
             }
             return res;
         }
@@ -525,7 +525,7 @@ namespace DALC.Amval
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DATA_ACCESS_LAYER, ex, "public GeneralDAL.OperationStatus LoadCountLinkAmvalByHeaderSanad(axLinkCashArticleByHeaderSanad axLink)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCountLinkAmvalByHeaderSanad(axLinkCashArticleByHeaderSanad axLink)");
                             res = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         rd.Close();
@@ -533,14 +533,14 @@ namespace DALC.Amval
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.DATA_ACCESS_LAYER, e, "public GeneralDAL.OperationStatus LoadCountLinkAmvalByHeaderSanad(axLinkCashArticleByHeaderSanad axLink)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadCountLinkAmvalByHeaderSanad(axLinkCashArticleByHeaderSanad axLink)");
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex1)
             {
-                Logger.Log(Logger.LogLayer.DATA_ACCESS_LAYER, ex1, "public GeneralDAL.OperationStatus LoadCountLinkAmvalByHeaderSanad(axLinkCashArticleByHeaderSanad axLink)");
+                Logger.Log(Logger.LogLayer.DAL, ex1, "public GeneralDAL.OperationStatus LoadCountLinkAmvalByHeaderSanad(axLinkCashArticleByHeaderSanad axLink)");
                 res = GeneralDAL.OperationStatus.UnhandledError;
             }
             return res;

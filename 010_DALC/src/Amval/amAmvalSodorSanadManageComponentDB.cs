@@ -619,7 +619,7 @@ namespace DALC.Amval
                         // kind of failure from another.
                         addStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                         #region register log error
-                        Logger.Log(Logger.LogLayer.FwkDALC, e1, "public GeneralDAL.OperationStatus AddManageAmval(amAmvalSodorSanadManage amAmvalSodorSanadManageIns)");
+                        Logger.Log(Logger.LogLayer.DAL, e1, "public GeneralDAL.OperationStatus AddManageAmval(amAmvalSodorSanadManage amAmvalSodorSanadManageIns)");
                         #endregion
                     }
                 }
@@ -632,7 +632,7 @@ namespace DALC.Amval
                 // This is reached only if building the command or its parameters throws, for
                 // example when amAmvalSodorSanadManageIns is null and its first property is read.
                 addStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.FwkDALC, ex, "public GeneralDAL.OperationStatus AddManageAmval(amAmvalSodorSanadManage amAmvalSodorSanadManageIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus AddManageAmval(amAmvalSodorSanadManage amAmvalSodorSanadManageIns)");
                 #endregion
             }
 
@@ -684,7 +684,7 @@ namespace DALC.Amval
                             // type mismatch. It is not about the caller's argument.
                             retStatus = GeneralDAL.OperationStatus.InvalidArgument;
                             #region register log error
-                            Logger.Log(Logger.LogLayer.FwkDALC, e1, "public GeneralDAL.OperationStatus LoadManageAmval(amAmvalSodorSanadManage AmAmval)");
+                            Logger.Log(Logger.LogLayer.DAL, e1, "public GeneralDAL.OperationStatus LoadManageAmval(amAmvalSodorSanadManage AmAmval)");
                             #endregion
                         }
                         sqlDRD.Close();
@@ -697,7 +697,7 @@ namespace DALC.Amval
                         // mapping itself are caught above and do not reach this point.
                         retStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                         #region register log error
-                        Logger.Log(Logger.LogLayer.FwkDALC, e1, "public GeneralDAL.OperationStatus LoadManageAmval(amAmvalSodorSanadManage AmAmval)");
+                        Logger.Log(Logger.LogLayer.DAL, e1, "public GeneralDAL.OperationStatus LoadManageAmval(amAmvalSodorSanadManage AmAmval)");
                         #endregion
                     }
                 }
@@ -710,7 +710,7 @@ namespace DALC.Amval
                 // This is reached only if building the command throws. A null AmAmval does not
                 // reach here; it fails inside the mapping and is reported as InvalidArgument.
                 retStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.FwkDALC, ex, "public GeneralDAL.OperationStatus LoadManageAmval(amAmvalSodorSanadManage AmAmval)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadManageAmval(amAmvalSodorSanadManage AmAmval)");
                 #endregion
             }
 

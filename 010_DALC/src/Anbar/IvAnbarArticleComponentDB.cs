@@ -227,14 +227,14 @@ namespace DALC.Anbar
           catch (Exception ex)
           {
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-            Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus InsertIvAnbarArticle(IvAnbarArticle ivArt)");
+            Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertIvAnbarArticle(IvAnbarArticle ivArt)");
           }
         }
       }
       catch (Exception ex)
       {
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus InsertIvAnbarArticle(IvAnbarArticle ivArt)");
+        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertIvAnbarArticle(IvAnbarArticle ivArt)");
       }
       return operationStatus;
     }
@@ -297,7 +297,7 @@ namespace DALC.Anbar
             }
             catch (Exception Ex)
             {
-              Logger.Log(Logger.LogLayer.UILayer, Ex, "private GeneralDAL.OperationStatus LoadAndUpdateAllRadifAfterThisRadifMogodiKalaAndGimat(IvAnbarArticle IvAnbarArticleIns, IvAnbarList ivHead)");
+              Logger.Log(Logger.LogLayer.PRL, Ex, "private GeneralDAL.OperationStatus LoadAndUpdateAllRadifAfterThisRadifMogodiKalaAndGimat(IvAnbarArticle IvAnbarArticleIns, IvAnbarList ivHead)");
               operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -305,7 +305,7 @@ namespace DALC.Anbar
           }
           catch (Exception Ex)
           {
-            Logger.Log(Logger.LogLayer.UILayer, Ex, "private GeneralDAL.OperationStatus LoadAndUpdateAllRadifAfterThisRadifMogodiKalaAndGimat(IvAnbarArticle IvAnbarArticleIns, IvAnbarList ivHead)");
+            Logger.Log(Logger.LogLayer.PRL, Ex, "private GeneralDAL.OperationStatus LoadAndUpdateAllRadifAfterThisRadifMogodiKalaAndGimat(IvAnbarArticle IvAnbarArticleIns, IvAnbarList ivHead)");
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
 
@@ -313,7 +313,7 @@ namespace DALC.Anbar
       }
       catch (Exception Ex)
       {
-        Logger.Log(Logger.LogLayer.UILayer, Ex, "private GeneralDAL.OperationStatus LoadAndUpdateAllRadifAfterThisRadifMogodiKalaAndGimat(IvAnbarArticle IvAnbarArticleIns, IvAnbarList ivHead)");
+        Logger.Log(Logger.LogLayer.PRL, Ex, "private GeneralDAL.OperationStatus LoadAndUpdateAllRadifAfterThisRadifMogodiKalaAndGimat(IvAnbarArticle IvAnbarArticleIns, IvAnbarList ivHead)");
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
       }
       return operationStatus;
@@ -361,7 +361,7 @@ namespace DALC.Anbar
           catch (Exception ex)
           {
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-            Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus UpdateAllRadifAfterThisRadifMogodiKalaAndGimatFirstTime(int id)");
+            Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus UpdateAllRadifAfterThisRadifMogodiKalaAndGimatFirstTime(int id)");
           }
 
         }
@@ -369,7 +369,7 @@ namespace DALC.Anbar
       catch (Exception ex)
       {
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus UpdateAllRadifAfterThisRadifMogodiKalaAndGimatFirstTime(int id)");
+        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus UpdateAllRadifAfterThisRadifMogodiKalaAndGimatFirstTime(int id)");
       }
 
       return operationStatus;
@@ -438,7 +438,7 @@ namespace DALC.Anbar
           catch (Exception ex)
           {
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-            Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus UpdateIvAnbarArticleGimatSource(IvAnbarArticle ivArt)");
+            Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus UpdateIvAnbarArticleGimatSource(IvAnbarArticle ivArt)");
           }
 
         }
@@ -447,7 +447,7 @@ namespace DALC.Anbar
       catch (Exception ex)
       {
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus UpdateIvAnbarArticleGimatSource(IvAnbarArticle ivArt)");
+        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus UpdateIvAnbarArticleGimatSource(IvAnbarArticle ivArt)");
       }
 
       return operationStatus;
@@ -490,7 +490,7 @@ namespace DALC.Anbar
             }
             catch (Exception Ex)
             {
-              Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(IvAnbarList ivAnblst)");
+              Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(IvAnbarList ivAnblst)");
               operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -498,14 +498,14 @@ namespace DALC.Anbar
           }
           catch (Exception Ex)
           {
-            Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(IvAnbarList ivAnblst)");
+            Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(IvAnbarList ivAnblst)");
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (Exception Ex)
       {
-        Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(IvAnbarList ivAnblst)");
+        Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(IvAnbarList ivAnblst)");
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
       }
 
@@ -567,7 +567,7 @@ namespace DALC.Anbar
             }
             catch (Exception Ex)
             {
-              Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarArticleForGimatSourceLink(IvAnbarList ivAnblst)");
+              Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarArticleForGimatSourceLink(IvAnbarList ivAnblst)");
               operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -575,14 +575,14 @@ namespace DALC.Anbar
           }
           catch (Exception Ex)
           {
-            Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarArticleForGimatSourceLink(IvAnbarList ivAnblst)");
+            Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarArticleForGimatSourceLink(IvAnbarList ivAnblst)");
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (Exception Ex)
       {
-        Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarArticleForGimatSourceLink(IvAnbarList ivAnblst)");
+        Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarArticleForGimatSourceLink(IvAnbarList ivAnblst)");
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
       }
 
@@ -636,7 +636,7 @@ namespace DALC.Anbar
             }
             catch (Exception Ex)
             {
-              Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadAllSanadTolidRadif(IvAnbarArticle IvAnbarArticleLoad)");
+              Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadAllSanadTolidRadif(IvAnbarArticle IvAnbarArticleLoad)");
               operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -644,14 +644,14 @@ namespace DALC.Anbar
           }
           catch (Exception Ex)
           {
-            Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadAllSanadTolidRadif(IvAnbarArticle IvAnbarArticleLoad)");
+            Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadAllSanadTolidRadif(IvAnbarArticle IvAnbarArticleLoad)");
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (Exception Ex)
       {
-        Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadAllSanadTolidRadif(IvAnbarArticle IvAnbarArticleLoad)");
+        Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadAllSanadTolidRadif(IvAnbarArticle IvAnbarArticleLoad)");
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
       }
 
@@ -677,7 +677,7 @@ namespace DALC.Anbar
       }
       catch (Exception ex)
       {
-        Logger.Log(Logger.LogLayer.UILayer, ex, "public int CountRowKalaieSakhteShodeWithoutDetailsRowOfBOM(IvAnbarArticle art)");
+        Logger.Log(Logger.LogLayer.PRL, ex, "public int CountRowKalaieSakhteShodeWithoutDetailsRowOfBOM(IvAnbarArticle art)");
         return 0;
       }
     }
@@ -728,7 +728,7 @@ namespace DALC.Anbar
             }
             catch (Exception Ex)
             {
-              Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadAllSanadBargashtTolidRadif(IvAnbarArticle IvAnbarArticleLoad)");
+              Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadAllSanadBargashtTolidRadif(IvAnbarArticle IvAnbarArticleLoad)");
               operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -736,14 +736,14 @@ namespace DALC.Anbar
           }
           catch (Exception Ex)
           {
-            Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadAllSanadBargashtTolidRadif(IvAnbarArticle IvAnbarArticleLoad)");
+            Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadAllSanadBargashtTolidRadif(IvAnbarArticle IvAnbarArticleLoad)");
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (Exception Ex)
       {
-        Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadAllSanadBargashtTolidRadif(IvAnbarArticle IvAnbarArticleLoad)");
+        Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadAllSanadBargashtTolidRadif(IvAnbarArticle IvAnbarArticleLoad)");
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
       }
 
@@ -1144,7 +1144,7 @@ namespace DALC.Anbar
             }
             catch (Exception Ex)
             {
-              Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarArticle(IvAnbarArticle ivArt)");
+              Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarArticle(IvAnbarArticle ivArt)");
               operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -1152,14 +1152,14 @@ namespace DALC.Anbar
           }
           catch (Exception Ex)
           {
-            Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarArticle(IvAnbarArticle ivArt)");
+            Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarArticle(IvAnbarArticle ivArt)");
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (Exception Ex)
       {
-        Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarArticle(IvAnbarArticle ivArt)");
+        Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarArticle(IvAnbarArticle ivArt)");
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
       }
 
@@ -1384,7 +1384,7 @@ namespace DALC.Anbar
             }
             catch (Exception Ex)
             {
-              Logger.Log(Logger.LogLayer.UILayer, Ex, "internal GeneralDAL.OperationStatus LoadIvAnbarArticleForSodorSanad(IvAnbarList ivLst)");
+              Logger.Log(Logger.LogLayer.PRL, Ex, "internal GeneralDAL.OperationStatus LoadIvAnbarArticleForSodorSanad(IvAnbarList ivLst)");
               operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -1392,14 +1392,14 @@ namespace DALC.Anbar
           }
           catch (Exception Ex)
           {
-            Logger.Log(Logger.LogLayer.UILayer, Ex, "internal GeneralDAL.OperationStatus LoadIvAnbarArticleForSodorSanad(IvAnbarList ivLst)");
+            Logger.Log(Logger.LogLayer.PRL, Ex, "internal GeneralDAL.OperationStatus LoadIvAnbarArticleForSodorSanad(IvAnbarList ivLst)");
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (Exception Ex)
       {
-        Logger.Log(Logger.LogLayer.UILayer, Ex, "internal GeneralDAL.OperationStatus LoadIvAnbarArticleForSodorSanad(IvAnbarList ivLst)");
+        Logger.Log(Logger.LogLayer.PRL, Ex, "internal GeneralDAL.OperationStatus LoadIvAnbarArticleForSodorSanad(IvAnbarList ivLst)");
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
       }
 
@@ -1455,7 +1455,7 @@ namespace DALC.Anbar
             }
             catch (Exception Ex)
             {
-              Logger.Log(Logger.LogLayer.UILayer, Ex, "internal GeneralDAL.OperationStatus LoadIvAnbarArticleForSodorSanad(IvAnbarList ivLst)");
+              Logger.Log(Logger.LogLayer.PRL, Ex, "internal GeneralDAL.OperationStatus LoadIvAnbarArticleForSodorSanad(IvAnbarList ivLst)");
               operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -1463,14 +1463,14 @@ namespace DALC.Anbar
           }
           catch (Exception Ex)
           {
-            Logger.Log(Logger.LogLayer.UILayer, Ex, "internal GeneralDAL.OperationStatus LoadIvAnbarArticleForSodorSanad(IvAnbarList ivLst)");
+            Logger.Log(Logger.LogLayer.PRL, Ex, "internal GeneralDAL.OperationStatus LoadIvAnbarArticleForSodorSanad(IvAnbarList ivLst)");
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (Exception Ex)
       {
-        Logger.Log(Logger.LogLayer.UILayer, Ex, "internal GeneralDAL.OperationStatus LoadIvAnbarArticleForSodorSanad(IvAnbarList ivLst)");
+        Logger.Log(Logger.LogLayer.PRL, Ex, "internal GeneralDAL.OperationStatus LoadIvAnbarArticleForSodorSanad(IvAnbarList ivLst)");
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
       }
 
@@ -1529,7 +1529,7 @@ namespace DALC.Anbar
             }
             catch (Exception Ex)
             {
-              Logger.Log(Logger.LogLayer.UILayer, Ex, "public static GeneralDAL.OperationStatus LoadIvAnbarArticleForErsalAsnad(IvAnbarList ivLst)");
+              Logger.Log(Logger.LogLayer.PRL, Ex, "public static GeneralDAL.OperationStatus LoadIvAnbarArticleForErsalAsnad(IvAnbarList ivLst)");
               operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -1537,14 +1537,14 @@ namespace DALC.Anbar
           }
           catch (Exception Ex)
           {
-            Logger.Log(Logger.LogLayer.UILayer, Ex, "public static GeneralDAL.OperationStatus LoadIvAnbarArticleForErsalAsnad(IvAnbarList ivLst)");
+            Logger.Log(Logger.LogLayer.PRL, Ex, "public static GeneralDAL.OperationStatus LoadIvAnbarArticleForErsalAsnad(IvAnbarList ivLst)");
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (Exception Ex)
       {
-        Logger.Log(Logger.LogLayer.UILayer, Ex, "public static GeneralDAL.OperationStatus LoadIvAnbarArticleForErsalAsnad(IvAnbarList ivLst)");
+        Logger.Log(Logger.LogLayer.PRL, Ex, "public static GeneralDAL.OperationStatus LoadIvAnbarArticleForErsalAsnad(IvAnbarList ivLst)");
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
       }
 
@@ -1600,7 +1600,7 @@ namespace DALC.Anbar
             }
             catch (Exception Ex)
             {
-              Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadAllSanadTolidRadifForErsal(IvAnbarArticle IvAnbarArticleLoad)");
+              Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadAllSanadTolidRadifForErsal(IvAnbarArticle IvAnbarArticleLoad)");
               operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -1608,14 +1608,14 @@ namespace DALC.Anbar
           }
           catch (Exception Ex)
           {
-            Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadAllSanadTolidRadifForErsal(IvAnbarArticle IvAnbarArticleLoad)");
+            Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadAllSanadTolidRadifForErsal(IvAnbarArticle IvAnbarArticleLoad)");
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (Exception Ex)
       {
-        Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadAllSanadTolidRadifForErsal(IvAnbarArticle IvAnbarArticleLoad)");
+        Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadAllSanadTolidRadifForErsal(IvAnbarArticle IvAnbarArticleLoad)");
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
       }
 
@@ -2014,14 +2014,14 @@ namespace DALC.Anbar
           catch (Exception ex)
           {
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-            Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus InsertIvAnbarArticleGimatSystem(IvAnbarArticle ivArt, IvAnbarList ivHead)");
+            Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertIvAnbarArticleGimatSystem(IvAnbarArticle ivArt, IvAnbarList ivHead)");
           }
         }
       }
       catch (Exception ex)
       {
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus InsertIvAnbarArticleGimatSystem(IvAnbarArticle ivArt, IvAnbarList ivHead)");
+        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertIvAnbarArticleGimatSystem(IvAnbarArticle ivArt, IvAnbarList ivHead)");
       }
       return operationStatus;
     }
@@ -2084,14 +2084,14 @@ namespace DALC.Anbar
           catch (Exception ex)
           {
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-            Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus InsertSanadGabegaeiMoghabel(IvAnbarArticle artMoghSave)");
+            Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertSanadGabegaeiMoghabel(IvAnbarArticle artMoghSave)");
           }
         }
       }
       catch (Exception ex)
       {
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus InsertSanadGabegaeiMoghabel(IvAnbarArticle artMoghSave)");
+        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertSanadGabegaeiMoghabel(IvAnbarArticle artMoghSave)");
       }
       return operationStatus;
     }
@@ -2149,14 +2149,14 @@ namespace DALC.Anbar
           catch (Exception ex)
           {
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-            Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus InsertSanadTolidMoghabel(IvAnbarArticle artMoghSave)");
+            Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertSanadTolidMoghabel(IvAnbarArticle artMoghSave)");
           }
         }
       }
       catch (Exception ex)
       {
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus InsertSanadTolidMoghabel(IvAnbarArticle artMoghSave)");
+        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertSanadTolidMoghabel(IvAnbarArticle artMoghSave)");
       }
       return operationStatus;
     }
@@ -2213,14 +2213,14 @@ namespace DALC.Anbar
           catch (Exception ex)
           {
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-            Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus InsertSanadBargashtTolidMoghabel(IvAnbarArticle ivArt)");
+            Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertSanadBargashtTolidMoghabel(IvAnbarArticle ivArt)");
           }
         }
       }
       catch (Exception ex)
       {
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus InsertSanadBargashtTolidMoghabel(IvAnbarArticle ivArt)");
+        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertSanadBargashtTolidMoghabel(IvAnbarArticle ivArt)");
       }
       return operationStatus;
     }
@@ -2269,14 +2269,14 @@ namespace DALC.Anbar
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
             // This method logs to the ErrorQuery layer with the id, while the others log to
             // UILayer with the method signature.
-            Logger.Log(Logger.LogLayer.ErrorQuery, ex, "SN_tbl_IvAnbarArticle: " + ivArt.SN_tbl_IvAnbarArticle.ToString());
+            Logger.Log(Logger.LogLayer.DAL, ex, "SN_tbl_IvAnbarArticle: " + ivArt.SN_tbl_IvAnbarArticle.ToString());
           }
         }
       }
       catch (Exception ex)
       {
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.ErrorQuery, ex, "SN_tbl_IvAnbarArticle: " + ivArt.SN_tbl_IvAnbarArticle.ToString());
+        Logger.Log(Logger.LogLayer.DAL, ex, "SN_tbl_IvAnbarArticle: " + ivArt.SN_tbl_IvAnbarArticle.ToString());
       }
 
       return operationStatus;
@@ -2322,14 +2322,14 @@ namespace DALC.Anbar
           catch (Exception ex)
           {
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-            Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus RemoveAllSanadBargashtTolidRadif(IvAnbarArticle ivArt)");
+            Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus RemoveAllSanadBargashtTolidRadif(IvAnbarArticle ivArt)");
           }
         }
       }
       catch (Exception ex)
       {
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus RemoveAllSanadBargashtTolidRadif(IvAnbarArticle ivArt)");
+        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus RemoveAllSanadBargashtTolidRadif(IvAnbarArticle ivArt)");
       }
 
       return operationStatus;
@@ -2374,14 +2374,14 @@ namespace DALC.Anbar
           catch (Exception ex)
           {
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-            Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus RemoveAllSanadGabegaeiRadif(IvAnbarList ivLst)");
+            Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus RemoveAllSanadGabegaeiRadif(IvAnbarList ivLst)");
           }
         }
       }
       catch (Exception ex)
       {
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus RemoveAllSanadGabegaeiRadif(IvAnbarList ivLst)");
+        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus RemoveAllSanadGabegaeiRadif(IvAnbarList ivLst)");
       }
 
       return operationStatus;
@@ -2467,14 +2467,14 @@ namespace DALC.Anbar
           catch (Exception ex)
           {
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-            Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus InsertMablagRadifResidTolid(IvAnbarArticle art)");
+            Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertMablagRadifResidTolid(IvAnbarArticle art)");
           }
         }
       }
       catch (Exception ex)
       {
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus InsertMablagRadifResidTolid(IvAnbarArticle art)");
+        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertMablagRadifResidTolid(IvAnbarArticle art)");
       }
       return operationStatus;
     }
@@ -2550,14 +2550,14 @@ namespace DALC.Anbar
           catch (Exception ex)
           {
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-            Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus InsertMablagRadifHavaleBargashtTolid(IvAnbarArticle art)");
+            Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertMablagRadifHavaleBargashtTolid(IvAnbarArticle art)");
           }
         }
       }
       catch (Exception ex)
       {
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus InsertMablagRadifHavaleBargashtTolid(IvAnbarArticle art)");
+        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertMablagRadifHavaleBargashtTolid(IvAnbarArticle art)");
       }
       return operationStatus;
     }
@@ -2593,14 +2593,14 @@ namespace DALC.Anbar
           catch (Exception ex)
           {
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-            Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus FetchMablagArzRadifFromTedadAndGimatArz()");
+            Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus FetchMablagArzRadifFromTedadAndGimatArz()");
           }
         }
       }
       catch (Exception ex)
       {
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus FetchMablagArzRadifFromTedadAndGimatArz()");
+        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus FetchMablagArzRadifFromTedadAndGimatArz()");
       }
 
       return operationStatus;
@@ -2653,14 +2653,14 @@ namespace DALC.Anbar
           catch (Exception ex)
           {
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-            Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus RemoveFK_tbl_IvAnbarArticleMoghabelAfterChangeGabegaeiToTabdilResid(IvAnbarList ivLst)");
+            Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus RemoveFK_tbl_IvAnbarArticleMoghabelAfterChangeGabegaeiToTabdilResid(IvAnbarList ivLst)");
           }
         }
       }
       catch (Exception ex)
       {
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus RemoveFK_tbl_IvAnbarArticleMoghabelAfterChangeGabegaeiToTabdilResid(IvAnbarList ivLst)");
+        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus RemoveFK_tbl_IvAnbarArticleMoghabelAfterChangeGabegaeiToTabdilResid(IvAnbarList ivLst)");
       }
 
       return operationStatus;
@@ -2765,7 +2765,7 @@ namespace DALC.Anbar
                 catch (Exception ex)
                 {
                   operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                  Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus InsertIvAnbarArticleGimatSystem(DataRow row)");
+                  Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertIvAnbarArticleGimatSystem(DataRow row)");
                 }
               }
             }
@@ -2775,14 +2775,14 @@ namespace DALC.Anbar
           catch (Exception ex)
           {
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-            Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus InsertIvAnbarArticleGimatSystem(DataRow row)");
+            Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertIvAnbarArticleGimatSystem(DataRow row)");
           }
         }
       }
       catch (Exception ex)
       {
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.UILayer, ex, "public GeneralDAL.OperationStatus InsertIvAnbarArticleGimatSystem(DataRow row)");
+        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertIvAnbarArticleGimatSystem(DataRow row)");
       }
       return operationStatus;
 
@@ -2871,7 +2871,7 @@ namespace DALC.Anbar
             }
             catch (Exception Ex)
             {
-              Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarArticleForSodorCartAmval(IvAnbarList ivAnblst)");
+              Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarArticleForSodorCartAmval(IvAnbarList ivAnblst)");
               operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -2879,14 +2879,14 @@ namespace DALC.Anbar
           }
           catch (Exception Ex)
           {
-            Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarArticleForSodorCartAmval(IvAnbarList ivAnblst)");
+            Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarArticleForSodorCartAmval(IvAnbarList ivAnblst)");
             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (Exception Ex)
       {
-        Logger.Log(Logger.LogLayer.UILayer, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarArticleForSodorCartAmval(IvAnbarList ivAnblst)");
+        Logger.Log(Logger.LogLayer.PRL, Ex, "public GeneralDAL.OperationStatus LoadIvAnbarArticleForSodorCartAmval(IvAnbarList ivAnblst)");
         operationStatus = GeneralDAL.OperationStatus.UnhandledError;
       }
       return operationStatus;

@@ -62,7 +62,7 @@ namespace DALC.Anbar
             {
                 // Errors are logged and swallowed, so the caller continues as if the save
                 // succeeded.
-                Logger.Log(Logger.LogLayer.DataAccessLayerQuery, Er, "public void Save(SqlConnection connection, IvAnbarArticle article)");
+                Logger.Log(Logger.LogLayer.DAL, Er, "public void Save(SqlConnection connection, IvAnbarArticle article)");
             }
         }
     }

@@ -143,14 +143,14 @@ namespace DALC.Anbar
                     catch (Exception ex)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus InsertBOMList(IvAnbarBOMList IvAnbarBOMListIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertBOMList(IvAnbarBOMList IvAnbarBOMListIns)");
                     }
                 }
             }
             catch (Exception generalException)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, generalException, "public GeneralDAL.OperationStatus InsertBOMList(IvAnbarBOMList IvAnbarBOMListIns)");
+                Logger.Log(Logger.LogLayer.DAL, generalException, "public GeneralDAL.OperationStatus InsertBOMList(IvAnbarBOMList IvAnbarBOMListIns)");
             }
 
             return OpStatus;
@@ -240,7 +240,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<IvAnbarBOMList> ivAnbList, IvAnbarBOMList ivAnbFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<IvAnbarBOMList> ivAnbList, IvAnbarBOMList ivAnbFilter)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -250,14 +250,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<IvAnbarBOMList> ivAnbList, IvAnbarBOMList ivAnbFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<IvAnbarBOMList> ivAnbList, IvAnbarBOMList ivAnbFilter)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception generalException)
             {
-                Logger.Log(Logger.LogLayer.DALC, generalException, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<IvAnbarBOMList> ivAnbList, IvAnbarBOMList ivAnbFilter)");
+                Logger.Log(Logger.LogLayer.DAL, generalException, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<IvAnbarBOMList> ivAnbList, IvAnbarBOMList ivAnbFilter)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -460,7 +460,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(IvAnbarBOMList ivAnblst)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(IvAnbarBOMList ivAnblst)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -470,14 +470,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(IvAnbarBOMList ivAnblst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(IvAnbarBOMList ivAnblst)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception generalException)
             {
-                Logger.Log(Logger.LogLayer.DALC, generalException, "public GeneralDAL.OperationStatus LoadIvAnbarList(IvAnbarBOMList ivAnblst)");
+                Logger.Log(Logger.LogLayer.DAL, generalException, "public GeneralDAL.OperationStatus LoadIvAnbarList(IvAnbarBOMList ivAnblst)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -528,7 +528,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvBOMListLastCode(IvAnbarBOMList ivAnbList)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvBOMListLastCode(IvAnbarBOMList ivAnbList)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -538,14 +538,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvBOMListLastCode(IvAnbarBOMList ivAnbList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvBOMListLastCode(IvAnbarBOMList ivAnbList)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception generalException)
             {
-                Logger.Log(Logger.LogLayer.DALC, generalException, "public GeneralDAL.OperationStatus LoadIvBOMListLastCode(IvAnbarBOMList ivAnbList)");
+                Logger.Log(Logger.LogLayer.DAL, generalException, "public GeneralDAL.OperationStatus LoadIvBOMListLastCode(IvAnbarBOMList ivAnbList)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -565,7 +565,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<IvAnbarBOMListPrint> PrintReport(List<int> ids)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<IvAnbarBOMListPrint> PrintReport(List<int> ids)");
                 return new List<IvAnbarBOMListPrint>();
             }
         }
@@ -618,7 +618,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvBOMListBySerial(IvAnbarBOMList ivAnblst)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvBOMListBySerial(IvAnbarBOMList ivAnblst)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -628,14 +628,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvBOMListBySerial(IvAnbarBOMList ivAnblst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvBOMListBySerial(IvAnbarBOMList ivAnblst)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception generalException)
             {
-                Logger.Log(Logger.LogLayer.DALC, generalException, "public GeneralDAL.OperationStatus LoadIvBOMListBySerial(IvAnbarBOMList ivAnblst)");
+                Logger.Log(Logger.LogLayer.DAL, generalException, "public GeneralDAL.OperationStatus LoadIvBOMListBySerial(IvAnbarBOMList ivAnblst)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -691,7 +691,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnNewCodeIvBOMList(IvAnbarBOMList ivAnbList)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNewCodeIvBOMList(IvAnbarBOMList ivAnbList)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -701,14 +701,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnNewCodeIvBOMList(IvAnbarBOMList ivAnbList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNewCodeIvBOMList(IvAnbarBOMList ivAnbList)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception generalException)
             {
-                Logger.Log(Logger.LogLayer.DALC, generalException, "public GeneralDAL.OperationStatus LoadIvAnbarList(IvAnbarBOMList ivAnblst)");
+                Logger.Log(Logger.LogLayer.DAL, generalException, "public GeneralDAL.OperationStatus LoadIvAnbarList(IvAnbarBOMList ivAnblst)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -774,14 +774,14 @@ namespace DALC.Anbar
                     catch (Exception ex)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus DeleteIvBOMList(IvAnbarBOMList ivAnbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteIvBOMList(IvAnbarBOMList ivAnbar)");
                     }
                 }
             }
             catch (Exception generalException)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, generalException, "public GeneralDAL.OperationStatus DeleteIvBOMList(IvAnbarBOMList ivAnbar)");
+                Logger.Log(Logger.LogLayer.DAL, generalException, "public GeneralDAL.OperationStatus DeleteIvBOMList(IvAnbarBOMList ivAnbar)");
             }
             return OpStatus;
         }
@@ -861,14 +861,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CheckCodeAnbarBOM(axCodeCheck check)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCodeAnbarBOM(axCodeCheck check)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception generalException)
             {
-                Logger.Log(Logger.LogLayer.DALC, generalException, "public GeneralDAL.OperationStatus CheckCodeAnbarBOM(axCodeCheck check)");
+                Logger.Log(Logger.LogLayer.DAL, generalException, "public GeneralDAL.OperationStatus CheckCodeAnbarBOM(axCodeCheck check)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -917,7 +917,7 @@ namespace DALC.Anbar
                         catch (Exception ex)
                         {
                             OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvBOMList(DataSet dtIv, IvAnbarBOMList _ReturnIvAnbarBOM)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvBOMList(DataSet dtIv, IvAnbarBOMList _ReturnIvAnbarBOM)");
                         }
 
                         // Close Connection  
@@ -927,7 +927,7 @@ namespace DALC.Anbar
                     catch (Exception ex)
                     {
                         OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvBOMList(DataSet dtIv, IvAnbarBOMList _ReturnIvAnbarBOM)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvBOMList(DataSet dtIv, IvAnbarBOMList _ReturnIvAnbarBOM)");
                     }
 
                 }
@@ -935,7 +935,7 @@ namespace DALC.Anbar
             catch (Exception generalException)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, generalException, "public GeneralDAL.OperationStatus LoadIvBOMList(DataSet dtIv, IvAnbarBOMList _ReturnIvAnbarBOM)");
+                Logger.Log(Logger.LogLayer.DAL, generalException, "public GeneralDAL.OperationStatus LoadIvBOMList(DataSet dtIv, IvAnbarBOMList _ReturnIvAnbarBOM)");
             }
 
             return OpStatus;
@@ -1082,14 +1082,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus DeleteAllBOM(CL.User.DataBaseWork ReturnDataBaseMagsad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllBOM(CL.User.DataBaseWork ReturnDataBaseMagsad)");
                         opStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception generalException)
             {
-                Logger.Log(Logger.LogLayer.DALC, generalException, "public GeneralDAL.OperationStatus DeleteAllBOM(CL.User.DataBaseWork ReturnDataBaseMagsad)");
+                Logger.Log(Logger.LogLayer.DAL, generalException, "public GeneralDAL.OperationStatus DeleteAllBOM(CL.User.DataBaseWork ReturnDataBaseMagsad)");
                 opStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return opStatus;
@@ -1153,7 +1153,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvBOMListForErsal(List<IvAnbarBOMList> lstIv, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvBOMListForErsal(List<IvAnbarBOMList> lstIv, axReportFilterNew axFil)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         // Close Connection  
@@ -1162,7 +1162,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvBOMListForErsal(List<IvAnbarBOMList> lstIv, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvBOMListForErsal(List<IvAnbarBOMList> lstIv, axReportFilterNew axFil)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -1170,7 +1170,7 @@ namespace DALC.Anbar
             }
             catch (Exception generalException)
             {
-                Logger.Log(Logger.LogLayer.DALC, generalException, "public GeneralDAL.OperationStatus LoadIvBOMListForErsal(List<IvAnbarBOMList> lstIv, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, generalException, "public GeneralDAL.OperationStatus LoadIvBOMListForErsal(List<IvAnbarBOMList> lstIv, axReportFilterNew axFil)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1341,14 +1341,14 @@ namespace DALC.Anbar
                     catch (Exception ex)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus FetchTickErsalBOM(IvAnbarBOMList IvLst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FetchTickErsalBOM(IvAnbarBOMList IvLst)");
                     }
                 }
             }
             catch (Exception generalException)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, generalException, "public GeneralDAL.OperationStatus FetchTickErsalBOM(IvAnbarBOMList IvLst)");
+                Logger.Log(Logger.LogLayer.DAL, generalException, "public GeneralDAL.OperationStatus FetchTickErsalBOM(IvAnbarBOMList IvLst)");
             }
 
             return OpStatus;
@@ -1411,7 +1411,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus BOMHasGardesh(IvAnbarBOMList AnbarBOM)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus BOMHasGardesh(IvAnbarBOMList AnbarBOM)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -1421,14 +1421,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus BOMHasGardesh(IvAnbarBOMList AnbarBOM)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus BOMHasGardesh(IvAnbarBOMList AnbarBOM)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception generalException)
             {
-                Logger.Log(Logger.LogLayer.DALC, generalException, "public GeneralDAL.OperationStatus BOMHasGardesh(IvAnbarBOMList AnbarBOM)");
+                Logger.Log(Logger.LogLayer.DAL, generalException, "public GeneralDAL.OperationStatus BOMHasGardesh(IvAnbarBOMList AnbarBOM)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1499,14 +1499,14 @@ namespace DALC.Anbar
                     catch (Exception ex)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LockBOM(IvAnbarBOMList AnbarBOM)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LockBOM(IvAnbarBOMList AnbarBOM)");
                     }
                 }
             }
             catch (Exception generalException)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, generalException, "public GeneralDAL.OperationStatus LockBOM(IvAnbarBOMList AnbarBOM)");
+                Logger.Log(Logger.LogLayer.DAL, generalException, "public GeneralDAL.OperationStatus LockBOM(IvAnbarBOMList AnbarBOM)");
             }
 
             return OpStatus;
@@ -1575,14 +1575,14 @@ namespace DALC.Anbar
                     catch (Exception ex)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus UnLockBOM(IvAnbarBOMList AnbarBOM)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus UnLockBOM(IvAnbarBOMList AnbarBOM)");
                     }
                 }
             }
             catch (Exception generalException)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, generalException, "public GeneralDAL.OperationStatus UnLockBOM(IvAnbarBOMList AnbarBOM)");
+                Logger.Log(Logger.LogLayer.DAL, generalException, "public GeneralDAL.OperationStatus UnLockBOM(IvAnbarBOMList AnbarBOM)");
             }
 
             return OpStatus;

@@ -128,14 +128,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception excp)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus InsertAnbar(IvAnbar ivAnb)");
+                        Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus InsertAnbar(IvAnbar ivAnb)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus InsertAnbar(IvAnbar ivAnb)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertAnbar(IvAnbar ivAnb)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -192,14 +192,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception excp)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus InsertAnbar(IvAnbar ivAnb)");
+                        Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus InsertAnbar(IvAnbar ivAnb)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus InsertAnbar(IvAnbar ivAnb)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertAnbar(IvAnbar ivAnb)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -244,7 +244,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception excp)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, excp, "");
+                            Logger.Log(Logger.LogLayer.DAL, excp, "");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }              
                         sqlDRD.Close();
@@ -252,14 +252,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception excp)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, excp, "");
+                        Logger.Log(Logger.LogLayer.DAL, excp, "");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "");
+                Logger.Log(Logger.LogLayer.DAL, ex, "");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return OpStatus;
@@ -450,7 +450,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception excp)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus NewAnbar(IvAnbar ivAnb)");
+                            Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus NewAnbar(IvAnbar ivAnb)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -458,14 +458,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception excp)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus NewAnbar(IvAnbar ivAnb)");
+                        Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus NewAnbar(IvAnbar ivAnb)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus NewAnbar(IvAnbar ivAnb)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus NewAnbar(IvAnbar ivAnb)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -504,7 +504,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception excp)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus LoadAnbar(List<IvAnbar> ivAnb)");
+                            Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus LoadAnbar(List<IvAnbar> ivAnb)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -512,14 +512,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception excp)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus LoadAnbar(List<IvAnbar> ivAnb)");
+                        Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus LoadAnbar(List<IvAnbar> ivAnb)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadAnbar(List<IvAnbar> ivAnb)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbar(List<IvAnbar> ivAnb)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -567,7 +567,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception excp)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus LoadAnbar(List<IvAnbar> ivAnb, IvAnbar ivFil)");
+                            Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus LoadAnbar(List<IvAnbar> ivAnb, IvAnbar ivFil)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -575,14 +575,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception excp)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus LoadAnbar(List<IvAnbar> ivAnb, IvAnbar ivFil)");
+                        Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus LoadAnbar(List<IvAnbar> ivAnb, IvAnbar ivFil)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadAnbar(List<IvAnbar> ivAnb, IvAnbar ivFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbar(List<IvAnbar> ivAnb, IvAnbar ivFil)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -647,14 +647,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception excp)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus DeleteAllAnbar(DataBaseWork ReturnDataBaseMagsad)");
+                        Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus DeleteAllAnbar(DataBaseWork ReturnDataBaseMagsad)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus DeleteAllAnbar(DataBaseWork ReturnDataBaseMagsad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllAnbar(DataBaseWork ReturnDataBaseMagsad)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -725,14 +725,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception excp)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus CheckAnbar(IvAnbar ivAnb, General.CodeRangeCheck check)");
+                        Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus CheckAnbar(IvAnbar ivAnb, General.CodeRangeCheck check)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CheckAnbar(IvAnbar ivAnb, General.CodeRangeCheck check)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckAnbar(IvAnbar ivAnb, General.CodeRangeCheck check)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -778,7 +778,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception excp)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus LoadAnbar(List<IvAnbar> ivAnb, IvAnbar ivFil)");
+                            Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus LoadAnbar(List<IvAnbar> ivAnb, IvAnbar ivFil)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -786,14 +786,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception excp)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus LoadAnbar(List<IvAnbar> ivAnb, IvAnbar ivFil)");
+                        Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus LoadAnbar(List<IvAnbar> ivAnb, IvAnbar ivFil)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadAnbar(List<IvAnbar> ivAnb, IvAnbar ivFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbar(List<IvAnbar> ivAnb, IvAnbar ivFil)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -835,7 +835,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception excp)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus ReturnCodeHesabAnbar(IvAnbar ivAnb)");
+                            Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus ReturnCodeHesabAnbar(IvAnbar ivAnb)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -843,14 +843,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception excp)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus ReturnCodeHesabAnbar(IvAnbar ivAnb)");
+                        Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus ReturnCodeHesabAnbar(IvAnbar ivAnb)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnCodeHesabAnbar(IvAnbar ivAnb)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCodeHesabAnbar(IvAnbar ivAnb)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -892,7 +892,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception excp)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus ReturnCodeMarkaz1Anbar(IvAnbar ivAnb)");
+                            Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus ReturnCodeMarkaz1Anbar(IvAnbar ivAnb)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -900,14 +900,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception excp)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus ReturnCodeMarkaz1Anbar(IvAnbar ivAnb)");
+                        Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus ReturnCodeMarkaz1Anbar(IvAnbar ivAnb)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnCodeMarkaz1Anbar(IvAnbar ivAnb)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCodeMarkaz1Anbar(IvAnbar ivAnb)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -949,7 +949,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception excp)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus ReturnCodeMarkaz2Anbar(IvAnbar ivAnb)");
+                            Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus ReturnCodeMarkaz2Anbar(IvAnbar ivAnb)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -957,14 +957,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception excp)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus ReturnCodeMarkaz2Anbar(IvAnbar ivAnb)");
+                        Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus ReturnCodeMarkaz2Anbar(IvAnbar ivAnb)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnCodeMarkaz2Anbar(IvAnbar ivAnb)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCodeMarkaz2Anbar(IvAnbar ivAnb)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1006,7 +1006,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception excp)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus ReturnCodeMarkaz3Anbar(IvAnbar ivAnb)");
+                            Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus ReturnCodeMarkaz3Anbar(IvAnbar ivAnb)");
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -1014,14 +1014,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception excp)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, excp, "public GeneralDAL.OperationStatus ReturnCodeMarkaz3Anbar(IvAnbar ivAnb)");
+                        Logger.Log(Logger.LogLayer.DAL, excp, "public GeneralDAL.OperationStatus ReturnCodeMarkaz3Anbar(IvAnbar ivAnb)");
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus ReturnCodeMarkaz3Anbar(IvAnbar ivAnb)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCodeMarkaz3Anbar(IvAnbar ivAnb)");
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 

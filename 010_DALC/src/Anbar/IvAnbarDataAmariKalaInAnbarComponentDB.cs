@@ -131,14 +131,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex2)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex2, "public GeneralDAL.OperationStatus InsertAnbar(IvAnbar ivAnb)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus InsertAnbar(IvAnbar ivAnb)");
                         resultOperation = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex1)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex1, "public GeneralDAL.OperationStatus InsertAnbar(IvAnbar ivAnb)");
+                Logger.Log(Logger.LogLayer.DAL, ex1, "public GeneralDAL.OperationStatus InsertAnbar(IvAnbar ivAnb)");
                 resultOperation = OperationStatus.UnhandledError;
             }
             return resultOperation;
@@ -180,14 +180,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex2)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex2, "public GeneralDAL.OperationStatus Delete(IvAnbar ivAnb)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus Delete(IvAnbar ivAnb)");
                         resultOperation = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex1)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex1, "public GeneralDAL.OperationStatus Delete(IvAnbar ivAnb)");
+                Logger.Log(Logger.LogLayer.DAL, ex1, "public GeneralDAL.OperationStatus Delete(IvAnbar ivAnb)");
                 resultOperation = OperationStatus.UnhandledError;
             }
             return resultOperation;
@@ -246,7 +246,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "IvAnbarDataAmariKalaInAnbarComponentDB::public bool MoveAllFromDataBase(string fromData)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "IvAnbarDataAmariKalaInAnbarComponentDB::public bool MoveAllFromDataBase(string fromData)");
             }
 
             return false;
@@ -287,14 +287,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex2)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex2, "public GeneralDAL.OperationStatus Delete(axKalaha axKal)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus Delete(axKalaha axKal)");
                         resultOperation = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex1)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex1, "public GeneralDAL.OperationStatus Delete(axKalaha axKal)");
+                Logger.Log(Logger.LogLayer.DAL, ex1, "public GeneralDAL.OperationStatus Delete(axKalaha axKal)");
                 resultOperation = OperationStatus.UnhandledError;
             }
             return resultOperation;
@@ -350,7 +350,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex3)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex3, "public GeneralDAL.OperationStatus Load(List<IvAnbarDataAmariKalaInAnbar> _lst, IvAnbarDataAmariKalaInAnbar _fil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex3, "public GeneralDAL.OperationStatus Load(List<IvAnbarDataAmariKalaInAnbar> _lst, IvAnbarDataAmariKalaInAnbar _fil)");
                             resultOperation = OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -358,14 +358,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex2)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex2, "public GeneralDAL.OperationStatus Load(List<IvAnbarDataAmariKalaInAnbar> _lst, IvAnbarDataAmariKalaInAnbar _fil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus Load(List<IvAnbarDataAmariKalaInAnbar> _lst, IvAnbarDataAmariKalaInAnbar _fil)");
                         resultOperation = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex1)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex1, "public GeneralDAL.OperationStatus Load(List<IvAnbarDataAmariKalaInAnbar> _lst, IvAnbarDataAmariKalaInAnbar _fil)");
+                Logger.Log(Logger.LogLayer.DAL, ex1, "public GeneralDAL.OperationStatus Load(List<IvAnbarDataAmariKalaInAnbar> _lst, IvAnbarDataAmariKalaInAnbar _fil)");
                 resultOperation = OperationStatus.UnhandledError;
             }
             return resultOperation;
@@ -417,7 +417,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex3)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex3, "public GeneralDAL.OperationStatus Load(List<IvAnbarDataAmariKalaInAnbar> _lst, IvAnbarDataAmariKalaInAnbar _fil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex3, "public GeneralDAL.OperationStatus Load(List<IvAnbarDataAmariKalaInAnbar> _lst, IvAnbarDataAmariKalaInAnbar _fil)");
                             resultOperation = OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -425,14 +425,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex2)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex2, "public GeneralDAL.OperationStatus Load(List<IvAnbarDataAmariKalaInAnbar> _lst, IvAnbarDataAmariKalaInAnbar _fil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus Load(List<IvAnbarDataAmariKalaInAnbar> _lst, IvAnbarDataAmariKalaInAnbar _fil)");
                         resultOperation = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex1)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex1, "public GeneralDAL.OperationStatus Load(List<IvAnbarDataAmariKalaInAnbar> _lst, IvAnbarDataAmariKalaInAnbar _fil)");
+                Logger.Log(Logger.LogLayer.DAL, ex1, "public GeneralDAL.OperationStatus Load(List<IvAnbarDataAmariKalaInAnbar> _lst, IvAnbarDataAmariKalaInAnbar _fil)");
                 resultOperation = OperationStatus.UnhandledError;
             }
             return resultOperation;
@@ -497,7 +497,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex3)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex3, "public GeneralDAL.OperationStatus Load(List<IvAnbarDataAmariKalaInAnbar> _lst, IvAnbarDataAmariKalaInAnbar _fil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex3, "public GeneralDAL.OperationStatus Load(List<IvAnbarDataAmariKalaInAnbar> _lst, IvAnbarDataAmariKalaInAnbar _fil)");
                             resultOperation = OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -505,14 +505,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex2)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex2, "public GeneralDAL.OperationStatus Load(List<IvAnbarDataAmariKalaInAnbar> _lst, IvAnbarDataAmariKalaInAnbar _fil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus Load(List<IvAnbarDataAmariKalaInAnbar> _lst, IvAnbarDataAmariKalaInAnbar _fil)");
                         resultOperation = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex1)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex1, "public GeneralDAL.OperationStatus Load(List<IvAnbarDataAmariKalaInAnbar> _lst, IvAnbarDataAmariKalaInAnbar _fil)");
+                Logger.Log(Logger.LogLayer.DAL, ex1, "public GeneralDAL.OperationStatus Load(List<IvAnbarDataAmariKalaInAnbar> _lst, IvAnbarDataAmariKalaInAnbar _fil)");
                 resultOperation = OperationStatus.UnhandledError;
             }
             return resultOperation;
@@ -690,21 +690,21 @@ namespace DALC.Anbar
                         catch (Exception ex2)
                         {
                             resultOperation = OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALC, ex2, "public GeneralDAL.OperationStatus Load(DataSet dtIv, IvAnbarDataAmariKalaInAnbar _fil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus Load(DataSet dtIv, IvAnbarDataAmariKalaInAnbar _fil)");
                         }
                         sqlConn.Close();
                     }
                     catch (Exception ex2)
                     {
                         resultOperation = OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, ex2, "public GeneralDAL.OperationStatus Load(DataSet dtIv, IvAnbarDataAmariKalaInAnbar _fil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus Load(DataSet dtIv, IvAnbarDataAmariKalaInAnbar _fil)");
                     }
                 }
             }
             catch (Exception ex1)
             {
                 resultOperation = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex1, "public GeneralDAL.OperationStatus Load(DataSet dtIv, IvAnbarDataAmariKalaInAnbar _fil)");
+                Logger.Log(Logger.LogLayer.DAL, ex1, "public GeneralDAL.OperationStatus Load(DataSet dtIv, IvAnbarDataAmariKalaInAnbar _fil)");
             }
             return resultOperation;
         }

@@ -116,14 +116,14 @@ namespace DALC.Anbar
                         // thrown while building the command falls to the outer catch as
                         // UnhandledError.
                         tmpResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertDateExpireKala(IvAnbarDateExpireKala IvAnbarDateExpireKalaIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertDateExpireKala(IvAnbarDateExpireKala IvAnbarDateExpireKalaIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 tmpResult = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertDateExpireKala(IvAnbarDateExpireKala IvAnbarDateExpireKalaIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertDateExpireKala(IvAnbarDateExpireKala IvAnbarDateExpireKalaIns)");
             }
             return tmpResult;
         }
@@ -174,14 +174,14 @@ namespace DALC.Anbar
                     catch (Exception ex)
                     {
                         tmpResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteDateExpireKala(IvAnbarArticle IvArt)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteDateExpireKala(IvAnbarArticle IvArt)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 tmpResult = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteDateExpireKala(IvAnbarArticle IvArt)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteDateExpireKala(IvAnbarArticle IvArt)");
             }
             return tmpResult;
         }
@@ -228,7 +228,7 @@ namespace DALC.Anbar
                             // A read or mapping failure keeps the rows already added and reports
                             // InvalidArgument.
                             tmpResult = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadDateExpireKala(CL.EntityClasses.Anbar.IvAnbarArticle _ReturnIvAnbarArticle, List<IvAnbarDateExpireKala> _ReturnListForSave)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDateExpireKala(CL.EntityClasses.Anbar.IvAnbarArticle _ReturnIvAnbarArticle, List<IvAnbarDateExpireKala> _ReturnListForSave)");
                         }
                         SqlDRD.Close();
                         SqlConn.Close();
@@ -236,14 +236,14 @@ namespace DALC.Anbar
                     catch (Exception ex)
                     {
                         tmpResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadDateExpireKala(CL.EntityClasses.Anbar.IvAnbarArticle _ReturnIvAnbarArticle, List<IvAnbarDateExpireKala> _ReturnListForSave)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDateExpireKala(CL.EntityClasses.Anbar.IvAnbarArticle _ReturnIvAnbarArticle, List<IvAnbarDateExpireKala> _ReturnListForSave)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 tmpResult = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadDateExpireKala(CL.EntityClasses.Anbar.IvAnbarArticle _ReturnIvAnbarArticle, List<IvAnbarDateExpireKala> _ReturnListForSave)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDateExpireKala(CL.EntityClasses.Anbar.IvAnbarArticle _ReturnIvAnbarArticle, List<IvAnbarDateExpireKala> _ReturnListForSave)");
             }
             return tmpResult;
         }
@@ -346,7 +346,7 @@ namespace DALC.Anbar
                         catch (Exception ex)
                         {
                             tmpResult = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadDateExpireKalaForShowList(IvAnbarList _ReturnIvAnbarList, IvAnbarArticle _ReturnIvAnbarArticle, List<IvAnbarDateExpireKala> _Lst)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDateExpireKalaForShowList(IvAnbarList _ReturnIvAnbarList, IvAnbarArticle _ReturnIvAnbarArticle, List<IvAnbarDateExpireKala> _Lst)");
                         }
                         SqlDRD.Close();
                         SqlConn.Close();
@@ -354,14 +354,14 @@ namespace DALC.Anbar
                     catch (Exception ex)
                     {
                         tmpResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadDateExpireKalaForShowList(IvAnbarList _ReturnIvAnbarList, IvAnbarArticle _ReturnIvAnbarArticle, List<IvAnbarDateExpireKala> _Lst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDateExpireKalaForShowList(IvAnbarList _ReturnIvAnbarList, IvAnbarArticle _ReturnIvAnbarArticle, List<IvAnbarDateExpireKala> _Lst)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 tmpResult = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadDateExpireKalaForShowList(IvAnbarList _ReturnIvAnbarList, IvAnbarArticle _ReturnIvAnbarArticle, List<IvAnbarDateExpireKala> _Lst)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadDateExpireKalaForShowList(IvAnbarList _ReturnIvAnbarList, IvAnbarArticle _ReturnIvAnbarArticle, List<IvAnbarDateExpireKala> _Lst)");
             }
             return tmpResult;
         }

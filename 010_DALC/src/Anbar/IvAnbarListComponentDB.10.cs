@@ -54,14 +54,14 @@ namespace DALC.Anbar
                         // This inner catch covers open, execute and commit failures. The outer
                         // catch only sees errors raised while building the command.
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.Dalc, exp, "");
+                        Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.DAL, exp, "");
                     }
                 }
             }
             catch (Exception exp)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.Dalc, exp, "");
+                Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.DAL, exp, "");
             }
             return result;
         }
@@ -113,7 +113,7 @@ namespace DALC.Anbar
                             // Here the query ran but reading failed, and Marhale may keep whatever
                             // value it had before.
                             result = GeneralDAL.OperationStatus.InvalidArgument;
-                            Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.Dalc, exp, "public GeneralDAL.OperationStatus FaktorLoadCountForSanad(axHeaderSanad axHead)");
+                            Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus FaktorLoadCountForSanad(axHeaderSanad axHead)");
                         }
                         // Reached whether or not reading failed, so the reader and connection are
                         // closed before returning.
@@ -124,14 +124,14 @@ namespace DALC.Anbar
                     {
                         // Open and ExecuteReader failures land here, not in the read catch above.
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.Dalc, exp, "public GeneralDAL.OperationStatus FaktorLoadCountForSanad(axHeaderSanad axHead)");
+                        Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus FaktorLoadCountForSanad(axHeaderSanad axHead)");
                     }
                 }
             }
             catch (Exception exp)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.Dalc, exp, "public GeneralDAL.OperationStatus FaktorLoadCountForSanad(axHeaderSanad axHead)");
+                Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus FaktorLoadCountForSanad(axHeaderSanad axHead)");
             }
 
             return result;
@@ -455,7 +455,7 @@ namespace DALC.Anbar
                         catch (Exception exp)
                         {
                             // Rows added before the failing row remain in lstHead.
-                            Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.Dalc, exp, "public GeneralDAL.OperationStatus LoadIvAnbarListForCheckAsnadMovaghat(List<IvAnbarList> lstHead, axReportFilterNew axFil)");
+                            Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadIvAnbarListForCheckAsnadMovaghat(List<IvAnbarList> lstHead, axReportFilterNew axFil)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         dr.Close();
@@ -463,14 +463,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception exp)
                     {
-                        Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.Dalc, exp, "public GeneralDAL.OperationStatus LoadIvAnbarListForCheckAsnadMovaghat(List<IvAnbarList> lstHead, axReportFilterNew axFil)");
+                        Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadIvAnbarListForCheckAsnadMovaghat(List<IvAnbarList> lstHead, axReportFilterNew axFil)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception exp)
             {
-                Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.Dalc, exp, "public GeneralDAL.OperationStatus LoadIvAnbarListForCheckAsnadMovaghat(List<IvAnbarList> lstHead, axReportFilterNew axFil)");
+                Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadIvAnbarListForCheckAsnadMovaghat(List<IvAnbarList> lstHead, axReportFilterNew axFil)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -666,14 +666,14 @@ namespace DALC.Anbar
                     catch (Exception exp)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.Dalc, exp, "public GeneralDAL.OperationStatus FetchTickSanadGhatei(IvAnbarList ivAnbList)");
+                        Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus FetchTickSanadGhatei(IvAnbarList ivAnbList)");
                     }
                 }
             }
             catch (Exception exp)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.Dalc, exp, "public GeneralDAL.OperationStatus FetchTickSanadGhatei(IvAnbarList ivAnbList)");
+                Setup.Utility.Logger.Log(Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus FetchTickSanadGhatei(IvAnbarList ivAnbList)");
             }
             return result;
         }

@@ -57,14 +57,14 @@ namespace DALC.Anbar
                     catch (Exception ex1)
                     {
                         dalstat = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Model,ex1,"public GeneralDAL.OperationStatus FetchTickPrintSanad(IvAnbarList ivAnbList)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,ex1,"public GeneralDAL.OperationStatus FetchTickPrintSanad(IvAnbarList ivAnbList)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 dalstat = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Model,ex,"public GeneralDAL.OperationStatus FetchTickPrintSanad(IvAnbarList ivAnbList)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,ex,"public GeneralDAL.OperationStatus FetchTickPrintSanad(IvAnbarList ivAnbList)");
             }
             return dalstat;
         }
@@ -103,7 +103,7 @@ namespace DALC.Anbar
                             }
                         }
                         catch (Exception ex1) {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Model,ex1,"public GeneralDAL.OperationStatus LoadIvAnbarListForRestoreFromGhatei(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,ex1,"public GeneralDAL.OperationStatus LoadIvAnbarListForRestoreFromGhatei(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
                             dalstat=GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -111,7 +111,7 @@ namespace DALC.Anbar
                         db.Close();
                     }
                     catch (Exception ex2) {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Model,ex2,"public GeneralDAL.OperationStatus LoadIvAnbarListForRestoreFromGhatei(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,ex2,"public GeneralDAL.OperationStatus LoadIvAnbarListForRestoreFromGhatei(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
                         dalstat=GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -119,7 +119,7 @@ namespace DALC.Anbar
             }
             catch(Exception ex) 
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Model,ex,"public GeneralDAL.OperationStatus LoadIvAnbarListForRestoreFromGhatei(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,ex,"public GeneralDAL.OperationStatus LoadIvAnbarListForRestoreFromGhatei(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
                 dalstat=GeneralDAL.OperationStatus.UnhandledError;
             }
                 return dalstat;
@@ -190,13 +190,13 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex1) {
                         dalstat =GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Model,ex1,"public GeneralDAL.OperationStatus RestoreFromGhatei(IvAnbarList ivList)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,ex1,"public GeneralDAL.OperationStatus RestoreFromGhatei(IvAnbarList ivList)");
                     }
                 }
             }
             catch(Exception ex) {
                 dalstat = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Model,ex,"public GeneralDAL.OperationStatus RestoreFromGhatei(IvAnbarList ivList)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,ex,"public GeneralDAL.OperationStatus RestoreFromGhatei(IvAnbarList ivList)");
             }
                 return  dalstat;
 
@@ -305,14 +305,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex1) {
                         dalstat = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Model,ex1,"public GeneralDAL.OperationStatus InsertSanadGabegaeiMoghabel(IvAnbarList ivMoghLoad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,ex1,"public GeneralDAL.OperationStatus InsertSanadGabegaeiMoghabel(IvAnbarList ivMoghLoad)");
                     }
 
                 }
             }
             catch(Exception ex) {
                 dalstat = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Model,ex,"public GeneralDAL.OperationStatus InsertSanadGabegaeiMoghabel(IvAnbarList ivMoghLoad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,ex,"public GeneralDAL.OperationStatus InsertSanadGabegaeiMoghabel(IvAnbarList ivMoghLoad)");
             }
 
                 return dalstat;
@@ -389,13 +389,13 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex1) {
                         dalstat = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Model,ex1,"public GeneralDAL.OperationStatus InsertSanadTolidMoghabel(IvAnbarList ivMoghLoad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,ex1,"public GeneralDAL.OperationStatus InsertSanadTolidMoghabel(IvAnbarList ivMoghLoad)");
                     }
                 }
             }
             catch(Exception ex) {
                 dalstat = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Model,ex,"public GeneralDAL.OperationStatus InsertSanadTolidMoghabel(IvAnbarList ivMoghLoad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,ex,"public GeneralDAL.OperationStatus InsertSanadTolidMoghabel(IvAnbarList ivMoghLoad)");
             }
                 return dalstat;
         }
@@ -471,13 +471,13 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex1) {
                         dalstat = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Model,ex1,"public GeneralDAL.OperationStatus InsertSanadBargashtTolidMoghabel(IvAnbarList ivMoghLoad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,ex1,"public GeneralDAL.OperationStatus InsertSanadBargashtTolidMoghabel(IvAnbarList ivMoghLoad)");
                     }
                 }
             }
             catch(Exception ex) {
                 dalstat = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Model,ex,"public GeneralDAL.OperationStatus InsertSanadBargashtTolidMoghabel(IvAnbarList ivMoghLoad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,ex,"public GeneralDAL.OperationStatus InsertSanadBargashtTolidMoghabel(IvAnbarList ivMoghLoad)");
             }
                 return dalstat;
         }
@@ -530,7 +530,7 @@ namespace DALC.Anbar
                             }
                         }
                         catch (Exception ex1) {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Model,ex1,"public GeneralDAL.OperationStatus LoadIvAnbarListForErsalAsnad(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,ex1,"public GeneralDAL.OperationStatus LoadIvAnbarListForErsalAsnad(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
                             dalstat=GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -538,7 +538,7 @@ namespace DALC.Anbar
                         db.Close();
                     }
                     catch (Exception ex2) {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Model,ex2,"public GeneralDAL.OperationStatus LoadIvAnbarListForErsalAsnad(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,ex2,"public GeneralDAL.OperationStatus LoadIvAnbarListForErsalAsnad(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
                         dalstat=GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -546,7 +546,7 @@ namespace DALC.Anbar
             }
             catch(Exception ex) 
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Model,ex,"public GeneralDAL.OperationStatus LoadIvAnbarListForErsalAsnad(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,ex,"public GeneralDAL.OperationStatus LoadIvAnbarListForErsalAsnad(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
                 dalstat=GeneralDAL.OperationStatus.UnhandledError;
             }
                 return dalstat;

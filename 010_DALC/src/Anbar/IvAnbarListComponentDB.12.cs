@@ -11,7 +11,6 @@ using static cynevo.Setup.Entities.ManageApp;
 using DALC.LIB;
 using cynevo.Setup.Utility;
 using static cynevo.Setup.Utility.cynevoUtility;
-using cynevo.CacheApp;
 using Dapper;
 
 
@@ -167,7 +166,7 @@ namespace DALC.Anbar
             }
             catch (Exception exc)
             {
-                Logger.Log(Logger.LogLayer.DALC, exc, "public GeneralDAL.OperationStatus LoadIvAnbarListForCheckAsnadMovaghat(List<IvAnbarList> lstHead, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadIvAnbarListForCheckAsnadMovaghat(List<IvAnbarList> lstHead, axReportFilterNew axFil)");
                 return null;
             }
         }
@@ -195,7 +194,7 @@ namespace DALC.Anbar
             }
             catch (Exception exc)
             {
-                Logger.Log(Logger.LogLayer.DALC, exc, "public List<CL.EntityClasses.Anbar.MoveMogodiAnbar.Anbar> LoadListAnbarSelectedForMove(CL.EntityClasses.Anbar.MoveMogodiAnbar.Filtter filtter)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public List<CL.EntityClasses.Anbar.MoveMogodiAnbar.Anbar> LoadListAnbarSelectedForMove(CL.EntityClasses.Anbar.MoveMogodiAnbar.Filtter filtter)");
                 return null;
             }
         }
@@ -273,7 +272,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ERR2)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ERR2, "public GeneralDAL.OperationStatus ReturnLastDateSanadAnbar(IvAnbarList ivLst)");
+                            Logger.Log(Logger.LogLayer.DAL, ERR2, "public GeneralDAL.OperationStatus ReturnLastDateSanadAnbar(IvAnbarList ivLst)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDr.Close();
@@ -281,14 +280,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ERR1)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ERR1, "public GeneralDAL.OperationStatus ReturnLastDateSanadAnbar(IvAnbarList ivLst)");
+                        Logger.Log(Logger.LogLayer.DAL, ERR1, "public GeneralDAL.OperationStatus ReturnLastDateSanadAnbar(IvAnbarList ivLst)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ERR)
             {
-                Logger.Log(Logger.LogLayer.DALC, ERR, "public GeneralDAL.OperationStatus ReturnLastDateSanadAnbar(IvAnbarList ivLst)");
+                Logger.Log(Logger.LogLayer.DAL, ERR, "public GeneralDAL.OperationStatus ReturnLastDateSanadAnbar(IvAnbarList ivLst)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -339,7 +338,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ERR2)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ERR2, "public GeneralDAL.OperationStatus ReturnLastDateGhatei(IvAnbarList ivLst)");
+                            Logger.Log(Logger.LogLayer.DAL, ERR2, "public GeneralDAL.OperationStatus ReturnLastDateGhatei(IvAnbarList ivLst)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDr.Close();
@@ -347,14 +346,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ERR1)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ERR1, "public GeneralDAL.OperationStatus ReturnLastDateGhatei(IvAnbarList ivLst)");
+                        Logger.Log(Logger.LogLayer.DAL, ERR1, "public GeneralDAL.OperationStatus ReturnLastDateGhatei(IvAnbarList ivLst)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ERR)
             {
-                Logger.Log(Logger.LogLayer.DALC, ERR, "public GeneralDAL.OperationStatus ReturnLastDateGhatei(IvAnbarList ivLst)");
+                Logger.Log(Logger.LogLayer.DAL, ERR, "public GeneralDAL.OperationStatus ReturnLastDateGhatei(IvAnbarList ivLst)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -406,7 +405,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ERR2)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ERR2, "public GeneralDAL.OperationStatus ReturnLastDateLock(IvAnbarList ivLst)");
+                            Logger.Log(Logger.LogLayer.DAL, ERR2, "public GeneralDAL.OperationStatus ReturnLastDateLock(IvAnbarList ivLst)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDr.Close();
@@ -414,14 +413,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ERR1)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ERR1, "public GeneralDAL.OperationStatus ReturnLastDateLock(IvAnbarList ivLst)");
+                        Logger.Log(Logger.LogLayer.DAL, ERR1, "public GeneralDAL.OperationStatus ReturnLastDateLock(IvAnbarList ivLst)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ERR)
             {
-                Logger.Log(Logger.LogLayer.DALC, ERR, "public GeneralDAL.OperationStatus ReturnLastDateLock(IvAnbarList ivLst)");
+                Logger.Log(Logger.LogLayer.DAL, ERR, "public GeneralDAL.OperationStatus ReturnLastDateLock(IvAnbarList ivLst)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -472,14 +471,14 @@ namespace DALC.Anbar
                     catch (Exception ERR1)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ERR1, "public GeneralDAL.OperationStatus FetchCodeArzToListAnbarFromAnbarType()");
+                        Logger.Log(Logger.LogLayer.DAL, ERR1, "public GeneralDAL.OperationStatus FetchCodeArzToListAnbarFromAnbarType()");
                     }
                 }
             }
             catch (Exception ERR)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ERR, "public GeneralDAL.OperationStatus FetchCodeArzToListAnbarFromAnbarType()");
+                Logger.Log(Logger.LogLayer.DAL, ERR, "public GeneralDAL.OperationStatus FetchCodeArzToListAnbarFromAnbarType()");
             }
 
             return result;
@@ -525,14 +524,14 @@ namespace DALC.Anbar
                     catch (Exception ERR1)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ERR1, "public GeneralDAL.OperationStatus FetchMablagArzToListAnbarFromAnbarType()");
+                        Logger.Log(Logger.LogLayer.DAL, ERR1, "public GeneralDAL.OperationStatus FetchMablagArzToListAnbarFromAnbarType()");
                     }
                 }
             }
             catch (Exception ERR)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ERR, "public GeneralDAL.OperationStatus FetchMablagArzToListAnbarFromAnbarType()");
+                Logger.Log(Logger.LogLayer.DAL, ERR, "public GeneralDAL.OperationStatus FetchMablagArzToListAnbarFromAnbarType()");
             }
 
             return result;
@@ -594,7 +593,7 @@ namespace DALC.Anbar
                     catch (Exception err1)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, err1, "public GeneralDAL.OperationStatus EbtalIvAnbarList(IvAnbarList ivAnbList)");
+                        Logger.Log(Logger.LogLayer.DAL, err1, "public GeneralDAL.OperationStatus EbtalIvAnbarList(IvAnbarList ivAnbList)");
 
                     }
                 }
@@ -602,7 +601,7 @@ namespace DALC.Anbar
             catch (Exception err)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, err, "public GeneralDAL.OperationStatus EbtalIvAnbarList(IvAnbarList ivAnbList)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus EbtalIvAnbarList(IvAnbarList ivAnbList)");
 
             }
             return result;
@@ -660,7 +659,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ERR2)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ERR2, "public GeneralDAL.OperationStatus LoadIvAnbarListForErsalAsnad(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ERR2, "public GeneralDAL.OperationStatus LoadIvAnbarListForErsalAsnad(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDr.Close();
@@ -668,14 +667,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ERR1)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ERR1, "public GeneralDAL.OperationStatus LoadIvAnbarListForErsalAsnad(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ERR1, "public GeneralDAL.OperationStatus LoadIvAnbarListForErsalAsnad(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ERR)
             {
-                Logger.Log(Logger.LogLayer.DALC, ERR, "public GeneralDAL.OperationStatus LoadIvAnbarListForErsalAsnad(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ERR, "public GeneralDAL.OperationStatus LoadIvAnbarListForErsalAsnad(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;

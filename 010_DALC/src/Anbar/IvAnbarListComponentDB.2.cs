@@ -219,7 +219,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.Data_Access_Layer, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<IvAnbarList> ivAnbList, IvAnbarList ivAnbFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<IvAnbarList> ivAnbList, IvAnbarList ivAnbFilter)");
                             retStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         mySqlDataReader.Close();
@@ -227,14 +227,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Data_Access_Layer, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<IvAnbarList> ivAnbList, IvAnbarList ivAnbFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<IvAnbarList> ivAnbList, IvAnbarList ivAnbFilter)");
                         retStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Data_Access_Layer, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<IvAnbarList> ivAnbList, IvAnbarList ivAnbFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<IvAnbarList> ivAnbList, IvAnbarList ivAnbFilter)");
                 retStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 

@@ -1,4 +1,3 @@
-using cynevo.CacheApp;
 using CL.EntityClasses;
 using CL.EntityClasses.Accounting;
 using CL.EntityClasses.Anbar;

@@ -78,7 +78,7 @@ namespace DALC.Anbar
 						}
 						catch (Exception ex)
 						{
-							Logger.Log(Logger.LogLayer.Access, ex, "public GeneralDAL.OperationStatus ReturnLastNum1(IvAnbarList ivLst, IvAnbarType IvAnbarType)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnLastNum1(IvAnbarList ivLst, IvAnbarType IvAnbarType)");
 
 							// A failure while reading the result is reported as InvalidArgument. A
 							// failure to open the connection or run the command is reported as
@@ -91,7 +91,7 @@ namespace DALC.Anbar
 					}
 					catch (Exception ex)
 					{
-						Logger.Log(Logger.LogLayer.Access, ex, "public GeneralDAL.OperationStatus ReturnLastNum1(IvAnbarList ivLst, IvAnbarType IvAnbarType)");
+						Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnLastNum1(IvAnbarList ivLst, IvAnbarType IvAnbarType)");
 
 						os = GeneralDAL.OperationStatus.CanNotAccessDB;
 
@@ -100,7 +100,7 @@ namespace DALC.Anbar
 			}
 			catch (Exception ex)
 			{
-				Logger.Log(Logger.LogLayer.Access, ex, "public GeneralDAL.OperationStatus ReturnLastNum1(IvAnbarList ivLst, IvAnbarType IvAnbarType)");
+				Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnLastNum1(IvAnbarList ivLst, IvAnbarType IvAnbarType)");
 
 				os = GeneralDAL.OperationStatus.UnhandledError;
 
@@ -181,7 +181,7 @@ namespace DALC.Anbar
 						}
 						catch (Exception ex)
 						{
-							Logger.Log(Logger.LogLayer.Access, ex, "public GeneralDAL.OperationStatus CheckDublicatNum1(IvAnbarList ivLst)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckDublicatNum1(IvAnbarList ivLst)");
 
 							os = GeneralDAL.OperationStatus.InvalidArgument;
 						}
@@ -190,7 +190,7 @@ namespace DALC.Anbar
 					}
 					catch (Exception ex)
 					{
-						Logger.Log(Logger.LogLayer.Access, ex, "public GeneralDAL.OperationStatus CheckDublicatNum1(IvAnbarList ivLst)");
+						Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckDublicatNum1(IvAnbarList ivLst)");
 
 						os = GeneralDAL.OperationStatus.CanNotAccessDB;
 
@@ -199,7 +199,7 @@ namespace DALC.Anbar
 			}
 			catch (Exception ex)
 			{
-				Logger.Log(Logger.LogLayer.Access, ex, "public GeneralDAL.OperationStatus CheckDublicatNum1(IvAnbarList ivLst)");
+				Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckDublicatNum1(IvAnbarList ivLst)");
 
 				os = GeneralDAL.OperationStatus.UnhandledError;
 
@@ -276,7 +276,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.Access, ex, "public GeneralDAL.OperationStatus AnbarListNum2InOneAnbarCheack(IvAnbarList ivLst)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus AnbarListNum2InOneAnbarCheack(IvAnbarList ivLst)");
 
                             os = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -285,7 +285,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Access, ex, "public GeneralDAL.OperationStatus AnbarListNum2InOneAnbarCheack(IvAnbarList ivLst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus AnbarListNum2InOneAnbarCheack(IvAnbarList ivLst)");
 
                         os = GeneralDAL.OperationStatus.CanNotAccessDB;
 
@@ -294,7 +294,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Access, ex, "public GeneralDAL.OperationStatus AnbarListNum2InOneAnbarCheack(IvAnbarList ivLst)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus AnbarListNum2InOneAnbarCheack(IvAnbarList ivLst)");
 
                 os = GeneralDAL.OperationStatus.UnhandledError;
 
@@ -367,7 +367,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.Access, ex, "public GeneralDAL.OperationStatus AnbarListNum3InOneAnbarCheack(IvAnbarList ivLst)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus AnbarListNum3InOneAnbarCheack(IvAnbarList ivLst)");
 
                             os = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -376,7 +376,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Access, ex, "public GeneralDAL.OperationStatus AnbarListNum3InOneAnbarCheack(IvAnbarList ivLst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus AnbarListNum3InOneAnbarCheack(IvAnbarList ivLst)");
 
                         os = GeneralDAL.OperationStatus.CanNotAccessDB;
 
@@ -385,7 +385,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Access, ex, "public GeneralDAL.OperationStatus AnbarListNum3InOneAnbarCheack(IvAnbarList ivLst)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus AnbarListNum3InOneAnbarCheack(IvAnbarList ivLst)");
 
                 os = GeneralDAL.OperationStatus.UnhandledError;
 
@@ -463,7 +463,7 @@ namespace DALC.Anbar
                             // number instead of saving a possibly repeated one, so a database
                             // error and a real duplicate look the same from outside.
                             IsDublicat = true;
-                            Logger.Log(Logger.LogLayer.Access, ex, "public bool AnbarListNum2Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public bool AnbarListNum2Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
                         }
                         drd.Close();
                         conn.Close();
@@ -471,14 +471,14 @@ namespace DALC.Anbar
                     catch (Exception ex)
                     {
                         IsDublicat = true;
-                        Logger.Log(Logger.LogLayer.Access, ex, "public bool AnbarListNum2Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public bool AnbarListNum2Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 IsDublicat = true;
-                Logger.Log(Logger.LogLayer.Access, ex, "public bool AnbarListNum2Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool AnbarListNum2Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
             }
 
             return IsDublicat;
@@ -540,7 +540,7 @@ namespace DALC.Anbar
                             // As in the Num2 check, a failure is reported as a duplicate, so the
                             // caller refuses the number.
                             IsDublicat = true;
-                            Logger.Log(Logger.LogLayer.Access, ex, "public bool AnbarListNum3Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public bool AnbarListNum3Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
                         }
                         drd.Close();
                         conn.Close();
@@ -548,14 +548,14 @@ namespace DALC.Anbar
                     catch (Exception ex)
                     {
                         IsDublicat = true;
-                        Logger.Log(Logger.LogLayer.Access, ex, "public bool AnbarListNum3Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public bool AnbarListNum3Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 IsDublicat = true;
-                Logger.Log(Logger.LogLayer.Access, ex, "public bool AnbarListNum3Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool AnbarListNum3Cheack(axFaktorList axFaklst, axFaktorType _FaktorType)");
             }
 
             return IsDublicat;
@@ -623,7 +623,7 @@ namespace DALC.Anbar
                     {
                         os = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                        Logger.Log(Logger.LogLayer.Access, ex, "public GeneralDAL.OperationStatus DeleteSanad(IvAnbarList IvList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteSanad(IvAnbarList IvList)");
                     }
                 }
             }
@@ -634,7 +634,7 @@ namespace DALC.Anbar
                 
                 os = GeneralDAL.OperationStatus.UnhandledError;
                 
-                Logger.Log(Logger.LogLayer.Access, ex, "public GeneralDAL.OperationStatus DeleteSanad(IvAnbarList IvList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteSanad(IvAnbarList IvList)");
             }
 
             return os;
@@ -696,7 +696,7 @@ namespace DALC.Anbar
                             // If one row fails, reading stops. Documents already added stay in
                             // lstAnbar, and the status is InvalidArgument, so callers get a
                             // partial list.
-                            Logger.Log(Logger.LogLayer.Access, ex, "public GeneralDAL.OperationStatus LoadIvAnbarListForSodorSanad(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarListForSodorSanad(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
 
                             os = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -705,7 +705,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.Access, ex, "public GeneralDAL.OperationStatus LoadIvAnbarListForSodorSanad(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarListForSodorSanad(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
 
                         os = GeneralDAL.OperationStatus.CanNotAccessDB;
 
@@ -714,7 +714,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Access, ex, "public GeneralDAL.OperationStatus LoadIvAnbarListForSodorSanad(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarListForSodorSanad(List<IvAnbarList> lstAnbar, axReportFilterNew axFil)");
 
                 os = GeneralDAL.OperationStatus.UnhandledError;
 
@@ -767,14 +767,14 @@ namespace DALC.Anbar
                     {
                         os = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                        Logger.Log(Logger.LogLayer.Access, ex, "public GeneralDAL.OperationStatus FetchLockAndUnLockBargeAnbar(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FetchLockAndUnLockBargeAnbar(axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 os = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Access, ex, "public GeneralDAL.OperationStatus FetchLockAndUnLockBargeAnbar(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FetchLockAndUnLockBargeAnbar(axReportFilterNew axFil)");
             }
 
             return os;

@@ -111,7 +111,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception exp)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DB, exp, "public GeneralDAL.OperationStatus LoadIvAnbarListForSodorSanad(IvAnbarList lstAnbar, bool isOnline)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadIvAnbarListForSodorSanad(IvAnbarList lstAnbar, bool isOnline)");
                             // A failure while reading fields is reported as InvalidArgument. The
                             // reader and connection are still closed below.
                             result = LIB.GeneralDAL.OperationStatus.InvalidArgument;
@@ -123,7 +123,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DB, exp, "public GeneralDAL.OperationStatus LoadIvAnbarListForSodorSanad(IvAnbarList lstAnbar, bool isOnline)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadIvAnbarListForSodorSanad(IvAnbarList lstAnbar, bool isOnline)");
                         // Failures in opening or executing map to CanNotAccessDB, while errors
                         // raised before the connection block map to UnhandledError.
                         result = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -132,7 +132,7 @@ namespace DALC.Anbar
             }
             catch (Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DB, exp, "public GeneralDAL.OperationStatus LoadIvAnbarListForSodorSanad(IvAnbarList lstAnbar, bool isOnline)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadIvAnbarListForSodorSanad(IvAnbarList lstAnbar, bool isOnline)");
                 result = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;

@@ -367,7 +367,7 @@ namespace DALC.Anbar
                         catch (Exception e)
                         {
                             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DalcAxLibrary, e, "public GeneralDAL.OperationStatus FetchTickSodorSanad(IvAnbarList IvHead)");
+                            Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus FetchTickSodorSanad(IvAnbarList IvHead)");
                         }
                     }
                 }
@@ -375,7 +375,7 @@ namespace DALC.Anbar
             catch (Exception e)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DalcAxLibrary, e, "public GeneralDAL.OperationStatus FetchTickSodorSanad(IvAnbarList IvHead)");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus FetchTickSodorSanad(IvAnbarList IvHead)");
             }
 
             return operationStatus;
@@ -420,7 +420,7 @@ namespace DALC.Anbar
                         catch (Exception e)
                         {
                             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DalcAxLibrary, e, "public GeneralDAL.OperationStatus FetchTickErsalSanad(IvAnbarList IvHead)");
+                            Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus FetchTickErsalSanad(IvAnbarList IvHead)");
                         }
                     }
                 }
@@ -428,7 +428,7 @@ namespace DALC.Anbar
             catch (Exception e)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DalcAxLibrary, e, "public GeneralDAL.OperationStatus FetchTickErsalSanad(IvAnbarList IvHead)");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus FetchTickErsalSanad(IvAnbarList IvHead)");
             }
 
             return operationStatus;
@@ -470,7 +470,7 @@ namespace DALC.Anbar
                         catch (Exception e)
                         {
                             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DalcAxLibrary, e, "public GeneralDAL.OperationStatus FetchAllJamHeaderAfterSave(IvAnbarList ivLst)");
+                            Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus FetchAllJamHeaderAfterSave(IvAnbarList ivLst)");
                         }
                     }
                 }
@@ -478,7 +478,7 @@ namespace DALC.Anbar
             catch (Exception e)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DalcAxLibrary, e, "public GeneralDAL.OperationStatus FetchAllJamHeaderAfterSave(IvAnbarList ivLst)");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus FetchAllJamHeaderAfterSave(IvAnbarList ivLst)");
             }
 
             return operationStatus;
@@ -518,7 +518,7 @@ namespace DALC.Anbar
                         catch (Exception e)
                         {
                             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.BLLAx, e, "SN_tbl_IvAnbarList" + ivLst.SN_tbl_IvAnbarList);
+                            Logger.Log(Logger.LogLayer.BLL, e, "SN_tbl_IvAnbarList" + ivLst.SN_tbl_IvAnbarList);
                         }
                     }
                 }
@@ -526,7 +526,7 @@ namespace DALC.Anbar
             catch (Exception e)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BLLAx, e, "SN_tbl_IvAnbarList" + ivLst.SN_tbl_IvAnbarList);
+                Logger.Log(Logger.LogLayer.BLL, e, "SN_tbl_IvAnbarList" + ivLst.SN_tbl_IvAnbarList);
             }
 
             return operationStatus;

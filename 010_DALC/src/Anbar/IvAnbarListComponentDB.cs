@@ -285,7 +285,7 @@ namespace DALC.Anbar
                         // CanNotAccessDB. Failures while building parameters land in the outer
                         // handler instead.
                         operationStatus = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus InsertIvAnbarList(IvAnbarList IvAnbarListIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertIvAnbarList(IvAnbarList IvAnbarListIns)");
                     }
                 }
             }
@@ -295,7 +295,7 @@ namespace DALC.Anbar
                 // such as FK_tbl_axGroh1, FK_tbl_IvAnbar or FK_tbl_IvAnbarType, because reading
                 // its code throws before any connection is made.
                 operationStatus = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus InsertIvAnbarList(IvAnbarList IvAnbarListIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertIvAnbarList(IvAnbarList IvAnbarListIns)");
             }
             return operationStatus;
         }
@@ -356,7 +356,7 @@ namespace DALC.Anbar
             {
                 // Any exception is logged and reported as false. The caller cannot tell a
                 // connection failure from a bad statement.
-                Logger.Log(Logger.LogLayer.DALC, ex, "public bool UpdateDataHeadOnlyEdit(IvAnbarList anbarList)"); return false;
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool UpdateDataHeadOnlyEdit(IvAnbarList anbarList)"); return false;
             }
         }
         #endregion
@@ -412,14 +412,14 @@ namespace DALC.Anbar
                         // Open, execute and commit failures map to CanNotAccessDB. Errors before
                         // the connection is used map to UnhandledError below.
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus InsertUpdateStateSanad(IvAnbarList ivAnbList)");
+                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertUpdateStateSanad(IvAnbarList ivAnbList)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus InsertUpdateStateSanad(IvAnbarList ivAnbList)");
+                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertUpdateStateSanad(IvAnbarList ivAnbList)");
             }
             return res;
         }
@@ -484,14 +484,14 @@ namespace DALC.Anbar
                         // Connection and execution failures are logged and reported as
                         // CanNotAccessDB, never thrown to the caller.
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus FetchCodeKarbarFromNameKarbar(KarbarClass axKar)");
+                        cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FetchCodeKarbarFromNameKarbar(KarbarClass axKar)");
                     }
                 }
             }
             catch(Exception ex)
             {
                 res = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus FetchCodeKarbarFromNameKarbar(KarbarClass axKar)");
+                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FetchCodeKarbarFromNameKarbar(KarbarClass axKar)");
             }
             return res;
 

@@ -476,21 +476,21 @@ namespace DALC.Anbar
                         catch (Exception ed)
                         {
                             result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DBLayer, ed, "public GeneralDAL.OperationStatus LoadReportSerialKala(DataSet dtSet, axReportFilterNew axFil, up axSet, KarbarClass user)");
+                            Logger.Log(Logger.LogLayer.DAL, ed, "public GeneralDAL.OperationStatus LoadReportSerialKala(DataSet dtSet, axReportFilterNew axFil, up axSet, KarbarClass user)");
                         }
                         conOSURARD.Close();
                     }
                     catch (Exception ec)
                     {
                         result = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DBLayer, ec, "public GeneralDAL.OperationStatus LoadReportSerialKala(DataSet dtSet, axReportFilterNew axFil, axSetup axSet, KarbarClass user)");
+                        Logger.Log(Logger.LogLayer.DAL, ec, "public GeneralDAL.OperationStatus LoadReportSerialKala(DataSet dtSet, axReportFilterNew axFil, axSetup axSet, KarbarClass user)");
                     }
                 }
             }
             catch (Exception ea)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBLayer, ea, "public GeneralDAL.OperationStatus LoadReportSerialKala(DataSet dtSet, axReportFilterNew axFil, axSetup axSet, KarbarClass user)");
+                Logger.Log(Logger.LogLayer.DAL, ea, "public GeneralDAL.OperationStatus LoadReportSerialKala(DataSet dtSet, axReportFilterNew axFil, axSetup axSet, KarbarClass user)");
             }
             return result;
         }

@@ -36,7 +36,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public List<IvAnbarReportDateExpireKala> LoadReport(IvAnbarReportDateExpireKalaFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<IvAnbarReportDateExpireKala> LoadReport(IvAnbarReportDateExpireKalaFilter filter)");
 
                 // Any failure is logged and gives an empty list, so an empty report may also mean
                 // a database error.

@@ -57,7 +57,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<IvAnbarReportTolidAndMasraf> LoadFirstStepList()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<IvAnbarReportTolidAndMasraf> LoadFirstStepList()");
                 return new List<IvAnbarReportTolidResidData>();
             }
         }
@@ -157,7 +157,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<IvAnbarReportTolidHavaleData> LoadAllDataHavleTolid(IvAnbarReportTolidAndMasraf iv)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<IvAnbarReportTolidHavaleData> LoadAllDataHavleTolid(IvAnbarReportTolidAndMasraf iv)");
                 return new List<IvAnbarReportTolidHavaleData>();
             }
         }
@@ -249,7 +249,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<IvAnbarReportTolidResidData> LoadResidTolidFromMavadAvalie(IvAnbarReportTolidHavaleData havaleData)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<IvAnbarReportTolidResidData> LoadResidTolidFromMavadAvalie(IvAnbarReportTolidHavaleData havaleData)");
                 return new List<IvAnbarReportTolidResidData>();
             }
         }
@@ -275,7 +275,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<IvAnbarReportTolidResidDataDeatails> LoadTolidResidDataDeatails(IvAnbarReportTolidAndMasraf returnIvAnbarReportTolidAndMasraf)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<IvAnbarReportTolidResidDataDeatails> LoadTolidResidDataDeatails(IvAnbarReportTolidAndMasraf returnIvAnbarReportTolidAndMasraf)");
                 return new List<IvAnbarReportTolidResidDataDeatails>();
             }
         }
@@ -297,7 +297,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<IvAnbarReportTolidHavaleData> LoadTolidHavaleDataDeatails(IvAnbarReportTolidResidData returnIvAnbarReportTolidAndMasraf)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<IvAnbarReportTolidHavaleData> LoadTolidHavaleDataDeatails(IvAnbarReportTolidResidData returnIvAnbarReportTolidAndMasraf)");
                 return new List<IvAnbarReportTolidHavaleDataDeatails>();
             }
         }

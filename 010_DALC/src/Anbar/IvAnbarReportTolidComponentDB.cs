@@ -5,7 +5,6 @@ using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using CL.EntityClasses;
-using cynevo.CacheApp;
 using cynevo.Setup.Utility;
 using CL.EntityClasses.Anbar;
 using Dapper;
@@ -44,7 +43,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public List<IvAnbarArticleTolidPrint> LoadReportTolidAnbarNew(IvAnbarArticleTolidFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<IvAnbarArticleTolidPrint> LoadReportTolidAnbarNew(IvAnbarArticleTolidFilter filter)");
                 return new List<IvAnbarArticleTolidPrint>();
             }
 
@@ -643,7 +642,7 @@ namespace DALC.Anbar
 						catch (Exception ex)
 						{
 							opStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-							Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadReportTolidAnbar(DataSet dtSet, axReportFilterNew axFil, , KarbarClass user)");
+							Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportTolidAnbar(DataSet dtSet, axReportFilterNew axFil, , KarbarClass user)");
 						}
 						// This line always runs because the inner catch swallows Fill errors. The
 						// using block disposes the connection in any case.
@@ -652,14 +651,14 @@ namespace DALC.Anbar
 					catch (Exception ex)
 					{
 						opStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-						Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadReportTolidAnbar(DataSet dtSet, axReportFilterNew axFil, , KarbarClass user)");
+						Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportTolidAnbar(DataSet dtSet, axReportFilterNew axFil, , KarbarClass user)");
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				opStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadReportTolidAnbar(DataSet dtSet, axReportFilterNew axFil, , KarbarClass user)");
+				Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportTolidAnbar(DataSet dtSet, axReportFilterNew axFil, , KarbarClass user)");
 			}
 			return opStatus;
 		}
@@ -1664,21 +1663,21 @@ namespace DALC.Anbar
                         catch (Exception ex)
                         {
                             opStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadReportTolidAndMasraf(DataSet axDt, axReportFilterNew axFilTolid)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportTolidAndMasraf(DataSet axDt, axReportFilterNew axFilTolid)");
                         }
                         cnn.Close();
                     }
                     catch (Exception ex)
                     {
                         opStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadReportTolidAndMasraf(DataSet axDt, axReportFilterNew axFilTolid)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportTolidAndMasraf(DataSet axDt, axReportFilterNew axFilTolid)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 opStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadReportTolidAndMasraf(DataSet axDt, axReportFilterNew axFilTolid)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportTolidAndMasraf(DataSet axDt, axReportFilterNew axFilTolid)");
             }
 
             return opStatus;

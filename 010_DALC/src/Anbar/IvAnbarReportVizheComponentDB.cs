@@ -61,7 +61,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.GeneralError, ex, "public List<iIvAnbarReportVizhent> LoadReport(IvAnbarReportVizheFilter filter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<iIvAnbarReportVizhent> LoadReport(IvAnbarReportVizheFilter filter)");
                 // On any failure the error is logged and null is returned, not an empty list.
                 // Callers must tell apart null (failure) from an empty list (no matching lines).
                 return null;

@@ -109,14 +109,14 @@ namespace DALC.Anbar
                     catch (Exception ex)
                     {
                         rt = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus InsertIvAnbarShomareshArticle(IvAnbarShomareshArticle IvAnbarShomareshArticleIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertIvAnbarShomareshArticle(IvAnbarShomareshArticle IvAnbarShomareshArticleIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 rt = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus InsertIvAnbarShomareshArticle(IvAnbarShomareshArticle IvAnbarShomareshArticleIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertIvAnbarShomareshArticle(IvAnbarShomareshArticle IvAnbarShomareshArticleIns)");
             }
             return rt;
         }
@@ -254,7 +254,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshArticle(IvAnbarShomareshArticle ivAnbArt)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshArticle(IvAnbarShomareshArticle ivAnbArt)");
                             rt = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -263,14 +263,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshArticle(IvAnbarShomareshArticle ivAnbArt)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshArticle(IvAnbarShomareshArticle ivAnbArt)");
                         rt = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshArticle(IvAnbarShomareshArticle ivAnbArt)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshArticle(IvAnbarShomareshArticle ivAnbArt)");
                 rt = GeneralDAL.OperationStatus.UnhandledError;
             }
             return rt;
@@ -332,7 +332,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshArticle(IvAnbarShomareshList ivAnbList)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshArticle(IvAnbarShomareshList ivAnbList)");
                             rt = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -341,14 +341,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshArticle(IvAnbarShomareshList ivAnbList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshArticle(IvAnbarShomareshList ivAnbList)");
                         rt = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshArticle(IvAnbarShomareshList ivAnbList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshArticle(IvAnbarShomareshList ivAnbList)");
                 rt = GeneralDAL.OperationStatus.UnhandledError;
             }
             return rt;
@@ -407,14 +407,14 @@ namespace DALC.Anbar
                     catch (Exception ex)
                     {
                         rt = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus DeleteIvAnbarShomareshArticle(IvAnbarShomareshArticle ivAnbArticle)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteIvAnbarShomareshArticle(IvAnbarShomareshArticle ivAnbArticle)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 rt = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus DeleteIvAnbarShomareshArticle(IvAnbarShomareshArticle ivAnbArticle)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteIvAnbarShomareshArticle(IvAnbarShomareshArticle ivAnbArticle)");
             }
             return rt;
         }
@@ -497,7 +497,7 @@ namespace DALC.Anbar
                         {
                             // In this overload a Fill failure is reported as CanNotAccessDB.
                             rt = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshArticle(DataSet dtIv, IvAnbarShomareshList _ReturnAnbarShomareshList)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshArticle(DataSet dtIv, IvAnbarShomareshList _ReturnAnbarShomareshList)");
                         }
 
 
@@ -508,14 +508,14 @@ namespace DALC.Anbar
                         // A failure to open the connection is reported as InvalidArgument here,
                         // which is the reverse of the mapping used by the other load methods.
                         rt = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshArticle(DataSet dtIv, IvAnbarShomareshList _ReturnAnbarShomareshList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshArticle(DataSet dtIv, IvAnbarShomareshList _ReturnAnbarShomareshList)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 rt = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshArticle(DataSet dtIv, IvAnbarShomareshList _ReturnAnbarShomareshList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshArticle(DataSet dtIv, IvAnbarShomareshList _ReturnAnbarShomareshList)");
             }
             return rt;
         }

@@ -107,7 +107,7 @@ namespace DALC.Anbar
                         // Any failure while opening, executing or committing ends here; the
                         // transaction is disposed uncommitted, which rolls it back.
                         OS = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus InsertIvAnbarShomareshList(IvAnbarShomareshList IvAnbarShomareshListIns)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertIvAnbarShomareshList(IvAnbarShomareshList IvAnbarShomareshListIns)");
                     }
                 }
 
@@ -116,7 +116,7 @@ namespace DALC.Anbar
             {
                 // Reached only when building the command fails, before any connection is made.
                 OS = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus InsertIvAnbarShomareshList(IvAnbarShomareshList IvAnbarShomareshListIns)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertIvAnbarShomareshList(IvAnbarShomareshList IvAnbarShomareshListIns)");
             }
 
             return OS;
@@ -217,7 +217,7 @@ namespace DALC.Anbar
                         {
                             // An exception while mapping the row is reported as InvalidArgument
                             // rather than as a database error.
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshList(IvAnbarShomareshList ivAnbList)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshList(IvAnbarShomareshList ivAnbList)");
                             OS = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         // Closed explicitly here because the reader is not in a using block; when
@@ -227,14 +227,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshList(IvAnbarShomareshList ivAnbList)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshList(IvAnbarShomareshList ivAnbList)");
                         OS = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshList(IvAnbarShomareshList ivAnbList)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshList(IvAnbarShomareshList ivAnbList)");
                 OS = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -281,21 +281,21 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<IvAnbarShomareshList> ivAnbList, IvAnbarShomareshList ivAnbFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<IvAnbarShomareshList> ivAnbList, IvAnbarShomareshList ivAnbFilter)");
                             OS = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close(); Conn.Close();
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<IvAnbarShomareshList> ivAnbList, IvAnbarShomareshList ivAnbFilter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<IvAnbarShomareshList> ivAnbList, IvAnbarShomareshList ivAnbFilter)");
                         OS = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<IvAnbarShomareshList> ivAnbList, IvAnbarShomareshList ivAnbFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<IvAnbarShomareshList> ivAnbList, IvAnbarShomareshList ivAnbFilter)");
                 OS = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -375,21 +375,21 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CheckCountNum1(IvAnbarShomareshList ivShom)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCountNum1(IvAnbarShomareshList ivShom)");
                             OS = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close(); Conn.Close();
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CheckCountNum1(IvAnbarShomareshList ivShom)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCountNum1(IvAnbarShomareshList ivShom)");
                         OS = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CheckCountNum1(IvAnbarShomareshList ivShom)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCountNum1(IvAnbarShomareshList ivShom)");
                 OS = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -438,7 +438,7 @@ namespace DALC.Anbar
                             // one InvalidArgument, the reverse of the other methods, so callers
                             // cannot rely on the status meaning the same thing everywhere.
                             OS = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshList(DataSet dtIv, IvAnbarShomareshList _ReturnAnbarShomareshList)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshList(DataSet dtIv, IvAnbarShomareshList _ReturnAnbarShomareshList)");
                         }
 
                         Conn.Close();
@@ -446,14 +446,14 @@ namespace DALC.Anbar
                     catch (Exception ex)
                     {
                         OS = GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshList(DataSet dtIv, IvAnbarShomareshList _ReturnAnbarShomareshList)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshList(DataSet dtIv, IvAnbarShomareshList _ReturnAnbarShomareshList)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OS = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshList(DataSet dtIv, IvAnbarShomareshList _ReturnAnbarShomareshList)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarShomareshList(DataSet dtIv, IvAnbarShomareshList _ReturnAnbarShomareshList)");
             }
 
             return OS;
@@ -503,14 +503,14 @@ namespace DALC.Anbar
                     catch (Exception ex)
                     {
                         OS = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus DeleteIvAnbarShomareshList(IvAnbarShomareshList ivLst)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteIvAnbarShomareshList(IvAnbarShomareshList ivLst)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OS = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus DeleteIvAnbarShomareshList(IvAnbarShomareshList ivLst)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteIvAnbarShomareshList(IvAnbarShomareshList ivLst)");
             }
 
             return OS;

@@ -65,7 +65,7 @@ SELECT
             {
                 // Any failure is logged and gives an empty list, so callers cannot tell an error
                 // from no alerts.
-                Logger.Log(Logger.LogLayer.DALayer, Ex, "public List<NotifyMessage> LoadFaktorForush(NotifyMessageFilter filterFaktorForush)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public List<NotifyMessage> LoadFaktorForush(NotifyMessageFilter filterFaktorForush)");
                 return new List<AnbarHeadForShowNotifyList>();
             }
         }
@@ -87,7 +87,7 @@ SELECT
             catch (Exception Ex)
             {
                 // Failures are only logged, so the caller is not told and the alert stays visible.
-                Logger.Log(Logger.LogLayer.DALayer, Ex, "public void InsertNotificationViewProperties(string DataNotificationID)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public void InsertNotificationViewProperties(string DataNotificationID)");
             }
         }
     }

@@ -58,7 +58,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex2)
                         {
-                            Logger.Log(Logger.LogLayer.DatabaseAccess, ex2, "public GeneralDAL.OperationStatus CheckAnbarTypeResid(int codeanbartype, out int sn_tbl_ivanbartype, out int countrecord)");
+                            Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus CheckAnbarTypeResid(int codeanbartype, out int sn_tbl_ivanbartype, out int countrecord)");
                             // A failure while reading the row is reported as InvalidArgument, not
                             // CanNotAccessDB. The reader and connection are still closed
                             // afterwards.
@@ -69,7 +69,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DatabaseAccess, ex, "public GeneralDAL.OperationStatus CheckAnbarTypeResid(int codeanbartype, out int sn_tbl_ivanbartype, out int countrecord)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckAnbarTypeResid(int codeanbartype, out int sn_tbl_ivanbartype, out int countrecord)");
                         // Failures in Open or ExecuteReader land here, as does a throw from
                         // dr.Close. Any value already written to the outputs is kept.
                         operationResult = GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -78,7 +78,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex1)
             {
-                Logger.Log(Logger.LogLayer.DatabaseAccess, ex1, "public GeneralDAL.OperationStatus CheckAnbarTypeResid(int codeanbartype, out int sn_tbl_ivanbartype, out int countrecord)");
+                Logger.Log(Logger.LogLayer.DAL, ex1, "public GeneralDAL.OperationStatus CheckAnbarTypeResid(int codeanbartype, out int sn_tbl_ivanbartype, out int countrecord)");
                 // Only failures outside the connection block reach this handler, such as building
                 // the command or getting GeneralDAL.Connection.
                 operationResult = GeneralDAL.OperationStatus.UnhandledError;
@@ -127,7 +127,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex2)
                         {
-                            Logger.Log(Logger.LogLayer.DatabaseAccess, ex2, "public GeneralDAL.OperationStatus CheckAnbarTypeHavale(int codeanbartype, out int sn_tbl_ivanbartype, out int countrecord)");
+                            Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus CheckAnbarTypeHavale(int codeanbartype, out int sn_tbl_ivanbartype, out int countrecord)");
                             operationResult = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         dr.Close();
@@ -135,14 +135,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DatabaseAccess, ex, "public GeneralDAL.OperationStatus CheckAnbarTypeHavale(int codeanbartype, out int sn_tbl_ivanbartype, out int countrecord)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckAnbarTypeHavale(int codeanbartype, out int sn_tbl_ivanbartype, out int countrecord)");
                         operationResult = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex1)
             {
-                Logger.Log(Logger.LogLayer.DatabaseAccess, ex1, "public GeneralDAL.OperationStatus CheckAnbarTypeHavale(int codeanbartype, out int sn_tbl_ivanbartype, out int countrecord)");
+                Logger.Log(Logger.LogLayer.DAL, ex1, "public GeneralDAL.OperationStatus CheckAnbarTypeHavale(int codeanbartype, out int sn_tbl_ivanbartype, out int countrecord)");
                 operationResult = GeneralDAL.OperationStatus.UnhandledError;
             }
             return operationResult;

@@ -77,7 +77,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public List<AnbarTypeForLoadSetting> LoadAllAnbarTypeForLoadSettingNew()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<AnbarTypeForLoadSetting> LoadAllAnbarTypeForLoadSettingNew()");
                 return new List<AnbarType>();
             }
         }
@@ -107,7 +107,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public List<IvAnbarTypeBargashtTolidForSplitSerial> LoadAnbarTypeHavaleBargashtTolidForSplitSerial()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<IvAnbarTypeBargashtTolidForSplitSerial> LoadAnbarTypeHavaleBargashtTolidForSplitSerial()");
                 return new List<IvAnbarTypeBargashtTolidForSplitSerial>();
             }
         }
@@ -169,7 +169,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteAnbarType(IvAnbarType ivAnb)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAnbarType(IvAnbarType ivAnb)");
                         // A failure on open, execute or commit lands here; leaving the using block
                         // without Commit rolls back the transaction, so neither statement stays
                         // applied.
@@ -179,7 +179,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteAnbarType(IvAnbarType ivAnb)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAnbarType(IvAnbarType ivAnb)");
                 // Reached only if building the command fails, for example when ivAnb is null.
                 op = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -221,7 +221,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAnbarType(IvAnbarType ivAnb)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbarType(IvAnbarType ivAnb)");
                             // A failure while reading the row into ivAnb is reported as
                             // InvalidArgument, apart from connection or query failures below.
                             op = GeneralDAL.OperationStatus.InvalidArgument;
@@ -232,7 +232,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAnbarType(IvAnbarType ivAnb)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbarType(IvAnbarType ivAnb)");
                         // Reached when opening the connection or running the query fails, and also
                         // when closing fails; op then reads CanNotAccessDB.
                         op = GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -241,7 +241,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAnbarType(IvAnbarType ivAnb)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbarType(IvAnbarType ivAnb)");
                 op = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -277,7 +277,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAnbarTypeByID(IvAnbarType ivAnb)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbarTypeByID(IvAnbarType ivAnb)");
                             op = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader.Close();
@@ -285,14 +285,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAnbarTypeByID(IvAnbarType ivAnb)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbarTypeByID(IvAnbarType ivAnb)");
                         op = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAnbarTypeByID(IvAnbarType ivAnb)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbarTypeByID(IvAnbarType ivAnb)");
                 op = GeneralDAL.OperationStatus.UnhandledError;
             }
 

@@ -81,7 +81,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception _Exception)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                         _Exception,
                                                         "public GeneralDAL.OperationStatus LoadAnbarType(List<IvAnbarType> ivAnb, IvAnbarType ivFil)"); ;
                             returnStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
@@ -95,7 +95,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception _Exception)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                         _Exception,
                                                         "public GeneralDAL.OperationStatus LoadAnbarType(List<IvAnbarType> ivAnb, IvAnbarType ivFil)"); ;
                         // Failures in opening the connection or executing the command land here as
@@ -106,7 +106,7 @@ namespace DALC.Anbar
             }
             catch (Exception _Exception)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                         _Exception,
                                                         "public GeneralDAL.OperationStatus LoadAnbarType(List<IvAnbarType> ivAnb, IvAnbarType ivFil)"); ;
                 // Errors in building the command, for example a null ivFil, are reported as
@@ -183,7 +183,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception _Exception)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                         _Exception,
                                                         "public GeneralDAL.OperationStatus LoadAllAnbarType(List<IvAnbarType> ivAnb)"); ;
                             returnStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
@@ -194,7 +194,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception _Exception)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                         _Exception,
                                                         "public GeneralDAL.OperationStatus LoadAllAnbarType(List<IvAnbarType> ivAnb)"); ;
                         returnStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -203,7 +203,7 @@ namespace DALC.Anbar
             }
             catch (Exception _Exception)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                         _Exception,
                                                         "public GeneralDAL.OperationStatus LoadAllAnbarType(List<IvAnbarType> ivAnb)"); ;
                 returnStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
@@ -298,7 +298,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception _Exception)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                         _Exception,
                                                         "public GeneralDAL.OperationStatus LoadAnbarTypeForListCheckLinkAnbar(List<IvAnbarType> ivAnb, IvAnbarType ivFil)"); ;
                             returnStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
@@ -309,7 +309,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception _Exception)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                         _Exception,
                                                         "public GeneralDAL.OperationStatus LoadAnbarTypeForListCheckLinkAnbar(List<IvAnbarType> ivAnb, IvAnbarType ivFil)"); ;
                         returnStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -318,7 +318,7 @@ namespace DALC.Anbar
             }
             catch (Exception _Exception)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                         _Exception,
                                                         "public GeneralDAL.OperationStatus LoadAnbarTypeForListCheckLinkAnbar(List<IvAnbarType> ivAnb, IvAnbarType ivFil)"); ;
                 returnStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
@@ -414,7 +414,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception _Exception)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                         _Exception,
                                                         "public GeneralDAL.OperationStatus NewAnbarType(IvAnbarType ivAnb)"); ;
                             returnStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
@@ -425,7 +425,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception _Exception)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                         _Exception,
                                                         "public GeneralDAL.OperationStatus NewAnbarType(IvAnbarType ivAnb)"); ;
                         returnStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -434,7 +434,7 @@ namespace DALC.Anbar
             }
             catch (Exception _Exception)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                         _Exception,
                                                         "public GeneralDAL.OperationStatus NewAnbarType(IvAnbarType ivAnb)"); ;
                 returnStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
@@ -493,7 +493,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception _Exception)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                                 _Exception,
                                                                 "public GeneralDAL.OperationStatus DeleteAllAnbarTypeHavale(DataBaseWork ReturnDataBaseMagsad)"); ;
                         returnStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -502,7 +502,7 @@ namespace DALC.Anbar
             }
             catch (Exception _Exception)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                         _Exception,
                                                         "public GeneralDAL.OperationStatus DeleteAllAnbarTypeHavale(DataBaseWork ReturnDataBaseMagsad)"); ;
                 returnStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
@@ -560,7 +560,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception _Exception)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                                 _Exception,
                                                                 "public GeneralDAL.OperationStatus DeleteAllAnbarTypeResid(DataBaseWork ReturnDataBaseMagsad)"); ;
                         returnStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -569,7 +569,7 @@ namespace DALC.Anbar
             }
             catch (Exception _Exception)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                         _Exception,
                                                         "public GeneralDAL.OperationStatus DeleteAllAnbarTypeResid(DataBaseWork ReturnDataBaseMagsad)"); ;
                 returnStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
@@ -714,7 +714,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception _Exception)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                         _Exception,
                                                         "public GeneralDAL.OperationStatus LoadAnbarTypeOnlyForSaveSanad(IvAnbarList ivLst)"); ;
                             returnStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
@@ -725,7 +725,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception _Exception)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                         _Exception,
                                                         "public GeneralDAL.OperationStatus LoadAnbarTypeOnlyForSaveSanad(IvAnbarList ivLst)"); ;
                         returnStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -736,7 +736,7 @@ namespace DALC.Anbar
             {
                 // The log text names LoadAnbarType, so log entries from this catch show that
                 // method name rather than this one.
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                         _Exception,
                                                         "public GeneralDAL.OperationStatus LoadAnbarType(List<IvAnbarType> ivAnb, IvAnbarType ivFil)"); ;
                 returnStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
@@ -835,7 +835,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception _Exception)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                     _Exception,
                                                     "public GeneralDAL.OperationStatus CheckAnbarType(IvAnbarType ivAnbType, General.CodeRangeCheck check)");
                         returnStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -844,7 +844,7 @@ namespace DALC.Anbar
             }
             catch (Exception _Exception)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Integration,
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL,
                                                         _Exception,
                                                         "public GeneralDAL.OperationStatus CheckAnbarType(IvAnbarType ivAnbType, General.CodeRangeCheck check)"); ;
                 returnStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;

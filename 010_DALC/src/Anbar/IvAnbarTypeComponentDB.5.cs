@@ -52,7 +52,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnNameAnbarType(IvAnbarType ivAnb)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNameAnbarType(IvAnbarType ivAnb)");
                             returnValue = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         // The reader is closed after the inner catch, so it is also closed when
@@ -63,7 +63,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnNameAnbarType(IvAnbarType ivAnb)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNameAnbarType(IvAnbarType ivAnb)");
                         returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -71,7 +71,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnNameAnbarType(IvAnbarType ivAnb)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnNameAnbarType(IvAnbarType ivAnb)");
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -112,7 +112,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAnbarTypeTickDaryaft(IvAnbarList ivLst)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbarTypeTickDaryaft(IvAnbarList ivLst)");
                             returnValue = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader.Close();
@@ -120,7 +120,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAnbarTypeTickDaryaft(IvAnbarList ivLst)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbarTypeTickDaryaft(IvAnbarList ivLst)");
                         returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -128,7 +128,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAnbarTypeTickDaryaft(IvAnbarList ivLst)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbarTypeTickDaryaft(IvAnbarList ivLst)");
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -170,7 +170,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAnbarTypeMogodiAvalDore(IvAnbarType ivType)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbarTypeMogodiAvalDore(IvAnbarType ivType)");
                             returnValue = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader.Close();
@@ -178,7 +178,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAnbarTypeMogodiAvalDore(IvAnbarType ivType)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbarTypeMogodiAvalDore(IvAnbarType ivType)");
                         returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -186,7 +186,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAnbarTypeMogodiAvalDore(IvAnbarType ivType)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAnbarTypeMogodiAvalDore(IvAnbarType ivType)");
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -245,7 +245,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnIsResidGabegaei(IvAnbarType ivAnb)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnIsResidGabegaei(IvAnbarType ivAnb)");
                             returnValue = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader.Close();
@@ -253,7 +253,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnIsResidGabegaei(IvAnbarType ivAnb)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnIsResidGabegaei(IvAnbarType ivAnb)");
                         returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -261,7 +261,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnIsResidGabegaei(IvAnbarType ivAnb)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnIsResidGabegaei(IvAnbarType ivAnb)");
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -313,7 +313,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleGabegaei(IvAnbarType ivAnb)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleGabegaei(IvAnbarType ivAnb)");
                             returnValue = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader.Close();
@@ -321,7 +321,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleGabegaei(IvAnbarType ivAnb)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleGabegaei(IvAnbarType ivAnb)");
                         returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -329,7 +329,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleGabegaei(IvAnbarType ivAnb)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleGabegaei(IvAnbarType ivAnb)");
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -380,7 +380,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleTolid(IvAnbarType ivAnb)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleTolid(IvAnbarType ivAnb)");
                             returnValue = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader.Close();
@@ -388,7 +388,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleTolid(IvAnbarType ivAnb)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleTolid(IvAnbarType ivAnb)");
                         returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -396,7 +396,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleTolid(IvAnbarType ivAnb)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleTolid(IvAnbarType ivAnb)");
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -458,7 +458,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public List<IvAnbarType> GetResidTolidTypes()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<IvAnbarType> GetResidTolidTypes()");
             }
 
             return list;
@@ -506,7 +506,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnIsResidTolid(IvAnbarType ivAnb)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnIsResidTolid(IvAnbarType ivAnb)");
                             returnValue = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader.Close();
@@ -514,7 +514,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnIsResidTolid(IvAnbarType ivAnb)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnIsResidTolid(IvAnbarType ivAnb)");
                         returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -522,7 +522,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleTolid(IvAnbarType ivAnb)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleTolid(IvAnbarType ivAnb)");
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -576,7 +576,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnIsResidBargashtTolid(IvAnbarType ivAnb)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnIsResidBargashtTolid(IvAnbarType ivAnb)");
                             returnValue = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader.Close();
@@ -584,7 +584,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnIsResidBargashtTolid(IvAnbarType ivAnb)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnIsResidBargashtTolid(IvAnbarType ivAnb)");
                         returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -592,7 +592,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnIsResidBargashtTolid(IvAnbarType ivAnb)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnIsResidBargashtTolid(IvAnbarType ivAnb)");
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -643,7 +643,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleBargashtTolid(IvAnbarType ivAnb)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleBargashtTolid(IvAnbarType ivAnb)");
                             returnValue = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader.Close();
@@ -651,7 +651,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleBargashtTolid(IvAnbarType ivAnb)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleBargashtTolid(IvAnbarType ivAnb)");
                         returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -659,7 +659,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleBargashtTolid(IvAnbarType ivAnb)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnIsHavaleBargashtTolid(IvAnbarType ivAnb)");
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -708,7 +708,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus CheckAnbarType(int sn_tbl_ivanbartype, out int codeanbartype)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckAnbarType(int sn_tbl_ivanbartype, out int codeanbartype)");
                             returnValue = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         reader.Close();
@@ -716,7 +716,7 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus CheckAnbarType(int sn_tbl_ivanbartype, out int codeanbartype)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckAnbarType(int sn_tbl_ivanbartype, out int codeanbartype)");
                         returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -724,7 +724,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus CheckAnbarType(int sn_tbl_ivanbartype, out int codeanbartype)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckAnbarType(int sn_tbl_ivanbartype, out int codeanbartype)");
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
             }
 

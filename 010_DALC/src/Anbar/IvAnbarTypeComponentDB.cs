@@ -1890,7 +1890,7 @@ ELSE
                         // CanNotAccessDB, while failures while building parameters fall to the
                         // outer catch and are reported as UnhandledError, so callers can tell the
                         // two apart.
-                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.NoAssignLayer, ex, "public GeneralDAL.OperationStatus InsertAnbarType(IvAnbarType ivAnb)");
+                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertAnbarType(IvAnbarType ivAnb)");
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -1899,7 +1899,7 @@ ELSE
 
             catch (Exception ex)
             {
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.NoAssignLayer, ex, "public GeneralDAL.OperationStatus InsertAnbarType(IvAnbarType ivAnb)");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertAnbarType(IvAnbarType ivAnb)");
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;

@@ -45,7 +45,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public int LoadCountBargehThatHasSanadHesabdari(axReportFilterNew filter)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public int LoadCountBargehThatHasSanadHesabdari(axReportFilterNew filter)");
                 return -1;
             }
         }
@@ -92,7 +92,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadIvAnbarListForUpdateMogodiAndMablag(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarListForUpdateMogodiAndMablag(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, axReportFilterNew axFil)");
                             // A failure while reading keeps the dates added so far in lstDate, so
                             // callers must check the status before using the list.
                             _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
@@ -102,14 +102,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadIvAnbarListForUpdateMogodiAndMablag(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarListForUpdateMogodiAndMablag(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, axReportFilterNew axFil)");
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadIvAnbarListForUpdateMogodiAndMablag(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarListForUpdateMogodiAndMablag(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, axReportFilterNew axFil)");
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -165,7 +165,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadResidKharidAndVoroud(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadResidKharidAndVoroud(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                             _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -173,14 +173,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadResidKharidAndVoroud(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadResidKharidAndVoroud(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadResidKharidAndVoroud(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadResidKharidAndVoroud(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -235,7 +235,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadHavaleTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadHavaleTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                             _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -243,14 +243,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadHavaleTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadHavaleTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadHavaleTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadHavaleTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -305,7 +305,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadResidTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadResidTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                             _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -313,14 +313,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadResidTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadResidTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadResidTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadResidTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -370,7 +370,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadResidTolid(IvAnbarUpdateDataMogodiAndMablag _Head)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadResidTolid(IvAnbarUpdateDataMogodiAndMablag _Head)");
                             _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -378,14 +378,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadResidTolid(IvAnbarUpdateDataMogodiAndMablag _Head)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadResidTolid(IvAnbarUpdateDataMogodiAndMablag _Head)");
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadResidTolid(IvAnbarUpdateDataMogodiAndMablag _Head)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadResidTolid(IvAnbarUpdateDataMogodiAndMablag _Head)");
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -441,7 +441,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadHavaleTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadHavaleTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                             _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -449,14 +449,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadHavaleTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadHavaleTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadHavaleTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadHavaleTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -511,7 +511,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadResidGabegaei(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadResidGabegaei(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                             _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -519,14 +519,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadResidGabegaei(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadResidGabegaei(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadResidGabegaei(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadResidGabegaei(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -582,7 +582,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadHavaleTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadHavaleTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                             _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -590,14 +590,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadHavaleTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadHavaleTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadHavaleTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadHavaleTolid(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -653,7 +653,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadHavaleGimatSource(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadHavaleGimatSource(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                             _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -661,14 +661,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadHavaleGimatSource(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadHavaleGimatSource(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadHavaleGimatSource(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadHavaleGimatSource(List<IvAnbarUpdateDataMogodiAndMablag> lstHead, DateTime axFil)");
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -815,7 +815,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadRow(IvAnbarUpdateDataMogodiAndMablagRow _row)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadRow(IvAnbarUpdateDataMogodiAndMablagRow _row)");
                             _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -823,14 +823,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadRow(IvAnbarUpdateDataMogodiAndMablagRow _row)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadRow(IvAnbarUpdateDataMogodiAndMablagRow _row)");
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadRow(IvAnbarUpdateDataMogodiAndMablagRow _row)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadRow(IvAnbarUpdateDataMogodiAndMablagRow _row)");
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -909,7 +909,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadRows(IvAnbarUpdateDataMogodiAndMablag lstHead, List<IvAnbarUpdateDataMogodiAndMablagRow> _Lst)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadRows(IvAnbarUpdateDataMogodiAndMablag lstHead, List<IvAnbarUpdateDataMogodiAndMablagRow> _Lst)");
                             _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -917,14 +917,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadRows(IvAnbarUpdateDataMogodiAndMablag lstHead, List<IvAnbarUpdateDataMogodiAndMablagRow> _Lst)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadRows(IvAnbarUpdateDataMogodiAndMablag lstHead, List<IvAnbarUpdateDataMogodiAndMablagRow> _Lst)");
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadRows(IvAnbarUpdateDataMogodiAndMablag lstHead, List<IvAnbarUpdateDataMogodiAndMablagRow> _Lst)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadRows(IvAnbarUpdateDataMogodiAndMablag lstHead, List<IvAnbarUpdateDataMogodiAndMablagRow> _Lst)");
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -1002,7 +1002,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadRowsByGimatSource(IvAnbarUpdateDataMogodiAndMablag lstHead, List<IvAnbarUpdateDataMogodiAndMablagRow> _Lst)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadRowsByGimatSource(IvAnbarUpdateDataMogodiAndMablag lstHead, List<IvAnbarUpdateDataMogodiAndMablagRow> _Lst)");
                             _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -1010,14 +1010,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadRowsByGimatSource(IvAnbarUpdateDataMogodiAndMablag lstHead, List<IvAnbarUpdateDataMogodiAndMablagRow> _Lst)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadRowsByGimatSource(IvAnbarUpdateDataMogodiAndMablag lstHead, List<IvAnbarUpdateDataMogodiAndMablagRow> _Lst)");
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus LoadRowsByGimatSource(IvAnbarUpdateDataMogodiAndMablag lstHead, List<IvAnbarUpdateDataMogodiAndMablagRow> _Lst)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadRowsByGimatSource(IvAnbarUpdateDataMogodiAndMablag lstHead, List<IvAnbarUpdateDataMogodiAndMablagRow> _Lst)");
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -1278,14 +1278,14 @@ namespace DALC.Anbar
                     catch (Exception ex)
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus UpdateData(IvAnbarUpdateDataMogodiAndMablag _Head, IvAnbarUpdateDataMogodiAndMablagRow _Row)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus UpdateData(IvAnbarUpdateDataMogodiAndMablag _Head, IvAnbarUpdateDataMogodiAndMablagRow _Row)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public GeneralDAL.OperationStatus UpdateData(IvAnbarUpdateDataMogodiAndMablag _Head, IvAnbarUpdateDataMogodiAndMablagRow _Row)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus UpdateData(IvAnbarUpdateDataMogodiAndMablag _Head, IvAnbarUpdateDataMogodiAndMablagRow _Row)");
             }
             return _OperationStatus;
         }
@@ -1315,7 +1315,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public bool FetchTempDataRowStep0()");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public bool FetchTempDataRowStep0()");
                 return false;
             }
         }
@@ -1341,7 +1341,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public bool FetchTempDataRowStep0_1()");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public bool FetchTempDataRowStep0_1()");
                 return false;
             }
         }
@@ -1371,7 +1371,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public bool FetchTempDataRowStep3(DateTime dateTime)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public bool FetchTempDataRowStep3(DateTime dateTime)");
                 return false;
             }
         }
@@ -1400,7 +1400,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BussinessComponent, ex, "public bool FetchTempDataRowStep4(DateTime dateTime)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public bool FetchTempDataRowStep4(DateTime dateTime)");
                 return false;
             }
         }

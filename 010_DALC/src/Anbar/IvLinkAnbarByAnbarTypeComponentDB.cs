@@ -88,14 +88,14 @@ namespace DALC.Anbar
                     catch (Exception ex)
                     {
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus InsertLinkAnbarByAnbarType(IvLinkAnbarByAnbarType ivLink)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLinkAnbarByAnbarType(IvLinkAnbarByAnbarType ivLink)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus InsertLinkAnbarByAnbarType(IvLinkAnbarByAnbarType ivLink)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLinkAnbarByAnbarType(IvLinkAnbarByAnbarType ivLink)");
             }
             return Status;
         }
@@ -159,7 +159,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception Ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataLayer, Ex, "public GeneralDAL.OperationStatus LoadLinkAnbarByAnbarType(List<IvLinkAnbarByAnbarType> IvLinkAnbarByAnbarTypeLoad, int iCodeAnbar)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadLinkAnbarByAnbarType(List<IvLinkAnbarByAnbarType> IvLinkAnbarByAnbarTypeLoad, int iCodeAnbar)");
                             Status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -167,14 +167,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, Ex, "public GeneralDAL.OperationStatus LoadLinkAnbarByAnbarType(List<IvLinkAnbarByAnbarType> IvLinkAnbarByAnbarTypeLoad, int iCodeAnbar)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadLinkAnbarByAnbarType(List<IvLinkAnbarByAnbarType> IvLinkAnbarByAnbarTypeLoad, int iCodeAnbar)");
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, Ex, "public GeneralDAL.OperationStatus LoadLinkAnbarByAnbarType(List<IvLinkAnbarByAnbarType> IvLinkAnbarByAnbarTypeLoad, int iCodeAnbar)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadLinkAnbarByAnbarType(List<IvLinkAnbarByAnbarType> IvLinkAnbarByAnbarTypeLoad, int iCodeAnbar)");
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -247,7 +247,7 @@ namespace DALC.Anbar
                         }
                         catch (Exception Ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataLayer, Ex, "public GeneralDAL.OperationStatus LoadLinkAnbarByAnbarType(List<IvLinkAnbarByAnbarType> IvLinkAnbarByAnbarTypeLoad, int iCodeAnbar)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadLinkAnbarByAnbarType(List<IvLinkAnbarByAnbarType> IvLinkAnbarByAnbarTypeLoad, int iCodeAnbar)");
                             Status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -255,14 +255,14 @@ namespace DALC.Anbar
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, Ex, "public GeneralDAL.OperationStatus LoadLinkAnbarByAnbarType(List<IvLinkAnbarByAnbarType> IvLinkAnbarByAnbarTypeLoad, int iCodeAnbar)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadLinkAnbarByAnbarType(List<IvLinkAnbarByAnbarType> IvLinkAnbarByAnbarTypeLoad, int iCodeAnbar)");
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, Ex, "public GeneralDAL.OperationStatus LoadLinkAnbarByAnbarType(List<IvLinkAnbarByAnbarType> IvLinkAnbarByAnbarTypeLoad, int iCodeAnbar)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadLinkAnbarByAnbarType(List<IvLinkAnbarByAnbarType> IvLinkAnbarByAnbarTypeLoad, int iCodeAnbar)");
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -368,14 +368,14 @@ namespace DALC.Anbar
                     catch (Exception ex)
                     {
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteAllLinkAnbarByAnbarType(int iCodeAnbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllLinkAnbarByAnbarType(int iCodeAnbar)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteAllLinkAnbarByAnbarType(int iCodeAnbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllLinkAnbarByAnbarType(int iCodeAnbar)");
             }
             return Status;
         }
@@ -446,20 +446,20 @@ namespace DALC.Anbar
                         }
                         catch (Exception Ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataLayer, Ex, "public GeneralDAL.OperationStatus LoadLinkAnbarByAnbarType(List<IvLinkAnbarByAnbarType> IvLinkAnbarByAnbarTypeLoad, int iCodeAnbar)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadLinkAnbarByAnbarType(List<IvLinkAnbarByAnbarType> IvLinkAnbarByAnbarTypeLoad, int iCodeAnbar)");
                         }
                         sqlDRD.Close();
                         sqlConn.Close();
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, Ex, "public GeneralDAL.OperationStatus LoadLinkAnbarByAnbarType(List<IvLinkAnbarByAnbarType> IvLinkAnbarByAnbarTypeLoad, int iCodeAnbar)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadLinkAnbarByAnbarType(List<IvLinkAnbarByAnbarType> IvLinkAnbarByAnbarTypeLoad, int iCodeAnbar)");
                     }
                 }
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, Ex, "public GeneralDAL.OperationStatus LoadLinkAnbarByAnbarType(List<IvLinkAnbarByAnbarType> IvLinkAnbarByAnbarTypeLoad, int iCodeAnbar)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadLinkAnbarByAnbarType(List<IvLinkAnbarByAnbarType> IvLinkAnbarByAnbarTypeLoad, int iCodeAnbar)");
             }
             return bResult;
         }

@@ -213,7 +213,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadReportMororAnbarBeTafkikAnbar(DataSet dtSet, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportMororAnbarBeTafkikAnbar(DataSet dtSet, axReportFilterNew axFil)");
                 return new List<BeTafkik>();
             }
         }
@@ -230,7 +230,7 @@ namespace DALC.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadReportMororAnbarBeTafkikKala(DataSet dtSet, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportMororAnbarBeTafkikKala(DataSet dtSet, axReportFilterNew axFil)");
                 return new List<BeTafkik>();
             }
         }
@@ -247,7 +247,7 @@ namespace DALC.Anbar
            }
            catch (Exception ex)
            {
-               Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadReportMororAnbarBeTafkikHesab(axReportFilterNew axFil)");
+               Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportMororAnbarBeTafkikHesab(axReportFilterNew axFil)");
                return new List<BeTafkik>();
            }
        }
@@ -264,7 +264,7 @@ namespace DALC.Anbar
            }
            catch (Exception ex)
            {
-               Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadReportMororAnbarBeTafkikMarkaz1(axReportFilterNew axFil)");
+               Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportMororAnbarBeTafkikMarkaz1(axReportFilterNew axFil)");
                return new List<BeTafkik>();
            }
        }
@@ -281,7 +281,7 @@ namespace DALC.Anbar
            }
            catch (Exception ex)
            {
-               Logger.Log(Logger.LogLayer.DataAccess, ex, "public List<BeTafkik> LoadReportMororAnbarBeTafkikMarkaz2(axReportFilterNew axFil)");
+               Logger.Log(Logger.LogLayer.DAL, ex, "public List<BeTafkik> LoadReportMororAnbarBeTafkikMarkaz2(axReportFilterNew axFil)");
                return new List<BeTafkik>();
            }
        }
@@ -298,7 +298,7 @@ namespace DALC.Anbar
            }
            catch (Exception ex)
            {
-               Logger.Log(Logger.LogLayer.DataAccess, ex, "public List<BeTafkik> LoadReportMororAnbarBeTafkikMarkaz3(axReportFilterNew axFil)");
+               Logger.Log(Logger.LogLayer.DAL, ex, "public List<BeTafkik> LoadReportMororAnbarBeTafkikMarkaz3(axReportFilterNew axFil)");
                return new List<BeTafkik>();
            }
        }
@@ -877,7 +877,7 @@ namespace DALC.Anbar
            }
            catch (Exception ex)
            {
-               Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadReportMororAnbarBeRizGardesh(DataSet dtSet, axReportFilterNew axFil)");
+               Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportMororAnbarBeRizGardesh(DataSet dtSet, axReportFilterNew axFil)");
                return new List<RizGardesh>();
            }
        }

@@ -102,7 +102,7 @@ namespace DALC.Budget
                         // This covers open, insert and commit failures, and all of them are
                         // reported as CanNotAccessDB.
                         opRes = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Insert(bgBudgetArticle _Ins)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(bgBudgetArticle _Ins)");
                     }
                 }
             }
@@ -112,7 +112,7 @@ namespace DALC.Budget
                 // This outer catch covers failures before any connection exists, such as building
                 // the command or reading GeneralDAL.Connection.
                 opRes = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Insert(bgBudgetArticle _Ins)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(bgBudgetArticle _Ins)");
             }
             return opRes;
         }
@@ -161,7 +161,7 @@ namespace DALC.Budget
                     catch (Exception ex)
                     {
                         opRes = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Delete(bgBudgetArticle _Del)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(bgBudgetArticle _Del)");
                     }
                 }
             }
@@ -169,7 +169,7 @@ namespace DALC.Budget
             catch (Exception ex)
             {
                 opRes = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Delete(bgBudgetArticle _Del)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(bgBudgetArticle _Del)");
             }
             return opRes;
         }
@@ -266,7 +266,7 @@ namespace DALC.Budget
                                 
                             catch (Exception ex)
                             {
-                                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadList(List<bgBudgetArticle> lst, , int _Code)");
+                                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadList(List<bgBudgetArticle> lst, , int _Code)");
                                 opRes = OperationStatus.InvalidArgument;
                             }
                             // The reader is closed here and not in a finally block. If the catch
@@ -278,7 +278,7 @@ namespace DALC.Budget
 
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadList(List<bgBudgetArticle> lst, , int _Code)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadList(List<bgBudgetArticle> lst, , int _Code)");
                             opRes = OperationStatus.CanNotAccessDB;
                         }
 
@@ -288,7 +288,7 @@ namespace DALC.Budget
 
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadList(List<bgBudgetArticle> lst, , int _Code)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadList(List<bgBudgetArticle> lst, , int _Code)");
                     opRes = OperationStatus.UnhandledError;
                 }
             return opRes;
@@ -377,7 +377,7 @@ namespace DALC.Budget
                                 
                             catch (Exception ex)
                             {
-                                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadList(List<bgBudgetArticle> lst, , int _Code)");
+                                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadList(List<bgBudgetArticle> lst, , int _Code)");
                                 opRes = OperationStatus.InvalidArgument;
                             }
                             sqlDRD.Close();
@@ -386,7 +386,7 @@ namespace DALC.Budget
 
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadList(List<bgBudgetArticle> lst, , int _Code)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadList(List<bgBudgetArticle> lst, , int _Code)");
                             opRes = OperationStatus.CanNotAccessDB;
                         }
 
@@ -396,7 +396,7 @@ namespace DALC.Budget
 
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadList(List<bgBudgetArticle> lst, , int _Code)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadList(List<bgBudgetArticle> lst, , int _Code)");
                     opRes = OperationStatus.UnhandledError;
                 }
             return opRes;
@@ -450,7 +450,7 @@ namespace DALC.Budget
                                 
                             catch (Exception ex)
                             {
-                                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadList(List<bgBudgetArticle> lst, , int _Code)");
+                                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadList(List<bgBudgetArticle> lst, , int _Code)");
                                 opRes = OperationStatus.InvalidArgument;
                             }
                             sqlDRD.Close();
@@ -459,7 +459,7 @@ namespace DALC.Budget
 
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadList(List<bgBudgetArticle> lst, , int _Code)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadList(List<bgBudgetArticle> lst, , int _Code)");
                             opRes = OperationStatus.CanNotAccessDB;
                         }
 
@@ -469,7 +469,7 @@ namespace DALC.Budget
 
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadList(List<bgBudgetArticle> lst, , int _Code)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadList(List<bgBudgetArticle> lst, , int _Code)");
                     opRes = OperationStatus.UnhandledError;
                 }
             return opRes;
@@ -541,7 +541,7 @@ namespace DALC.Budget
                     catch (Exception ex)
                     {
                         opRes = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Delete(int _Code)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(int _Code)");
                     }
                 }
             }
@@ -549,7 +549,7 @@ namespace DALC.Budget
             catch (Exception ex)
             {
                 opRes = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Delete(int _Code)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(int _Code)");
             }
             return opRes;
         }
@@ -618,7 +618,7 @@ namespace DALC.Budget
                                 
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(bgBudgetArticle _bg)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(bgBudgetArticle _bg)");
                             opRes = OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -627,7 +627,7 @@ namespace DALC.Budget
 
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(bgBudgetArticle _bg)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(bgBudgetArticle _bg)");
                         opRes = OperationStatus.CanNotAccessDB;
                     }
 
@@ -637,7 +637,7 @@ namespace DALC.Budget
 
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(bgBudgetArticle _bg)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(bgBudgetArticle _bg)");
                 opRes = OperationStatus.UnhandledError;
             }
             return opRes;
@@ -708,7 +708,7 @@ namespace DALC.Budget
                                 
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(bgBudgetArticle _bg)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(bgBudgetArticle _bg)");
                             opRes = OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -717,7 +717,7 @@ namespace DALC.Budget
 
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(bgBudgetArticle _bg)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(bgBudgetArticle _bg)");
                         opRes = OperationStatus.CanNotAccessDB;
                     }
 
@@ -727,7 +727,7 @@ namespace DALC.Budget
 
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(bgBudgetArticle _bg)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(bgBudgetArticle _bg)");
                 opRes = OperationStatus.UnhandledError;
             }
             return opRes;

@@ -25,7 +25,7 @@ namespace DALC.Cash
             }
             catch (Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, exp, "public void FetchCount(CashRowsShowListFilter axFil)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public void FetchCount(CashRowsShowListFilter axFil)");
             }
         }
 
@@ -43,7 +43,7 @@ namespace DALC.Cash
             }
             catch (Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, exp, "public List<CashRowsShowList> Load(CashRowsShowListFilter axFil)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public List<CashRowsShowList> Load(CashRowsShowListFilter axFil)");
                 return new List<CL.EntityClasses.Cash.CashArticles>();
             }
         }
@@ -65,7 +65,7 @@ namespace DALC.Cash
             }
             catch (Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, exp, "public List<CashRowsShowList> Load(CashRowsShowListFilter axFil)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public List<CashRowsShowList> Load(CashRowsShowListFilter axFil)");
                 return false;
             }
         }

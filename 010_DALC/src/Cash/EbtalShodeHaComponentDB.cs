@@ -34,7 +34,7 @@ namespace DALC.Cash
                 
                 // Any failure is logged and turned into an empty list, so callers cannot tell an
                 // error from a bank with no cancelled cheques.
-                Logger.Log(Logger.LogLayer.DataAccessLayerQuery, er, "public List<EbtalShodeHaItem> GetList()");
+                Logger.Log(Logger.LogLayer.DAL, er, "public List<EbtalShodeHaItem> GetList()");
                 return new List<EbtalShodeHaItem>();
             }
         }

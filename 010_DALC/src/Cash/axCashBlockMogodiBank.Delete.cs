@@ -67,14 +67,14 @@ namespace DALC.Cash
                     catch (Exception Ex)
                     {
                         OPStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Utility.Logger.Log(Utility.Logger.LogLayer.DataBaseManagment, Ex, "public GeneralDAL.OperationStatus Delete(axCashBlockMogodiBank _Del)");
+                        Utility.Logger.Log(Utility.Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus Delete(axCashBlockMogodiBank _Del)");
                     }
                 }
             }
             catch (Exception Ex)
             {
                 OPStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Utility.Logger.Log(Utility.Logger.LogLayer.DataBaseManagment, Ex, "public GeneralDAL.OperationStatus Delete(axCashBlockMogodiBank _Del)");
+                Utility.Logger.Log(Utility.Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus Delete(axCashBlockMogodiBank _Del)");
             }
             return OPStatus;
         }

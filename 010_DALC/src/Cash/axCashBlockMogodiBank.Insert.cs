@@ -153,7 +153,7 @@ namespace DALC.Cash
                         // Any failure from opening the connection through to commit lands here and
                         // is reported as CanNotAccessDB. Nothing is rethrown.
                         OPStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Utility.Logger.Log(Utility.Logger.LogLayer.DataBaseManagment, Ex, "public GeneralDAL.OperationStatus Insert(axCashBlockMogodiBank _Ins)");
+                        Utility.Logger.Log(Utility.Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus Insert(axCashBlockMogodiBank _Ins)");
                     }
                 }
             }
@@ -162,7 +162,7 @@ namespace DALC.Cash
                 // Failures while building the command or its parameters are reported as
                 // UnhandledError.
                 OPStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Utility.Logger.Log(Utility.Logger.LogLayer.DataBaseManagment, Ex, "public GeneralDAL.OperationStatus Insert(axCashBlockMogodiBank _Ins)");
+                Utility.Logger.Log(Utility.Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus Insert(axCashBlockMogodiBank _Ins)");
             }
             return OPStatus;
         }

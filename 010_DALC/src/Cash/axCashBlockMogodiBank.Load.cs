@@ -50,7 +50,7 @@ namespace DALC.Cash
                         }
                         catch (Exception Ex)
                         {
-                            Utility.Logger.Log(Utility.Logger.LogLayer.DataBaseManagment, Ex, "public GeneralDAL.OperationStatus Load(axCashBlockMogodiBank lod)");
+                            Utility.Logger.Log(Utility.Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus Load(axCashBlockMogodiBank lod)");
                             OPStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -61,14 +61,14 @@ namespace DALC.Cash
                     }
                     catch (Exception Ex)
                     {
-                        Utility.Logger.Log(Utility.Logger.LogLayer.DataBaseManagment, Ex, "public GeneralDAL.OperationStatus Load(axCashBlockMogodiBank lod)");
+                        Utility.Logger.Log(Utility.Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus Load(axCashBlockMogodiBank lod)");
                         OPStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception Ex)
             {
-                Utility.Logger.Log(Utility.Logger.LogLayer.DataBaseManagment, Ex, "public GeneralDAL.OperationStatus Load(axCashBlockMogodiBank lod)");
+                Utility.Logger.Log(Utility.Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus Load(axCashBlockMogodiBank lod)");
                 OPStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 

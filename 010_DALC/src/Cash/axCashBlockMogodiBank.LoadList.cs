@@ -101,7 +101,7 @@ namespace DALC.Cash
                         }
                         catch (Exception Ex)
                         {
-                            Utility.Logger.Log(Utility.Logger.LogLayer.DataBaseManagment, Ex, "public GeneralDAL.OperationStatus LoadList(List<axCashBlockMogodiBank> lst, axCashBlockMogodiBank frFilter)");
+                            Utility.Logger.Log(Utility.Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadList(List<axCashBlockMogodiBank> lst, axCashBlockMogodiBank frFilter)");
                             OPStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -110,14 +110,14 @@ namespace DALC.Cash
                     }
                     catch (Exception Ex)
                     {
-                        Utility.Logger.Log(Utility.Logger.LogLayer.DataBaseManagment, Ex, "public GeneralDAL.OperationStatus LoadList(List<axCashBlockMogodiBank> lst, axCashBlockMogodiBank frFilter)");
+                        Utility.Logger.Log(Utility.Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadList(List<axCashBlockMogodiBank> lst, axCashBlockMogodiBank frFilter)");
                         OPStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception Ex)
             {
-                Utility.Logger.Log(Utility.Logger.LogLayer.DataBaseManagment, Ex, "public GeneralDAL.OperationStatus LoadList(List<axCashBlockMogodiBank> lst, axCashBlockMogodiBank frFilter)");
+                Utility.Logger.Log(Utility.Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadList(List<axCashBlockMogodiBank> lst, axCashBlockMogodiBank frFilter)");
                 OPStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 

@@ -81,7 +81,7 @@ namespace DALC.UsersDB
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "Connection Can not be Conected!");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "Connection Can not be Conected!");
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -89,7 +89,7 @@ namespace DALC.UsersDB
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "tmpCodingComponentDB,CreatTable");
+                Logger.Log(Logger.LogLayer.DAL, Err, "tmpCodingComponentDB,CreatTable");
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -134,14 +134,14 @@ namespace DALC.UsersDB
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, " GeneralDAL.OperationStatus LoadAllUsersActive(List<KarbarClass> AllUsers)");
+                        Logger.Log(Logger.LogLayer.DAL, Err, " GeneralDAL.OperationStatus LoadAllUsersActive(List<KarbarClass> AllUsers)");
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }//using
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, " GeneralDAL.OperationStatus LoadAllUsersActive(List<KarbarClass> AllUsers)");
+                Logger.Log(Logger.LogLayer.DAL, Err, " GeneralDAL.OperationStatus LoadAllUsersActive(List<KarbarClass> AllUsers)");
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -180,14 +180,14 @@ namespace DALC.UsersDB
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadAllUsers(List<KarbarClass> AllUsers)");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadAllUsers(List<KarbarClass> AllUsers)");
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }//using
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadAllUsers(List<KarbarClass> AllUsers)");
+                Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadAllUsers(List<KarbarClass> AllUsers)");
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -238,7 +238,7 @@ namespace DALC.UsersDB
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "Connection Can not be Conected!");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "Connection Can not be Conected!");
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -246,7 +246,7 @@ namespace DALC.UsersDB
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "tmpCodingComponentDB,CreatTable");
+                Logger.Log(Logger.LogLayer.DAL, Err, "tmpCodingComponentDB,CreatTable");
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -540,7 +540,7 @@ namespace DALC.UsersDB
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "Connection Can not be Conected!");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "Connection Can not be Conected!");
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -548,7 +548,7 @@ namespace DALC.UsersDB
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "tmpCodingComponentDB,CreatTable");
+                Logger.Log(Logger.LogLayer.DAL, Err, "tmpCodingComponentDB,CreatTable");
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -588,7 +588,7 @@ namespace DALC.UsersDB
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus ReturnNameKarbar(int _Code, out string _Name)");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus ReturnNameKarbar(int _Code, out string _Name)");
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -596,7 +596,7 @@ namespace DALC.UsersDB
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus ReturnNameKarbar(int _Code, out string _Name)");
+                Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus ReturnNameKarbar(int _Code, out string _Name)");
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -637,7 +637,7 @@ namespace DALC.UsersDB
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus ReturnIDKarbar(int _Code, out int _ID)");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus ReturnIDKarbar(int _Code, out int _ID)");
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -645,7 +645,7 @@ namespace DALC.UsersDB
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus ReturnIDKarbar(int _Code, out int _ID)");
+                Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus ReturnIDKarbar(int _Code, out int _ID)");
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -700,14 +700,14 @@ namespace DALC.UsersDB
                     catch (Exception Err)
                     {
                         Status = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "Can Not Be Opened Connection!");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "Can Not Be Opened Connection!");
                     }
                 }
             }
             catch (Exception Err)
             {
                 Status = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "axcCodingComponentDB::CodeHesabDB()");
+                Logger.Log(Logger.LogLayer.DAL, Err, "axcCodingComponentDB::CodeHesabDB()");
             }
             return Status;
         }
@@ -804,14 +804,14 @@ namespace DALC.UsersDB
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadAdminUser(KarbarClass userAdmin)!");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadAdminUser(KarbarClass userAdmin)!");
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadAdminUser(KarbarClass userAdmin)");
+                Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadAdminUser(KarbarClass userAdmin)");
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -859,7 +859,7 @@ namespace DALC.UsersDB
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "Connection Can not be Conected!");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "Connection Can not be Conected!");
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -867,7 +867,7 @@ namespace DALC.UsersDB
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "tmpCodingComponentDB,CreatTable");
+                Logger.Log(Logger.LogLayer.DAL, Err, "tmpCodingComponentDB,CreatTable");
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -959,14 +959,14 @@ namespace DALC.UsersDB
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "Connection Can not be Conected!");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "Connection Can not be Conected!");
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }//using          
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "tmpCodingComponentDB,CreatTable");
+                Logger.Log(Logger.LogLayer.DAL, Err, "tmpCodingComponentDB,CreatTable");
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -1055,14 +1055,14 @@ namespace DALC.UsersDB
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus CheckExistUser(KarbarClass usr)");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus CheckExistUser(KarbarClass usr)");
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }//using          
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus CheckExistUser(KarbarClass usr)");
+                Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus CheckExistUser(KarbarClass usr)");
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -1136,14 +1136,14 @@ namespace DALC.UsersDB
                     catch (Exception Err)
                     {
                         Status = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "Can Not Be Opened Connection!");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "Can Not Be Opened Connection!");
                     }
                 }
             }
             catch (Exception Err)
             {
                 Status = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "axcCodingComponentDB::CodeHesabDB()");
+                Logger.Log(Logger.LogLayer.DAL, Err, "axcCodingComponentDB::CodeHesabDB()");
             }
             return Status;
 
@@ -1193,14 +1193,14 @@ namespace DALC.UsersDB
                     catch (Exception Err)
                     {
                         Status = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "Can Not Be Opened Connection!");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "Can Not Be Opened Connection!");
                     }
                 }
             }
             catch (Exception Err)
             {
                 Status = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "axcCodingComponentDB::CodeHesabDB()");
+                Logger.Log(Logger.LogLayer.DAL, Err, "axcCodingComponentDB::CodeHesabDB()");
             }
             return Status;
         }
@@ -1247,14 +1247,14 @@ namespace DALC.UsersDB
                     catch (Exception Err)
                     {
                         Status = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "Can Not Be Opened Connection!");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "Can Not Be Opened Connection!");
                     }
                 }
             }
             catch (Exception Err)
             {
                 Status = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "axcCodingComponentDB::CodeHesabDB()");
+                Logger.Log(Logger.LogLayer.DAL, Err, "axcCodingComponentDB::CodeHesabDB()");
             }
             return Status;
         }
@@ -1316,7 +1316,7 @@ namespace DALC.UsersDB
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "Connection Can not be Conected!");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "Connection Can not be Conected!");
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -1324,7 +1324,7 @@ namespace DALC.UsersDB
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "tmpCodingComponentDB,CreatTable");
+                Logger.Log(Logger.LogLayer.DAL, Err, "tmpCodingComponentDB,CreatTable");
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -1367,14 +1367,14 @@ namespace DALC.UsersDB
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadRolesUser(int _ID, List<string> _Roles)");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadRolesUser(int _ID, List<string> _Roles)");
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }//using
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadRolesUser(int _ID, List<string> _Roles)");
+                Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadRolesUser(int _ID, List<string> _Roles)");
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -1415,7 +1415,7 @@ namespace DALC.UsersDB
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public static List<string> GetRoles(int userId)");
+                Logger.Log(Logger.LogLayer.DAL, Err, "public static List<string> GetRoles(int userId)");
             }
             return _Roles;
         }
@@ -1456,7 +1456,7 @@ namespace DALC.UsersDB
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "Connection Can not be Conected!");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "Connection Can not be Conected!");
                         Status = false;
                     }
 
@@ -1464,7 +1464,7 @@ namespace DALC.UsersDB
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "tmpCodingComponentDB,CreatTable");
+                Logger.Log(Logger.LogLayer.DAL, Err, "tmpCodingComponentDB,CreatTable");
                 Status = false;
             }
             return Status;
@@ -1517,14 +1517,14 @@ namespace DALC.UsersDB
                     catch (Exception Err)
                     {
                         Status = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "Can Not Be Opened Connection!");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "Can Not Be Opened Connection!");
                     }
                 }
             }
             catch (Exception Err)
             {
                 Status = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "axcCodingComponentDB::CodeHesabDB()");
+                Logger.Log(Logger.LogLayer.DAL, Err, "axcCodingComponentDB::CodeHesabDB()");
             }
             return Status;
         }
@@ -1572,14 +1572,14 @@ namespace DALC.UsersDB
                     catch (Exception Err)
                     {
                         Status = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "Can Not Be Opened Connection!");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "Can Not Be Opened Connection!");
                     }
                 }
             }
             catch (Exception Err)
             {
                 Status = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "axcCodingComponentDB::CodeHesabDB()");
+                Logger.Log(Logger.LogLayer.DAL, Err, "axcCodingComponentDB::CodeHesabDB()");
             }
             return Status;
         }
@@ -1630,14 +1630,14 @@ namespace DALC.UsersDB
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadUserHaveSignature(List<KarbarClass> AllUsers)");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadUserHaveSignature(List<KarbarClass> AllUsers)");
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }//using
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadUserHaveSignature(List<KarbarClass> AllUsers)");
+                Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadUserHaveSignature(List<KarbarClass> AllUsers)");
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -1687,14 +1687,14 @@ namespace DALC.UsersDB
                     }
                     catch (Exception Err)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadAllUser(List<KarbarClass> AllUsers)");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadAllUser(List<KarbarClass> AllUsers)");
                         Status = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }//using
             }
             catch (Exception Err)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus LoadAllUser(List<KarbarClass> AllUsers)");
+                Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus LoadAllUser(List<KarbarClass> AllUsers)");
                 Status = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -1743,14 +1743,14 @@ namespace DALC.UsersDB
                     catch (Exception Err)
                     {
                         Status = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus UpdatePasswordKarbar(KarbarClass _user)");
+                        Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus UpdatePasswordKarbar(KarbarClass _user)");
                     }
                 }
             }
             catch (Exception Err)
             {
                 Status = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Err, "public GeneralDAL.OperationStatus UpdatePasswordKarbar(KarbarClass _user)");
+                Logger.Log(Logger.LogLayer.DAL, Err, "public GeneralDAL.OperationStatus UpdatePasswordKarbar(KarbarClass _user)");
             }
             return Status;
         }

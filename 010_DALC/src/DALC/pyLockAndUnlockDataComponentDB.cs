@@ -65,14 +65,14 @@ namespace DALC.UsersDB
                    catch (System.Exception e)
                    {
                        status = global::DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                       Logger.Log(Logger.LogLayer.DataBaseLayer, e, "public GeneralDAL.OperationStatus InsertLockAndUnlockData(pyLockAndUnlockData pyLockAndUnlockDataIns)");
+                       Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus InsertLockAndUnlockData(pyLockAndUnlockData pyLockAndUnlockDataIns)");
                    }
                }
            }
            catch (System.Exception e)
            {
                status = global::DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-               Logger.Log(Logger.LogLayer.DataBaseLayer, e, "public GeneralDAL.OperationStatus InsertLockAndUnlockData(pyLockAndUnlockData pyLockAndUnlockDataIns)");
+               Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus InsertLockAndUnlockData(pyLockAndUnlockData pyLockAndUnlockDataIns)");
            }
 
            return status;
@@ -95,7 +95,7 @@ namespace DALC.UsersDB
            }
            catch (System.Exception e)
            {
-               Logger.Log(Logger.LogLayer.DataBaseLayer, e, "public void Delete(pyLockAndUnlockData item)");
+               Logger.Log(Logger.LogLayer.DAL, e, "public void Delete(pyLockAndUnlockData item)");
            }
        }
 
@@ -128,7 +128,7 @@ namespace DALC.UsersDB
            }
            catch (System.Exception e)
            {
-               Logger.Log(Logger.LogLayer.DataBaseLayer, e, "public GeneralDAL.OperationStatus LockDates(List<DateTime> dates)");
+               Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LockDates(List<DateTime> dates)");
            }
        }
 
@@ -152,7 +152,7 @@ namespace DALC.UsersDB
            }
            catch (System.Exception e)
            {
-               Logger.Log(Logger.LogLayer.DataBaseLayer, e, "public void UnLockDate(pyLockAndUnlockData pyLock)");
+               Logger.Log(Logger.LogLayer.DAL, e, "public void UnLockDate(pyLockAndUnlockData pyLock)");
            }
        }
 
@@ -206,14 +206,14 @@ namespace DALC.UsersDB
                    catch (System.Exception e)
                    {
                        status = global::DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                       Logger.Log(Logger.LogLayer.DataBaseLayer, e, "public GeneralDAL.OperationStatus InsertLockAndUnlockDataBySN(pyLockAndUnlockData pyLockAndUnlockDataIns)");
+                       Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus InsertLockAndUnlockDataBySN(pyLockAndUnlockData pyLockAndUnlockDataIns)");
                    }
                }
            }
            catch (System.Exception e)
            {
                status = global::DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-               Logger.Log(Logger.LogLayer.DataBaseLayer, e, "public GeneralDAL.OperationStatus InsertLockAndUnlockDataBySN(pyLockAndUnlockData pyLockAndUnlockDataIns)");
+               Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus InsertLockAndUnlockDataBySN(pyLockAndUnlockData pyLockAndUnlockDataIns)");
            }
 
            return status;
@@ -278,7 +278,7 @@ namespace DALC.UsersDB
                        }
                        catch (System.Exception e)
                        {
-                           Logger.Log(Logger.LogLayer.DataBaseLayer, e, "public GeneralDAL.OperationStatus LoadLockAndUnlockData(List<pyLockAndUnlockData> pyLockAndUnlockDatalst)");
+                           Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadLockAndUnlockData(List<pyLockAndUnlockData> pyLockAndUnlockDatalst)");
                            status = global::DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
                        }
 
@@ -287,14 +287,14 @@ namespace DALC.UsersDB
                    }
                    catch (System.Exception e)
                    {
-                       Logger.Log(Logger.LogLayer.DataBaseLayer, e, "public GeneralDAL.OperationStatus LoadLockAndUnlockData(List<pyLockAndUnlockData> pyLockAndUnlockDatalst)");
+                       Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadLockAndUnlockData(List<pyLockAndUnlockData> pyLockAndUnlockDatalst)");
                        status = global::DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                    }
                }
           }
           catch (System.Exception e)
           {
-              Logger.Log(Logger.LogLayer.DataBaseLayer, e, "public GeneralDAL.OperationStatus LoadLockAndUnlockData(List<pyLockAndUnlockData> pyLockAndUnlockDatalst)");
+              Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadLockAndUnlockData(List<pyLockAndUnlockData> pyLockAndUnlockDatalst)");
               status = global::DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
           }
 
@@ -342,7 +342,7 @@ namespace DALC.UsersDB
                        }
                        catch (System.Exception e)
                        {
-                           Logger.Log(Logger.LogLayer.DataBaseLayer, e, "public GeneralDAL.OperationStatus LoadLockAndUnlockData(pyLockAndUnlockData pyLockAndUnlockDataSql)");
+                           Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadLockAndUnlockData(pyLockAndUnlockData pyLockAndUnlockDataSql)");
                            status = global::DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
                        }
 
@@ -352,14 +352,14 @@ namespace DALC.UsersDB
                    }
                    catch (System.Exception e)
                    {
-                       Logger.Log(Logger.LogLayer.DataBaseLayer, e, "public GeneralDAL.OperationStatus LoadLockAndUnlockData(pyLockAndUnlockData pyLockAndUnlockDataSql)");
+                       Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadLockAndUnlockData(pyLockAndUnlockData pyLockAndUnlockDataSql)");
                        status = global::DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                    }
                }
           }
           catch (System.Exception e)
           {
-              Logger.Log(Logger.LogLayer.DataBaseLayer, e, "public GeneralDAL.OperationStatus LoadLockAndUnlockData(pyLockAndUnlockData pyLockAndUnlockDataSql)");
+              Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadLockAndUnlockData(pyLockAndUnlockData pyLockAndUnlockDataSql)");
               status = global::DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
           }
 
@@ -388,7 +388,7 @@ namespace DALC.UsersDB
            }
            catch (System.Exception e)
            {
-               Logger.Log(Logger.LogLayer.DataBaseLayer, e, "public pyLockAndUnlockData LastLockedMonth()");
+               Logger.Log(Logger.LogLayer.DAL, e, "public pyLockAndUnlockData LastLockedMonth()");
                return -1;
            }
 

@@ -115,7 +115,7 @@ namespace DALC.DataSaleGorup
                         // UnhandledError.
                         enumOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus InsertDataSaleGorup(frDataSaleGorup frDataSaleGorupIns)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus InsertDataSaleGorup(frDataSaleGorup frDataSaleGorupIns)");
                     }
                 }
             }
@@ -123,7 +123,7 @@ namespace DALC.DataSaleGorup
             {
                 enumOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
 
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus InsertDataSaleGorup(frDataSaleGorup frDataSaleGorupIns)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus InsertDataSaleGorup(frDataSaleGorup frDataSaleGorupIns)");
             }
             return enumOperationStatus;
         }
@@ -182,7 +182,7 @@ namespace DALC.DataSaleGorup
                     {
                         enumOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus InsertDataSaleGorupTedad1Ok(frDataSaleGorup frDataSaleGorupIns)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus InsertDataSaleGorupTedad1Ok(frDataSaleGorup frDataSaleGorupIns)");
                     }
                 }
             }
@@ -190,7 +190,7 @@ namespace DALC.DataSaleGorup
             {
                 enumOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
 
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus InsertDataSaleGorupTedad1Ok(frDataSaleGorup frDataSaleGorupIns)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus InsertDataSaleGorupTedad1Ok(frDataSaleGorup frDataSaleGorupIns)");
             }
             return enumOperationStatus;
         }
@@ -243,7 +243,7 @@ namespace DALC.DataSaleGorup
                     {
                         enumOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus DeleteDataSaleGorup(frDataSaleGorup frDataSaleGorupDel)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus DeleteDataSaleGorup(frDataSaleGorup frDataSaleGorupDel)");
                     }
                 }
             }
@@ -251,7 +251,7 @@ namespace DALC.DataSaleGorup
             {
                 enumOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
 
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus DeleteDataSaleGorup(frDataSaleGorup frDataSaleGorupDel)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus DeleteDataSaleGorup(frDataSaleGorup frDataSaleGorupDel)");
             }
             return enumOperationStatus;
         }
@@ -297,7 +297,7 @@ namespace DALC.DataSaleGorup
                         }
                         catch (Exception Ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadLastNum(frDataSaleGorup frNum)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadLastNum(frDataSaleGorup frNum)");
 
                             enumOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -306,7 +306,7 @@ namespace DALC.DataSaleGorup
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadLastNum(frDataSaleGorup frNum)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadLastNum(frDataSaleGorup frNum)");
 
                         enumOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -314,7 +314,7 @@ namespace DALC.DataSaleGorup
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadLastNum(frDataSaleGorup frNum)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadLastNum(frDataSaleGorup frNum)");
 
                 enumOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -423,7 +423,7 @@ namespace DALC.DataSaleGorup
                         {
                             // The log text names the one-argument overload even though this is the
                             // two-argument version.
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadListForShow(List<frDataSaleGorup> frNum)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadListForShow(List<frDataSaleGorup> frNum)");
 
                             // A failure while reading rows keeps every row added before the
                             // failure in frNum, so the caller can receive a partial list together
@@ -435,7 +435,7 @@ namespace DALC.DataSaleGorup
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadListForShow(List<frDataSaleGorup> frNum)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadListForShow(List<frDataSaleGorup> frNum)");
 
                         enumOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -443,7 +443,7 @@ namespace DALC.DataSaleGorup
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadListForShow(List<frDataSaleGorup> frNum)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadListForShow(List<frDataSaleGorup> frNum)");
 
                 enumOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -628,7 +628,7 @@ namespace DALC.DataSaleGorup
                         }
                         catch (Exception Ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupHeader(frDataSaleGorup frNum)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupHeader(frDataSaleGorup frNum)");
 
                             enumOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -637,7 +637,7 @@ namespace DALC.DataSaleGorup
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupHeader(frDataSaleGorup frNum)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupHeader(frDataSaleGorup frNum)");
 
                         enumOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -645,7 +645,7 @@ namespace DALC.DataSaleGorup
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupHeader(frDataSaleGorup frNum)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupHeader(frDataSaleGorup frNum)");
 
                 enumOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -768,7 +768,7 @@ namespace DALC.DataSaleGorup
                         }
                         catch (Exception Ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupArticleForOkForm(List<frDataSaleGorup> frLst, frDataSaleGorup frNum)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupArticleForOkForm(List<frDataSaleGorup> frLst, frDataSaleGorup frNum)");
 
                             enumOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -777,7 +777,7 @@ namespace DALC.DataSaleGorup
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupArticleForOkForm(List<frDataSaleGorup> frLst, frDataSaleGorup frNum)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupArticleForOkForm(List<frDataSaleGorup> frLst, frDataSaleGorup frNum)");
 
                         enumOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -785,7 +785,7 @@ namespace DALC.DataSaleGorup
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupArticleForOkForm(List<frDataSaleGorup> frLst, frDataSaleGorup frNum)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupArticleForOkForm(List<frDataSaleGorup> frLst, frDataSaleGorup frNum)");
 
                 enumOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -886,7 +886,7 @@ namespace DALC.DataSaleGorup
                         {
                             // Every log text in this method names LoadDataSaleGorupHeader, so log
                             // entries from here look as if they came from that method.
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupHeader(frDataSaleGorup frNum)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupHeader(frDataSaleGorup frNum)");
 
                             enumOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -895,7 +895,7 @@ namespace DALC.DataSaleGorup
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupHeader(frDataSaleGorup frNum)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupHeader(frDataSaleGorup frNum)");
 
                         enumOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -903,7 +903,7 @@ namespace DALC.DataSaleGorup
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupHeader(frDataSaleGorup frNum)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupHeader(frDataSaleGorup frNum)");
 
                 enumOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -992,7 +992,7 @@ namespace DALC.DataSaleGorup
                         }
                         catch (Exception Ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupArticleForSodorSefaresh(List<frDataSaleGorup> frLst, frDataSaleGorup frNum)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupArticleForSodorSefaresh(List<frDataSaleGorup> frLst, frDataSaleGorup frNum)");
 
                             enumOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -1001,7 +1001,7 @@ namespace DALC.DataSaleGorup
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupArticleForSodorSefaresh(List<frDataSaleGorup> frLst, frDataSaleGorup frNum)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupArticleForSodorSefaresh(List<frDataSaleGorup> frLst, frDataSaleGorup frNum)");
 
                         enumOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -1009,7 +1009,7 @@ namespace DALC.DataSaleGorup
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupArticleForSodorSefaresh(List<frDataSaleGorup> frLst, frDataSaleGorup frNum)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadDataSaleGorupArticleForSodorSefaresh(List<frDataSaleGorup> frLst, frDataSaleGorup frNum)");
 
                 enumOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -1076,7 +1076,7 @@ namespace DALC.DataSaleGorup
                         }
                         catch (Exception Ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadColumnForThisForm(List<axGroh> grpLst, int iFormNum)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadColumnForThisForm(List<axGroh> grpLst, int iFormNum)");
 
                             enumOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -1085,7 +1085,7 @@ namespace DALC.DataSaleGorup
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadColumnForThisForm(List<axGroh> grpLst, int iFormNum)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadColumnForThisForm(List<axGroh> grpLst, int iFormNum)");
 
                         enumOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -1093,7 +1093,7 @@ namespace DALC.DataSaleGorup
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadColumnForThisForm(List<axGroh> grpLst, int iFormNum)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadColumnForThisForm(List<axGroh> grpLst, int iFormNum)");
 
                 enumOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -1159,7 +1159,7 @@ namespace DALC.DataSaleGorup
                         }
                         catch (Exception Ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadColumnForThisForm(List<axGroh> grpLst, int iFormNum)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadColumnForThisForm(List<axGroh> grpLst, int iFormNum)");
 
                             enumOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -1168,7 +1168,7 @@ namespace DALC.DataSaleGorup
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadColumnForThisForm(List<axGroh> grpLst, int iFormNum)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadColumnForThisForm(List<axGroh> grpLst, int iFormNum)");
 
                         enumOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -1176,7 +1176,7 @@ namespace DALC.DataSaleGorup
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadColumnForThisForm(List<axGroh> grpLst, int iFormNum)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadColumnForThisForm(List<axGroh> grpLst, int iFormNum)");
 
                 enumOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -1238,7 +1238,7 @@ namespace DALC.DataSaleGorup
                         catch (Exception Ex)
                         {
                             // The log texts in this method name LoadTedadOutFromKala.
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadTedadOutFromKala(frDataSaleGorup frNum)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadTedadOutFromKala(frDataSaleGorup frNum)");
 
                             enumOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -1247,7 +1247,7 @@ namespace DALC.DataSaleGorup
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadTedadOutFromKala(frDataSaleGorup frNum)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadTedadOutFromKala(frDataSaleGorup frNum)");
 
                         enumOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -1255,7 +1255,7 @@ namespace DALC.DataSaleGorup
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadTedadOutFromKala(frDataSaleGorup frNum)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadTedadOutFromKala(frDataSaleGorup frNum)");
 
                 enumOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -1309,7 +1309,7 @@ namespace DALC.DataSaleGorup
                         }
                         catch (Exception Ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadTedadOutFromKala(frDataSaleGorup frNum)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadTedadOutFromKala(frDataSaleGorup frNum)");
 
                             enumOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -1318,7 +1318,7 @@ namespace DALC.DataSaleGorup
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadTedadOutFromKala(frDataSaleGorup frNum)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadTedadOutFromKala(frDataSaleGorup frNum)");
 
                         enumOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -1326,7 +1326,7 @@ namespace DALC.DataSaleGorup
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadTedadOutFromKala(frDataSaleGorup frNum)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadTedadOutFromKala(frDataSaleGorup frNum)");
 
                 enumOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -1381,7 +1381,7 @@ namespace DALC.DataSaleGorup
                         }
                         catch (Exception Ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadTedadOkOutFromKala(frDataSaleGorup frNum)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadTedadOkOutFromKala(frDataSaleGorup frNum)");
 
                             enumOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -1390,7 +1390,7 @@ namespace DALC.DataSaleGorup
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadTedadOkOutFromKala(frDataSaleGorup frNum)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadTedadOkOutFromKala(frDataSaleGorup frNum)");
 
                         enumOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -1398,7 +1398,7 @@ namespace DALC.DataSaleGorup
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadTedadOkOutFromKala(frDataSaleGorup frNum)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadTedadOkOutFromKala(frDataSaleGorup frNum)");
 
                 enumOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -1449,7 +1449,7 @@ namespace DALC.DataSaleGorup
                         }
                         catch (Exception Ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadTedadOutFromKala(frDataSaleGorup frNum)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadTedadOutFromKala(frDataSaleGorup frNum)");
 
                             enumOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -1458,7 +1458,7 @@ namespace DALC.DataSaleGorup
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadTedadOutFromKala(frDataSaleGorup frNum)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadTedadOutFromKala(frDataSaleGorup frNum)");
 
                         enumOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -1466,7 +1466,7 @@ namespace DALC.DataSaleGorup
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadTedadOutFromKala(frDataSaleGorup frNum)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadTedadOutFromKala(frDataSaleGorup frNum)");
 
                 enumOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -1551,7 +1551,7 @@ namespace DALC.DataSaleGorup
                     {
                         enumOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus FetchTickSodorSefareshKala(frDataSaleGorup frDataSaleGorupIns)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus FetchTickSodorSefareshKala(frDataSaleGorup frDataSaleGorupIns)");
                     }
                 }
             }
@@ -1559,7 +1559,7 @@ namespace DALC.DataSaleGorup
             {
                 enumOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
 
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus FetchTickSodorSefareshKala(frDataSaleGorup frDataSaleGorupIns)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus FetchTickSodorSefareshKala(frDataSaleGorup frDataSaleGorupIns)");
             }
             return enumOperationStatus;
         }
@@ -1603,7 +1603,7 @@ namespace DALC.DataSaleGorup
                     {
                         enumOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus FetchTickIsOkKala(frDataSaleGorup frDataSaleGorupIns)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus FetchTickIsOkKala(frDataSaleGorup frDataSaleGorupIns)");
                     }
                 }
             }
@@ -1611,7 +1611,7 @@ namespace DALC.DataSaleGorup
             {
                 enumOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
 
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus FetchTickIsOkKala(frDataSaleGorup frDataSaleGorupIns)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus FetchTickIsOkKala(frDataSaleGorup frDataSaleGorupIns)");
             }
             return enumOperationStatus;
         }
@@ -1655,7 +1655,7 @@ namespace DALC.DataSaleGorup
                     {
                         enumOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus FetchTickIsNotOkKala(frDataSaleGorup frDataSaleGorupIns)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus FetchTickIsNotOkKala(frDataSaleGorup frDataSaleGorupIns)");
                     }
                 }
             }
@@ -1663,7 +1663,7 @@ namespace DALC.DataSaleGorup
             {
                 enumOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
 
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus FetchTickIsNotOkKala(frDataSaleGorup frDataSaleGorupIns)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus FetchTickIsNotOkKala(frDataSaleGorup frDataSaleGorupIns)");
             }
             return enumOperationStatus;
         }
@@ -1750,7 +1750,7 @@ namespace DALC.DataSaleGorup
                         }
                         catch (Exception Ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadForShoeInDataSaleGroupKala(List<frDataSaleGorup> frLst, frDataSaleGorup frTemp)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadForShoeInDataSaleGroupKala(List<frDataSaleGorup> frLst, frDataSaleGorup frTemp)");
 
                             enumOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -1759,7 +1759,7 @@ namespace DALC.DataSaleGorup
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadForShoeInDataSaleGroupKala(List<frDataSaleGorup> frLst, frDataSaleGorup frTemp)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadForShoeInDataSaleGroupKala(List<frDataSaleGorup> frLst, frDataSaleGorup frTemp)");
 
                         enumOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -1767,7 +1767,7 @@ namespace DALC.DataSaleGorup
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, Ex, "public GeneralDAL.OperationStatus LoadForShoeInDataSaleGroupKala(List<frDataSaleGorup> frLst, frDataSaleGorup frTemp)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadForShoeInDataSaleGroupKala(List<frDataSaleGorup> frLst, frDataSaleGorup frTemp)");
 
                 enumOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }

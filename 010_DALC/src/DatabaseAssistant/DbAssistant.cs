@@ -25,7 +25,7 @@ namespace DatabaseAssistant
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessFacadeLayer, ex, "public DbAssistant(string serverInstance, string database)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "public DbAssistant(string serverInstance, string database)");
             }
         }
 
@@ -49,7 +49,7 @@ namespace DatabaseAssistant
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessFacadeLayer, ex, "public DbAssistant(string serverInstance, string database, axBackup axBak)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "public DbAssistant(string serverInstance, string database, axBackup axBak)");
             }
         }
         /// <summary>
@@ -70,7 +70,7 @@ namespace DatabaseAssistant
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessFacadeLayer, ex, "public DbAssistant(string serverInstance, string database, axBackup axBak)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "public DbAssistant(string serverInstance, string database, axBackup axBak)");
             }
         }
         public DbAssistant(string serverInstance, string userName, string password, string database)
@@ -234,7 +234,7 @@ namespace DatabaseAssistant
                 }
                 catch (Exception ex)
                 {
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessFacadeLayer, ex, "public void PerformBackUp(AnimationStyle style)");
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "public void PerformBackUp(AnimationStyle style)");
                     // Every UI change from the worker goes through Invoke to reach the form's
                     // thread. The label is looked up by its Name "label1", so renaming it breaks
                     // all these lookups.
@@ -299,7 +299,7 @@ namespace DatabaseAssistant
                 }
                 catch (Exception ex)
                 {
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessFacadeLayer, ex, "private void backup_Complete(object sender, Microsoft.SqlServer.Management.Common.ServerMessageEventArgs e)");
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "private void backup_Complete(object sender, Microsoft.SqlServer.Management.Common.ServerMessageEventArgs e)");
                     staus.Controls["label1"].Invoke(new MethodInvoker(() =>
                     {
                         staus.Controls["label1"].Text = "اشکال در رونویسی";
@@ -361,7 +361,7 @@ namespace DatabaseAssistant
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessFacadeLayer, ex, "internal void prepare_Restore(System.Data.SqlClient.SqlConnection sqlCon)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "internal void prepare_Restore(System.Data.SqlClient.SqlConnection sqlCon)");
             }
         }
         private void kill_User(int id, SqlConnection sqlCon)
@@ -395,7 +395,7 @@ namespace DatabaseAssistant
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessFacadeLayer, ex, "private void backup_Complete(object sender, Microsoft.SqlServer.Management.Common.ServerMessageEventArgs e)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "private void backup_Complete(object sender, Microsoft.SqlServer.Management.Common.ServerMessageEventArgs e)");
                             staus.Controls["label1"].Invoke(new MethodInvoker(() =>
                             {
                                 staus.Controls["label1"].Text = "اشکال در رونویسی";
@@ -463,7 +463,7 @@ namespace DatabaseAssistant
                         }
                         else
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessFacadeLayer, new Exception("File type invalid"), "public void PerformRestore(axBackup axBak, AnimationStyle style)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, new Exception("File type invalid"), "public void PerformRestore(axBackup axBak, AnimationStyle style)");
                         }
                         restore.RelocateFiles.Add(data);
                     }
@@ -477,7 +477,7 @@ namespace DatabaseAssistant
                 }
                 catch (Exception ex)
                 {
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessFacadeLayer, ex, "public void PerformRestore(axBackup axBak, AnimationStyle style)");
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "public void PerformRestore(axBackup axBak, AnimationStyle style)");
                     staus.Controls["label1"].Invoke(new MethodInvoker(() =>
                     {
                         staus.Controls["label1"].Text = "اشکال در بازخوانی اطلاعات";

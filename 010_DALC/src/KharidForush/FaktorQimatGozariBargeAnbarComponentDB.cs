@@ -61,7 +61,7 @@ namespace DALC.KharidForush
             {
                 // On any failure the error is logged and an empty list is returned, so callers
                 // cannot tell a failure from an invoice with no linked receipts.
-                Logger.Log(Logger.LogLayer.DALC, exp, "public List<FaktorQimatGozariBargeAnbar> BargeAnbarRows(int SN_tbl_axFaktorHead)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public List<FaktorQimatGozariBargeAnbar> BargeAnbarRows(int SN_tbl_axFaktorHead)");
                 return new List<FaktorQimatGozariBargeAnbar>();
             }
         }

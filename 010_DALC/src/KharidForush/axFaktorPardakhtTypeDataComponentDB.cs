@@ -114,14 +114,14 @@ namespace DALC.KharidForush
                         // CanNotAccessDB. Argument-building failures are caught by the outer
                         // handler instead.
                         sut = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Insert(axFaktorPardakhtTypeData ins)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(axFaktorPardakhtTypeData ins)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 sut = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Insert(axFaktorPardakhtTypeData ins)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(axFaktorPardakhtTypeData ins)");
             }
             return sut;
         }
@@ -225,7 +225,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(axFaktorPardakhtTypeData lod)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(axFaktorPardakhtTypeData lod)");
                             // Read or cast failures are reported as InvalidArgument, not
                             // CanNotAccessDB.
                             sut = GeneralDAL.OperationStatus.InvalidArgument;
@@ -237,7 +237,7 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(axFaktorPardakhtTypeData lod)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(axFaktorPardakhtTypeData lod)");
                         // Open or ExecuteReader failures land here, and the reader is never
                         // created in that case.
                         sut = GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -246,7 +246,7 @@ namespace DALC.KharidForush
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(axFaktorPardakhtTypeData lod)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(axFaktorPardakhtTypeData lod)");
                 sut = GeneralDAL.OperationStatus.UnhandledError;
             }
             return sut;

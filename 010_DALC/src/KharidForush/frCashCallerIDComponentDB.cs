@@ -167,7 +167,7 @@ ELSE
                         // building the command, such as a null _Ins, reach the outer catch and
                         // return UnhandledError instead.
                         err = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus Insert(frCashCallerID _Ins)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus Insert(frCashCallerID _Ins)");
                     }
                 }
             }
@@ -176,7 +176,7 @@ ELSE
                 // Reached only for failures outside the connection block, such as a null argument
                 // while mapping parameters.
                 err = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus Insert(frCashCallerID _Ins)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus Insert(frCashCallerID _Ins)");
             }
 
             return err;
@@ -230,14 +230,14 @@ ELSE
                     catch (Exception exp)
                     {
                         err = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus Delete(frCashCallerID _Del)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus Delete(frCashCallerID _Del)");
                     }
                 }
             }
             catch (Exception exp)
             {
                 err = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus Delete(frCashCallerID _Del)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus Delete(frCashCallerID _Del)");
             }
 
             return err;
@@ -286,7 +286,7 @@ ELSE
                         }
                         catch (Exception exp)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus Load(frCashCallerID lod)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus Load(frCashCallerID lod)");
                             err = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -297,14 +297,14 @@ ELSE
                     }
                     catch (Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus Load(frCashCallerID lod)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus Load(frCashCallerID lod)");
                         err = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus Load(frCashCallerID lod)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus Load(frCashCallerID lod)");
                 err = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -357,7 +357,7 @@ ELSE
                         }
                         catch (Exception exp)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus NewCode(frCashCallerID newCode)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus NewCode(frCashCallerID newCode)");
                             err = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -366,14 +366,14 @@ ELSE
                     }
                     catch (Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus NewCode(frCashCallerID newCode)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus NewCode(frCashCallerID newCode)");
                         err = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus NewCode(frCashCallerID newCode)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus NewCode(frCashCallerID newCode)");
                 err = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -429,7 +429,7 @@ ELSE
                         }
                         catch (Exception exp)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus Load(List<frCashCallerID> lst, frCashCallerID frFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus Load(List<frCashCallerID> lst, frCashCallerID frFilter)");
                             err = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -438,14 +438,14 @@ ELSE
                     }
                     catch (Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus Load(List<frCashCallerID> lst, frCashCallerID frFilter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus Load(List<frCashCallerID> lst, frCashCallerID frFilter)");
                         err = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus Load(List<frCashCallerID> lst, frCashCallerID frFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus Load(List<frCashCallerID> lst, frCashCallerID frFilter)");
                 err = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -496,7 +496,7 @@ ELSE
                         }
                         catch (Exception exp)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus Load(List<frCashCallerID> lst, frCashCallerID frFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus Load(List<frCashCallerID> lst, frCashCallerID frFilter)");
                             err = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -505,14 +505,14 @@ ELSE
                     }
                     catch (Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus Load(List<frCashCallerID> lst, frCashCallerID frFilter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus Load(List<frCashCallerID> lst, frCashCallerID frFilter)");
                         err = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception exp)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, exp, "public GeneralDAL.OperationStatus Load(List<frCashCallerID> lst, frCashCallerID frFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus Load(List<frCashCallerID> lst, frCashCallerID frFilter)");
                 err = GeneralDAL.OperationStatus.UnhandledError;
             }
 

@@ -96,7 +96,7 @@ namespace DALC.KharidForush
                         // Failures while opening, executing or committing land here and report
                         // CanNotAccessDB.
                         _OpStat = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus Insert(int _LineNumber, string _ContactNumber)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(int _LineNumber, string _ContactNumber)");
                     }
                 }
             }
@@ -105,7 +105,7 @@ namespace DALC.KharidForush
                 // Only failures before the connection is used, such as building the command or
                 // parameters, reach this handler and report UnhandledError.
                 _OpStat = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus Insert(int _LineNumber, string _ContactNumber)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(int _LineNumber, string _ContactNumber)");
             }
             return _OpStat;
         }
@@ -149,14 +149,14 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         _OpStat = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus Delete(int _LineNumber)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(int _LineNumber)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OpStat = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus Delete(int _LineNumber)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(int _LineNumber)");
             }
             return _OpStat;
         }
@@ -194,7 +194,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus Load(List<frCashCallerIDReceived> lst, frCashCallerIDReceived frFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(List<frCashCallerIDReceived> lst, frCashCallerIDReceived frFilter)");
                             _OpStat = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         retValReader.Close();
@@ -202,14 +202,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus Load(List<frCashCallerIDReceived> lst, frCashCallerIDReceived frFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(List<frCashCallerIDReceived> lst, frCashCallerIDReceived frFilter)");
                         _OpStat = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus Load(List<frCashCallerIDReceived> lst, frCashCallerIDReceived frFilter)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(List<frCashCallerIDReceived> lst, frCashCallerIDReceived frFilter)");
                 _OpStat = GeneralDAL.OperationStatus.UnhandledError;
             }
             return _OpStat;

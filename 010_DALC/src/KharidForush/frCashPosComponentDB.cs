@@ -153,14 +153,14 @@ namespace DALC.KharidForush
                         // Failures while building the parameters, such as reading from a null
                         // _Ins, report UnhandledError in the outer handler.
                         _OpStat = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus Insert(frCashPos _Ins)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(frCashPos _Ins)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OpStat = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus Insert(frCashPos _Ins)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(frCashPos _Ins)");
             }
             return _OpStat;
         }
@@ -205,14 +205,14 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         _OpStat = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus Delete(frCashPos _Del)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(frCashPos _Del)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OpStat = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus Delete(frCashPos _Del)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(frCashPos _Del)");
             }
             return _OpStat;
         }
@@ -252,7 +252,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus Load(frCashPos lod)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(frCashPos lod)");
                             _OpStat = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         retValReader.Close();
@@ -260,14 +260,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus Load(frCashPos lod)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(frCashPos lod)");
                         _OpStat = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus Load(frCashPos lod)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(frCashPos lod)");
                 _OpStat = GeneralDAL.OperationStatus.UnhandledError;
             }
             return _OpStat;
@@ -317,7 +317,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus NewCode(frCashPos newCode)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus NewCode(frCashPos newCode)");
                             _OpStat = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         retValReader.Close();
@@ -325,14 +325,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus NewCode(frCashPos newCode)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus NewCode(frCashPos newCode)");
                         _OpStat = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus NewCode(frCashPos newCode)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus NewCode(frCashPos newCode)");
                 _OpStat = GeneralDAL.OperationStatus.UnhandledError;
             }
             
@@ -380,7 +380,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus Load(List<frCashPos> lst, frCashPos frFilter)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(List<frCashPos> lst, frCashPos frFilter)");
                             _OpStat = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         retValReader.Close();
@@ -388,14 +388,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus Load(List<frCashPos> lst, frCashPos frFilter)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(List<frCashPos> lst, frCashPos frFilter)");
                         _OpStat = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BusinessRulesLayer, ex, "public GeneralDAL.OperationStatus Load(List<frCashPos> lst, frCashPos frFilter)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(List<frCashPos> lst, frCashPos frFilter)");
                 _OpStat = GeneralDAL.OperationStatus.UnhandledError;
             }
             return _OpStat;

@@ -111,14 +111,14 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Insert(frCashPrinterPos _Ins)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(frCashPrinterPos _Ins)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Insert(frCashPrinterPos _Ins)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(frCashPrinterPos _Ins)");
             }
             return Status;
         }
@@ -169,14 +169,14 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Delete(frCashPrinterPos _Del)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(frCashPrinterPos _Del)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Delete(frCashPrinterPos _Del)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(frCashPrinterPos _Del)");
             }
             return Status;
         }
@@ -223,7 +223,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(frCashPrinterPos lod)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(frCashPrinterPos lod)");
                             Status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         drd.Close();
@@ -231,14 +231,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(frCashPrinterPos lod)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(frCashPrinterPos lod)");
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(frCashPrinterPos lod)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(frCashPrinterPos lod)");
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -290,7 +290,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus NewCode(frCashPrinterPos newCode)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus NewCode(frCashPrinterPos newCode)");
                             Status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         drd.Close();
@@ -298,14 +298,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus NewCode(frCashPrinterPos newCode)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus NewCode(frCashPrinterPos newCode)");
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus NewCode(frCashPrinterPos newCode)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus NewCode(frCashPrinterPos newCode)");
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -354,7 +354,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(List<frCashPrinterPos> lst, frCashPrinterPos frFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<frCashPrinterPos> lst, frCashPrinterPos frFilter)");
                             Status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         drd.Close();
@@ -362,14 +362,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(List<frCashPrinterPos> lst, frCashPrinterPos frFilter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<frCashPrinterPos> lst, frCashPrinterPos frFilter)");
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(List<frCashPrinterPos> lst, frCashPrinterPos frFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<frCashPrinterPos> lst, frCashPrinterPos frFilter)");
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -472,14 +472,14 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteLink(frCashPrinterPos frCashPrinterPosIns)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteLink(frCashPrinterPos frCashPrinterPosIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteLink(frCashPrinterPos frCashPrinterPosIns)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteLink(frCashPrinterPos frCashPrinterPosIns)");
             }
             return Status;
         }
@@ -555,14 +555,14 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertLink(frCashPrinterPosLinkKala frLink)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLink(frCashPrinterPosLinkKala frLink)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertLink(frCashPrinterPosLinkKala frLink)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLink(frCashPrinterPosLinkKala frLink)");
             }
             return Status;
         }
@@ -616,7 +616,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadLink(List<string> lst, frKalaCashGoruh frFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLink(List<string> lst, frKalaCashGoruh frFilter)");
                             Status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         drd.Close();
@@ -624,14 +624,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadLink(List<string> lst, frKalaCashGoruh frFilter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLink(List<string> lst, frKalaCashGoruh frFilter)");
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadLink(List<string> lst, frKalaCashGoruh frFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLink(List<string> lst, frKalaCashGoruh frFilter)");
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -687,7 +687,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(List<frCashPrinterPos> lst, frCashPrinterPos frFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<frCashPrinterPos> lst, frCashPrinterPos frFilter)");
                             Status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         drd.Close();
@@ -695,14 +695,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(List<frCashPrinterPos> lst, frCashPrinterPos frFilter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<frCashPrinterPos> lst, frCashPrinterPos frFilter)");
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(List<frCashPrinterPos> lst, frCashPrinterPos frFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<frCashPrinterPos> lst, frCashPrinterPos frFilter)");
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -765,7 +765,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadListKalaForThisPrinter(List<string> _Lst, axFaktorList _Faktor, frCashPrinterPos item)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListKalaForThisPrinter(List<string> _Lst, axFaktorList _Faktor, frCashPrinterPos item)");
                             Status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         drd.Close();
@@ -773,14 +773,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadListKalaForThisPrinter(List<string> _Lst, axFaktorList _Faktor, frCashPrinterPos item)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListKalaForThisPrinter(List<string> _Lst, axFaktorList _Faktor, frCashPrinterPos item)");
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadListKalaForThisPrinter(List<string> _Lst, axFaktorList _Faktor, frCashPrinterPos item)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListKalaForThisPrinter(List<string> _Lst, axFaktorList _Faktor, frCashPrinterPos item)");
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;

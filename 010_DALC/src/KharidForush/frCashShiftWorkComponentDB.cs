@@ -129,14 +129,14 @@ namespace DALC.KharidForush
                         // committing, map to CanNotAccessDB. Failures while building the command
                         // fall through to the outer handler as UnhandledError.
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus Insert(frCashShiftWork _Ins)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus Insert(frCashShiftWork _Ins)");
                     }
                 }
             }
             catch (Exception e)
             {
                 ret = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus Insert(frCashShiftWork _Ins)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Insert(frCashShiftWork _Ins)");
             }
 
             return ret;
@@ -250,14 +250,14 @@ namespace DALC.KharidForush
                     catch (Exception e_in)
                     {
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus Update(frCashShiftWork _Ins)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus Update(frCashShiftWork _Ins)");
                     }
                 }
             }
             catch (Exception e)
             {
                 ret = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus Update(frCashShiftWork _Ins)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Update(frCashShiftWork _Ins)");
             }
 
             return ret;
@@ -304,14 +304,14 @@ namespace DALC.KharidForush
                     catch (Exception e_in)
                     {
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus Delete(frCashShiftWork _Del)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus Delete(frCashShiftWork _Del)");
                     }
                 }
             }
             catch (Exception e)
             {
                 ret = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus Delete(frCashShiftWork _Del)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Delete(frCashShiftWork _Del)");
             }
 
             return ret;
@@ -350,7 +350,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ie)
                         {
-                            Logger.Log(Logger.LogLayer.DalC, ie, "public GeneralDAL.OperationStatus Load(frCashShiftWork lod)");
+                            Logger.Log(Logger.LogLayer.DAL, ie, "public GeneralDAL.OperationStatus Load(frCashShiftWork lod)");
                             ret = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -358,14 +358,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception e_in)
                     {
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus Load(frCashShiftWork lod)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus Load(frCashShiftWork lod)");
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus Load(frCashShiftWork lod)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Load(frCashShiftWork lod)");
                 ret = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -414,7 +414,7 @@ from tbl_frCashShiftWork Where CodeCashShiftWork = @CodeCashShiftWork ");
                         }
                         catch (Exception ie)
                         {
-                            Logger.Log(Logger.LogLayer.DalC, ie, "public GeneralDAL.OperationStatus LoadBySendRecivID(frCashShiftWork lod)");
+                            Logger.Log(Logger.LogLayer.DAL, ie, "public GeneralDAL.OperationStatus LoadBySendRecivID(frCashShiftWork lod)");
                             ret = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -422,14 +422,14 @@ from tbl_frCashShiftWork Where CodeCashShiftWork = @CodeCashShiftWork ");
                     }
                     catch (Exception e_in)
                     {
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus LoadBySendRecivID(frCashShiftWork lod)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus LoadBySendRecivID(frCashShiftWork lod)");
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus LoadBySendRecivID(frCashShiftWork lod)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadBySendRecivID(frCashShiftWork lod)");
                 ret = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -475,7 +475,7 @@ from tbl_frCashShiftWork Where CodeCashShiftWork = @CodeCashShiftWork ");
                         }
                         catch (Exception ie)
                         {
-                            Logger.Log(Logger.LogLayer.DalC, ie, "public GeneralDAL.OperationStatus NewCode(frCashShiftWork newCode)");
+                            Logger.Log(Logger.LogLayer.DAL, ie, "public GeneralDAL.OperationStatus NewCode(frCashShiftWork newCode)");
                             ret = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -483,14 +483,14 @@ from tbl_frCashShiftWork Where CodeCashShiftWork = @CodeCashShiftWork ");
                     }
                     catch (Exception e_in)
                     {
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus NewCode(frCashShiftWork newCode)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus NewCode(frCashShiftWork newCode)");
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus NewCode(frCashShiftWork newCode)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus NewCode(frCashShiftWork newCode)");
                 ret = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -530,7 +530,7 @@ from tbl_frCashShiftWork Where CodeCashShiftWork = @CodeCashShiftWork ");
                         }
                         catch (Exception ie)
                         {
-                            Logger.Log(Logger.LogLayer.DalC, ie, "public GeneralDAL.OperationStatus Load(List<frCashShiftWork> lst, frCashShiftWork frFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ie, "public GeneralDAL.OperationStatus Load(List<frCashShiftWork> lst, frCashShiftWork frFilter)");
                             ret = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -538,14 +538,14 @@ from tbl_frCashShiftWork Where CodeCashShiftWork = @CodeCashShiftWork ");
                     }
                     catch (Exception e_in)
                     {
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus Load(List<frCashShiftWork> lst, frCashShiftWork frFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus Load(List<frCashShiftWork> lst, frCashShiftWork frFilter)");
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus Load(List<frCashShiftWork> lst, frCashShiftWork frFilter)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Load(List<frCashShiftWork> lst, frCashShiftWork frFilter)");
                 ret = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -587,7 +587,7 @@ from tbl_frCashShiftWork Where CodeCashShiftWork = @CodeCashShiftWork ");
                         }
                         catch (Exception ie)
                         {
-                            Logger.Log(Logger.LogLayer.DalC, ie, "public GeneralDAL.OperationStatus LoadList(List<frCashShiftWork> lst, frCashShiftWork frFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ie, "public GeneralDAL.OperationStatus LoadList(List<frCashShiftWork> lst, frCashShiftWork frFilter)");
                             ret = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -595,14 +595,14 @@ from tbl_frCashShiftWork Where CodeCashShiftWork = @CodeCashShiftWork ");
                     }
                     catch (Exception e_in)
                     {
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus LoadList(List<frCashShiftWork> lst, frCashShiftWork frFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus LoadList(List<frCashShiftWork> lst, frCashShiftWork frFilter)");
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus LoadList(List<frCashShiftWork> lst, frCashShiftWork frFilter)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadList(List<frCashShiftWork> lst, frCashShiftWork frFilter)");
                 ret = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -641,7 +641,7 @@ from tbl_frCashShiftWork Where CodeCashShiftWork = @CodeCashShiftWork ");
                         }
                         catch (Exception ie)
                         {
-                            Logger.Log(Logger.LogLayer.DalC, ie, "public GeneralDAL.OperationStatus LoadListForSend(List<frCashShiftWork> lst)");
+                            Logger.Log(Logger.LogLayer.DAL, ie, "public GeneralDAL.OperationStatus LoadListForSend(List<frCashShiftWork> lst)");
                             ret = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -649,14 +649,14 @@ from tbl_frCashShiftWork Where CodeCashShiftWork = @CodeCashShiftWork ");
                     }
                     catch (Exception e_in)
                     {
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus LoadListForSend(List<frCashShiftWork> lst)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus LoadListForSend(List<frCashShiftWork> lst)");
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus LoadListForSend(List<frCashShiftWork> lst)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadListForSend(List<frCashShiftWork> lst)");
                 ret = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -964,7 +964,7 @@ from tbl_frCashShiftWork Where CodeCashShiftWork = @CodeCashShiftWork ");
                         }
                         catch (Exception ie)
                         {
-                            Logger.Log(Logger.LogLayer.DalC, ie, "public GeneralDAL.OperationStatus LoadThisPersonelShift(List<frCashShiftWork> _lst, frCashShiftWork frFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ie, "public GeneralDAL.OperationStatus LoadThisPersonelShift(List<frCashShiftWork> _lst, frCashShiftWork frFilter)");
                             ret = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -972,14 +972,14 @@ from tbl_frCashShiftWork Where CodeCashShiftWork = @CodeCashShiftWork ");
                     }
                     catch (Exception e_in)
                     {
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus LoadThisPersonelShift(List<frCashShiftWork> _lst, frCashShiftWork frFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus LoadThisPersonelShift(List<frCashShiftWork> _lst, frCashShiftWork frFilter)");
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus LoadThisPersonelShift(List<frCashShiftWork> _lst, frCashShiftWork frFilter)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadThisPersonelShift(List<frCashShiftWork> _lst, frCashShiftWork frFilter)");
                 ret = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1002,7 +1002,7 @@ from tbl_frCashShiftWork Where CodeCashShiftWork = @CodeCashShiftWork ");
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus FaktorListLoadForPrint(DataSet axDt, axFaktorList axFakFilter)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus FaktorListLoadForPrint(DataSet axDt, axFaktorList axFakFilter)");
                 return new List<CL.EntityClasses.Pos.frCashShiftWorkClose>();
             }
         }
@@ -1065,21 +1065,21 @@ from tbl_frCashShiftWork Where CodeCashShiftWork = @CodeCashShiftWork ");
                         catch (Exception ie)
                         {
                             ret = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DalC, ie, "public GeneralDAL.OperationStatus LoadReportDeatail(DataSet frDt, frCashShiftWork frFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ie, "public GeneralDAL.OperationStatus LoadReportDeatail(DataSet frDt, frCashShiftWork frFilter)");
                         }
                         Cnn.Close();
                     }
                     catch (Exception e_in)
                     {
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus LoadReportDeatail(DataSet frDt, frCashShiftWork frFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus LoadReportDeatail(DataSet frDt, frCashShiftWork frFilter)");
                     }
                 }
             }
             catch (Exception e)
             {
                 ret = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus LoadReportDeatail(DataSet frDt, frCashShiftWork frFilter)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportDeatail(DataSet frDt, frCashShiftWork frFilter)");
             }
 
             return ret;
@@ -1223,21 +1223,21 @@ ORDER BY Date1, NumFormCashShiftWork ");
                         catch (Exception ie)
                         {
                             ret = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DalC, ie, "public GeneralDAL.OperationStatus LoadReportDeatail(DataSet frDt, frCashShiftWork frFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ie, "public GeneralDAL.OperationStatus LoadReportDeatail(DataSet frDt, frCashShiftWork frFilter)");
                         }
                         Cnn.Close();
                     }
                     catch (Exception e_in)
                     {
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus LoadReportDeatail(DataSet frDt, frCashShiftWork frFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus LoadReportDeatail(DataSet frDt, frCashShiftWork frFilter)");
                     }
                 }
             }
             catch (Exception e)
             {
                 ret = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus LoadReportDeatail(DataSet frDt, frCashShiftWork frFilter)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportDeatail(DataSet frDt, frCashShiftWork frFilter)");
             }
 
             return ret;
@@ -1382,7 +1382,7 @@ Where FK_tbl_frCashShiftWork = @FK_tbl_frCashShiftWork AND IsCanceledFaktorHead 
                         }
                         catch (Exception ie)
                         {
-                            Logger.Log(Logger.LogLayer.DalC, ie, "public GeneralDAL.OperationStatus LoadLastFaktor(axFaktorList _Last)");
+                            Logger.Log(Logger.LogLayer.DAL, ie, "public GeneralDAL.OperationStatus LoadLastFaktor(axFaktorList _Last)");
                             ret = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -1390,14 +1390,14 @@ Where FK_tbl_frCashShiftWork = @FK_tbl_frCashShiftWork AND IsCanceledFaktorHead 
                     }
                     catch (Exception e_in)
                     {
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus LoadLastFaktor(axFaktorList _Last)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus LoadLastFaktor(axFaktorList _Last)");
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus LoadLastFaktor(axFaktorList _Last)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadLastFaktor(axFaktorList _Last)");
                 ret = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1502,7 +1502,7 @@ Where FK_tbl_frCashShiftWork = @FK_tbl_frCashShiftWork AND IsCanceledFaktorHead 
                         }
                         catch (Exception ie)
                         {
-                            Logger.Log(Logger.LogLayer.DalC, ie, "public GeneralDAL.OperationStatus LoadUpFaktor(axFaktorList _Last)");
+                            Logger.Log(Logger.LogLayer.DAL, ie, "public GeneralDAL.OperationStatus LoadUpFaktor(axFaktorList _Last)");
                             ret = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -1510,14 +1510,14 @@ Where FK_tbl_frCashShiftWork = @FK_tbl_frCashShiftWork AND IsCanceledFaktorHead 
                     }
                     catch (Exception e_in)
                     {
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus LoadUpFaktor(axFaktorList _Last)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus LoadUpFaktor(axFaktorList _Last)");
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus LoadUpFaktor(axFaktorList _Last)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadUpFaktor(axFaktorList _Last)");
                 ret = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1619,7 +1619,7 @@ Where FK_tbl_frCashShiftWork = @FK_tbl_frCashShiftWork AND IsCanceledFaktorHead 
                         }
                         catch (Exception ie)
                         {
-                            Logger.Log(Logger.LogLayer.DalC, ie, "public GeneralDAL.OperationStatus LoadDownFaktor(axFaktorList _Last)");
+                            Logger.Log(Logger.LogLayer.DAL, ie, "public GeneralDAL.OperationStatus LoadDownFaktor(axFaktorList _Last)");
                             ret = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -1627,14 +1627,14 @@ Where FK_tbl_frCashShiftWork = @FK_tbl_frCashShiftWork AND IsCanceledFaktorHead 
                     }
                     catch (Exception e_in)
                     {
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus LoadDownFaktor(axFaktorList _Last)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus LoadDownFaktor(axFaktorList _Last)");
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus LoadDownFaktor(axFaktorList _Last)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadDownFaktor(axFaktorList _Last)");
                 ret = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1696,14 +1696,14 @@ Where FK_tbl_frCashShiftWork = @FK_tbl_frCashShiftWork AND IsCanceledFaktorHead 
                     catch (Exception e_in)
                     {
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus InsertCashPosData(frCashShiftWorkCashPosData _Ins, frCashShiftWork frCashShiftWorkIns)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus InsertCashPosData(frCashShiftWorkCashPosData _Ins, frCashShiftWork frCashShiftWorkIns)");
                     }
                 }
             }
             catch (Exception e)
             {
                 ret = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus InsertCashPosData(frCashShiftWorkCashPosData _Ins, frCashShiftWork frCashShiftWorkIns)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus InsertCashPosData(frCashShiftWorkCashPosData _Ins, frCashShiftWork frCashShiftWorkIns)");
             }
 
             return ret;
@@ -1750,14 +1750,14 @@ Where FK_tbl_frCashShiftWork = @FK_tbl_frCashShiftWork AND IsCanceledFaktorHead 
                     catch (Exception e_in)
                     {
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus DeleteCashPosData(frCashShiftWork _Del)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus DeleteCashPosData(frCashShiftWork _Del)");
                     }
                 }
             }
             catch (Exception e)
             {
                 ret = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus DeleteCashPosData(frCashShiftWork _Del)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteCashPosData(frCashShiftWork _Del)");
             }
 
             return ret;
@@ -1821,7 +1821,7 @@ Where FK_tbl_frCashShiftWork = @FK_tbl_frCashShiftWork AND IsCanceledFaktorHead 
                         }
                         catch (Exception ie)
                         {
-                            Logger.Log(Logger.LogLayer.DalC, ie, "public GeneralDAL.OperationStatus Load(List<frCashShiftWorkCashPosData> _ReturnListCashPos, frCashShiftWork lod)");
+                            Logger.Log(Logger.LogLayer.DAL, ie, "public GeneralDAL.OperationStatus Load(List<frCashShiftWorkCashPosData> _ReturnListCashPos, frCashShiftWork lod)");
                             ret = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -1829,14 +1829,14 @@ Where FK_tbl_frCashShiftWork = @FK_tbl_frCashShiftWork AND IsCanceledFaktorHead 
                     }
                     catch (Exception e_in)
                     {
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus Load(List<frCashShiftWorkCashPosData> _ReturnListCashPos, frCashShiftWork lod)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus Load(List<frCashShiftWorkCashPosData> _ReturnListCashPos, frCashShiftWork lod)");
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus Load(List<frCashShiftWorkCashPosData> _ReturnListCashPos, frCashShiftWork lod)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Load(List<frCashShiftWorkCashPosData> _ReturnListCashPos, frCashShiftWork lod)");
                 ret = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -1875,21 +1875,21 @@ Where FK_tbl_frCashShiftWork = @FK_tbl_frCashShiftWork AND IsCanceledFaktorHead 
                         catch (Exception ie)
                         {
                             ret = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DalC, ie, "public GeneralDAL.OperationStatus LoadReportCashPosData(DataSet frDt, frCashShiftWork frFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ie, "public GeneralDAL.OperationStatus LoadReportCashPosData(DataSet frDt, frCashShiftWork frFilter)");
                         }
                         Cnn.Close();
                     }
                     catch (Exception e_in)
                     {
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus LoadReportCashPosData(DataSet frDt, frCashShiftWork frFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus LoadReportCashPosData(DataSet frDt, frCashShiftWork frFilter)");
                     }
                 }
             }
             catch (Exception e)
             {
                 ret = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus LoadReportCashPosData(DataSet frDt, frCashShiftWork frFilter)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadReportCashPosData(DataSet frDt, frCashShiftWork frFilter)");
             }
 
             return ret;
@@ -1958,14 +1958,14 @@ INSERT INTO tbl_frCashShiftWorkReceiveData
                     catch (Exception e_in)
                     {
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus InsertDataRecived(int _CodeBranch, int _CodeCashShiftWork, out Guid _guid)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus InsertDataRecived(int _CodeBranch, int _CodeCashShiftWork, out Guid _guid)");
                     }
                 }
             }
             catch (Exception e)
             {
                 ret = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus InsertDataRecived(int _CodeBranch, int _CodeCashShiftWork, out Guid _guid)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus InsertDataRecived(int _CodeBranch, int _CodeCashShiftWork, out Guid _guid)");
             }
 
             return ret;
@@ -2019,14 +2019,14 @@ INSERT INTO tbl_frCashShiftWorkReceiveData
                     catch (Exception e_in)
                     {
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DalC, e_in, "public GeneralDAL.OperationStatus InsertDataSend(int _CodeCashShiftWork, Guid _guid)");
+                        Logger.Log(Logger.LogLayer.DAL, e_in, "public GeneralDAL.OperationStatus InsertDataSend(int _CodeCashShiftWork, Guid _guid)");
                     }
                 }
             }
             catch (Exception e)
             {
                 ret = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DalC, e, "public GeneralDAL.OperationStatus InsertDataSend(int _CodeCashShiftWork, Guid _guid)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus InsertDataSend(int _CodeCashShiftWork, Guid _guid)");
             }
 
             return ret;

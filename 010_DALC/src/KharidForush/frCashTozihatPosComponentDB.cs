@@ -119,14 +119,14 @@ namespace DALC.KharidForush
 						// CanNotAccessDB, including errors raised by the statement itself. The
 						// outer catch only sees failures while the command is being built.
 						OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Insert(frCashTozihatPos _Ins)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(frCashTozihatPos _Ins)");
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Insert(frCashTozihatPos _Ins)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(frCashTozihatPos _Ins)");
 			}
 			return OperationStatus;
 		}
@@ -175,14 +175,14 @@ namespace DALC.KharidForush
 					catch (Exception ex)
 					{
 						OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Delete(frCashTozihatPos _Del)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(frCashTozihatPos _Del)");
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Delete(frCashTozihatPos _Del)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(frCashTozihatPos _Del)");
 			}
 			return OperationStatus;
 		}
@@ -222,7 +222,7 @@ namespace DALC.KharidForush
 						}
 						catch (Exception ex)
 						{
-              Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(frCashTozihatPos lod)");
+              Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(frCashTozihatPos lod)");
 							OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
 						}
 						sqlDRD.Close();
@@ -231,14 +231,14 @@ namespace DALC.KharidForush
 					}
 					catch (Exception ex)
 					{
-            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(frCashTozihatPos lod)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(frCashTozihatPos lod)");
 						OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(frCashTozihatPos lod)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(frCashTozihatPos lod)");
 				OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
 			}
 			return OperationStatus;
@@ -278,7 +278,7 @@ namespace DALC.KharidForush
 						}
 						catch (Exception ex)
 						{
-              Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus NewCode(frCashTozihatPos newCode)");
+              Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus NewCode(frCashTozihatPos newCode)");
 							OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
 						}
 						sqlDRD.Close();
@@ -287,14 +287,14 @@ namespace DALC.KharidForush
 					}
 					catch (Exception ex)
 					{
-            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus NewCode(frCashTozihatPos newCode)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus NewCode(frCashTozihatPos newCode)");
 						OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus NewCode(frCashTozihatPos newCode)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus NewCode(frCashTozihatPos newCode)");
 				OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
 			}
 			return OperationStatus;
@@ -336,7 +336,7 @@ namespace DALC.KharidForush
 						}
 						catch (Exception ex)
 						{
-              Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(List<frCashTozihatPos> lst, frCashTozihatPos frFilter)");
+              Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<frCashTozihatPos> lst, frCashTozihatPos frFilter)");
 							OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
 						}
 						sqlDRD.Close();
@@ -345,14 +345,14 @@ namespace DALC.KharidForush
 					}
 					catch (Exception ex)
 					{
-            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(List<frCashTozihatPos> lst, frCashTozihatPos frFilter)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<frCashTozihatPos> lst, frCashTozihatPos frFilter)");
 						OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(List<frCashTozihatPos> lst, frCashTozihatPos frFilter)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<frCashTozihatPos> lst, frCashTozihatPos frFilter)");
 				OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
 			}
 			return OperationStatus;
@@ -441,14 +441,14 @@ namespace DALC.KharidForush
 					catch (Exception ex)
 					{
 						OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteLink(frCashTozihatPos frCashTozihatPosIns)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteLink(frCashTozihatPos frCashTozihatPosIns)");
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteLink(frCashTozihatPos frCashTozihatPosIns)");
+				Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteLink(frCashTozihatPos frCashTozihatPosIns)");
 			}
 			return OperationStatus;
 		}
@@ -517,14 +517,14 @@ namespace DALC.KharidForush
 					catch (Exception ex)
 					{
 						OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertLink(frCashTozihatPosLinkKala frLink)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLink(frCashTozihatPosLinkKala frLink)");
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertLink(frCashTozihatPosLinkKala frLink)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLink(frCashTozihatPosLinkKala frLink)");
 			}
 			return OperationStatus;
 		}
@@ -572,7 +572,7 @@ namespace DALC.KharidForush
 						}
 						catch (Exception ex)
 						{
-              Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadLink(List<string> lst, frKalaCashGoruh frFilter)");
+              Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLink(List<string> lst, frKalaCashGoruh frFilter)");
 							OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
 						}
 						sqlDRD.Close();
@@ -581,14 +581,14 @@ namespace DALC.KharidForush
 					}
 					catch (Exception ex)
 					{
-            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadLink(List<string> lst, frKalaCashGoruh frFilter)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLink(List<string> lst, frKalaCashGoruh frFilter)");
 						OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadLink(List<string> lst, frKalaCashGoruh frFilter)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLink(List<string> lst, frKalaCashGoruh frFilter)");
 				OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
 			}
 			return OperationStatus;
@@ -632,7 +632,7 @@ namespace DALC.KharidForush
 						}
 						catch (Exception ex)
 						{
-              Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadListLink(List<frCashTozihatPos> lst, axKalaha _Kal)");
+              Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListLink(List<frCashTozihatPos> lst, axKalaha _Kal)");
 							OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
 						}
 						sqlDRD.Close();
@@ -641,14 +641,14 @@ namespace DALC.KharidForush
 					}
 					catch (Exception ex)
 					{
-            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadListLink(List<frCashTozihatPos> lst, axKalaha _Kal)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListLink(List<frCashTozihatPos> lst, axKalaha _Kal)");
 						OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadListLink(List<frCashTozihatPos> lst, axKalaha _Kal)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListLink(List<frCashTozihatPos> lst, axKalaha _Kal)");
 				OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
 			}
 			return OperationStatus;

@@ -76,7 +76,7 @@ namespace DALC.KharidForush
                         // CanNotAccessDB; disposing the transaction without a commit rolls it
                         // back.
                         _OperationResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-						Logger.Log(Logger.LogLayer.BL, _Ex, "public GeneralDAL.OperationStatus Insert(frCommentForms frCommentFormsIns)");
+						Logger.Log(Logger.LogLayer.BLL, _Ex, "public GeneralDAL.OperationStatus Insert(frCommentForms frCommentFormsIns)");
                     }
                 }
             }
@@ -85,7 +85,7 @@ namespace DALC.KharidForush
                 // The outer catch covers failures while building the command or getting the
                 // connection, before any database work starts.
                 _OperationResult = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.BL, _Ex, "public GeneralDAL.OperationStatus Insert(frCommentForms frCommentFormsIns)");
+				Logger.Log(Logger.LogLayer.BLL, _Ex, "public GeneralDAL.OperationStatus Insert(frCommentForms frCommentFormsIns)");
             }
             return _OperationResult;
         }
@@ -150,7 +150,7 @@ namespace DALC.KharidForush
                             // A failure while mapping the row is reported as InvalidArgument; the
                             // reader and connection are still closed below.
                             _OperationResult = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.BL, _Ex, "public GeneralDAL.OperationStatus Load(frCommentForms frCommentFormsLoad)");
+							Logger.Log(Logger.LogLayer.BLL, _Ex, "public GeneralDAL.OperationStatus Load(frCommentForms frCommentFormsLoad)");
                         }
                         _SqlDRD.Close();
                         _SqlConnection.Close();
@@ -158,14 +158,14 @@ namespace DALC.KharidForush
                     catch (Exception _Ex)
                     {
                         _OperationResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-						Logger.Log(Logger.LogLayer.BL, _Ex, "public GeneralDAL.OperationStatus Load(frCommentForms frCommentFormsLoad)");
+						Logger.Log(Logger.LogLayer.BLL, _Ex, "public GeneralDAL.OperationStatus Load(frCommentForms frCommentFormsLoad)");
                     }
                 }
             }
             catch (Exception _Ex)
             {
                 _OperationResult = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.BL, _Ex, "public GeneralDAL.OperationStatus Load(frCommentForms frCommentFormsLoad)");
+				Logger.Log(Logger.LogLayer.BLL, _Ex, "public GeneralDAL.OperationStatus Load(frCommentForms frCommentFormsLoad)");
             }
             return _OperationResult;
         }
@@ -205,21 +205,21 @@ namespace DALC.KharidForush
 							// A Fill failure after a good open is reported as InvalidArgument, to
 							// keep it apart from connection failures.
 							_OperationResult = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.BL, _Ex, "public GeneralDAL.OperationStatus Load(DataSet axDt, int _SN_tbl_frCommentForms)");
+							Logger.Log(Logger.LogLayer.BLL, _Ex, "public GeneralDAL.OperationStatus Load(DataSet axDt, int _SN_tbl_frCommentForms)");
 						}
 						_SqlConnection.Close();
 					}
 					catch (Exception _Ex)
 					{
 						_OperationResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-						Logger.Log(Logger.LogLayer.BL, _Ex, "public GeneralDAL.OperationStatus Load(DataSet axDt, int _SN_tbl_frCommentForms)");
+						Logger.Log(Logger.LogLayer.BLL, _Ex, "public GeneralDAL.OperationStatus Load(DataSet axDt, int _SN_tbl_frCommentForms)");
 					}
 				}
             }
             catch (Exception _Ex)
             {
                  _OperationResult = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.BL, _Ex, "public GeneralDAL.OperationStatus Load(DataSet axDt, int _SN_tbl_frCommentForms)");
+				Logger.Log(Logger.LogLayer.BLL, _Ex, "public GeneralDAL.OperationStatus Load(DataSet axDt, int _SN_tbl_frCommentForms)");
             }
             return _OperationResult;
         }

@@ -82,7 +82,7 @@ namespace DALC.KharidForush
                         // here as CanNotAccessDB. The outer catch only sees failures in obtaining
                         // the connection.
                         returnOperation = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer,
+                        Logger.Log(Logger.LogLayer.DAL,
                                    exp, "public GeneralDAL.OperationStatus InsertFaktorListGimatKalaArticle(frFaktorListGimatKalaArticle frFaktorListGimatKalaArticleIns)");
                     }
                 }
@@ -90,7 +90,7 @@ namespace DALC.KharidForush
             catch (Exception exp)
             {
                 returnOperation = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer,
+                Logger.Log(Logger.LogLayer.DAL,
                            exp, "public GeneralDAL.OperationStatus InsertFaktorListGimatKalaArticle(frFaktorListGimatKalaArticle frFaktorListGimatKalaArticleIns)");
             }
             return returnOperation;
@@ -222,7 +222,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DataLayer,
+                Logger.Log(Logger.LogLayer.DAL,
                            exp, "public GeneralDAL.OperationStatus LoadFaktorListGimatKalaArticle(frFaktorListGimatKalaHead ReturnFaktorListGimatKalaHead)");
                 returnOperation = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -341,7 +341,7 @@ namespace DALC.KharidForush
                     catch (Exception exp)
                     {
                         returnOperation = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer,
+                        Logger.Log(Logger.LogLayer.DAL,
                                    exp, "public GeneralDAL.OperationStatus DeleteFaktorListGimatKalaArticle(frFaktorListGimatKalaHead ReturnFaktorListGimatKalaHead)");
                     }
                 }
@@ -349,7 +349,7 @@ namespace DALC.KharidForush
             catch (Exception exp)
             {
                 returnOperation = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer,
+                Logger.Log(Logger.LogLayer.DAL,
                            exp, "public GeneralDAL.OperationStatus DeleteFaktorListGimatKalaArticle(frFaktorListGimatKalaHead ReturnFaktorListGimatKalaHead)");
             }
             return returnOperation;
@@ -452,7 +452,7 @@ namespace DALC.KharidForush
                         catch (Exception exp)
                         {
                             returnOperation = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataLayer,
+                            Logger.Log(Logger.LogLayer.DAL,
                                        exp, "public GeneralDAL.OperationStatus LoadIvBOMList(DataSet dtIv, frFaktorListGimatKalaHead ReturnFaktorListGimatKalaHead)");
                         }
                         sqlCon.Close();
@@ -460,7 +460,7 @@ namespace DALC.KharidForush
                     catch (Exception exp)
                     {
                         returnOperation = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataLayer,
+                        Logger.Log(Logger.LogLayer.DAL,
                                    exp, "public GeneralDAL.OperationStatus LoadIvBOMList(DataSet dtIv, frFaktorListGimatKalaHead ReturnFaktorListGimatKalaHead)");
                     }
                 }
@@ -468,7 +468,7 @@ namespace DALC.KharidForush
             catch (Exception exp)
             {
                 returnOperation = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer,
+                Logger.Log(Logger.LogLayer.DAL,
                            exp, "public GeneralDAL.OperationStatus LoadIvBOMList(DataSet dtIv, frFaktorListGimatKalaHead ReturnFaktorListGimatKalaHead)");
             }
             return returnOperation;

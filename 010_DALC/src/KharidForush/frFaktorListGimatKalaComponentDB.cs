@@ -97,14 +97,14 @@ SQLCmdFrFromWay.Parameters.Add(FrFaGCDInsertGimatKalaType);
                     catch (Exception ex)
                     {
                         resultFrFromWay = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus InsertFaktorListGimatKala(frFaktorListGimatKala pyGad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFaktorListGimatKala(frFaktorListGimatKala pyGad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 resultFrFromWay = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus InsertFaktorListGimatKala(frFaktorListGimatKala pyGad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFaktorListGimatKala(frFaktorListGimatKala pyGad)");
             }
             return resultFrFromWay;
         }
@@ -157,14 +157,14 @@ SQLCmdFrFromWay.Parameters.Add(FrFaGCDDeleteCodeListGimat);
                     catch (Exception ex)
                     {
                         resultFrFromWay = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus DeleteFaktorListGimatKala(frFaktorListGimatKala frFaktorListGimatKalaIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteFaktorListGimatKala(frFaktorListGimatKala frFaktorListGimatKalaIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 resultFrFromWay = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus DeleteFaktorListGimatKala(frFaktorListGimatKala frFaktorListGimatKalaIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteFaktorListGimatKala(frFaktorListGimatKala frFaktorListGimatKalaIns)");
             }
             return resultFrFromWay;
         }
@@ -217,7 +217,7 @@ SQLCmdFrFromWay.Parameters.Add(FrFaGCDInsertSN_tbl_frFaktorListGimatKala);
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadFaktorListGimatKala(List<frFaktorListGimatKala> lstfrFaktorListGimatKala)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorListGimatKala(List<frFaktorListGimatKala> lstfrFaktorListGimatKala)");
                             resultFrFromWay = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SQLDRD.Close();
@@ -225,14 +225,14 @@ SQLCmdFrFromWay.Parameters.Add(FrFaGCDInsertSN_tbl_frFaktorListGimatKala);
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadFaktorListGimatKala(List<frFaktorListGimatKala> lstfrFaktorListGimatKala)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorListGimatKala(List<frFaktorListGimatKala> lstfrFaktorListGimatKala)");
                         resultFrFromWay = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadFaktorListGimatKala(List<frFaktorListGimatKala> lstfrFaktorListGimatKala)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorListGimatKala(List<frFaktorListGimatKala> lstfrFaktorListGimatKala)");
                 resultFrFromWay = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return resultFrFromWay;
@@ -306,7 +306,7 @@ SQLCmdFrFromWay.Parameters.Add(FrFaGCDLoadCodeListGimat);
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadFaktorListGimatKala(frFaktorListGimatKala lod)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorListGimatKala(frFaktorListGimatKala lod)");
                             resultFrFromWay = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SQLDRD.Close();
@@ -314,14 +314,14 @@ SQLCmdFrFromWay.Parameters.Add(FrFaGCDLoadCodeListGimat);
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadFaktorListGimatKala(frFaktorListGimatKala lod)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorListGimatKala(frFaktorListGimatKala lod)");
                         resultFrFromWay = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadFaktorListGimatKala(frFaktorListGimatKala lod)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorListGimatKala(frFaktorListGimatKala lod)");
                 resultFrFromWay = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return resultFrFromWay;
@@ -367,7 +367,7 @@ SQLCmdFrFromWay.Parameters.Add(FrFaGCDLoadCodeListGimat);
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus NewCodeFaktorListGimatKala(frFaktorListGimatKala newCode)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus NewCodeFaktorListGimatKala(frFaktorListGimatKala newCode)");
                             resultFrFromWay = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SQLDRD.Close();
@@ -375,14 +375,14 @@ SQLCmdFrFromWay.Parameters.Add(FrFaGCDLoadCodeListGimat);
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus NewCodeFaktorListGimatKala(frFaktorListGimatKala newCode)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus NewCodeFaktorListGimatKala(frFaktorListGimatKala newCode)");
                         resultFrFromWay = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus NewCodeFaktorListGimatKala(frFaktorListGimatKala newCode)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus NewCodeFaktorListGimatKala(frFaktorListGimatKala newCode)");
                 resultFrFromWay = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return resultFrFromWay;
@@ -432,7 +432,7 @@ SQLCmdFrFromWay.Parameters.Add(FrFaGCDCheackCodeCodeListGimat);
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CheackCodeFaktorListGimatKala(frFaktorListGimatKala lod)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheackCodeFaktorListGimatKala(frFaktorListGimatKala lod)");
                             resultFrFromWay = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SQLDRD.Close();
@@ -440,14 +440,14 @@ SQLCmdFrFromWay.Parameters.Add(FrFaGCDCheackCodeCodeListGimat);
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CheackCodeFaktorListGimatKala(frFaktorListGimatKala lod)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheackCodeFaktorListGimatKala(frFaktorListGimatKala lod)");
                         resultFrFromWay = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus CheackCodeFaktorListGimatKala(frFaktorListGimatKala lod)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheackCodeFaktorListGimatKala(frFaktorListGimatKala lod)");
                 resultFrFromWay = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return resultFrFromWay;
@@ -511,7 +511,7 @@ SQLCmdFrFromWay.Parameters.Add(FrFaGCDCheackCodeCodeListGimat);
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadGoruhiKala(List<frFaktorListGimatKalaArticle> frLst, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadGoruhiKala(List<frFaktorListGimatKalaArticle> frLst, axReportFilterNew axFil)");
                             resultFrFromWay = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SQLDRD.Close();
@@ -519,14 +519,14 @@ SQLCmdFrFromWay.Parameters.Add(FrFaGCDCheackCodeCodeListGimat);
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadGoruhiKala(List<frFaktorListGimatKalaArticle> frLst, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadGoruhiKala(List<frFaktorListGimatKalaArticle> frLst, axReportFilterNew axFil)");
                         resultFrFromWay = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadGoruhiKala(List<frFaktorListGimatKalaArticle> frLst, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadGoruhiKala(List<frFaktorListGimatKalaArticle> frLst, axReportFilterNew axFil)");
                 resultFrFromWay = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return resultFrFromWay;

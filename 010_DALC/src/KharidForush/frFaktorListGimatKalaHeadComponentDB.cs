@@ -113,7 +113,7 @@ namespace DALC.KharidForush
                         // Any failure inside the connection, including the procedure failing or
                         // the values being converted back, is reported as CanNotAccessDB.
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus InsertFaktorListGimatKalaHead(frFaktorListGimatKalaHead FaktorListGimatKalaHeadIns)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus InsertFaktorListGimatKalaHead(frFaktorListGimatKalaHead FaktorListGimatKalaHeadIns)");
                     }
                 }
             }
@@ -122,7 +122,7 @@ namespace DALC.KharidForush
                 // This outer handler catches failures that happen before the connection is used,
                 // such as building the parameters from a null linked list object.
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus InsertFaktorListGimatKalaHead(frFaktorListGimatKalaHead FaktorListGimatKalaHeadIns)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus InsertFaktorListGimatKalaHead(frFaktorListGimatKalaHead FaktorListGimatKalaHeadIns)");
             }
 
             return _OperationStatus;
@@ -181,7 +181,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception exc)
                         {
-                            Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<FaktorListGimatKalaHead> ivAnbList, FaktorListGimatKalaHead ivAnbFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<FaktorListGimatKalaHead> ivAnbList, FaktorListGimatKalaHead ivAnbFilter)");
                             _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -190,14 +190,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception exc)
                     {
-                        Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<FaktorListGimatKalaHead> ivAnbList, FaktorListGimatKalaHead ivAnbFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<FaktorListGimatKalaHead> ivAnbList, FaktorListGimatKalaHead ivAnbFilter)");
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception exc)
             {
-                Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<FaktorListGimatKalaHead> ivAnbList, FaktorListGimatKalaHead ivAnbFilter)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<FaktorListGimatKalaHead> ivAnbList, FaktorListGimatKalaHead ivAnbFilter)");
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -388,7 +388,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception exc)
                         {
-                            Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus LoadFaktorListGimatKala(frFaktorListGimatKalaHead frFaklst)");
+                            Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadFaktorListGimatKala(frFaktorListGimatKalaHead frFaklst)");
                             _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -397,14 +397,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception exc)
                     {
-                        Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus LoadFaktorListGimatKala(frFaktorListGimatKalaHead frFaklst)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadFaktorListGimatKala(frFaktorListGimatKalaHead frFaklst)");
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception exc)
             {
-                Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus LoadFaktorListGimatKala(frFaktorListGimatKalaHead frFaklst)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadFaktorListGimatKala(frFaktorListGimatKalaHead frFaklst)");
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -458,14 +458,14 @@ namespace DALC.KharidForush
                     catch (Exception exc)
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus DeleteFaktorListGimatKala(frFaktorListGimatKalaHead frFak)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus DeleteFaktorListGimatKala(frFaktorListGimatKalaHead frFak)");
                     }
                 }
             }
             catch (Exception exc)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus DeleteFaktorListGimatKala(frFaktorListGimatKalaHead frFak)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus DeleteFaktorListGimatKala(frFaktorListGimatKalaHead frFak)");
             }
 
             return _OperationStatus;
@@ -511,21 +511,21 @@ namespace DALC.KharidForush
                         catch (Exception exc)
                         {
                             _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus LoadFaktorListGimatKalaHead(DataSet dtFr, frFaktorListGimatKalaHead _ReturnFaktorListGimatKalaHead)");
+                            Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadFaktorListGimatKalaHead(DataSet dtFr, frFaktorListGimatKalaHead _ReturnFaktorListGimatKalaHead)");
                         }
                         sqlCon.Close();
                     }
                     catch (Exception exc)
                     {
                         _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus LoadFaktorListGimatKalaHead(DataSet dtFr, frFaktorListGimatKalaHead _ReturnFaktorListGimatKalaHead)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadFaktorListGimatKalaHead(DataSet dtFr, frFaktorListGimatKalaHead _ReturnFaktorListGimatKalaHead)");
                     }
                 }
             }
             catch (Exception exc)
             {
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus LoadFaktorListGimatKalaHead(DataSet dtFr, frFaktorListGimatKalaHead _ReturnFaktorListGimatKalaHead)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadFaktorListGimatKalaHead(DataSet dtFr, frFaktorListGimatKalaHead _ReturnFaktorListGimatKalaHead)");
             }
 
             return _OperationStatus;
@@ -583,7 +583,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception exc)
                         {
-                            Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus LoadKalaListGimatOnThisDate(List<frFaktorListGimatKalaHead> frList, frFaktorListGimatKalaHead frFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadKalaListGimatOnThisDate(List<frFaktorListGimatKalaHead> frList, frFaktorListGimatKalaHead frFilter)");
                             _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -592,14 +592,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception exc)
                     {
-                        Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus LoadKalaListGimatOnThisDate(List<frFaktorListGimatKalaHead> frList, frFaktorListGimatKalaHead frFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadKalaListGimatOnThisDate(List<frFaktorListGimatKalaHead> frList, frFaktorListGimatKalaHead frFilter)");
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception exc)
             {
-                Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus LoadKalaListGimatOnThisDate(List<frFaktorListGimatKalaHead> frList, frFaktorListGimatKalaHead frFilter)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadKalaListGimatOnThisDate(List<frFaktorListGimatKalaHead> frList, frFaktorListGimatKalaHead frFilter)");
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -735,7 +735,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception exc)
                         {
-                            Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus LoadGimatThisKalaOnDate(frFaktorListGimatKalaHead frLod)");
+                            Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadGimatThisKalaOnDate(frFaktorListGimatKalaHead frLod)");
                             _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -744,14 +744,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception exc)
                     {
-                        Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus LoadGimatThisKalaOnDate(frFaktorListGimatKalaHead frLod)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadGimatThisKalaOnDate(frFaktorListGimatKalaHead frLod)");
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception exc)
             {
-                Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus LoadGimatThisKalaOnDate(frFaktorListGimatKalaHead frLod)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadGimatThisKalaOnDate(frFaktorListGimatKalaHead frLod)");
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -799,7 +799,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception exc)
                         {
-                            Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus LoadHasGardeshListGimatKalaHead(frFaktorListGimatKalaHead frHead)");
+                            Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadHasGardeshListGimatKalaHead(frFaktorListGimatKalaHead frHead)");
                             _OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -808,14 +808,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception exc)
                     {
-                        Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus LoadHasGardeshListGimatKalaHead(frFaktorListGimatKalaHead frHead)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadHasGardeshListGimatKalaHead(frFaktorListGimatKalaHead frHead)");
                         _OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception exc)
             {
-                Logger.Log(Logger.LogLayer.Data, exc, "public GeneralDAL.OperationStatus LoadHasGardeshListGimatKalaHead(frFaktorListGimatKalaHead frHead)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadHasGardeshListGimatKalaHead(frFaktorListGimatKalaHead frHead)");
                 _OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 

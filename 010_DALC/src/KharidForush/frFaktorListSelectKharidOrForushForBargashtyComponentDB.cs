@@ -211,7 +211,7 @@ namespace DALC.KharidForush
                         catch (Exception ex)
                         {
                             sRes = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
                         }
                         sqlReader.Close();
                         sqlCon.Close();
@@ -219,14 +219,14 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         sRes = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 sRes = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
             }
 
             return sRes;
@@ -540,7 +540,7 @@ SqlStringShartTashkisFaktor(axFakFilter) +
                         catch (Exception ex)
                         {
                             sRes = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
                         }
                         sqlReader.Close();
                         sqlCon.Close();
@@ -548,14 +548,14 @@ SqlStringShartTashkisFaktor(axFakFilter) +
                     catch (Exception ex)
                     {
                         sRes = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 sRes = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorListLoadAll(List<axFaktorList> axFakList, axFaktorList axFakFilter)");
             }
 
             return sRes;

@@ -84,14 +84,14 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertFaktorListTakhfifKala(frFaktorListTakhfifKala pyGad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFaktorListTakhfifKala(frFaktorListTakhfifKala pyGad)");
                     }
                 }
             }
             catch (Exception err)
             {
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, err, "public GeneralDAL.OperationStatus InsertFaktorListTakhfifKala(frFaktorListTakhfifKala pyGad)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus InsertFaktorListTakhfifKala(frFaktorListTakhfifKala pyGad)");
             }
 
             return oprStatus;
@@ -146,7 +146,7 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteFaktorListTakhfifKala(frFaktorListTakhfifKala frFaktorListTakhfifKalaIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteFaktorListTakhfifKala(frFaktorListTakhfifKala frFaktorListTakhfifKalaIns)");
 
                     }
                 }
@@ -154,7 +154,7 @@ namespace DALC.KharidForush
             catch (Exception err)
             {
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, err, "public GeneralDAL.OperationStatus DeleteFaktorListTakhfifKala(frFaktorListTakhfifKala frFaktorListTakhfifKalaIns)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus DeleteFaktorListTakhfifKala(frFaktorListTakhfifKala frFaktorListTakhfifKalaIns)");
             }
             return oprStatus;
         }
@@ -212,7 +212,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKala(List<frFaktorListTakhfifKala> lstfrFaktorListTakhfifKala)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKala(List<frFaktorListTakhfifKala> lstfrFaktorListTakhfifKala)");
                             oprStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         // The reader and the connection are closed here after both success and
@@ -224,7 +224,7 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKala(List<frFaktorListTakhfifKala> lstfrFaktorListTakhfifKala)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKala(List<frFaktorListTakhfifKala> lstfrFaktorListTakhfifKala)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -232,7 +232,7 @@ namespace DALC.KharidForush
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, err, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKala(List<frFaktorListTakhfifKala> lstfrFaktorListTakhfifKala)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKala(List<frFaktorListTakhfifKala> lstfrFaktorListTakhfifKala)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
 
             }
@@ -317,7 +317,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKala(frFaktorListTakhfifKala lod)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKala(frFaktorListTakhfifKala lod)");
                             oprStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -326,7 +326,7 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKala(frFaktorListTakhfifKala lod)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKala(frFaktorListTakhfifKala lod)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -334,7 +334,7 @@ namespace DALC.KharidForush
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, err, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKala(frFaktorListTakhfifKala lod)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKala(frFaktorListTakhfifKala lod)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
 
             }
@@ -386,7 +386,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus NewCodeFaktorListTakhfifKala(frFaktorListTakhfifKala newCode)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus NewCodeFaktorListTakhfifKala(frFaktorListTakhfifKala newCode)");
                             oprStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -395,7 +395,7 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus NewCodeFaktorListTakhfifKala(frFaktorListTakhfifKala newCode)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus NewCodeFaktorListTakhfifKala(frFaktorListTakhfifKala newCode)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -403,7 +403,7 @@ namespace DALC.KharidForush
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, err, "public GeneralDAL.OperationStatus NewCodeFaktorListTakhfifKala(frFaktorListTakhfifKala newCode)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus NewCodeFaktorListTakhfifKala(frFaktorListTakhfifKala newCode)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
 
             }
@@ -462,7 +462,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus CheackCodeFaktorListTakhfifKala(frFaktorListTakhfifKala lod)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheackCodeFaktorListTakhfifKala(frFaktorListTakhfifKala lod)");
                             oprStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -471,7 +471,7 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus CheackCodeFaktorListTakhfifKala(frFaktorListTakhfifKala lod)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheackCodeFaktorListTakhfifKala(frFaktorListTakhfifKala lod)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -479,7 +479,7 @@ namespace DALC.KharidForush
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, err, "public GeneralDAL.OperationStatus CheackCodeFaktorListTakhfifKala(frFaktorListTakhfifKala lod)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus CheackCodeFaktorListTakhfifKala(frFaktorListTakhfifKala lod)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
 
             }
@@ -563,7 +563,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadGoruhiKala(List<frFaktorListTakhfifKalaArticle> frLst, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadGoruhiKala(List<frFaktorListTakhfifKalaArticle> frLst, axReportFilterNew axFil)");
                             oprStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -572,7 +572,7 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadGoruhiKala(List<frFaktorListTakhfifKalaArticle> frLst, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadGoruhiKala(List<frFaktorListTakhfifKalaArticle> frLst, axReportFilterNew axFil)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -580,7 +580,7 @@ namespace DALC.KharidForush
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, err, "public GeneralDAL.OperationStatus LoadGoruhiKala(List<frFaktorListTakhfifKalaArticle> frLst, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadGoruhiKala(List<frFaktorListTakhfifKalaArticle> frLst, axReportFilterNew axFil)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
 
             }

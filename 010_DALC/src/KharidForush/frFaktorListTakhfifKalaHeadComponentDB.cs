@@ -114,7 +114,7 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         Result = global::DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertFaktorListTakhfifKalaHead(frFaktorListTakhfifKalaHead FaktorListTakhfifKalaHeadIns)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFaktorListTakhfifKalaHead(frFaktorListTakhfifKalaHead FaktorListTakhfifKalaHeadIns)");
                     }
 
                 }
@@ -122,7 +122,7 @@ namespace DALC.KharidForush
             catch (Exception ex)
             {
                 Result = global::DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus InsertFaktorListTakhfifKalaHead(frFaktorListTakhfifKalaHead FaktorListTakhfifKalaHeadIns)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFaktorListTakhfifKalaHead(frFaktorListTakhfifKalaHead FaktorListTakhfifKalaHeadIns)");
             }
 
             return Result;
@@ -186,7 +186,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<FaktorListTakhfifKalaHead> ivAnbList, FaktorListTakhfifKalaHead ivAnbFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<FaktorListTakhfifKalaHead> ivAnbList, FaktorListTakhfifKalaHead ivAnbFilter)");
                             Result = global::DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -195,7 +195,7 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<FaktorListTakhfifKalaHead> ivAnbList, FaktorListTakhfifKalaHead ivAnbFilter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<FaktorListTakhfifKalaHead> ivAnbList, FaktorListTakhfifKalaHead ivAnbFilter)");
                         Result = global::DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -203,7 +203,7 @@ namespace DALC.KharidForush
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<FaktorListTakhfifKalaHead> ivAnbList, FaktorListTakhfifKalaHead ivAnbFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvAnbarList(List<FaktorListTakhfifKalaHead> ivAnbList, FaktorListTakhfifKalaHead ivAnbFilter)");
                 Result = global::DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -396,7 +396,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKala(frFaktorListTakhfifKalaHead frFaklst)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKala(frFaktorListTakhfifKalaHead frFaklst)");
                             Result = global::DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -405,7 +405,7 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKala(frFaktorListTakhfifKalaHead frFaklst)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKala(frFaktorListTakhfifKalaHead frFaklst)");
                         Result = global::DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -413,7 +413,7 @@ namespace DALC.KharidForush
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKala(frFaktorListTakhfifKalaHead frFaklst)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKala(frFaktorListTakhfifKalaHead frFaklst)");
                 Result = global::DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -467,7 +467,7 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         Result = global::DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteFaktorListTakhfifKala(frFaktorListTakhfifKalaHead frFak)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteFaktorListTakhfifKala(frFaktorListTakhfifKalaHead frFak)");
                     }
 
                 }
@@ -475,7 +475,7 @@ namespace DALC.KharidForush
             catch (Exception ex)
             {
                 Result = global::DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteFaktorListTakhfifKala(frFaktorListTakhfifKalaHead frFak)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteFaktorListTakhfifKala(frFaktorListTakhfifKalaHead frFak)");
             }
 
             return Result;
@@ -535,7 +535,7 @@ namespace DALC.KharidForush
                         catch (Exception ex)
                         {
                             Result = global::DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKalaHead(DataSet dtFr, frFaktorListTakhfifKalaHead _ReturnFaktorListTakhfifKalaHead)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKalaHead(DataSet dtFr, frFaktorListTakhfifKalaHead _ReturnFaktorListTakhfifKalaHead)");
                         }
 
                         sqlConn.Close();
@@ -543,7 +543,7 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         Result = global::DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKalaHead(DataSet dtFr, frFaktorListTakhfifKalaHead _ReturnFaktorListTakhfifKalaHead)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKalaHead(DataSet dtFr, frFaktorListTakhfifKalaHead _ReturnFaktorListTakhfifKalaHead)");
                     }
 
                 }
@@ -552,7 +552,7 @@ namespace DALC.KharidForush
             catch (Exception ex)
             {
                 Result = global::DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKalaHead(DataSet dtFr, frFaktorListTakhfifKalaHead _ReturnFaktorListTakhfifKalaHead)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorListTakhfifKalaHead(DataSet dtFr, frFaktorListTakhfifKalaHead _ReturnFaktorListTakhfifKalaHead)");
             }
 
             return Result;
@@ -618,7 +618,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadKalaListTakhfifOnThisDate(List<frFaktorListTakhfifKalaHead> frList, frFaktorListTakhfifKalaHead frFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadKalaListTakhfifOnThisDate(List<frFaktorListTakhfifKalaHead> frList, frFaktorListTakhfifKalaHead frFilter)");
                             Result = global::DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -627,7 +627,7 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadKalaListTakhfifOnThisDate(List<frFaktorListTakhfifKalaHead> frList, frFaktorListTakhfifKalaHead frFilter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadKalaListTakhfifOnThisDate(List<frFaktorListTakhfifKalaHead> frList, frFaktorListTakhfifKalaHead frFilter)");
                         Result = global::DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -635,7 +635,7 @@ namespace DALC.KharidForush
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadKalaListTakhfifOnThisDate(List<frFaktorListTakhfifKalaHead> frList, frFaktorListTakhfifKalaHead frFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadKalaListTakhfifOnThisDate(List<frFaktorListTakhfifKalaHead> frList, frFaktorListTakhfifKalaHead frFilter)");
                 Result = global::DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -737,7 +737,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadTakhfifThisKalaOnDate(frFaktorListTakhfifKalaHead frLod)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTakhfifThisKalaOnDate(frFaktorListTakhfifKalaHead frLod)");
                             Result = global::DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -746,7 +746,7 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadTakhfifThisKalaOnDate(frFaktorListTakhfifKalaHead frLod)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTakhfifThisKalaOnDate(frFaktorListTakhfifKalaHead frLod)");
                         Result = global::DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -754,7 +754,7 @@ namespace DALC.KharidForush
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadTakhfifThisKalaOnDate(frFaktorListTakhfifKalaHead frLod)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTakhfifThisKalaOnDate(frFaktorListTakhfifKalaHead frLod)");
                 Result = global::DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -805,7 +805,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadHasGardeshListTakhfifKalaHead(frFaktorListTakhfifKalaHead frHead)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadHasGardeshListTakhfifKalaHead(frFaktorListTakhfifKalaHead frHead)");
                             Result = global::DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -814,7 +814,7 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadHasGardeshListTakhfifKalaHead(frFaktorListTakhfifKalaHead frHead)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadHasGardeshListTakhfifKalaHead(frFaktorListTakhfifKalaHead frHead)");
                         Result = global::DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -822,7 +822,7 @@ namespace DALC.KharidForush
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadHasGardeshListTakhfifKalaHead(frFaktorListTakhfifKalaHead frHead)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadHasGardeshListTakhfifKalaHead(frFaktorListTakhfifKalaHead frHead)");
                 Result = global::DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
 

@@ -37,7 +37,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DALC, exp, "public void LoadPrint(int filter, List<string> tables)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public void LoadPrint(int filter, List<string> tables)");
             }
             return false;
         }
@@ -58,7 +58,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DALC, exp, "public axFaktorHeadPrint LoadPrintFaktorHeadAndArticle(int filter)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public axFaktorHeadPrint LoadPrintFaktorHeadAndArticle(int filter)");
             }
             return new axFaktorHeadPrint();
         }
@@ -104,7 +104,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DALC, exp, "public frSefareshatHeadPrint LoadPrintSefareshHead(int filter)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public frSefareshatHeadPrint LoadPrintSefareshHead(int filter)");
             }
             return new frSefareshatHeadPrint();
         }
@@ -121,7 +121,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DALC, exp, "public List<axFaktorArticlePrint> LoadPrintFaktorArticle(int filter)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public List<axFaktorArticlePrint> LoadPrintFaktorArticle(int filter)");
             }
             return new List<axFaktorArticlePrint>();
         }
@@ -142,7 +142,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DALC, exp, "public List<axKalahaPrint> LoadPrintFaktorKala(int filter)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public List<axKalahaPrint> LoadPrintFaktorKala(int filter)");
             }
             return new List<axKalahaPrint>();
         }
@@ -163,7 +163,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DALC, exp, "public axHesabPrint LoadPrintHeadHesab(int filter)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public axHesabPrint LoadPrintHeadHesab(int filter)");
             }
             return new axHesabPrint();
         }
@@ -184,7 +184,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DALC, exp, "public axMarkaz1Print LoadPrintHeadMarkaz1(string filter)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public axMarkaz1Print LoadPrintHeadMarkaz1(string filter)");
             }
             return new axMarkaz1Print();
         }
@@ -204,7 +204,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DALC, exp, "public axMarkaz2Print LoadPrintHeadMarkaz2(string filter)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public axMarkaz2Print LoadPrintHeadMarkaz2(string filter)");
             }
             return new axMarkaz2Print();
         }
@@ -224,7 +224,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DALC, exp, "public axMarkaz3Print LoadPrintHeadMarkaz3(string filter)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public axMarkaz3Print LoadPrintHeadMarkaz3(string filter)");
             }
             return new axMarkaz3Print();
         }
@@ -245,7 +245,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DALC, exp, "public axGroh1Print LoadPrintHeadG1(string filter)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public axGroh1Print LoadPrintHeadG1(string filter)");
             }
             return new axGroh1Print();
         }
@@ -262,7 +262,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DALC, exp, "public axGroh2Print LoadPrintHeadG2(string filter)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public axGroh2Print LoadPrintHeadG2(string filter)");
             }
             return new axGroh2Print();
         }
@@ -279,7 +279,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DALC, exp, "public axGroh3Print LoadPrintHeadG3(string filter)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public axGroh3Print LoadPrintHeadG3(string filter)");
             }
             return new axGroh3Print();
         }
@@ -296,7 +296,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DALC, exp, "public axGroh4Print LoadPrintHeadG4(string filter)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public axGroh4Print LoadPrintHeadG4(string filter)");
             }
             return new axGroh4Print();
         }
@@ -313,7 +313,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DALC, exp, "public axGroh5Print LoadPrintHeadG5(string filter)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public axGroh5Print LoadPrintHeadG5(string filter)");
             }
             return new axGroh5Print();
         }
@@ -330,7 +330,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DALC, exp, "public axGroh6Print LoadPrintHeadG6(string filter)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public axGroh6Print LoadPrintHeadG6(string filter)");
             }
             return new axGroh6Print();
         }
@@ -347,7 +347,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DALC, exp, "public axGroh7Print LoadPrintHeadG7(string filter)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public axGroh7Print LoadPrintHeadG7(string filter)");
             }
             return new axGroh7Print();
         }
@@ -364,7 +364,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DALC, exp, "public axGroh8Print LoadPrintHeadG8(string filter)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public axGroh8Print LoadPrintHeadG8(string filter)");
             }
             return new axGroh8Print();
         }

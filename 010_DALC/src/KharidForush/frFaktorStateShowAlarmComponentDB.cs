@@ -66,7 +66,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DALC, exp, "public List<NotifyMessage> LoadFaktorForush(NotifyMessageFilter filterFaktorForush)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public List<NotifyMessage> LoadFaktorForush(NotifyMessageFilter filterFaktorForush)");
                 return new List<FaktorHeadForShowNotifyList>();
             }
         }
@@ -89,7 +89,7 @@ namespace DALC.KharidForush
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DALC, exp, "public void InsertNotificationViewProperties(string DataNotificationID)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public void InsertNotificationViewProperties(string DataNotificationID)");
             }
         }
     }

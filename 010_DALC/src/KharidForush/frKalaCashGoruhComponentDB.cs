@@ -125,14 +125,14 @@ namespace DALC.KharidForush
                     catch (Exception Exxx)
                     {
                         _Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, Exxx, "public GeneralDAL.OperationStatus Insert(frKalaCashGoruh _Ins)" );
+                        Logger.Log(Logger.LogLayer.DAL, Exxx, "public GeneralDAL.OperationStatus Insert(frKalaCashGoruh _Ins)" );
                     }
                 }
             }
             catch (Exception Extasdsa)
             {
                 _Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, Extasdsa, "public GeneralDAL.OperationStatus Insert(frKalaCashGoruh _Ins)" );
+                Logger.Log(Logger.LogLayer.DAL, Extasdsa, "public GeneralDAL.OperationStatus Insert(frKalaCashGoruh _Ins)" );
             }
 
             return _Status;
@@ -187,14 +187,14 @@ namespace DALC.KharidForush
                     catch (Exception Exxx)
                     {
                         _Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, Exxx, "public GeneralDAL.OperationStatus Delete(frKalaCashGoruh _Del)" );
+                        Logger.Log(Logger.LogLayer.DAL, Exxx, "public GeneralDAL.OperationStatus Delete(frKalaCashGoruh _Del)" );
                     }
                 }
             }
             catch (Exception Extasdsa)
             {
                 _Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, Extasdsa, "public GeneralDAL.OperationStatus Delete(frKalaCashGoruh _Del)" );
+                Logger.Log(Logger.LogLayer.DAL, Extasdsa, "public GeneralDAL.OperationStatus Delete(frKalaCashGoruh _Del)" );
             }
 
             return _Status;
@@ -239,7 +239,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception Exx)
                         {
-                            Logger.Log(Logger.LogLayer.DataLayer, Exx, "public GeneralDAL.OperationStatus Load(frKalaCashGoruh lod)" );
+                            Logger.Log(Logger.LogLayer.DAL, Exx, "public GeneralDAL.OperationStatus Load(frKalaCashGoruh lod)" );
                             _Status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -249,14 +249,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, Ex, "public GeneralDAL.OperationStatus Load(frKalaCashGoruh lod)" );
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus Load(frKalaCashGoruh lod)" );
                         _Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ExL)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ExL, "public GeneralDAL.OperationStatus Load(frKalaCashGoruh lod)" );
+                Logger.Log(Logger.LogLayer.DAL, ExL, "public GeneralDAL.OperationStatus Load(frKalaCashGoruh lod)" );
                 _Status = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -304,7 +304,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception Exx)
                         {
-                            Logger.Log(Logger.LogLayer.DataLayer, Exx, "public GeneralDAL.OperationStatus NewCode(frKalaCashGoruh newCode)" );
+                            Logger.Log(Logger.LogLayer.DAL, Exx, "public GeneralDAL.OperationStatus NewCode(frKalaCashGoruh newCode)" );
                             _Status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -314,14 +314,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, Ex, "public GeneralDAL.OperationStatus NewCode(frKalaCashGoruh newCode)" );
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus NewCode(frKalaCashGoruh newCode)" );
                         _Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ExL)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ExL, "public GeneralDAL.OperationStatus NewCode(frKalaCashGoruh newCode)" );
+                Logger.Log(Logger.LogLayer.DAL, ExL, "public GeneralDAL.OperationStatus NewCode(frKalaCashGoruh newCode)" );
                 _Status = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -373,7 +373,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception Exx)
                         {
-                            Logger.Log(Logger.LogLayer.DataLayer, Exx, "public GeneralDAL.OperationStatus Load(List<frKalaCashGoruh> lst, frKalaCashGoruh frFilter)" );
+                            Logger.Log(Logger.LogLayer.DAL, Exx, "public GeneralDAL.OperationStatus Load(List<frKalaCashGoruh> lst, frKalaCashGoruh frFilter)" );
                             _Status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         _SQLDRD.Close();
@@ -381,14 +381,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, Ex, "public GeneralDAL.OperationStatus Load(List<frKalaCashGoruh> lst, frKalaCashGoruh frFilter)" );
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus Load(List<frKalaCashGoruh> lst, frKalaCashGoruh frFilter)" );
                         _Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ExL)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ExL, "public GeneralDAL.OperationStatus Load(List<frKalaCashGoruh> lst, frKalaCashGoruh frFilter)" );
+                Logger.Log(Logger.LogLayer.DAL, ExL, "public GeneralDAL.OperationStatus Load(List<frKalaCashGoruh> lst, frKalaCashGoruh frFilter)" );
                 _Status = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -526,14 +526,14 @@ namespace DALC.KharidForush
                     catch (Exception Exxx)
                     {
                         _Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, Exxx, "public GeneralDAL.OperationStatus InsertLink(frKalaCashGoruhLinkedKala _Ins)" );
+                        Logger.Log(Logger.LogLayer.DAL, Exxx, "public GeneralDAL.OperationStatus InsertLink(frKalaCashGoruhLinkedKala _Ins)" );
                     }
                 }
             }
             catch (Exception Extasdsa)
             {
                 _Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, Extasdsa, "public GeneralDAL.OperationStatus InsertLink(frKalaCashGoruhLinkedKala _Ins)" );
+                Logger.Log(Logger.LogLayer.DAL, Extasdsa, "public GeneralDAL.OperationStatus InsertLink(frKalaCashGoruhLinkedKala _Ins)" );
             }
 
             return _Status;
@@ -585,14 +585,14 @@ namespace DALC.KharidForush
                     catch (Exception Exxx)
                     {
                         _Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, Exxx, "public GeneralDAL.OperationStatus DeleteLink(frKalaCashGoruh _Del)" );
+                        Logger.Log(Logger.LogLayer.DAL, Exxx, "public GeneralDAL.OperationStatus DeleteLink(frKalaCashGoruh _Del)" );
                     }
                 }
             }
             catch (Exception Extasdsa)
             {
                 _Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, Extasdsa, "public GeneralDAL.OperationStatus DeleteLink(frKalaCashGoruh _Del)" );
+                Logger.Log(Logger.LogLayer.DAL, Extasdsa, "public GeneralDAL.OperationStatus DeleteLink(frKalaCashGoruh _Del)" );
             }
 
             return _Status;
@@ -668,7 +668,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception Exx)
                         {
-                            Logger.Log(Logger.LogLayer.DataLayer, Exx, "public GeneralDAL.OperationStatus LoadLink(List<axKalaha> lst, frKalaCashGoruh frFilter)" );
+                            Logger.Log(Logger.LogLayer.DAL, Exx, "public GeneralDAL.OperationStatus LoadLink(List<axKalaha> lst, frKalaCashGoruh frFilter)" );
                             _Status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         _SQLDRD.Close();
@@ -676,14 +676,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, Ex, "public GeneralDAL.OperationStatus LoadLink(List<axKalaha> lst, frKalaCashGoruh frFilter)" );
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadLink(List<axKalaha> lst, frKalaCashGoruh frFilter)" );
                         _Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ExL)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ExL, "public GeneralDAL.OperationStatus LoadLink(List<axKalaha> lst, frKalaCashGoruh frFilter)" );
+                Logger.Log(Logger.LogLayer.DAL, ExL, "public GeneralDAL.OperationStatus LoadLink(List<axKalaha> lst, frKalaCashGoruh frFilter)" );
                 _Status = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -739,7 +739,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception Exx)
                         {
-                            Logger.Log(Logger.LogLayer.DataLayer, Exx, "public GeneralDAL.OperationStatus LoadLink(List<string> lst, frKalaCashGoruh frFilter)" );
+                            Logger.Log(Logger.LogLayer.DAL, Exx, "public GeneralDAL.OperationStatus LoadLink(List<string> lst, frKalaCashGoruh frFilter)" );
                             _Status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         _SQLDRD.Close();
@@ -747,14 +747,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, Ex, "public GeneralDAL.OperationStatus LoadLink(List<string> lst, frKalaCashGoruh frFilter)" );
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadLink(List<string> lst, frKalaCashGoruh frFilter)" );
                         _Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ExL)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ExL, "public GeneralDAL.OperationStatus LoadLink(List<string> lst, frKalaCashGoruh frFilter)" );
+                Logger.Log(Logger.LogLayer.DAL, ExL, "public GeneralDAL.OperationStatus LoadLink(List<string> lst, frKalaCashGoruh frFilter)" );
                 _Status = GeneralDAL.OperationStatus.UnhandledError;
             }
 

@@ -369,7 +369,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception exc)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, exc, "public GeneralDAL.OperationStatus Load(List<frListMoshtariIxledor> lst, axReportFilterNew frFilter, int _MoshtariType)");
+                            Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus Load(List<frListMoshtariIxledor> lst, axReportFilterNew frFilter, int _MoshtariType)");
                             _status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         #region Close Streams
@@ -383,14 +383,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception exc)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, exc, "public GeneralDAL.OperationStatus Load(List<frListMoshtariIxledor> lst, axReportFilterNew frFilter, int _MoshtariType)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus Load(List<frListMoshtariIxledor> lst, axReportFilterNew frFilter, int _MoshtariType)");
                         _status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception exc)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, exc, "public GeneralDAL.OperationStatus Load(List<frListMoshtariIxledor> lst, axReportFilterNew frFilter, int _MoshtariType)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus Load(List<frListMoshtariIxledor> lst, axReportFilterNew frFilter, int _MoshtariType)");
                 _status = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -447,7 +447,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception exc)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, exc, "public GeneralDAL.OperationStatus Load(List<frListMoshtariIxledor> lst, axReportFilterNew frFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus Load(List<frListMoshtariIxledor> lst, axReportFilterNew frFilter)");
                             _status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         #region Close Streams
@@ -459,14 +459,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception exc)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, exc, "public GeneralDAL.OperationStatus Load(List<frListMoshtariIxledor> lst, axReportFilterNew frFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus Load(List<frListMoshtariIxledor> lst, axReportFilterNew frFilter)");
                         _status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception exc)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, exc, "public GeneralDAL.OperationStatus Load(List<frListMoshtariIxledor> lst, axReportFilterNew frFilter)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus Load(List<frListMoshtariIxledor> lst, axReportFilterNew frFilter)");
                 _status = GeneralDAL.OperationStatus.UnhandledError;
             }
 

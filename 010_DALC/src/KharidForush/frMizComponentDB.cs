@@ -95,14 +95,14 @@ namespace DALC.KharidForush
                             // A failure while reading rows is reported as InvalidArgument, not as
                             // a database access failure.
                             mstt = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus Load(List<frMiz> _Lst, int _CodeType)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<frMiz> _Lst, int _CodeType)");
                         }
                         Reader.Close();
                         con.Close();
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus Load(List<frMiz> _Lst, int _CodeType)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<frMiz> _Lst, int _CodeType)");
                         mstt = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -110,7 +110,7 @@ namespace DALC.KharidForush
             catch (Exception ex)
             {
                 mstt = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus Load(List<frMiz> _Lst, int _CodeType)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<frMiz> _Lst, int _CodeType)");
             }
             return mstt;
         }
@@ -163,14 +163,14 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         mstt = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReservMiz(frMiz _miz)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReservMiz(frMiz _miz)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 mstt = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus ReservMiz(frMiz _miz)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReservMiz(frMiz _miz)");
             }
             return mstt;
         }
@@ -222,14 +222,14 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         mstt = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus UnReservMiz(frMiz _miz)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus UnReservMiz(frMiz _miz)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 mstt = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus UnReservMiz(frMiz _miz)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus UnReservMiz(frMiz _miz)");
             }
             return mstt;
         }
@@ -294,14 +294,14 @@ namespace DALC.KharidForush
                         catch (Exception ex)
                         {
                             mstt = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadListForShow(List<frMiz> _Lst)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListForShow(List<frMiz> _Lst)");
                         }
                         Reader.Close();
                         con.Close();
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadListForShow(List<frMiz> _Lst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListForShow(List<frMiz> _Lst)");
                         mstt = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -309,7 +309,7 @@ namespace DALC.KharidForush
             catch (Exception ex)
             {
                 mstt = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadListForShow(List<frMiz> _Lst)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListForShow(List<frMiz> _Lst)");
             }
             return mstt;
         }

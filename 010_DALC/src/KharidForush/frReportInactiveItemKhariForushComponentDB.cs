@@ -37,7 +37,7 @@ namespace DALC.KharidForush
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.BLLayer, ex, "public GeneralDAL.OperationStatus LoadReportInactiveItemKharidForush(DataSet dtSet, axReportFilterNew axFil, axSetup axSet, KarbarClass user, frInsertEditeTypeMablagReport frType)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadReportInactiveItemKharidForush(DataSet dtSet, axReportFilterNew axFil, axSetup axSet, KarbarClass user, frInsertEditeTypeMablagReport frType)");
                         }
 
                         cn.Close();
@@ -45,14 +45,14 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.BLLayer, ex, "public GeneralDAL.OperationStatus LoadReportInactiveItemKharidForush(DataSet dtSet, axReportFilterNew axFil, axSetup axSet, KarbarClass user, frInsertEditeTypeMablagReport frType)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadReportInactiveItemKharidForush(DataSet dtSet, axReportFilterNew axFil, axSetup axSet, KarbarClass user, frInsertEditeTypeMablagReport frType)");
                     }
                 }                
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BLLayer, ex, "public GeneralDAL.OperationStatus LoadReportInactiveItemKharidForush(DataSet dtSet, axReportFilterNew axFil, axSetup axSet, KarbarClass user, frInsertEditeTypeMablagReport frType)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadReportInactiveItemKharidForush(DataSet dtSet, axReportFilterNew axFil, axSetup axSet, KarbarClass user, frInsertEditeTypeMablagReport frType)");
             }
             return status;
         }
@@ -84,7 +84,7 @@ namespace DALC.KharidForush
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.BLLayer, ex, "public GeneralDAL.OperationStatus LoadReportInactiveMoshtariKharidForush(DataSet dtSet, axReportFilterNew axFil, axSetup axSet, KarbarClass user, frInsertEditeTypeMablagReport frType)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadReportInactiveMoshtariKharidForush(DataSet dtSet, axReportFilterNew axFil, axSetup axSet, KarbarClass user, frInsertEditeTypeMablagReport frType)");
                         }
 
                         cn.Close();
@@ -92,14 +92,14 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.BLLayer, ex, "public GeneralDAL.OperationStatus LoadReportInactiveMoshtariKharidForush(DataSet dtSet, axReportFilterNew axFil, axSetup axSet, KarbarClass user, frInsertEditeTypeMablagReport frType)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadReportInactiveMoshtariKharidForush(DataSet dtSet, axReportFilterNew axFil, axSetup axSet, KarbarClass user, frInsertEditeTypeMablagReport frType)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BLLayer, ex, "public GeneralDAL.OperationStatus LoadReportInactiveMoshtariKharidForush(DataSet dtSet, axReportFilterNew axFil, axSetup axSet, KarbarClass user, frInsertEditeTypeMablagReport frType)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadReportInactiveMoshtariKharidForush(DataSet dtSet, axReportFilterNew axFil, axSetup axSet, KarbarClass user, frInsertEditeTypeMablagReport frType)");
             }
             return status;
         }

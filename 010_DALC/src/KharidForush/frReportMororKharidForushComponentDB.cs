@@ -53,14 +53,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus UpdateTabagheBandiFaktorFromTabagheBandi()");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus UpdateTabagheBandiFaktorFromTabagheBandi()");
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus UpdateTabagheBandiFaktorFromTabagheBandi()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus UpdateTabagheBandiFaktorFromTabagheBandi()");
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -270,7 +270,7 @@ namespace DALC.KharidForush
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadReportArticleSanadMoghabel(DataSet dtSet, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportArticleSanadMoghabel(DataSet dtSet, axReportFilterNew axFil)");
                 return new List<BeTafkik>();
             }
         }
@@ -287,7 +287,7 @@ namespace DALC.KharidForush
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadReportMororKharidForushBeTafkikHesab(DataSet dtSet, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportMororKharidForushBeTafkikHesab(DataSet dtSet, axReportFilterNew axFil)");
                 return new List<BeTafkik>();
             }
         }
@@ -304,7 +304,7 @@ namespace DALC.KharidForush
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadReportMororKharidForushBeTafkikMarkaz1(DataSet dtSet, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportMororKharidForushBeTafkikMarkaz1(DataSet dtSet, axReportFilterNew axFil)");
                 return new List<BeTafkik>();
             }
         }
@@ -321,7 +321,7 @@ namespace DALC.KharidForush
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadReportMororKharidForushBeTafkikMarkaz2(DataSet dtSet, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportMororKharidForushBeTafkikMarkaz2(DataSet dtSet, axReportFilterNew axFil)");
                 return new List<BeTafkik>();
             }
         }
@@ -338,7 +338,7 @@ namespace DALC.KharidForush
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadReportMororKharidForushBeTafkikMarkaz3(DataSet dtSet, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportMororKharidForushBeTafkikMarkaz3(DataSet dtSet, axReportFilterNew axFil)");
                 return new List<BeTafkik>();
             }
         }
@@ -724,7 +724,7 @@ namespace DALC.KharidForush
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadReportArticleSanadMoghabel(DataSet dtSet, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadReportArticleSanadMoghabel(DataSet dtSet, axReportFilterNew axFil)");
                 return new List<RizGardesh>();
             }
         }

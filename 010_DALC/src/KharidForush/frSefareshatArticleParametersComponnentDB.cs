@@ -74,7 +74,7 @@ namespace DALC.KharidForush
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BL, ex, "public void Save(SqlConnection connection, frSefareshatArticle article)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public void Save(SqlConnection connection, frSefareshatArticle article)");
             }
         }
     }

@@ -96,7 +96,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticle(frSefareshatList _ReturnSefareshatList, List<frSefareshatKalaStateArticle> _lst)"
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticle(frSefareshatList _ReturnSefareshatList, List<frSefareshatKalaStateArticle> _lst)"
                                                                    );
                             _Status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -108,7 +108,7 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticle(frSefareshatList _ReturnSefareshatList, List<frSefareshatKalaStateArticle> _lst)"
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticle(frSefareshatList _ReturnSefareshatList, List<frSefareshatKalaStateArticle> _lst)"
                                 );
                         _Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -116,7 +116,7 @@ namespace DALC.KharidForush
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticle(frSefareshatList _ReturnSefareshatList, List<frSefareshatKalaStateArticle> _lst)"
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticle(frSefareshatList _ReturnSefareshatList, List<frSefareshatKalaStateArticle> _lst)"
                         );
                 _Status = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -282,7 +282,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticleBeTafkikBarge(List<frSefareshatKalaStateArticle> _lst, axReportFilterNew axFil)"
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticleBeTafkikBarge(List<frSefareshatKalaStateArticle> _lst, axReportFilterNew axFil)"
                                                                    );
                             _Status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -292,7 +292,7 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticleBeTafkikBarge(List<frSefareshatKalaStateArticle> _lst, axReportFilterNew axFil)"
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticleBeTafkikBarge(List<frSefareshatKalaStateArticle> _lst, axReportFilterNew axFil)"
                                 );
                         _Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -300,7 +300,7 @@ namespace DALC.KharidForush
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticleBeTafkikBarge(List<frSefareshatKalaStateArticle> _lst, axReportFilterNew axFil)"
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticleBeTafkikBarge(List<frSefareshatKalaStateArticle> _lst, axReportFilterNew axFil)"
                         );
                 _Status = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -598,7 +598,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticleBeTafkikKala(List<frSefareshatKalaStateArticle> _lst, axReportFilterNew axFil)"
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticleBeTafkikKala(List<frSefareshatKalaStateArticle> _lst, axReportFilterNew axFil)"
                                                                    );
                             _Status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -608,7 +608,7 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticleBeTafkikKala(List<frSefareshatKalaStateArticle> _lst, axReportFilterNew axFil)"
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticleBeTafkikKala(List<frSefareshatKalaStateArticle> _lst, axReportFilterNew axFil)"
                                 );
                         _Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -616,7 +616,7 @@ namespace DALC.KharidForush
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticleBeTafkikKala(List<frSefareshatKalaStateArticle> _lst, axReportFilterNew axFil)"
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticleBeTafkikKala(List<frSefareshatKalaStateArticle> _lst, axReportFilterNew axFil)"
                         );
                 _Status = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -768,7 +768,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticleBeTafkikMoshtari(List<frSefareshatKalaStateArticle> _lst, axReportFilterNew axFil)"
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticleBeTafkikMoshtari(List<frSefareshatKalaStateArticle> _lst, axReportFilterNew axFil)"
                                                                    );
                             _Status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -778,7 +778,7 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticleBeTafkikMoshtari(List<frSefareshatKalaStateArticle> _lst, axReportFilterNew axFil)"
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticleBeTafkikMoshtari(List<frSefareshatKalaStateArticle> _lst, axReportFilterNew axFil)"
                                 );
                         _Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -786,7 +786,7 @@ namespace DALC.KharidForush
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticleBeTafkikMoshtari(List<frSefareshatKalaStateArticle> _lst, axReportFilterNew axFil)"
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSefareshStateArticleBeTafkikMoshtari(List<frSefareshatKalaStateArticle> _lst, axReportFilterNew axFil)"
                         );
                 _Status = GeneralDAL.OperationStatus.UnhandledError;
             }

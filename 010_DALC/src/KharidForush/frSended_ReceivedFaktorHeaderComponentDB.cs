@@ -93,7 +93,7 @@ namespace DALC.KharidForush
                         // This catch covers open, execute and commit failures. If the commit is
                         // not reached, disposing the transaction rolls back the work.
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus InsertRecived(frSended_ReceivedFaktorHeader ins)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertRecived(frSended_ReceivedFaktorHeader ins)");
                     }
 
                     #endregion
@@ -105,7 +105,7 @@ namespace DALC.KharidForush
                 // This catches failures that happen before the connection is used, such as
                 // parameter setup.
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data, e, "public GeneralDAL.OperationStatus InsertRecived(frSended_ReceivedFaktorHeader ins)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus InsertRecived(frSended_ReceivedFaktorHeader ins)");
             }
             return status;
         }
@@ -204,7 +204,7 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus InsertRecived(frSended_ReceivedFaktorHeader ins)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertRecived(frSended_ReceivedFaktorHeader ins)");
                     }
 
                     #endregion
@@ -214,7 +214,7 @@ namespace DALC.KharidForush
             catch (Exception e) // 3.catch (Exception e)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data, e, "public GeneralDAL.OperationStatus InsertRecived(frSended_ReceivedFaktorHeader ins)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus InsertRecived(frSended_ReceivedFaktorHeader ins)");
             }
             return status;
         }
@@ -300,7 +300,7 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus DeleteRecived(Guid _guid, int _CodeBranch)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteRecived(Guid _guid, int _CodeBranch)");
                     }
 
                     #endregion
@@ -310,7 +310,7 @@ namespace DALC.KharidForush
             catch (Exception e) // 3.catch (Exception e)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data, e, "public GeneralDAL.OperationStatus DeleteRecived(Guid _guid, int _CodeBranch)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteRecived(Guid _guid, int _CodeBranch)");
             }
             return status;
         }
@@ -397,7 +397,7 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus InsertSended(frSended_ReceivedFaktorHeader ins)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSended(frSended_ReceivedFaktorHeader ins)");
                     }
 
                     #endregion
@@ -407,7 +407,7 @@ namespace DALC.KharidForush
             catch (Exception e) // 3.catch (Exception e)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data, e, "public GeneralDAL.OperationStatus InsertSended(frSended_ReceivedFaktorHeader ins)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus InsertSended(frSended_ReceivedFaktorHeader ins)");
             }
             return status;
         }
@@ -487,7 +487,7 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus DeleteSended(Guid _guid)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteSended(Guid _guid)");
                     }
 
                     #endregion
@@ -497,7 +497,7 @@ namespace DALC.KharidForush
             catch (Exception e) // 3.catch (Exception e)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Data, e, "public GeneralDAL.OperationStatus DeleteSended(Guid _guid)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteSended(Guid _guid)");
             }
             return status;
         }
@@ -576,7 +576,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception e)
                         {
-                            Logger.Log(Logger.LogLayer.Data, e, "public GeneralDAL.OperationStatus LoadFaktorsForSend(List<int> _Lst)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadFaktorsForSend(List<int> _Lst)");
                             // If reading fails partway, the list keeps the rows added so far and
                             // the status reports InvalidArgument.
                             status = GeneralDAL.OperationStatus.InvalidArgument;
@@ -589,7 +589,7 @@ namespace DALC.KharidForush
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.Data, e, "public GeneralDAL.OperationStatus LoadFaktorsForSend(List<int> _Lst)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadFaktorsForSend(List<int> _Lst)");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -597,7 +597,7 @@ namespace DALC.KharidForush
             }
             catch (Exception e) //  3.catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.Data, e, "public GeneralDAL.OperationStatus LoadFaktorsForSend(List<int> _Lst)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadFaktorsForSend(List<int> _Lst)");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -664,7 +664,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception e)
                         {
-                            Logger.Log(Logger.LogLayer.Data, e, "public GeneralDAL.OperationStatus LoadDeletedFaktors(List<Guid> _Lst, int _CodeBranch)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadDeletedFaktors(List<Guid> _Lst, int _CodeBranch)");
                             status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -675,7 +675,7 @@ namespace DALC.KharidForush
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.Data, e, "public GeneralDAL.OperationStatus LoadDeletedFaktors(List<Guid> _Lst, int _CodeBranch)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadDeletedFaktors(List<Guid> _Lst, int _CodeBranch)");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -683,7 +683,7 @@ namespace DALC.KharidForush
             }
             catch (Exception e) //  3.catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.Data, e, "public GeneralDAL.OperationStatus LoadDeletedFaktors(List<Guid> _Lst, int _CodeBranch)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadDeletedFaktors(List<Guid> _Lst, int _CodeBranch)");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -729,7 +729,7 @@ namespace DALC.KharidForush
             }
             catch(Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Data, ex, "public axFaktorListViewModel Load(int ID)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public axFaktorListViewModel Load(int ID)");
                 return null;
             }
         }

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Data.Sql;
 using System.Data;
 
-using cynevo.CacheApp;
 using cynevo.Setup.Utility;
 
 using CL.EntityClasses;
@@ -127,7 +126,7 @@ namespace DALC.KharidForush
                         catch (Exception ex)
                         {
                             // A failure while reading rows is reported as InvalidArgument here.
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorArticleNotSodorHavaleAnbar(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorArticleNotSodorHavaleAnbar(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter)");
 
                             osResult = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -137,7 +136,7 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorArticleNotSodorHavaleAnbar(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorArticleNotSodorHavaleAnbar(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter)");
                         // A failure to open the connection or execute the command is reported as
                         // CanNotAccessDB here.
                         osResult = GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -146,7 +145,7 @@ namespace DALC.KharidForush
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorArticleNotSodorHavaleAnbar(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorArticleNotSodorHavaleAnbar(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter)");
                 // Anything thrown before the connection block, such as building the SQL, becomes
                 // UnhandledError. That includes a null FK_tbl_axFaktorType or
                 // FK_tbl_IvAnbarFaktorToAnbarType on axFakFilter.
@@ -221,7 +220,7 @@ namespace DALC.KharidForush
                             // execute failure maps to InvalidArgument below. That is the reverse
                             // of the mapping in LoadFaktorArticleNotSodorHavaleAnbar.
                             osResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorArticleAllRowWithSerialKala(List<axFaktorArticle> list, axFaktorList axFakList, int iCodeAnbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorArticleAllRowWithSerialKala(List<axFaktorArticle> list, axFaktorList axFakList, int iCodeAnbar)");
                         }
 
                         sqlDRD.Close();
@@ -230,14 +229,14 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         osResult = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorArticleAllRowWithSerialKala(List<axFaktorArticle> list, axFaktorList axFakList, int iCodeAnbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorArticleAllRowWithSerialKala(List<axFaktorArticle> list, axFaktorList axFakList, int iCodeAnbar)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 osResult = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorArticleAllRowWithSerialKala(List<axFaktorArticle> list, axFaktorList axFakList, int iCodeAnbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorArticleAllRowWithSerialKala(List<axFaktorArticle> list, axFaktorList axFakList, int iCodeAnbar)");
             }
 
             return osResult;
@@ -647,7 +646,7 @@ namespace DALC.KharidForush
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorArticleNotSodorHavaleAnbarOnlyThisRadifAnbars(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter, int iCodeAnbar)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorArticleNotSodorHavaleAnbarOnlyThisRadifAnbars(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter, int iCodeAnbar)");
 
                             // As in LoadFaktorArticleNotSodorHavaleAnbar, a read failure gives
                             // InvalidArgument and an open or execute failure gives CanNotAccessDB.
@@ -659,14 +658,14 @@ namespace DALC.KharidForush
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorArticleNotSodorHavaleAnbarOnlyThisRadifAnbars(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter, int iCodeAnbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorArticleNotSodorHavaleAnbarOnlyThisRadifAnbars(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter, int iCodeAnbar)");
                         osResult = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadFaktorArticleNotSodorHavaleAnbarOnlyThisRadifAnbars(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter, int iCodeAnbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFaktorArticleNotSodorHavaleAnbarOnlyThisRadifAnbars(List<axFaktorArticle> axFaktorArt, axFaktorList axFakFilter, int iCodeAnbar)");
                 osResult = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -754,7 +753,7 @@ namespace DALC.KharidForush
                             // failure below gives InvalidArgument, matching
                             // LoadFaktorArticleAllRowWithSerialKala.
                             osResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus FaktorArticleLoadHavaleAnbar(List<axFaktorArticle> axSefareshArt, axFaktorList axFakFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorArticleLoadHavaleAnbar(List<axFaktorArticle> axSefareshArt, axFaktorList axFakFilter)");
                         }
 
                         sqlDRD.Close();
@@ -763,14 +762,14 @@ namespace DALC.KharidForush
                     catch (Exception ex)
                     {
                         osResult = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus FaktorArticleLoadHavaleAnbar(List<axFaktorArticle> axSefareshArt, axFaktorList axFakFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorArticleLoadHavaleAnbar(List<axFaktorArticle> axSefareshArt, axFaktorList axFakFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 osResult = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus FaktorArticleLoadHavaleAnbar(List<axFaktorArticle> axSefareshArt, axFaktorList axFakFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus FaktorArticleLoadHavaleAnbar(List<axFaktorArticle> axSefareshArt, axFaktorList axFakFilter)");
             }
 
             return osResult;

@@ -15,7 +15,6 @@ using CL.EntityClasses;
 using CL.EntityClasses.KharidForush;
 using CL.User;
 using DALC.Setting;
-using CL.EntityClasses.Setting;
 using DALC.User;
 using DALC.Pay;
 using System.Windows.Forms;

@@ -34,7 +34,7 @@ namespace MogodiFromWarehouse
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.BusinessFacadeLayer, e, "MogodiFromWarehouse::public List<dynamic> Get()");
+                Logger.Log(Logger.LogLayer.BLL, e, "MogodiFromWarehouse::public List<dynamic> Get()");
                 return new List<dynamic>();
             }
         }

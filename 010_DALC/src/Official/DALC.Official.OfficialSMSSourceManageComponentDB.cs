@@ -101,14 +101,14 @@ namespace DALC.Official
                         // Failures in Open, in the transaction or in the procedure itself all map
                         // to CanNotAccessDB. Only errors raised while the command and its
                         // parameters are being built reach UnhandledError.
-                        Logger.Log(Logger.LogLayer.DALC, exceptSql, "public GeneralDAL.OperationStatus Insert(OfficialSMSSourceManage OfficialSMSSourceManageIns)");
+                        Logger.Log(Logger.LogLayer.DAL, exceptSql, "public GeneralDAL.OperationStatus Insert(OfficialSMSSourceManage OfficialSMSSourceManageIns)");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception exceptX)
             {
-                Logger.Log(Logger.LogLayer.DALC, exceptX, "public GeneralDAL.OperationStatus Insert(OfficialSMSSourceManage OfficialSMSSourceManageIns)");
+                Logger.Log(Logger.LogLayer.DAL, exceptX, "public GeneralDAL.OperationStatus Insert(OfficialSMSSourceManage OfficialSMSSourceManageIns)");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -235,7 +235,7 @@ namespace DALC.Official
                         }
                         catch (Exception exceptSql)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, exceptSql, "public GeneralDAL.OperationStatus Load(OfficialSMSSourceManage OfficialSMSSourceManageLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, exceptSql, "public GeneralDAL.OperationStatus Load(OfficialSMSSourceManage OfficialSMSSourceManageLoad)");
                             status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -247,14 +247,14 @@ namespace DALC.Official
                     }
                     catch (Exception exceptSql)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, exceptSql, "public GeneralDAL.OperationStatus Load(OfficialSMSSourceManage OfficialSMSSourceManageLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, exceptSql, "public GeneralDAL.OperationStatus Load(OfficialSMSSourceManage OfficialSMSSourceManageLoad)");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception exceptX)
             {
-                Logger.Log(Logger.LogLayer.DALC, exceptX, "public GeneralDAL.OperationStatus Load(OfficialSMSSourceManage OfficialSMSSourceManageLoad)");
+                Logger.Log(Logger.LogLayer.DAL, exceptX, "public GeneralDAL.OperationStatus Load(OfficialSMSSourceManage OfficialSMSSourceManageLoad)");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -312,7 +312,7 @@ namespace DALC.Official
                         }
                         catch (Exception exceptSql)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, exceptSql, "public GeneralDAL.OperationStatus Load(List<OfficialSMSSourceManage> OfficialSMSSourceManageList, OfficialSMSSourceManage OfficialSMSSourceManagefil)");
+                            Logger.Log(Logger.LogLayer.DAL, exceptSql, "public GeneralDAL.OperationStatus Load(List<OfficialSMSSourceManage> OfficialSMSSourceManageList, OfficialSMSSourceManage OfficialSMSSourceManagefil)");
                             status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -321,14 +321,14 @@ namespace DALC.Official
                     }
                     catch (Exception exceptSql)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, exceptSql, "public GeneralDAL.OperationStatus Load(List<OfficialSMSSourceManage> OfficialSMSSourceManageList, OfficialSMSSourceManage OfficialSMSSourceManagefil)");
+                        Logger.Log(Logger.LogLayer.DAL, exceptSql, "public GeneralDAL.OperationStatus Load(List<OfficialSMSSourceManage> OfficialSMSSourceManageList, OfficialSMSSourceManage OfficialSMSSourceManagefil)");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception exceptX)
             {
-                Logger.Log(Logger.LogLayer.DALC, exceptX, "public GeneralDAL.OperationStatus Load(List<OfficialSMSSourceManage> OfficialSMSSourceManageList, OfficialSMSSourceManage OfficialSMSSourceManagefil)");
+                Logger.Log(Logger.LogLayer.DAL, exceptX, "public GeneralDAL.OperationStatus Load(List<OfficialSMSSourceManage> OfficialSMSSourceManageList, OfficialSMSSourceManage OfficialSMSSourceManagefil)");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -382,14 +382,14 @@ namespace DALC.Official
                     }
                     catch (Exception exceptSql)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, exceptSql, "public GeneralDAL.OperationStatus Delete(OfficialSMSSourceManage OfficialSMSSourceManageDel)");
+                        Logger.Log(Logger.LogLayer.DAL, exceptSql, "public GeneralDAL.OperationStatus Delete(OfficialSMSSourceManage OfficialSMSSourceManageDel)");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception exceptX)
             {
-                Logger.Log(Logger.LogLayer.DALC, exceptX, "public GeneralDAL.OperationStatus Delete(OfficialSMSSourceManage OfficialSMSSourceManageDel)");
+                Logger.Log(Logger.LogLayer.DAL, exceptX, "public GeneralDAL.OperationStatus Delete(OfficialSMSSourceManage OfficialSMSSourceManageDel)");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return status;
@@ -435,7 +435,7 @@ namespace DALC.Official
                         }
                         catch(Exception exceptSql)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, exceptSql, "public GeneralDAL.OperationStatus New(OfficialSMSSourceManage OfficialSMSSourceManageNew)");
+                            Logger.Log(Logger.LogLayer.DAL, exceptSql, "public GeneralDAL.OperationStatus New(OfficialSMSSourceManage OfficialSMSSourceManageNew)");
                             status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -444,7 +444,7 @@ namespace DALC.Official
                     }
                     catch (Exception exceptSql)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, exceptSql, "public GeneralDAL.OperationStatus New(OfficialSMSSourceManage OfficialSMSSourceManageNew)");
+                        Logger.Log(Logger.LogLayer.DAL, exceptSql, "public GeneralDAL.OperationStatus New(OfficialSMSSourceManage OfficialSMSSourceManageNew)");
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -452,7 +452,7 @@ namespace DALC.Official
             }
             catch (Exception exceptX)
             {
-                Logger.Log(Logger.LogLayer.DALC, exceptX, "public GeneralDAL.OperationStatus Load(OfficialSMSSourceManage OfficialSMSSourceManageLoad)");
+                Logger.Log(Logger.LogLayer.DAL, exceptX, "public GeneralDAL.OperationStatus Load(OfficialSMSSourceManage OfficialSMSSourceManageLoad)");
                 status = GeneralDAL.OperationStatus.UnhandledError;
             }
 

@@ -84,14 +84,14 @@ namespace DALC.Official
                     }//End of  try
                     catch (Exception e)
                     {
-                       Logger.Log(Logger.LogLayer.DataBase, e, "public GeneralDAL.OperationStatus OfficialAppointmentAttachesAppointment(OfficialAppointmentAttaches OfficialAppointmentAttachesIns)");
+                       Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus OfficialAppointmentAttachesAppointment(OfficialAppointmentAttaches OfficialAppointmentAttachesIns)");
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }//End of try - catch (Exception e)
                 }//End of using (SqlConnection connection = GeneralDAL.ConnectionCTL)
 			}//End of try
 			catch (Exception exc)
 			{
-			   Logger.Log(Logger.LogLayer.DataBase, exc, "public GeneralDAL.OperationStatus OfficialAppointmentAttachesAppointment(OfficialAppointmentAttaches OfficialAppointmentAttachesIns)");
+			   Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus OfficialAppointmentAttachesAppointment(OfficialAppointmentAttaches OfficialAppointmentAttachesIns)");
 				operationStatus = GeneralDAL.OperationStatus.UnhandledError;
 			}//End of try - catch(Exception exc)
             return operationStatus;
@@ -137,14 +137,14 @@ namespace DALC.Official
                     }//End of  try
                     catch (Exception e)
                     {
-                       Logger.Log(Logger.LogLayer.DataBase, e, "public GeneralDAL.OperationStatus DeleteOfficialAppointmentAttachesAppointment(OfficialAppointmentAttaches OfficialAppointmentAttachesDel)");
+                       Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteOfficialAppointmentAttachesAppointment(OfficialAppointmentAttaches OfficialAppointmentAttachesDel)");
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }//End of try - catch (Exception e)
                 }//End of using (SqlConnection connection = GeneralDAL.ConnectionCTL)
             }//End of try
             catch (Exception exc)
             {
-               Logger.Log(Logger.LogLayer.DataBase, exc, "public GeneralDAL.OperationStatus DeleteOfficialAppointmentAttachesAppointment(OfficialAppointmentAttaches OfficialAppointmentAttachesDel)");
+               Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus DeleteOfficialAppointmentAttachesAppointment(OfficialAppointmentAttaches OfficialAppointmentAttachesDel)");
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }//End of try - catch(Exception exc)
             //
@@ -239,7 +239,7 @@ namespace DALC.Official
 						}//End of try
 						catch (Exception exc)
 						{
-							Logger.Log(Logger.LogLayer.DataBase, exc, "public GeneralDAL.OperationStatus LoadOfficialAppointment(List<OfficialAppointment> OfficialAppointmentlst, axReportFilterNew axFil)");
+							Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadOfficialAppointment(List<OfficialAppointment> OfficialAppointmentlst, axReportFilterNew axFil)");
 							operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
 						}//End of try - catch (Exception exc)
 						// The reader is closed here only when no exception escaped the inner
@@ -250,14 +250,14 @@ namespace DALC.Official
 					}//End of try
 					catch (Exception e)
 					{
-						Logger.Log(Logger.LogLayer.DataBase, e, "public GeneralDAL.OperationStatus LoadOfficialAppointment(List<OfficialAppointment> OfficialAppointmentlst, axReportFilterNew axFil)");
+						Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadOfficialAppointment(List<OfficialAppointment> OfficialAppointmentlst, axReportFilterNew axFil)");
 						operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}//End of try - catch (Exception e)
 				}//End of using(SqlConnection connection = GeneralDAL.ConnectionCTL)
 			}//End of try
 			catch (Exception exc)
 			{
-				Logger.Log(Logger.LogLayer.DataBase, exc, "public GeneralDAL.OperationStatus LoadOfficialAppointment(List<OfficialAppointment> OfficialAppointmentlst, axReportFilterNew axFil)");
+				Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadOfficialAppointment(List<OfficialAppointment> OfficialAppointmentlst, axReportFilterNew axFil)");
 				operationStatus = GeneralDAL.OperationStatus.UnhandledError;
 			}//End of try - catch(Exception exc)
 			return operationStatus;
@@ -299,7 +299,7 @@ namespace DALC.Official
                         }//End of try
                         catch (Exception exc)
                         {
-                            Logger.Log(Logger.LogLayer.DataBase, exc, "public GeneralDAL.OperationStatus LoadOfficialAppointmentAttachesAppointment(OfficialAppointmentAttaches OfficialAppointmentAttacheslst)");
+                            Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadOfficialAppointmentAttachesAppointment(OfficialAppointmentAttaches OfficialAppointmentAttacheslst)");
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }//End of try - catch (Exception exc)
                         sqlDRD.Close();
@@ -307,14 +307,14 @@ namespace DALC.Official
                     }//End of try
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, e, "public GeneralDAL.OperationStatus LoadOfficialAppointmentAttachesAppointment(OfficialAppointmentAttaches OfficialAppointmentAttacheslst)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadOfficialAppointmentAttachesAppointment(OfficialAppointmentAttaches OfficialAppointmentAttacheslst)");
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }//End of try - catch (Exception e)
                 }//End of using(SqlConnection connection = GeneralDAL.ConnectionCTL)
             }//End of try
             catch (Exception exc)
             {
-                Logger.Log(Logger.LogLayer.DataBase, exc, "public GeneralDAL.OperationStatus LoadOfficialAppointmentAttachesAppointment(OfficialAppointmentAttaches OfficialAppointmentAttacheslst)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus LoadOfficialAppointmentAttachesAppointment(OfficialAppointmentAttaches OfficialAppointmentAttacheslst)");
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }//End of try - catch(Exception exc)
             return operationStatus;

@@ -237,14 +237,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialAppointment OfficialAppointmentIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialAppointment OfficialAppointmentIns)");
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialAppointment OfficialAppointmentIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialAppointment OfficialAppointmentIns)");
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -492,7 +492,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialAppointment OfficialAppointmentLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialAppointment OfficialAppointmentLoad)");
                             Status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -500,14 +500,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialAppointment OfficialAppointmentLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialAppointment OfficialAppointmentLoad)");
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialAppointment OfficialAppointmentLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialAppointment OfficialAppointmentLoad)");
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -603,7 +603,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialAppointment> OfficialAppointmentList, OfficialAppointment OfficialAppointmentfil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialAppointment> OfficialAppointmentList, OfficialAppointment OfficialAppointmentfil)");
                             Status = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -611,14 +611,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialAppointment> OfficialAppointmentList, OfficialAppointment OfficialAppointmentfil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialAppointment> OfficialAppointmentList, OfficialAppointment OfficialAppointmentfil)");
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialAppointment> OfficialAppointmentList, OfficialAppointment OfficialAppointmentfil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialAppointment> OfficialAppointmentList, OfficialAppointment OfficialAppointmentfil)");
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -786,14 +786,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialAppointment OfficialAppointmentDel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialAppointment OfficialAppointmentDel)");
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialAppointment OfficialAppointmentDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialAppointment OfficialAppointmentDel)");
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -843,14 +843,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus SaveIDLetterForAppointment(OfficialAppointment OfficialAppointmentID)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SaveIDLetterForAppointment(OfficialAppointment OfficialAppointmentID)");
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus SaveIDLetterForAppointment(OfficialAppointment OfficialAppointmentID)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SaveIDLetterForAppointment(OfficialAppointment OfficialAppointmentID)");
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -900,14 +900,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CancelThisAppointment(OfficialAppointment OfficialAppointmentID)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CancelThisAppointment(OfficialAppointment OfficialAppointmentID)");
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus CancelThisAppointment(OfficialAppointment OfficialAppointmentID)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CancelThisAppointment(OfficialAppointment OfficialAppointmentID)");
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;
@@ -960,14 +960,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ConfirmedThisAppointment(OfficialAppointment OfficialAppointmentID)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ConfirmedThisAppointment(OfficialAppointment OfficialAppointmentID)");
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus ConfirmedThisAppointment(OfficialAppointment OfficialAppointmentID)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ConfirmedThisAppointment(OfficialAppointment OfficialAppointmentID)");
                 Status = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Status;

@@ -163,14 +163,14 @@ namespace DALC.Official
                     catch (Exception ex)
                     {
                         _OperationStatus = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus InsertOfficialCalls(OfficialCalls OfficialCallsIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertOfficialCalls(OfficialCalls OfficialCallsIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OperationStatus = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus InsertOfficialCalls(OfficialCalls OfficialCallsIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertOfficialCalls(OfficialCalls OfficialCallsIns)");
             }
             return _OperationStatus;
         }
@@ -225,14 +225,14 @@ namespace DALC.Official
                     catch (Exception ex)
                     {
                         _OperationStatus = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus SetDateViewCalls(OfficialCalls OfficialCallsIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SetDateViewCalls(OfficialCalls OfficialCallsIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 _OperationStatus = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus SetDateViewCalls(OfficialCalls OfficialCallsIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SetDateViewCalls(OfficialCalls OfficialCallsIns)");
             }
             return _OperationStatus;
         }
@@ -278,7 +278,7 @@ namespace DALC.Official
                             // The log text names LoadOfficialCallsByFaxModemData even though this
                             // is LoadOfficialCalls. Search the log for that text when tracing this
                             // method.
-                            Logger.Log(Logger.LogLayer.ComponentDB, subEx, "public GeneralDAL.OperationStatus LoadOfficialCallsByFaxModemData(OfficialCalls OfficialCall)");
+                            Logger.Log(Logger.LogLayer.DAL, subEx, "public GeneralDAL.OperationStatus LoadOfficialCallsByFaxModemData(OfficialCalls OfficialCall)");
                             _OperationStatus = OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -286,14 +286,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsByFaxModemData(OfficialCalls OfficialCall)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsByFaxModemData(OfficialCalls OfficialCall)");
                         _OperationStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsByFaxModemData(OfficialCalls OfficialCall)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsByFaxModemData(OfficialCalls OfficialCall)");
                 _OperationStatus = OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -376,7 +376,7 @@ namespace DALC.Official
                         }
                         catch (Exception subEx)
                         {
-                            Logger.Log(Logger.LogLayer.ComponentDB, subEx, "public GeneralDAL.OperationStatus LoadOfficialCallsByFaxModemData(OfficialCalls OfficialCall)");
+                            Logger.Log(Logger.LogLayer.DAL, subEx, "public GeneralDAL.OperationStatus LoadOfficialCallsByFaxModemData(OfficialCalls OfficialCall)");
                             _OperationStatus = OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -384,14 +384,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsByFaxModemData(OfficialCalls OfficialCall)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsByFaxModemData(OfficialCalls OfficialCall)");
                         _OperationStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsByFaxModemData(OfficialCalls OfficialCall)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsByFaxModemData(OfficialCalls OfficialCall)");
                 _OperationStatus = OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -452,7 +452,7 @@ namespace DALC.Official
                         }
                         catch (Exception subEx)
                         {
-                            Logger.Log(Logger.LogLayer.ComponentDB, subEx, "public GeneralDAL.OperationStatus LoadOfficialCallsTotalCRM(List<OfficialCalls> OfficialCallsLst, axReportFilterNew offFil)");
+                            Logger.Log(Logger.LogLayer.DAL, subEx, "public GeneralDAL.OperationStatus LoadOfficialCallsTotalCRM(List<OfficialCalls> OfficialCallsLst, axReportFilterNew offFil)");
                             _OperationStatus = OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -460,14 +460,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsTotalCRM(List<OfficialCalls> OfficialCallsLst, axReportFilterNew offFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsTotalCRM(List<OfficialCalls> OfficialCallsLst, axReportFilterNew offFil)");
                         _OperationStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsTotalCRM(List<OfficialCalls> OfficialCallsLst, axReportFilterNew offFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsTotalCRM(List<OfficialCalls> OfficialCallsLst, axReportFilterNew offFil)");
                 _OperationStatus = OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -523,7 +523,7 @@ namespace DALC.Official
                         }
                         catch (Exception subEx)
                         {
-                            Logger.Log(Logger.LogLayer.ComponentDB, subEx, "public GeneralDAL.OperationStatus LoadOfficialCallsTotalCRMCount(axReportFilterNew offFil)");
+                            Logger.Log(Logger.LogLayer.DAL, subEx, "public GeneralDAL.OperationStatus LoadOfficialCallsTotalCRMCount(axReportFilterNew offFil)");
                             _OperationStatus = OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -531,14 +531,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsTotalCRMCount(axReportFilterNew offFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsTotalCRMCount(axReportFilterNew offFil)");
                         _OperationStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsTotalCRMCount(axReportFilterNew offFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsTotalCRMCount(axReportFilterNew offFil)");
                 _OperationStatus = OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -593,7 +593,7 @@ namespace DALC.Official
                         }
                         catch (Exception subEx)
                         {
-                            Logger.Log(Logger.LogLayer.ComponentDB, subEx, "public GeneralDAL.OperationStatus LoadOfficialCalls(List<OfficialCalls> OfficialCallsLst, axReportFilterNew offFil)");
+                            Logger.Log(Logger.LogLayer.DAL, subEx, "public GeneralDAL.OperationStatus LoadOfficialCalls(List<OfficialCalls> OfficialCallsLst, axReportFilterNew offFil)");
                             _OperationStatus = OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -601,14 +601,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus LoadOfficialCalls(List<OfficialCalls> OfficialCallsLst, axReportFilterNew offFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialCalls(List<OfficialCalls> OfficialCallsLst, axReportFilterNew offFil)");
                         _OperationStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus LoadOfficialCalls(List<OfficialCalls> OfficialCallsLst, axReportFilterNew offFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialCalls(List<OfficialCalls> OfficialCallsLst, axReportFilterNew offFil)");
                 _OperationStatus = OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -659,7 +659,7 @@ namespace DALC.Official
                         }
                         catch (Exception subEx)
                         {
-                            Logger.Log(Logger.LogLayer.ComponentDB, subEx, "public GeneralDAL.OperationStatus LoadOfficialCallsCount(axReportFilterNew offFil)");
+                            Logger.Log(Logger.LogLayer.DAL, subEx, "public GeneralDAL.OperationStatus LoadOfficialCallsCount(axReportFilterNew offFil)");
                             _OperationStatus = OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -667,14 +667,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsCount(axReportFilterNew offFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsCount(axReportFilterNew offFil)");
                         _OperationStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsCount(axReportFilterNew offFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsCount(axReportFilterNew offFil)");
                 _OperationStatus = OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -899,7 +899,7 @@ namespace DALC.Official
                         }
                         catch (Exception subEx)
                         {
-                            Logger.Log(Logger.LogLayer.ComponentDB, subEx, "public GeneralDAL.OperationStatus LoadOfficialCallsNotViewed(List<OfficialCalls> OfficialCallsLst, axReportFilterNew offFil)");
+                            Logger.Log(Logger.LogLayer.DAL, subEx, "public GeneralDAL.OperationStatus LoadOfficialCallsNotViewed(List<OfficialCalls> OfficialCallsLst, axReportFilterNew offFil)");
                             _OperationStatus = OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -907,14 +907,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsNotViewed(List<OfficialCalls> OfficialCallsLst, axReportFilterNew offFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsNotViewed(List<OfficialCalls> OfficialCallsLst, axReportFilterNew offFil)");
                         _OperationStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsNotViewed(List<OfficialCalls> OfficialCallsLst, axReportFilterNew offFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialCallsNotViewed(List<OfficialCalls> OfficialCallsLst, axReportFilterNew offFil)");
                 _OperationStatus = OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -1089,14 +1089,14 @@ namespace DALC.Official
                     catch(Exception ex)
                     {
                         _OperationStatus = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus DeleteOfficialCalls(OfficialCalls OfficialCallsDel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteOfficialCalls(OfficialCalls OfficialCallsDel)");
                     }
                 }
             }
             catch(Exception ex)
             {
                 _OperationStatus = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus DeleteOfficialCalls(OfficialCalls OfficialCallsDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteOfficialCalls(OfficialCalls OfficialCallsDel)");
             }
             return _OperationStatus;
         }
@@ -1166,7 +1166,7 @@ namespace DALC.Official
                         }
                         catch (Exception subEx)
                         {
-                            Logger.Log(Logger.LogLayer.ComponentDB, subEx, "public GeneralDAL.OperationStatus ReturnCompaniesByTelFromInformationContactNumberCompanies(OfficialCalls offCall)");
+                            Logger.Log(Logger.LogLayer.DAL, subEx, "public GeneralDAL.OperationStatus ReturnCompaniesByTelFromInformationContactNumberCompanies(OfficialCalls offCall)");
                             _OperationStatus = OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -1174,14 +1174,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus ReturnCompaniesByTelFromInformationContactNumberCompanies(OfficialCalls offCall)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCompaniesByTelFromInformationContactNumberCompanies(OfficialCalls offCall)");
                         _OperationStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus ReturnCompaniesByTelFromInformationContactNumberCompanies(OfficialCalls offCall)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCompaniesByTelFromInformationContactNumberCompanies(OfficialCalls offCall)");
                 _OperationStatus = OperationStatus.UnhandledError;
             }
             return _OperationStatus;
@@ -1319,7 +1319,7 @@ namespace DALC.Official
                         }
                         catch (Exception subEx)
                         {
-                            Logger.Log(Logger.LogLayer.ComponentDB, subEx, "public GeneralDAL.OperationStatus ReturnCompaniesByTelFromCompanies(OfficialCalls offCall)");
+                            Logger.Log(Logger.LogLayer.DAL, subEx, "public GeneralDAL.OperationStatus ReturnCompaniesByTelFromCompanies(OfficialCalls offCall)");
                             _OperationStatus = OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -1327,14 +1327,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus ReturnCompaniesByTelFromCompanies(OfficialCalls offCall)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCompaniesByTelFromCompanies(OfficialCalls offCall)");
                         _OperationStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.ComponentDB, ex, "public GeneralDAL.OperationStatus ReturnCompaniesByTelFromCompanies(OfficialCalls offCall)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnCompaniesByTelFromCompanies(OfficialCalls offCall)");
                 _OperationStatus = OperationStatus.UnhandledError;
             }
             return _OperationStatus;

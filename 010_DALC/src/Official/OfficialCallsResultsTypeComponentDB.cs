@@ -95,7 +95,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialCallsResultsType OfficialCallsResultsTypeIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialCallsResultsType OfficialCallsResultsTypeIns)");
                         // Any failure in open, execute or commit is reported as CanNotAccessDB.
                         OS = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -104,7 +104,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialCallsResultsType OfficialCallsResultsTypeIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialCallsResultsType OfficialCallsResultsTypeIns)");
                 // This is reached only by failures outside the connection block, such as building
                 // the parameters from a null entity.
                 OS = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
@@ -257,7 +257,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus LoadName(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadName(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
                             // A failure while reading gives InvalidArgument, but the reader and
                             // connection are still closed below.
                             OS = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
@@ -269,7 +269,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus LoadName(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadName(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
                         OS = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -277,7 +277,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus LoadName(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadName(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
                 OS = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return OS;
@@ -335,7 +335,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus LoadResultsCallControlSharh(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadResultsCallControlSharh(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
                             // A read failure here is reported as InvalidArgument, just as in
                             // LoadName.
                             OS = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
@@ -347,7 +347,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus LoadResultsCallControlSharh(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadResultsCallControlSharh(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
                         OS = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -355,7 +355,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus LoadResultsCallControlSharh(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadResultsCallControlSharh(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
                 OS = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return OS;
@@ -408,7 +408,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
                             // A read failure is reported as InvalidArgument, not as a database
                             // error.
                             OS = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
@@ -420,7 +420,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
                         OS = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -428,7 +428,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
                 OS = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return OS;
@@ -491,7 +491,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCallsResultsType> OfficialCallsResultsTypeList, OfficialCallsResultsType OfficialCallsResultsTypefil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCallsResultsType> OfficialCallsResultsTypeList, OfficialCallsResultsType OfficialCallsResultsTypefil)");
                             OS = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -501,7 +501,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCallsResultsType> OfficialCallsResultsTypeList, OfficialCallsResultsType OfficialCallsResultsTypefil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCallsResultsType> OfficialCallsResultsTypeList, OfficialCallsResultsType OfficialCallsResultsTypefil)");
                         OS = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -509,7 +509,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCallsResultsType> OfficialCallsResultsTypeList, OfficialCallsResultsType OfficialCallsResultsTypefil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCallsResultsType> OfficialCallsResultsTypeList, OfficialCallsResultsType OfficialCallsResultsTypefil)");
                 OS = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return OS;
@@ -574,7 +574,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialCallsResultsType OfficialCallsResultsTypeDel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialCallsResultsType OfficialCallsResultsTypeDel)");
                         OS = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -582,7 +582,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialCallsResultsType OfficialCallsResultsTypeDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialCallsResultsType OfficialCallsResultsTypeDel)");
                 OS = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return OS;
@@ -639,7 +639,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus New(OfficialCallsResultsType OfficialCallsResultsTypeNew)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus New(OfficialCallsResultsType OfficialCallsResultsTypeNew)");
                             OS = DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -649,7 +649,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus New(OfficialCallsResultsType OfficialCallsResultsTypeNew)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus New(OfficialCallsResultsType OfficialCallsResultsTypeNew)");
                         OS = DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -658,7 +658,7 @@ namespace DALC.Official
             catch (Exception ex)
             {
                 // The text logged here names Load, not New.
-                Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialCallsResultsType OfficialCallsResultsTypeLoad)");
                 OS = DALC.LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
 

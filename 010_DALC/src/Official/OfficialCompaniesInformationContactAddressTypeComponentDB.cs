@@ -104,14 +104,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeIns)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeIns)");
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeIns)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeIns)");
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return operationStatus;
@@ -193,7 +193,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeLoad)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeLoad)");
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         myDataReader.Close();
@@ -201,14 +201,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeLoad)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeLoad)");
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeLoad)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeLoad)");
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return operationStatus;
@@ -252,7 +252,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCompaniesInformationContactAddressType> OfficialCompaniesInformationContactAddressTypeList, OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypefil)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCompaniesInformationContactAddressType> OfficialCompaniesInformationContactAddressTypeList, OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypefil)");
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         myDataReader.Close();
@@ -260,14 +260,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCompaniesInformationContactAddressType> OfficialCompaniesInformationContactAddressTypeList, OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypefil)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCompaniesInformationContactAddressType> OfficialCompaniesInformationContactAddressTypeList, OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypefil)");
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCompaniesInformationContactAddressType> OfficialCompaniesInformationContactAddressTypeList, OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypefil)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCompaniesInformationContactAddressType> OfficialCompaniesInformationContactAddressTypeList, OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypefil)");
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return operationStatus;
@@ -314,14 +314,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeDel)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeDel)");
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeDel)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeDel)");
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return operationStatus;
@@ -364,7 +364,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus New(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeNew)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus New(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeNew)");
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         myDataReader.Close();
@@ -372,14 +372,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus New(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeNew)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus New(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeNew)");
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BusinessLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeLoad)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesInformationContactAddressType OfficialCompaniesInformationContactAddressTypeLoad)");
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             // This increment runs on every path, including after a logged error, so the returned

@@ -139,7 +139,7 @@ namespace DALC.Official
                     }
                     catch(Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesInformationContactEmail OfficialCompaniesInformationContactEmailIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesInformationContactEmail OfficialCompaniesInformationContactEmailIns)");
                         sts = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -147,7 +147,7 @@ namespace DALC.Official
             }
             catch(Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesInformationContactEmail OfficialCompaniesInformationContactEmailIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesInformationContactEmail OfficialCompaniesInformationContactEmailIns)");
                 sts = GeneralDAL.OperationStatus.UnhandledError;
             }
             return sts;
@@ -261,7 +261,7 @@ namespace DALC.Official
                         }
                         catch(Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesInformationContactEmail OfficialCompaniesInformationContactEmailLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesInformationContactEmail OfficialCompaniesInformationContactEmailLoad)");
                             sts = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         myOfficialCompaniesInformationContactEmailReader.Close();
@@ -269,7 +269,7 @@ namespace DALC.Official
                     }
                     catch(Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesInformationContactEmail OfficialCompaniesInformationContactEmailLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesInformationContactEmail OfficialCompaniesInformationContactEmailLoad)");
                         sts = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -278,7 +278,7 @@ namespace DALC.Official
             }
             catch(Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesInformationContactEmail OfficialCompaniesInformationContactEmailLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesInformationContactEmail OfficialCompaniesInformationContactEmailLoad)");
                 sts = GeneralDAL.OperationStatus.UnhandledError;
             }
             return sts;
@@ -351,7 +351,7 @@ namespace DALC.Official
                         }
                         catch(Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCompaniesInformationContactEmail> Lst, OfficialPotentialCustomer fil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCompaniesInformationContactEmail> Lst, OfficialPotentialCustomer fil)");
                             // A mapping failure ends the loop and reports InvalidArgument. The
                             // reader and connection are still closed by the lines below.
                             sts = GeneralDAL.OperationStatus.InvalidArgument;
@@ -361,7 +361,7 @@ namespace DALC.Official
                     }
                     catch(Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCompaniesInformationContactEmail> Lst, OfficialPotentialCustomer fil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCompaniesInformationContactEmail> Lst, OfficialPotentialCustomer fil)");
                         sts = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -369,7 +369,7 @@ namespace DALC.Official
             }
             catch(Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCompaniesInformationContactEmail> Lst, OfficialPotentialCustomer fil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCompaniesInformationContactEmail> Lst, OfficialPotentialCustomer fil)");
                 sts = GeneralDAL.OperationStatus.UnhandledError;
             }
             return sts;
@@ -437,7 +437,7 @@ namespace DALC.Official
                     }
                     catch(Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Delete(string _Code, int _Type)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(string _Code, int _Type)");
                         sts = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -445,7 +445,7 @@ namespace DALC.Official
             }
             catch(Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Delete(string _Code, int _Type)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(string _Code, int _Type)");
                 sts = GeneralDAL.OperationStatus.UnhandledError;
             }
             return sts;

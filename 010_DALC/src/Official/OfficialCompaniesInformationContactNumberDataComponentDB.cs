@@ -85,7 +85,7 @@ namespace DALC.Official
                     {
                         // This inner handler catches open, execute and commit failures and maps
                         // them to CanNotAccessDB.
-                        Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL." +
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL." +
                             "OperationStatus Insert(OfficialCompaniesInformationContactNumberData " +
                             "OfficialCompaniesInformationContactNumberDataIns)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -96,7 +96,7 @@ namespace DALC.Official
             {
                 // This outer handler catches failures that happen before a connection is used,
                 // such as building the parameters.
-                Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL.OperationStatus" +
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus" +
                     " Insert(OfficialCompaniesInformationContactNumberData " +
                     "OfficialCompaniesInformationContactNumberDataIns)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
@@ -204,7 +204,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL.OperationStatus " +
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus " +
                                 "Load(OfficialCompaniesInformationContactNumberData OfficialCompaniesInformationContactNumberDataLoad)");
                             // A failure while reading or mapping the row is reported as
                             // InvalidArgument rather than CanNotAccessDB, and the entity may then
@@ -216,7 +216,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL.OperationStatus Load" +
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load" +
                             "(OfficialCompaniesInformationContactNumberData OfficialCompaniesInformationContactNumberDataLoad)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -224,7 +224,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL.OperationStatus Load" +
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load" +
                     "(OfficialCompaniesInformationContactNumberData OfficialCompaniesInformationContactNumberDataLoad)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }

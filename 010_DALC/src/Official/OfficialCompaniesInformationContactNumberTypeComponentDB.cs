@@ -68,7 +68,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL." +
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL." +
                             "OperationStatus Insert(OfficialCompaniesInformationContactNumberType " +
                             "OfficialCompaniesInformationContactNumberTypeIns)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -77,7 +77,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL.OperationStatus" +
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus" +
                     " Insert(OfficialCompaniesInformationContactNumberType " +
                     "OfficialCompaniesInformationContactNumberTypeIns)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
@@ -164,7 +164,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL.OperationStatus " +
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus " +
                                 "Load(OfficialCompaniesInformationContactNumberType OfficialCompaniesInformationContactNumberTypeLoad)");
                             // A failure while reading or mapping is reported as InvalidArgument,
                             // and the entity may be partly filled.
@@ -175,7 +175,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL.OperationStatus Load" +
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load" +
                             "(OfficialCompaniesInformationContactNumberType OfficialCompaniesInformationContactNumberTypeLoad)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -183,7 +183,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL.OperationStatus Load" +
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load" +
                     "(OfficialCompaniesInformationContactNumberType OfficialCompaniesInformationContactNumberTypeLoad)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -235,7 +235,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCompaniesInformationContactNumberType> " +
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCompaniesInformationContactNumberType> " +
                                 "OfficialCompaniesInformationContactNumberTypeList, OfficialCompaniesInformationContactNumberType OfficialCompaniesInformationContactNumberTypefil)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -244,7 +244,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCompaniesInformationContactNumberType> " +
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCompaniesInformationContactNumberType> " +
                             "OfficialCompaniesInformationContactNumberTypeList, OfficialCompaniesInformationContactNumberType OfficialCompaniesInformationContactNumberTypefil)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -252,7 +252,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCompaniesInformationContactNumberType> " +
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialCompaniesInformationContactNumberType> " +
                     "OfficialCompaniesInformationContactNumberTypeList, OfficialCompaniesInformationContactNumberType OfficialCompaniesInformationContactNumberTypefil)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -307,7 +307,7 @@ namespace DALC.Official
                     {
                         // The logged signature names the parameter ...Del, although the method's
                         // parameter is named ...Ins.
-                        Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL.OperationStatus " +
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus " +
                             "Delete(OfficialCompaniesInformationContactNumberType OfficialCompaniesInformationContactNumberTypeDel)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -315,7 +315,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL.OperationStatus " +
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus " +
                     "Delete(OfficialCompaniesInformationContactNumberType OfficialCompaniesInformationContactNumberTypeDel)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -365,7 +365,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL.OperationStatus New" +
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus New" +
                                 "(OfficialCompaniesInformationContactNumberType OfficialCompaniesInformationContactNumberTypeNew)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -374,7 +374,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL.OperationStatus New" +
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus New" +
                             "(OfficialCompaniesInformationContactNumberType OfficialCompaniesInformationContactNumberTypeNew)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -383,7 +383,7 @@ namespace DALC.Official
             catch (Exception ex)
             {
                 // The logged signature names Load rather than New.
-                Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL.OperationStatus Load" +
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load" +
                     "(OfficialCompaniesInformationContactNumberType OfficialCompaniesInformationContactNumberTypeLoad)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
@@ -427,7 +427,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL.OperationStatus LoadAllMobileType" +
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllMobileType" +
                                 "(List<OfficialCompaniesInformationContactNumberType> _lst)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
@@ -436,7 +436,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL.OperationStatus LoadAllMobileType" +
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllMobileType" +
                             "(List<OfficialCompaniesInformationContactNumberType> _lst)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
@@ -444,7 +444,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALMethod, ex, "public GeneralDAL.OperationStatus LoadAllMobileType" +
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllMobileType" +
                     "(List<OfficialCompaniesInformationContactNumberType> _lst)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }

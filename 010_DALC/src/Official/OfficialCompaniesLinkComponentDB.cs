@@ -178,7 +178,7 @@ namespace DALC.Official
 						// The logged text names the same single-argument signature for every
 						// Insert overload, so a log entry alone does not show which owner type was
 						// involved.
-						Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
+						Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
 						// Every failure from Open through Commit lands here, including errors the
 						// server raises for the statement itself, such as constraint or type
 						// violations. CanNotAccessDB therefore does not by itself mean the server
@@ -190,7 +190,7 @@ namespace DALC.Official
 			}
 			catch (Exception ex)
 			{
-				Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
+				Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
 				// Reached only by failures outside the inner try. Examples are a null link or
 				// owner argument while the parameters are built, or the ConnectionCTL property
 				// itself throwing.
@@ -242,7 +242,7 @@ namespace DALC.Official
 						}
 						catch (Exception ex)
 						{
-							Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
+							Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
 							// A failure while reading leaves the rows read so far in the caller's
 							// list, and InvalidArgument is the only sign that the list is
 							// incomplete. Because this catch swallows the error, the reader and
@@ -254,7 +254,7 @@ namespace DALC.Official
 					}
 					catch (Exception ex)
 					{
-						Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
+						Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
 						// Reached when Open or ExecuteReader fails. The reader then never exists,
 						// and the enclosing using still disposes the connection.
 						result = GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -263,7 +263,7 @@ namespace DALC.Official
 			}
 			catch (Exception ex)
 			{
-				Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
+				Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
 				result = GeneralDAL.OperationStatus.UnhandledError;
 			}
 			return result;
@@ -326,14 +326,14 @@ namespace DALC.Official
 					}
 					catch (Exception ex)
 					{
-						Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
+						Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
 						result = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
+				Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
 				result = GeneralDAL.OperationStatus.UnhandledError;
 			}
 
@@ -417,14 +417,14 @@ namespace DALC.Official
 					}
 					catch (Exception ex)
 					{
-						Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
+						Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
 						result = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
+				Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
 				result = GeneralDAL.OperationStatus.UnhandledError;
 			}
 
@@ -468,7 +468,7 @@ namespace DALC.Official
 						}
 						catch (Exception ex)
 						{
-							Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
+							Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
 							result = GeneralDAL.OperationStatus.InvalidArgument;
 						}
 						sqlDRD.Close();
@@ -476,14 +476,14 @@ namespace DALC.Official
 					}
 					catch (Exception ex)
 					{
-						Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
+						Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
 						result = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
+				Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
 				result = GeneralDAL.OperationStatus.UnhandledError;
 			}
 			return result;
@@ -541,14 +541,14 @@ namespace DALC.Official
 					}
 					catch (Exception ex)
 					{
-						Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
+						Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
 						result = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
+				Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
 				result = GeneralDAL.OperationStatus.UnhandledError;
 			}
 
@@ -631,14 +631,14 @@ namespace DALC.Official
 					}
 					catch (Exception ex)
 					{
-						Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
+						Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
 						result = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
+				Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
 				result = GeneralDAL.OperationStatus.UnhandledError;
 			}
 
@@ -682,7 +682,7 @@ namespace DALC.Official
 						}
 						catch (Exception ex)
 						{
-							Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
+							Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
 							result = GeneralDAL.OperationStatus.InvalidArgument;
 						}
 						sqlDRD.Close();
@@ -690,14 +690,14 @@ namespace DALC.Official
 					}
 					catch (Exception ex)
 					{
-						Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
+						Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
 						result = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
+				Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
 				result = GeneralDAL.OperationStatus.UnhandledError;
 			}
 			return result;
@@ -754,14 +754,14 @@ namespace DALC.Official
 					}
 					catch (Exception ex)
 					{
-						Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
+						Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
 						result = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
+				Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
 				result = GeneralDAL.OperationStatus.UnhandledError;
 			}
 
@@ -844,14 +844,14 @@ namespace DALC.Official
 					}
 					catch (Exception ex)
 					{
-						Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
+						Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
 						result = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
+				Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
 				result = GeneralDAL.OperationStatus.UnhandledError;
 			}
 
@@ -895,7 +895,7 @@ namespace DALC.Official
 						}
 						catch (Exception ex)
 						{
-							Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
+							Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
 							result = GeneralDAL.OperationStatus.InvalidArgument;
 						}
 						sqlDRD.Close();
@@ -903,14 +903,14 @@ namespace DALC.Official
 					}
 					catch (Exception ex)
 					{
-						Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
+						Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
 						result = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
+				Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
 				result = GeneralDAL.OperationStatus.UnhandledError;
 			}
 			return result;
@@ -967,14 +967,14 @@ namespace DALC.Official
 					}
 					catch (Exception ex)
 					{
-						Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
+						Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
 						result = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
+				Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
 				result = GeneralDAL.OperationStatus.UnhandledError;
 			}
 
@@ -1057,14 +1057,14 @@ namespace DALC.Official
 					}
 					catch (Exception ex)
 					{
-						Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
+						Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
 						result = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
+				Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Insert(OfficialCompaniesLink OfficialCompaniesLinkIns)");
 				result = GeneralDAL.OperationStatus.UnhandledError;
 			}
 
@@ -1108,7 +1108,7 @@ namespace DALC.Official
 						}
 						catch (Exception ex)
 						{
-							Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
+							Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
 							result = GeneralDAL.OperationStatus.InvalidArgument;
 						}
 						sqlDRD.Close();
@@ -1116,14 +1116,14 @@ namespace DALC.Official
 					}
 					catch (Exception ex)
 					{
-						Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
+						Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
 						result = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
+				Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Load(OfficialCompaniesLink OfficialCompaniesLinkLoad)");
 				result = GeneralDAL.OperationStatus.UnhandledError;
 			}
 			return result;
@@ -1181,14 +1181,14 @@ namespace DALC.Official
 					}
 					catch (Exception ex)
 					{
-						Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
+						Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
 						result = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
+				Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus Delete(OfficialCompaniesLink OfficialCompaniesLinkDel)");
 				result = GeneralDAL.OperationStatus.UnhandledError;
 			}
 

@@ -96,14 +96,14 @@ namespace DALC.Official
                     }
                     catch (System.Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus OfficialEmailsAttachesLetter(OfficialEmailsAttaches OfficialEmailsAttachesIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus OfficialEmailsAttachesLetter(OfficialEmailsAttaches OfficialEmailsAttachesIns)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (System.Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus OfficialEmailsAttachesLetter(OfficialEmailsAttaches OfficialEmailsAttachesIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus OfficialEmailsAttachesLetter(OfficialEmailsAttaches OfficialEmailsAttachesIns)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -149,7 +149,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteOfficialEmailsAttachesLetter(OfficialEmailsAttaches OfficialEmailsAttachesDel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteOfficialEmailsAttachesLetter(OfficialEmailsAttaches OfficialEmailsAttachesDel)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -157,7 +157,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteOfficialEmailsAttachesLetter(OfficialEmailsAttaches OfficialEmailsAttachesDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteOfficialEmailsAttachesLetter(OfficialEmailsAttaches OfficialEmailsAttachesDel)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return result;
@@ -237,7 +237,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadOfficialLetter(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialLetter(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         // The reader is closed before the connection. It runs only when the open
@@ -248,7 +248,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadOfficialLetter(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialLetter(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -256,7 +256,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadOfficialLetter(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialLetter(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -302,7 +302,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadOfficialEmailsAttachesLetter(OfficialEmailsAttaches OfficialEmailsAttacheslst)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialEmailsAttachesLetter(OfficialEmailsAttaches OfficialEmailsAttacheslst)");
                             result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -310,7 +310,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadOfficialEmailsAttachesLetter(OfficialEmailsAttaches OfficialEmailsAttacheslst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialEmailsAttachesLetter(OfficialEmailsAttaches OfficialEmailsAttacheslst)");
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -318,7 +318,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadOfficialEmailsAttachesLetter(OfficialEmailsAttaches OfficialEmailsAttacheslst)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialEmailsAttachesLetter(OfficialEmailsAttaches OfficialEmailsAttacheslst)");
                 result = GeneralDAL.OperationStatus.UnhandledError;
             }
 

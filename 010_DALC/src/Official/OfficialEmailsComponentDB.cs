@@ -134,7 +134,7 @@ namespace DALC.Official
                     }
                     catch (Exception EConInsert)
                     {
-                        Logger.Log(Logger.LogLayer.DALAI,
+                        Logger.Log(Logger.LogLayer.DAL,
                                                EConInsert,
                                                "public GeneralDAL.OperationStatus Insert(OfficialEmails OfficialEmailsIns)");
 
@@ -145,7 +145,7 @@ namespace DALC.Official
             }
             catch (Exception Ecmd)
             {
-                Logger.Log(Logger.LogLayer.DALAI,
+                Logger.Log(Logger.LogLayer.DAL,
                                                        Ecmd,
                                                        "public GeneralDAL.OperationStatus Insert(OfficialEmails OfficialEmailsIns)");
 
@@ -308,7 +308,7 @@ namespace DALC.Official
                         }
                         catch (Exception EsrdConSqlDRD)
                         {
-                            Logger.Log(Logger.LogLayer.DALAI,
+                            Logger.Log(Logger.LogLayer.DAL,
                                                                    EsrdConSqlDRD,
                                                                    "public GeneralDAL.OperationStatus Load(OfficialEmails OfficialEmailsLoad)");
 
@@ -325,7 +325,7 @@ namespace DALC.Official
                     }
                     catch (Exception EconLoad)
                     {
-                        Logger.Log(Logger.LogLayer.DALAI,
+                        Logger.Log(Logger.LogLayer.DAL,
                                                EconLoad,
                                                "public GeneralDAL.OperationStatus Load(OfficialEmails OfficialEmailsLoad)");
 
@@ -336,7 +336,7 @@ namespace DALC.Official
             }
             catch (Exception Ecmd)
             {
-                Logger.Log(Logger.LogLayer.DALAI,
+                Logger.Log(Logger.LogLayer.DAL,
                                                        Ecmd,
                                                        "public GeneralDAL.OperationStatus Load(OfficialEmails OfficialEmailsLoad)");
 
@@ -391,7 +391,7 @@ namespace DALC.Official
                         }
                         catch (Exception EsrdConSqlDRD)
                         {
-                            Logger.Log(Logger.LogLayer.DALAI,
+                            Logger.Log(Logger.LogLayer.DAL,
                                                                    EsrdConSqlDRD,
                                                                    "public GeneralDAL.OperationStatus Load(List<OfficialEmails> _lst, OfficialEmails offFil)");
 
@@ -405,7 +405,7 @@ namespace DALC.Official
                     }
                     catch (Exception EconLoad)
                     {
-                        Logger.Log(Logger.LogLayer.DALAI,
+                        Logger.Log(Logger.LogLayer.DAL,
                                                EconLoad,
                                                "public GeneralDAL.OperationStatus Load(List<OfficialEmails> _lst, OfficialEmails offFil)");
 
@@ -416,7 +416,7 @@ namespace DALC.Official
             }
             catch (Exception Ecmd)
             {
-                Logger.Log(Logger.LogLayer.DALAI,
+                Logger.Log(Logger.LogLayer.DAL,
                                                        Ecmd,
                                                        "public GeneralDAL.OperationStatus Load(List<OfficialEmails> _lst, OfficialEmails offFil)");
 
@@ -495,7 +495,7 @@ namespace DALC.Official
                         }
                         catch (Exception EsrdConSqlDRD)
                         {
-                            Logger.Log(Logger.LogLayer.DALAI,
+                            Logger.Log(Logger.LogLayer.DAL,
                                                                    EsrdConSqlDRD,
                                                                    "public GeneralDAL.OperationStatus Load(List<int> _Lst, OfficialEmailAccount _fil)");
 
@@ -509,7 +509,7 @@ namespace DALC.Official
                     }
                     catch (Exception EconLoad)
                     {
-                        Logger.Log(Logger.LogLayer.DALAI,
+                        Logger.Log(Logger.LogLayer.DAL,
                                                EconLoad,
                                                "public GeneralDAL.OperationStatus Load(List<int> _Lst, OfficialEmailAccount _fil)");
 
@@ -520,7 +520,7 @@ namespace DALC.Official
             }
             catch (Exception Ecmd)
             {
-                Logger.Log(Logger.LogLayer.DALAI,
+                Logger.Log(Logger.LogLayer.DAL,
                                                        Ecmd,
                                                        "public GeneralDAL.OperationStatus Load(List<int> _Lst, OfficialEmailAccount _fil)");
 

@@ -171,14 +171,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus Insert(OfficialEvent OfficialEventIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialEvent OfficialEventIns)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus Insert(OfficialEvent OfficialEventIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialEvent OfficialEventIns)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -243,14 +243,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertDataEnd(OfficialEvent OfficialEventIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertDataEnd(OfficialEvent OfficialEventIns)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertDataEnd(OfficialEvent OfficialEventIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertDataEnd(OfficialEvent OfficialEventIns)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -309,14 +309,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertDataTimeViewed(OfficialEvent OfficialEventIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertDataTimeViewed(OfficialEvent OfficialEventIns)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertDataTimeViewed(OfficialEvent OfficialEventIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertDataTimeViewed(OfficialEvent OfficialEventIns)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -371,14 +371,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus ModifyFollowerKarbar(OfficialEvent OfficialEventIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ModifyFollowerKarbar(OfficialEvent OfficialEventIns)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus ModifyFollowerKarbar(OfficialEvent OfficialEventIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ModifyFollowerKarbar(OfficialEvent OfficialEventIns)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -459,7 +459,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus Load(OfficialEvent OfficialEventLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialEvent OfficialEventLoad)");
                             // Failures while reading are reported as InvalidArgument. Failures
                             // while connecting or executing fall through to CanNotAccessDB below.
                             oprStatus = GeneralDAL.OperationStatus.InvalidArgument;
@@ -469,14 +469,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus Load(OfficialEvent OfficialEventLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialEvent OfficialEventLoad)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus Load(OfficialEvent OfficialEventLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialEvent OfficialEventLoad)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -523,7 +523,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadForGrid(List<OfficialEvent> OfficialEventList, OfficialEvent OfficialEventfil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadForGrid(List<OfficialEvent> OfficialEventList, OfficialEvent OfficialEventfil)");
                             oprStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -531,14 +531,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadForGrid(List<OfficialEvent> OfficialEventList, OfficialEvent OfficialEventfil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadForGrid(List<OfficialEvent> OfficialEventList, OfficialEvent OfficialEventfil)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadForGrid(List<OfficialEvent> OfficialEventList, OfficialEvent OfficialEventfil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadForGrid(List<OfficialEvent> OfficialEventList, OfficialEvent OfficialEventfil)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -594,7 +594,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadCount(axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCount(axReportFilterNew axFil)");
                             oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                         }
                         sqlDRD.Close();
@@ -602,14 +602,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadCount(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCount(axReportFilterNew axFil)");
                         oprStatus = GeneralDAL.OperationStatus.InvalidArgument;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadCount(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCount(axReportFilterNew axFil)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -845,7 +845,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadForDayView(List<OfficialEvent> OfficialEventList, OfficialEvent OfficialEventfil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadForDayView(List<OfficialEvent> OfficialEventList, OfficialEvent OfficialEventfil)");
                             oprStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -853,14 +853,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadForDayView(List<OfficialEvent> OfficialEventList, OfficialEvent OfficialEventfil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadForDayView(List<OfficialEvent> OfficialEventList, OfficialEvent OfficialEventfil)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadForDayView(List<OfficialEvent> OfficialEventList, OfficialEvent OfficialEventfil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadForDayView(List<OfficialEvent> OfficialEventList, OfficialEvent OfficialEventfil)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -1003,7 +1003,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadInfo(OfficialEventInfo OfficialEventInfoLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadInfo(OfficialEventInfo OfficialEventInfoLoad)");
                             oprStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -1011,14 +1011,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadInfo(OfficialEventInfo OfficialEventInfoLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadInfo(OfficialEventInfo OfficialEventInfoLoad)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadInfo(OfficialEventInfo OfficialEventInfoLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadInfo(OfficialEventInfo OfficialEventInfoLoad)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -1068,14 +1068,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus Delete(OfficialEvent OfficialEventDel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialEvent OfficialEventDel)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus Delete(OfficialEvent OfficialEventDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialEvent OfficialEventDel)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -1123,14 +1123,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeletePersonelLinked(OfficialEvent OfficialEventDel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeletePersonelLinked(OfficialEvent OfficialEventDel)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeletePersonelLinked(OfficialEvent OfficialEventDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeletePersonelLinked(OfficialEvent OfficialEventDel)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -1186,14 +1186,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertPersonelLinked(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialPersonel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertPersonelLinked(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialPersonel)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertPersonelLinked(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialPersonel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertPersonelLinked(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialPersonel)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -1239,7 +1239,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadPersonelLinked(OfficialEvent _ReturnOfficialEvent, List<OfficialInternalLetter> _Lst)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadPersonelLinked(OfficialEvent _ReturnOfficialEvent, List<OfficialInternalLetter> _Lst)");
                             oprStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -1247,14 +1247,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadPersonelLinked(OfficialEvent _ReturnOfficialEvent, List<OfficialInternalLetter> _Lst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadPersonelLinked(OfficialEvent _ReturnOfficialEvent, List<OfficialInternalLetter> _Lst)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadPersonelLinked(OfficialEvent _ReturnOfficialEvent, List<OfficialInternalLetter> _Lst)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadPersonelLinked(OfficialEvent _ReturnOfficialEvent, List<OfficialInternalLetter> _Lst)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -1307,14 +1307,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertLinkByCall(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialCalls)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLinkByCall(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialCalls)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertLinkByCall(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialCalls)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLinkByCall(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialCalls)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -1366,14 +1366,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeleteLinkByCall(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialCalls)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteLinkByCall(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialCalls)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeleteLinkByCall(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialCalls)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteLinkByCall(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialCalls)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -1425,14 +1425,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertLinkByNote(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialNotes)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLinkByNote(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialNotes)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertLinkByNote(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialNotes)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLinkByNote(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialNotes)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -1481,14 +1481,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeleteLinkByNote(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialNotes)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteLinkByNote(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialNotes)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeleteLinkByNote(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialNotes)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteLinkByNote(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialNotes)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -1537,14 +1537,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertLinkByLetter(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialLetters)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLinkByLetter(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialLetters)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertLinkByLetter(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialLetters)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLinkByLetter(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialLetters)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -1593,14 +1593,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeleteLinkByLetter(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialLetters)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteLinkByLetter(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialLetters)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeleteLinkByLetter(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialLetters)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteLinkByLetter(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialLetters)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -1652,14 +1652,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus SaveIDLetterEnd(OfficialEvent _ReturnOfficialEvent)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SaveIDLetterEnd(OfficialEvent _ReturnOfficialEvent)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus SaveIDLetterEnd(OfficialEvent _ReturnOfficialEvent)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SaveIDLetterEnd(OfficialEvent _ReturnOfficialEvent)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -1746,14 +1746,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus TurnOn_OffNotificationThisEvent(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialPersonel, out int _State)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus TurnOn_OffNotificationThisEvent(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialPersonel, out int _State)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus TurnOn_OffNotificationThisEvent(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialPersonel, out int _State)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus TurnOn_OffNotificationThisEvent(int _FK_tbl_OfficialEvent, int _FK_tbl_OfficialPersonel, out int _State)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -1797,7 +1797,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadPersonelNotificationThisEventOn(OfficialEvent _ReturnOfficialEvent, List<OfficialInternalLetter> _Lst)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadPersonelNotificationThisEventOn(OfficialEvent _ReturnOfficialEvent, List<OfficialInternalLetter> _Lst)");
                             oprStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -1805,14 +1805,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadPersonelNotificationThisEventOn(OfficialEvent _ReturnOfficialEvent, List<OfficialInternalLetter> _Lst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadPersonelNotificationThisEventOn(OfficialEvent _ReturnOfficialEvent, List<OfficialInternalLetter> _Lst)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadPersonelNotificationThisEventOn(OfficialEvent _ReturnOfficialEvent, List<OfficialInternalLetter> _Lst)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadPersonelNotificationThisEventOn(OfficialEvent _ReturnOfficialEvent, List<OfficialInternalLetter> _Lst)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;
@@ -1874,14 +1874,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus CancelEvent(OfficialEvent OfficialEventIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CancelEvent(OfficialEvent OfficialEventIns)");
                         oprStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus CancelEvent(OfficialEvent OfficialEventIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CancelEvent(OfficialEvent OfficialEventIns)");
                 oprStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return oprStatus;

@@ -89,14 +89,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus OfficialFaxAttachesLetter(OfficialFaxAttaches OfficialFaxAttachesIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus OfficialFaxAttachesLetter(OfficialFaxAttaches OfficialFaxAttachesIns)");
                         tmpResult = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus OfficialFaxAttachesLetter(OfficialFaxAttaches OfficialFaxAttachesIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus OfficialFaxAttachesLetter(OfficialFaxAttaches OfficialFaxAttachesIns)");
                 tmpResult = GeneralDAL.OperationStatus.UnhandledError;
             }
             return tmpResult;
@@ -154,14 +154,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus SetOfficialLetterFax(OfficialFaxAttaches OfficialFaxAttachesIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SetOfficialLetterFax(OfficialFaxAttaches OfficialFaxAttachesIns)");
                         tmpResult = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus SetOfficialLetterFax(OfficialFaxAttaches OfficialFaxAttachesIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus SetOfficialLetterFax(OfficialFaxAttaches OfficialFaxAttachesIns)");
                 tmpResult = GeneralDAL.OperationStatus.UnhandledError;
             }
             return tmpResult;
@@ -210,14 +210,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteOfficialFaxAttachesLetter(OfficialFaxAttaches OfficialFaxAttachesDel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteOfficialFaxAttachesLetter(OfficialFaxAttaches OfficialFaxAttachesDel)");
                         tmpResult = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus DeleteOfficialFaxAttachesLetter(OfficialFaxAttaches OfficialFaxAttachesDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteOfficialFaxAttachesLetter(OfficialFaxAttaches OfficialFaxAttachesDel)");
                 tmpResult = GeneralDAL.OperationStatus.UnhandledError;
             }
             return tmpResult;
@@ -313,7 +313,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadOfficialFaxAttachesLetter(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialFaxAttachesLetter(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
                             tmpresult = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         // The reader is closed here only after the inner catch, so a failure
@@ -324,14 +324,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadOfficialFaxAttachesLetter(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialFaxAttachesLetter(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
                         tmpresult = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadOfficialFaxAttachesLetter(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialFaxAttachesLetter(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
                 tmpresult = GeneralDAL.OperationStatus.UnhandledError;
             }
             return tmpresult;
@@ -387,7 +387,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadOfficialFaxAttachesLetterForList(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialFaxAttachesLetterForList(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
                             tmpresult = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -395,14 +395,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadOfficialFaxAttachesLetterForList(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialFaxAttachesLetterForList(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
                         tmpresult = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadOfficialFaxAttachesLetterForList(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialFaxAttachesLetterForList(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
                 tmpresult = GeneralDAL.OperationStatus.UnhandledError;
             }
             return tmpresult;
@@ -442,7 +442,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadOfficialFaxAttachesLetter(OfficialFaxAttaches OfficialFaxAttacheslst)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialFaxAttachesLetter(OfficialFaxAttaches OfficialFaxAttacheslst)");
                             tmpresult = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -450,14 +450,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadOfficialFaxAttachesLetter(OfficialFaxAttaches OfficialFaxAttacheslst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialFaxAttachesLetter(OfficialFaxAttaches OfficialFaxAttacheslst)");
                         tmpresult = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public GeneralDAL.OperationStatus LoadOfficialFaxAttachesLetter(OfficialFaxAttaches OfficialFaxAttacheslst)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialFaxAttachesLetter(OfficialFaxAttaches OfficialFaxAttacheslst)");
                 tmpresult = GeneralDAL.OperationStatus.UnhandledError;
             }
             return tmpresult;

@@ -69,14 +69,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Insert(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberIns)");
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Insert(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberIns)");
                 Result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -155,7 +155,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberLoad)");
                             // Errors raised while reading rows are told apart from connection
                             // errors by the status returned: InvalidArgument here, CanNotAccessDB
                             // from the outer catch.
@@ -168,14 +168,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberLoad)");
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberLoad)");
                 Result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -227,7 +227,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(List<OfficialFaxAttachesModemNumber> OfficialFaxAttachesModemNumberList, OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberfil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialFaxAttachesModemNumber> OfficialFaxAttachesModemNumberList, OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberfil)");
                             Result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -235,14 +235,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(List<OfficialFaxAttachesModemNumber> OfficialFaxAttachesModemNumberList, OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberfil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialFaxAttachesModemNumber> OfficialFaxAttachesModemNumberList, OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberfil)");
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(List<OfficialFaxAttachesModemNumber> OfficialFaxAttachesModemNumberList, OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberfil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialFaxAttachesModemNumber> OfficialFaxAttachesModemNumberList, OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberfil)");
                 Result = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -299,14 +299,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Delete(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberDel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberDel)");
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Delete(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberDel)");
                 Result = GeneralDAL.OperationStatus.UnhandledError;
             }
             return Result;
@@ -361,7 +361,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus New(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberNew)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus New(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberNew)");
                             Result = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -369,14 +369,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus New(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberNew)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus New(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberNew)");
                         Result = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialFaxAttachesModemNumber OfficialFaxAttachesModemNumberLoad)");
                 Result = GeneralDAL.OperationStatus.UnhandledError;
             }
 

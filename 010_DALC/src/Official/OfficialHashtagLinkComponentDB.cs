@@ -126,7 +126,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
                 }//End using Connection
@@ -134,7 +134,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -186,7 +186,7 @@ namespace DALC.Official
                             // A failure while reading rows keeps the items already added and
                             // reports InvalidArgument. The reader and connection are still closed
                             // below, because this catch does not rethrow.
-                            Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                            Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
                             OpStatus = OperationStatus.InvalidArgument;
                         }
                         // The reader is closed before its connection. The using block also
@@ -196,14 +196,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -258,7 +258,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
 
@@ -266,7 +266,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -342,7 +342,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
                 }//End using Connection
@@ -350,7 +350,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -395,7 +395,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                            Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
                             OpStatus = OperationStatus.InvalidArgument;
                         }
                         ResultDataReader.Close();
@@ -403,14 +403,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -462,7 +462,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
 
@@ -470,7 +470,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -545,7 +545,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
                 }//End using Connection
@@ -553,7 +553,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -598,7 +598,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                            Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
                             OpStatus = OperationStatus.InvalidArgument;
                         }
                         ResultDataReader.Close();
@@ -606,14 +606,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -664,7 +664,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
 
@@ -672,7 +672,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -747,7 +747,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
                 }//End using Connection
@@ -755,7 +755,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -800,7 +800,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                            Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
                             OpStatus = OperationStatus.InvalidArgument;
                         }
                         ResultDataReader.Close();
@@ -808,14 +808,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -868,7 +868,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
 
@@ -876,7 +876,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -951,7 +951,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
                 }//End using Connection
@@ -959,7 +959,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -1004,7 +1004,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                            Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
                             OpStatus = OperationStatus.InvalidArgument;
                         }
                         ResultDataReader.Close();
@@ -1012,14 +1012,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -1072,7 +1072,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
 
@@ -1080,7 +1080,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -1155,7 +1155,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
                 }//End using Connection
@@ -1163,7 +1163,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -1208,7 +1208,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                            Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
                             OpStatus = OperationStatus.InvalidArgument;
                         }
                         ResultDataReader.Close();
@@ -1216,14 +1216,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialHashtagLink OfficialHashtagLinkLoad)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -1276,7 +1276,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
 
@@ -1284,7 +1284,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialHashtagLink OfficialHashtagLinkDel)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -1361,7 +1361,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns, OfficialPotentialCustomer _ReturnOfficialPotentialCustomer)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns, OfficialPotentialCustomer _ReturnOfficialPotentialCustomer)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
                 }//End using Connection
@@ -1369,7 +1369,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns, OfficialPotentialCustomer _ReturnOfficialPotentialCustomer)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialHashtagLink OfficialHashtagLinkIns, OfficialPotentialCustomer _ReturnOfficialPotentialCustomer)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -1416,7 +1416,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialHashtagLink> OfficialHashtagLinkLoad, OfficialPotentialCustomer _ReturnOfficialPotentialCustomer)");
+                            Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialHashtagLink> OfficialHashtagLinkLoad, OfficialPotentialCustomer _ReturnOfficialPotentialCustomer)");
                             OpStatus = OperationStatus.InvalidArgument;
                         }
                         ResultDataReader.Close();
@@ -1424,14 +1424,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialHashtagLink> OfficialHashtagLinkLoad, OfficialPotentialCustomer _ReturnOfficialPotentialCustomer)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialHashtagLink> OfficialHashtagLinkLoad, OfficialPotentialCustomer _ReturnOfficialPotentialCustomer)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialHashtagLink> OfficialHashtagLinkLoad, OfficialPotentialCustomer _ReturnOfficialPotentialCustomer)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialHashtagLink> OfficialHashtagLinkLoad, OfficialPotentialCustomer _ReturnOfficialPotentialCustomer)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -1485,7 +1485,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialPotentialCustomer _ReturnOfficialPotentialCustomer)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialPotentialCustomer _ReturnOfficialPotentialCustomer)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
 
@@ -1493,7 +1493,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialPotentialCustomer _ReturnOfficialPotentialCustomer)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialPotentialCustomer _ReturnOfficialPotentialCustomer)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -1549,7 +1549,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadAll(List<OfficialHashtagLink> OfficialHashtagLinkLoad)");
+                            Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAll(List<OfficialHashtagLink> OfficialHashtagLinkLoad)");
                             OpStatus = OperationStatus.InvalidArgument;
                         }
                         ResultDataReader.Close();
@@ -1557,14 +1557,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadAll(List<OfficialHashtagLink> OfficialHashtagLinkLoad)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAll(List<OfficialHashtagLink> OfficialHashtagLinkLoad)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadAll(List<OfficialHashtagLink> OfficialHashtagLinkLoad)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAll(List<OfficialHashtagLink> OfficialHashtagLinkLoad)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 
@@ -1629,7 +1629,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadCountUse(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                            Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCountUse(OfficialHashtagLink OfficialHashtagLinkLoad)");
                             OpStatus = OperationStatus.InvalidArgument;
                         }
                         ResultDataReader.Close();
@@ -1637,14 +1637,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadCountUse(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                        Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCountUse(OfficialHashtagLink OfficialHashtagLinkLoad)");
                         OpStatus = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DatabaseLayer, ex, "public GeneralDAL.OperationStatus LoadCountUse(OfficialHashtagLink OfficialHashtagLinkLoad)");
+                Log(LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCountUse(OfficialHashtagLink OfficialHashtagLinkLoad)");
                 OpStatus = OperationStatus.UnhandledError;
             }
 

@@ -88,14 +88,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataBaseLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialInternaArchiveCategories OfficialInternaArchiveCategoriesIns)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialInternaArchiveCategories OfficialInternaArchiveCategoriesIns)");
                         resultStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataBaseLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialInternaArchiveCategories OfficialInternaArchiveCategoriesIns)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialInternaArchiveCategories OfficialInternaArchiveCategoriesIns)");
                 resultStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -196,7 +196,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataBaseLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialInternaArchiveCategories> OfficialInternaArchiveCategoriesList, OfficialInternaArchiveCategories OfficialInternaArchiveCategoriesfil)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialInternaArchiveCategories> OfficialInternaArchiveCategoriesList, OfficialInternaArchiveCategories OfficialInternaArchiveCategoriesfil)");
                             resultStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -207,14 +207,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataBaseLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialInternaArchiveCategories> OfficialInternaArchiveCategoriesList, OfficialInternaArchiveCategories OfficialInternaArchiveCategoriesfil)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialInternaArchiveCategories> OfficialInternaArchiveCategoriesList, OfficialInternaArchiveCategories OfficialInternaArchiveCategoriesfil)");
                         resultStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataBaseLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialInternaArchiveCategories> OfficialInternaArchiveCategoriesList, OfficialInternaArchiveCategories OfficialInternaArchiveCategoriesfil)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialInternaArchiveCategories> OfficialInternaArchiveCategoriesList, OfficialInternaArchiveCategories OfficialInternaArchiveCategoriesfil)");
                 resultStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return resultStatus;
@@ -286,7 +286,7 @@ namespace DALC.Official
                     catch (Exception ex)
                     {
                         
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataBaseLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialInternaArchiveCategories OfficialInternaArchiveCategoriesDel)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialInternaArchiveCategories OfficialInternaArchiveCategoriesDel)");
                         resultStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                     
@@ -297,7 +297,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataBaseLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialInternaArchiveCategories OfficialInternaArchiveCategoriesDel)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialInternaArchiveCategories OfficialInternaArchiveCategoriesDel)");
                 resultStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return resultStatus;

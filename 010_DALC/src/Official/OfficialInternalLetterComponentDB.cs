@@ -140,7 +140,7 @@ namespace DALC.Official
                     }
                     catch (System.Exception L_exceptionC)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus Insert(OfficialInternalLetter OfficialInternalLetterIns)");
+                        Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus Insert(OfficialInternalLetter OfficialInternalLetterIns)");
                         l_OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -148,7 +148,7 @@ namespace DALC.Official
             }
             catch (System.Exception L_exception)
             {
-                Logger.Log(Logger.LogLayer.BusinessLogic, L_exception, "public GeneralDAL.OperationStatus Insert(OfficialInternalLetter OfficialInternalLetterIns)");
+                Logger.Log(Logger.LogLayer.BLL, L_exception, "public GeneralDAL.OperationStatus Insert(OfficialInternalLetter OfficialInternalLetterIns)");
                 l_OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return l_OperationStatus;
@@ -201,7 +201,7 @@ namespace DALC.Official
                     }
                     catch (System.Exception L_exceptionC)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus Insert(OfficialInternalLetter OfficialInternalLetterIns)");
+                        Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus Insert(OfficialInternalLetter OfficialInternalLetterIns)");
                         l_OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -209,7 +209,7 @@ namespace DALC.Official
             }
             catch (System.Exception L_exception)
             {
-                Logger.Log(Logger.LogLayer.BusinessLogic, L_exception, "public GeneralDAL.OperationStatus Insert(OfficialInternalLetter OfficialInternalLetterIns)");
+                Logger.Log(Logger.LogLayer.BLL, L_exception, "public GeneralDAL.OperationStatus Insert(OfficialInternalLetter OfficialInternalLetterIns)");
                 l_OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return l_OperationStatus;
@@ -262,14 +262,14 @@ namespace DALC.Official
                     }
                     catch (System.Exception L_exceptionC)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus SetSignatrueOk(OfficialInternalLetter OfficialInternalLetterIns)");
+                        Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus SetSignatrueOk(OfficialInternalLetter OfficialInternalLetterIns)");
                         l_OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (System.Exception L_exception)
             {
-                Logger.Log(Logger.LogLayer.BusinessLogic, L_exception, "public GeneralDAL.OperationStatus SetSignatrueOk(OfficialInternalLetter OfficialInternalLetterIns)");
+                Logger.Log(Logger.LogLayer.BLL, L_exception, "public GeneralDAL.OperationStatus SetSignatrueOk(OfficialInternalLetter OfficialInternalLetterIns)");
                 l_OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return l_OperationStatus;
@@ -314,14 +314,14 @@ namespace DALC.Official
                     }
                     catch (System.Exception L_exceptionC)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus Delete(OfficialInternalLetter OfficialInternalLetterDel)");
+                        Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus Delete(OfficialInternalLetter OfficialInternalLetterDel)");
                         l_OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (System.Exception L_exception)
             {
-                Logger.Log(Logger.LogLayer.BusinessLogic, L_exception, "public GeneralDAL.OperationStatus Delete(OfficialInternalLetter OfficialInternalLetterDel)");
+                Logger.Log(Logger.LogLayer.BLL, L_exception, "public GeneralDAL.OperationStatus Delete(OfficialInternalLetter OfficialInternalLetterDel)");
                 l_OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return l_OperationStatus;
@@ -372,14 +372,14 @@ namespace DALC.Official
                     }
                     catch (System.Exception L_exceptionC)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus DeleteAllInternal(OfficialLetter OfficialLetterDel)");
+                        Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus DeleteAllInternal(OfficialLetter OfficialLetterDel)");
                         l_OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (System.Exception L_exception)
             {
-                Logger.Log(Logger.LogLayer.BusinessLogic, L_exception, "public GeneralDAL.OperationStatus DeleteAllInternal(OfficialLetter OfficialLetterDel)");
+                Logger.Log(Logger.LogLayer.BLL, L_exception, "public GeneralDAL.OperationStatus DeleteAllInternal(OfficialLetter OfficialLetterDel)");
                 l_OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return l_OperationStatus;
@@ -458,7 +458,7 @@ namespace DALC.Official
                         }
                         catch (System.Exception L_exceptionC)
                         {
-                            Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus Load(OfficialInternalLetter OfficialInternalLetterLoad)");
+                            Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus Load(OfficialInternalLetter OfficialInternalLetterLoad)");
                             l_OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SqlDRD.Close();
@@ -466,7 +466,7 @@ namespace DALC.Official
                     }
                     catch (System.Exception L_exceptionC)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus Load(OfficialInternalLetter OfficialInternalLetterLoad)");
+                        Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus Load(OfficialInternalLetter OfficialInternalLetterLoad)");
                         l_OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -474,7 +474,7 @@ namespace DALC.Official
             }
             catch (System.Exception L_exception)
             {
-                Logger.Log(Logger.LogLayer.BusinessLogic, L_exception, "public GeneralDAL.OperationStatus Load(OfficialInternalLetter OfficialInternalLetterLoad)");
+                Logger.Log(Logger.LogLayer.BLL, L_exception, "public GeneralDAL.OperationStatus Load(OfficialInternalLetter OfficialInternalLetterLoad)");
                 l_OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return l_OperationStatus;
@@ -526,14 +526,14 @@ namespace DALC.Official
                     }
                     catch (System.Exception L_exceptionC)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus MoveToArchive(OfficialInternalLetter off)");
+                        Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus MoveToArchive(OfficialInternalLetter off)");
                         l_OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (System.Exception L_exception)
             {
-                Logger.Log(Logger.LogLayer.BusinessLogic, L_exception, "public GeneralDAL.OperationStatus MoveToArchive(OfficialInternalLetter off)");
+                Logger.Log(Logger.LogLayer.BLL, L_exception, "public GeneralDAL.OperationStatus MoveToArchive(OfficialInternalLetter off)");
                 l_OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return l_OperationStatus;
@@ -590,7 +590,7 @@ namespace DALC.Official
                         }
                         catch (System.Exception L_exceptionC)
                         {
-                            Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus LoadPersonelReciever(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
+                            Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus LoadPersonelReciever(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
                             l_OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SqlDRD.Close();
@@ -598,7 +598,7 @@ namespace DALC.Official
                     }
                     catch (System.Exception L_exceptionC)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus LoadPersonelReciever(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
+                        Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus LoadPersonelReciever(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
                         l_OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -606,7 +606,7 @@ namespace DALC.Official
             }
             catch (System.Exception L_exception)
             {
-                Logger.Log(Logger.LogLayer.BusinessLogic, L_exception, "public GeneralDAL.OperationStatus LoadPersonelReciever(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
+                Logger.Log(Logger.LogLayer.BLL, L_exception, "public GeneralDAL.OperationStatus LoadPersonelReciever(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
                 l_OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return l_OperationStatus;
@@ -651,7 +651,7 @@ namespace DALC.Official
                         }
                         catch (System.Exception L_exceptionC)
                         {
-                            Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus LoadPersonelRecieverOnlyCompanies(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
+                            Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus LoadPersonelRecieverOnlyCompanies(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
                             l_OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SqlDRD.Close();
@@ -659,7 +659,7 @@ namespace DALC.Official
                     }
                     catch (System.Exception L_exceptionC)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus LoadPersonelRecieverOnlyCompanies(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
+                        Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus LoadPersonelRecieverOnlyCompanies(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
                         l_OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -667,7 +667,7 @@ namespace DALC.Official
             }
             catch (System.Exception L_exception)
             {
-                Logger.Log(Logger.LogLayer.BusinessLogic, L_exception, "public GeneralDAL.OperationStatus LoadPersonelRecieverOnlyCompanies(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
+                Logger.Log(Logger.LogLayer.BLL, L_exception, "public GeneralDAL.OperationStatus LoadPersonelRecieverOnlyCompanies(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
                 l_OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return l_OperationStatus;
@@ -720,7 +720,7 @@ namespace DALC.Official
                         }
                         catch (System.Exception L_exceptionC)
                         {
-                            Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus LoadPersonelReciever(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
+                            Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus LoadPersonelReciever(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
                             l_OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SqlDRD.Close();
@@ -728,7 +728,7 @@ namespace DALC.Official
                     }
                     catch (System.Exception L_exceptionC)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus LoadPersonelReciever(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
+                        Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus LoadPersonelReciever(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
                         l_OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -736,7 +736,7 @@ namespace DALC.Official
             }
             catch (System.Exception L_exception)
             {
-                Logger.Log(Logger.LogLayer.BusinessLogic, L_exception, "public GeneralDAL.OperationStatus LoadPersonelReciever(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
+                Logger.Log(Logger.LogLayer.BLL, L_exception, "public GeneralDAL.OperationStatus LoadPersonelReciever(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
                 l_OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return l_OperationStatus;
@@ -784,7 +784,7 @@ namespace DALC.Official
                     }
                     catch (System.Exception L_exceptionC)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus SetDateView(int _SN_tbl_OfficialInternalLetter)");
+                        Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus SetDateView(int _SN_tbl_OfficialInternalLetter)");
                         l_OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -792,7 +792,7 @@ namespace DALC.Official
             }
             catch (System.Exception L_exception)
             {
-                Logger.Log(Logger.LogLayer.BusinessLogic, L_exception, "public GeneralDAL.OperationStatus SetDateView(int _SN_tbl_OfficialInternalLetter)");
+                Logger.Log(Logger.LogLayer.BLL, L_exception, "public GeneralDAL.OperationStatus SetDateView(int _SN_tbl_OfficialInternalLetter)");
                 l_OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return l_OperationStatus;
@@ -852,14 +852,14 @@ namespace DALC.Official
                     }
                     catch (System.Exception L_exceptionC)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus SetDateView(OfficialLetterForShowList OfficialInternalLetterIns)");
+                        Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus SetDateView(OfficialLetterForShowList OfficialInternalLetterIns)");
                         l_OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (System.Exception L_exception)
             {
-                Logger.Log(Logger.LogLayer.BusinessLogic, L_exception, "public GeneralDAL.OperationStatus SetDateView(OfficialLetterForShowList OfficialInternalLetterIns)");
+                Logger.Log(Logger.LogLayer.BLL, L_exception, "public GeneralDAL.OperationStatus SetDateView(OfficialLetterForShowList OfficialInternalLetterIns)");
                 l_OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return l_OperationStatus;
@@ -912,7 +912,7 @@ namespace DALC.Official
                         }
                         catch (System.Exception L_exceptionC)
                         {
-                            Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus LoadOfficalLinked(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
+                            Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus LoadOfficalLinked(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
                             l_OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SqlDRD.Close();
@@ -920,7 +920,7 @@ namespace DALC.Official
                     }
                     catch (System.Exception L_exceptionC)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus LoadOfficalLinked(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
+                        Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus LoadOfficalLinked(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
                         l_OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -928,7 +928,7 @@ namespace DALC.Official
             }
             catch (System.Exception L_exception)
             {
-                Logger.Log(Logger.LogLayer.BusinessLogic, L_exception, "public GeneralDAL.OperationStatus LoadOfficalLinked(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
+                Logger.Log(Logger.LogLayer.BLL, L_exception, "public GeneralDAL.OperationStatus LoadOfficalLinked(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
                 l_OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return l_OperationStatus;
@@ -975,7 +975,7 @@ namespace DALC.Official
                         }
                         catch (System.Exception L_exceptionC)
                         {
-                            Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus LoadOfficialInternalLetter(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
+                            Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus LoadOfficialInternalLetter(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
                             l_OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SqlDRD.Close();
@@ -983,7 +983,7 @@ namespace DALC.Official
                     }
                     catch (System.Exception L_exceptionC)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus LoadOfficialInternalLetter(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
+                        Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus LoadOfficialInternalLetter(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
                         l_OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -991,7 +991,7 @@ namespace DALC.Official
             }
             catch (System.Exception L_exception)
             {
-                Logger.Log(Logger.LogLayer.BusinessLogic, L_exception, "public GeneralDAL.OperationStatus LoadOfficialInternalLetter(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
+                Logger.Log(Logger.LogLayer.BLL, L_exception, "public GeneralDAL.OperationStatus LoadOfficialInternalLetter(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
                 l_OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return l_OperationStatus;
@@ -1033,7 +1033,7 @@ namespace DALC.Official
                         }
                         catch (System.Exception L_exceptionC)
                         {
-                            Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus LoadOfficalLinked(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
+                            Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus LoadOfficalLinked(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
                             l_OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SqlDRD.Close();
@@ -1041,7 +1041,7 @@ namespace DALC.Official
                     }
                     catch (System.Exception L_exceptionC)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus LoadOfficalLinked(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
+                        Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus LoadOfficalLinked(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
                         l_OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -1049,7 +1049,7 @@ namespace DALC.Official
             }
             catch (System.Exception L_exception)
             {
-                Logger.Log(Logger.LogLayer.BusinessLogic, L_exception, "public GeneralDAL.OperationStatus LoadOfficalLinked(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
+                Logger.Log(Logger.LogLayer.BLL, L_exception, "public GeneralDAL.OperationStatus LoadOfficalLinked(List<OfficialInternalLetter> _ListSelectedCode, OfficialInternalLetter offLett)");
                 l_OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return l_OperationStatus;
@@ -1099,7 +1099,7 @@ namespace DALC.Official
                         }
                         catch (System.Exception L_exceptionC)
                         {
-                            Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus LoadCountForwardedAndReplied(OfficialInternalLetter offSender)");
+                            Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus LoadCountForwardedAndReplied(OfficialInternalLetter offSender)");
                             l_OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SqlDRD.Close();
@@ -1107,7 +1107,7 @@ namespace DALC.Official
                     }
                     catch (System.Exception L_exceptionC)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessLogic, L_exceptionC, "public GeneralDAL.OperationStatus LoadCountForwardedAndReplied(OfficialInternalLetter offSender)");
+                        Logger.Log(Logger.LogLayer.BLL, L_exceptionC, "public GeneralDAL.OperationStatus LoadCountForwardedAndReplied(OfficialInternalLetter offSender)");
                         l_OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -1115,7 +1115,7 @@ namespace DALC.Official
             }
             catch (System.Exception L_exception)
             {
-                Logger.Log(Logger.LogLayer.BusinessLogic, L_exception, "public GeneralDAL.OperationStatus LoadCountForwardedAndReplied(OfficialInternalLetter offSender)");
+                Logger.Log(Logger.LogLayer.BLL, L_exception, "public GeneralDAL.OperationStatus LoadCountForwardedAndReplied(OfficialInternalLetter offSender)");
                 l_OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return l_OperationStatus;

@@ -134,14 +134,14 @@ namespace DALC.Official
                     }
                     catch (Exception exSC)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, exSC, "public GeneralDAL.OperationStatus Insert(OfficialInternalLetterFollowUp OfficialInternalLetterFollowUpIns)");
+                        Logger.Log(Logger.LogLayer.DAL, exSC, "public GeneralDAL.OperationStatus Insert(OfficialInternalLetterFollowUp OfficialInternalLetterFollowUpIns)");
                         opr = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Insert(OfficialInternalLetterFollowUp OfficialInternalLetterFollowUpIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialInternalLetterFollowUp OfficialInternalLetterFollowUpIns)");
                 opr = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -194,7 +194,7 @@ namespace DALC.Official
                         }
                         catch (Exception exSC)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccess, exSC, "public GeneralDAL.OperationStatus Load(OfficialInternalLetterFollowUp OfficialInternalLetterFollowUpLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, exSC, "public GeneralDAL.OperationStatus Load(OfficialInternalLetterFollowUp OfficialInternalLetterFollowUpLoad)");
                             opr = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -206,14 +206,14 @@ namespace DALC.Official
                     }
                     catch (Exception exDB)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, exDB, "public GeneralDAL.OperationStatus Load(OfficialInternalLetterFollowUp OfficialInternalLetterFollowUpLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, exDB, "public GeneralDAL.OperationStatus Load(OfficialInternalLetterFollowUp OfficialInternalLetterFollowUpLoad)");
                         opr = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Load(OfficialInternalLetterFollowUp OfficialInternalLetterFollowUpLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialInternalLetterFollowUp OfficialInternalLetterFollowUpLoad)");
                 opr = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -349,7 +349,7 @@ namespace DALC.Official
                     }
                     catch (Exception exSC)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccess, exSC, "public GeneralDAL.OperationStatus Delete(OfficialInternalLetterFollowUp OfficialInternalLetterFollowUpDel)");
+                        Logger.Log(Logger.LogLayer.DAL, exSC, "public GeneralDAL.OperationStatus Delete(OfficialInternalLetterFollowUp OfficialInternalLetterFollowUpDel)");
                         opr = GeneralDAL.OperationStatus.CanNotAccessDB;
 
                     }
@@ -357,7 +357,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus Delete(OfficialInternalLetterFollowUp OfficialInternalLetterFollowUpDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialInternalLetterFollowUp OfficialInternalLetterFollowUpDel)");
                 opr = GeneralDAL.OperationStatus.UnhandledError;
             }
 

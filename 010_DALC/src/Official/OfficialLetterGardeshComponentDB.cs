@@ -70,7 +70,7 @@ namespace DALC.Official
                             // CanNotAccessDB. The connection is still closed on the next line
                             // because this catch does not rethrow.
                             o_LoadLetter = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DA, exp, "public GeneralDAL.OperationStatus LoadLetter(DataSet offDt, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadLetter(DataSet offDt, axReportFilterNew axFil)");
                         }
                         SQLCon.Close();
                     }
@@ -79,7 +79,7 @@ namespace DALC.Official
                         // Reached when Open fails, or when Close throws after a failed Fill was
                         // already handled.
                         o_LoadLetter = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DA, exp1, "public GeneralDAL.OperationStatus LoadLetter(DataSet offDt, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, exp1, "public GeneralDAL.OperationStatus LoadLetter(DataSet offDt, axReportFilterNew axFil)");
                     }
 
                 }
@@ -89,7 +89,7 @@ namespace DALC.Official
                 // Catches failures outside the connection block, such as building the command,
                 // reading the filter, or obtaining GeneralDAL.ConnectionCTL.
                 o_LoadLetter = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DA, exp, "public GeneralDAL.OperationStatus LoadLetter(DataSet pyDt, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadLetter(DataSet pyDt, axReportFilterNew axFil)");
             }
             return o_LoadLetter;
         }
@@ -193,7 +193,7 @@ namespace DALC.Official
                             // A query error during Fill is reported as CanNotAccessDB, and
                             // execution continues to Close.
                             o_LoadLetter = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DA, exp, "public GeneralDAL.OperationStatus LoadLetterGardesh(DataSet offDt, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadLetterGardesh(DataSet offDt, axReportFilterNew axFil)");
                         }
                         SQLCon.Close();
                     }
@@ -202,7 +202,7 @@ namespace DALC.Official
                         // Reached when Open or Close throws. This status replaces any
                         // CanNotAccessDB set by the inner catch.
                         o_LoadLetter = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DA, exp1, "public GeneralDAL.OperationStatus LoadLetterGardesh(DataSet offDt, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, exp1, "public GeneralDAL.OperationStatus LoadLetterGardesh(DataSet offDt, axReportFilterNew axFil)");
                     }
 
                 }
@@ -212,7 +212,7 @@ namespace DALC.Official
                 // Catches failures outside the connection block, including a null filter and a
                 // failure to obtain GeneralDAL.ConnectionCTL.
                 o_LoadLetter = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DA, exp, "public GeneralDAL.OperationStatus LoadLetterGardesh(DataSet offDt, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadLetterGardesh(DataSet offDt, axReportFilterNew axFil)");
             }
             return o_LoadLetter;
         }

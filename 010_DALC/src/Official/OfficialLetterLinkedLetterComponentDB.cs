@@ -97,7 +97,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data_Access, ex, "public GeneralDAL.OperationStatus Insert(OfficialLetterLinkedLetter OfficialLetterLinkedLetterIns)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialLetterLinkedLetter OfficialLetterLinkedLetterIns)");
                         // Any failure from opening the connection through the commit is reported
                         // as CanNotAccessDB, including SQL errors that have nothing to do with
                         // connectivity.
@@ -109,7 +109,7 @@ namespace DALC.Official
             {
                 // Only failures while building the command reach here, before any connection is
                 // used.
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data_Access, ex, "public GeneralDAL.OperationStatus Insert(OfficialLetterLinkedLetter OfficialLetterLinkedLetterIns)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialLetterLinkedLetter OfficialLetterLinkedLetterIns)");
                 _OpRes = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -189,7 +189,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data_Access, ex, "public GeneralDAL.OperationStatus Load(List<OfficialLetterLinkedLetter> _lst, int _FK_tbl_OfficialInternalLetter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialLetterLinkedLetter> _lst, int _FK_tbl_OfficialInternalLetter)");
                             // A failure partway through reading leaves the rows read so far in
                             // _lst, even though the status reports an error.
                             _OpRes = GeneralDAL.OperationStatus.InvalidArgument;
@@ -201,14 +201,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data_Access, ex, "public GeneralDAL.OperationStatus Load(List<OfficialLetterLinkedLetter> _lst, int _FK_tbl_OfficialInternalLetter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialLetterLinkedLetter> _lst, int _FK_tbl_OfficialInternalLetter)");
                         _OpRes = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data_Access, ex, "public GeneralDAL.OperationStatus Load(List<OfficialLetterLinkedLetter> _lst, int _FK_tbl_OfficialInternalLetter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialLetterLinkedLetter> _lst, int _FK_tbl_OfficialInternalLetter)");
                 _OpRes = GeneralDAL.OperationStatus.UnhandledError;
             }
             return _OpRes;

@@ -102,7 +102,7 @@ namespace DALC.Official
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALComponent, Ex,
+                        Logger.Log(Logger.LogLayer.DAL, Ex,
                             "public GeneralDAL.OperationStatus OfficialLetterAttachesFinancialFormsLetter(OfficialLetterAttachesFinancialForms OfficialLetterAttachesFinancialFormsIns)"
                             );
                         osRes = GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -111,7 +111,7 @@ namespace DALC.Official
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DALComponent, Ex,
+                Logger.Log(Logger.LogLayer.DAL, Ex,
                     "public GeneralDAL.OperationStatus OfficialLetterAttachesFinancialFormsLetter(OfficialLetterAttachesFinancialForms OfficialLetterAttachesFinancialFormsIns)"
                     );
                 osRes = GeneralDAL.OperationStatus.UnhandledError;
@@ -167,7 +167,7 @@ namespace DALC.Official
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALComponent, Ex,
+                        Logger.Log(Logger.LogLayer.DAL, Ex,
                             "public GeneralDAL.OperationStatus DeleteOfficialLetterAttachesFinancialFormsLetter(OfficialLetterAttachesFinancialForms OfficialLetterAttachesFinancialFormsDel)"
                             );
                         osRes = GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -176,7 +176,7 @@ namespace DALC.Official
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DALComponent, Ex,
+                Logger.Log(Logger.LogLayer.DAL, Ex,
                     "public GeneralDAL.OperationStatus DeleteOfficialLetterAttachesFinancialFormsLetter(OfficialLetterAttachesFinancialForms OfficialLetterAttachesFinancialFormsDel)"
                     );
                 osRes = GeneralDAL.OperationStatus.UnhandledError;
@@ -267,7 +267,7 @@ namespace DALC.Official
                         }
                         catch (Exception Ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALComponent, Ex,
+                            Logger.Log(Logger.LogLayer.DAL, Ex,
                                 "public GeneralDAL.OperationStatus LoadOfficialLetter(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)"
                                 );
                             osRes = GeneralDAL.OperationStatus.InvalidArgument;
@@ -280,7 +280,7 @@ namespace DALC.Official
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALComponent, Ex,
+                        Logger.Log(Logger.LogLayer.DAL, Ex,
                             "public GeneralDAL.OperationStatus LoadOfficialLetter(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)"
                             );
                         osRes = GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -289,7 +289,7 @@ namespace DALC.Official
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DALComponent, Ex,
+                Logger.Log(Logger.LogLayer.DAL, Ex,
                     "public GeneralDAL.OperationStatus LoadOfficialLetter(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)"
                      );
                 osRes = GeneralDAL.OperationStatus.UnhandledError;
@@ -336,7 +336,7 @@ namespace DALC.Official
                         }
                         catch (Exception Ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALComponent, Ex,
+                            Logger.Log(Logger.LogLayer.DAL, Ex,
                                 "public GeneralDAL.OperationStatus LoadOfficialLetterAttachesFinancialFormsLetter(OfficialLetterAttachesFinancialForms OfficialLetterAttachesFinancialFormslst)"
                                 );
                             osRes = GeneralDAL.OperationStatus.InvalidArgument;
@@ -346,7 +346,7 @@ namespace DALC.Official
                     }
                     catch (Exception Ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALComponent, Ex,
+                        Logger.Log(Logger.LogLayer.DAL, Ex,
                             "public GeneralDAL.OperationStatus LoadOfficialLetterAttachesFinancialFormsLetter(OfficialLetterAttachesFinancialForms OfficialLetterAttachesFinancialFormslst)"
                             );
                         osRes = GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -355,7 +355,7 @@ namespace DALC.Official
             }
             catch (Exception Ex)
             {
-                Logger.Log(Logger.LogLayer.DALComponent, Ex,
+                Logger.Log(Logger.LogLayer.DAL, Ex,
                     "public GeneralDAL.OperationStatus LoadOfficialLetterAttachesFinancialFormsLetter(OfficialLetterAttachesFinancialForms OfficialLetterAttachesFinancialFormslst)"
                      );
                 osRes = GeneralDAL.OperationStatus.UnhandledError;

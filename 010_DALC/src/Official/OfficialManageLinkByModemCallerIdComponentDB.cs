@@ -170,7 +170,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data_Access, ex, "public GeneralDAL.OperationStatus Insert(OfficialManageLinkByModemCallerId OfficialManageLinkByModemCallerIdIns)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialManageLinkByModemCallerId OfficialManageLinkByModemCallerIdIns)");
                         // Covers opening, executing and committing. Every database-side error is
                         // reported as CanNotAccessDB.
                         _OpRes = GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -179,7 +179,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data_Access, ex, "public GeneralDAL.OperationStatus Insert(OfficialManageLinkByModemCallerId OfficialManageLinkByModemCallerIdIns)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialManageLinkByModemCallerId OfficialManageLinkByModemCallerIdIns)");
                 _OpRes = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -350,7 +350,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data_Access, ex, "public GeneralDAL.OperationStatus Load(OfficialManageLinkByModemCallerId OfficialManageLinkByModemCallerIdLoad)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialManageLinkByModemCallerId OfficialManageLinkByModemCallerIdLoad)");
                             // Read or cast errors, such as a missing column or an unexpected
                             // column type, can leave the entity partly filled.
                             _OpRes = GeneralDAL.OperationStatus.InvalidArgument;
@@ -360,14 +360,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data_Access, ex, "public GeneralDAL.OperationStatus Load(OfficialManageLinkByModemCallerId OfficialManageLinkByModemCallerIdLoad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialManageLinkByModemCallerId OfficialManageLinkByModemCallerIdLoad)");
                         _OpRes = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data_Access, ex, "public GeneralDAL.OperationStatus Load(OfficialManageLinkByModemCallerId OfficialManageLinkByModemCallerIdLoad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialManageLinkByModemCallerId OfficialManageLinkByModemCallerIdLoad)");
                 _OpRes = GeneralDAL.OperationStatus.UnhandledError;
             }
 

@@ -132,7 +132,7 @@ namespace DALC.Official
                     {
                         // Failures after the command is built, such as opening the connection,
                         // execution, commit or reading the output, are reported as CanNotAccessDB.
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialManageNewLetterFromReport OfficialManageNewLetterFromReportIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialManageNewLetterFromReport OfficialManageNewLetterFromReportIns)");
                         ChangeStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -141,7 +141,7 @@ namespace DALC.Official
             {
                 // Only failures while building the command and its parameters reach this catch,
                 // for example a null entity. They are reported as UnhandledError.
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialManageNewLetterFromReport OfficialManageNewLetterFromReportIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialManageNewLetterFromReport OfficialManageNewLetterFromReportIns)");
                 ChangeStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -326,7 +326,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialManageNewLetterFromReport OfficialManageNewLetterFromReportLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialManageNewLetterFromReport OfficialManageNewLetterFromReportLoad)");
                             ChangeStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -335,14 +335,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialManageNewLetterFromReport OfficialManageNewLetterFromReportLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialManageNewLetterFromReport OfficialManageNewLetterFromReportLoad)");
                         ChangeStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialManageNewLetterFromReport OfficialManageNewLetterFromReportLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialManageNewLetterFromReport OfficialManageNewLetterFromReportLoad)");
                 ChangeStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -402,14 +402,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialManageNewLetterFromReport OfficialManageNewLetterFromReportDel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialManageNewLetterFromReport OfficialManageNewLetterFromReportDel)");
                         ChangeStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialManageNewLetterFromReport OfficialManageNewLetterFromReportDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialManageNewLetterFromReport OfficialManageNewLetterFromReportDel)");
                 ChangeStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 

@@ -78,7 +78,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-						cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, ex, @"public GeneralDAL.OperationStatus Insert(OfficialManageNewLetterFromReportPersonelLinked OfficialManageNewLetterFromReportPersonelLinkedIns)");
+						cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus Insert(OfficialManageNewLetterFromReportPersonelLinked OfficialManageNewLetterFromReportPersonelLinkedIns)");
                         operstat = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -86,7 +86,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-				cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, ex, @"public GeneralDAL.OperationStatus Insert(OfficialManageNewLetterFromReportPersonelLinked OfficialManageNewLetterFromReportPersonelLinkedIns)");
+				cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus Insert(OfficialManageNewLetterFromReportPersonelLinked OfficialManageNewLetterFromReportPersonelLinkedIns)");
                 operstat = GeneralDAL.OperationStatus.UnhandledError;
             }
             return operstat;
@@ -205,7 +205,7 @@ namespace DALC.Official
                         {
 							// A failure part way through reading keeps the items already appended,
 							// so the caller can get a partial list together with InvalidArgument.
-							cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, ex, @"public GeneralDAL.OperationStatus Load(List<OfficialManageNewLetterFromReportPersonelLinked> OfficialManageNewLetterFromReportPersonelLinkedLoad, int _Id)");
+							cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus Load(List<OfficialManageNewLetterFromReportPersonelLinked> OfficialManageNewLetterFromReportPersonelLinkedLoad, int _Id)");
                             operstat = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         // The reader is closed before the connection. If ExecuteReader itself
@@ -215,14 +215,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-						cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, ex, @"public GeneralDAL.OperationStatus Load(List<OfficialManageNewLetterFromReportPersonelLinked> OfficialManageNewLetterFromReportPersonelLinkedLoad, int _Id)");
+						cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus Load(List<OfficialManageNewLetterFromReportPersonelLinked> OfficialManageNewLetterFromReportPersonelLinkedLoad, int _Id)");
                         operstat = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-				cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, ex, @"public GeneralDAL.OperationStatus Load(List<OfficialManageNewLetterFromReportPersonelLinked> OfficialManageNewLetterFromReportPersonelLinkedLoad, int _Id)");
+				cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus Load(List<OfficialManageNewLetterFromReportPersonelLinked> OfficialManageNewLetterFromReportPersonelLinkedLoad, int _Id)");
                 operstat = GeneralDAL.OperationStatus.UnhandledError;
             }
             return operstat;
@@ -280,7 +280,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-						cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, ex, @"public GeneralDAL.OperationStatus Delete(OfficialManageNewLetterFromReport OfficialManageNewLetterFromReportIns)");
+						cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus Delete(OfficialManageNewLetterFromReport OfficialManageNewLetterFromReportIns)");
                         operstat = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -288,7 +288,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-				cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, ex, @"public GeneralDAL.OperationStatus Delete(OfficialManageNewLetterFromReport OfficialManageNewLetterFromReportIns)");
+				cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus Delete(OfficialManageNewLetterFromReport OfficialManageNewLetterFromReportIns)");
                 operstat = GeneralDAL.OperationStatus.UnhandledError;
             }
             return operstat;

@@ -129,7 +129,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-						cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, ex, @"public GeneralDAL.OperationStatus Insert(OfficialManageNewNoteFromOtherForm OfficialManageNewNoteFromOtherFormIns)");
+						cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus Insert(OfficialManageNewNoteFromOtherForm OfficialManageNewNoteFromOtherFormIns)");
                         operstat = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -137,7 +137,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-				cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, ex, @"public GeneralDAL.OperationStatus Insert(OfficialManageNewNoteFromOtherForm OfficialManageNewNoteFromOtherFormIns)");
+				cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus Insert(OfficialManageNewNoteFromOtherForm OfficialManageNewNoteFromOtherFormIns)");
                 operstat = GeneralDAL.OperationStatus.UnhandledError;
             }
             return operstat;
@@ -249,7 +249,7 @@ namespace DALC.Official
 							// A mapping failure, such as a column type that does not match the Get
 							// call, is reported as InvalidArgument. The entity may then be partly
 							// filled.
-							cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, ex, @"public GeneralDAL.OperationStatus Load(OfficialManageNewNoteFromOtherForm OfficialManageNewNoteFromOtherFormLoad)");
+							cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus Load(OfficialManageNewNoteFromOtherForm OfficialManageNewNoteFromOtherFormLoad)");
                             operstat = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -257,14 +257,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-						cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, ex, @"public GeneralDAL.OperationStatus Load(OfficialManageNewNoteFromOtherForm OfficialManageNewNoteFromOtherFormLoad)");
+						cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus Load(OfficialManageNewNoteFromOtherForm OfficialManageNewNoteFromOtherFormLoad)");
                         operstat = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-				cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, ex, @"public GeneralDAL.OperationStatus Load(OfficialManageNewNoteFromOtherForm OfficialManageNewNoteFromOtherFormLoad)");
+				cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus Load(OfficialManageNewNoteFromOtherForm OfficialManageNewNoteFromOtherFormLoad)");
                 operstat = GeneralDAL.OperationStatus.UnhandledError;
             }
             return operstat;
@@ -322,7 +322,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-						cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, ex, @"public GeneralDAL.OperationStatus Delete(OfficialManageNewNoteFromOtherForm OfficialManageNewNoteFromOtherFormDel)");
+						cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus Delete(OfficialManageNewNoteFromOtherForm OfficialManageNewNoteFromOtherFormDel)");
                         operstat = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -330,7 +330,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-				cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Database, ex, @"public GeneralDAL.OperationStatus Delete(OfficialManageNewNoteFromOtherForm OfficialManageNewNoteFromOtherFormDel)");
+				cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus Delete(OfficialManageNewNoteFromOtherForm OfficialManageNewNoteFromOtherFormDel)");
                 operstat = GeneralDAL.OperationStatus.UnhandledError;
             }
             return operstat;

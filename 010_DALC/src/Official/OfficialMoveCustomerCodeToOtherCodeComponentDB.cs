@@ -84,14 +84,14 @@ namespace DALC.Official
                         // Errors from opening, executing or committing are reported as
                         // CanNotAccessDB. Errors raised before this point, including getting the
                         // connection, fall to the outer handler as UnhandledError.
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus MoveToNewCode(OfficialMoveCustomerCodeToOtherCode CodeData)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MoveToNewCode(OfficialMoveCustomerCodeToOtherCode CodeData)");
                         returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus MoveToNewCode(OfficialMoveCustomerCodeToOtherCode CodeData)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MoveToNewCode(OfficialMoveCustomerCodeToOtherCode CodeData)");
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -233,7 +233,7 @@ namespace DALC.Official
                             // A failure while reading or mapping the row is reported as
                             // InvalidArgument rather than as a connection problem, and the reader
                             // is still closed below.
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadInformationData(OfficialMoveCustomerCodeToOtherCode _CodeData)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadInformationData(OfficialMoveCustomerCodeToOtherCode _CodeData)");
                             returnValue = GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -245,14 +245,14 @@ namespace DALC.Official
                     {
                         // Errors opening the connection or executing the reader are reported as
                         // CanNotAccessDB.
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadInformationData(OfficialMoveCustomerCodeToOtherCode _CodeData)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadInformationData(OfficialMoveCustomerCodeToOtherCode _CodeData)");
                         returnValue = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadInformationData(OfficialMoveCustomerCodeToOtherCode _CodeData)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadInformationData(OfficialMoveCustomerCodeToOtherCode _CodeData)");
                 returnValue = GeneralDAL.OperationStatus.UnhandledError;
             }
 

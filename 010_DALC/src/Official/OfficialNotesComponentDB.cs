@@ -153,14 +153,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus Insert(OfficialNotes OfficialNotesIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialNotes OfficialNotesIns)");
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus Insert(OfficialNotes OfficialNotesIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialNotes OfficialNotesIns)");
                 res = GeneralDAL.OperationStatus.UnhandledError;
             }
             return res;
@@ -305,7 +305,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus Load(OfficialNotes OfficialNotesLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialNotes OfficialNotesLoad)");
                             res = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -313,14 +313,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus Load(OfficialNotes OfficialNotesLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialNotes OfficialNotesLoad)");
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus Load(OfficialNotes OfficialNotesLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialNotes OfficialNotesLoad)");
                 res = GeneralDAL.OperationStatus.UnhandledError;
             }
             return res;
@@ -396,7 +396,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus Load(List<OfficialNotes> OfficialNotesList, OfficialNotes OfficialNotesfil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialNotes> OfficialNotesList, OfficialNotes OfficialNotesfil)");
                             res = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -404,14 +404,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus Load(List<OfficialNotes> OfficialNotesList, OfficialNotes OfficialNotesfil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialNotes> OfficialNotesList, OfficialNotes OfficialNotesfil)");
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus Load(List<OfficialNotes> OfficialNotesList, OfficialNotes OfficialNotesfil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialNotes> OfficialNotesList, OfficialNotes OfficialNotesfil)");
                 res = GeneralDAL.OperationStatus.UnhandledError;
             }
             return res;
@@ -478,7 +478,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadCountNotes(axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCountNotes(axReportFilterNew axFil)");
                             res = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -486,14 +486,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadCountNotes(axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCountNotes(axReportFilterNew axFil)");
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadCountNotes(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadCountNotes(axReportFilterNew axFil)");
                 res = GeneralDAL.OperationStatus.UnhandledError;
             }
             return res;
@@ -637,14 +637,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus Delete(OfficialNotes OfficialNotesDel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialNotes OfficialNotesDel)");
                         res = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus Delete(OfficialNotes OfficialNotesDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialNotes OfficialNotesDel)");
                 res = GeneralDAL.OperationStatus.UnhandledError;
             }
             return res;

@@ -56,12 +56,12 @@ namespace DALC.Official {
 						// Errors from opening the connection and from the stored procedure itself,
 						// such as a duplicate code rejected by the database, all come back as
 						// CanNotAccessDB.
-						Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus Insert(OfficialParts OfficialPartsIns)");
+						Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus Insert(OfficialParts OfficialPartsIns)");
 						RR = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			} catch (Exception E) {
-				Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus Insert(OfficialParts OfficialPartsIns)");
+				Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus Insert(OfficialParts OfficialPartsIns)");
 				RR = GeneralDAL.OperationStatus.UnhandledError;
 			}
 			return RR;
@@ -115,7 +115,7 @@ namespace DALC.Official {
 								FetchSQLDRD2Class(sqlDRD, OfficialPartsLoad);
 							}
 						} catch (Exception E) {
-						Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus Load(OfficialParts OfficialPartsLoad)");
+						Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus Load(OfficialParts OfficialPartsLoad)");
 						// A failure while reading or mapping a row is reported as InvalidArgument,
 						// while a failure opening the connection or running the query lands in the
 						// outer catch as CanNotAccessDB.
@@ -124,12 +124,12 @@ namespace DALC.Official {
 						sqlDRD.Close();
 						Cnn.Close();
 					} catch (Exception E) {
-						Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus Load(OfficialParts OfficialPartsLoad)");
+						Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus Load(OfficialParts OfficialPartsLoad)");
 						RR = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			} catch (Exception E) {
-				Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus Load(OfficialParts OfficialPartsLoad)");
+				Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus Load(OfficialParts OfficialPartsLoad)");
 				RR = GeneralDAL.OperationStatus.UnhandledError;
 			}
 			return RR;
@@ -167,18 +167,18 @@ namespace DALC.Official {
 								OfficialPartsList.Add(OfficialPartsLoad);
 							}
 						} catch (Exception E) {
-						Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus Load(List<OfficialParts> OfficialPartsList, OfficialParts OfficialPartsfil)");
+						Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus Load(List<OfficialParts> OfficialPartsList, OfficialParts OfficialPartsfil)");
 						RR = GeneralDAL.OperationStatus.InvalidArgument;
 					}
 						sqlDRD.Close();
 						Cnn.Close();
 					} catch (Exception E) {
-						Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus Load(List<OfficialParts> OfficialPartsList, OfficialParts OfficialPartsfil)");
+						Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus Load(List<OfficialParts> OfficialPartsList, OfficialParts OfficialPartsfil)");
 						RR = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			} catch (Exception E) {
-				Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus Load(List<OfficialParts> OfficialPartsList, OfficialParts OfficialPartsfil)");
+				Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus Load(List<OfficialParts> OfficialPartsList, OfficialParts OfficialPartsfil)");
 				RR = GeneralDAL.OperationStatus.UnhandledError;
 			}
 			return RR;
@@ -215,12 +215,12 @@ namespace DALC.Official {
 							}
 						}
 					} catch (Exception E) {
-						Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus Delete(OfficialParts OfficialPartsDel)");
+						Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus Delete(OfficialParts OfficialPartsDel)");
 						RR = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			} catch (Exception E) {
-				Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus Delete(OfficialParts OfficialPartsDel)");
+				Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus Delete(OfficialParts OfficialPartsDel)");
 				RR = GeneralDAL.OperationStatus.UnhandledError;
 			}
 			return RR;
@@ -253,18 +253,18 @@ namespace DALC.Official {
 									OfficialPartsNew.CodeParts = 0;
 							}
 						} catch (Exception E) {
-						Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus New(OfficialParts OfficialPartsNew)");
+						Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus New(OfficialParts OfficialPartsNew)");
 						RR = GeneralDAL.OperationStatus.InvalidArgument;
 					}
 						sqlDRD.Close();
 						Cnn.Close();
 					} catch (Exception E) {
-						Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus New(OfficialParts OfficialPartsNew)");
+						Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus New(OfficialParts OfficialPartsNew)");
 						RR = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			} catch (Exception E) {
-				Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus Load(OfficialParts OfficialPartsLoad)");
+				Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus Load(OfficialParts OfficialPartsLoad)");
 				RR = GeneralDAL.OperationStatus.UnhandledError;
 			}
 			// This runs on every path, including after a logged failure, so the caller always gets
@@ -303,12 +303,12 @@ namespace DALC.Official {
 							}
 						}
 					} catch (Exception E) {
-						Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus LinkByPosts(int _Secretriat, int _Parts)");
+						Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus LinkByPosts(int _Secretriat, int _Parts)");
 						RR = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			} catch (Exception E) {
-				Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus LinkByPosts(int _Secretriat, int _Parts)");
+				Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus LinkByPosts(int _Secretriat, int _Parts)");
 				RR = GeneralDAL.OperationStatus.UnhandledError;
 			}
 			return RR;
@@ -350,12 +350,12 @@ namespace DALC.Official {
 							}
 						}
 					} catch (Exception E) {
-						Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus LinkByPosts(int _Secretriat, int _Parts)");
+						Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus LinkByPosts(int _Secretriat, int _Parts)");
 						RR = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			} catch (Exception E) {
-				Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus LinkByPosts(int _Secretriat, int _Parts)");
+				Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus LinkByPosts(int _Secretriat, int _Parts)");
 				RR = GeneralDAL.OperationStatus.UnhandledError;
 			}
 			return RR;
@@ -396,18 +396,18 @@ namespace DALC.Official {
 								Lst.Add(OfficialPosts);
 							}
 						} catch (Exception E) {
-						Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus LinkByPostsLoadAll(List<OfficialParts> Lst, OfficialSecretriats offFil)");
+						Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus LinkByPostsLoadAll(List<OfficialParts> Lst, OfficialSecretriats offFil)");
 						RR = GeneralDAL.OperationStatus.InvalidArgument;
 					}
 						sqlDRD.Close();
 						Cnn.Close();
 					} catch (Exception E) {
-						Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus LinkByPostsLoadAll(List<OfficialParts> Lst, OfficialSecretriats offFil)");
+						Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus LinkByPostsLoadAll(List<OfficialParts> Lst, OfficialSecretriats offFil)");
 						RR = GeneralDAL.OperationStatus.CanNotAccessDB;
 					}
 				}
 			} catch (Exception E) {
-				Logger.Log(Logger.LogLayer.DALC, E, "public GeneralDAL.OperationStatus LinkByPostsLoadAll(List<OfficialParts> Lst, OfficialSecretriats offFil)");
+				Logger.Log(Logger.LogLayer.DAL, E, "public GeneralDAL.OperationStatus LinkByPostsLoadAll(List<OfficialParts> Lst, OfficialSecretriats offFil)");
 				RR = GeneralDAL.OperationStatus.UnhandledError;
 			}
 			return RR;

@@ -69,7 +69,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialPosts OfficialPostsIns)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialPosts OfficialPostsIns)");
 
                         // Any failure from opening the connection through execution is reported as
                         // CanNotAccessDB, including errors raised by the stored procedure itself.
@@ -79,7 +79,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialPosts OfficialPostsIns)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialPosts OfficialPostsIns)");
                 // The outer catch handles faults while building the command, such as a null
                 // argument, and reports UnhandledError.
                 eResult = GeneralDAL.OperationStatus.UnhandledError;
@@ -162,7 +162,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialPosts OfficialPostsLoad)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialPosts OfficialPostsLoad)");
                             eResult = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         // The reader is closed here on both the success and the read-error paths.
@@ -175,14 +175,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialPosts OfficialPostsLoad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialPosts OfficialPostsLoad)");
                         eResult = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialPosts OfficialPostsLoad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialPosts OfficialPostsLoad)");
                 eResult = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -233,7 +233,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialPosts> OfficialPostsList, OfficialPosts OfficialPostsfil)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialPosts> OfficialPostsList, OfficialPosts OfficialPostsfil)");
                             // A failure part way through reading leaves the rows already added in
                             // the list, while the status reports InvalidArgument.
                             eResult = GeneralDAL.OperationStatus.InvalidArgument;
@@ -245,14 +245,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialPosts> OfficialPostsList, OfficialPosts OfficialPostsfil)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialPosts> OfficialPostsList, OfficialPosts OfficialPostsfil)");
                         eResult = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialPosts> OfficialPostsList, OfficialPosts OfficialPostsfil)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialPosts> OfficialPostsList, OfficialPosts OfficialPostsfil)");
                 eResult = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -303,14 +303,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialPosts OfficialPostsDel)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialPosts OfficialPostsDel)");
                         eResult = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialPosts OfficialPostsDel)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialPosts OfficialPostsDel)");
                 eResult = GeneralDAL.OperationStatus.UnhandledError;
             }
             return eResult;
@@ -356,7 +356,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus New(OfficialPosts OfficialPostsNew)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus New(OfficialPosts OfficialPostsNew)");
                             eResult = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -365,14 +365,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus New(OfficialPosts OfficialPostsNew)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus New(OfficialPosts OfficialPostsNew)");
                         eResult = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialPosts OfficialPostsLoad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialPosts OfficialPostsLoad)");
                 eResult = GeneralDAL.OperationStatus.UnhandledError;
             }
             // Runs even when the query or connection failed, so on any error the caller still gets
@@ -428,14 +428,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LinkByPersonels(int _Secretriat, int _Posts)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LinkByPersonels(int _Secretriat, int _Posts)");
                         eResult = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LinkByPersonels(int _Secretriat, int _Posts)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LinkByPersonels(int _Secretriat, int _Posts)");
                 eResult = GeneralDAL.OperationStatus.UnhandledError;
             }
             return eResult;
@@ -494,14 +494,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LinkByPersonels(int _Secretriat, int _Posts)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LinkByPersonels(int _Secretriat, int _Posts)");
                         eResult = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LinkByPersonels(int _Secretriat, int _Posts)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LinkByPersonels(int _Secretriat, int _Posts)");
                 eResult = GeneralDAL.OperationStatus.UnhandledError;
             }
             return eResult;
@@ -557,7 +557,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LinkByPersonelsLoadAll(List<KarbarClass> Lst, OfficialPosts offFil)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LinkByPersonelsLoadAll(List<KarbarClass> Lst, OfficialPosts offFil)");
                             eResult = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -567,14 +567,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LinkByPersonelsLoadAll(List<KarbarClass> Lst, OfficialPosts offFil)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LinkByPersonelsLoadAll(List<KarbarClass> Lst, OfficialPosts offFil)");
                         eResult = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LinkByPersonelsLoadAll(List<KarbarClass> Lst, OfficialPosts offFil)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LinkByPersonelsLoadAll(List<KarbarClass> Lst, OfficialPosts offFil)");
                 eResult = GeneralDAL.OperationStatus.UnhandledError;
             }
 

@@ -208,14 +208,14 @@ namespace DALC.Official
           }
           catch (System.Exception ex)
           {
-            Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus Insert(OfficialPotentialCustomer OfficialPotentialCustomerIns)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialPotentialCustomer OfficialPotentialCustomerIns)");
             _Operation = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (System.Exception ex)
       {
-        Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus Insert(OfficialPotentialCustomer OfficialPotentialCustomerIns)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialPotentialCustomer OfficialPotentialCustomerIns)");
         _Operation = GeneralDAL.OperationStatus.UnhandledError;
       }
 
@@ -456,7 +456,7 @@ namespace DALC.Official
             }
             catch (System.Exception ex)
             {
-              Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus Load(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
+              Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
               _Operation = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -464,14 +464,14 @@ namespace DALC.Official
           }
           catch (System.Exception ex)
           {
-            Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus Load(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
             _Operation = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (System.Exception ex)
       {
-        Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus Load(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
         _Operation = GeneralDAL.OperationStatus.UnhandledError;
       }
       return _Operation;
@@ -516,7 +516,7 @@ namespace DALC.Official
             }
             catch (System.Exception ex)
             {
-              Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus LoadName(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
+              Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadName(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
               _Operation = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -524,14 +524,14 @@ namespace DALC.Official
           }
           catch (System.Exception ex)
           {
-            Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus LoadName(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadName(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
             _Operation = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (System.Exception ex)
       {
-        Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus LoadName(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadName(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
         _Operation = GeneralDAL.OperationStatus.UnhandledError;
       }
       return _Operation;
@@ -573,7 +573,7 @@ namespace DALC.Official
             }
             catch (System.Exception ex)
             {
-              Logger.Log(Logger.LogLayer.StrictlyDB, ex, " GeneralDAL.OperationStatus Load(List<OfficialPotentialCustomer> OfficialPotentialCustomerList, OfficialPotentialCustomer OfficialPotentialCustomerfil)");
+              Logger.Log(Logger.LogLayer.DAL, ex, " GeneralDAL.OperationStatus Load(List<OfficialPotentialCustomer> OfficialPotentialCustomerList, OfficialPotentialCustomer OfficialPotentialCustomerfil)");
               _Operation = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -581,14 +581,14 @@ namespace DALC.Official
           }
           catch (System.Exception ex)
           {
-            Logger.Log(Logger.LogLayer.StrictlyDB, ex, " GeneralDAL.OperationStatus Load(List<OfficialPotentialCustomer> OfficialPotentialCustomerList, OfficialPotentialCustomer OfficialPotentialCustomerfil)");
+            Logger.Log(Logger.LogLayer.DAL, ex, " GeneralDAL.OperationStatus Load(List<OfficialPotentialCustomer> OfficialPotentialCustomerList, OfficialPotentialCustomer OfficialPotentialCustomerfil)");
             _Operation = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (System.Exception ex)
       {
-        Logger.Log(Logger.LogLayer.StrictlyDB, ex, " GeneralDAL.OperationStatus Load(List<OfficialPotentialCustomer> OfficialPotentialCustomerList, OfficialPotentialCustomer OfficialPotentialCustomerfil)");
+        Logger.Log(Logger.LogLayer.DAL, ex, " GeneralDAL.OperationStatus Load(List<OfficialPotentialCustomer> OfficialPotentialCustomerList, OfficialPotentialCustomer OfficialPotentialCustomerfil)");
         _Operation = GeneralDAL.OperationStatus.UnhandledError;
       }
       return _Operation;
@@ -621,7 +621,7 @@ namespace DALC.Official
             }
             catch (System.Exception ex)
             {
-              Logger.Log(Logger.LogLayer.StrictlyDB, ex, " GeneralDAL.OperationStatus Load(DataTable _dt, axReportFilterNew axFil, OfficialPotentialCustomerSelectedColumn _ColumnsSelected)");
+              Logger.Log(Logger.LogLayer.DAL, ex, " GeneralDAL.OperationStatus Load(DataTable _dt, axReportFilterNew axFil, OfficialPotentialCustomerSelectedColumn _ColumnsSelected)");
               _Operation = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -629,14 +629,14 @@ namespace DALC.Official
           }
           catch (System.Exception ex)
           {
-            Logger.Log(Logger.LogLayer.StrictlyDB, ex, " GeneralDAL.OperationStatus Load(DataTable _dt, axReportFilterNew axFil, OfficialPotentialCustomerSelectedColumn _ColumnsSelected)");
+            Logger.Log(Logger.LogLayer.DAL, ex, " GeneralDAL.OperationStatus Load(DataTable _dt, axReportFilterNew axFil, OfficialPotentialCustomerSelectedColumn _ColumnsSelected)");
             _Operation = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (System.Exception ex)
       {
-        Logger.Log(Logger.LogLayer.StrictlyDB, ex, " GeneralDAL.OperationStatus Load(DataTable _dt, axReportFilterNew axFil, OfficialPotentialCustomerSelectedColumn _ColumnsSelected)");
+        Logger.Log(Logger.LogLayer.DAL, ex, " GeneralDAL.OperationStatus Load(DataTable _dt, axReportFilterNew axFil, OfficialPotentialCustomerSelectedColumn _ColumnsSelected)");
         _Operation = GeneralDAL.OperationStatus.UnhandledError;
       }
       return _Operation;
@@ -1050,14 +1050,14 @@ namespace DALC.Official
           }
           catch (System.Exception ex)
           {
-            Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus Delete(string _Code, int _Type)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(string _Code, int _Type)");
             _Operation = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (System.Exception ex)
       {
-        Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus Delete(string _Code, int _Type)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(string _Code, int _Type)");
         _Operation = GeneralDAL.OperationStatus.UnhandledError;
       }
 
@@ -1101,7 +1101,7 @@ namespace DALC.Official
             }
             catch (System.Exception ex)
             {
-              Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus New(OfficialPotentialCustomer OfficialPotentialCustomerNew)");
+              Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus New(OfficialPotentialCustomer OfficialPotentialCustomerNew)");
               _Operation = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -1109,14 +1109,14 @@ namespace DALC.Official
           }
           catch (System.Exception ex)
           {
-            Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus New(OfficialPotentialCustomer OfficialPotentialCustomerNew)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus New(OfficialPotentialCustomer OfficialPotentialCustomerNew)");
             _Operation = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (System.Exception ex)
       {
-        Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus New(OfficialPotentialCustomer OfficialPotentialCustomerNew)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus New(OfficialPotentialCustomer OfficialPotentialCustomerNew)");
         _Operation = GeneralDAL.OperationStatus.UnhandledError;
       }
       return _Operation;
@@ -1176,7 +1176,7 @@ namespace DALC.Official
             }
             catch (System.Exception ex)
             {
-              Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus LoadOfficialInternalLetterAllItem(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
+              Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialInternalLetterAllItem(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
               _Operation = GeneralDAL.OperationStatus.CanNotAccessDB;
             }
             dr.Close();
@@ -1184,14 +1184,14 @@ namespace DALC.Official
           }
           catch (System.Exception ex)
           {
-            Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus LoadOfficialInternalLetterAllItem(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialInternalLetterAllItem(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
             _Operation = GeneralDAL.OperationStatus.InvalidArgument;
           }
         }
       }
       catch (System.Exception ex)
       {
-        Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus LoadOfficialInternalLetterAllItem(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialInternalLetterAllItem(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
         _Operation = GeneralDAL.OperationStatus.UnhandledError;
       }
       return _Operation;
@@ -1237,7 +1237,7 @@ namespace DALC.Official
             }
             catch (System.Exception ex)
             {
-              Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus CheckCode(string _Code, out bool _State)");
+              Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCode(string _Code, out bool _State)");
               _Operation = GeneralDAL.OperationStatus.CanNotAccessDB;
             }
             dr.Close();
@@ -1245,14 +1245,14 @@ namespace DALC.Official
           }
           catch (System.Exception ex)
           {
-            Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus CheckCode(string _Code, out bool _State)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCode(string _Code, out bool _State)");
             _Operation = GeneralDAL.OperationStatus.InvalidArgument;
           }
         }
       }
       catch (System.Exception ex)
       {
-        Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus CheckCode(string _Code, out bool _State)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus CheckCode(string _Code, out bool _State)");
         _Operation = GeneralDAL.OperationStatus.UnhandledError;
       }
       return _Operation;
@@ -1303,20 +1303,20 @@ namespace DALC.Official
             catch (System.Exception ex)
             {
               _Operation = GeneralDAL.OperationStatus.CanNotAccessDB;
-              Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerData(DataSet axDt, string _Code)");
+              Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerData(DataSet axDt, string _Code)");
             }
           }
           catch (System.Exception ex)
           {
             _Operation = GeneralDAL.OperationStatus.InvalidArgument;
-            Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerData(DataSet axDt, string _Code)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerData(DataSet axDt, string _Code)");
           }
         }
       }
       catch (System.Exception ex)
       {
         _Operation = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerData(DataSet axDt, string _Code)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerData(DataSet axDt, string _Code)");
       }
       return _Operation;
     }
@@ -1358,20 +1358,20 @@ namespace DALC.Official
             catch (System.Exception ex)
             {
               _Operation = GeneralDAL.OperationStatus.CanNotAccessDB;
-              Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerContactNumberData(DataSet axDt, string _Code)");
+              Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerContactNumberData(DataSet axDt, string _Code)");
             }
           }
           catch (System.Exception ex)
           {
             _Operation = GeneralDAL.OperationStatus.InvalidArgument;
-            Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerContactNumberData(DataSet axDt, string _Code)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerContactNumberData(DataSet axDt, string _Code)");
           }
         }
       }
       catch (System.Exception ex)
       {
         _Operation = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerContactNumberData(DataSet axDt, string _Code)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerContactNumberData(DataSet axDt, string _Code)");
       }
       return _Operation;
     }
@@ -1411,20 +1411,20 @@ namespace DALC.Official
             catch (System.Exception ex)
             {
               _Operation = GeneralDAL.OperationStatus.CanNotAccessDB;
-              Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerContactAddressData(DataSet axDt, string _Code)");
+              Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerContactAddressData(DataSet axDt, string _Code)");
             }
           }
           catch (System.Exception ex)
           {
             _Operation = GeneralDAL.OperationStatus.InvalidArgument;
-            Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerContactAddressData(DataSet axDt, string _Code)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerContactAddressData(DataSet axDt, string _Code)");
           }
         }
       }
       catch (System.Exception ex)
       {
         _Operation = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerContactAddressData(DataSet axDt, string _Code)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerContactAddressData(DataSet axDt, string _Code)");
       }
       return _Operation;
     }
@@ -1463,20 +1463,20 @@ namespace DALC.Official
             catch (System.Exception ex)
             {
               _Operation = GeneralDAL.OperationStatus.CanNotAccessDB;
-              Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerContactEmailData(DataSet axDt, string _Code)");
+              Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerContactEmailData(DataSet axDt, string _Code)");
             }
           }
           catch (System.Exception ex)
           {
             _Operation = GeneralDAL.OperationStatus.InvalidArgument;
-            Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerContactEmailData(DataSet axDt, string _Code)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerContactEmailData(DataSet axDt, string _Code)");
           }
         }
       }
       catch (System.Exception ex)
       {
         _Operation = GeneralDAL.OperationStatus.UnhandledError;
-        Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerContactEmailData(DataSet axDt, string _Code)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReturnPotentialCustomerContactEmailData(DataSet axDt, string _Code)");
       }
       return _Operation;
     }
@@ -1531,7 +1531,7 @@ namespace DALC.Official
             }
             catch (System.Exception ex)
             {
-              Logger.Log(Logger.LogLayer.StrictlyDB, ex, " GeneralDAL.OperationStatus LoadLastUsed(List<OfficialPotentialCustomer> OfficialPotentialCustomerList)");
+              Logger.Log(Logger.LogLayer.DAL, ex, " GeneralDAL.OperationStatus LoadLastUsed(List<OfficialPotentialCustomer> OfficialPotentialCustomerList)");
               _Operation = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -1539,14 +1539,14 @@ namespace DALC.Official
           }
           catch (System.Exception ex)
           {
-            Logger.Log(Logger.LogLayer.StrictlyDB, ex, " GeneralDAL.OperationStatus LoadLastUsed(List<OfficialPotentialCustomer> OfficialPotentialCustomerList)");
+            Logger.Log(Logger.LogLayer.DAL, ex, " GeneralDAL.OperationStatus LoadLastUsed(List<OfficialPotentialCustomer> OfficialPotentialCustomerList)");
             _Operation = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (System.Exception ex)
       {
-        Logger.Log(Logger.LogLayer.StrictlyDB, ex, " GeneralDAL.OperationStatus LoadLastUsed(List<OfficialPotentialCustomer> OfficialPotentialCustomerList)");
+        Logger.Log(Logger.LogLayer.DAL, ex, " GeneralDAL.OperationStatus LoadLastUsed(List<OfficialPotentialCustomer> OfficialPotentialCustomerList)");
         _Operation = GeneralDAL.OperationStatus.UnhandledError;
       }
       return _Operation;
@@ -1599,7 +1599,7 @@ namespace DALC.Official
             }
             catch (System.Exception ex)
             {
-              Logger.Log(Logger.LogLayer.StrictlyDB, ex, " public GeneralDAL.OperationStatus CheckDublicationName(OfficialPotentialCustomer OfficialPotentialCustomerIns)");
+              Logger.Log(Logger.LogLayer.DAL, ex, " public GeneralDAL.OperationStatus CheckDublicationName(OfficialPotentialCustomer OfficialPotentialCustomerIns)");
               _Operation = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -1607,14 +1607,14 @@ namespace DALC.Official
           }
           catch (System.Exception ex)
           {
-            Logger.Log(Logger.LogLayer.StrictlyDB, ex, " public GeneralDAL.OperationStatus CheckDublicationName(OfficialPotentialCustomer OfficialPotentialCustomerIns)");
+            Logger.Log(Logger.LogLayer.DAL, ex, " public GeneralDAL.OperationStatus CheckDublicationName(OfficialPotentialCustomer OfficialPotentialCustomerIns)");
             _Operation = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (System.Exception ex)
       {
-        Logger.Log(Logger.LogLayer.StrictlyDB, ex, " public GeneralDAL.OperationStatus CheckDublicationName(OfficialPotentialCustomer OfficialPotentialCustomerIns)");
+        Logger.Log(Logger.LogLayer.DAL, ex, " public GeneralDAL.OperationStatus CheckDublicationName(OfficialPotentialCustomer OfficialPotentialCustomerIns)");
         _Operation = GeneralDAL.OperationStatus.UnhandledError;
       }
 
@@ -1660,7 +1660,7 @@ namespace DALC.Official
             }
             catch (System.Exception ex)
             {
-              Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus LoadActuallyCodefromPotentionCode(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
+              Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadActuallyCodefromPotentionCode(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
               _Operation = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -1668,14 +1668,14 @@ namespace DALC.Official
           }
           catch (System.Exception ex)
           {
-            Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus LoadActuallyCodefromPotentionCode(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadActuallyCodefromPotentionCode(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
             _Operation = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (System.Exception ex)
       {
-        Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus LoadActuallyCodefromPotentionCode(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadActuallyCodefromPotentionCode(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
         _Operation = GeneralDAL.OperationStatus.UnhandledError;
       }
       return _Operation;
@@ -1720,7 +1720,7 @@ namespace DALC.Official
             }
             catch (System.Exception ex)
             {
-              Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus LoadPotentionCodefromActuallyCode(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
+              Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadPotentionCodefromActuallyCode(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
               _Operation = GeneralDAL.OperationStatus.InvalidArgument;
             }
             dr.Close();
@@ -1728,14 +1728,14 @@ namespace DALC.Official
           }
           catch (System.Exception ex)
           {
-            Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus LoadPotentionCodefromActuallyCode(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadPotentionCodefromActuallyCode(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
             _Operation = GeneralDAL.OperationStatus.CanNotAccessDB;
           }
         }
       }
       catch (System.Exception ex)
       {
-        Logger.Log(Logger.LogLayer.StrictlyDB, ex, "public GeneralDAL.OperationStatus LoadPotentionCodefromActuallyCode(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
+        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadPotentionCodefromActuallyCode(OfficialPotentialCustomer OfficialPotentialCustomerLoad)");
         _Operation = GeneralDAL.OperationStatus.UnhandledError;
       }
       return _Operation;

@@ -100,14 +100,14 @@ namespace DALC.Official
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus Insert(OfficialSMSArticle OfficialSMSArticleIns)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Insert(OfficialSMSArticle OfficialSMSArticleIns)");
                         OSRes = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus Insert(OfficialSMSArticle OfficialSMSArticleIns)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Insert(OfficialSMSArticle OfficialSMSArticleIns)");
                 OSRes = OperationStatus.UnhandledError;
             }
 
@@ -260,7 +260,7 @@ namespace DALC.Official
                         }
                         catch (Exception e)
                         {
-                            Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus Load(OfficialSMSArticle OfficialSMSArticleLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Load(OfficialSMSArticle OfficialSMSArticleLoad)");
                             OSRes = OperationStatus.InvalidArgument;
                         }
                         rdr.Close();
@@ -268,14 +268,14 @@ namespace DALC.Official
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus Load(OfficialSMSArticle OfficialSMSArticleLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Load(OfficialSMSArticle OfficialSMSArticleLoad)");
                         OSRes = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus Load(OfficialSMSArticle OfficialSMSArticleLoad)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Load(OfficialSMSArticle OfficialSMSArticleLoad)");
                 OSRes = OperationStatus.UnhandledError;
             }
             return OSRes;
@@ -316,7 +316,7 @@ namespace DALC.Official
                         }
                         catch (Exception e)
                         {
-                            Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus Load(List<OfficialSMSArticle> OfficialSMSArticleList, OfficialSMSArticle OfficialSMSArticlefil)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Load(List<OfficialSMSArticle> OfficialSMSArticleList, OfficialSMSArticle OfficialSMSArticlefil)");
                             OSRes = OperationStatus.InvalidArgument;
                         }
                         rdr.Close();
@@ -324,14 +324,14 @@ namespace DALC.Official
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus Load(List<OfficialSMSArticle> OfficialSMSArticleList, OfficialSMSArticle OfficialSMSArticlefil)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Load(List<OfficialSMSArticle> OfficialSMSArticleList, OfficialSMSArticle OfficialSMSArticlefil)");
                         OSRes = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus Load(List<OfficialSMSArticle> OfficialSMSArticleList, OfficialSMSArticle OfficialSMSArticlefil)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Load(List<OfficialSMSArticle> OfficialSMSArticleList, OfficialSMSArticle OfficialSMSArticlefil)");
                 OSRes = OperationStatus.UnhandledError;
             }
             return OSRes;
@@ -406,7 +406,7 @@ namespace DALC.Official
                         }
                         catch (Exception e)
                         {
-                            Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus Load(OfficialSMSList _OffHead)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Load(OfficialSMSList _OffHead)");
                             OSRes = OperationStatus.InvalidArgument;
                         }
                         rdr.Close();
@@ -414,14 +414,14 @@ namespace DALC.Official
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus Load(OfficialSMSList _OffHead)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Load(OfficialSMSList _OffHead)");
                         OSRes = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus Load(OfficialSMSList _OffHead)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Load(OfficialSMSList _OffHead)");
                 OSRes = OperationStatus.UnhandledError;
             }
             return OSRes;
@@ -467,14 +467,14 @@ namespace DALC.Official
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus Delete(OfficialSMSArticle OfficialSMSArticleDel)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Delete(OfficialSMSArticle OfficialSMSArticleDel)");
                         OSRes = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus Delete(OfficialSMSArticle OfficialSMSArticleDel)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Delete(OfficialSMSArticle OfficialSMSArticleDel)");
                 OSRes = OperationStatus.UnhandledError;
             }
             return OSRes;
@@ -584,7 +584,7 @@ namespace DALC.Official
                         }
                         catch (Exception e)
                         {
-                            Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus Load(List<OfficialSMSArticle> OfficialSMSArticleList, OfficialSMSArticle OfficialSMSArticlefil)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Load(List<OfficialSMSArticle> OfficialSMSArticleList, OfficialSMSArticle OfficialSMSArticlefil)");
                             OSRes = OperationStatus.InvalidArgument;
                         }
                         rdr.Close();
@@ -592,14 +592,14 @@ namespace DALC.Official
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus Load(List<OfficialSMSArticle> OfficialSMSArticleList, OfficialSMSArticle OfficialSMSArticlefil)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Load(List<OfficialSMSArticle> OfficialSMSArticleList, OfficialSMSArticle OfficialSMSArticlefil)");
                         OSRes = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus Load(List<OfficialSMSArticle> OfficialSMSArticleList, OfficialSMSArticle OfficialSMSArticlefil)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Load(List<OfficialSMSArticle> OfficialSMSArticleList, OfficialSMSArticle OfficialSMSArticlefil)");
                 OSRes = OperationStatus.UnhandledError;
             }
             return OSRes;
@@ -711,14 +711,14 @@ namespace DALC.Official
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus Insert(OfficialSMSArticle OfficialSMSArticleIns)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Insert(OfficialSMSArticle OfficialSMSArticleIns)");
                         OSRes = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus Insert(OfficialSMSArticle OfficialSMSArticleIns)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus Insert(OfficialSMSArticle OfficialSMSArticleIns)");
                 OSRes = OperationStatus.UnhandledError;
             }
 
@@ -766,7 +766,7 @@ namespace DALC.Official
                         }
                         catch (Exception e)
                         {
-                            Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus LoadLoadSMSResponceID(OfficialSMSArticle OfficialSMSArticleIns)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadLoadSMSResponceID(OfficialSMSArticle OfficialSMSArticleIns)");
                             OSRes = OperationStatus.InvalidArgument;
                         }
                         rdr.Close();
@@ -774,14 +774,14 @@ namespace DALC.Official
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus LoadSMSResponceID(OfficialSMSArticle OfficialSMSArticleIns)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadSMSResponceID(OfficialSMSArticle OfficialSMSArticleIns)");
                         OSRes = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus LoadSMSResponceID(OfficialSMSArticle OfficialSMSArticleIns)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadSMSResponceID(OfficialSMSArticle OfficialSMSArticleIns)");
                 OSRes = OperationStatus.UnhandledError;
             }
             return OSRes;
@@ -835,14 +835,14 @@ namespace DALC.Official
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus InsertResponceSystemArticle(OfficialSMSArticle OfficialSMSArticleIns)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus InsertResponceSystemArticle(OfficialSMSArticle OfficialSMSArticleIns)");
                         OSRes = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus InsertResponceSystemArticle(OfficialSMSArticle OfficialSMSArticleIns)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus InsertResponceSystemArticle(OfficialSMSArticle OfficialSMSArticleIns)");
                 OSRes = OperationStatus.UnhandledError;
             }
 
@@ -911,14 +911,14 @@ namespace DALC.Official
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus UpdateSMSInfoFromSMSResponceID(OfficialSMSArticle OfficialSMSArticleIns)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus UpdateSMSInfoFromSMSResponceID(OfficialSMSArticle OfficialSMSArticleIns)");
                         OSRes = OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus UpdateSMSInfoFromSMSResponceID(OfficialSMSArticle OfficialSMSArticleIns)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus UpdateSMSInfoFromSMSResponceID(OfficialSMSArticle OfficialSMSArticleIns)");
                 OSRes = OperationStatus.UnhandledError;
             }
             return OSRes;

@@ -65,14 +65,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex_1)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BL, ex_1, "public GeneralDAL.OperationStatus Insert(OfficialSMSListLinkByAppointment OfficialSMSListLinkByAppointmentIns)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex_1, "public GeneralDAL.OperationStatus Insert(OfficialSMSListLinkByAppointment OfficialSMSListLinkByAppointmentIns)");
                         OperationState = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex_2)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BL, ex_2, "public GeneralDAL.OperationStatus Insert(OfficialSMSListLinkByAppointment OfficialSMSListLinkByAppointmentIns)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex_2, "public GeneralDAL.OperationStatus Insert(OfficialSMSListLinkByAppointment OfficialSMSListLinkByAppointmentIns)");
                 OperationState = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return OperationState;
@@ -147,7 +147,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex_1)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BL, ex_1, "public GeneralDAL.OperationStatus Load(OfficialSMSListLinkByAppointment OfficialSMSListLinkByAppointmentLoad)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex_1, "public GeneralDAL.OperationStatus Load(OfficialSMSListLinkByAppointment OfficialSMSListLinkByAppointmentLoad)");
                             OperationState = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -156,14 +156,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex_2)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BL, ex_2, "public GeneralDAL.OperationStatus Load(OfficialSMSListLinkByAppointment OfficialSMSListLinkByAppointmentLoad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex_2, "public GeneralDAL.OperationStatus Load(OfficialSMSListLinkByAppointment OfficialSMSListLinkByAppointmentLoad)");
                         OperationState = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex_3)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BL, ex_3, "public GeneralDAL.OperationStatus Load(OfficialSMSListLinkByAppointment OfficialSMSListLinkByAppointmentLoad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex_3, "public GeneralDAL.OperationStatus Load(OfficialSMSListLinkByAppointment OfficialSMSListLinkByAppointmentLoad)");
                 OperationState = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return OperationState;
@@ -212,14 +212,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex_1)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BL, ex_1, "public GeneralDAL.OperationStatus Delete(OfficialSMSListLinkByAppointment OfficialSMSListLinkByAppointmentDel)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex_1, "public GeneralDAL.OperationStatus Delete(OfficialSMSListLinkByAppointment OfficialSMSListLinkByAppointmentDel)");
                         OperationState = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex_2)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BL, ex_2, "public GeneralDAL.OperationStatus Delete(OfficialSMSListLinkByAppointment OfficialSMSListLinkByAppointmentDel)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex_2, "public GeneralDAL.OperationStatus Delete(OfficialSMSListLinkByAppointment OfficialSMSListLinkByAppointmentDel)");
                 OperationState = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return OperationState;

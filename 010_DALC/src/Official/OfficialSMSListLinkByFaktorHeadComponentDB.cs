@@ -68,14 +68,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex_1)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BL, ex_1, "public GeneralDAL.OperationStatus Insert(OfficialSMSListLinkByFaktorHead OfficialSMSListLinkByFaktorHeadIns)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex_1, "public GeneralDAL.OperationStatus Insert(OfficialSMSListLinkByFaktorHead OfficialSMSListLinkByFaktorHeadIns)");
                         OperationState = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex_2)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BL, ex_2, "public GeneralDAL.OperationStatus Insert(OfficialSMSListLinkByFaktorHead OfficialSMSListLinkByFaktorHeadIns)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex_2, "public GeneralDAL.OperationStatus Insert(OfficialSMSListLinkByFaktorHead OfficialSMSListLinkByFaktorHeadIns)");
                 OperationState = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return OperationState;
@@ -147,7 +147,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex_1)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BL, ex_1, "public GeneralDAL.OperationStatus Load(OfficialSMSListLinkByFaktorHead OfficialSMSListLinkByFaktorHeadLoad)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex_1, "public GeneralDAL.OperationStatus Load(OfficialSMSListLinkByFaktorHead OfficialSMSListLinkByFaktorHeadLoad)");
                             OperationState = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
 
@@ -156,14 +156,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex_2)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BL, ex_2, "public GeneralDAL.OperationStatus Load(OfficialSMSListLinkByFaktorHead OfficialSMSListLinkByFaktorHeadLoad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex_2, "public GeneralDAL.OperationStatus Load(OfficialSMSListLinkByFaktorHead OfficialSMSListLinkByFaktorHeadLoad)");
                         OperationState = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex_3)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BL, ex_3, "public GeneralDAL.OperationStatus Load(OfficialSMSListLinkByFaktorHead OfficialSMSListLinkByFaktorHeadLoad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex_3, "public GeneralDAL.OperationStatus Load(OfficialSMSListLinkByFaktorHead OfficialSMSListLinkByFaktorHeadLoad)");
                 OperationState = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return OperationState;
@@ -212,14 +212,14 @@ namespace DALC.Official
                     }
                     catch (Exception ex_1)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BL, ex_1, "public GeneralDAL.OperationStatus Delete(OfficialSMSListLinkByFaktorHead OfficialSMSListLinkByFaktorHeadDel)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex_1, "public GeneralDAL.OperationStatus Delete(OfficialSMSListLinkByFaktorHead OfficialSMSListLinkByFaktorHeadDel)");
                         OperationState = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex_2)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BL, ex_2, "public GeneralDAL.OperationStatus Delete(OfficialSMSListLinkByFaktorHead OfficialSMSListLinkByFaktorHeadDel)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex_2, "public GeneralDAL.OperationStatus Delete(OfficialSMSListLinkByFaktorHead OfficialSMSListLinkByFaktorHeadDel)");
                 OperationState = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return OperationState;

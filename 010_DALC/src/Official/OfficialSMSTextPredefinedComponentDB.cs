@@ -81,7 +81,7 @@ namespace DALC.Official
                         // Anything thrown from opening, executing or committing ends up here as
                         // CanNotAccessDB. If the commit was not reached, disposing the transaction
                         // rolls it back.
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialSMSTextPredefined OfficialSMSTextPredefinedIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialSMSTextPredefined OfficialSMSTextPredefinedIns)");
                         RetVal = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
 
                     }
@@ -92,7 +92,7 @@ namespace DALC.Official
             {
                 // Only exceptions raised outside the connection block, such as building the
                 // parameters or obtaining the connection, reach this handler.
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Insert(OfficialSMSTextPredefined OfficialSMSTextPredefinedIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Insert(OfficialSMSTextPredefined OfficialSMSTextPredefinedIns)");
                 RetVal = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return RetVal;
@@ -167,7 +167,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialSMSTextPredefined OfficialSMSTextPredefinedLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialSMSTextPredefined OfficialSMSTextPredefinedLoad)");
                             // A failure while mapping the row is reported as InvalidArgument, not
                             // CanNotAccessDB, so the caller sees it as a data problem rather than
                             // a connection problem.
@@ -181,7 +181,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialSMSTextPredefined OfficialSMSTextPredefinedLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialSMSTextPredefined OfficialSMSTextPredefinedLoad)");
                         RetVal = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -189,7 +189,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(OfficialSMSTextPredefined OfficialSMSTextPredefinedLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(OfficialSMSTextPredefined OfficialSMSTextPredefinedLoad)");
                 RetVal = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return RetVal;
@@ -237,7 +237,7 @@ namespace DALC.Official
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialSMSTextPredefined> OfficialSMSTextPredefinedList, OfficialSMSTextPredefined OfficialSMSTextPredefinedfil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialSMSTextPredefined> OfficialSMSTextPredefinedList, OfficialSMSTextPredefined OfficialSMSTextPredefinedfil)");
                             RetVal = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -245,7 +245,7 @@ namespace DALC.Official
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialSMSTextPredefined> OfficialSMSTextPredefinedList, OfficialSMSTextPredefined OfficialSMSTextPredefinedfil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialSMSTextPredefined> OfficialSMSTextPredefinedList, OfficialSMSTextPredefined OfficialSMSTextPredefinedfil)");
                         RetVal = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -253,7 +253,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Load(List<OfficialSMSTextPredefined> OfficialSMSTextPredefinedList, OfficialSMSTextPredefined OfficialSMSTextPredefinedfil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Load(List<OfficialSMSTextPredefined> OfficialSMSTextPredefinedList, OfficialSMSTextPredefined OfficialSMSTextPredefinedfil)");
                 RetVal = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
             return RetVal;
@@ -307,7 +307,7 @@ namespace DALC.Official
                         // The context text names the parameter OfficialSMSTextPredefinedDel, while
                         // the actual parameter is OfficialSMSTextPredefinedIns; search logs by
                         // this text.
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialSMSTextPredefined OfficialSMSTextPredefinedDel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialSMSTextPredefined OfficialSMSTextPredefinedDel)");
                         RetVal = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
 
                     }
@@ -316,7 +316,7 @@ namespace DALC.Official
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus Delete(OfficialSMSTextPredefined OfficialSMSTextPredefinedDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus Delete(OfficialSMSTextPredefined OfficialSMSTextPredefinedDel)");
                 RetVal = LIB.GeneralDAL.OperationStatus.UnhandledError;
             }
 

@@ -64,7 +64,7 @@ namespace DALC.Pay
             catch (Exception ex)
             {
                 // Failures are only logged; the caller gets no sign that the save did not happen.
-                Logger.Log(Logger.LogLayer.Data, ex, "public class pyLastDisketBimeComponentDB::public void Save()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public class pyLastDisketBimeComponentDB::public void Save()");
             }
 
         }
@@ -104,7 +104,7 @@ namespace DALC.Pay
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Data, ex, "public static List<LastDisktBime> LoadAll()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public static List<LastDisktBime> LoadAll()");
                 // On error an empty list is returned, the same as when the table is empty.
                 return new List<LastDisktBime>();
             }

@@ -83,14 +83,14 @@ namespace DALC.Pay
                         // Failures while opening, executing or committing land here. Failures
                         // while building the command fall to the outer catch as UnhandledError.
                         retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, exp, "public GeneralDAL.OperationStatus InsertCodeShogli(pyCodeShogliList pyCodeShogliListIns)");
+                        Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus InsertCodeShogli(pyCodeShogliList pyCodeShogliListIns)");
                     }
                 }
             }
             catch (Exception exp)
             {
                 retVal = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, exp, "public GeneralDAL.OperationStatus InsertCodeShogli(pyCodeShogliList pyCodeShogliListIns)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus InsertCodeShogli(pyCodeShogliList pyCodeShogliListIns)");
             }
             return retVal;
         }
@@ -114,7 +114,7 @@ namespace DALC.Pay
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, exp, "public bool IsFree()");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public bool IsFree()");
                 return true;
             }
         }
@@ -182,7 +182,7 @@ namespace DALC.Pay
                             // Errors while reading rows are reported as InvalidArgument. Errors in
                             // opening or executing are reported as CanNotAccessDB.
                             retVal = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, exp, "public GeneralDAL.OperationStatus LoadCodeShogli(List<pyCodeShogliList> pyCodeShogliListLoad, pyCodeShogliList pyFil)");
+                            Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadCodeShogli(List<pyCodeShogliList> pyCodeShogliListLoad, pyCodeShogliList pyFil)");
                         }
                         // The reader is closed after the inner catch, so it is released whether or
                         // not reading failed.
@@ -192,14 +192,14 @@ namespace DALC.Pay
                     catch (Exception exp)
                     {
                         retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, exp, "public GeneralDAL.OperationStatus LoadCodeShogli(List<pyCodeShogliList> pyCodeShogliListLoad, pyCodeShogliList pyFil)");
+                        Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadCodeShogli(List<pyCodeShogliList> pyCodeShogliListLoad, pyCodeShogliList pyFil)");
                     }
                 }
             }
             catch (Exception exp)
             {
                 retVal = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, exp, "public GeneralDAL.OperationStatus LoadCodeShogli(List<pyCodeShogliList> pyCodeShogliListLoad, pyCodeShogliList pyFil)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadCodeShogli(List<pyCodeShogliList> pyCodeShogliListLoad, pyCodeShogliList pyFil)");
             }
             return retVal;
         }
@@ -275,7 +275,7 @@ namespace DALC.Pay
                         catch (Exception exp)
                         {
                             retVal = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, exp, "public GeneralDAL.OperationStatus LoadCodeShogli(pyCodeShogliList pyCodeShogliListLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadCodeShogli(pyCodeShogliList pyCodeShogliListLoad)");
                         }
                         reader.Close();
                         cnn.Close();
@@ -283,14 +283,14 @@ namespace DALC.Pay
                     catch (Exception exp)
                     {
                         retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, exp, "public GeneralDAL.OperationStatus LoadCodeShogli(pyCodeShogliList pyCodeShogliListLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadCodeShogli(pyCodeShogliList pyCodeShogliListLoad)");
                     }
                 }
             }
             catch (Exception exp)
             {
                 retVal = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, exp, "public GeneralDAL.OperationStatus LoadCodeShogli(pyCodeShogliList pyCodeShogliListLoad)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadCodeShogli(pyCodeShogliList pyCodeShogliListLoad)");
             }
             return retVal;
         }
@@ -346,14 +346,14 @@ namespace DALC.Pay
                     catch (Exception exp)
                     {
                         retVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, exp, "public GeneralDAL.OperationStatus DeletAllCodeShogli()");
+                        Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus DeletAllCodeShogli()");
                     }
                 }
             }
             catch (Exception exp)
             {
                 retVal = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, exp, "public GeneralDAL.OperationStatus DeletAllCodeShogli()");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus DeletAllCodeShogli()");
             }
             return retVal;
         }

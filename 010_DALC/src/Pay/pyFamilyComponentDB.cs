@@ -169,7 +169,7 @@ namespace DALC.Pay
                         // means the transaction is disposed without committing, so it is rolled
                         // back.
                         ReturnedValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus InsertFamily(pyFamily pyFamilyIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFamily(pyFamily pyFamilyIns)");
                     }
                 }
             }
@@ -178,7 +178,7 @@ namespace DALC.Pay
                 // Covers failures while building the command, such as a null lookup key object or
                 // a failure getting the connection.
                 ReturnedValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus InsertFamily(pyFamily pyFamilyIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFamily(pyFamily pyFamilyIns)");
             }
             return ReturnedValue;
         }
@@ -323,7 +323,7 @@ namespace DALC.Pay
                             // one lands here after the earlier fields have already been assigned,
                             // so the object can be left partly filled.
                             ReturnedValue = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus LoadFamily(pyFamily pyFamilyLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFamily(pyFamily pyFamilyLoad)");
                         }
                         // Runs after both the success path and the inner catch, so the reader is
                         // closed before the connection in both cases. An exception from
@@ -339,7 +339,7 @@ namespace DALC.Pay
                         // CanNotAccessDB. Mapping failures are reported as InvalidArgument in the
                         // inner catch.
                         ReturnedValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus LoadFamily(pyFamily pyFamilyLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFamily(pyFamily pyFamilyLoad)");
                     }
                 }
             }
@@ -348,7 +348,7 @@ namespace DALC.Pay
                 // Reached only for exceptions thrown outside the connection's try, such as while
                 // building the command or getting the connection.
                 ReturnedValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus LoadFamily(pyFamily pyFamilyLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadFamily(pyFamily pyFamilyLoad)");
             }
             return ReturnedValue;
         }
@@ -409,14 +409,14 @@ namespace DALC.Pay
                         // it through the using block rolls it back, so neither the delete nor the
                         // audit row is kept.
                         ReturnedValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus DeleteFamily(pyFamily pyDel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteFamily(pyFamily pyDel)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 ReturnedValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus DeleteFamily(pyFamily pyDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteFamily(pyFamily pyDel)");
             }
             return ReturnedValue;
         }
@@ -464,14 +464,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         ReturnedValue = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus DeleteAllFamily(DateTime _dt)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllFamily(DateTime _dt)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 ReturnedValue = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Database, ex, "public GeneralDAL.OperationStatus DeleteAllFamily(DateTime _dt)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllFamily(DateTime _dt)");
             }
             return ReturnedValue;
         }

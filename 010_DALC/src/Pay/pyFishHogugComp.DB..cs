@@ -2,7 +2,6 @@ namespace DALC.Pay
 {
     using Freamwork;
     using System.Data.Common;
-    using cynevo.CacheApp;
     using System.Data.Entity;
 
     public partial class pyFishHogugComponentDB

@@ -341,7 +341,7 @@ namespace DALC.Pay
                             // InvalidArgument. Totals assigned before the failure stay on pyFish,
                             // so the object can be partly filled.
                             status2 = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.StoredProcedures, exception, "public GeneralDAL.OperationStatus LoadSanavatMaliatiPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus LoadSanavatMaliatiPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
                         }
                         // These lines run after both a successful read and a caught read error,
                         // because the inner catch does not rethrow. If Open or ExecuteReader
@@ -356,7 +356,7 @@ namespace DALC.Pay
                         // example when the server is unreachable or the SQL is rejected. The
                         // result is reported as CanNotAccessDB.
                         status2 = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.StoredProcedures, exception2, "public GeneralDAL.OperationStatus LoadSanavatMaliatiPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus LoadSanavatMaliatiPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
                     }
                 }
             }
@@ -365,7 +365,7 @@ namespace DALC.Pay
                 // Catches failures before the connection is used, such as axFil or
                 // axFil.AzPersonel being null while the parameters are built.
                 status2 = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.StoredProcedures, exception3, "public GeneralDAL.OperationStatus LoadSanavatMaliatiPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus LoadSanavatMaliatiPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
             }
             return status2;
         }
@@ -436,7 +436,7 @@ namespace DALC.Pay
                             status2 = GeneralDAL.OperationStatus.InvalidArgument;
                             // The logged signature names an axFil parameter that this method does
                             // not have; it is only a text label for the log.
-                            Logger.Log(Logger.LogLayer.StoredProcedures, exception, "public GeneralDAL.OperationStatus LoadMablagRoundMahghablPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, exception, "public GeneralDAL.OperationStatus LoadMablagRoundMahghablPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
                         }
                         reader.Close();
                         connection.Close();
@@ -444,14 +444,14 @@ namespace DALC.Pay
                     catch (Exception exception2)
                     {
                         status2 = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.StoredProcedures, exception2, "public GeneralDAL.OperationStatus LoadMablagRoundMahghablPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, exception2, "public GeneralDAL.OperationStatus LoadMablagRoundMahghablPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception exception3)
             {
                 status2 = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.StoredProcedures, exception3, "public GeneralDAL.OperationStatus LoadMablagRoundMahghablPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, exception3, "public GeneralDAL.OperationStatus LoadMablagRoundMahghablPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
             }
             return status2;
         }

@@ -100,7 +100,7 @@ namespace DALC.Pay
                             // The reader and connection are still closed below, because this catch
                             // does not rethrow.
                             tmpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DA, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftar(pyMaliatListPardakhty lod)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftar(pyMaliatListPardakhty lod)");
                         }
                         tmpReader.Close();
                         tmpConn.Close();
@@ -110,7 +110,7 @@ namespace DALC.Pay
                         // A failure in Open or ExecuteReader ends up here as CanNotAccessDB. The
                         // using block still disposes the connection.
                         tmpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DA, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftar(pyMaliatListPardakhty lod)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftar(pyMaliatListPardakhty lod)");
                     }
                 }
             }
@@ -119,7 +119,7 @@ namespace DALC.Pay
                 // Anything thrown while the command text is being built, including the settings
                 // lookup and the Shart helpers, returns UnhandledError.
                 tmpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DA, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftar(pyMaliatListPardakhty lod)");
+                Logger.Log(Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftar(pyMaliatListPardakhty lod)");
             }
             return tmpStatus;
         }
@@ -209,7 +209,7 @@ namespace DALC.Pay
                             // The reader and connection are closed after this catch, whether
                             // reading failed or not.
                             tmpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DA, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftar(pyMaliatListPardakhty lod)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftar(pyMaliatListPardakhty lod)");
                         }
                         tmpReader.Close();
                         tmpConn.Close();
@@ -217,14 +217,14 @@ namespace DALC.Pay
                     catch (System.Exception ex)
                     {
                         tmpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DA, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftar(pyMaliatListPardakhty lod)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftar(pyMaliatListPardakhty lod)");
                     }
                 }
             }
             catch (System.Exception ex)
             {
                 tmpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DA, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftar(pyMaliatListPardakhty lod)");
+                Logger.Log(Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftar(pyMaliatListPardakhty lod)");
             }
             return tmpStatus;
         }
@@ -312,7 +312,7 @@ namespace DALC.Pay
                             // Reading errors land here, and the reader and connection are closed
                             // afterwards.
                             tmpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DA, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftar(pyMaliatListPardakhty lod)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftar(pyMaliatListPardakhty lod)");
                         }
                         tmpReader.Close();
                         tmpConn.Close();
@@ -320,14 +320,14 @@ namespace DALC.Pay
                     catch (System.Exception ex)
                     {
                         tmpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DA, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftar(pyMaliatListPardakhty lod)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftar(pyMaliatListPardakhty lod)");
                     }
                 }
             }
             catch (System.Exception ex)
             {
                 tmpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DA, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftar(pyMaliatListPardakhty lod)");
+                Logger.Log(Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftar(pyMaliatListPardakhty lod)");
             }
             return tmpStatus;
         }
@@ -413,7 +413,7 @@ namespace DALC.Pay
                             // A read failure sets InvalidArgument, and closing still happens
                             // below.
                             tmpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DA, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftarForBazkharidMorkhasiEidi(pyMaliatListPardakhty lod)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftarForBazkharidMorkhasiEidi(pyMaliatListPardakhty lod)");
                         }
                         tmpReader.Close();
                         tmpConn.Close();
@@ -422,14 +422,14 @@ namespace DALC.Pay
                     {
                         // Connection or execution failures return CanNotAccessDB.
                         tmpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DA, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftarForBazkharidMorkhasiEidi(pyMaliatListPardakhty lod)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftarForBazkharidMorkhasiEidi(pyMaliatListPardakhty lod)");
                     }
                 }
             }
             catch (System.Exception ex)
             {
                 tmpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DA, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftarForBazkharidMorkhasiEidi(pyMaliatListPardakhty lod)");
+                Logger.Log(Logger.LogLayer.DAL, ex, @"public GeneralDAL.OperationStatus LoadMaliatDataDaftarForBazkharidMorkhasiEidi(pyMaliatListPardakhty lod)");
             }
             return tmpStatus;
         }

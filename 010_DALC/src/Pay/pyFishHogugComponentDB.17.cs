@@ -196,7 +196,7 @@ namespace DALC.Pay
                             // as a database access failure. The reader and the connection are
                             // still closed after this block.
                             StatusOfDataBaseOperation = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadSanavatMaliatiPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSanavatMaliatiPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
                         }
                         // The reader has to be closed before the connection is closed. This line
                         // runs only after the inner try finished or was caught.
@@ -206,7 +206,7 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         StatusOfDataBaseOperation = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadSanavatMaliatiPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSanavatMaliatiPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
                     }
 
                 }
@@ -216,7 +216,7 @@ namespace DALC.Pay
                 // This catches exceptions raised before the connection is used, for example a null
                 // pyFishHogugSanavatLoad when building the parameters.
                 StatusOfDataBaseOperation = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadSanavatMaliatiPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSanavatMaliatiPersonel(pyFishHogug pyFish, axReportFilterNew axFil)");
             }
             return StatusOfDataBaseOperation;
 

@@ -58,7 +58,7 @@ namespace DALC.Pay
                             // Any exception while running or reading the query maps to
                             // CanNotAccessDB, including SQL syntax errors in the generated text.
                             result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.LogLayer_DataAccess, ex, "public GeneralDAL.OperationStatus LoadListFishHogug(DataSet pyDt, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListFishHogug(DataSet pyDt, axReportFilterNew axFil)");
                         }
                         // This runs after a Fill failure too, because the inner catch swallows the
                         // exception.
@@ -69,7 +69,7 @@ namespace DALC.Pay
                     {
                         // Catches exceptions from Open, and from Close if it throws.
                         result = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.LogLayer_DataAccess, ex, "public GeneralDAL.OperationStatus LoadListFishHogug(DataSet pyDt, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListFishHogug(DataSet pyDt, axReportFilterNew axFil)");
                     }
                 }
             }
@@ -78,7 +78,7 @@ namespace DALC.Pay
                 // Catches failures before the connection opens, such as building the SQL or
                 // getting GeneralDAL.Connection.
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.LogLayer_DataAccess, ex, "public GeneralDAL.OperationStatus LoadListFishHogug(DataSet pyDt, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListFishHogug(DataSet pyDt, axReportFilterNew axFil)");
             }
             return result;
         }

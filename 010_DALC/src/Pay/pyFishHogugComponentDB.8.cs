@@ -1,5 +1,4 @@
 using CL.EntityClasses;
-using cynevo.CacheApp;
 using System.Data.Entity.Core.Objects;
 using System.Data.SqlClient;
 using static DALC.LIB.GeneralDAL;

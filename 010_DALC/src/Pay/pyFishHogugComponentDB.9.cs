@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using CL.EntityClasses;
 using DALC.LIB;
-using cynevo.CacheApp;
 using CL.EntityClasses.Pay;
 using static DALC.LIB.GeneralDAL;
 

@@ -1383,7 +1383,7 @@ INSERT INTO tbl_axUserLogPayFishHogug (FK_tbl_axUserLog, FK_tbl_pyPerson, DateAs
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                         // The method signature text is the label under which this failure appears
                         // in the DALC log.
-                        Logger.Log(Logger.LogLayer.ServerDALC, ex, "public GeneralDAL.OperationStatus InsertFishHogug(pyFishHogug pyFishHogugIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFishHogug(pyFishHogug pyFishHogugIns)");
                     }
                 }
             }
@@ -1393,7 +1393,7 @@ INSERT INTO tbl_axUserLogPayFishHogug (FK_tbl_axUserLog, FK_tbl_pyPerson, DateAs
                 // entity passed in is null and a property read throws. No database work has
                 // started at that point.
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.ServerDALC, ex, "public GeneralDAL.OperationStatus InsertFishHogug(pyFishHogug pyFishHogugIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertFishHogug(pyFishHogug pyFishHogugIns)");
             }
             // The result is exactly one status value: success, InvalidArgument, CanNotAccessDB or
             // UnhandledError.

@@ -8,7 +8,6 @@ using cynevo.Setup.Utility;
 using Dapper;
 using CL.EntityClasses.React.Setting;
 using System.Linq;
-using cynevo.CacheApp;
 
 namespace DALC.Pay
 {

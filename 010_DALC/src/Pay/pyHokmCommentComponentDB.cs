@@ -92,7 +92,7 @@ namespace DALC.Pay
                 catch (Exception ex)
                 {
                     aOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus InsertTalmenexMahane(pyHokmComment pyHokmCommentIns)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertTalmenexMahane(pyHokmComment pyHokmCommentIns)");
                 }
             }
 
@@ -100,7 +100,7 @@ namespace DALC.Pay
 				catch (Exception ex)
         {
 						aOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-					Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus InsertTalmenexMahane(pyHokmComment pyHokmCommentIns)");
+					Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertTalmenexMahane(pyHokmComment pyHokmCommentIns)");
         }
         return aOperationStatus;
     }
@@ -197,7 +197,7 @@ namespace DALC.Pay
                         // Failures while reading the row, such as a missing column name or a type
                         // mismatch, are reported as InvalidArgument, not as a database failure.
                         aOperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadTalmenexMahane(pyHokmComment pyHokmCommentLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTalmenexMahane(pyHokmComment pyHokmCommentLoad)");
                     }
                     // The reader is closed after the reading block has finished, even when that
                     // block has caught an exception. The using block disposes the connection in
@@ -208,14 +208,14 @@ namespace DALC.Pay
                 catch (Exception ex)
                 {
                     aOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadTalmenexMahane(pyHokmComment pyHokmCommentLoad)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTalmenexMahane(pyHokmComment pyHokmCommentLoad)");
                 }
             }
         }
         catch (Exception ex)
         {
             aOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadTalmenexMahane(pyHokmComment pyHokmCommentLoad)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTalmenexMahane(pyHokmComment pyHokmCommentLoad)");
         }
         return aOperationStatus;
     }
@@ -265,14 +265,14 @@ namespace DALC.Pay
                 catch (Exception ex)
                 {
                     aOperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                    Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus DeleteTalmenexMahane(pyHokmComment pyDel)");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteTalmenexMahane(pyHokmComment pyDel)");
                 }
             }
         }
         catch (Exception ex)
         {
             aOperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus DeleteTalmenexMahane(pyHokmComment pyDel)");
+            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteTalmenexMahane(pyHokmComment pyDel)");
         }
         return aOperationStatus;
     }

@@ -519,7 +519,7 @@ namespace DALC.Pay
                         // learns of the failure only through the returned status and must check
                         // it.
                         OSResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertHokm(pyHokm pyHo)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertHokm(pyHokm pyHo)");
                     }
                 }
             }
@@ -529,7 +529,7 @@ namespace DALC.Pay
                 // the command or reading the entity, and reports them as UnhandledError. No
                 // exception leaves this method.
                 OSResult = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertHokm(pyHokm pyHo)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertHokm(pyHokm pyHo)");
             }
             return OSResult;
         }
@@ -684,7 +684,7 @@ namespace DALC.Pay
                             // call, is reported as InvalidArgument, not CanNotAccessDB. The status
                             // alone cannot tell a bad column from bad input.
                             OSResult = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadListHokm(List<pyHokm> pyHokmLoadList, pyHokm pyFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListHokm(List<pyHokm> pyHokmLoadList, pyHokm pyFilter)");
                         }
                         // The reader and connection are closed after the inner catch, so they
                         // close whether or not reading failed. If Close itself throws, the outer
@@ -695,14 +695,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         OSResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadListHokm(List<pyHokm> pyHokmLoadList, pyHokm pyFilter)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListHokm(List<pyHokm> pyHokmLoadList, pyHokm pyFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OSResult = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadListHokm(List<pyHokm> pyHokmLoadList, pyHokm pyFilter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListHokm(List<pyHokm> pyHokmLoadList, pyHokm pyFilter)");
             }
             return OSResult;
         }
@@ -896,7 +896,7 @@ namespace DALC.Pay
                             // Fields assigned before the failing column keep their new values, so
                             // pyHokmLoad can be left partly overwritten.
                             OSResult = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadHokm(pyHokm pyHo)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadHokm(pyHokm pyHo)");
                         }
                         dr.Close();
                         con.Close();
@@ -904,14 +904,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         OSResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadHokm(pyHokm pyHo)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadHokm(pyHokm pyHo)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OSResult = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadHokm(pyHokm pyHo)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadHokm(pyHokm pyHo)");
             }
             return OSResult;
         }
@@ -959,7 +959,7 @@ namespace DALC.Pay
                         catch (Exception ex)
                         {
                             OSResult = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadHokmSaghfKasrBedehiPersonel(pyHokm pyHokmLoad)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadHokmSaghfKasrBedehiPersonel(pyHokm pyHokmLoad)");
                         }
                         dr.Close();
                         con.Close();
@@ -967,14 +967,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         OSResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadHokmSaghfKasrBedehiPersonel(pyHokm pyHokmLoad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadHokmSaghfKasrBedehiPersonel(pyHokm pyHokmLoad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OSResult = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadHokmSaghfKasrBedehiPersonel(pyHokm pyHokmLoad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadHokmSaghfKasrBedehiPersonel(pyHokm pyHokmLoad)");
             }
             return OSResult;
         }
@@ -1041,14 +1041,14 @@ namespace DALC.Pay
                         // As in InsertHokm, database failures map to CanNotAccessDB and are logged
                         // and swallowed. Only the returned status reports them.
                         OSResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertHokm(pyHokm pyHo)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertHokm(pyHokm pyHo)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OSResult = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertHokm(pyHokm pyHo)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertHokm(pyHokm pyHo)");
             }
             return OSResult;
         }
@@ -1098,14 +1098,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         OSResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteAllHokm(DateTime _dt)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllHokm(DateTime _dt)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OSResult = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteAllHokm(DateTime _dt)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllHokm(DateTime _dt)");
             }
             return OSResult;
         }

@@ -115,7 +115,7 @@ namespace DALC.Pay
                     {
                         // This catch covers open, execute and commit failures.
                         retInsertInsertEditFormDisketBank = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, expp, "public GeneralDAL.OperationStatus InsertInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankIns)");
+                        Logger.Log(Logger.LogLayer.DAL, expp, "public GeneralDAL.OperationStatus InsertInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankIns)");
                     }
                 }
             }
@@ -124,7 +124,7 @@ namespace DALC.Pay
                 // The outer catch only sees failures in building the parameters, for example
                 // reading the entity's properties.
                 retInsertInsertEditFormDisketBank = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, expp, "public GeneralDAL.OperationStatus InsertInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankIns)");
+                Logger.Log(Logger.LogLayer.DAL, expp, "public GeneralDAL.OperationStatus InsertInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankIns)");
             }
             return retInsertInsertEditFormDisketBank;
         }
@@ -199,7 +199,7 @@ namespace DALC.Pay
                             // rather than as a database failure. Rows added before the failure
                             // stay in the caller's list.
                             retLoadInsertEditFormDisketBank = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, expp, "public GeneralDAL.OperationStatus LoadInsertEditFormDisketBank(List<pyInsertEditFormDisketBank> pyInsertEditFormDisketBankLoad, pyInsertEditFormDisketBank pyFil)");
+                            Logger.Log(Logger.LogLayer.DAL, expp, "public GeneralDAL.OperationStatus LoadInsertEditFormDisketBank(List<pyInsertEditFormDisketBank> pyInsertEditFormDisketBankLoad, pyInsertEditFormDisketBank pyFil)");
                         }
                         // The reader is closed before the connection in both the success and the
                         // read-failure paths.
@@ -211,7 +211,7 @@ namespace DALC.Pay
                         // This catch covers failures to open the connection or run the query, and
                         // they are reported as CanNotAccessDB.
                         retLoadInsertEditFormDisketBank = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, expp, "public GeneralDAL.OperationStatus LoadInsertEditFormDisketBank(List<pyInsertEditFormDisketBank> pyInsertEditFormDisketBankLoad, pyInsertEditFormDisketBank pyFil)");
+                        Logger.Log(Logger.LogLayer.DAL, expp, "public GeneralDAL.OperationStatus LoadInsertEditFormDisketBank(List<pyInsertEditFormDisketBank> pyInsertEditFormDisketBankLoad, pyInsertEditFormDisketBank pyFil)");
                     }
                 }
             }
@@ -220,7 +220,7 @@ namespace DALC.Pay
                 // The outer catch only sees failures in building the command, which happen before
                 // any connection exists.
                 retLoadInsertEditFormDisketBank = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, expp, "public GeneralDAL.OperationStatus LoadInsertEditFormDisketBank(List<pyInsertEditFormDisketBank> pyInsertEditFormDisketBankLoad, pyInsertEditFormDisketBank pyFil)");
+                Logger.Log(Logger.LogLayer.DAL, expp, "public GeneralDAL.OperationStatus LoadInsertEditFormDisketBank(List<pyInsertEditFormDisketBank> pyInsertEditFormDisketBankLoad, pyInsertEditFormDisketBank pyFil)");
             }
             return retLoadInsertEditFormDisketBank;
         }
@@ -400,7 +400,7 @@ namespace DALC.Pay
                         catch (Exception expp)
                         {
                             retLoadInsertEditFormDisketBank = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, expp, "public GeneralDAL.OperationStatus LoadInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, expp, "public GeneralDAL.OperationStatus LoadInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankLoad)");
                         }
                         Reader.Close();
                         conn.Close();
@@ -408,14 +408,14 @@ namespace DALC.Pay
                     catch (Exception expp)
                     {
                         retLoadInsertEditFormDisketBank = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, expp, "public GeneralDAL.OperationStatus LoadInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, expp, "public GeneralDAL.OperationStatus LoadInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankLoad)");
                     }
                 }
             }
             catch (Exception expp)
             {
                 retLoadInsertEditFormDisketBank = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, expp, "public GeneralDAL.OperationStatus LoadInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankLoad)");
+                Logger.Log(Logger.LogLayer.DAL, expp, "public GeneralDAL.OperationStatus LoadInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankLoad)");
             }
             return retLoadInsertEditFormDisketBank;
         }
@@ -456,14 +456,14 @@ namespace DALC.Pay
                     catch (Exception expp)
                     {
                         retDeleteInsertEditFormDisketBank = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, expp, "public GeneralDAL.OperationStatus DeleteInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankDel)");
+                        Logger.Log(Logger.LogLayer.DAL, expp, "public GeneralDAL.OperationStatus DeleteInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankDel)");
                     }
                 }
             }
             catch (Exception expp)
             {
                 retDeleteInsertEditFormDisketBank = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, expp, "public GeneralDAL.OperationStatus DeleteInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankDel)");
+                Logger.Log(Logger.LogLayer.DAL, expp, "public GeneralDAL.OperationStatus DeleteInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankDel)");
             }
             return retDeleteInsertEditFormDisketBank;
         }
@@ -509,7 +509,7 @@ namespace DALC.Pay
                         }
                         catch (Exception expp)
                         {
-                            Logger.Log(Logger.LogLayer.DataLayer, expp, "public GeneralDAL.OperationStatus NewInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankNew)");
+                            Logger.Log(Logger.LogLayer.DAL, expp, "public GeneralDAL.OperationStatus NewInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankNew)");
                             // Read failures are reported as InvalidArgument, and open or query
                             // failures below as CanNotAccessDB, the same as the other methods.
                             retReturnLastCodeInsertEditFormDisketBank = GeneralDAL.OperationStatus.InvalidArgument;
@@ -519,14 +519,14 @@ namespace DALC.Pay
                     }
                     catch (Exception expp)
                     {
-                        Logger.Log(Logger.LogLayer.DataLayer, expp, "public GeneralDAL.OperationStatus NewInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankNew)");
+                        Logger.Log(Logger.LogLayer.DAL, expp, "public GeneralDAL.OperationStatus NewInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankNew)");
                         retReturnLastCodeInsertEditFormDisketBank = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception expp)
             {
-                Logger.Log(Logger.LogLayer.DataLayer, expp, "public GeneralDAL.OperationStatus NewInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankNew)");
+                Logger.Log(Logger.LogLayer.DAL, expp, "public GeneralDAL.OperationStatus NewInsertEditFormDisketBank(pyInsertEditFormDisketBank pyInsertEditFormDisketBankNew)");
                 retReturnLastCodeInsertEditFormDisketBank = GeneralDAL.OperationStatus.UnhandledError;
             }
             return retReturnLastCodeInsertEditFormDisketBank;

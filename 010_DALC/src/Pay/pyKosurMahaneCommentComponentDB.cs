@@ -165,7 +165,7 @@ namespace DALC.Pay
                         // procedure itself, so CanNotAccessDB does not by itself mean the database
                         // was unreachable.
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BussinessAccessLayer, e, "public GeneralDAL.OperationStatus InsertKosurMahane(pyKosurMahaneComment pyKosurMahaneCommentIns)");
+                        Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus InsertKosurMahane(pyKosurMahaneComment pyKosurMahaneCommentIns)");
                     }
                 }
             }
@@ -174,7 +174,7 @@ namespace DALC.Pay
                 // Only failures outside the database block reach this handler, such as building
                 // the parameters or obtaining the connection. The status then is UnhandledError.
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BussinessAccessLayer, e, "public GeneralDAL.OperationStatus InsertKosurMahane(pyKosurMahaneComment pyKosurMahaneCommentIns)");
+                Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus InsertKosurMahane(pyKosurMahaneComment pyKosurMahaneCommentIns)");
             }
             return operationStatus;
         }
@@ -435,7 +435,7 @@ namespace DALC.Pay
                             // reported as InvalidArgument, not as a database failure. Execution
                             // then continues, so the reader and connection are still closed below.
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.BussinessAccessLayer, e, "public GeneralDAL.OperationStatus LoadKosurMahane(pyKosurMahaneComment pyKosurMahaneCommentLoad)");
+                            Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus LoadKosurMahane(pyKosurMahaneComment pyKosurMahaneCommentLoad)");
                         }
 
                         // Closing happens after the mapping try/catch, because every mapping
@@ -449,7 +449,7 @@ namespace DALC.Pay
                         // Failures from Open or ExecuteReader arrive here. The using block then
                         // disposes the connection.
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BussinessAccessLayer, e, "public GeneralDAL.OperationStatus LoadKosurMahane(pyKosurMahaneComment pyKosurMahaneCommentLoad)");
+                        Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus LoadKosurMahane(pyKosurMahaneComment pyKosurMahaneCommentLoad)");
                     }
                 }
             }
@@ -458,7 +458,7 @@ namespace DALC.Pay
                 // Only failures outside the connection block, such as building the command or
                 // obtaining the connection, are reported as UnhandledError.
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BussinessAccessLayer, e, "public GeneralDAL.OperationStatus LoadKosurMahane(pyKosurMahaneComment pyKosurMahaneCommentLoad)");
+                Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus LoadKosurMahane(pyKosurMahaneComment pyKosurMahaneCommentLoad)");
             }
             return operationStatus;
         }
@@ -516,7 +516,7 @@ namespace DALC.Pay
                         // Open, BeginTransaction, execute and commit failures all map to
                         // CanNotAccessDB. The error is logged, not rethrown.
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BussinessAccessLayer, e, "public GeneralDAL.OperationStatus DeleteKosurMahane(pyKosurMahaneComment pyDel)");
+                        Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus DeleteKosurMahane(pyKosurMahaneComment pyDel)");
                     }
                 }
             }
@@ -525,7 +525,7 @@ namespace DALC.Pay
                 // Setup failures outside the database block, including obtaining the connection,
                 // are reported as UnhandledError.
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BussinessAccessLayer, e, "public GeneralDAL.OperationStatus DeleteKosurMahane(pyKosurMahaneComment pyDel)");
+                Logger.Log(Logger.LogLayer.BLL, e, "public GeneralDAL.OperationStatus DeleteKosurMahane(pyKosurMahaneComment pyDel)");
             }
 
             return operationStatus;

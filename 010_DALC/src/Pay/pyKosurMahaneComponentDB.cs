@@ -177,7 +177,7 @@ namespace DALC.Pay
                         // commit, maps to CanNotAccessDB; the transaction is rolled back by its
                         // disposal when Commit was not reached.
                         AccessBehaviour = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DLL_DALC, Exc, "public GeneralDAL.OperationStatus " +
+                        Logger.Log(Logger.LogLayer.DAL, Exc, "public GeneralDAL.OperationStatus " +
                                    "InsertKosurMahane(pyKosurMahane pyKosurMahaneIns)");
                     }
 
@@ -188,7 +188,7 @@ namespace DALC.Pay
             catch (Exception Exc)
             {
                 AccessBehaviour = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DLL_DALC, Exc, "public GeneralDAL.OperationStatus " +
+                Logger.Log(Logger.LogLayer.DAL, Exc, "public GeneralDAL.OperationStatus " +
                                    "InsertKosurMahane(pyKosurMahane pyKosurMahaneIns)");
             }
             return AccessBehaviour;
@@ -450,7 +450,7 @@ namespace DALC.Pay
                             // the reader and connection are still closed below because this catch
                             // does not rethrow.
                             AccessBehaviour = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DLL_DALC, exc, "public GeneralDAL.OperationStatus" +
+                            Logger.Log(Logger.LogLayer.DAL, exc, "public GeneralDAL.OperationStatus" +
                                     " LoadKosurMahane(pyKosurMahane pyKosurMahaneLoad)");
                         }
                         // This Close is skipped if Open or ExecuteReader throws; the using block
@@ -464,7 +464,7 @@ namespace DALC.Pay
                         // CanNotAccessDB, distinct from read errors above and from failures while
                         // building the command.
                         AccessBehaviour = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DLL_DALC, Exc, "public GeneralDAL.OperationStatus LoadKosurMahane(pyKosurMahane " +
+                        Logger.Log(Logger.LogLayer.DAL, Exc, "public GeneralDAL.OperationStatus LoadKosurMahane(pyKosurMahane " +
                                    "pyKosurMahaneLoad)");
 
                     }
@@ -475,7 +475,7 @@ namespace DALC.Pay
                 // Only failures outside the connection block land here, such as building the
                 // command text or obtaining GeneralDAL.Connection.
                 AccessBehaviour = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DLL_DALC, Exc, "public GeneralDAL.OperationStatus " +
+                Logger.Log(Logger.LogLayer.DAL, Exc, "public GeneralDAL.OperationStatus " +
                                     "LoadKosurMahane(pyKosurMahane pyKosurMahaneLoad)");
             }
             return AccessBehaviour;
@@ -545,7 +545,7 @@ namespace DALC.Pay
                     catch (Exception Exc)
                     {
                         AccessBehaviour = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DLL_DALC, Exc, "public GeneralDAL.OperationStatus " +
+                        Logger.Log(Logger.LogLayer.DAL, Exc, "public GeneralDAL.OperationStatus " +
                                             "DeleteKosurMahane(pyKosurMahane pyDel)");
 
                     }
@@ -554,7 +554,7 @@ namespace DALC.Pay
             catch (Exception Exc)
             {
                 AccessBehaviour = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DLL_DALC, Exc, "public GeneralDAL.OperationStatus " +
+                Logger.Log(Logger.LogLayer.DAL, Exc, "public GeneralDAL.OperationStatus " +
                                     "DeleteKosurMahane(pyKosurMahane pyDel)");
             }
 

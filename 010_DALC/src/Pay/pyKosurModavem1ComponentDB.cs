@@ -868,7 +868,7 @@ namespace DALC.Pay
                         // Failures to open, execute or commit are reported as CanNotAccessDB and
                         // logged.
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBAccess, ex, "public GeneralDAL.OperationStatus InsertKosurModavem1(pyKosurModavem1 pyKosurModavem1Ins)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertKosurModavem1(pyKosurModavem1 pyKosurModavem1Ins)");
                     }
                 }
             }
@@ -877,7 +877,7 @@ namespace DALC.Pay
                 // Failures while building the command or reading the entity are reported as
                 // UnhandledError.
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBAccess, ex, "public GeneralDAL.OperationStatus InsertKosurModavem1(pyKosurModavem1 pyKosurModavem1Ins)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertKosurModavem1(pyKosurModavem1 pyKosurModavem1Ins)");
             }
 
             return operationStatus;
@@ -1039,7 +1039,7 @@ namespace DALC.Pay
                             // a Get call meeting a column of another type. They are reported as
                             // InvalidArgument, apart from connection and execution failures.
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DBAccess, ex3, "public GeneralDAL.OperationStatus LoadKosurModavem1(pyKosurModavem1 pyKosurModavem1Load)");
+                            Logger.Log(Logger.LogLayer.DAL, ex3, "public GeneralDAL.OperationStatus LoadKosurModavem1(pyKosurModavem1 pyKosurModavem1Load)");
                         }
                         // The inner catch does not rethrow, so the reader is closed here even
                         // after a failed fetch, and before the connection.
@@ -1051,7 +1051,7 @@ namespace DALC.Pay
                         // Failures to open the connection or to execute the query are reported as
                         // CanNotAccessDB.
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBAccess, ex, "public GeneralDAL.OperationStatus LoadKosurModavem1(pyKosurModavem1 pyKosurModavem1Load)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadKosurModavem1(pyKosurModavem1 pyKosurModavem1Load)");
 
                     }
                 }
@@ -1061,7 +1061,7 @@ namespace DALC.Pay
                 // Failures before the connection is used, such as building the command or reading
                 // the entity, are reported as UnhandledError.
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBAccess, ex, "public GeneralDAL.OperationStatus LoadKosurModavem1(pyKosurModavem1 pyKosurModavem1Load)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadKosurModavem1(pyKosurModavem1 pyKosurModavem1Load)");
             }
 
             return operationStatus;
@@ -2849,7 +2849,7 @@ VALUES (@FK_tbl_axUserLog, @FK_tbl_pyPersonel, @DateAsar, 2) ");
                     {
                         // Failures to open, execute or commit are reported as CanNotAccessDB.
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBAccess, ex, "public GeneralDAL.OperationStatus DeleteKosurModavem1(pyKosurModavem1 pyDel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteKosurModavem1(pyKosurModavem1 pyDel)");
                     }
                 }
             }
@@ -2857,7 +2857,7 @@ VALUES (@FK_tbl_axUserLog, @FK_tbl_pyPersonel, @DateAsar, 2) ");
             {
                 // Failures while building the command are reported as UnhandledError.
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBAccess, ex, "public GeneralDAL.OperationStatus DeleteKosurModavem1(pyKosurModavem1 pyDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteKosurModavem1(pyKosurModavem1 pyDel)");
             }
 
             return operationStatus;
@@ -3228,7 +3228,7 @@ INSERT INTO tbl_pyKosurModavem1AvalDore (FK_tbl_pyPersonel,
                     {
                         // Failures to open, execute or commit are reported as CanNotAccessDB.
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DBAccess, ex, "public GeneralDAL.OperationStatus InsertKosurModavem1(pyKosurModavem1 pyKosurModavem1Ins)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertKosurModavem1(pyKosurModavem1 pyKosurModavem1Ins)");
                     }
                 }
             }
@@ -3237,7 +3237,7 @@ INSERT INTO tbl_pyKosurModavem1AvalDore (FK_tbl_pyPersonel,
                 // Failures while building the command or reading the entity are reported as
                 // UnhandledError.
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DBAccess, ex, "public GeneralDAL.OperationStatus InsertKosurModavem1(pyKosurModavem1 pyKosurModavem1Ins)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertKosurModavem1(pyKosurModavem1 pyKosurModavem1Ins)");
             }
 
             return operationStatus;

@@ -143,14 +143,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         operationStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus InsertKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosurModavem1InsertEditIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosurModavem1InsertEditIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus InsertKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosurModavem1InsertEditIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosurModavem1InsertEditIns)");
             }
             return operationStatus;
         }
@@ -316,7 +316,7 @@ namespace DALC.Pay
                             // type mismatch, are reported as InvalidArgument rather than as a
                             // database access failure.
                             operationStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosurModavem1InsertEditLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosurModavem1InsertEditLoad)");
                         }
                         // The reader and connection are closed here only when the read block
                         // finished or its error was caught. If ExecuteReader itself throws,
@@ -328,7 +328,7 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         operationStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosurModavem1InsertEditLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosurModavem1InsertEditLoad)");
                     }
 
                 }
@@ -336,7 +336,7 @@ namespace DALC.Pay
             catch (Exception ex)
             {
                 operationStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosurModavem1InsertEditLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosurModavem1InsertEditLoad)");
             }
             return operationStatus;
         }
@@ -436,7 +436,7 @@ namespace DALC.Pay
                         catch (Exception ex)
                         {
                             operationStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadListKosurModavem1InsertEdit(List<pyKosurModavem1InsertEdit> pylst, pyKosurModavem1InsertEdit pyFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListKosurModavem1InsertEdit(List<pyKosurModavem1InsertEdit> pylst, pyKosurModavem1InsertEdit pyFilter)");
                         }
                         Reader.Close();
                         Connection.Close();
@@ -444,7 +444,7 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         operationStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadListKosurModavem1InsertEdit(List<pyKosurModavem1InsertEdit> pylst, pyKosurModavem1InsertEdit pyFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListKosurModavem1InsertEdit(List<pyKosurModavem1InsertEdit> pylst, pyKosurModavem1InsertEdit pyFilter)");
                     }
 
                 }
@@ -452,7 +452,7 @@ namespace DALC.Pay
             catch (Exception ex)
             {
                 operationStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadListKosurModavem1InsertEdit(List<pyKosurModavem1InsertEdit> pylst, pyKosurModavem1InsertEdit pyFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListKosurModavem1InsertEdit(List<pyKosurModavem1InsertEdit> pylst, pyKosurModavem1InsertEdit pyFilter)");
             }
             return operationStatus;
         }
@@ -504,7 +504,7 @@ namespace DALC.Pay
                         catch (Exception ex)
                         {
                             operationStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus NewNumDarkhastKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosu)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus NewNumDarkhastKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosu)");
                         }
                         Reader.Close();
                         Connection.Close();
@@ -512,7 +512,7 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         operationStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus NewNumDarkhastKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosu)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus NewNumDarkhastKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosu)");
                     }
 
                 }
@@ -520,7 +520,7 @@ namespace DALC.Pay
             catch (Exception ex)
             {
                 operationStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus NewNumDarkhastKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosu)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus NewNumDarkhastKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosu)");
             }
             return operationStatus;
         }
@@ -585,14 +585,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         operationStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus DeleteKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosu)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosu)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus DeleteKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosu)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteKosurModavem1InsertEdit(pyKosurModavem1InsertEdit pyKosu)");
             }
             return operationStatus;
         }
@@ -696,7 +696,7 @@ namespace DALC.Pay
                             operationStatus = LIB.GeneralDAL.OperationStatus.InvalidArgument;
                             // The log text names LoadListKosurModavem1InsertEdit, so failures from
                             // this method appear in the log under that name.
-                            Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadListKosurModavem1InsertEdit(List<pyKosurModavem1InsertEdit> pylst, pyKosurModavem1InsertEdit pyFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListKosurModavem1InsertEdit(List<pyKosurModavem1InsertEdit> pylst, pyKosurModavem1InsertEdit pyFilter)");
                         }
                         Reader.Close();
                         Connection.Close();
@@ -704,7 +704,7 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         operationStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadListKosurModavem1InsertEdit(List<pyKosurModavem1InsertEdit> pylst, pyKosurModavem1InsertEdit pyFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListKosurModavem1InsertEdit(List<pyKosurModavem1InsertEdit> pylst, pyKosurModavem1InsertEdit pyFilter)");
                     }
 
                 }
@@ -712,7 +712,7 @@ namespace DALC.Pay
             catch (Exception ex)
             {
                 operationStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus LoadListKosurModavem1InsertEdit(List<pyKosurModavem1InsertEdit> pylst, pyKosurModavem1InsertEdit pyFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListKosurModavem1InsertEdit(List<pyKosurModavem1InsertEdit> pylst, pyKosurModavem1InsertEdit pyFilter)");
             }
             return operationStatus;
         }
@@ -767,14 +767,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         operationStatus = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus DeleteAllKosurModavem1InsertEdit(DateTime _dt)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllKosurModavem1InsertEdit(DateTime _dt)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus DeleteAllKosurModavem1InsertEdit(DateTime _dt)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllKosurModavem1InsertEdit(DateTime _dt)");
             }
             return operationStatus;
         }

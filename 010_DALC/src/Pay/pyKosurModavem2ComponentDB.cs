@@ -299,14 +299,14 @@ namespace DALC.Pay
                         // as CanNotAccessDB. Failures while building the parameters fall through
                         // to the outer catch and are reported as UnhandledError.
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus InsertKosurModavem2(pyKosurModavem2 pyKosurModavem2Ins)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertKosurModavem2(pyKosurModavem2 pyKosurModavem2Ins)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus InsertKosurModavem2(pyKosurModavem2 pyKosurModavem2Ins)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertKosurModavem2(pyKosurModavem2 pyKosurModavem2Ins)");
             }
 
             return result;
@@ -411,7 +411,7 @@ namespace DALC.Pay
                             // GetInt32, is reported as InvalidArgument rather than as a database
                             // access failure.
                             result = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadKosurModavem2(pyKosurModavem2 pyKosurModavem2Load)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadKosurModavem2(pyKosurModavem2 pyKosurModavem2Load)");
                         }
 
                         sqlDRD.Close();
@@ -420,14 +420,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadKosurModavem2(pyKosurModavem2 pyKosurModavem2Load)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadKosurModavem2(pyKosurModavem2 pyKosurModavem2Load)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus LoadKosurModavem2(pyKosurModavem2 pyKosurModavem2Load)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadKosurModavem2(pyKosurModavem2 pyKosurModavem2Load)");
             }
 
             return result;
@@ -785,14 +785,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteKosurModavem1(pyKosurModavem2 pyDel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteKosurModavem1(pyKosurModavem2 pyDel)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus DeleteKosurModavem1(pyKosurModavem2 pyDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteKosurModavem1(pyKosurModavem2 pyDel)");
             }
 
             return result;
@@ -946,14 +946,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus InsertKosurModavem2(pyKosurModavem2 pyKosurModavem2Ins)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertKosurModavem2(pyKosurModavem2 pyKosurModavem2Ins)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, ex, "public GeneralDAL.OperationStatus InsertKosurModavem2(pyKosurModavem2 pyKosurModavem2Ins)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertKosurModavem2(pyKosurModavem2 pyKosurModavem2Ins)");
             }
 
             return result;

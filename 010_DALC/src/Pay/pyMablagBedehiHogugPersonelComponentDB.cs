@@ -41,20 +41,20 @@ namespace DALC.Pay
                         catch (Exception ex)
                         {
                             result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadMandePersonel(pyMablagBedehiHogugPersonel pyMande)");
+                            Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadMandePersonel(pyMablagBedehiHogugPersonel pyMande)");
                         }
                     }
                     catch (Exception ex)
                     {
                         result = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadMandePersonel(pyMablagBedehiHogugPersonel pyMande)");
+                        Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadMandePersonel(pyMablagBedehiHogugPersonel pyMande)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.Business, ex, "public GeneralDAL.OperationStatus LoadMandePersonel(pyMablagBedehiHogugPersonel pyMande)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public GeneralDAL.OperationStatus LoadMandePersonel(pyMablagBedehiHogugPersonel pyMande)");
             }
             return result;
         }

@@ -262,14 +262,14 @@ namespace DALC.Pay
                     catch (Exception e)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, e, "public GeneralDAL.OperationStatus InsertMaliatListPardakhty(pyMaliatListPardakhty pyMaliatListPardakhtyIns)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus InsertMaliatListPardakhty(pyMaliatListPardakhty pyMaliatListPardakhtyIns)");
                     }
                 }
             }
             catch (Exception e)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, e, "public GeneralDAL.OperationStatus InsertMaliatListPardakhty(pyMaliatListPardakhty pyMaliatListPardakhtyIns)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus InsertMaliatListPardakhty(pyMaliatListPardakhty pyMaliatListPardakhtyIns)");
             }
             return OpStatus;
         }
@@ -526,7 +526,7 @@ namespace DALC.Pay
                             // InvalidArgument. Fields assigned before the failing column keep
                             // their new values.
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, e, "public GeneralDAL.OperationStatus LoadMaliatListPardakhty(pyMaliatListPardakhty pyMaliatListPardakhtyLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadMaliatListPardakhty(pyMaliatListPardakhty pyMaliatListPardakhtyLoad)");
                         }
                         dr.Close();
                         cnt.Close();
@@ -534,14 +534,14 @@ namespace DALC.Pay
                     catch (Exception e)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, e, "public GeneralDAL.OperationStatus LoadMaliatListPardakhty(pyMaliatListPardakhty pyMaliatListPardakhtyLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadMaliatListPardakhty(pyMaliatListPardakhty pyMaliatListPardakhtyLoad)");
                     }
                 }
             }
             catch (Exception e)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, e, "public GeneralDAL.OperationStatus LoadMaliatListPardakhty(pyMaliatListPardakhty pyMaliatListPardakhtyLoad)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadMaliatListPardakhty(pyMaliatListPardakhty pyMaliatListPardakhtyLoad)");
             }
             return OpStatus;
         }
@@ -648,7 +648,7 @@ namespace DALC.Pay
                         catch (Exception e)
                         {
                             OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, e, "public GeneralDAL.OperationStatus LoadMaliatListPardakhtyTaInMah(pyMaliatListPardakhty pyMaliatListPardakhtyLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadMaliatListPardakhtyTaInMah(pyMaliatListPardakhty pyMaliatListPardakhtyLoad)");
                         }
                         dr.Close();
                         cnt.Close();
@@ -656,14 +656,14 @@ namespace DALC.Pay
                     catch (Exception e)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, e, "public GeneralDAL.OperationStatus LoadMaliatListPardakhtyTaInMah(pyMaliatListPardakhty pyMaliatListPardakhtyLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadMaliatListPardakhtyTaInMah(pyMaliatListPardakhty pyMaliatListPardakhtyLoad)");
                     }
                 }
             }
             catch (Exception e)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, e, "public GeneralDAL.OperationStatus LoadMaliatListPardakhtyTaInMah(pyMaliatListPardakhty pyMaliatListPardakhtyLoad)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadMaliatListPardakhtyTaInMah(pyMaliatListPardakhty pyMaliatListPardakhtyLoad)");
             }
             return OpStatus;
         }
@@ -716,14 +716,14 @@ namespace DALC.Pay
                     catch (Exception e)
                     {
                         OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, e, "public GeneralDAL.OperationStatus DeleteMaliatListPardakhty(pyMaliatListPardakhty pyMaliatListPardakhtyDel)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteMaliatListPardakhty(pyMaliatListPardakhty pyMaliatListPardakhtyDel)");
                     }
                 }
             }
             catch (Exception e)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, e, "public GeneralDAL.OperationStatus DeleteMaliatListPardakhty(pyMaliatListPardakhty pyMaliatListPardakhtyDel)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteMaliatListPardakhty(pyMaliatListPardakhty pyMaliatListPardakhtyDel)");
             }
             return OpStatus;
         }
@@ -783,21 +783,21 @@ namespace DALC.Pay
                         catch (Exception e)
                         {
                             OpStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccess, e, "public GeneralDAL.OperationStatus LoadMaliatListPardakhty(DataSet pyDt, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadMaliatListPardakhty(DataSet pyDt, axReportFilterNew axFil)");
                         }
                         cnt.Close();
                     }
                     catch (Exception e)
                     {
                         OpStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccess, e, "public GeneralDAL.OperationStatus LoadMaliatListPardakhty(DataSet pyDt, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadMaliatListPardakhty(DataSet pyDt, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception e)
             {
                 OpStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, e, "public GeneralDAL.OperationStatus LoadMaliatListPardakhty(DataSet pyDt, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadMaliatListPardakhty(DataSet pyDt, axReportFilterNew axFil)");
             }
             return OpStatus;
         }

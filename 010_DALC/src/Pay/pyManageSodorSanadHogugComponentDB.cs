@@ -110,7 +110,7 @@ namespace DALC.Pay
                         // transaction, executing the statement and committing. All of them are
                         // reported as CanNotAccessDB, whatever the cause.
                         OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertManageSodorSanadHogug(pyManageSodorSanadHogug pyManageSodorSanadHogugIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertManageSodorSanadHogug(pyManageSodorSanadHogug pyManageSodorSanadHogugIns)");
                     }
                 }
 
@@ -121,7 +121,7 @@ namespace DALC.Pay
                 // parameters, reach this catch. Here, for example, a null argument makes reading
                 // its properties throw, which gives UnhandledError.
                 OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-              Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertManageSodorSanadHogug(pyManageSodorSanadHogug pyManageSodorSanadHogugIns)");
+              Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertManageSodorSanadHogug(pyManageSodorSanadHogug pyManageSodorSanadHogugIns)");
             }
             return OperationStatus;
         }
@@ -224,7 +224,7 @@ namespace DALC.Pay
                             // closed after this catch, so it is closed whichever way the loop
                             // ended.
                             OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                     Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAllManageSodorSanadHogug(List<pyManageSodorSanadHogug> pyManageSodorSanadHogugLoad)");
+                     Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllManageSodorSanadHogug(List<pyManageSodorSanadHogug> pyManageSodorSanadHogugLoad)");
                         }
                         myReader.Close();
                         PersonConnection.Close();
@@ -233,7 +233,7 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                          OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                       Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAllManageSodorSanadHogug(List<pyManageSodorSanadHogug> pyManageSodorSanadHogugLoad)");
+                       Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllManageSodorSanadHogug(List<pyManageSodorSanadHogug> pyManageSodorSanadHogugLoad)");
                     }
                 }
 
@@ -241,7 +241,7 @@ namespace DALC.Pay
             catch (Exception ex)
             {
                OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-               Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadAllManageSodorSanadHogug(List<pyManageSodorSanadHogug> pyManageSodorSanadHogugLoad)");
+               Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAllManageSodorSanadHogug(List<pyManageSodorSanadHogug> pyManageSodorSanadHogugLoad)");
             }
             return OperationStatus;
         }
@@ -335,7 +335,7 @@ namespace DALC.Pay
                         catch (Exception ex)
                         {
                             OperationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                     Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadManageSodorSanadHogug(pyManageSodorSanadHogug pyManageSodorSanadHogugLoad)");
+                     Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadManageSodorSanadHogug(pyManageSodorSanadHogug pyManageSodorSanadHogugLoad)");
                         }
                         myReader.Close();
                         PersonConnection.Close();
@@ -344,7 +344,7 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-               Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadManageSodorSanadHogug(pyManageSodorSanadHogug pyManageSodorSanadHogugLoad)");
+               Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadManageSodorSanadHogug(pyManageSodorSanadHogug pyManageSodorSanadHogugLoad)");
                     }
                 }
 
@@ -352,7 +352,7 @@ namespace DALC.Pay
             catch (Exception ex)
             {
                 OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-          Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadManageSodorSanadHogug(pyManageSodorSanadHogug pyManageSodorSanadHogugLoad)");
+          Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadManageSodorSanadHogug(pyManageSodorSanadHogug pyManageSodorSanadHogugLoad)");
             }
             return OperationStatus;
         }
@@ -418,7 +418,7 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         OperationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteAllManageSodorSanadHogug()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllManageSodorSanadHogug()");
                     }
                 }
 
@@ -426,7 +426,7 @@ namespace DALC.Pay
             catch (Exception ex)
             {
                OperationStatus = GeneralDAL.OperationStatus.UnhandledError;
-              Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus DeleteAllManageSodorSanadHogug()");
+              Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllManageSodorSanadHogug()");
             }
             return OperationStatus;
         }

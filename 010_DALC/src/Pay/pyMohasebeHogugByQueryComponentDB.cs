@@ -57,14 +57,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         rVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus MohasebeHokmByQueryBeforMohasebe(pyFishHogug pyFish, pyMohasebeHogugByQuery pyMoh)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MohasebeHokmByQueryBeforMohasebe(pyFishHogug pyFish, pyMohasebeHogugByQuery pyMoh)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 rVal = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus MohasebeHokmByQueryBeforMohasebe(pyFishHogug pyFish, pyMohasebeHogugByQuery pyMoh)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MohasebeHokmByQueryBeforMohasebe(pyFishHogug pyFish, pyMohasebeHogugByQuery pyMoh)");
             }
             return rVal;
         }
@@ -220,7 +220,7 @@ namespace DALC.Pay
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public void SaveAll(List<pyMohasebeHogugByQuery> formuls)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public void SaveAll(List<pyMohasebeHogugByQuery> formuls)");
                 return false;
             }
         }
@@ -236,7 +236,7 @@ namespace DALC.Pay
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<pyMohasebeHogugByQuery> GetAll()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<pyMohasebeHogugByQuery> GetAll()");
                 return new List<pyMohasebeHogugByQuery>();
             }
         }
@@ -286,14 +286,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         rVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus MohasebeKarkardByQueryBeforMohasebe(pyFishHogug pyFish, pyMohasebeHogugByQuery pyMoh)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MohasebeKarkardByQueryBeforMohasebe(pyFishHogug pyFish, pyMohasebeHogugByQuery pyMoh)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 rVal = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus MohasebeKarkardByQueryBeforMohasebe(pyFishHogug pyFish, pyMohasebeHogugByQuery pyMoh)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MohasebeKarkardByQueryBeforMohasebe(pyFishHogug pyFish, pyMohasebeHogugByQuery pyMoh)");
             }
             return rVal;
         }
@@ -473,14 +473,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         rVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus MohasebeHogugByQueryBeforMohasebe(pyFishHogug pyFish)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MohasebeHogugByQueryBeforMohasebe(pyFishHogug pyFish)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 rVal = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus MohasebeHogugByQueryBeforMohasebe(pyFishHogug pyFish)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MohasebeHogugByQueryBeforMohasebe(pyFishHogug pyFish)");
             }
             return rVal;
         }
@@ -661,14 +661,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         rVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus MohasebeHogugByQueryBeforMohasebe(pyFishHogug pyFish)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MohasebeHogugByQueryBeforMohasebe(pyFishHogug pyFish)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 rVal = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus MohasebeHogugByQueryBeforMohasebe(pyFishHogug pyFish)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MohasebeHogugByQueryBeforMohasebe(pyFishHogug pyFish)");
             }
             return rVal;
         }
@@ -849,14 +849,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         rVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus MohasebeHogugByQueryBeforMohasebe(pyFishHogug pyFish)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MohasebeHogugByQueryBeforMohasebe(pyFishHogug pyFish)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 rVal = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus MohasebeHogugByQueryBeforMohasebe(pyFishHogug pyFish)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MohasebeHogugByQueryBeforMohasebe(pyFishHogug pyFish)");
             }
             return rVal;
         }
@@ -1034,14 +1034,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         rVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus MohasebeBazkharidByQueryBeforMohasebe(pyFishHogug pyFish)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MohasebeBazkharidByQueryBeforMohasebe(pyFishHogug pyFish)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 rVal = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, ex, "public GeneralDAL.OperationStatus MohasebeBazkharidByQueryBeforMohasebe(pyFishHogug pyFish)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus MohasebeBazkharidByQueryBeforMohasebe(pyFishHogug pyFish)");
             }
             return rVal;
         }
@@ -1224,14 +1224,14 @@ namespace DALC.Pay
 					catch(Exception ex)
 					{
 						rVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-						Logger.Log(Logger.LogLayer.DALC, ex , "public GeneralDAL.OperationStatus InsertMohasebeHogugByQuery(pyMohasebeHogugByQuery pyMoh)");
+						Logger.Log(Logger.LogLayer.DAL, ex , "public GeneralDAL.OperationStatus InsertMohasebeHogugByQuery(pyMohasebeHogugByQuery pyMoh)");
 					}
 				}
 			}
 			catch(Exception ex)
 			{
 				rVal = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.DALC, ex , "public GeneralDAL.OperationStatus InsertMohasebeHogugByQuery(pyMohasebeHogugByQuery pyMoh)");
+				Logger.Log(Logger.LogLayer.DAL, ex , "public GeneralDAL.OperationStatus InsertMohasebeHogugByQuery(pyMohasebeHogugByQuery pyMoh)");
 			}
 			return rVal;
 		}
@@ -1297,7 +1297,7 @@ namespace DALC.Pay
 						catch(Exception ex)
 						{
 							rVal = GeneralDAL.OperationStatus.InvalidArgument;
-							Logger.Log(Logger.LogLayer.DALC, ex , "public GeneralDAL.OperationStatus LoadMohasebeHogugByQuery(pyMohasebeHogugByQuery pyMohasebeHogugByQueryLoad)");
+							Logger.Log(Logger.LogLayer.DAL, ex , "public GeneralDAL.OperationStatus LoadMohasebeHogugByQuery(pyMohasebeHogugByQuery pyMohasebeHogugByQueryLoad)");
 						}
 						reader.Close();
 						sqlCon.Close();
@@ -1305,14 +1305,14 @@ namespace DALC.Pay
 					catch(Exception ex)
 					{
 						rVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-						Logger.Log(Logger.LogLayer.DALC, ex , "public GeneralDAL.OperationStatus LoadMohasebeHogugByQuery(pyMohasebeHogugByQuery pyMohasebeHogugByQueryLoad)");
+						Logger.Log(Logger.LogLayer.DAL, ex , "public GeneralDAL.OperationStatus LoadMohasebeHogugByQuery(pyMohasebeHogugByQuery pyMohasebeHogugByQueryLoad)");
 					}
 				}
 			}
 			catch(Exception ex)
 			{
 				rVal = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.DALC, ex , "public GeneralDAL.OperationStatus LoadMohasebeHogugByQuery(pyMohasebeHogugByQuery pyMohasebeHogugByQueryLoad)");
+				Logger.Log(Logger.LogLayer.DAL, ex , "public GeneralDAL.OperationStatus LoadMohasebeHogugByQuery(pyMohasebeHogugByQuery pyMohasebeHogugByQueryLoad)");
 			}
 			return rVal;
 		}
@@ -1355,14 +1355,14 @@ namespace DALC.Pay
 					catch(Exception ex)
 					{
 						rVal = GeneralDAL.OperationStatus.CanNotAccessDB;
-						Logger.Log(Logger.LogLayer.DALC, ex , "public GeneralDAL.OperationStatus DeleteMohasebeHogugByQuery(pyMohasebeHogugByQuery pyMoh)");
+						Logger.Log(Logger.LogLayer.DAL, ex , "public GeneralDAL.OperationStatus DeleteMohasebeHogugByQuery(pyMohasebeHogugByQuery pyMoh)");
 					}
 				}
 			}
 			catch(Exception ex)
 			{
 				rVal = GeneralDAL.OperationStatus.UnhandledError;
-				Logger.Log(Logger.LogLayer.DALC, ex , "public GeneralDAL.OperationStatus DeleteMohasebeHogugByQuery(pyMohasebeHogugByQuery pyMoh)");
+				Logger.Log(Logger.LogLayer.DAL, ex , "public GeneralDAL.OperationStatus DeleteMohasebeHogugByQuery(pyMohasebeHogugByQuery pyMoh)");
 			}
 			return rVal;
 		}

@@ -126,14 +126,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         OPstatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertNaming(pyNaming pyNamingIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertNaming(pyNaming pyNamingIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OPstatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertNaming(pyNaming pyNamingIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertNaming(pyNaming pyNamingIns)");
             }
             return OPstatus;
         }
@@ -172,14 +172,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         OPstatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeleteNaming(pyNaming pyNam)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteNaming(pyNaming pyNam)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OPstatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeleteNaming(pyNaming pyNam)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteNaming(pyNaming pyNam)");
             }
             return OPstatus;
         }
@@ -223,14 +223,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         OPstatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeleteAllNaming()");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllNaming()");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OPstatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeleteAllNaming()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllNaming()");
             }
             return OPstatus;
         }
@@ -271,7 +271,7 @@ namespace DALC.Pay
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadNaming(pyNaming pyNam)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNaming(pyNaming pyNam)");
                             OPStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -279,14 +279,14 @@ namespace DALC.Pay
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadNaming(pyNaming pyNam)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNaming(pyNaming pyNam)");
                         OPStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadNaming(pyNaming pyNam)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNaming(pyNaming pyNam)");
                 OPStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -378,7 +378,7 @@ namespace DALC.Pay
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadNaming(List<pyNaming> pyNam)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNaming(List<pyNaming> pyNam)");
                             OPStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -386,14 +386,14 @@ namespace DALC.Pay
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadNaming(List<pyNaming> pyNam)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNaming(List<pyNaming> pyNam)");
                         OPStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadNaming(List<pyNaming> pyNam)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNaming(List<pyNaming> pyNam)");
                 OPStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -487,7 +487,7 @@ namespace DALC.Pay
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public static pyNamingManageFaktorField LoadManageFaktorField()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public static pyNamingManageFaktorField LoadManageFaktorField()");
                 return new pyNamingManageFaktorField();
             }
         }
@@ -560,7 +560,7 @@ namespace DALC.Pay
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public static pyNamingManageFaktorField LoadManageFaktorField()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public static pyNamingManageFaktorField LoadManageFaktorField()");
                 return new pyNamingBasicNamingField();
             }
         }
@@ -613,7 +613,7 @@ namespace DALC.Pay
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public static void FetchTradeTitle(Trade trade)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public static void FetchTradeTitle(Trade trade)");
             }
         }
 
@@ -720,14 +720,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         OPstatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertNamingCTL(pyNaming pyNamingIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertNamingCTL(pyNaming pyNamingIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OPstatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertNamingCTL(pyNaming pyNamingIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertNamingCTL(pyNaming pyNamingIns)");
             }
             return OPstatus;
         }
@@ -764,14 +764,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         OPstatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeleteNamingCTL(pyNaming pyNam)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteNamingCTL(pyNaming pyNam)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OPstatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeleteNamingCTL(pyNaming pyNam)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteNamingCTL(pyNaming pyNam)");
             }
             return OPstatus;
         }
@@ -813,14 +813,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         OPstatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeleteAllNamingCTL()");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllNamingCTL()");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OPstatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeleteAllNamingCTL()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllNamingCTL()");
             }
             return OPstatus;
         }
@@ -855,7 +855,7 @@ namespace DALC.Pay
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadNamingCTL(pyNaming pyNam)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNamingCTL(pyNaming pyNam)");
                             OPStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -863,14 +863,14 @@ namespace DALC.Pay
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadNamingCTL(pyNaming pyNam)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNamingCTL(pyNaming pyNam)");
                         OPStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadNamingCTL(pyNaming pyNam)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNamingCTL(pyNaming pyNam)");
                 OPStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -953,7 +953,7 @@ namespace DALC.Pay
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadNamingCTL(List<pyNaming> pyNam)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNamingCTL(List<pyNaming> pyNam)");
                             OPStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -961,14 +961,14 @@ namespace DALC.Pay
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadNamingCTL(List<pyNaming> pyNam)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNamingCTL(List<pyNaming> pyNam)");
                         OPStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadNamingCTL(List<pyNaming> pyNam)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNamingCTL(List<pyNaming> pyNam)");
                 OPStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
 

@@ -233,14 +233,14 @@ namespace DALC.Pay
                         // Errors from opening, executing or committing all map to CanNotAccessDB.
                         // Callers cannot tell these apart from this status alone.
                         operationResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DB, ex, "public GeneralDAL.OperationStatus InsertOmumi(pyOmumi pyOmumiIns)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertOmumi(pyOmumi pyOmumiIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationResult = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DB, ex, "public GeneralDAL.OperationStatus InsertOmumi(pyOmumi pyOmumiIns)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertOmumi(pyOmumi pyOmumiIns)");
             }
             return operationResult;
         }
@@ -359,7 +359,7 @@ namespace DALC.Pay
                             // InvalidArgument, not CanNotAccessDB. Fields assigned before the
                             // failure keep their new values.
                             operationResult = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus LoadOmumi(pyOmumi pyOmumiLoad)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadOmumi(pyOmumi pyOmumiLoad)");
                         }
                         // The reader is closed before the connection. If ExecuteReader itself
                         // throws, both are skipped, and the using block disposes the connection.
@@ -371,14 +371,14 @@ namespace DALC.Pay
                         // Reached when opening the connection or starting the reader fails, or
                         // when dr.Close or con.Close throws.
                         operationResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DB, ex, "public GeneralDAL.OperationStatus LoadOmumi(pyOmumi pyOmumiLoad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOmumi(pyOmumi pyOmumiLoad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationResult = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DB, ex, "public GeneralDAL.OperationStatus LoadOmumi(pyOmumi pyOmumiLoad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOmumi(pyOmumi pyOmumiLoad)");
             }
             return operationResult;
         }
@@ -439,14 +439,14 @@ namespace DALC.Pay
                         // Neither the delete nor the audit row remains, and the result is
                         // CanNotAccessDB.
                         operationResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus DeleteOmumi(pyOmumi pyDel)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteOmumi(pyOmumi pyDel)");
                     }
                 }
             }
             catch (Exception e)
             {
                 operationResult = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus DeleteOmumi(pyOmumi pyDel)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteOmumi(pyOmumi pyDel)");
             }
             return operationResult;
         }
@@ -498,14 +498,14 @@ namespace DALC.Pay
                         // A failed delete is rolled back in full when the transaction is disposed
                         // uncommitted. No partial set of rows is removed.
                         operationResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DB, ex, "public GeneralDAL.OperationStatus DeleteAllOmumi(DateTime _dt)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllOmumi(DateTime _dt)");
                     }
                 }
             }
             catch (Exception e)
             {
                 operationResult = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DB, e, "public GeneralDAL.OperationStatus DeleteAllOmumi(DateTime _dt)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteAllOmumi(DateTime _dt)");
             }
             return operationResult;
         }

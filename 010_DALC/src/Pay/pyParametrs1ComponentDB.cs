@@ -182,13 +182,13 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         Status = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertParametrs1(pyParametrs1 pyParametrs1Ins)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertParametrs1(pyParametrs1 pyParametrs1Ins)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertParametrs1(pyParametrs1 pyParametrs1Ins)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertParametrs1(pyParametrs1 pyParametrs1Ins)");
                 Status = OperationStatus.UnhandledError;
 
             }
@@ -451,7 +451,7 @@ namespace DALC.Pay
                         catch (Exception Ex)
                         {
                             Status = OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataBase, Ex, "public GeneralDAL.OperationStatus LoadParametrs1(pyParametrs1 pyParametrs1Load)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadParametrs1(pyParametrs1 pyParametrs1Load)");
                         }
                         // This line is reached after both the success path and the inner catch, so
                         // the reader is closed either way.
@@ -461,13 +461,13 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         Status = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadParametrs1(pyParametrs1 pyParametrs1Load)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadParametrs1(pyParametrs1 pyParametrs1Load)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadParametrs1(pyParametrs1 pyParametrs1Load)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadParametrs1(pyParametrs1 pyParametrs1Load)");
                 Status = OperationStatus.UnhandledError;
             }
             return Status;
@@ -534,14 +534,14 @@ namespace DALC.Pay
                     catch (Exception Ex)
                     {
                         Status = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, Ex, "public GeneralDAL.OperationStatus DeleteParametrs1(pyParametrs1 pyDel)");
+                        Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus DeleteParametrs1(pyParametrs1 pyDel)");
                     }
                 }
             }
             catch (Exception Ex)
             {
                 Status = OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, Ex, "public GeneralDAL.OperationStatus DeleteParametrs1(pyParametrs1 pyDel)");
+                Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus DeleteParametrs1(pyParametrs1 pyDel)");
             }
             return Status;
         }
@@ -602,13 +602,13 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         Status = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertParametrs1(pyParametrs1 pyParametrs1Ins)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertParametrs1(pyParametrs1 pyParametrs1Ins)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus InsertParametrs1(pyParametrs1 pyParametrs1Ins)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertParametrs1(pyParametrs1 pyParametrs1Ins)");
                 Status = OperationStatus.UnhandledError;
 
             }
@@ -678,7 +678,7 @@ namespace DALC.Pay
                         catch (Exception Ex)
                         {
                             Status = OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataBase, Ex, "public GeneralDAL.OperationStatus LoadParametrsSodorSanadSanadState(pyParametrs1 pyParametrs1Load)");
+                            Logger.Log(Logger.LogLayer.DAL, Ex, "public GeneralDAL.OperationStatus LoadParametrsSodorSanadSanadState(pyParametrs1 pyParametrs1Load)");
                         }
                         // The reader is closed after both the success path and the inner catch. A
                         // throw from Read or the getters therefore does not leave it open before
@@ -689,13 +689,13 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         Status = OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadParametrsSodorSanadSanadState(pyParametrs1 pyParametrs1Load)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadParametrsSodorSanadSanadState(pyParametrs1 pyParametrs1Load)");
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadParametrsSodorSanadSanadState(pyParametrs1 pyParametrs1Load)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadParametrsSodorSanadSanadState(pyParametrs1 pyParametrs1Load)");
                 Status = OperationStatus.UnhandledError;
             }
             return Status;

@@ -206,7 +206,7 @@ namespace DALC.Pay
                         // Errors while opening, executing or committing land here. Disposing the
                         // transaction without a commit rolls it back.
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus InsertPerson(pyPersonel pyPersonelIns)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus InsertPerson(pyPersonel pyPersonelIns)");
 
                     }
                 }
@@ -214,7 +214,7 @@ namespace DALC.Pay
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus InsertPerson(pyPersonel pyPersonelIns)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus InsertPerson(pyPersonel pyPersonelIns)");
             }
             return operationStatus;
         }
@@ -273,7 +273,7 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus DeletePerson(pyPersonel pyDel)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus DeletePerson(pyPersonel pyDel)");
 
                     }
                 }
@@ -281,7 +281,7 @@ namespace DALC.Pay
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus DeletePerson(pyPersonel pyDel)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus DeletePerson(pyPersonel pyDel)");
             }
             return operationStatus;
         }
@@ -342,7 +342,7 @@ namespace DALC.Pay
                             // while connecting or executing fall to the outer catch as
                             // CanNotAccessDB.
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadNamePerson(pyPersonel pyPer)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadNamePerson(pyPersonel pyPer)");
                         }
 
                         myReader.Close();
@@ -351,14 +351,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadNamePerson(pyPersonel pyPer)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadNamePerson(pyPersonel pyPer)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadNamePerson(pyPersonel pyPer)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadNamePerson(pyPersonel pyPer)");
             }
             return operationStatus;
         }
@@ -721,7 +721,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPerson(pyPersonel pyPer)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPerson(pyPersonel pyPer)");
                         }
 
                         myReader.Close();
@@ -730,14 +730,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPerson(pyPersonel pyPer)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPerson(pyPersonel pyPer)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPerson(pyPersonel pyPer)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPerson(pyPersonel pyPer)");
             }
             return operationStatus;
         }
@@ -783,7 +783,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus CheckCodePersenol(pyPersonel pyPer)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus CheckCodePersenol(pyPersonel pyPer)");
                         }
 
                         myReader.Close();
@@ -792,14 +792,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus CheckCodePersenol(pyPersonel pyPer)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus CheckCodePersenol(pyPersonel pyPer)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus CheckCodePersenol(pyPersonel pyPer)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus CheckCodePersenol(pyPersonel pyPer)");
             }
             return operationStatus;
         }
@@ -844,7 +844,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadCodePersonFromShomareCart(pyPersonel pyPer)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadCodePersonFromShomareCart(pyPersonel pyPer)");
                         }
 
                         myReader.Close();
@@ -853,14 +853,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadCodePersonFromShomareCart(pyPersonel pyPer)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadCodePersonFromShomareCart(pyPersonel pyPer)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadCodePersonFromShomareCart(pyPersonel pyPer)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadCodePersonFromShomareCart(pyPersonel pyPer)");
             }
             return operationStatus;
         }
@@ -1115,7 +1115,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPerson(pyPersonel pyPer)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPerson(pyPersonel pyPer)");
                         }
 
                         myReader.Close();
@@ -1124,14 +1124,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPerson(pyPersonel pyPer)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPerson(pyPersonel pyPer)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPerson(pyPersonel pyPer)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPerson(pyPersonel pyPer)");
             }
             return operationStatus;
         }
@@ -1247,7 +1247,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadAllPersonForShowList(List<pyPersonel> perList)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadAllPersonForShowList(List<pyPersonel> perList)");
                         }
 
                         myReader.Close();
@@ -1256,14 +1256,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadAllPersonForShowList(List<pyPersonel> perList)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadAllPersonForShowList(List<pyPersonel> perList)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadAllPersonForShowList(List<pyPersonel> perList)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadAllPersonForShowList(List<pyPersonel> perList)");
             }
             return operationStatus;
         }
@@ -1331,7 +1331,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForMohasebeHogug(List<pyPersonel> pyLstPers)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForMohasebeHogug(List<pyPersonel> pyLstPers)");
                         }
 
                         myReader.Close();
@@ -1340,14 +1340,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForMohasebeHogug(List<pyPersonel> pyLstPers)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForMohasebeHogug(List<pyPersonel> pyLstPers)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForMohasebeHogug(List<pyPersonel> pyLstPers)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForMohasebeHogug(List<pyPersonel> pyLstPers)");
             }
             return operationStatus;
         }
@@ -1404,7 +1404,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForMohasebeBazkharid(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForMohasebeBazkharid(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
                         }
 
                         myReader.Close();
@@ -1413,14 +1413,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForMohasebeBazkharid(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForMohasebeBazkharid(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForMohasebeBazkharid(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForMohasebeBazkharid(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
             }
             return operationStatus;
         }
@@ -1528,7 +1528,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForKarkardGoruhi(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForKarkardGoruhi(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
                         }
 
                         myReader.Close();
@@ -1537,14 +1537,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForKarkardGoruhi(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForKarkardGoruhi(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForKarkardGoruhi(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForKarkardGoruhi(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
             }
             return operationStatus;
         }
@@ -1619,7 +1619,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForTalmenexMahaneGoruhi(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForTalmenexMahaneGoruhi(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
                         }
 
                         myReader.Close();
@@ -1628,14 +1628,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForTalmenexMahaneGoruhi(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForTalmenexMahaneGoruhi(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForTalmenexMahaneGoruhi(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForTalmenexMahaneGoruhi(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
             }
             return operationStatus;
         }
@@ -1710,7 +1710,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForKosoratMahaneGoruhi(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForKosoratMahaneGoruhi(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
                         }
 
                         myReader.Close();
@@ -1719,14 +1719,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForKosoratMahaneGoruhi(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForKosoratMahaneGoruhi(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForKosoratMahaneGoruhi(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForKosoratMahaneGoruhi(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
             }
             return operationStatus;
         }
@@ -1802,7 +1802,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadHesabdari(List<pyPersonel> pyLstPers)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadHesabdari(List<pyPersonel> pyLstPers)");
                         }
 
                         myReader.Close();
@@ -1811,14 +1811,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadHesabdari(List<pyPersonel> pyLstPers)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadHesabdari(List<pyPersonel> pyLstPers)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadHesabdari(List<pyPersonel> pyLstPers)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadHesabdari(List<pyPersonel> pyLstPers)");
             }
             return operationStatus;
         }
@@ -1895,7 +1895,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadParametr(List<pyPersonel> pyLstPers)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadParametr(List<pyPersonel> pyLstPers)");
                         }
 
                         myReader.Close();
@@ -1904,14 +1904,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadParametr(List<pyPersonel> pyLstPers)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadParametr(List<pyPersonel> pyLstPers)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadParametr(List<pyPersonel> pyLstPers)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadParametr(List<pyPersonel> pyLstPers)");
             }
             return operationStatus;
         }
@@ -1986,7 +1986,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadBazKharid(List<pyPersonel> pyLstPers)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadBazKharid(List<pyPersonel> pyLstPers)");
                         }
 
                         myReader.Close();
@@ -1995,14 +1995,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadBazKharid(List<pyPersonel> pyLstPers)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadBazKharid(List<pyPersonel> pyLstPers)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadBazKharid(List<pyPersonel> pyLstPers)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadBazKharid(List<pyPersonel> pyLstPers)");
             }
             return operationStatus;
         }
@@ -2077,7 +2077,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadZakhire(List<pyPersonel> pyLstPers)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadZakhire(List<pyPersonel> pyLstPers)");
                         }
 
                         myReader.Close();
@@ -2086,14 +2086,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadZakhire(List<pyPersonel> pyLstPers)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadZakhire(List<pyPersonel> pyLstPers)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadZakhire(List<pyPersonel> pyLstPers)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForSodorSanadZakhire(List<pyPersonel> pyLstPers)");
             }
             return operationStatus;
         }
@@ -2170,7 +2170,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForSodorBargePardakhtCash(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForSodorBargePardakhtCash(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
                         }
 
                         myReader.Close();
@@ -2179,14 +2179,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForSodorBargePardakhtCash(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForSodorBargePardakhtCash(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadPersonForSodorBargePardakhtCash(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadPersonForSodorBargePardakhtCash(List<pyPersonel> pyLstPers, axReportFilterNew axFil)");
             }
             return operationStatus;
         }
@@ -2395,7 +2395,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadNextPerson(pyPersonel pyPer)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadNextPerson(pyPersonel pyPer)");
                         }
 
                         myReader.Close();
@@ -2404,14 +2404,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadNextPerson(pyPersonel pyPer)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadNextPerson(pyPersonel pyPer)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadNextPerson(pyPersonel pyPer)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadNextPerson(pyPersonel pyPer)");
             }
             return operationStatus;
         }
@@ -2461,7 +2461,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadBackPerson(pyPersonel pyPer)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadBackPerson(pyPersonel pyPer)");
                         }
 
                         myReader.Close();
@@ -2470,14 +2470,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadBackPerson(pyPersonel pyPer)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadBackPerson(pyPersonel pyPer)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadBackPerson(pyPersonel pyPer)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadBackPerson(pyPersonel pyPer)");
             }
             return operationStatus;
         }
@@ -2524,7 +2524,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadFirstPerson(pyPersonel pyPer)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadFirstPerson(pyPersonel pyPer)");
                         }
 
                         myReader.Close();
@@ -2533,14 +2533,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadFirstPerson(pyPersonel pyPer)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadFirstPerson(pyPersonel pyPer)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadFirstPerson(pyPersonel pyPer)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadFirstPerson(pyPersonel pyPer)");
             }
             return operationStatus;
         }
@@ -2586,7 +2586,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadLastPerson(pyPersonel pyPer)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadLastPerson(pyPersonel pyPer)");
                         }
 
                         myReader.Close();
@@ -2595,14 +2595,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadLastPerson(pyPersonel pyPer)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadLastPerson(pyPersonel pyPer)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadLastPerson(pyPersonel pyPer)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadLastPerson(pyPersonel pyPer)");
             }
             return operationStatus;
         }
@@ -2655,7 +2655,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadAllPersonForShowList(List<pyPersonel> perList)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadAllPersonForShowList(List<pyPersonel> perList)");
                         }
 
                         myReader.Close();
@@ -2664,14 +2664,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadAllPersonForShowList(List<pyPersonel> perList)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadAllPersonForShowList(List<pyPersonel> perList)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadAllPersonForShowList(List<pyPersonel> perList)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadAllPersonForShowList(List<pyPersonel> perList)");
             }
             return operationStatus;
         }
@@ -2720,7 +2720,7 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus DeleteAllPerson(DateTime _dt)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus DeleteAllPerson(DateTime _dt)");
 
                     }
                 }
@@ -2728,7 +2728,7 @@ namespace DALC.Pay
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus DeleteAllPerson(DateTime _dt)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus DeleteAllPerson(DateTime _dt)");
             }
             return operationStatus;
         }
@@ -2776,7 +2776,7 @@ namespace DALC.Pay
                         catch (Exception er)
                         {
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadLastPerson(pyPersonel pyPer)");
+                            Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadLastPerson(pyPersonel pyPer)");
                         }
 
                         myReader.Close();
@@ -2785,14 +2785,14 @@ namespace DALC.Pay
                     catch (Exception er)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadLastPerson(pyPersonel pyPer)");
+                        Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadLastPerson(pyPersonel pyPer)");
                     }
                 }
             }
             catch (Exception er)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayer, er, "public GeneralDAL.OperationStatus LoadLastPerson(pyPersonel pyPer)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public GeneralDAL.OperationStatus LoadLastPerson(pyPersonel pyPer)");
             }
             return operationStatus;
         }

@@ -63,7 +63,7 @@ namespace DALC.Pay
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DB, ex, "public GeneralDAL.OperationStatus InsertPicurePersonel(pyPersonelPicture pyPicPer)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertPicurePersonel(pyPersonelPicture pyPicPer)");
                         return GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -71,7 +71,7 @@ namespace DALC.Pay
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DB, ex, "public GeneralDAL.OperationStatus InsertPicurePersonel(pyPersonelPicture pyPicPer)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertPicurePersonel(pyPersonelPicture pyPicPer)");
                 return GeneralDAL.OperationStatus.UnhandledError;
             }
         }
@@ -139,7 +139,7 @@ namespace DALC.Pay
                             // CanNotAccessDB, because the connection was already open; the reader
                             // and connection are still closed below.
                             Status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DB, ex, "public GeneralDAL.OperationStatus LoadPicurePersonel(pyPersonelPicture pyPerPic)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadPicurePersonel(pyPersonelPicture pyPerPic)");
                         }
 
                         // dr.Close runs only when the inner catch did not rethrow, which it never
@@ -152,7 +152,7 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         Status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DB, ex, "public GeneralDAL.OperationStatus LoadPicurePersonel(pyPersonelPicture pyPerPic)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadPicurePersonel(pyPersonelPicture pyPerPic)");
                     }
                 }
 
@@ -161,7 +161,7 @@ namespace DALC.Pay
             catch (Exception ex)
             {
                 Status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DB, ex, "public GeneralDAL.OperationStatus LoadPicurePersonel(pyPersonelPicture pyPerPic)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadPicurePersonel(pyPersonelPicture pyPerPic)");
             }
             return Status;
         }
@@ -208,14 +208,14 @@ namespace DALC.Pay
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DB, ex, "public GeneralDAL.OperationStatus DeletePicurePersonel(pyPersonelPicture pyPicPer)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeletePicurePersonel(pyPersonelPicture pyPicPer)");
                         return GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DB, ex, "public GeneralDAL.OperationStatus DeletePicurePersonel(pyPersonelPicture pyPicPer)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeletePicurePersonel(pyPersonelPicture pyPicPer)");
                 return GeneralDAL.OperationStatus.UnhandledError;
             }
         }
@@ -255,7 +255,7 @@ namespace DALC.Pay
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DB, ex, "public GeneralDAL.OperationStatus DeleteAllPicurePerson()");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllPicurePerson()");
                         return GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -263,7 +263,7 @@ namespace DALC.Pay
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DB, ex, "public GeneralDAL.OperationStatus DeleteAllPicurePerson()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllPicurePerson()");
                 return GeneralDAL.OperationStatus.UnhandledError;
             }
         }

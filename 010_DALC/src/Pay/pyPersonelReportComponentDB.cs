@@ -51,21 +51,21 @@ namespace DALC.Pay
                         catch (Exception ex)
                         {
                             opResalt = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataLayerDB, ex, "public GeneralDAL.OperationStatus LoadListReportPersonel(DataSet pyDt, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListReportPersonel(DataSet pyDt, axReportFilterNew axFil)");
                         }
                         SQLCon.Close();
                     }
                     catch (Exception ex)
                     {
                         opResalt = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataLayerDB, ex, "public GeneralDAL.OperationStatus LoadListReportPersonel(DataSet pyDt, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListReportPersonel(DataSet pyDt, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 opResalt = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayerDB, ex, "public GeneralDAL.OperationStatus LoadListReportPersonel(DataSet pyDt, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListReportPersonel(DataSet pyDt, axReportFilterNew axFil)");
             }
             return opResalt;
         }
@@ -1055,21 +1055,21 @@ namespace DALC.Pay
                         catch (Exception ex)
                         {
                             opResalt = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataLayerDB, ex, "public GeneralDAL.OperationStatus LoadListReportKarkard(DataSet pyDt, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListReportKarkard(DataSet pyDt, axReportFilterNew axFil)");
                         }
                         SQLCon.Close();
                     }
                     catch (Exception ex)
                     {
                         opResalt = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataLayerDB, ex, "public GeneralDAL.OperationStatus LoadListReportKarkard(DataSet pyDt, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListReportKarkard(DataSet pyDt, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 opResalt = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayerDB, ex, "public GeneralDAL.OperationStatus LoadListReportKarkard(DataSet pyDt, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListReportKarkard(DataSet pyDt, axReportFilterNew axFil)");
             }
             return opResalt;
         }
@@ -1103,21 +1103,21 @@ namespace DALC.Pay
                         catch (Exception ex)
                         {
                             opResalt = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataLayerDB, ex, "public GeneralDAL.OperationStatus LoadListReportKarkard(DataSet pyDt, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListReportKarkard(DataSet pyDt, axReportFilterNew axFil)");
                         }
                         SQLCon.Close();
                     }
                     catch (Exception ex)
                     {
                         opResalt = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataLayerDB, ex, "public GeneralDAL.OperationStatus LoadListReportKarkard(DataSet pyDt, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListReportKarkard(DataSet pyDt, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 opResalt = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayerDB, ex, "public GeneralDAL.OperationStatus LoadListReportKarkard(DataSet pyDt, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListReportKarkard(DataSet pyDt, axReportFilterNew axFil)");
             }
             return opResalt;
         }
@@ -1146,21 +1146,21 @@ namespace DALC.Pay
                         catch (Exception ex)
                         {
                             opResalt = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataLayerDB, ex, "public GeneralDAL.OperationStatus LoadListReportBazKharidForDisketMaliat(DataSet pyDt, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListReportBazKharidForDisketMaliat(DataSet pyDt, axReportFilterNew axFil)");
                         }
                         SQLCon.Close();
                     }
                     catch (Exception ex)
                     {
                         opResalt = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataLayerDB, ex, "public GeneralDAL.OperationStatus LoadListReportBazKharidForDisketMaliat(DataSet pyDt, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListReportBazKharidForDisketMaliat(DataSet pyDt, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 opResalt = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayerDB, ex, "public GeneralDAL.OperationStatus LoadListReportBazKharidForDisketMaliat(DataSet pyDt, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListReportBazKharidForDisketMaliat(DataSet pyDt, axReportFilterNew axFil)");
             }
             return opResalt;
         }
@@ -1188,21 +1188,21 @@ namespace DALC.Pay
                         catch (Exception ex)
                         {
                             opResalt = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataLayerDB, ex, "public GeneralDAL.OperationStatus LoadListReportParametrs(DataSet pyDt, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListReportParametrs(DataSet pyDt, axReportFilterNew axFil)");
                         }
                         SQLCon.Close();
                     }
                     catch (Exception ex)
                     {
                         opResalt = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataLayerDB, ex, "public GeneralDAL.OperationStatus LoadListReportParametrs(DataSet pyDt, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListReportParametrs(DataSet pyDt, axReportFilterNew axFil)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 opResalt = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataLayerDB, ex, "public GeneralDAL.OperationStatus LoadListReportParametrs(DataSet pyDt, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListReportParametrs(DataSet pyDt, axReportFilterNew axFil)");
             }
             return opResalt;
         }
@@ -1958,7 +1958,7 @@ namespace DALC.Pay
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataLayerDB, ex, "public List<Person> getPesons(axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<Person> getPesons(axReportFilterNew axFil)");
                 return new List<Person>();
             }
         }

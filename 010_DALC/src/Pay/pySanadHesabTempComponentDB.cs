@@ -103,14 +103,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertSanadHesabTemp(pySanadHesabTemp pySanadHesabTempIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSanadHesabTemp(pySanadHesabTemp pySanadHesabTempIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertSanadHesabTemp(pySanadHesabTemp pySanadHesabTempIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSanadHesabTemp(pySanadHesabTemp pySanadHesabTempIns)");
             }
             return result;
 
@@ -187,14 +187,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertSanadHesabTemp(pySanadHesabTemp pySanadHesabTempIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSanadHesabTemp(pySanadHesabTemp pySanadHesabTempIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertSanadHesabTemp(pySanadHesabTemp pySanadHesabTempIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSanadHesabTemp(pySanadHesabTemp pySanadHesabTempIns)");
             }
             return result;
 
@@ -287,7 +287,7 @@ namespace DALC.Pay
                             // A failure while reading rows is reported as InvalidArgument rather
                             // than as a database error.
                             result = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadSanadHesabTemp(List<pySanadHesabTemp> pySanadHesabTemplod , string strFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSanadHesabTemp(List<pySanadHesabTemp> pySanadHesabTemplod , string strFilter)");
                         }
                         sqlReader.Close();
                         sqlCon.Close();
@@ -295,14 +295,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadSanadHesabTemp(List<pySanadHesabTemp> pySanadHesabTemplod , string strFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSanadHesabTemp(List<pySanadHesabTemp> pySanadHesabTemplod , string strFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadSanadHesabTemp(List<pySanadHesabTemp> pySanadHesabTemplod , string strFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadSanadHesabTemp(List<pySanadHesabTemp> pySanadHesabTemplod , string strFilter)");
             }
             return result;
         }
@@ -356,14 +356,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertSanadHesabTemp(pySanadHesabTemp pySanadHesabTempIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSanadHesabTemp(pySanadHesabTemp pySanadHesabTempIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertSanadHesabTemp(pySanadHesabTemp pySanadHesabTempIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSanadHesabTemp(pySanadHesabTemp pySanadHesabTempIns)");
             }
             return result;
 

@@ -70,14 +70,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertSelectedSalAndMah(pySelectedSalAndMah pySelectedSalAndMahIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSelectedSalAndMah(pySelectedSalAndMah pySelectedSalAndMahIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus InsertSelectedSalAndMah(pySelectedSalAndMah pySelectedSalAndMahIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertSelectedSalAndMah(pySelectedSalAndMah pySelectedSalAndMahIns)");
             }
             return result;
         }
@@ -128,7 +128,7 @@ namespace DALC.Pay
                         catch (Exception ex)
                         {
                             result = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadZarayeb(pyDaftarMaliat pyDaftarMaliatLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadZarayeb(pyDaftarMaliat pyDaftarMaliatLoad)");
                         }
                         sqlReader.Close();
                         sqlCon.Close();
@@ -136,14 +136,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadZarayeb(pyDaftarMaliat pyDaftarMaliatLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadZarayeb(pyDaftarMaliat pyDaftarMaliatLoad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus LoadZarayeb(pyDaftarMaliat pyDaftarMaliatLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadZarayeb(pyDaftarMaliat pyDaftarMaliatLoad)");
             }
             return result;
         }

@@ -227,7 +227,7 @@ namespace DALC.Pay
                     catch (Exception Ex)
                     {
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLayer, Ex, "public GeneralDAL.OperationStatus InsertSodorFormHogugPardakhtiToCashManage(pySodorFormHogugPardakhtiToCashManage pySodorFormHogugPardakhtiToCashManageIns)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, Ex, "public GeneralDAL.OperationStatus InsertSodorFormHogugPardakhtiToCashManage(pySodorFormHogugPardakhtiToCashManage pySodorFormHogugPardakhtiToCashManageIns)");
                     }
                 }
             }
@@ -236,7 +236,7 @@ namespace DALC.Pay
                 // This is reached only for failures outside the connection block, such as reading
                 // properties of a null argument while building the parameters.
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLayer, Ex, "public GeneralDAL.OperationStatus InsertSodorFormHogugPardakhtiToCashManage(pySodorFormHogugPardakhtiToCashManage pySodorFormHogugPardakhtiToCashManageIns)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, Ex, "public GeneralDAL.OperationStatus InsertSodorFormHogugPardakhtiToCashManage(pySodorFormHogugPardakhtiToCashManage pySodorFormHogugPardakhtiToCashManageIns)");
             }
             return result;
         }
@@ -335,7 +335,7 @@ namespace DALC.Pay
                             // A null argument also surfaces here, but only when a row exists,
                             // because the first assignment is what dereferences it. On an empty
                             // table a null argument goes unnoticed and the result is success.
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLayer, Ex, "public GeneralDAL.OperationStatus LoadSodorFormHogugPardakhtiToCashManage(pySodorFormHogugPardakhtiToCashManage pySodorFormHogugPardakhtiToCashManageLoad)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, Ex, "public GeneralDAL.OperationStatus LoadSodorFormHogugPardakhtiToCashManage(pySodorFormHogugPardakhtiToCashManage pySodorFormHogugPardakhtiToCashManageLoad)");
                             // InvalidArgument here covers any failure while mapping the row,
                             // including column type or name mismatches, not only problems with the
                             // argument.
@@ -348,7 +348,7 @@ namespace DALC.Pay
                     }
                     catch (Exception Ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLayer, Ex, "public GeneralDAL.OperationStatus LoadSodorFormHogugPardakhtiToCashManage(pySodorFormHogugPardakhtiToCashManage pySodorFormHogugPardakhtiToCashManageLoad)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, Ex, "public GeneralDAL.OperationStatus LoadSodorFormHogugPardakhtiToCashManage(pySodorFormHogugPardakhtiToCashManage pySodorFormHogugPardakhtiToCashManageLoad)");
                         // This status replaces any earlier value, so a failure in Close after a
                         // mapping error is reported as CanNotAccessDB rather than InvalidArgument.
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
@@ -357,7 +357,7 @@ namespace DALC.Pay
             }
             catch (Exception Ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessLayer, Ex, "public GeneralDAL.OperationStatus LoadSodorFormMosaedeToCashManage(pySodorFormHogugPardakhtiToCashManage pySodorFormHogugPardakhtiToCashManageLoad)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, Ex, "public GeneralDAL.OperationStatus LoadSodorFormMosaedeToCashManage(pySodorFormHogugPardakhtiToCashManage pySodorFormHogugPardakhtiToCashManageLoad)");
                 // Only failures outside the connection block reach here, such as in building the
                 // command. They are reported as UnhandledError.
                 result = GeneralDAL.OperationStatus.UnhandledError;

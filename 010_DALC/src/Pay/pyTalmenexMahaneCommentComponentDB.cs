@@ -215,14 +215,14 @@ namespace DALC.Pay
                         // Open, begin, execute and commit failures all arrive here and are
                         // reported as CanNotAccessDB.
                         processingstatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DALC, exp, "public GeneralDAL.OperationStatus InsertTalmenexMahane(pyTalmenexMahaneComment pyTalmenexMahaneCommentIns)");
+                        Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus InsertTalmenexMahane(pyTalmenexMahaneComment pyTalmenexMahaneCommentIns)");
                         }
                     }
                 }
             catch (Exception exp)
                 {
                 processingstatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, exp, "public GeneralDAL.OperationStatus InsertTalmenexMahane(pyTalmenexMahaneComment pyTalmenexMahaneCommentIns)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus InsertTalmenexMahane(pyTalmenexMahaneComment pyTalmenexMahaneCommentIns)");
                 }
             // The status starts as OperationSuccessful and only the branches above change it.
             return processingstatus;
@@ -410,7 +410,7 @@ namespace DALC.Pay
                          // access failure. Fields copied before the failure stay changed on the
                          // entity.
                          processingstatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DALC, exp, "public GeneralDAL.OperationStatus LoadTalmenexMahane(pyTalmenexMahaneComment pyTalmenexMahaneCommentLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadTalmenexMahane(pyTalmenexMahaneComment pyTalmenexMahaneCommentLoad)");
                         } //End catch
                      // This runs after both the success and the read-failure paths, so the reader
                      // is released before the connection closes.
@@ -422,7 +422,7 @@ namespace DALC.Pay
                     //Specifies that a Generall Problem Accurde
                     processingstatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     // Open and ExecuteReader failures land here as CanNotAccessDB.
-                    Logger.Log(Logger.LogLayer.DALC, exp, "public GeneralDAL.OperationStatus LoadTalmenexMahane(pyTalmenexMahaneComment pyTalmenexMahaneCommentLoad)");
+                    Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadTalmenexMahane(pyTalmenexMahaneComment pyTalmenexMahaneCommentLoad)");
                     }
                 } //End Using
             }//End try
@@ -430,7 +430,7 @@ namespace DALC.Pay
             {
             //Some unhandled error has been accoured
             processingstatus = GeneralDAL.OperationStatus.UnhandledError;
-            Logger.Log(Logger.LogLayer.DALC, exp, "public GeneralDAL.OperationStatus LoadTalmenexMahane(pyTalmenexMahaneComment pyTalmenexMahaneCommentLoad)");
+            Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadTalmenexMahane(pyTalmenexMahaneComment pyTalmenexMahaneCommentLoad)");
             }//End catch
         return processingstatus;
 	}//End Method
@@ -487,7 +487,7 @@ namespace DALC.Pay
                         //Specifies that a Generall Problem Accurde
                         processingstatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                         // Open, execute and commit failures are reported as CanNotAccessDB.
-                        Logger.Log(Logger.LogLayer.DALC, exp, "public GeneralDAL.OperationStatus DeleteTalmenexMahane(pyTalmenexMahaneComment pyDel)");
+                        Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus DeleteTalmenexMahane(pyTalmenexMahaneComment pyDel)");
                         } //End catch
                     }//End using
                 } //End try
@@ -495,7 +495,7 @@ namespace DALC.Pay
                 {
                 //Some unhandled error has been accoured
                 processingstatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DALC, exp, "public GeneralDAL.OperationStatus DeleteTalmenexMahane(pyTalmenexMahaneComment pyDel)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus DeleteTalmenexMahane(pyTalmenexMahaneComment pyDel)");
                 }//End catch
             // Each of the three methods returns exactly one status and never throws to its caller.
             // Every failure is logged with the method signature as context.

@@ -198,7 +198,7 @@ namespace DALC.Pay
                             OperationStatusVar = GeneralDAL.OperationStatus.CanNotAccessDB;
                             // Faults inside the connection block, including command errors from
                             // the procedure, are all reported as CanNotAccessDB.
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus InsertTalmenexMahane(pyTalmenexMahane pyTalmenexMahaneIns)");
+                            Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus InsertTalmenexMahane(pyTalmenexMahane pyTalmenexMahaneIns)");
                         }
 
                     }
@@ -210,7 +210,7 @@ namespace DALC.Pay
                 // Reached only for failures outside the connection block, such as reading entity
                 // properties while building parameters.
                 OperationStatusVar = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus InsertTalmenexMahane(pyTalmenexMahane pyTalmenexMahaneIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertTalmenexMahane(pyTalmenexMahane pyTalmenexMahaneIns)");
             }
             return OperationStatusVar;
 
@@ -512,7 +512,7 @@ namespace DALC.Pay
                             // CanNotAccessDB. Fields copied before the failure stay overwritten on
                             // the entity.
                             OperationStatusVar = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadTalmenexMahane(pyTalmenexMahane pyTalmenexMahaneLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTalmenexMahane(pyTalmenexMahane pyTalmenexMahaneLoad)");
                         }
 
                         // These closes are skipped if Open or ExecuteReader throws; the using
@@ -527,14 +527,14 @@ namespace DALC.Pay
                     catch (Exception e)
                     {
                         OperationStatusVar = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus LoadTalmenexMahane(pyTalmenexMahane pyTalmenexMahaneLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus LoadTalmenexMahane(pyTalmenexMahane pyTalmenexMahaneLoad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 OperationStatusVar = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadTalmenexMahane(pyTalmenexMahane pyTalmenexMahaneLoad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadTalmenexMahane(pyTalmenexMahane pyTalmenexMahaneLoad)");
             }
             return OperationStatusVar;
 
@@ -594,7 +594,7 @@ namespace DALC.Pay
                     catch (Exception e)
                     {
                         OperationStatusVar = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, e, "public GeneralDAL.OperationStatus DeleteTalmenexMahane(pyTalmenexMahane pyDel)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public GeneralDAL.OperationStatus DeleteTalmenexMahane(pyTalmenexMahane pyDel)");
                     }
 
                 }
@@ -604,7 +604,7 @@ namespace DALC.Pay
             catch (Exception ex)
             {
                 OperationStatusVar = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus DeleteTalmenexMahane(pyTalmenexMahane pyDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteTalmenexMahane(pyTalmenexMahane pyDel)");
             }
             return OperationStatusVar;
 

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
-using cynevo.CacheApp;
 using DALC.LIB;
 using CL;
 using CL.EntityClasses.Pay;

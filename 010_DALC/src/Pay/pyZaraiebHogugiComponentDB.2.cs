@@ -2251,7 +2251,7 @@ namespace DALC.Pay
                             opSt = GeneralDAL.OperationStatus.InvalidArgument;
                             // The exception is logged before the status is returned. The log holds
                             // the details, while the caller only sees InvalidArgument.
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadZarayeb(pyZaraiebHogugi payZarb)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadZarayeb(pyZaraiebHogugi payZarb)");
                         }
                         // This sits after the inner catch rather than inside the try. That way the
                         // reader is closed both after a clean read and after a mapping failure,
@@ -2272,7 +2272,7 @@ namespace DALC.Pay
                         opSt = GeneralDAL.OperationStatus.CanNotAccessDB;
                         // This is logged at the data access layer. No retry is attempted, so a
                         // short-lived database failure reaches the caller as CanNotAccessDB.
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex2, "public GeneralDAL.OperationStatus LoadZarayeb(pyZaraiebHogugi payZarb)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus LoadZarayeb(pyZaraiebHogugi payZarb)");
                     }
                 }
             }
@@ -2285,7 +2285,7 @@ namespace DALC.Pay
                 opSt = GeneralDAL.OperationStatus.UnhandledError;
                 // Logged with the same layer and label as the other two catches, so the status
                 // code, not the log label, tells which stage failed.
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex3, "public GeneralDAL.OperationStatus LoadZarayeb(pyZaraiebHogugi payZarb)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex3, "public GeneralDAL.OperationStatus LoadZarayeb(pyZaraiebHogugi payZarb)");
             }
             // The single return reports the last status set. Because each failure stage has its
             // own catch and status, the returned value shows how far the method got.

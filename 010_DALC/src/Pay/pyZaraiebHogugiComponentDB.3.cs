@@ -74,7 +74,7 @@ namespace DALC.Pay
                                 // distinct from CanNotAccessDB for open or execute failures.
                                 // Entries added before the failure remain in pyList.
                                 operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadZarayebForList(List<pyZaraiebHogugi> pyList, pyZaraiebHogugi pyFilter)");
+                                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadZarayebForList(List<pyZaraiebHogugi> pyList, pyZaraiebHogugi pyFilter)");
                             }
                             dbReader.Close();
                             sqlConn.Close();
@@ -83,14 +83,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadZarayebForList(List<pyZaraiebHogugi> pyList, pyZaraiebHogugi pyFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadZarayebForList(List<pyZaraiebHogugi> pyList, pyZaraiebHogugi pyFilter)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadZarayebForList(List<pyZaraiebHogugi> pyList, pyZaraiebHogugi pyFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadZarayebForList(List<pyZaraiebHogugi> pyList, pyZaraiebHogugi pyFilter)");
             }
             return operationStatus;
         }
@@ -133,7 +133,7 @@ namespace DALC.Pay
                             catch (Exception ex)
                             {
                                 operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadNameZarayeb(pyZaraiebHogugi payZarb)");
+                                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNameZarayeb(pyZaraiebHogugi payZarb)");
                             }
                             dbReader.Close();
                             sqlConn.Close();
@@ -142,14 +142,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadNameZarayeb(pyZaraiebHogugi payZarb)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNameZarayeb(pyZaraiebHogugi payZarb)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadNameZarayeb(pyZaraiebHogugi payZarb)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadNameZarayeb(pyZaraiebHogugi payZarb)");
             }
             return operationStatus;
         }
@@ -196,7 +196,7 @@ namespace DALC.Pay
                             catch (Exception ex)
                             {
                                 operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadZarayebForEnteghal(List<pyZaraiebHogugi> pyList, DateTime _dt)");
+                                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadZarayebForEnteghal(List<pyZaraiebHogugi> pyList, DateTime _dt)");
                             }
                             dbReader.Close();
                             sqlConn.Close();
@@ -205,14 +205,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadZarayebForEnteghal(List<pyZaraiebHogugi> pyList, DateTime _dt)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadZarayebForEnteghal(List<pyZaraiebHogugi> pyList, DateTime _dt)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadZarayebForEnteghal(List<pyZaraiebHogugi> pyList, DateTime _dt)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadZarayebForEnteghal(List<pyZaraiebHogugi> pyList, DateTime _dt)");
             }
             return operationStatus;
         }
@@ -269,14 +269,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeleteZarayeb(pyZaraiebHogugi pyDel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteZarayeb(pyZaraiebHogugi pyDel)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeleteZarayeb(pyZaraiebHogugi pyDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteZarayeb(pyZaraiebHogugi pyDel)");
             }
             return operationStatus;
         }
@@ -319,14 +319,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeleteAllZarayeb(DateTime _dt)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllZarayeb(DateTime _dt)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus DeleteAllZarayeb(DateTime _dt)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllZarayeb(DateTime _dt)");
             }
             return operationStatus;
         }
@@ -379,7 +379,7 @@ namespace DALC.Pay
                             catch (Exception ex)
                             {
                                 operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadMaliCodeZaraiebHogugi(pyZaraiebHogugi pyZar, General.TypeCode _typeCode, int iLevel)");
+                                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMaliCodeZaraiebHogugi(pyZaraiebHogugi pyZar, General.TypeCode _typeCode, int iLevel)");
                             }
                             dbReader.Close();
                             sqlConn.Close();
@@ -388,14 +388,14 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadMaliCodeZaraiebHogugi(pyZaraiebHogugi pyZar, General.TypeCode _typeCode, int iLevel)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMaliCodeZaraiebHogugi(pyZaraiebHogugi pyZar, General.TypeCode _typeCode, int iLevel)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataBase, ex, "public GeneralDAL.OperationStatus LoadMaliCodeZaraiebHogugi(pyZaraiebHogugi pyZar, General.TypeCode _typeCode, int iLevel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMaliCodeZaraiebHogugi(pyZaraiebHogugi pyZar, General.TypeCode _typeCode, int iLevel)");
             }
             return operationStatus;
         }

@@ -2006,7 +2006,7 @@ namespace DALC.Pay
                         result = GeneralDAL.OperationStatus.CanNotAccessDB;
                         // Both catch blocks log with the same fixed label. The log entry alone
                         // does not show which stage failed; the returned status does.
-                        Logger.Log(Logger.LogLayer.BusinessComponent, exception,
+                        Logger.Log(Logger.LogLayer.BLL, exception,
                             "public GeneralDAL.OperationStatus InsertZarayeb(pyZaraiebHogugi pyZarb)");
                     }
                 }
@@ -2018,7 +2018,7 @@ namespace DALC.Pay
                 // reading GeneralDAL.Connection. A null argument fails at the first parameter,
                 // before any database access, and ends up here.
                 result = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BusinessComponent, exception,
+                Logger.Log(Logger.LogLayer.BLL, exception,
                     "public GeneralDAL.OperationStatus InsertZarayeb(pyZaraiebHogugi pyZarb)");
             }
             // The status reflects the last stage reached. Callers must check it, because failures

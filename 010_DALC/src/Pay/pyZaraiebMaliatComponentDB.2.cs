@@ -351,7 +351,7 @@ namespace DALC.Pay
                             // The string passed to the logger names this method so log entries can
                             // be traced here. It is the same in all three catch blocks, so the
                             // status code is what tells the failure stages apart.
-                            Logger.Log(Logger.LogLayer.DatabaseLayer, ex1, "public GeneralDAL.OperationStatus LoadZaraiebMaliat(pyZaraiebMaliat pyZaraiebMaliatLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex1, "public GeneralDAL.OperationStatus LoadZaraiebMaliat(pyZaraiebMaliat pyZaraiebMaliatLoad)");
                         }
                         // The reader is closed before the connection. This runs both after a
                         // successful read and after a read failure, because the inner catch does
@@ -367,7 +367,7 @@ namespace DALC.Pay
                         // closing the reader or the connection throws, in which case it overrides
                         // a status already set.
                         opStat = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DatabaseLayer, ex2, "public GeneralDAL.OperationStatus LoadZaraiebMaliat(pyZaraiebMaliat pyZaraiebMaliatLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex2, "public GeneralDAL.OperationStatus LoadZaraiebMaliat(pyZaraiebMaliat pyZaraiebMaliatLoad)");
                     }
                 }
             }
@@ -377,7 +377,7 @@ namespace DALC.Pay
                 // including the GeneralDAL formatting helpers, and obtaining
                 // GeneralDAL.Connection.
                 opStat = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DatabaseLayer, exAll, "public GeneralDAL.OperationStatus LoadZaraiebMaliat(pyZaraiebMaliat pyZaraiebMaliatLoad)");
+                Logger.Log(Logger.LogLayer.DAL, exAll, "public GeneralDAL.OperationStatus LoadZaraiebMaliat(pyZaraiebMaliat pyZaraiebMaliatLoad)");
             }
             // There are four possible outcomes: OperationSuccessful (which includes "no row in
             // force"), InvalidArgument, CanNotAccessDB and UnhandledError. No exception escapes

@@ -75,7 +75,7 @@ namespace DALC.Pay
                         catch (Exception ex)
                         {
                             objResult = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public GeneralDAL.OperationStatus LoadZaraiebMaliatForEnteghal(List<pyZaraiebMaliat> pyLst, DateTime _dt)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadZaraiebMaliatForEnteghal(List<pyZaraiebMaliat> pyLst, DateTime _dt)");
                         }
 
                         dr.Close();
@@ -84,7 +84,7 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         objResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public GeneralDAL.OperationStatus LoadZaraiebMaliatForEnteghal(List<pyZaraiebMaliat> pyLst, DateTime _dt)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadZaraiebMaliatForEnteghal(List<pyZaraiebMaliat> pyLst, DateTime _dt)");
                     }
                 }
             }
@@ -93,7 +93,7 @@ namespace DALC.Pay
 
                 objResult = GeneralDAL.OperationStatus.UnhandledError;
 
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public GeneralDAL.OperationStatus LoadZaraiebMaliatForEnteghal(List<pyZaraiebMaliat> pyLst, DateTime _dt)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadZaraiebMaliatForEnteghal(List<pyZaraiebMaliat> pyLst, DateTime _dt)");
             }
 
             return objResult;
@@ -167,7 +167,7 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         objResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public GeneralDAL.OperationStatus DeleteZaraiebMaliat(pyZaraiebMaliat pyDel)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteZaraiebMaliat(pyZaraiebMaliat pyDel)");
 
                     }
                 }
@@ -176,7 +176,7 @@ namespace DALC.Pay
             {
 
                 objResult = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public GeneralDAL.OperationStatus DeleteZaraiebMaliat(pyZaraiebMaliat pyDel)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteZaraiebMaliat(pyZaraiebMaliat pyDel)");
             }
 
             return objResult;
@@ -235,7 +235,7 @@ namespace DALC.Pay
                     catch (Exception ex)
                     {
                         objResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public GeneralDAL.OperationStatus DeleteAllZaraiebMaliat(DateTime _dt)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllZaraiebMaliat(DateTime _dt)");
 
                     }
                 }
@@ -244,7 +244,7 @@ namespace DALC.Pay
             {
 
                 objResult = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public GeneralDAL.OperationStatus DeleteAllZaraiebMaliat(DateTime _dt)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteAllZaraiebMaliat(DateTime _dt)");
             }
 
             return objResult;

@@ -74,7 +74,7 @@ namespace DALC.Setting
             {
                 // Failures are logged and swallowed, so callers cannot tell a full load from a
                 // partial one or from none at all.
-                Logger.Log(Logger.LogLayer.Data, ex, "SettingApplicationComponentDB:public SettingPaths LoadLast()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "SettingApplicationComponentDB:public SettingPaths LoadLast()");
             }
         }
 

@@ -54,7 +54,7 @@ namespace DALC.Setting
                 // Every failure, including a missing row or a failed connection, ends here. It is
                 // logged and not rethrown, so the caller cannot tell whether the settings were
                 // loaded.
-                Logger.Log(Logger.LogLayer.DALC, exc, "SettingApplicationComponentDB:public SettingPaths LoadLastLight()");
+                Logger.Log(Logger.LogLayer.DAL, exc, "SettingApplicationComponentDB:public SettingPaths LoadLastLight()");
             }
         }
 

@@ -87,7 +87,7 @@ namespace DALC.Setting
                 // Every exception ends here: connection, SQL, schema, or mapping errors, such as a
                 // column type that cannot convert to its property. Nothing is rethrown, so the
                 // application carries on with the settings it already had.
-                Logger.Log(Logger.LogLayer.DataLayerLevel2, ex, "SettingApplicationComponentDB:public static void ImportDataAmval()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "SettingApplicationComponentDB:public static void ImportDataAmval()");
             }
         }
 
@@ -201,7 +201,7 @@ namespace DALC.Setting
                 // This swallows every failure, including a column that is missing from
                 // tbl_IvManageAnbar. In that case, the entire load is skipped, not just that one
                 // field.
-                Logger.Log(Logger.LogLayer.DataLayerLevel2, ex, "SettingApplicationComponentDB:public static void ImportDataAnbar()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "SettingApplicationComponentDB:public static void ImportDataAnbar()");
             }
         }
 
@@ -411,7 +411,7 @@ namespace DALC.Setting
             {
                 // Logs the failure and continues. Callers receive no signal, so the cash settings
                 // may still hold their initial values after this call.
-                Logger.Log(Logger.LogLayer.DataLayerLevel2, ex, "SettingApplicationComponentDB:public static void ImportDataSettingCash()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "SettingApplicationComponentDB:public static void ImportDataSettingCash()");
             }
         }
 

@@ -86,7 +86,7 @@ namespace DALC.Setting
             }
             catch (Exception ex)
             {
-                Utility.Logger.Log(Utility.Logger.LogLayer.Component, ex, "SettingApplicationComponentDB:public static void ImportDataGuaranty()");
+                Utility.Logger.Log(Utility.Logger.LogLayer.BLL, ex, "SettingApplicationComponentDB:public static void ImportDataGuaranty()");
         
             }
 
@@ -172,7 +172,7 @@ namespace DALC.Setting
             }
             catch (Exception ex)
             {
-                Utility.Logger.Log(Utility.Logger.LogLayer.Component, ex, "SettingApplicationComponentDB:public static void ImportDataWarranty()");
+                Utility.Logger.Log(Utility.Logger.LogLayer.BLL, ex, "SettingApplicationComponentDB:public static void ImportDataWarranty()");
         
             }
 

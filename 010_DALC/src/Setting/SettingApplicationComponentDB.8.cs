@@ -93,7 +93,7 @@ namespace DALC.Setting
             {
                 // Any failure, whether connecting, querying or mapping, is only logged, so callers
                 // cannot tell a failed load from a successful one.
-                Logger.Log(Logger.LogLayer.GeneralPurpose, ex, "SettingApplicationComponentDB:public static void ImportDataSettingCompanyData()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "SettingApplicationComponentDB:public static void ImportDataSettingCompanyData()");
             }
         }
 

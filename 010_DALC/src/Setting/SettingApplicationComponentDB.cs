@@ -38,7 +38,7 @@ namespace DALC.Setting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex
+                Logger.Log(Logger.LogLayer.DAL, ex
                     , "SettingApplicationComponentDB:public static void ImportTitlesFromNamingData()");
             }
         }
@@ -86,7 +86,7 @@ namespace DALC.Setting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "SettingApplicationComponentDB:public LoadLastSettingTitles()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "SettingApplicationComponentDB:public LoadLastSettingTitles()");
             }
         }
 
@@ -123,7 +123,7 @@ namespace DALC.Setting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "SettingApplicationComponentDB:public LoadLastSettingTitlesLight()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "SettingApplicationComponentDB:public LoadLastSettingTitlesLight()");
             }
         }
         /// <summary>
@@ -157,7 +157,7 @@ namespace DALC.Setting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex
+                Logger.Log(Logger.LogLayer.DAL, ex
                     , "SettingApplicationComponentDB::public GeneralDAL.OperationStatus SaveSettingTitles()");
                 return false;
 
@@ -216,7 +216,7 @@ namespace DALC.Setting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex
+                Logger.Log(Logger.LogLayer.DAL, ex
                     , "SettingApplicationComponentDB::public static GeneralDAL.OperationStatus Save()");
                 return false;
 
@@ -263,7 +263,7 @@ namespace DALC.Setting
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex
+                Logger.Log(Logger.LogLayer.DAL, ex
                     , "SettingApplicationComponentDB::public GeneralDAL.OperationStatus UpdateSetting(ISetting setting)");
                 return GeneralDAL.OperationStatus.CanNotAccessDB;
 

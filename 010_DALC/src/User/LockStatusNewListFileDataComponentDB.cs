@@ -54,7 +54,7 @@ namespace DALC.User
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public int ReserveID(LockStatusNewListFileData data)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public int ReserveID(LockStatusNewListFileData data)");
                 return 0;
             }
         }
@@ -80,7 +80,7 @@ namespace DALC.User
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public int ReserveIDDelete(LockStatusNewListFileData data)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public int ReserveIDDelete(LockStatusNewListFileData data)");
             }
         }
 
@@ -105,7 +105,7 @@ namespace DALC.User
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public bool LoadDataBaseCTLInformation(string SerialNumber)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public bool LoadDataBaseCTLInformation(string SerialNumber)");
                         return null;
                     }
 
@@ -113,7 +113,7 @@ namespace DALC.User
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public bool LoadDataBaseCTLInformation(string SerialNumber)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public bool LoadDataBaseCTLInformation(string SerialNumber)");
                 return null;
             }
         }
@@ -138,7 +138,7 @@ namespace DALC.User
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public bool LoadDataBaseCTLInformation()");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public bool LoadDataBaseCTLInformation()");
                         return null;
                     }
 
@@ -146,7 +146,7 @@ namespace DALC.User
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public bool LoadDataBaseCTLInformation()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public bool LoadDataBaseCTLInformation()");
                 return null;
             }
         }
@@ -178,7 +178,7 @@ namespace DALC.User
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public int ReserveID(LockStatusNewListFileData data)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public int ReserveID(LockStatusNewListFileData data)");
                 return false;
             }
         }

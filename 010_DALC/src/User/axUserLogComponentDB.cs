@@ -121,7 +121,7 @@ namespace DALC.User
                         // using block is rolled back on dispose, so nothing is stored in that
                         // case.
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus InsertUserLog(axUserLog axUserLogIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertUserLog(axUserLog axUserLogIns)");
                     }
                 }
             }
@@ -131,7 +131,7 @@ namespace DALC.User
                 // command or obtaining the connection, or by a throw from the inner catch's
                 // logging.
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus InsertUserLog(axUserLog axUserLogIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertUserLog(axUserLog axUserLogIns)");
             }
 
             return status;
@@ -192,14 +192,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus InsertDateTimeExitUserLog(axUserLog axUserLogIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertDateTimeExitUserLog(axUserLog axUserLogIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus InsertDateTimeExitUserLog(axUserLog axUserLogIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertDateTimeExitUserLog(axUserLog axUserLogIns)");
             }
             return status;
         }
@@ -328,7 +328,7 @@ namespace DALC.User
                             // the failure stay in the caller's list, so a partial list can come
                             // back with this status.
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadUserLogAll(List<axUserLog> axUserLogList)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadUserLogAll(List<axUserLog> axUserLogList)");
                         }
                         // Reached after both a complete read and a read failure, because the inner
                         // catch handles every exception thrown while reading. The reader is closed
@@ -339,14 +339,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadUserLogAll(List<axUserLog> axUserLogList)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadUserLogAll(List<axUserLog> axUserLogList)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadUserLogAll(List<axUserLog> axUserLogList)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadUserLogAll(List<axUserLog> axUserLogList)");
             }
             return status;
         }
@@ -393,7 +393,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnHeaderSanad(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnHeaderSanad(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -401,14 +401,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnHeaderSanad(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnHeaderSanad(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnHeaderSanad(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnHeaderSanad(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -451,7 +451,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnFaktorHeader(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnFaktorHeader(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -459,14 +459,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnFaktorHeader(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnFaktorHeader(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnFaktorHeader(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnFaktorHeader(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -508,7 +508,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnSefareshatList(List<axUserLog> axUsrLst, int _Id)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnSefareshatList(List<axUserLog> axUsrLst, int _Id)");
                         }
                         data.Close();
                         conn.Close();
@@ -516,14 +516,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnSefareshatList(List<axUserLog> axUsrLst, int _Id)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnSefareshatList(List<axUserLog> axUsrLst, int _Id)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnSefareshatList(List<axUserLog> axUsrLst, int _Id)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnSefareshatList(List<axUserLog> axUsrLst, int _Id)");
             }
             return status;
         }
@@ -565,7 +565,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCashArticle(List<axUserLog> axUsrLst, int _Id)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCashArticle(List<axUserLog> axUsrLst, int _Id)");
                         }
                         data.Close();
                         conn.Close();
@@ -573,14 +573,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCashArticle(List<axUserLog> axUsrLst, int _Id)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCashArticle(List<axUserLog> axUsrLst, int _Id)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCashArticle(List<axUserLog> axUsrLst, int _Id)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCashArticle(List<axUserLog> axUsrLst, int _Id)");
             }
             return status;
         }
@@ -622,7 +622,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCashList(List<axUserLog> axUsrLst, int _Id)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCashList(List<axUserLog> axUsrLst, int _Id)");
                         }
                         data.Close();
                         conn.Close();
@@ -630,14 +630,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCashList(List<axUserLog> axUsrLst, int _Id)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCashList(List<axUserLog> axUsrLst, int _Id)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCashList(List<axUserLog> axUsrLst, int _Id)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCashList(List<axUserLog> axUsrLst, int _Id)");
             }
             return status;
         }
@@ -679,7 +679,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarListHeader(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarListHeader(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -687,14 +687,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarListHeader(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarListHeader(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarListHeader(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarListHeader(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -738,7 +738,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarBOMList(List<axUserLog> axUsrLst, string _Code, int _Id)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarBOMList(List<axUserLog> axUsrLst, string _Code, int _Id)");
                         }
                         data.Close();
                         conn.Close();
@@ -746,14 +746,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarBOMList(List<axUserLog> axUsrLst, string _Code, int _Id)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarBOMList(List<axUserLog> axUsrLst, string _Code, int _Id)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarBOMList(List<axUserLog> axUsrLst, string _Code, int _Id)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarBOMList(List<axUserLog> axUsrLst, string _Code, int _Id)");
             }
             return status;
         }
@@ -804,21 +804,21 @@ namespace DALC.User
                             // loaders. A failure inside Fill gives CanNotAccessDB, while a failure
                             // in Open gives InvalidArgument.
                             status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarListHeader(DataSet _dt, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarListHeader(DataSet _dt, int _IdHeaderSanad)");
                         }
                         conn.Close();
                     }
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarListHeader(DataSet _dt, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarListHeader(DataSet _dt, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarListHeader(DataSet _dt, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarListHeader(DataSet _dt, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -930,7 +930,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnHeaderSanad(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnHeaderSanad(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -938,14 +938,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnHeaderSanad(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnHeaderSanad(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnHeaderSanad(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnHeaderSanad(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -989,7 +989,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCashType(List<axUserLog> axUsrLst, int _Id)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCashType(List<axUserLog> axUsrLst, int _Id)");
                         }
                         data.Close();
                         conn.Close();
@@ -997,14 +997,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCashType(List<axUserLog> axUsrLst, int _Id)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCashType(List<axUserLog> axUsrLst, int _Id)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCashType(List<axUserLog> axUsrLst, int _Id)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCashType(List<axUserLog> axUsrLst, int _Id)");
             }
             return status;
         }
@@ -1047,7 +1047,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnFaktorType(List<axUserLog> axUsrLst, int _Id)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnFaktorType(List<axUserLog> axUsrLst, int _Id)");
                         }
                         data.Close();
                         conn.Close();
@@ -1055,14 +1055,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnFaktorType(List<axUserLog> axUsrLst, int _Id)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnFaktorType(List<axUserLog> axUsrLst, int _Id)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnFaktorType(List<axUserLog> axUsrLst, int _Id)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnFaktorType(List<axUserLog> axUsrLst, int _Id)");
             }
             return status;
         }
@@ -1105,7 +1105,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarType(List<axUserLog> axUsrLst, int _Id)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarType(List<axUserLog> axUsrLst, int _Id)");
                         }
                         data.Close();
                         conn.Close();
@@ -1113,14 +1113,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarType(List<axUserLog> axUsrLst, int _Id)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarType(List<axUserLog> axUsrLst, int _Id)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarType(List<axUserLog> axUsrLst, int _Id)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnAnbarType(List<axUserLog> axUsrLst, int _Id)");
             }
             return status;
         }
@@ -1163,7 +1163,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeHesab(List<axUserLog> axUsrLst, int _CodeHesab)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeHesab(List<axUserLog> axUsrLst, int _CodeHesab)");
                         }
                         data.Close();
                         conn.Close();
@@ -1171,14 +1171,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeHesab(List<axUserLog> axUsrLst, int _CodeHesab)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeHesab(List<axUserLog> axUsrLst, int _CodeHesab)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeHesab(List<axUserLog> axUsrLst, int _CodeHesab)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeHesab(List<axUserLog> axUsrLst, int _CodeHesab)");
             }
             return status;
         }
@@ -1220,7 +1220,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeKala(List<axUserLog> axUsrLst, int _CodeKala)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeKala(List<axUserLog> axUsrLst, int _CodeKala)");
                         }
                         data.Close();
                         conn.Close();
@@ -1228,14 +1228,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeKala(List<axUserLog> axUsrLst, int _CodeKala)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeKala(List<axUserLog> axUsrLst, int _CodeKala)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeKala(List<axUserLog> axUsrLst, int _CodeKala)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeKala(List<axUserLog> axUsrLst, int _CodeKala)");
             }
             return status;
         }
@@ -1277,7 +1277,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeMarkaz1(List<axUserLog> axUsrLst, int _CodeMarkaz1)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeMarkaz1(List<axUserLog> axUsrLst, int _CodeMarkaz1)");
                         }
                         data.Close();
                         conn.Close();
@@ -1285,14 +1285,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeMarkaz1(List<axUserLog> axUsrLst, int _CodeMarkaz1)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeMarkaz1(List<axUserLog> axUsrLst, int _CodeMarkaz1)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeMarkaz1(List<axUserLog> axUsrLst, int _CodeMarkaz1)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeMarkaz1(List<axUserLog> axUsrLst, int _CodeMarkaz1)");
             }
             return status;
         }
@@ -1334,7 +1334,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeMarkaz2(List<axUserLog> axUsrLst, int _CodeMarkaz2)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeMarkaz2(List<axUserLog> axUsrLst, int _CodeMarkaz2)");
                         }
                         data.Close();
                         conn.Close();
@@ -1342,14 +1342,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeMarkaz2(List<axUserLog> axUsrLst, int _CodeMarkaz2)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeMarkaz2(List<axUserLog> axUsrLst, int _CodeMarkaz2)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeMarkaz2(List<axUserLog> axUsrLst, int _CodeMarkaz2)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeMarkaz2(List<axUserLog> axUsrLst, int _CodeMarkaz2)");
             }
             return status;
         }
@@ -1391,7 +1391,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeMarkaz3(List<axUserLog> axUsrLst, int _CodeMarkaz3)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeMarkaz3(List<axUserLog> axUsrLst, int _CodeMarkaz3)");
                         }
                         data.Close();
                         conn.Close();
@@ -1399,14 +1399,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeMarkaz3(List<axUserLog> axUsrLst, int _CodeMarkaz3)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeMarkaz3(List<axUserLog> axUsrLst, int _CodeMarkaz3)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeMarkaz3(List<axUserLog> axUsrLst, int _CodeMarkaz3)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnCodeMarkaz3(List<axUserLog> axUsrLst, int _CodeMarkaz3)");
             }
             return status;
         }
@@ -1455,7 +1455,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayFamily(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayFamily(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -1463,14 +1463,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayFamily(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayFamily(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayFamily(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayFamily(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -1513,7 +1513,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayHokm(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayHokm(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -1521,14 +1521,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayHokm(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayHokm(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayHokm(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayHokm(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -1570,7 +1570,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayKarKard(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayKarKard(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -1578,14 +1578,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayKarKard(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayKarKard(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayKarKard(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayKarKard(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -1627,7 +1627,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayKosurMahane(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayKosurMahane(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -1635,14 +1635,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayKosurMahane(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayKosurMahane(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayKosurMahane(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayKosurMahane(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -1684,7 +1684,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayTalmenexMahanea(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayTalmenexMahanea(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -1692,14 +1692,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayTalmenexMahanea(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayTalmenexMahanea(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayTalmenexMahanea(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayTalmenexMahanea(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -1741,7 +1741,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayOmumi(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayOmumi(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -1749,14 +1749,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayOmumi(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayOmumi(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayOmumi(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayOmumi(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -1798,7 +1798,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayPersonel(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayPersonel(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -1806,14 +1806,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayPersonel(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayPersonel(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayPersonel(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayPersonel(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -1855,7 +1855,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayShogli(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayShogli(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -1863,14 +1863,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayShogli(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayShogli(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayShogli(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayShogli(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -1913,7 +1913,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus PayKosurModavem1(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus PayKosurModavem1(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -1921,14 +1921,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus PayKosurModavem1(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus PayKosurModavem1(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus PayKosurModavem1(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus PayKosurModavem1(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -1971,7 +1971,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus PayKosurModavem1(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus PayKosurModavem1(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -1979,14 +1979,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus PayKosurModavem1(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus PayKosurModavem1(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus PayKosurModavem1(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus PayKosurModavem1(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -2028,7 +2028,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayParametrs1(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayParametrs1(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -2036,14 +2036,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayParametrs1(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayParametrs1(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayParametrs1(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayParametrs1(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -2097,7 +2097,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayLock(List<axUserLog> axUsrLst)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayLock(List<axUserLog> axUsrLst)");
                         }
                         data.Close();
                         conn.Close();
@@ -2105,14 +2105,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayLock(List<axUserLog> axUsrLst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayLock(List<axUserLog> axUsrLst)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayLock(List<axUserLog> axUsrLst)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayLock(List<axUserLog> axUsrLst)");
             }
             return status;
         }
@@ -2155,7 +2155,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayKosurModavem1InsertEdit(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayKosurModavem1InsertEdit(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -2163,14 +2163,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayKosurModavem1InsertEdit(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayKosurModavem1InsertEdit(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayKosurModavem1InsertEdit(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayKosurModavem1InsertEdit(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -2213,7 +2213,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayKosurModavem2InsertEdit(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayKosurModavem2InsertEdit(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -2221,14 +2221,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayKosurModavem2InsertEdit(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayKosurModavem2InsertEdit(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayKosurModavem2InsertEdit(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayKosurModavem2InsertEdit(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -2269,7 +2269,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayMosaedeDarkhastList(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayMosaedeDarkhastList(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -2277,14 +2277,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayMosaedeDarkhastList(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayMosaedeDarkhastList(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayMosaedeDarkhastList(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayMosaedeDarkhastList(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -2326,7 +2326,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebBazKharid(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebBazKharid(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -2334,14 +2334,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebBazKharid(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebBazKharid(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebBazKharid(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebBazKharid(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -2383,7 +2383,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebBime(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebBime(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -2391,14 +2391,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebBime(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebBime(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebBime(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebBime(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -2440,7 +2440,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebHogugi(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebHogugi(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -2448,14 +2448,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebHogugi(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebHogugi(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebHogugi(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebHogugi(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -2497,7 +2497,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebMaliat(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebMaliat(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                         }
                         data.Close();
                         conn.Close();
@@ -2505,14 +2505,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebMaliat(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebMaliat(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebMaliat(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadListPayZaraiebMaliat(List<axUserLog> axUsrLst, int _IdHeaderSanad)");
             }
             return status;
         }
@@ -2561,7 +2561,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnManages(List<axUserLog> axUsrLst, int _TypeForm)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnManages(List<axUserLog> axUsrLst, int _TypeForm)");
                         }
                         data.Close();
                         conn.Close();
@@ -2569,14 +2569,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnManages(List<axUserLog> axUsrLst, int _TypeForm)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnManages(List<axUserLog> axUsrLst, int _TypeForm)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnManages(List<axUserLog> axUsrLst, int _TypeForm)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnManages(List<axUserLog> axUsrLst, int _TypeForm)");
             }
             return status;
         }
@@ -2629,14 +2629,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus InsertUserLogOnManages(int _TypeForm)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertUserLogOnManages(int _TypeForm)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus InsertUserLogOnManages(int _TypeForm)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertUserLogOnManages(int _TypeForm)");
             }
             return status;
         }
@@ -2681,7 +2681,7 @@ namespace DALC.User
                         catch (Exception ex)
                         {
                             status = GeneralDAL.OperationStatus.InvalidArgument;
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnManages(List<axUserLog> axUsrLst, int _TypeForm)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnManages(List<axUserLog> axUsrLst, int _TypeForm)");
                         }
                         data.Close();
                         conn.Close();
@@ -2689,14 +2689,14 @@ namespace DALC.User
                     catch (Exception ex)
                     {
                         status = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnManages(List<axUserLog> axUsrLst, int _TypeForm)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnManages(List<axUserLog> axUsrLst, int _TypeForm)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 status = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnManages(List<axUserLog> axUsrLst, int _TypeForm)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadAmaliatOnManages(List<axUserLog> axUsrLst, int _TypeForm)");
             }
             return status;
         }

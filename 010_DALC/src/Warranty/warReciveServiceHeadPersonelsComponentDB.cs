@@ -87,7 +87,7 @@ namespace DALC.Warranty
                     }
                     catch (Exception err)
                     {
-                        Logger.Log(Logger.LogLayer.TheDataBase, err, "public GeneralDAL.OperationStatus Insert(warReciveServiceHeadPersonels _Ins)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus Insert(warReciveServiceHeadPersonels _Ins)");
                         // Errors from opening the connection or executing the command land here as
                         // CanNotAccessDB. Leaving the using block before Commit disposes the
                         // transaction, which rolls it back.
@@ -97,7 +97,7 @@ namespace DALC.Warranty
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.TheDataBase, err, "public GeneralDAL.OperationStatus Insert(warReciveServiceHeadPersonels _Ins)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus Insert(warReciveServiceHeadPersonels _Ins)");
                 // Only errors thrown before the connection block, such as a null argument, reach
                 // this outer handler.
                 st = GeneralDAL.OperationStatus.UnhandledError;
@@ -153,14 +153,14 @@ namespace DALC.Warranty
                     }
                     catch (Exception err)
                     {
-                        Logger.Log(Logger.LogLayer.TheDataBase, err, "public GeneralDAL.OperationStatus Delete(warReciveServiceHeadPersonels _Del)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus Delete(warReciveServiceHeadPersonels _Del)");
                         st = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.TheDataBase, err, "public GeneralDAL.OperationStatus Delete(warReciveServiceHeadPersonels _Del)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus Delete(warReciveServiceHeadPersonels _Del)");
                 st = GeneralDAL.OperationStatus.UnhandledError;
             }
             return st;
@@ -243,7 +243,7 @@ namespace DALC.Warranty
                         }
                         catch (Exception err)
                         {
-                            Logger.Log(Logger.LogLayer.TheDataBase, err, "public GeneralDAL.OperationStatus Load(List<warReciveServiceHeadPersonels> _Lst, warReciveServiceHead _Fil)");
+                            Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus Load(List<warReciveServiceHeadPersonels> _Lst, warReciveServiceHead _Fil)");
                             // A failure while reading rows is reported as InvalidArgument. Rows
                             // already added before the failure stay in the list.
                             st = GeneralDAL.OperationStatus.InvalidArgument;
@@ -255,14 +255,14 @@ namespace DALC.Warranty
                     }
                     catch (Exception err)
                     {
-                        Logger.Log(Logger.LogLayer.TheDataBase, err, "public GeneralDAL.OperationStatus Load(List<warReciveServiceHeadPersonels> _Lst, warReciveServiceHead _Fil)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus Load(List<warReciveServiceHeadPersonels> _Lst, warReciveServiceHead _Fil)");
                         st = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.TheDataBase, err, "public GeneralDAL.OperationStatus Load(List<warReciveServiceHeadPersonels> _Lst, warReciveServiceHead _Fil)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus Load(List<warReciveServiceHeadPersonels> _Lst, warReciveServiceHead _Fil)");
                 st = GeneralDAL.OperationStatus.UnhandledError;
             }
             return st;
@@ -305,7 +305,7 @@ namespace DALC.Warranty
                         }
                         catch (Exception err)
                         {
-                            Logger.Log(Logger.LogLayer.TheDataBase, err, "public GeneralDAL.OperationStatus Load(warReciveServiceHeadPersonels _lod)");
+                            Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus Load(warReciveServiceHeadPersonels _lod)");
                             st = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SQLDRD.Close();
@@ -313,7 +313,7 @@ namespace DALC.Warranty
                     }
                     catch (Exception err)
                     {
-                        Logger.Log(Logger.LogLayer.TheDataBase, err, "public GeneralDAL.OperationStatus Load(warReciveServiceHeadPersonels _lod)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus Load(warReciveServiceHeadPersonels _lod)");
                         st = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
 
@@ -321,7 +321,7 @@ namespace DALC.Warranty
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.TheDataBase, err, "public GeneralDAL.OperationStatus Load(warReciveServiceHeadPersonels _lod)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus Load(warReciveServiceHeadPersonels _lod)");
                 st = GeneralDAL.OperationStatus.UnhandledError;
             }
             return st;
@@ -369,14 +369,14 @@ namespace DALC.Warranty
                             // InvalidArgument, the reverse of the mapping used by the other Load
                             // methods.
                             st = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.TheDataBase, err, "public GeneralDAL.OperationStatus LoadKalaGaneby(DataSet axDt, warReciveServiceHead warHead)");
+                            Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadKalaGaneby(DataSet axDt, warReciveServiceHead warHead)");
                         }
                         cn.Close();
                     }
                     catch (Exception err)
                     {
                         st = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.TheDataBase, err, "public GeneralDAL.OperationStatus LoadKalaGaneby(DataSet axDt, warReciveServiceHead warHead)");
+                        Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadKalaGaneby(DataSet axDt, warReciveServiceHead warHead)");
 
                     }
 
@@ -386,7 +386,7 @@ namespace DALC.Warranty
             {
                 st = GeneralDAL.OperationStatus.UnhandledError;
 
-                Logger.Log(Logger.LogLayer.TheDataBase, err, "public GeneralDAL.OperationStatus LoadKalaGaneby(DataSet axDt, warReciveServiceHead warHead)");
+                Logger.Log(Logger.LogLayer.DAL, err, "public GeneralDAL.OperationStatus LoadKalaGaneby(DataSet axDt, warReciveServiceHead warHead)");
             }
             return st;
         }

@@ -71,7 +71,7 @@ namespace DALC.Warranty
                         {
                             // A failure during the query itself is reported as CanNotAccessDB.
                             AccessToDatabase = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReportReciveServiceHead(DataSet warDt, axReportFilterNew axFil, axSetup axSet)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReportReciveServiceHead(DataSet warDt, axReportFilterNew axFil, axSetup axSet)");
                         }
 
                         // Skipped when Fill throws past its catch, but the using block still
@@ -83,7 +83,7 @@ namespace DALC.Warranty
                         // Reached mainly when Connection.Open fails, and that failure is reported
                         // as InvalidArgument rather than as a database error.
                         AccessToDatabase = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReportReciveServiceHead(DataSet warDt, axReportFilterNew axFil, axSetup axSet)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReportReciveServiceHead(DataSet warDt, axReportFilterNew axFil, axSetup axSet)");
                     }
 
                 }
@@ -93,7 +93,7 @@ namespace DALC.Warranty
                 // Catches failures that happen before the connection is used, such as an exception
                 // thrown while the SQL is built or a parameter is read from a null filter member.
                 AccessToDatabase = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReportReciveServiceHead(DataSet warDt, axReportFilterNew axFil, axSetup axSet)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReportReciveServiceHead(DataSet warDt, axReportFilterNew axFil, axSetup axSet)");
             }
 
 
@@ -252,7 +252,7 @@ namespace DALC.Warranty
                         catch (Exception ex)
                         {
                             AccessToDatabase = LIB.GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReportReciveService(DataSet warDt, axReportFilterNew axFil, axSetup axSet)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReportReciveService(DataSet warDt, axReportFilterNew axFil, axSetup axSet)");
                         }
 
                         Connection.Close();
@@ -260,7 +260,7 @@ namespace DALC.Warranty
                     catch (Exception ex)
                     {
                         AccessToDatabase = LIB.GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReportReciveService(DataSet warDt, axReportFilterNew axFil, axSetup axSet)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReportReciveService(DataSet warDt, axReportFilterNew axFil, axSetup axSet)");
                     }
 
                 }
@@ -268,7 +268,7 @@ namespace DALC.Warranty
             catch (Exception ex)
             {
                 AccessToDatabase = LIB.GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public GeneralDAL.OperationStatus ReportReciveService(DataSet warDt, axReportFilterNew axFil, axSetup axSet)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus ReportReciveService(DataSet warDt, axReportFilterNew axFil, axSetup axSet)");
             }
 
 

@@ -106,7 +106,7 @@ namespace DALC.Anbar.AnbarTolid
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus InsertTolidArticle(IvAnbarTolidArticle IvAnbarTolidArticleIns)");
+                        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertTolidArticle(IvAnbarTolidArticle IvAnbarTolidArticleIns)");
                     }
                 }
                 #endregion
@@ -114,7 +114,7 @@ namespace DALC.Anbar.AnbarTolid
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus InsertTolidArticle(IvAnbarTolidArticle IvAnbarTolidArticleIns)");
+                Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus InsertTolidArticle(IvAnbarTolidArticle IvAnbarTolidArticleIns)");
             }
             return operationStatus;
         }
@@ -176,7 +176,7 @@ namespace DALC.Anbar.AnbarTolid
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus LoadTolidArticleForErsal(IvAnbarTolidList _ReturnIvAnbarTolid)");
+                            Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus LoadTolidArticleForErsal(IvAnbarTolidList _ReturnIvAnbarTolid)");
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -184,7 +184,7 @@ namespace DALC.Anbar.AnbarTolid
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus LoadTolidArticleForErsal(IvAnbarTolidList _ReturnIvAnbarTolid)");
+                        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus LoadTolidArticleForErsal(IvAnbarTolidList _ReturnIvAnbarTolid)");
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -192,7 +192,7 @@ namespace DALC.Anbar.AnbarTolid
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus LoadTolidArticleForErsal(IvAnbarTolidList _ReturnIvAnbarTolid)");
+                Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus LoadTolidArticleForErsal(IvAnbarTolidList _ReturnIvAnbarTolid)");
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return operationStatus;
@@ -255,7 +255,7 @@ namespace DALC.Anbar.AnbarTolid
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus LoadTolidArticle(IvAnbarTolidList _ReturnIvAnbarTolid)");
+                            Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus LoadTolidArticle(IvAnbarTolidList _ReturnIvAnbarTolid)");
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -263,7 +263,7 @@ namespace DALC.Anbar.AnbarTolid
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus LoadTolidArticle(IvAnbarTolidList _ReturnIvAnbarTolid)");
+                        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus LoadTolidArticle(IvAnbarTolidList _ReturnIvAnbarTolid)");
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -271,7 +271,7 @@ namespace DALC.Anbar.AnbarTolid
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus LoadTolidArticle(IvAnbarTolidList _ReturnIvAnbarTolid)");
+                Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus LoadTolidArticle(IvAnbarTolidList _ReturnIvAnbarTolid)");
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return operationStatus;
@@ -407,7 +407,7 @@ namespace DALC.Anbar.AnbarTolid
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus DeleteTolidArticle(IvAnbarTolidList _ReturnIvAnbarTolid)");
+                        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus DeleteTolidArticle(IvAnbarTolidList _ReturnIvAnbarTolid)");
                     }
                 }
                 #endregion
@@ -415,7 +415,7 @@ namespace DALC.Anbar.AnbarTolid
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus DeleteTolidArticle(IvAnbarTolidList _ReturnIvAnbarTolid)");
+                Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus DeleteTolidArticle(IvAnbarTolidList _ReturnIvAnbarTolid)");
             }
             return operationStatus;
         }
@@ -526,7 +526,7 @@ namespace DALC.Anbar.AnbarTolid
                         catch (Exception ex)
                         {
                             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus LoadTolidArticle(DataSet dtIv, IvAnbarTolidList _ReturnIvAnbarTolid)");
+                            Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus LoadTolidArticle(DataSet dtIv, IvAnbarTolidList _ReturnIvAnbarTolid)");
                         }
 
                         cn.Close();
@@ -534,7 +534,7 @@ namespace DALC.Anbar.AnbarTolid
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus LoadTolidArticle(DataSet dtIv, IvAnbarTolidList _ReturnIvAnbarTolid)");
+                        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus LoadTolidArticle(DataSet dtIv, IvAnbarTolidList _ReturnIvAnbarTolid)");
                     }
                 }
                 #endregion
@@ -542,7 +542,7 @@ namespace DALC.Anbar.AnbarTolid
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus LoadTolidArticle(DataSet dtIv, IvAnbarTolidList _ReturnIvAnbarTolid)");
+                Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus LoadTolidArticle(DataSet dtIv, IvAnbarTolidList _ReturnIvAnbarTolid)");
             }
             return operationStatus;
         }

@@ -113,14 +113,14 @@ namespace DALC.Anbar.AnbarTolid
                         // catch covers building the command and parameters, which is why the two
                         // report different statuses.
                         returnState = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BeforeDataAccess, ex, "public GeneralDAL.OperationStatus InsertTolidList(IvAnbarTolidList IvAnbarTolidListIns)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertTolidList(IvAnbarTolidList IvAnbarTolidListIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 returnState = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BeforeDataAccess, ex, "public GeneralDAL.OperationStatus InsertTolidList(IvAnbarTolidList IvAnbarTolidListIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertTolidList(IvAnbarTolidList IvAnbarTolidListIns)");
             }
             return returnState;
         }
@@ -210,7 +210,7 @@ namespace DALC.Anbar.AnbarTolid
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BeforeDataAccess, ex, "public GeneralDAL.OperationStatus LoadIvTolidList(List<IvAnbarTolidList> ivAnbList, IvAnbarTolidList ivAnbFilter)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvTolidList(List<IvAnbarTolidList> ivAnbList, IvAnbarTolidList ivAnbFilter)");
                             returnState = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         // The reader is closed on both the success and the failure path, because
@@ -220,14 +220,14 @@ namespace DALC.Anbar.AnbarTolid
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BeforeDataAccess, ex, "public GeneralDAL.OperationStatus LoadIvTolidList(List<IvAnbarTolidList> ivAnbList, IvAnbarTolidList ivAnbFilter)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvTolidList(List<IvAnbarTolidList> ivAnbList, IvAnbarTolidList ivAnbFilter)");
                         returnState = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BeforeDataAccess, ex, "public GeneralDAL.OperationStatus LoadIvTolidList(List<IvAnbarTolidList> ivAnbList, IvAnbarTolidList ivAnbFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvTolidList(List<IvAnbarTolidList> ivAnbList, IvAnbarTolidList ivAnbFilter)");
                 returnState = GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnState;
@@ -366,7 +366,7 @@ namespace DALC.Anbar.AnbarTolid
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BeforeDataAccess, ex, "public GeneralDAL.OperationStatus LoadIvTolidList(IvAnbarTolidList ivAnblst)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvTolidList(IvAnbarTolidList ivAnblst)");
                             returnState = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SqlDRD.Close();
@@ -374,14 +374,14 @@ namespace DALC.Anbar.AnbarTolid
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BeforeDataAccess, ex, "public GeneralDAL.OperationStatus LoadIvTolidList(IvAnbarTolidList ivAnblst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvTolidList(IvAnbarTolidList ivAnblst)");
                         returnState = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BeforeDataAccess, ex, "public GeneralDAL.OperationStatus LoadIvTolidList(IvAnbarTolidList ivAnblst)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvTolidList(IvAnbarTolidList ivAnblst)");
                 returnState = GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnState;
@@ -418,7 +418,7 @@ namespace DALC.Anbar.AnbarTolid
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.BeforeDataAccess, ex, "public GeneralDAL.OperationStatus LoadIvBOMListBySerial(IvAnbarBOMList ivAnblst)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvBOMListBySerial(IvAnbarBOMList ivAnblst)");
                             returnState = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         SqlDRD.Close();
@@ -426,14 +426,14 @@ namespace DALC.Anbar.AnbarTolid
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.BeforeDataAccess, ex, "public GeneralDAL.OperationStatus LoadIvBOMListBySerial(IvAnbarBOMList ivAnblst)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvBOMListBySerial(IvAnbarBOMList ivAnblst)");
                         returnState = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BeforeDataAccess, ex, "public GeneralDAL.OperationStatus LoadIvBOMListBySerial(IvAnbarBOMList ivAnblst)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvBOMListBySerial(IvAnbarBOMList ivAnblst)");
                 returnState = GeneralDAL.OperationStatus.UnhandledError;
             }
             return returnState;
@@ -482,14 +482,14 @@ namespace DALC.Anbar.AnbarTolid
                     catch (Exception ex)
                     {
                         returnState = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BeforeDataAccess, ex, "public GeneralDAL.OperationStatus DeleteIvTolidList(IvAnbarTolidList ivAnbar)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteIvTolidList(IvAnbarTolidList ivAnbar)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 returnState = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BeforeDataAccess, ex, "public GeneralDAL.OperationStatus DeleteIvTolidList(IvAnbarTolidList ivAnbar)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteIvTolidList(IvAnbarTolidList ivAnbar)");
             }
             return returnState;
         }
@@ -521,21 +521,21 @@ namespace DALC.Anbar.AnbarTolid
                         catch (Exception ex)
                         {
                             returnState = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.BeforeDataAccess, ex, "public GeneralDAL.OperationStatus LoadIvTolidList(DataSet dtIv, IvAnbarTolidList _ReturnIvAnbarTolid)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvTolidList(DataSet dtIv, IvAnbarTolidList _ReturnIvAnbarTolid)");
                         }
                         SqlCon.Close();
                     }
                     catch (Exception ex)
                     {
                         returnState = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.BeforeDataAccess, ex, "public GeneralDAL.OperationStatus LoadIvTolidList(DataSet dtIv, IvAnbarTolidList _ReturnIvAnbarTolid)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvTolidList(DataSet dtIv, IvAnbarTolidList _ReturnIvAnbarTolid)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 returnState = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BeforeDataAccess, ex, "public GeneralDAL.OperationStatus LoadIvTolidList(DataSet dtIv, IvAnbarTolidList _ReturnIvAnbarTolid)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadIvTolidList(DataSet dtIv, IvAnbarTolidList _ReturnIvAnbarTolid)");
             }
             return returnState;
         }
@@ -665,14 +665,14 @@ namespace DALC.Anbar.AnbarTolid
                     catch (Exception ex)
                     {
                         returnState = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.BeforeDataAccess, ex, "public GeneralDAL.OperationStatus InsertIdAnbarListToAnbarTolid(IvAnbarTolidList _ReturnIvAnbarTolid)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertIdAnbarListToAnbarTolid(IvAnbarTolidList _ReturnIvAnbarTolid)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 returnState = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.BeforeDataAccess, ex, "public GeneralDAL.OperationStatus InsertIdAnbarListToAnbarTolid(IvAnbarTolidList _ReturnIvAnbarTolid)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertIdAnbarListToAnbarTolid(IvAnbarTolidList _ReturnIvAnbarTolid)");
             }
             return returnState;
         }

@@ -55,7 +55,7 @@ namespace DALC.Anbar.BOMMavadFromMogodi
                         catch (Exception ex)
                         {
                             operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                            Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus LoadReportMogodiAvalDore(DataSet dtSet, axReportFilterNew axFil)");
+                            Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus LoadReportMogodiAvalDore(DataSet dtSet, axReportFilterNew axFil)");
                         }
 
                         sqlConnection.Close();
@@ -63,7 +63,7 @@ namespace DALC.Anbar.BOMMavadFromMogodi
                     catch (Exception ex)
                     {
                         operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
-                        Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus LoadReportMogodiAvalDore(DataSet dtSet, axReportFilterNew axFil)");
+                        Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus LoadReportMogodiAvalDore(DataSet dtSet, axReportFilterNew axFil)");
                     }
                 }
                 #endregion
@@ -71,7 +71,7 @@ namespace DALC.Anbar.BOMMavadFromMogodi
             catch (Exception ex)
             {
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.UserInterface, ex, "public GeneralDAL.OperationStatus LoadReportMogodiAvalDore(DataSet dtSet, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.PRL, ex, "public GeneralDAL.OperationStatus LoadReportMogodiAvalDore(DataSet dtSet, axReportFilterNew axFil)");
             }
             return operationStatus;
         }

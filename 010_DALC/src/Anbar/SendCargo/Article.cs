@@ -74,7 +74,7 @@ namespace DALC.Anbar.SendCargo
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "");
+                Logger.Log(Logger.LogLayer.DAL, ex, "");
                 return new List<SelectCodeRow>();
             }
 

@@ -65,7 +65,7 @@ namespace DALC.Anbar.SendCargo
           listForShows.AddRange(connection.Query<IvAnbarListForShow>(sqlIvListForShow, head).ToList());
         }
       } catch (System.Exception e) {
-        Logger.Log(Logger.LogLayer.DataAccessLayer, e, "DALC.Anbar.SendCargo:Head:public void load(CL.EntityClasses.Anbar.SendCargo.Head head)");
+        Logger.Log(Logger.LogLayer.DAL, e, "DALC.Anbar.SendCargo:Head:public void load(CL.EntityClasses.Anbar.SendCargo.Head head)");
       }
     }
 
@@ -167,7 +167,7 @@ namespace DALC.Anbar.SendCargo
           return true;
         }
       } catch (System.Exception e) {
-        Logger.Log(Logger.LogLayer.DataAccessLayer, e, "DALC.Anbar.SendCargo:List:public bool save()");
+        Logger.Log(Logger.LogLayer.DAL, e, "DALC.Anbar.SendCargo:List:public bool save()");
         return false;
       }
     }
@@ -228,7 +228,7 @@ namespace DALC.Anbar.SendCargo
           filter.RowCount = countResult.RowCountAll;
         } 
       } catch (System.Exception e) {
-        Logger.Log(Logger.LogLayer.DataAccessLayer, e, "public int LoadListCount(AmAmvalMoveAssetFilter filter)");
+        Logger.Log(Logger.LogLayer.DAL, e, "public int LoadListCount(AmAmvalMoveAssetFilter filter)");
       }
     }
     
@@ -239,7 +239,7 @@ namespace DALC.Anbar.SendCargo
           return result;
         } 
       } catch (System.Exception e) {
-        Logger.Log(Logger.LogLayer.DataAccessLayer, e, "DALC.Anbar.SendCargo:Head:public List<List> GetList(Filter filter)");
+        Logger.Log(Logger.LogLayer.DAL, e, "DALC.Anbar.SendCargo:Head:public List<List> GetList(Filter filter)");
         // Errors are logged and an empty list is returned, so a failure looks like no matches.
         return new List<List>();
       }

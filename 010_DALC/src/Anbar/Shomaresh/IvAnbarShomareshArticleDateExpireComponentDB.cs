@@ -82,7 +82,7 @@ namespace DALC.Anbar.Shomaresh
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public void Save(List<IvAnbarShomareshArticle> articles)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public void Save(List<IvAnbarShomareshArticle> articles)");
                 return false;
             }
         }
@@ -104,7 +104,7 @@ namespace DALC.Anbar.Shomaresh
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public List<IvAnbarDateExpireKala> LoadShomaresh1(int id)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<IvAnbarDateExpireKala> LoadShomaresh1(int id)");
                 return new List<IvAnbarShomareshArticleDateExpireKala>();
             }
         }
@@ -125,7 +125,7 @@ namespace DALC.Anbar.Shomaresh
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public List<IvAnbarDateExpireKala> LoadShomaresh1(int id)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<IvAnbarDateExpireKala> LoadShomaresh1(int id)");
                 return new List<IvAnbarShomareshArticleDateExpireKala>();
             }
         }
@@ -146,7 +146,7 @@ namespace DALC.Anbar.Shomaresh
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public List<IvAnbarDateExpireKala> LoadShomaresh1(int id)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<IvAnbarDateExpireKala> LoadShomaresh1(int id)");
                 return new List<IvAnbarShomareshArticleDateExpireKala>();
             }
         }

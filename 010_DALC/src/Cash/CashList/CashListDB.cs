@@ -30,7 +30,7 @@ namespace DALC.Cash.CashList
             {
                 // On failure RowCount and CurrentRowNumber keep whatever values they had before
                 // the call.
-                Logger.Log(Logger.LogLayer.DataAccessLayerQuery, er, "public long FetchCount(CashListFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public long FetchCount(CashListFilter filter)");
                 
             }
         }
@@ -48,7 +48,7 @@ namespace DALC.Cash.CashList
             catch (Exception er)
             {
                 
-                Logger.Log(Logger.LogLayer.DataAccessLayerQuery, er, "public static List<CashListRow> GetRows(CashListFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, er, "public static List<CashListRow> GetRows(CashListFilter filter)");
                 return new List<CashListRow>();
             }
         }

@@ -101,7 +101,7 @@ namespace DALC.KharidForush.AvalDore
             {
                 // Any exception is logged and turned into a false return, so callers see only
                 // success or failure.
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public bool Insert(List<Faktor> listFaktorMandeDar)");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public bool Insert(List<Faktor> listFaktorMandeDar)");
             }
             return false;
         }
@@ -122,7 +122,7 @@ namespace DALC.KharidForush.AvalDore
             }
             catch (Exception ex)
             {
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public Faktor GetFaktorById(int id)");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public Faktor GetFaktorById(int id)");
             }
             // After an error, callers get an otherwise empty object that carries only the
             // requested id, not null. On this path the result cannot be told apart from a real row
@@ -145,7 +145,7 @@ namespace DALC.KharidForush.AvalDore
             }
             catch (Exception ex)
             {
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public List<FaktorForShow> GetAll()");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<FaktorForShow> GetAll()");
             }
             // On failure, an empty list is returned instead of null, so callers can enumerate
             // without a null check.

@@ -58,7 +58,7 @@ namespace DALC.KharidForush.BarcodSameCode
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.PLC, ex, "public List<Code> codes(string barcode, int codeAnbar, DateTime date)");
+                Logger.Log(Logger.LogLayer.PRL, ex, "public List<Code> codes(string barcode, int codeAnbar, DateTime date)");
                 return new List<Code>();
             }
         }

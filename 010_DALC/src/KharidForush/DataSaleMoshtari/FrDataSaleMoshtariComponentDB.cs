@@ -85,7 +85,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public bool Insert(frDataSaleMoshtari head, List<frDataSaleMoshtariGroupKala> list)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool Insert(frDataSaleMoshtari head, List<frDataSaleMoshtariGroupKala> list)");
                 return false;
             }
         }
@@ -122,7 +122,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<FrDataSaleMoshtariColumn> LoadColumnsMoshtariAllColumnsEditable(FrDataSaleMoshtariFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<FrDataSaleMoshtariColumn> LoadColumnsMoshtariAllColumnsEditable(FrDataSaleMoshtariFilter filter)");
                 return new List<FrDataSaleMoshtariColumn>();
             }
         }
@@ -156,7 +156,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<frDataSaleMoshtariLine> LoadLinesAllColumnsEditable(FrDataSaleMoshtariFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<frDataSaleMoshtariLine> LoadLinesAllColumnsEditable(FrDataSaleMoshtariFilter filter)");
                 return new List<frDataSaleMoshtariLine>();
             }
         }
@@ -204,7 +204,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<FrDataSaleMoshtariRow> LoadRowsKalaAllColumnsEditable(FrDataSaleMoshtariFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<FrDataSaleMoshtariRow> LoadRowsKalaAllColumnsEditable(FrDataSaleMoshtariFilter filter)");
                 return new List<FrDataSaleMoshtariRow>();
             }
         }
@@ -230,7 +230,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public bool CancelBarge(List<frDataSaleMoshtariShowList> list)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool CancelBarge(List<frDataSaleMoshtariShowList> list)");
                 return false;
             }
         }
@@ -266,7 +266,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<frDataSaleMoshtariShowForushDataControl> LoadDataSefareshForShowInList(frMogodiDataSaleGorup filter, FrDataSaleMoshtariFilter CurrentDataSaleMoshtariFilter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<frDataSaleMoshtariShowForushDataControl> LoadDataSefareshForShowInList(frMogodiDataSaleGorup filter, FrDataSaleMoshtariFilter CurrentDataSaleMoshtariFilter)");
                 return new List<frDataSaleMoshtariShowForushDataControl>();
             }
         }
@@ -297,7 +297,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<FrDataSaleMoshtariColumn> LoadColumnsMoshtari(frDataSaleMoshtari head)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<FrDataSaleMoshtariColumn> LoadColumnsMoshtari(frDataSaleMoshtari head)");
                 return new List<FrDataSaleMoshtariColumn>();
             }
         }
@@ -317,7 +317,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public bool SaveSefareshCount(frDataSaleMoshtari head)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool SaveSefareshCount(frDataSaleMoshtari head)");
                 return false;
             }
         }
@@ -345,7 +345,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<frDataSaleMoshtari> LoadListForSodrFaktor(List<int> moshtariIds)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<frDataSaleMoshtari> LoadListForSodrFaktor(List<int> moshtariIds)");
                 return new List<frDataSaleMoshtari>();
             }
         }
@@ -364,7 +364,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public bool CancelBarge(int SN_tbl_frDataSaleMoshtari)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool CancelBarge(int SN_tbl_frDataSaleMoshtari)");
                 return false;
             }
         }
@@ -404,7 +404,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public int CheckHasGardesh(int SN_tbl_frDataSaleMoshtari)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public int CheckHasGardesh(int SN_tbl_frDataSaleMoshtari)");
                 // On failure the method reports 3, the accepted state, so callers treat a form
                 // that could not be checked as not freely editable.
                 return 3;
@@ -434,7 +434,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public bool SaveIdsSefareshAndFaktor(frDataSaleMoshtari head, int FK_tbl_frSefareshatList, int FK_tbl_axFaktorHead)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool SaveIdsSefareshAndFaktor(frDataSaleMoshtari head, int FK_tbl_frSefareshatList, int FK_tbl_axFaktorHead)");
                 return false;
             }
         }
@@ -458,7 +458,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public bool UnAcceptCount(frDataSaleMoshtariShowList item)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool UnAcceptCount(frDataSaleMoshtariShowList item)");
                 return false;
             }
         }
@@ -493,7 +493,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public bool AcceptCount(frDataSaleMoshtari head)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool AcceptCount(frDataSaleMoshtari head)");
                 return false;
             }
         }
@@ -510,7 +510,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public bool AcceptCount(FrDataSaleMoshtariCell cellData)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool AcceptCount(FrDataSaleMoshtariCell cellData)");
                 return false;
             }
         }
@@ -563,7 +563,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public bool AcceptCount(List<FrDataSaleMoshtariCell> data, int SN_tbl_frDataSaleMoshtariGroupKala)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool AcceptCount(List<FrDataSaleMoshtariCell> data, int SN_tbl_frDataSaleMoshtariGroupKala)");
                 return false;
             }
         }
@@ -592,7 +592,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<FrDataSaleMoshtariRow> LoadRowsKala(frDataSaleMoshtari head)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<FrDataSaleMoshtariRow> LoadRowsKala(frDataSaleMoshtari head)");
                 return new List<FrDataSaleMoshtariRow>();
             }
         }
@@ -622,7 +622,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<FrDataSaleMoshtariColumn> LoadColumnsMoshtari(frDataSaleMoshtari head)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<FrDataSaleMoshtariColumn> LoadColumnsMoshtari(frDataSaleMoshtari head)");
                 return new List<FrDataSaleMoshtariColumn>();
             }
         }
@@ -654,7 +654,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<FrDataSaleMoshtariRow> LoadRowsKalaForPrinte(FrDataSaleMoshtariFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<FrDataSaleMoshtariRow> LoadRowsKalaForPrinte(FrDataSaleMoshtariFilter filter)");
                 return new List<FrDataSaleMoshtariRow>();
             }
         }
@@ -686,7 +686,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<FrDataSaleMoshtariRow> LoadLineKalasForPrinte(FrDataSaleMoshtariFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<FrDataSaleMoshtariRow> LoadLineKalasForPrinte(FrDataSaleMoshtariFilter filter)");
                 return new List<frDataSaleMoshtariLine>();
             }
         }
@@ -748,7 +748,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<frDataSaleMoshtariShowList> Load(frDataSaleMoshtariFilter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<frDataSaleMoshtariShowList> Load(frDataSaleMoshtariFilter filter)");
             }
 
             return new List<frDataSaleMoshtariShowList>();
@@ -780,7 +780,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public frDataSaleMoshtari Load(int iD)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public frDataSaleMoshtari Load(int iD)");
             }
 
             return new frDataSaleMoshtari();
@@ -801,7 +801,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<frDataSaleMoshtariLine> LoadLines(frDataSaleMoshtari head)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<frDataSaleMoshtariLine> LoadLines(frDataSaleMoshtari head)");
                 return new List<frDataSaleMoshtariLine>();
             }
         }
@@ -825,7 +825,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<frDataSaleMoshtariLine> LoadLinesForSodorBarge(frDataSaleMoshtari head)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<frDataSaleMoshtariLine> LoadLinesForSodorBarge(frDataSaleMoshtari head)");
                 return new List<frDataSaleMoshtariLine>();
             }
         }
@@ -1044,7 +1044,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public bool IncreaseDecrease(frDataSaleMoshtariLine current, decimal value)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool IncreaseDecrease(frDataSaleMoshtariLine current, decimal value)");
             }
 
             return false;

@@ -72,7 +72,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.PLC, ex, "public bool Save(frDataSaleMoshtariGroupKala frData, List<frDataSaleMoshtariGroupKalaSelect> list)");
+                Logger.Log(Logger.LogLayer.PRL, ex, "public bool Save(frDataSaleMoshtariGroupKala frData, List<frDataSaleMoshtariGroupKalaSelect> list)");
                 return false;
             }
         }
@@ -93,7 +93,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.PLC, ex, "public bool Delete(int code)");
+                Logger.Log(Logger.LogLayer.PRL, ex, "public bool Delete(int code)");
                 return false;
             }
         }
@@ -114,7 +114,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.PLC, ex, "public int New()");
+                Logger.Log(Logger.LogLayer.PRL, ex, "public int New()");
                 return 0;
             }
         }
@@ -134,7 +134,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.PLC, ex, "public int New()");
+                Logger.Log(Logger.LogLayer.PRL, ex, "public int New()");
                 return new frDataSaleMoshtariGroupKala();
             }
         }
@@ -154,7 +154,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.PLC, ex, "public List<frDataSaleMoshtariGroupKalaSelect> Load(frDataSaleMoshtariGroupKala frData)");
+                Logger.Log(Logger.LogLayer.PRL, ex, "public List<frDataSaleMoshtariGroupKalaSelect> Load(frDataSaleMoshtariGroupKala frData)");
                 return new List<frDataSaleMoshtariGroupKalaSelect>();
             }
         }
@@ -171,7 +171,7 @@ namespace DALC.KharidForush.DataSaleMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.PLC, ex, "public List<frDataSaleMoshtariGroupKala> Load()");
+                Logger.Log(Logger.LogLayer.PRL, ex, "public List<frDataSaleMoshtariGroupKala> Load()");
                 return new List<frDataSaleMoshtariGroupKala>();
             }
         }

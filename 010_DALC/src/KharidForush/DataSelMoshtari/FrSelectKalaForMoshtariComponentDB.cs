@@ -36,7 +36,7 @@ namespace DALC.KharidForush.DataSelMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public bool Insert(List<frSelectKalaForMoshtari> list)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool Insert(List<frSelectKalaForMoshtari> list)");
                 return -1;
             }
         }
@@ -62,7 +62,7 @@ namespace DALC.KharidForush.DataSelMoshtari
             catch (Exception ex)
             {
                 // The logged signature differs from the method's real one.
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<frDataSaleMoshtariLine> loadSaleMoshtari(string codeMoshtari)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<frDataSaleMoshtariLine> loadSaleMoshtari(string codeMoshtari)");
                 return new List<frDataSaleMoshtariLine>();
             }
         }
@@ -94,7 +94,7 @@ namespace DALC.KharidForush.DataSelMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public bool InsertSomeMoshtaris(List<frSelectKalaForMoshtari> listFinal)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public bool InsertSomeMoshtaris(List<frSelectKalaForMoshtari> listFinal)");
                 return false;
             }
         }
@@ -130,7 +130,7 @@ namespace DALC.KharidForush.DataSelMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public int loadCountBageOnThisDate(frDataSaleMoshtari head)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public int loadCountBageOnThisDate(frDataSaleMoshtari head)");
                 return -1;
             }
         }
@@ -155,7 +155,7 @@ namespace DALC.KharidForush.DataSelMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public int loadCountBageOnThisDateThatIsOkCountState(frDataSaleMoshtari head)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public int loadCountBageOnThisDateThatIsOkCountState(frDataSaleMoshtari head)");
                 return -1;
             }
         }
@@ -175,7 +175,7 @@ namespace DALC.KharidForush.DataSelMoshtari
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<frSelectKalaForMoshtari> load(string codeMoshtari)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<frSelectKalaForMoshtari> load(string codeMoshtari)");
                 return new List<frSelectKalaForMoshtari>();
             }
         }

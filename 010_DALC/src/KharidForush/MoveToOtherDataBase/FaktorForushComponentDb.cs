@@ -90,7 +90,7 @@ namespace DALC.KharidForush.MoveToOtherDataBase
             {
                 // Errors are logged and an empty list is returned, so callers cannot tell a
                 // failure from having no open invoices.
-                Logger.Log(Logger.LogLayer.DatabaseAccess, ex, "public List<Faktor> GetMandeDarFaktor(List<int> listOfFaktorTypeId)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<Faktor> GetMandeDarFaktor(List<int> listOfFaktorTypeId)");
                 return new List<Faktor>();
             }
         }
@@ -120,7 +120,7 @@ namespace DALC.KharidForush.MoveToOtherDataBase
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DatabaseAccess, ex, "public List<FaktorType> GetFaktorFroush()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<FaktorType> GetFaktorFroush()");
                 return new List<FaktorType>();
             }
         }

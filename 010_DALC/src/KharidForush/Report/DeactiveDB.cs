@@ -29,7 +29,7 @@ namespace DALC.KharidForush.Report
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Presentation, ex, "public List<DeactiveMoshtariRow> LoadReportKardexMoror(DeactiveFilter filter)");
+                Logger.Log(Logger.LogLayer.PRL, ex, "public List<DeactiveMoshtariRow> LoadReportKardexMoror(DeactiveFilter filter)");
                 return new List<DeactiveMoshtariRow>();
             }
         }
@@ -118,7 +118,7 @@ namespace DALC.KharidForush.Report
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Presentation, ex, "public List<DeactivekalaRow> LoadReportGardeshMoror(axReportFilterNew filter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, "public List<DeactivekalaRow> LoadReportGardeshMoror(axReportFilterNew filter)");
                 return new List<DeactivekalaRow>();
             }
         }

@@ -37,7 +37,7 @@ namespace DALC.KharidForush.Report
             {
                 // On any failure the error is logged and an empty list is returned, so callers
                 // cannot tell a failed query from a report with no rows.
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<KardexRow> LoadReportKardexMoror(axReportFilterNew filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<KardexRow> LoadReportKardexMoror(axReportFilterNew filter)");
                 return new List<KardexRow>();
             }
         }
@@ -122,7 +122,7 @@ namespace DALC.KharidForush.Report
             {
                 // On any failure the error is logged and an empty list is returned, so callers
                 // cannot tell a failed query from a report with no rows.
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<Gardesh> LoadReportGardeshMoror(axReportFilterNew filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<Gardesh> LoadReportGardeshMoror(axReportFilterNew filter)");
                 return new List<Gardesh>();
             }
         }

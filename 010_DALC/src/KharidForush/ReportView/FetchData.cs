@@ -56,7 +56,7 @@ namespace DALC.KharidForush.ReportView
                 // Any failure, including a bad fragment or a missing parameter property, is
                 // logged. The caller then gets an empty list, so an empty report can mean either
                 // no rows or an error.
-                Logger.Log(Logger.LogLayer.DatabaseAccess, ex, "public List<Row> GetRows(Filter filter)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<Row> GetRows(Filter filter)");
                 return new List<Row>();
             }
         }

@@ -33,7 +33,7 @@ namespace DALC.Pay.FishMaliatDetail
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BL, ex, "public void Save(FishHogugMaliatDetailSalaneType2Detail item)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public void Save(FishHogugMaliatDetailSalaneType2Detail item)");
             }
         }
         /// <summary>
@@ -60,7 +60,7 @@ namespace DALC.Pay.FishMaliatDetail
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BL, ex, "public void Save(FishHogugMaliatDetailSalaneType2Detail item)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public void Save(FishHogugMaliatDetailSalaneType2Detail item)");
                 return null;
             }
         }

@@ -93,7 +93,7 @@ namespace DALC.Pay.MosaedeDarkhast
                         // An error while opening, executing or committing lands here. Disposing
                         // the transaction without a commit rolls back both inserts.
                         objResult = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public GeneralDAL.OperationStatus InsertLinkMosaedeDarkhastByCashList(pyLinkMosaedeDarkhastByCashList axLink)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLinkMosaedeDarkhastByCashList(pyLinkMosaedeDarkhastByCashList axLink)");
 
                     }
                 }
@@ -106,7 +106,7 @@ namespace DALC.Pay.MosaedeDarkhast
                 // Only reached for failures outside the connection block, such as a null argument
                 // when the parameters are read.
                 objResult = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public GeneralDAL.OperationStatus InsertLinkMosaedeDarkhastByCashList(pyLinkMosaedeDarkhastByCashList axLink)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertLinkMosaedeDarkhastByCashList(pyLinkMosaedeDarkhastByCashList axLink)");
             }
 
             return objResult;
@@ -167,7 +167,7 @@ namespace DALC.Pay.MosaedeDarkhast
                             // Every failure path returns false, so callers cannot tell "no link"
                             // from "database error" except through the log.
                             Obj_Result = false;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public bool IsLinkMosaedeDarkhastByCashList(pyLinkMosaedeDarkhastByCashList pyLink)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public bool IsLinkMosaedeDarkhastByCashList(pyLinkMosaedeDarkhastByCashList pyLink)");
                         }
                         // The reader and connection are closed only on the normal path. If
                         // ExecuteReader throws, the using block still disposes the connection.
@@ -177,14 +177,14 @@ namespace DALC.Pay.MosaedeDarkhast
                     catch (Exception ex)
                     {
                         Obj_Result = false;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public bool IsLinkMosaedeDarkhastByCashList(pyLinkMosaedeDarkhastByCashList pyLink)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public bool IsLinkMosaedeDarkhastByCashList(pyLinkMosaedeDarkhastByCashList pyLink)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Obj_Result = false;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public bool IsLinkMosaedeDarkhastByCashList(pyLinkMosaedeDarkhastByCashList pyLink)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public bool IsLinkMosaedeDarkhastByCashList(pyLinkMosaedeDarkhastByCashList pyLink)");
             }
             return Obj_Result;
         }
@@ -240,7 +240,7 @@ namespace DALC.Pay.MosaedeDarkhast
                         catch (Exception ex)
                         {
                             Obj_Result = false;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public bool IsLinkCashListByMosaedeDarkhast(pyLinkMosaedeDarkhastByCashList pyLink)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public bool IsLinkCashListByMosaedeDarkhast(pyLinkMosaedeDarkhastByCashList pyLink)");
                         }
                         dr.Close();
                         myConnection.Close();
@@ -248,14 +248,14 @@ namespace DALC.Pay.MosaedeDarkhast
                     catch (Exception ex)
                     {
                         Obj_Result = false;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public bool IsLinkCashListByMosaedeDarkhast(pyLinkMosaedeDarkhastByCashList pyLink)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public bool IsLinkCashListByMosaedeDarkhast(pyLinkMosaedeDarkhastByCashList pyLink)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Obj_Result = false;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public bool IsLinkCashListByMosaedeDarkhast(pyLinkMosaedeDarkhastByCashList pyLink)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public bool IsLinkCashListByMosaedeDarkhast(pyLinkMosaedeDarkhastByCashList pyLink)");
             }
             return Obj_Result;
         }
@@ -329,7 +329,7 @@ namespace DALC.Pay.MosaedeDarkhast
                         catch (Exception ex)
                         {
                             Obj_Result = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public GeneralDAL.OperationStatus LoadLinkMosaedeDarkhastByCashListByPyMosaedeList(pyLinkMosaedeDarkhastByCashList pyLink)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLinkMosaedeDarkhastByCashListByPyMosaedeList(pyLinkMosaedeDarkhastByCashList pyLink)");
                         }
                         dr.Close();
                         myConnection.Close();
@@ -337,14 +337,14 @@ namespace DALC.Pay.MosaedeDarkhast
                     catch (Exception ex)
                     {
                         Obj_Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public GeneralDAL.OperationStatus LoadLinkMosaedeDarkhastByCashListByPyMosaedeList(pyLinkMosaedeDarkhastByCashList pyLink)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLinkMosaedeDarkhastByCashListByPyMosaedeList(pyLinkMosaedeDarkhastByCashList pyLink)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Obj_Result = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public GeneralDAL.OperationStatus LoadLinkMosaedeDarkhastByCashListByPyMosaedeList(pyLinkMosaedeDarkhastByCashList pyLink)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLinkMosaedeDarkhastByCashListByPyMosaedeList(pyLinkMosaedeDarkhastByCashList pyLink)");
             }
 
             return Obj_Result;
@@ -412,7 +412,7 @@ namespace DALC.Pay.MosaedeDarkhast
                         catch (Exception ex)
                         {
                             Obj_Result = GeneralDAL.OperationStatus.InvalidArgument;
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public GeneralDAL.OperationStatus LoadLinkMosaedeDarkhastByCashListByaxCashList(pyLinkMosaedeDarkhastByCashList pyLink)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLinkMosaedeDarkhastByCashListByaxCashList(pyLinkMosaedeDarkhastByCashList pyLink)");
                         }
                         dr.Close();
                         myConnection.Close();
@@ -420,14 +420,14 @@ namespace DALC.Pay.MosaedeDarkhast
                     catch (Exception ex)
                     {
                         Obj_Result = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public GeneralDAL.OperationStatus LoadLinkMosaedeDarkhastByCashListByaxCashList(pyLinkMosaedeDarkhastByCashList pyLink)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLinkMosaedeDarkhastByCashListByaxCashList(pyLinkMosaedeDarkhastByCashList pyLink)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 Obj_Result = GeneralDAL.OperationStatus.UnhandledError;
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALayer, ex, "public GeneralDAL.OperationStatus LoadLinkMosaedeDarkhastByCashListByaxCashList(pyLinkMosaedeDarkhastByCashList pyLink)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadLinkMosaedeDarkhastByCashListByaxCashList(pyLinkMosaedeDarkhastByCashList pyLink)");
             }
 
             return Obj_Result;

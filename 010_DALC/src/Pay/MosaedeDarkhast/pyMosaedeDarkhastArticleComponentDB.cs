@@ -108,14 +108,14 @@ namespace DALC.Pay.MosaedeDarkhast
                     catch (Exception ex)
                     {
                         os = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus InsertMosaedeDarkhast(pyMosaedeDarkhastArticle pyMosaedeDarkhastArticleIns)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertMosaedeDarkhast(pyMosaedeDarkhastArticle pyMosaedeDarkhastArticleIns)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 os = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus InsertMosaedeDarkhast(pyMosaedeDarkhastArticle pyMosaedeDarkhastArticleIns)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertMosaedeDarkhast(pyMosaedeDarkhastArticle pyMosaedeDarkhastArticleIns)");
             }
 
             return os;
@@ -162,7 +162,7 @@ namespace DALC.Pay.MosaedeDarkhast
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastArticlelod)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastArticlelod)");
                             // A failure while reading keeps the rows added so far and reports
                             // InvalidArgument, not CanNotAccessDB.
                             os = GeneralDAL.OperationStatus.InvalidArgument;
@@ -172,14 +172,14 @@ namespace DALC.Pay.MosaedeDarkhast
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastArticlelod)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastArticlelod)");
                         os = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastArticlelod)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastArticlelod)");
                 os = GeneralDAL.OperationStatus.UnhandledError;
             }
 
@@ -266,14 +266,14 @@ namespace DALC.Pay.MosaedeDarkhast
                     catch (Exception ex)
                     {
                         os = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus DeleteMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastArticleDel)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastArticleDel)");
                     }
                 }
             }
             catch (Exception ex)
             {
                 os = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus DeleteMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastArticleDel)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastArticleDel)");
             }
             return os;
         }
@@ -332,7 +332,7 @@ namespace DALC.Pay.MosaedeDarkhast
                         }
                         catch (Exception ex)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhastJamMah(pyMosaedeDarkhastArticle pyMosaedeDarkhastArticlelod, DateTime _azDate, DateTime _taDate)");
+                            Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhastJamMah(pyMosaedeDarkhastArticle pyMosaedeDarkhastArticlelod, DateTime _azDate, DateTime _taDate)");
                             os = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -340,7 +340,7 @@ namespace DALC.Pay.MosaedeDarkhast
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhastJamMah(pyMosaedeDarkhastArticle pyMosaedeDarkhastArticlelod, DateTime _azDate, DateTime _taDate)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhastJamMah(pyMosaedeDarkhastArticle pyMosaedeDarkhastArticlelod, DateTime _azDate, DateTime _taDate)");
                         os = GeneralDAL.OperationStatus.CanNotAccessDB;
 
                     }
@@ -348,7 +348,7 @@ namespace DALC.Pay.MosaedeDarkhast
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhastJamMah(pyMosaedeDarkhastArticle pyMosaedeDarkhastArticlelod, DateTime _azDate, DateTime _taDate)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhastJamMah(pyMosaedeDarkhastArticle pyMosaedeDarkhastArticlelod, DateTime _azDate, DateTime _taDate)");
                 os = GeneralDAL.OperationStatus.UnhandledError;
             }
 

@@ -119,7 +119,7 @@ namespace DALC.Pay.MosaedeDarkhast
                         // commit, reports CanNotAccessDB. The outer catch reports UnhandledError
                         // only for failures before that point.
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus InsertMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastListIns)");
+                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastListIns)");
                     }
                 }
 
@@ -128,7 +128,7 @@ namespace DALC.Pay.MosaedeDarkhast
             {
 
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus InsertMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastListIns)");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastListIns)");
             }
             return operationStatus;
         }
@@ -173,7 +173,7 @@ namespace DALC.Pay.MosaedeDarkhast
                         catch (Exception ex)
                         {
 
-                            Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastListlod)");
+                            Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastListlod)");
                             // A failure while reading rows is reported as InvalidArgument. A
                             // failure while opening the connection or executing is reported as
                             // CanNotAccessDB by the outer catch.
@@ -187,7 +187,7 @@ namespace DALC.Pay.MosaedeDarkhast
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastListlod)");
+                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastListlod)");
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
 
                     }
@@ -196,7 +196,7 @@ namespace DALC.Pay.MosaedeDarkhast
             }
             catch (Exception ex)
             {
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastListlod)");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastListlod)");
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
             }
             return operationStatus;
@@ -248,7 +248,7 @@ namespace DALC.Pay.MosaedeDarkhast
                         catch (Exception ex)
                         {
 
-                            Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhast(List<pyMosaedeDarkhastList> pyMosaedeDarkhastListlod, axReportFilterNew pyFil)");
+                            Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhast(List<pyMosaedeDarkhastList> pyMosaedeDarkhastListlod, axReportFilterNew pyFil)");
                             operationStatus = GeneralDAL.OperationStatus.InvalidArgument;
 
                         }
@@ -259,14 +259,14 @@ namespace DALC.Pay.MosaedeDarkhast
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhast(List<pyMosaedeDarkhastList> pyMosaedeDarkhastListlod, axReportFilterNew pyFil)");
+                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhast(List<pyMosaedeDarkhastList> pyMosaedeDarkhastListlod, axReportFilterNew pyFil)");
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhast(List<pyMosaedeDarkhastList> pyMosaedeDarkhastListlod, axReportFilterNew pyFil)");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadMosaedeDarkhast(List<pyMosaedeDarkhastList> pyMosaedeDarkhastListlod, axReportFilterNew pyFil)");
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
 
             }
@@ -466,7 +466,7 @@ namespace DALC.Pay.MosaedeDarkhast
                     {
 
                         operationStatus = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus DeleteMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastListDel)");
+                        Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastListDel)");
                     }
                 }
             }
@@ -474,7 +474,7 @@ namespace DALC.Pay.MosaedeDarkhast
             {
 
                 operationStatus = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Data, ex, "public GeneralDAL.OperationStatus DeleteMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastListDel)");
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus DeleteMosaedeDarkhast(pyMosaedeDarkhastList pyMosaedeDarkhastListDel)");
             }
             return operationStatus;
         }

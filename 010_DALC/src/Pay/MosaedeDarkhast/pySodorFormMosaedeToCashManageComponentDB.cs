@@ -112,14 +112,14 @@ namespace DALC.Pay.MosaedeDarkhast
                     catch (Exception exp)
                     {
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus InsertSodorFormMosaedeToCashManage(pySodorFormMosaedeToCashManage pySodorFormMosaedeToCashManageIns)");
+                        Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus InsertSodorFormMosaedeToCashManage(pySodorFormMosaedeToCashManage pySodorFormMosaedeToCashManageIns)");
                     }
                 }
             }
             catch (Exception exp)
             {
                 ret = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus InsertSodorFormMosaedeToCashManage(pySodorFormMosaedeToCashManage pySodorFormMosaedeToCashManageIns)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus InsertSodorFormMosaedeToCashManage(pySodorFormMosaedeToCashManage pySodorFormMosaedeToCashManageIns)");
             }
 
             return ret;
@@ -142,7 +142,7 @@ namespace DALC.Pay.MosaedeDarkhast
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.BusinessLayer, exp, "public List<pySodorFormMosaedeToCashManage> LoadAll()");
+                Logger.Log(Logger.LogLayer.BLL, exp, "public List<pySodorFormMosaedeToCashManage> LoadAll()");
                 return new List<pySodorFormMosaedeToCashManage>();
             }
         }
@@ -187,7 +187,7 @@ namespace DALC.Pay.MosaedeDarkhast
                         }
                         catch (Exception exp)
                         {
-                            Logger.Log(Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus LoadSodorFormMosaedeToCashManage(pySodorFormMosaedeToCashManage pySodorFormMosaedeToCashManageLoad)");
+                            Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadSodorFormMosaedeToCashManage(pySodorFormMosaedeToCashManage pySodorFormMosaedeToCashManageLoad)");
                             ret = GeneralDAL.OperationStatus.InvalidArgument;
                         }
                         sqlDRD.Close();
@@ -195,7 +195,7 @@ namespace DALC.Pay.MosaedeDarkhast
                     }
                     catch (Exception exp)
                     {
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus LoadSodorFormMosaedeToCashManage(pySodorFormMosaedeToCashManage pySodorFormMosaedeToCashManageLoad)");
+                        Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadSodorFormMosaedeToCashManage(pySodorFormMosaedeToCashManage pySodorFormMosaedeToCashManageLoad)");
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
                     }
                 }
@@ -203,7 +203,7 @@ namespace DALC.Pay.MosaedeDarkhast
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus LoadSodorFormMosaedeToCashManage(pySodorFormMosaedeToCashManage pySodorFormMosaedeToCashManageLoad)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus LoadSodorFormMosaedeToCashManage(pySodorFormMosaedeToCashManage pySodorFormMosaedeToCashManageLoad)");
                 ret = GeneralDAL.OperationStatus.UnhandledError;
             }
             return ret;
@@ -333,14 +333,14 @@ namespace DALC.Pay.MosaedeDarkhast
                     catch (Exception exp)
                     {
                         ret = GeneralDAL.OperationStatus.CanNotAccessDB;
-                        Logger.Log(Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus DeleteFormMosaedeToCashManage(pySodorFormMosaedeToCashManage pyLink)");
+                        Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus DeleteFormMosaedeToCashManage(pySodorFormMosaedeToCashManage pyLink)");
                     }
                 }
             }
             catch (Exception exp)
             {
                 ret = GeneralDAL.OperationStatus.UnhandledError;
-                Logger.Log(Logger.LogLayer.DataAccessLayer, exp, "public GeneralDAL.OperationStatus DeleteFormMosaedeToCashManage(pySodorFormMosaedeToCashManage pyLink)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public GeneralDAL.OperationStatus DeleteFormMosaedeToCashManage(pySodorFormMosaedeToCashManage pyLink)");
             }
 
             return ret;

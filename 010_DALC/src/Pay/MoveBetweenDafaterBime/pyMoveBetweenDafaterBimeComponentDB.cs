@@ -38,7 +38,7 @@ namespace DALC.Pay.MoveBetweenDafaterBime
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BL, ex ,"public int Insert(pyMoveBetweenDafaterBime item)");
+                Logger.Log(Logger.LogLayer.BLL, ex ,"public int Insert(pyMoveBetweenDafaterBime item)");
                 return false;
             }
         }
@@ -102,7 +102,7 @@ namespace DALC.Pay.MoveBetweenDafaterBime
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BL, ex, "public int Insert(pyMoveBetweenDafaterBime item)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public int Insert(pyMoveBetweenDafaterBime item)");
                 return null;
             }
         }
@@ -125,7 +125,7 @@ namespace DALC.Pay.MoveBetweenDafaterBime
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BL, ex, "public pyMoveBetweenDafaterBime Load(int SN_tbl_pyMoveBetweenDafaterBime)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public pyMoveBetweenDafaterBime Load(int SN_tbl_pyMoveBetweenDafaterBime)");
                 return null;
             }
         }
@@ -146,7 +146,7 @@ namespace DALC.Pay.MoveBetweenDafaterBime
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BL, ex, "public bool Delete(int SN_tbl_pyMoveBetweenDafaterBime)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public bool Delete(int SN_tbl_pyMoveBetweenDafaterBime)");
                 return false;
             }
         }

@@ -1,6 +1,5 @@
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
-using CL.EntityClasses.Account;
 using CL.EntityClasses.React;
 using CL.EntityClasses.React.Account;
 using CL.EntityClasses.React.Structure;

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Text;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
-using CL.EntityClasses.Account;
 using CL.EntityClasses.React;
 using CL.EntityClasses.React.Account;
 using CL.EntityClasses.React.Structure;
@@ -107,7 +106,7 @@ namespace DALC.React.Account
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DALC, e, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeAccount> getByCodeResult)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeAccount> getByCodeResult)");
                 getByCodeResult.IsSuccess = false;
             }
         }

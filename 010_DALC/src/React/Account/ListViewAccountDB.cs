@@ -69,7 +69,7 @@ namespace DALC.React.Account
             {
                 // Errors are logged and swallowed, so callers get a result whose Rows may be unset
                 // and should not treat it as proof of success.
-                Logger.Log(Logger.LogLayer.Data, ex, "ListViewAccountDB::public ListViewResult SearchListView(string filter = null, string code = null, int currentPage = 1, int itemsPerPage = 20, bool showAll = true)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "ListViewAccountDB::public ListViewResult SearchListView(string filter = null, string code = null, int currentPage = 1, int itemsPerPage = 20, bool showAll = true)");
             }
             return result;
         }

@@ -50,7 +50,7 @@ namespace DALC.React.Account
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Data, ex, "public List<Account> SearchTreeView(string code)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<Account> SearchTreeView(string code)");
                 return new List<TreeViewNodeStructure>();
             }
         }
@@ -136,7 +136,7 @@ namespace DALC.React.Account
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Data, ex, "public List<Account> GetTreeViewChildren (int id)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<Account> GetTreeViewChildren (int id)");
                 return new List<TreeViewNodeStructure>();
             }
         }

@@ -87,7 +87,7 @@ namespace DALC.React.CodeArz
             catch (Exception e)
             {
                 // The logged signature text says string code although the parameter is int.
-                Logger.Log(Logger.LogLayer.DALC, e, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeArz> getByCodeResult)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeArz> getByCodeResult)");
                 getByCodeResult.IsSuccess = false;
             }
         }

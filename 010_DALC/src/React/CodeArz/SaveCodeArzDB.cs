@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
-using CL.EntityClasses.Account;
 using CL.EntityClasses.React.CodeArz;
 using CL.EntityClasses.React.Simple;
 using DALC.Freamwork;

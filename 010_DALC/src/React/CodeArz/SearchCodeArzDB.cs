@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Text;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
-using CL.EntityClasses.Account;
 using CL.EntityClasses.React.Simple;
 using DALC.Freamwork;
 using DALC.LIB;
@@ -64,7 +63,7 @@ namespace DALC.React.CodeArz
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.DALC, e, "public List<ListViewRowSimple> Search(string filter = null, string code = null, int currentPage = 1, int itemsPerPage = 20)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public List<ListViewRowSimple> Search(string filter = null, string code = null, int currentPage = 1, int itemsPerPage = 20)");
                 // On an error the partly filled result is returned, with no rows and no count.
                 return results;
             }

@@ -78,7 +78,7 @@ namespace DALC.React.CodeBank
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DAL3, ex, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeBank> getByCodeResult)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeBank> getByCodeResult)");
                 // Only query or read failures set IsSuccess to false.
                 getByCodeResult.IsSuccess = false;
             }

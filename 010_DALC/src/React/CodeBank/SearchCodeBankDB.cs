@@ -59,7 +59,7 @@ namespace DALC.React.CodeBank
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DAL3, ex, "public List<ListViewRowSimple> Search(string filter = null, string code = null, int currentPage = 1, int itemsPerPage = 20)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<ListViewRowSimple> Search(string filter = null, string code = null, int currentPage = 1, int itemsPerPage = 20)");
 
                 return res;
             }

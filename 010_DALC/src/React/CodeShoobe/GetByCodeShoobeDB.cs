@@ -73,7 +73,7 @@ namespace DALC.React.CodeShoobe
             {
                 // Errors are logged and flagged only through IsSuccess; Result keeps its earlier
                 // value.
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessRule, ex, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeShoobe> getByCodeResult)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeShoobe> getByCodeResult)");
                 getByCodeResult.IsSuccess = false;
             }
         }

@@ -100,7 +100,7 @@ namespace DALC.React.FaktorForosh
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeFaktorForosh> getByCodeResult)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeFaktorForosh> getByCodeResult)");
                 getByCodeResult.IsSuccess = false;
             }
         }

@@ -58,7 +58,7 @@ namespace DALC.React.FaktorForosh
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public List<FaktorForoshListViewResult> Search( int code = null, int currentPage = 1, int itemsPerPage = 20)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<FaktorForoshListViewResult> Search( int code = null, int currentPage = 1, int itemsPerPage = 20)");
                 return result;
             }
         }

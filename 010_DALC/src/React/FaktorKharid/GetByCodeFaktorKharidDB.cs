@@ -92,7 +92,7 @@ namespace DALC.React.FaktorKharid
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BusinessRule, ex, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeFaktorKharid> getByCodeResult)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeFaktorKharid> getByCodeResult)");
                 getByCodeResult.IsSuccess = false;
             }
         }

@@ -61,7 +61,7 @@ namespace DALC.React.FaktorKharid
             {
                 // On failure the result is returned with whatever was already set, so Rows may be
                 // empty or unset and TotalItems may be zero.
-                Logger.Log(Logger.LogLayer.BusinessRule, ex, "public List<FaktorKharidListViewResult> Search(string filter = null, string code = null, int currentPage = 1, int itemsPerPage = 20)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public List<FaktorKharidListViewResult> Search(string filter = null, string code = null, int currentPage = 1, int itemsPerPage = 20)");
 
                 return result;
             }

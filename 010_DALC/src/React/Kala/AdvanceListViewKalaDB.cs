@@ -67,7 +67,7 @@ namespace DALC.React.Kala
             {
                 // Any failure is logged and returned as a message on an empty result instead of
                 // being thrown to the caller.
-                Logger.Log(Logger.LogLayer.Database, ex, "public ReportResult<dynamic> SearchListView(BaseHeadSearchParameter SP)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public ReportResult<dynamic> SearchListView(BaseHeadSearchParameter SP)");
                 return new ReportResult { MessageRoot = ex.Message };
             }
         }

@@ -2,7 +2,6 @@ using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 using static CL.General;
 using CL.EntityClasses;
-using CL.EntityClasses.Structure;
 using DALC.Freamwork;
 using DALC.LIB;
 using System.Data.SqlClient;

@@ -1,4 +1,3 @@
-using CL.EntityClasses.Structure;
 using DALC.Freamwork;
 using DALC.LIB;
 using Dapper;

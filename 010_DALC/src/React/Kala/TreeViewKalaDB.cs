@@ -61,7 +61,7 @@ namespace DALC.React.Kala
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public List<TreeViewNode> SearchTreeView())");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<TreeViewNode> SearchTreeView())");
                 return new List<TreeViewNodeStructure>();
             }
         }
@@ -173,7 +173,7 @@ namespace DALC.React.Kala
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public List<TreeViewNode> GetTreeViewChildren(int id)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<TreeViewNode> GetTreeViewChildren(int id)");
                 return new List<TreeViewNodeStructure>();
             }
         }

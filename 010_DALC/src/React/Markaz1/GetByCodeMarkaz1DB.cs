@@ -91,7 +91,7 @@ namespace DALC.React.Markaz1
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.Dac, e, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeMarkaz1> getByCodeResult)");
+                Logger.Log(Logger.LogLayer.DAL, e, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeMarkaz1> getByCodeResult)");
                 getByCodeResult.IsSuccess = false;
             }
         }

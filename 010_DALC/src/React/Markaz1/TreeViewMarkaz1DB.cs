@@ -52,7 +52,7 @@ namespace DALC.React.Markaz1
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Web_Layer, ex, "public List<TreeViewNode> SearchTreeView())");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.WBS, ex, "public List<TreeViewNode> SearchTreeView())");
                 return new List<TreeViewNodeStructure>();
             }
         }
@@ -125,7 +125,7 @@ namespace DALC.React.Markaz1
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Web_Layer, ex, "public List<TreeViewNode> GetTreeViewChildren(int id)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.WBS, ex, "public List<TreeViewNode> GetTreeViewChildren(int id)");
                 return new List<TreeViewNodeStructure>();
             }
         }

@@ -83,7 +83,7 @@ namespace DALC.React.Markaz2
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DALC,ex, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeMarkaz2> getByCodeResult)");
+                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.DAL,ex, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeMarkaz2> getByCodeResult)");
                 getByCodeResult.IsSuccess = false;
             }
         }

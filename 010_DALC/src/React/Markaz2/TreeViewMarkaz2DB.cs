@@ -55,7 +55,7 @@ namespace DALC.React.Markaz2
             {
                 // The logged signature text does not match this method's return type; it is only a
                 // label.
-                Logger.Log(Logger.LogLayer.Dac, e, @"public List<TreeViewNode> SearchTreeView())");
+                Logger.Log(Logger.LogLayer.DAL, e, @"public List<TreeViewNode> SearchTreeView())");
 
                 return new List<TreeViewNodeStructure>();
             }
@@ -117,7 +117,7 @@ namespace DALC.React.Markaz2
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.Dac, e, @"public List<TreeViewNode> GetTreeViewChildren(int id)");
+                Logger.Log(Logger.LogLayer.DAL, e, @"public List<TreeViewNode> GetTreeViewChildren(int id)");
 
                 return new List<TreeViewNodeStructure>();
             }

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using cynevo.Setup.Utility;
 using CL.EntityClasses.React.Markaz3;
-using CL.EntityClasses.React.Simple;
 using CL.EntityClasses.React.Structure;
 using static CL.General;
 using DALC.LIB;
@@ -95,7 +94,7 @@ namespace DALC.React.Markaz3
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex,
+                Logger.Log(Logger.LogLayer.DAL, ex,
                     $"public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeMarkaz3> getByCodeResult)");
                 getByCodeResult.IsSuccess = false;
             }

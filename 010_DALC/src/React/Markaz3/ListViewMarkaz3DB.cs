@@ -64,7 +64,7 @@ namespace DALC.React.Markaz3
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex,
+                Logger.Log(Logger.LogLayer.DAL, ex,
                     $"ListViewMarkaz3DB::public ListViewResult SearchListView(string filter = null, string code = null, int currentPage = 1, int itemsPerPage = 20, bool showAll = true)");
                 return result;
             }

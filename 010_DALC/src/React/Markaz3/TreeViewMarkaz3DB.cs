@@ -57,7 +57,7 @@ namespace DALC.React.Markaz3
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<TreeViewNode> SearchTreeView())");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<TreeViewNode> SearchTreeView())");
                 return new List<TreeViewNodeStructure>();
             }
         }
@@ -137,7 +137,7 @@ namespace DALC.React.Markaz3
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<TreeViewNode> GetTreeViewChildren(int id)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<TreeViewNode> GetTreeViewChildren(int id)");
                 return new List<TreeViewNodeStructure>();
             }
         }

@@ -70,7 +70,7 @@ namespace DALC.React.PurchaseFaktorType
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeNoepardakht> getByCodeResult)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeNoepardakht> getByCodeResult)");
                 getByCodeResult.IsSuccess = false;
             }
         }

@@ -53,7 +53,7 @@ namespace DALC.React.SaleFaktorType
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public List<ListViewRowSimple> Search(string filter = null, string code = null, int currentPage = 1, int itemsPerPage = 20)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<ListViewRowSimple> Search(string filter = null, string code = null, int currentPage = 1, int itemsPerPage = 20)");
                 return listViewResult;
             }
         }

@@ -90,7 +90,7 @@ namespace DALC.React.SefareshForosh
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeSefareshForosh> getByCodeResult)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeSefareshForosh> getByCodeResult)");
                 getByCodeResult.IsSuccess = false;
             }
 

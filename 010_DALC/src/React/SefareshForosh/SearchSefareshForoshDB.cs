@@ -55,7 +55,7 @@ namespace DALC.React.SefareshForosh
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DBLayer, ex, "public List<SefareshForoshListViewResult> Search( int Num1 = null, int currentPage = 1, int itemsPerPage = 20)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<SefareshForoshListViewResult> Search( int Num1 = null, int currentPage = 1, int itemsPerPage = 20)");
                 return listViewResult;
             }
         }

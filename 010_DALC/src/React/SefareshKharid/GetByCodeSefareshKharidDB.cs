@@ -91,7 +91,7 @@ namespace DALC.React.SefareshKharid
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeSefareshKharid> getByCodeResult)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public void GetByCodeOnlyData(string code, GetByCodeResult<GetByCodeSefareshKharid> getByCodeResult)");
                 getByCodeResult.IsSuccess = false;
             }
 

@@ -63,7 +63,7 @@ namespace DALC.React.SefareshKharid
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALC, ex, "public List<SefareshKharidListViewResult> Search( int Num1 = null, int currentPage = 1, int itemsPerPage = 20)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<SefareshKharidListViewResult> Search( int Num1 = null, int currentPage = 1, int itemsPerPage = 20)");
                 // On failure the result goes back with whatever was filled before the exception,
                 // and Rows may be unset.
                 return kalaListViewResult;

@@ -57,7 +57,7 @@ namespace DALC.React.Users
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer3_BLL, ex, "fdsf.324");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "fdsf.324");
             }
             return GetUnAutoruithed("", "اشکال در انجام عملیات تغییر سال مالی");
         }
@@ -111,7 +111,7 @@ namespace DALC.React.Users
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer3_BLL, ex, "erwe234.324");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "erwe234.324");
             }
             return GetUnAutoruithed(userName, "نام کاربر یا رمز عبور اشتباه است");
         }
@@ -142,7 +142,7 @@ namespace DALC.React.Users
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer3_BLL, ex, "erwe234.324");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "erwe234.324");
             }
 
             return GetUnAutoruithed("", "نام کاربر یا رمز عبور اشتباه است");

@@ -46,7 +46,7 @@ namespace DALC.React.Users
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Layer3_BLL, ex, "32dfgd.342");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "32dfgd.342");
                 return new List<AttachedData>();
             }
         }

@@ -33,7 +33,7 @@ namespace DALC.Pay.Report.Personeli
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.BL, ex , "public Root Load(string code)");
+                Logger.Log(Logger.LogLayer.BLL, ex , "public Root Load(string code)");
             }
             // Sorting runs after the catch, so partial data is still sorted.
             root.Sort();

@@ -30,7 +30,7 @@ namespace DALC.Tolid.BOM.Sefaresh
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public List<ProBOMSefareshListShow> Get(ProBOMSefareshListFilter filter)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<ProBOMSefareshListShow> Get(ProBOMSefareshListFilter filter)");
                 return new List<ProBOMSefareshListShow>();
             }
         }
