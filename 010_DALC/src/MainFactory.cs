@@ -59,16 +59,16 @@ namespace DALC
             o.Lines.ForEach(line => {
                 switch(line.Type)
                     {
-                    case(WorkflowType.Predicate):
+                    case(WorkflowType.ACTION):
                         Action(line);
                         break;
-                    case (WorkflowType.Milestone):
+                    case (WorkflowType.WFID):
                         break;
-                    case (WorkflowType.AppendingOrder):
+                    case (WorkflowType.IF):
                         break;
-                    case (WorkflowType.Condition):
+                    case (WorkflowType.ELSEIF):
                         break;
-                    case (WorkflowType.NonCondition):
+                    case (WorkflowType.ELSE):
                         break;
                     default:
                         break;

@@ -199,11 +199,11 @@ namespace DALC.LIB
             {
                 // The two typed messages are sent whether or not the connection works, so a
                 // listener always sees both stages.
-                CreateMessageFromDALC(EventHandlerDALCMessagType.BefourConnectCTL);
+                CreateMessageFromDALC(EventHandlerDALCMessagType.Connecting);
 
                 CTLDataBaseProperties.IsConnected = axSetupComponentDB.LoadDataBaseCTLInformation();
 
-                CreateMessageFromDALC(EventHandlerDALCMessagType.BefourLoadUserAndActiveServers);
+                CreateMessageFromDALC(EventHandlerDALCMessagType.Connected);
 
                 if (CTLDataBaseProperties.IsConnected)
                 {
@@ -232,11 +232,11 @@ namespace DALC.LIB
 
             static void StartupPropertiesLight_OnValueChange(object sender, EventArgs e)
             {
-                CreateMessageFromDALC(EventHandlerDALCMessagType.BefourConnectCTL);
+                CreateMessageFromDALC(EventHandlerDALCMessagType.Connecting);
 
                 CTLDataBaseProperties.IsConnected = axSetupComponentDB.LoadDataBaseCTLInformation();
 
-                CreateMessageFromDALC(EventHandlerDALCMessagType.BefourLoadUserAndActiveServers);
+                CreateMessageFromDALC(EventHandlerDALCMessagType.Connected);
 
                 if (CTLDataBaseProperties.IsConnected)
                 {
