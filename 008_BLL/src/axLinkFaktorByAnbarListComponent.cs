@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using CL.EntityClasses;
-using BLL.LIB.GeneralBLL;
-using CL.EntityClasses.Errors;
-using CL.EntityClasses.LIB.GeneralEntity;
+using static BLL.LIB.GeneralBLL;
 using System.Data;
-using cynevo.CacheApp;
 
 
 namespace BLL

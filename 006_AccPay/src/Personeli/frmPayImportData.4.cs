@@ -4,13 +4,13 @@ using System.Windows.Forms;
 using System.Xml;
 using cynevo.controls.cynevoControl.ObjectSet;
 using BLL.Pay;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Pay;
 using cynevo.Setup.Utility.cynevoUtility;
 
 namespace Acc.Pay.Personeli
 {
-    public partial class frmPayImportData : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmPayImportData : GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// Reads one benefit record per node, merges it with stored values, and saves only records

@@ -2,7 +2,7 @@ using System;
 using BLL;
 using BLL.Pay;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Pay;
 using Acc.EntityClasses;
 using Acc.Pay.Control;
@@ -18,7 +18,7 @@ using cynevo.controls.PayControl.Personel;
 namespace Acc.Pay.Personeli
 {
    
-    public partial class frmPayPersonel : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmPayPersonel : GeneralFRM.AminControl.FormAmin
     {
 
         #region Form Events

@@ -1,9 +1,10 @@
 using System.Collections.Generic;
 using CL.EntityClasses.KharidForush;
+using LinkFaktorByPeikReport = CL.EntityClasses.KharidForush.LinkFaktorByPeikReport;
 using DALC.KharidForush;
 using CL.EntityClasses;
-using BLL.LIB.GeneralBLL;
-using DALC.LIB.GeneralDAL;
+using static BLL.LIB.GeneralBLL;
+using static DALC.LIB.GeneralDAL;
 using System.Data;
 
 namespace BLL.KharidForush

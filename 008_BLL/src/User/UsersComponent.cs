@@ -1,10 +1,7 @@
 using CL.Security;
-using CL.EntityClasses.SystemFilesExplaining;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using DALC.User;
-using BLL.LIB.GeneralBLL;
-using cynevo.CacheApp;
-using CL.EntityClasses.List;
+using static BLL.LIB.GeneralBLL;
 
 namespace BLL.User
 {

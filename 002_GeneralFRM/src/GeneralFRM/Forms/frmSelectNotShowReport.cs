@@ -5,10 +5,11 @@ using BLL;
 using CL.EntityClasses;
 using GeneralFRM.FennotroControl;
 using cynevo.controls.cynevoControl;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmSelectNotShowReport : FormFennotro
+    public partial class frmSelectNotShowReport : FormAmin
     {
         private string _strFileNameReport;
         public string FileNameReport

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
-using CL.General;
+using static CL.General;
 using cynevo.controls;
 using cynevo.code.helper;
 using CL.EntityClasses.Pay.DarkhastMosaede;
-using cynevo.code.NewListShow;
+using static cynevo.code.NewListShow;
 using cynevo.Setup.Utility;
 using cynevo.code.reportHelp;
 using BLL.Pay.MosaedeDarkhast;
@@ -16,9 +16,10 @@ using BLL.Pay;
 using CL.EntityClasses;
 using Acc.Pay.Report;
 using BLL.LIB;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using Acc.EntityClasses;
 using BLL;
+using GeneralFRM.FennotroControl;
 
 namespace Acc.Pay.Hogugi.Mosaede
 {
@@ -30,10 +31,10 @@ namespace Acc.Pay.Hogugi.Mosaede
         public frmPayMosaedeList()
         {
             InitializeComponent();
-            clmnDate.ColumnValueType = GridViewTextBoxColumnAminColumnType.TextDateShort;
-            clmnMablagJam.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumberNoDecimalWithCommaSep;
-            clmnNum1.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumberNoDecimal;
-            clmnTedadJam.ColumnValueType = GridViewTextBoxColumnAminColumnType.NumberNoDecimalWithCommaSep;
+            clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.TextDateShort;
+            clmnMablagJam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberNoDecimalWithCommaSep;
+            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberNoDecimal;
+            clmnTedadJam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberNoDecimalWithCommaSep;
         }
         #region -- Event --
         private void btnInsert_Click(object sender, EventArgs e)

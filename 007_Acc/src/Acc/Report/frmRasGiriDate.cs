@@ -14,16 +14,17 @@ using cynevo.DAL.Accounting;
 using cynevo.BL.Accounting;
 using CL.EntityClasses;
 using CL.BusinessLayer.Accounting;
-using CL.General;
+using static CL.General;
 using CL.DataAccessLayer.Official;
 using CL.BusinessLayer.System;
 using cynevo.code;
 using CL.BusinessLayer.Oc.BazaryabiNarkh;
+using GeneralFRM.AminControl;
 
 
 namespace Acc.Report
 {
-    public partial class frmRasGiriDate : FormFennotro
+    public partial class frmRasGiriDate : FormAmin
     {
 
         #region Variable

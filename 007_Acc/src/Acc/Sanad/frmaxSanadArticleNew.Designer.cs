@@ -7,19 +7,6 @@ namespace Acc.Sanad
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-       
 
         #region Windows Form Designer generated code
 
@@ -37,38 +24,38 @@ namespace Acc.Sanad
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.lblTypeSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtPeivast = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtPeivast = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblShSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblShAtfSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblPeivast = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNumSanad = new GeneralFRM.AminControl.TextBoxAmin();
-            this.txtNumAtf = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtNumSanad = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.txtNumAtf = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.txtDate = new Acc.ControlForm.DateView();
-            this.txtSharhSanad = new GeneralFRM.AminControl.TextBoxAmin();
+            this.txtSharhSanad = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblSharhSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbModeSanad = new GeneralFRM.AminControl.ComboBoxAmin();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.btnLastCode = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnFirstCode = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPreviosCode = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnNexCode = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnExitArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPasteRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnPrintArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCutRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnCopyRows = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSaveArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnInsertArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnDeleteArticleSanad = new GeneralFRM.AminControl.ButtonAmin();
-            this.btnSystemMain = new GeneralFRM.AminControl.ButtonAmin();
+            this.btnLastCode = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnFirstCode = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPreviosCode = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnNexCode = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnExitArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPasteRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnPrintArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCutRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCopyRows = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSaveArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnInsertArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDeleteArticleSanad = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnSystemMain = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
             this.prnCodeAllView = new Acc.ControlForm.ParentCodeAllView();
             this.EkhtelafSanadMablag = new GeneralFRM.Forms.MablagSanadEkhtelaf();
             this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
             this.mogodiKala = new GeneralFRM.Forms.MogodiKala();
             this.budgetAmalkardView1 = new cynevo.controls.UserControlCustom.BudgetAmalkardView();
-            this.GridViewArticleSanad = new GeneralFRM.AminControl.GridViewAmin();
+            this.GridViewArticleSanad = new GeneralFRM.FennotroControl.GridViewFennotro();
             this.clmnChange = new System.Windows.Forms.DataGridViewImageColumn();
             this.clmnRadif = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnHesab = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
@@ -429,7 +416,7 @@ namespace Acc.Sanad
             this.btnExitArticleSanad.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExitArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnExitArticleSanad.Image")));
-            this.btnExitArticleSanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Close;
+            this.btnExitArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
             this.btnExitArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitArticleSanad.KeyDownUp2Tab = false;
             this.btnExitArticleSanad.KeyLeftRight2DownUp = true;
@@ -465,7 +452,7 @@ namespace Acc.Sanad
             this.btnPrintArticleSanad.CheckRoleClick = true;
             this.btnPrintArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPrintArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnPrintArticleSanad.Image")));
-            this.btnPrintArticleSanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Print;
+            this.btnPrintArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrintArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrintArticleSanad.KeyDownUp2Tab = false;
             this.btnPrintArticleSanad.KeyLeftRight2DownUp = true;
@@ -517,7 +504,7 @@ namespace Acc.Sanad
             this.btnSaveArticleSanad.CheckRoleClick = true;
             this.btnSaveArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSaveArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnSaveArticleSanad.Image")));
-            this.btnSaveArticleSanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Ok;
+            this.btnSaveArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
             this.btnSaveArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSaveArticleSanad.KeyDownUp2Tab = false;
             this.btnSaveArticleSanad.KeyLeftRight2DownUp = true;
@@ -537,7 +524,7 @@ namespace Acc.Sanad
             this.btnInsertArticleSanad.CheckRoleClick = true;
             this.btnInsertArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnInsertArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnInsertArticleSanad.Image")));
-            this.btnInsertArticleSanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Add;
+            this.btnInsertArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
             this.btnInsertArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsertArticleSanad.KeyDownUp2Tab = false;
             this.btnInsertArticleSanad.KeyLeftRight2DownUp = true;
@@ -557,7 +544,7 @@ namespace Acc.Sanad
             this.btnDeleteArticleSanad.CheckRoleClick = true;
             this.btnDeleteArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDeleteArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnDeleteArticleSanad.Image")));
-            this.btnDeleteArticleSanad.ImageTypeButtonCynevo = GeneralFRM.AminControl.IconTypeButtonAmin.Remove;
+            this.btnDeleteArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Remove;
             this.btnDeleteArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDeleteArticleSanad.KeyDownUp2Tab = false;
             this.btnDeleteArticleSanad.KeyLeftRight2DownUp = true;
@@ -720,7 +707,7 @@ namespace Acc.Sanad
             this.GridViewArticleSanad.StandardTab = true;
             this.GridViewArticleSanad.TabIndex = 1;
             this.GridViewArticleSanad.WaitedForTimerNode = null;
-            this.GridViewArticleSanad.OnEnterAltKeyDown += new GeneralFRM.AminControl.GridViewAmin._OnEnterAltKeyDown(this.GridViewArticleSanad_OnEnterAltKeyDown);
+            this.GridViewArticleSanad.OnEnterAltKeyDown += new GeneralFRM.FennotroControl.GridViewFennotro._OnEnterAltKeyDown(this.GridViewArticleSanad_OnEnterAltKeyDown);
             this.GridViewArticleSanad.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.GridViewArticleSanad_RowPostPaint);
             this.GridViewArticleSanad.KeyDown += new System.Windows.Forms.KeyEventHandler(this.GridViewArticleSanad_KeyDown);
             this.GridViewArticleSanad.KeyUp += new System.Windows.Forms.KeyEventHandler(this.GridViewArticleSanad_KeyUp);
@@ -946,31 +933,26 @@ namespace Acc.Sanad
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.ButtonAmin btnNexCode;
-        private ControlForm.DateView txtDate;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnNexCode;
         private GeneralFRM.AminControl.LabelAmin lblShSanad;
         private GeneralFRM.AminControl.LabelAmin lblTypeSanad;
         private GeneralFRM.AminControl.LabelAmin lblShAtfSanad;
         private GeneralFRM.AminControl.LabelAmin lblPeivast;
-        private GeneralFRM.AminControl.TextBoxAmin txtPeivast;
-        private GeneralFRM.AminControl.TextBoxAmin txtNumSanad;
-        private GeneralFRM.AminControl.TextBoxAmin txtNumAtf;
         private GeneralFRM.AminControl.ComboBoxAmin cmbModeSanad;
-        private GeneralFRM.AminControl.TextBoxAmin txtSharhSanad;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtSharhSanad;
         private GeneralFRM.AminControl.LabelAmin lblSharhSanad;
-        private GeneralFRM.AminControl.GridViewAmin GridViewArticleSanad;
-        private GeneralFRM.AminControl.ButtonAmin btnInsertArticleSanad;
-        private GeneralFRM.AminControl.ButtonAmin btnDeleteArticleSanad;
-        private GeneralFRM.AminControl.ButtonAmin btnCopyRows;
-        private GeneralFRM.AminControl.ButtonAmin btnCutRows;
-        private GeneralFRM.AminControl.ButtonAmin btnExitArticleSanad;
-        private GeneralFRM.AminControl.ButtonAmin btnPasteRows;
-        private GeneralFRM.AminControl.ButtonAmin btnSaveArticleSanad;
-        private GeneralFRM.AminControl.ButtonAmin btnPrintArticleSanad;
-        private GeneralFRM.AminControl.ButtonAmin btnSystemMain;
-        private GeneralFRM.AminControl.ButtonAmin btnFirstCode;
-        private GeneralFRM.AminControl.ButtonAmin btnPreviosCode;
-        private GeneralFRM.AminControl.ButtonAmin btnLastCode;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridViewArticleSanad;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnInsertArticleSanad;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDeleteArticleSanad;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCopyRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCutRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnExitArticleSanad;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPasteRows;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPrintArticleSanad;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnSystemMain;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnFirstCode;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnPreviosCode;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnLastCode;
         private System.Windows.Forms.Panel panel1;
         private Acc.ControlForm.MablagBedBes MabBedBes;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
