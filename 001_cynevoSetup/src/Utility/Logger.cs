@@ -32,6 +32,15 @@ namespace cynevo.Setup.Utility
 
 
 
+        /// <summary>
+        /// The form the data layer calls without a message of its own: the entry carries the
+        /// exception alone.
+        /// </summary>
+        public static bool Log(LogLayer Layer, Exception ex)
+        {
+            return Log(Layer, ex, "");
+        }
+
         public static bool Log(LogLayer Layer, Exception ex, string strMessage)
         {
 

@@ -155,7 +155,7 @@ namespace DALC.Warehouse.Query
   	  ,[t].[CodeAnbarType] [AnbarTypeCode]
   	  ,[t].[NameType] [AnbarTypeName]
     FROM [{year.NameData}].[dbo].[tbl_IvAnbarArticle][a]
-    INNER JOIN [{year.NameData}].[dbo].[tbl_IvAnbarList][h] ON [h].[SN_tbl_IvAnbarList] = [a].[SN_tbl_IvAnbarArticle]
+    INNER JOIN [{year.NameData}].[dbo].[tbl_IvAnbarList][h] ON [h].[SN_tbl_IvAnbarList] = [a].[FK_tbl_IvAnbarList]
     INNER JOIN [{year.NameData}].[dbo].[tbl_IvAnbarType] [t] ON [t].[SN_tbl_IvAnbarType] = [h].[FK_tbl_IvAnbarTypeID]
     WHERE [a].[IsDeleteArticle] = 0 AND [h].[IsDeleteHead] = 0 AND [h].[IsEbtal] = 0 { string.Format($" {GetWhereCodeAnbar()}") }{ string.Format($" {GetWhereCodeAnbarType()}") }{ string.Format($" {GetWhereCodeAnbarTypeID()}") }                
  ),";

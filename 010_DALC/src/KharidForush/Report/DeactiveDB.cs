@@ -99,7 +99,7 @@ namespace DALC.KharidForush.Report
                 return " AND m.CodeMoshtari <= " + GeneralDAL.ShartStringEmpty(filter.TaCode) + " \n  ";
             else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.BetWeen)
                 return " AND m.CodeMoshtari >= " + GeneralDAL.ShartStringEmpty(filter.AzCode) + " \n   AND m.CodeMoshtari <= " + GeneralDAL.ShartStringEmpty(filter.TaCode) + "  \n  ";
-            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equals)
+            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equal)
                 return "AND  m.CodeMoshtari = " + GeneralDAL.ShartStringEmpty(filter.TaCode) + " \n  ";
             else
                 return "";
@@ -317,7 +317,7 @@ namespace DALC.KharidForush.Report
             {
                 return " Convert(DateTime, convert(varchar(10), f.Date1, 101)) >= " + GeneralDAL.ShartDateNullEmpty(axFil.AzDate) + "  AND  \n  Convert(DateTime, convert(varchar(10),f.Date1, 101)) <= " + GeneralDAL.ShartDateNullEmpty(axFil.TaDate) + "  AND  \n ";
             }
-            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equals)
+            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equal)
             {
                 return " Convert(DateTime, convert(varchar(10), f.Date1, 101)) = " + GeneralDAL.ShartDateNullEmpty(axFil.AzDate) + "  AND  \n ";
             }
@@ -344,7 +344,7 @@ namespace DALC.KharidForush.Report
             {
                 return " tbl_axFaktorHead.FK_tbl_axGroh1 >= " + GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh1.CodeGroh) + " AND  \n tbl_axFaktorHead.FK_tbl_axGroh1 <= " + GeneralDAL.ShartStringEmpty(axFil.TaCodeGroh1.CodeGroh) + " AND  \n ";
             }
-            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equals)
+            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equal)
             {
                 return " tbl_axFaktorHead.FK_tbl_axGroh1 = " + GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh1.CodeGroh) + " AND  \n ";
             }
@@ -371,7 +371,7 @@ namespace DALC.KharidForush.Report
             {
                 return " tbl_axFaktorHead.FK_tbl_axGroh2 >= " + GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh2.CodeGroh) + " AND  \n tbl_axFaktorHead.FK_tbl_axGroh2 <= " + GeneralDAL.ShartStringEmpty(axFil.TaCodeGroh2.CodeGroh) + " AND  \n ";
             }
-            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equals)
+            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equal)
             {
                 return " tbl_axFaktorHead.FK_tbl_axGroh2 = " + GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh2.CodeGroh) + " AND  \n ";
             }
@@ -398,7 +398,7 @@ namespace DALC.KharidForush.Report
             {
                 return " tbl_axFaktorHead.FK_tbl_axGroh3 >= " + GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh3.CodeGroh) + " AND  \n tbl_axFaktorHead.FK_tbl_axGroh3 <= " + GeneralDAL.ShartStringEmpty(axFil.TaCodeGroh3.CodeGroh) + " AND  \n ";
             }
-            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equals)
+            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equal)
             {
                 return " tbl_axFaktorHead.FK_tbl_axGroh3 = " + GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh3.CodeGroh) + " AND \n  ";
             }
@@ -425,7 +425,7 @@ namespace DALC.KharidForush.Report
             {
                 return " tbl_axFaktorHead.FK_tbl_axGroh4 >= " + GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh4.CodeGroh) + " AND \n  tbl_axFaktorHead.FK_tbl_axGroh4 <= " + GeneralDAL.ShartStringEmpty(axFil.TaCodeGroh4.CodeGroh) + " AND \n  ";
             }
-            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equals)
+            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equal)
             {
                 return " tbl_axFaktorHead.FK_tbl_axGroh4 = " + GeneralDAL.ShartStringEmpty(axFil.AzCodeGroh4.CodeGroh) + " AND \n  ";
             }
@@ -478,7 +478,7 @@ namespace DALC.KharidForush.Report
             {
                 return " tbl_axFaktorHead.FK_tbl_IvAnbarHeader >= " + GeneralDAL.ShartNumberNULL0(axFil.AzAnbar.CodeAnbar) + " AND \n  tbl_axFaktorHead.FK_tbl_IvAnbarHeader <= " + GeneralDAL.ShartNumberNULL0(axFil.TaAnbar.CodeAnbar) + " AND \n  ";
             }
-            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equals)
+            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equal)
             {
                 return " tbl_axFaktorHead.FK_tbl_IvAnbarHeader = " + GeneralDAL.ShartNumberNULL0(axFil.AzAnbar.CodeAnbar) + " AND \n  ";
             }
@@ -505,7 +505,7 @@ namespace DALC.KharidForush.Report
             {
                 return " tbl_axFaktorArticle.FK_tbl_IvAnbarArticle >= " + GeneralDAL.ShartNumberNULL0(axFil.AzAnbarHavale.CodeAnbarType) + " AND \n  tbl_axFaktorArticle.FK_tbl_IvAnbarArticle <= " + GeneralDAL.ShartNumberNULL0(axFil.TaAnbarHavale.CodeAnbarType) + " AND \n  ";
             }
-            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equals)
+            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equal)
             {
                 return " tbl_axFaktorArticle.FK_tbl_IvAnbarArticle = " + GeneralDAL.ShartNumberNULL0(axFil.AzAnbarHavale.CodeAnbarType) + " AND \n  ";
             }
@@ -533,7 +533,7 @@ namespace DALC.KharidForush.Report
             {
                 return " tbl_axFaktorArticle.FK_tbl_axHesab >= " + GeneralDAL.ShartStringEmpty(axFil.AzCodeHesab.CodeHesab) + " AND \n  tbl_axFaktorArticle.FK_tbl_axHesab <= " + GeneralDAL.ShartStringEmpty(axFil.TaCodeHesab.CodeHesab) + " AND \n  ";
             }
-            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equals)
+            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equal)
             {
                 return " tbl_axFaktorArticle.FK_tbl_axHesab = " + GeneralDAL.ShartStringEmpty(axFil.AzCodeHesab.CodeHesab) + " AND \n  ";
             }
@@ -562,7 +562,7 @@ namespace DALC.KharidForush.Report
             {
                 return " tbl_axFaktorArticle.FK_tbl_axMarkaz1 >= " + GeneralDAL.ShartStringEmpty(axFil.AzCodeMarkaz1.CodeMarakez) + " AND \n  tbl_axFaktorArticle.FK_tbl_axMarkaz1 <= " + GeneralDAL.ShartStringEmpty(axFil.TaCodeMarkaz1.CodeMarakez) + " AND \n  ";
             }
-            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equals)
+            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equal)
             {
                 return " tbl_axFaktorArticle.FK_tbl_axMarkaz1 = " + GeneralDAL.ShartStringEmpty(axFil.AzCodeMarkaz1.CodeMarakez) + " AND \n  ";
             }
@@ -590,7 +590,7 @@ namespace DALC.KharidForush.Report
             {
                 return " tbl_axFaktorArticle.FK_tbl_axMarkaz2 >= " + GeneralDAL.ShartStringEmpty(axFil.AzCodeMarkaz2.CodeMarakez) + " AND \n  tbl_axFaktorArticle.FK_tbl_axMarkaz2 <= " + GeneralDAL.ShartStringEmpty(axFil.TaCodeMarkaz2.CodeMarakez) + " AND \n  ";
             }
-            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equals)
+            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equal)
             {
                 return " tbl_axFaktorArticle.FK_tbl_axMarkaz2 = " + GeneralDAL.ShartStringEmpty(axFil.AzCodeMarkaz2.CodeMarakez) + " AND \n  ";
             }
@@ -618,7 +618,7 @@ namespace DALC.KharidForush.Report
             {
                 return " tbl_axFaktorArticle.FK_tbl_axMarkaz3 >= " + GeneralDAL.ShartStringEmpty(axFil.AzCodeMarkaz3.CodeMarakez) + " AND \n  tbl_axFaktorArticle.FK_tbl_axMarkaz3 <= " + GeneralDAL.ShartStringEmpty(axFil.TaCodeMarkaz3.CodeMarakez) + " AND \n  ";
             }
-            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equals)
+            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equal)
             {
                 return " tbl_axFaktorArticle.FK_tbl_axMarkaz3 = " + GeneralDAL.ShartStringEmpty(axFil.AzCodeMarkaz3.CodeMarakez) + " AND \n  ";
             }
@@ -646,7 +646,7 @@ namespace DALC.KharidForush.Report
             {
                 return " tbl_axFaktorArticle.FK_tbl_axKalaha >= " + GeneralDAL.ShartStringEmpty(axFil.AzCodeKala.Code_Kala) + " AND \n  tbl_axFaktorArticle.FK_tbl_axKalaha <= " + GeneralDAL.ShartStringEmpty(axFil.TaCodeKala.Code_Kala) + " AND \n  ";
             }
-            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equals)
+            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equal)
             {
                 return " tbl_axFaktorArticle.FK_tbl_axKalaha = " + GeneralDAL.ShartStringEmpty(axFil.AzCodeKala.Code_Kala) + " AND \n  ";
             }
@@ -671,7 +671,7 @@ namespace DALC.KharidForush.Report
             {
                 return " tbl_axFaktorHead.Num1 >= " + axFil.AzFaktorHead.Num1.ToString() + " AND \n   tbl_axFaktorHead.Num1 <= " + axFil.TaFaktorHead.Num1.ToString() + " AND \n  ";
             }
-            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equals)
+            else if (axReportFilterNewState == ShartCheckMode.ShartModeStateDALC.Equal)
             {
                 return " tbl_axFaktorHead.Num1 = " + axFil.AzFaktorHead.Num1.ToString() + " AND \n  ";
             }
