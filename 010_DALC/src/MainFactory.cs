@@ -5,7 +5,7 @@ using CL.EntityClasses;
 using CL.EntityClasses.Workflow.Order.Sale;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Entities;
-using cynevo  .Setup.Utility.cynevoUtility;
+using static cynevo  .Setup.Utility.cynevoUtility;
 using DALC.Workflow.Order.Sale;
 
 namespace DALC
@@ -59,16 +59,16 @@ namespace DALC
             o.Lines.ForEach(line => {
                 switch(line.Type)
                     {
-                    case(WorkflowType.Predicate):
+                    case(WorkflowType.ACTION):
                         Action(line);
                         break;
-                    case (WorkflowType.Milestone):
+                    case (WorkflowType.WFID):
                         break;
-                    case (WorkflowType.AppendingOrder):
+                    case (WorkflowType.IF):
                         break;
-                    case (WorkflowType.Condition):
+                    case (WorkflowType.ELSEIF):
                         break;
-                    case (WorkflowType.NonCondition):
+                    case (WorkflowType.ELSE):
                         break;
                     default:
                         break;
