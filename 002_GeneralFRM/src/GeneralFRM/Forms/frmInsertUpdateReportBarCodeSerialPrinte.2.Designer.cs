@@ -6,7 +6,6 @@ namespace GeneralFRM.Forms
 {
     public partial class frmInsertUpdateReportBarCodeSerialPrinte : FormAmin
     {
-        private System.ComponentModel.IContainer components = null;
         private void SetPic(System.Windows.Forms.PictureBox picture, string strImage)
         {
             try
@@ -236,16 +235,6 @@ namespace GeneralFRM.Forms
         {
             SetFontToForm(this.txtHeadTozihatFontName, this.txtHeadTozihatFontSize, this.ckHeadTozihatFontBold);
         }
-        #region Dispose
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-        #endregion
         private void btnGimat3KalaFontName_Click(object sender, EventArgs e)
         {
             SetFontToForm(this.txtGimat3KalaFontName, this.txtGimat3KalaFontSize, this.ckGimat3KalaFontBold);

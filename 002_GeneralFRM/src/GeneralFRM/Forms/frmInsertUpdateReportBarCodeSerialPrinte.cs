@@ -28,7 +28,6 @@ namespace GeneralFRM.Forms
                 this._strFileNameReport = value;
             }
         }
-        private System.ComponentModel.IContainer components = null;
         /// <summary>
         /// The argument becomes the file-name pattern that ReturnFileName fills in with the report
         /// number when saving.

@@ -970,7 +970,7 @@ namespace Acc.ControlForm
                 // An empty report path falls back to DaftarRoznamePrint.rpt in the reports folder.
                 if (string.IsNullOrEmpty(ReportFilePath))
                 {
-                    ReportFilePath = Paths.GetReportMasirFull() + "\\" + @"DaftarRoznamePrint.rpt";
+                    ReportFilePath = cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull() + "\\" + @"DaftarRoznamePrint.rpt";
                 }
 
                 if (File.Exists(ReportFilePath))
@@ -1025,7 +1025,7 @@ namespace Acc.ControlForm
                 // files.
                 if (string.IsNullOrEmpty(ReportFilePath))
                 {
-                    ReportFilePath = FileFolder.ReturnListFile(Paths.GetReportMasirFull(), "DaftarKolPrint*.RPT")[cynevo.Setup.Entities.ManageObject.DafaterKolFileSelected];
+                    ReportFilePath = FileFolder.ReturnListFile(cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull(), "DaftarKolPrint*.RPT")[cynevo.Setup.Entities.ManageObject.DafaterKolFileSelected];
                 }
 
                 if (File.Exists(ReportFilePath))
@@ -1559,7 +1559,7 @@ namespace Acc.ControlForm
 
                 ReportDocument RepDoc = new ReportDocument();
                 // ReturnReportName holds a file name only, which is joined to the reports folder.
-                string ReportFilePath = Paths.GetReportMasirFull() + @"\" + ReturnReportName;
+                string ReportFilePath = cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull() + @"\" + ReturnReportName;
 
                 if (File.Exists(ReportFilePath))
                 {
@@ -1612,7 +1612,7 @@ namespace Acc.ControlForm
 
                 ReportDocument RepDoc = new ReportDocument();
 
-                string ReportFilePath = Paths.GetReportMasirFull() + @"\" + ReturnReportName;
+                string ReportFilePath = cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull() + @"\" + ReturnReportName;
                 if (File.Exists(ReportFilePath))
                 {
                     RepDoc.Load(ReportFilePath);
@@ -1665,7 +1665,7 @@ namespace Acc.ControlForm
 
                 ReportDocument RepDoc = new ReportDocument();
 
-                string ReportFilePath = Paths.GetReportMasirFull() + @"\" + ReturnReportName;
+                string ReportFilePath = cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull() + @"\" + ReturnReportName;
                 if (File.Exists(ReportFilePath))
                 {
                     RepDoc.Load(ReportFilePath);
@@ -1836,7 +1836,7 @@ namespace Acc.ControlForm
 
                 ReportDocument RepDoc = new ReportDocument();
 
-                string ReportFilePath = Paths.GetReportMasirFull() + @"\" + ReturnReportName;
+                string ReportFilePath = cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull() + @"\" + ReturnReportName;
                 if (File.Exists(ReportFilePath))
                 {
                     RepDoc.Load(ReportFilePath);
@@ -1982,7 +1982,7 @@ namespace Acc.ControlForm
                 // GardeshFileSelected index.
                 if (string.IsNullOrEmpty(ReportFilePath))
                 {
-                    ReportFilePath = FileFolder.ReturnListFile(Paths.GetReportMasirFull(), "AsnadModatDarPrint*.RPT")[cynevo.Setup.Entities.ManageObject.GardeshFileSelected];
+                    ReportFilePath = FileFolder.ReturnListFile(cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull(), "AsnadModatDarPrint*.RPT")[cynevo.Setup.Entities.ManageObject.GardeshFileSelected];
                 }
 
                 if (File.Exists(ReportFilePath))
@@ -2146,7 +2146,7 @@ namespace Acc.ControlForm
                 string ReportFilePath = ReturnFilterReport.ReportItemReturn.MasirReport;
                 if (string.IsNullOrEmpty(ReportFilePath))
                 {
-                    ReportFilePath = FileFolder.ReturnListFile(Paths.GetReportMasirFull(), "GardeshPrint*.RPT")[cynevo.Setup.Entities.ManageObject.GardeshFileSelected];
+                    ReportFilePath = FileFolder.ReturnListFile(cynevo.Setup.Entities.ManageCTL.Paths.GetReportMasirFull(), "GardeshPrint*.RPT")[cynevo.Setup.Entities.ManageObject.GardeshFileSelected];
                 }
 
                 // When the file is missing this method shows no message and leaves the viewer

@@ -30,9 +30,6 @@ namespace Acc.KharidForush
 
         #region Properties
 
-        public CL.EntityClasses.frSefareshatList ReturnSefareshatList { get; set; }
-        public CL.General.FaktorType CurrentFaktorType { get; set; }
-        public FormSelectMode CurrentFormSelectMode { get; set; }
 
         /// <summary>
         /// Form-type code that the form code entered in codehaViewFaktorType must match before a
