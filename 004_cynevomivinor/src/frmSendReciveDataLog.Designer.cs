@@ -251,7 +251,7 @@ namespace cynevo.mivinor
             this.btnRefresh.CheckRoleClick = true;
             this.btnRefresh.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnRefresh.Image = ((System.Drawing.Image)(resources.GetObject("btnRefresh.Image")));
-            this.btnRefresh.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Update;
+            this.btnRefresh.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Edit;
             this.btnRefresh.KeyDownUp2Tab = false;
             this.btnRefresh.KeyLeftRight2DownUp = true;
             this.btnRefresh.Location = new System.Drawing.Point(3, 329);

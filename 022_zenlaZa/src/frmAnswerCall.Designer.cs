@@ -32,7 +32,7 @@ namespace zenlaZa
 			this.buttonAmin1.CheckRoleClick = true;
 			this.buttonAmin1.ForeColor = System.Drawing.Color.Green;
 			this.buttonAmin1.Image = ((System.Drawing.Image)(resources.GetObject("buttonAmin1.Image")));
-			this.buttonAmin1.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Accept;
+			this.buttonAmin1.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
 			this.buttonAmin1.KeyDownUp2Tab = false;
 			this.buttonAmin1.KeyLeftRight2DownUp = true;
 			this.buttonAmin1.Location = new System.Drawing.Point(247, 121);
@@ -49,7 +49,7 @@ namespace zenlaZa
 			this.buttonAmin2.CheckRoleClick = true;
 			this.buttonAmin2.ForeColor = System.Drawing.Color.Red;
 			this.buttonAmin2.Image = ((System.Drawing.Image)(resources.GetObject("buttonAmin2.Image")));
-			this.buttonAmin2.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+			this.buttonAmin2.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
 			this.buttonAmin2.KeyDownUp2Tab = false;
 			this.buttonAmin2.KeyLeftRight2DownUp = true;
 			this.buttonAmin2.Location = new System.Drawing.Point(8, 121);

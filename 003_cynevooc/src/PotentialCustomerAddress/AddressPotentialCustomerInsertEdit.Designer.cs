@@ -789,7 +789,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(12, 365);
@@ -806,7 +806,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.oK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(241, 365);

@@ -282,7 +282,7 @@ namespace Acc.Pay.Hogugi
             this.btnNewVam.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNewVam.CheckRoleClick = true;
             this.btnNewVam.Image = ((System.Drawing.Image)(resources.GetObject("btnNewVam.Image")));
-            this.btnNewVam.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.RefreshBlueGIcon;
+            this.btnNewVam.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Refresh;
             this.btnNewVam.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewVam.KeyDownUp2Tab = false;
             this.btnNewVam.KeyLeftRight2DownUp = true;

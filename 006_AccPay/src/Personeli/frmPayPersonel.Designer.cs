@@ -1603,7 +1603,7 @@ namespace Acc.Pay.Personeli
             this.btnNewCode.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.btnNewCode.CheckRoleClick = true;
             this.btnNewCode.Image = (Image) resources.GetObject("btnNewCode.Image");
-            this.btnNewCode.ImageTypeButtonCynevo = IconTypeButtonFennotro.AddIcon;
+            this.btnNewCode.ImageTypeButtonCynevo = IconTypeButtonFennotro.New;
             this.btnNewCode.ImeMode = ImeMode.NoControl;
             this.btnNewCode.KeyDownUp2Tab = false;
             this.btnNewCode.KeyLeftRight2DownUp = true;
@@ -1620,7 +1620,7 @@ namespace Acc.Pay.Personeli
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Image = (Image) resources.GetObject("btnCancel.Image");
-            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.ExitIcon;
+            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -1636,7 +1636,7 @@ namespace Acc.Pay.Personeli
             this.btnDelete.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = (Image) resources.GetObject("btnDelete.Image");
-            this.btnDelete.ImageTypeButtonCynevo = IconTypeButtonFennotro.EditDeleteIcon;
+            this.btnDelete.ImageTypeButtonCynevo = IconTypeButtonFennotro.Edit;
             this.btnDelete.ImeMode = ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -1652,7 +1652,7 @@ namespace Acc.Pay.Personeli
             this.btnOk.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = (Image) resources.GetObject("btnOk.Image");
-            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.OkIcon;
+            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -1669,7 +1669,7 @@ namespace Acc.Pay.Personeli
             this.btnFire.CheckRoleClick = true;
             this.btnFire.DialogResult = DialogResult.Cancel;
             this.btnFire.Image = (Image) resources.GetObject("btnFire.Image");
-            this.btnFire.ImageTypeButtonCynevo = IconTypeButtonFennotro.FireIcon;
+            this.btnFire.ImageTypeButtonCynevo = IconTypeButtonFennotro.None;
             this.btnFire.ImeMode = ImeMode.NoControl;
             this.btnFire.KeyDownUp2Tab = false;
             this.btnFire.KeyLeftRight2DownUp = true;
@@ -1686,7 +1686,7 @@ namespace Acc.Pay.Personeli
             this.btnDeleteFire.CheckRoleClick = true;
             this.btnDeleteFire.DialogResult = DialogResult.Cancel;
             this.btnDeleteFire.Image = (Image) resources.GetObject("btnDeleteFire.Image");
-            this.btnDeleteFire.ImageTypeButtonCynevo = IconTypeButtonFennotro.EditDeleteIcon;
+            this.btnDeleteFire.ImageTypeButtonCynevo = IconTypeButtonFennotro.Edit;
             this.btnDeleteFire.ImeMode = ImeMode.NoControl;
             this.btnDeleteFire.KeyDownUp2Tab = false;
             this.btnDeleteFire.KeyLeftRight2DownUp = true;

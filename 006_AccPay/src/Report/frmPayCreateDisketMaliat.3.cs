@@ -173,7 +173,7 @@ namespace Acc.Pay.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -192,7 +192,7 @@ namespace Acc.Pay.Report
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Tick;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -2257,7 +2257,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField1
             // 
-            this.clmnField1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField1.Filtering = true;
@@ -2281,7 +2281,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField2
             // 
-            this.clmnField2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField2.Filtering = true;
@@ -2304,7 +2304,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField3
             // 
-            this.clmnField3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField3.Filtering = true;
@@ -2327,7 +2327,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField4
             // 
-            this.clmnField4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField4.Filtering = true;
@@ -2350,7 +2350,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField5
             // 
-            this.clmnField5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField5.Filtering = true;
@@ -2373,7 +2373,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField6
             // 
-            this.clmnField6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField6.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField6.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField6.Filtering = true;
@@ -2396,7 +2396,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField7
             // 
-            this.clmnField7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField7.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField7.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField7.Filtering = true;
@@ -2419,7 +2419,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField8
             // 
-            this.clmnField8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField8.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField8.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField8.Filtering = true;
@@ -2442,7 +2442,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField9
             // 
-            this.clmnField9.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField9.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField9.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField9.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField9.Filtering = true;
@@ -2465,7 +2465,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField10
             // 
-            this.clmnField10.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField10.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField10.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField10.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField10.Filtering = true;
@@ -2488,7 +2488,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField11
             // 
-            this.clmnField11.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField11.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField11.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField11.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField11.Filtering = true;
@@ -2511,7 +2511,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField12
             // 
-            this.clmnField12.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField12.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField12.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField12.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField12.Filtering = true;
@@ -2534,7 +2534,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField13
             // 
-            this.clmnField13.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField13.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField13.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField13.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField13.Filtering = true;
@@ -2557,7 +2557,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField14
             // 
-            this.clmnField14.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField14.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField14.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField14.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField14.Filtering = true;
@@ -2580,7 +2580,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField15
             // 
-            this.clmnField15.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField15.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField15.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField15.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField15.Filtering = true;
@@ -2603,7 +2603,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField16
             // 
-            this.clmnField16.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField16.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField16.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField16.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField16.Filtering = true;
@@ -2626,7 +2626,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField17
             // 
-            this.clmnField17.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField17.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField17.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField17.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField17.Filtering = true;
@@ -2650,7 +2650,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField18
             // 
-            this.clmnField18.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField18.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField18.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField18.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField18.Filtering = true;
@@ -2674,7 +2674,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField19
             // 
-            this.clmnField19.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField19.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField19.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField19.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField19.Filtering = true;
@@ -2698,7 +2698,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField20
             // 
-            this.clmnField20.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField20.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField20.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField20.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField20.Filtering = true;
@@ -2722,7 +2722,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField21
             // 
-            this.clmnField21.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField21.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField21.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField21.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField21.Filtering = true;
@@ -2746,7 +2746,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField22
             // 
-            this.clmnField22.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField22.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField22.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField22.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField22.Filtering = true;
@@ -2770,7 +2770,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField23
             // 
-            this.clmnField23.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField23.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField23.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField23.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField23.Filtering = true;
@@ -2794,7 +2794,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField24
             // 
-            this.clmnField24.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField24.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField24.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField24.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField24.Filtering = true;
@@ -2818,7 +2818,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField25
             // 
-            this.clmnField25.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField25.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField25.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField25.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField25.Filtering = true;
@@ -2842,7 +2842,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField26
             // 
-            this.clmnField26.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField26.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField26.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField26.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField26.Filtering = true;
@@ -2866,7 +2866,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField27
             // 
-            this.clmnField27.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField27.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField27.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField27.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField27.Filtering = true;
@@ -2890,7 +2890,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField28
             // 
-            this.clmnField28.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField28.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField28.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField28.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField28.Filtering = true;
@@ -2914,7 +2914,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField29
             // 
-            this.clmnField29.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField29.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField29.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField29.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField29.Filtering = true;
@@ -2938,7 +2938,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField30
             // 
-            this.clmnField30.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField30.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField30.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField30.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField30.Filtering = true;
@@ -2962,7 +2962,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField31
             // 
-            this.clmnField31.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField31.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField31.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField31.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField31.Filtering = true;
@@ -2986,7 +2986,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField32
             // 
-            this.clmnField32.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField32.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField32.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField32.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField32.Filtering = true;
@@ -3010,7 +3010,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField33
             // 
-            this.clmnField33.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField33.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField33.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField33.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField33.Filtering = true;
@@ -3034,7 +3034,7 @@ namespace Acc.Pay.Report
             // 
             // clmnField34
             // 
-            this.clmnField34.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField34.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField34.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField34.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField34.Filtering = true;

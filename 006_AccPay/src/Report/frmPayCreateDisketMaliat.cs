@@ -188,25 +188,25 @@ namespace Acc.Pay.Report
             _DaftarMaliat= cynevo.code.CynevoCode.PayDaftarMaliat.ReturnDaftarMaliat(_CodeDaftarMaliat.ToString(), _DateAsar);
 
             //این قسمت به این دلیل گذاشته شده است که امکان وارد کردن مبالغ منفی مقادیر کلی در گرید ایجاد شود
-            clmnField17.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnField18.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnField19.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnField20.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnField21.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnField22.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnField23.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnField24.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnField25.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnField26.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnField27.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnField28.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnField29.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnField30.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnField31.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnField32.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnField33.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnField34.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnField34.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnField17.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnField18.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnField19.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnField20.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnField21.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnField22.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnField23.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnField24.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnField25.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnField26.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnField27.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnField28.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnField29.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnField30.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnField31.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnField32.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnField33.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnField34.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnField34.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
             // Order matters: both Load methods fill _dtSet and the two summary entities, and only
             // then do the Fetch methods copy them onto the screen. Calling a Fetch method first

@@ -176,7 +176,7 @@ namespace Acc.Pay.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -194,7 +194,7 @@ namespace Acc.Pay.Report
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -670,7 +670,7 @@ namespace Acc.Pay.Report
             this.dgvP.RowHeadersDefaultCellStyle = dataGridViewCellStyle4;
             this.dgvP.Size = new System.Drawing.Size(698, 338);
             this.dgvP.TabIndex = 0;
-            this.clmnP1_Noe_Tabeiat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP1_Noe_Tabeiat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP1_Noe_Tabeiat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP1_Noe_Tabeiat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP1_Noe_Tabeiat.Filtering = true;
@@ -703,7 +703,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP3_CodeMelli
             // 
-            this.clmnP3_CodeMelli.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP3_CodeMelli.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP3_CodeMelli.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP3_CodeMelli.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP3_CodeMelli.Filtering = true;
@@ -725,7 +725,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP4_Name
             // 
-            this.clmnP4_Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP4_Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP4_Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP4_Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP4_Name.Filtering = true;
@@ -747,7 +747,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP5_Family
             // 
-            this.clmnP5_Family.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP5_Family.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP5_Family.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP5_Family.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP5_Family.Filtering = true;
@@ -769,7 +769,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP6_Keshvar
             // 
-            this.clmnP6_Keshvar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP6_Keshvar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP6_Keshvar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP6_Keshvar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP6_Keshvar.Filtering = true;
@@ -791,7 +791,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP7_ShenaseKarmand
             // 
-            this.clmnP7_ShenaseKarmand.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP7_ShenaseKarmand.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP7_ShenaseKarmand.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP7_ShenaseKarmand.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP7_ShenaseKarmand.Filtering = true;
@@ -813,7 +813,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP8_Madrak
             // 
-            this.clmnP8_Madrak.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP8_Madrak.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP8_Madrak.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP8_Madrak.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP8_Madrak.Filtering = true;
@@ -835,7 +835,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP9_Semat
             // 
-            this.clmnP9_Semat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP9_Semat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP9_Semat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP9_Semat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP9_Semat.Filtering = true;
@@ -857,7 +857,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP10_Noe_Bime
             // 
-            this.clmnP10_Noe_Bime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP10_Noe_Bime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP10_Noe_Bime.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP10_Noe_Bime.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP10_Noe_Bime.Filtering = true;
@@ -879,7 +879,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP11_NameBime
             // 
-            this.clmnP11_NameBime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP11_NameBime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP11_NameBime.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP11_NameBime.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP11_NameBime.Filtering = true;
@@ -901,7 +901,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP12_ShomareBime
             // 
-            this.clmnP12_ShomareBime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP12_ShomareBime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP12_ShomareBime.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP12_ShomareBime.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP12_ShomareBime.Filtering = true;
@@ -923,7 +923,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP13_CodePosti
             // 
-            this.clmnP13_CodePosti.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP13_CodePosti.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP13_CodePosti.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP13_CodePosti.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP13_CodePosti.Filtering = true;
@@ -945,7 +945,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP14_Adrress
             // 
-            this.clmnP14_Adrress.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP14_Adrress.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP14_Adrress.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP14_Adrress.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP14_Adrress.Filtering = true;
@@ -967,7 +967,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP15_DateEstekhdam
             // 
-            this.clmnP15_DateEstekhdam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP15_DateEstekhdam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP15_DateEstekhdam.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP15_DateEstekhdam.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP15_DateEstekhdam.Filtering = true;
@@ -989,7 +989,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP16_Noe_Estekhdam
             // 
-            this.clmnP16_Noe_Estekhdam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP16_Noe_Estekhdam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP16_Noe_Estekhdam.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP16_Noe_Estekhdam.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP16_Noe_Estekhdam.Filtering = true;
@@ -1011,7 +1011,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP17_MahalKhedmat
             // 
-            this.clmnP17_MahalKhedmat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP17_MahalKhedmat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP17_MahalKhedmat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP17_MahalKhedmat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP17_MahalKhedmat.Filtering = true;
@@ -1033,7 +1033,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP18_VazeiatMahalKhedmat
             // 
-            this.clmnP18_VazeiatMahalKhedmat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP18_VazeiatMahalKhedmat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP18_VazeiatMahalKhedmat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP18_VazeiatMahalKhedmat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP18_VazeiatMahalKhedmat.Filtering = true;
@@ -1055,7 +1055,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP19_Noe_Gharardad
             // 
-            this.clmnP19_Noe_Gharardad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP19_Noe_Gharardad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP19_Noe_Gharardad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP19_Noe_Gharardad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP19_Noe_Gharardad.Filtering = true;
@@ -1077,7 +1077,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP20_DateEnd
             // 
-            this.clmnP20_DateEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP20_DateEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP20_DateEnd.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP20_DateEnd.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP20_DateEnd.Filtering = true;
@@ -1099,7 +1099,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP21_VazeiatKarmand
             // 
-            this.clmnP21_VazeiatKarmand.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP21_VazeiatKarmand.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP21_VazeiatKarmand.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP21_VazeiatKarmand.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP21_VazeiatKarmand.Filtering = true;
@@ -1121,7 +1121,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP22_Mobile
             // 
-            this.clmnP22_Mobile.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP22_Mobile.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP22_Mobile.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP22_Mobile.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP22_Mobile.Filtering = true;
@@ -1143,7 +1143,7 @@ namespace Acc.Pay.Report
             // 
             // clmnP23_Email
             // 
-            this.clmnP23_Email.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnP23_Email.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnP23_Email.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP23_Email.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnP23_Email.Filtering = true;
@@ -1919,7 +1919,7 @@ namespace Acc.Pay.Report
             this.dgvH.RowHeadersDefaultCellStyle = dataGridViewCellStyle7;
             this.dgvH.Size = new System.Drawing.Size(698, 338);
             this.dgvH.TabIndex = 0;
-            this.clmnH1_CodeMelli.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH1_CodeMelli.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH1_CodeMelli.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH1_CodeMelli.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH1_CodeMelli.Filtering = true;
@@ -1942,7 +1942,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH2_Noe_Pardakht
             // 
-            this.clmnH2_Noe_Pardakht.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH2_Noe_Pardakht.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH2_Noe_Pardakht.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH2_Noe_Pardakht.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH2_Noe_Pardakht.Filtering = true;
@@ -1965,7 +1965,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH3_TedadMah
             // 
-            this.clmnH3_TedadMah.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH3_TedadMah.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH3_TedadMah.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH3_TedadMah.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH3_TedadMah.Filtering = true;
@@ -1988,7 +1988,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH4_IsLastHogug
             // 
-            this.clmnH4_IsLastHogug.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH4_IsLastHogug.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH4_IsLastHogug.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH4_IsLastHogug.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH4_IsLastHogug.Filtering = true;
@@ -2011,7 +2011,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH5_Noe_Arz
             // 
-            this.clmnH5_Noe_Arz.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH5_Noe_Arz.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH5_Noe_Arz.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH5_Noe_Arz.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH5_Noe_Arz.Filtering = true;
@@ -2034,7 +2034,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH6_NerkhTaseir
             // 
-            this.clmnH6_NerkhTaseir.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH6_NerkhTaseir.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH6_NerkhTaseir.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH6_NerkhTaseir.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH6_NerkhTaseir.Filtering = true;
@@ -2057,7 +2057,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH7_DateStart
             // 
-            this.clmnH7_DateStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH7_DateStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH7_DateStart.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH7_DateStart.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH7_DateStart.Filtering = true;
@@ -2080,7 +2080,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH8_DateEnd
             // 
-            this.clmnH8_DateEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH8_DateEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH8_DateEnd.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH8_DateEnd.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH8_DateEnd.Filtering = true;
@@ -2103,7 +2103,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH9_VazeiatKarmand
             // 
-            this.clmnH9_VazeiatKarmand.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH9_VazeiatKarmand.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH9_VazeiatKarmand.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH9_VazeiatKarmand.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH9_VazeiatKarmand.Filtering = true;
@@ -2126,7 +2126,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH10_VazeiatMahleKhedmat
             // 
-            this.clmnH10_VazeiatMahleKhedmat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH10_VazeiatMahleKhedmat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH10_VazeiatMahleKhedmat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH10_VazeiatMahleKhedmat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH10_VazeiatMahleKhedmat.Filtering = true;
@@ -2149,7 +2149,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH11_Field11
             // 
-            this.clmnH11_Field11.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH11_Field11.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH11_Field11.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH11_Field11.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH11_Field11.Filtering = true;
@@ -2173,7 +2173,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH12_Field12
             // 
-            this.clmnH12_Field12.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH12_Field12.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH12_Field12.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH12_Field12.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH12_Field12.Filtering = true;
@@ -2197,7 +2197,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH13_Field13
             // 
-            this.clmnH13_Field13.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH13_Field13.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH13_Field13.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH13_Field13.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH13_Field13.Filtering = true;
@@ -2221,7 +2221,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH14_Field14
             // 
-            this.clmnH14_Field14.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH14_Field14.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH14_Field14.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH14_Field14.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH14_Field14.Filtering = true;
@@ -2245,7 +2245,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH15_Field15
             // 
-            this.clmnH15_Field15.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH15_Field15.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH15_Field15.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH15_Field15.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH15_Field15.Filtering = true;
@@ -2269,7 +2269,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH16_Field16
             // 
-            this.clmnH16_Field16.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH16_Field16.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH16_Field16.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH16_Field16.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH16_Field16.Filtering = true;
@@ -2293,7 +2293,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH17_Field17
             // 
-            this.clmnH17_Field17.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH17_Field17.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH17_Field17.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH17_Field17.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH17_Field17.Filtering = true;
@@ -2317,7 +2317,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH18_Field18
             // 
-            this.clmnH18_Field18.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH18_Field18.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH18_Field18.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH18_Field18.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH18_Field18.Filtering = true;
@@ -2341,7 +2341,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH19_Field19
             // 
-            this.clmnH19_Field19.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH19_Field19.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH19_Field19.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH19_Field19.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH19_Field19.Filtering = true;
@@ -2365,7 +2365,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH20_Field20
             // 
-            this.clmnH20_Field20.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH20_Field20.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH20_Field20.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH20_Field20.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH20_Field20.Filtering = true;
@@ -2389,7 +2389,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH21_Field21
             // 
-            this.clmnH21_Field21.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH21_Field21.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH21_Field21.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH21_Field21.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH21_Field21.Filtering = true;
@@ -2413,7 +2413,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH22_Field22
             // 
-            this.clmnH22_Field22.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH22_Field22.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH22_Field22.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH22_Field22.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH22_Field22.Filtering = true;
@@ -2437,7 +2437,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH23_Field23
             // 
-            this.clmnH23_Field23.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH23_Field23.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH23_Field23.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH23_Field23.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH23_Field23.Filtering = true;
@@ -2461,7 +2461,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH24_Field24
             // 
-            this.clmnH24_Field24.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH24_Field24.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH24_Field24.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH24_Field24.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH24_Field24.Filtering = true;
@@ -2485,7 +2485,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH25_Field25
             // 
-            this.clmnH25_Field25.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH25_Field25.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH25_Field25.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH25_Field25.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH25_Field25.Filtering = true;
@@ -2509,7 +2509,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH26_Field26
             // 
-            this.clmnH26_Field26.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH26_Field26.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH26_Field26.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH26_Field26.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH26_Field26.Filtering = true;
@@ -2533,7 +2533,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH27_Field27
             // 
-            this.clmnH27_Field27.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH27_Field27.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH27_Field27.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH27_Field27.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH27_Field27.Filtering = true;
@@ -2557,7 +2557,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH28_Field28
             // 
-            this.clmnH28_Field28.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH28_Field28.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH28_Field28.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH28_Field28.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH28_Field28.Filtering = true;
@@ -2581,7 +2581,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH29_Field29
             // 
-            this.clmnH29_Field29.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH29_Field29.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH29_Field29.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH29_Field29.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH29_Field29.Filtering = true;
@@ -2605,7 +2605,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH30_Field30
             // 
-            this.clmnH30_Field30.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH30_Field30.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH30_Field30.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH30_Field30.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH30_Field30.Filtering = true;
@@ -2629,7 +2629,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH31_Field31
             // 
-            this.clmnH31_Field31.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH31_Field31.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH31_Field31.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH31_Field31.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH31_Field31.Filtering = true;
@@ -2653,7 +2653,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH32_Field32
             // 
-            this.clmnH32_Field32.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH32_Field32.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH32_Field32.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH32_Field32.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH32_Field32.Filtering = true;
@@ -2677,7 +2677,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH33_Field33
             // 
-            this.clmnH33_Field33.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH33_Field33.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH33_Field33.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH33_Field33.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH33_Field33.Filtering = true;
@@ -2702,7 +2702,7 @@ namespace Acc.Pay.Report
             // 
             // clmnH34_Field34
             // 
-            this.clmnH34_Field34.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnH34_Field34.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnH34_Field34.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH34_Field34.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnH34_Field34.Filtering = true;

@@ -49,7 +49,7 @@ namespace Acc.Pay.Report
                 this.clmnH6_NerkhTaseir };
             foreach (GridViewTextBoxColumnAmin column in numericColumns)
             {
-                column.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+                column.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             }
 
             GridViewTextBoxColumnAmin[] dateColumns = new GridViewTextBoxColumnAmin[] {

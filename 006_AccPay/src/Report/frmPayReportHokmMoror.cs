@@ -616,50 +616,50 @@ namespace Acc.Pay.Report
             #region ColumnValueType
 
             // Replaces the Unknown value type set in InitializeComponent for these columns.
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
-            clmnMablagHokmHogugRadif1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif6.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif7.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif8.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif9.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif10.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif11.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif12.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif13.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif14.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif15.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif16.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif17.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif18.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif19.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif20.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagJamHogugTalmenex.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagJamHogugPaye.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif6.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif7.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif8.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif9.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif10.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif11.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif12.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif13.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif14.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif15.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif16.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif17.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif18.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif19.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif20.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagSaghfKasrBedehiHesabdariPersonel.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagHokmHogugRadif1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif6.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif7.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif8.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif9.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif10.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif11.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif12.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif13.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif14.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif15.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif16.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif17.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif18.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif19.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif20.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagJamHogugTalmenex.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagJamHogugPaye.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif6.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif7.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif8.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif9.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif10.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif11.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif12.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif13.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif14.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif15.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif16.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif17.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif18.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif19.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif20.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagSaghfKasrBedehiHesabdariPersonel.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
             #endregion ColumnValueType
         }
 
@@ -901,7 +901,7 @@ namespace Acc.Pay.Report
             // 
             // clmnRadif
             // 
-            clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnRadif.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnRadif.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnRadif.Filtering = true;
@@ -923,7 +923,7 @@ namespace Acc.Pay.Report
             // 
             // clmnCodePersonel
             // 
-            clmnCodePersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnCodePersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnCodePersonel.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnCodePersonel.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnCodePersonel.Filtering = true;
@@ -945,7 +945,7 @@ namespace Acc.Pay.Report
             // clmnNamePersonel
             // 
             clmnNamePersonel.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            clmnNamePersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnNamePersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnNamePersonel.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNamePersonel.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNamePersonel.Filtering = true;
@@ -967,7 +967,7 @@ namespace Acc.Pay.Report
             // 
             // clmnNameGhararDad
             // 
-            clmnNameGhararDad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnNameGhararDad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnNameGhararDad.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNameGhararDad.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNameGhararDad.Filtering = true;
@@ -989,7 +989,7 @@ namespace Acc.Pay.Report
             // 
             // clmnDaftarMaliat_Name
             // 
-            clmnDaftarMaliat_Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnDaftarMaliat_Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnDaftarMaliat_Name.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnDaftarMaliat_Name.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnDaftarMaliat_Name.Filtering = true;
@@ -1010,7 +1010,7 @@ namespace Acc.Pay.Report
             // 
             // clmnDaftarBime_Name
             // 
-            clmnDaftarBime_Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnDaftarBime_Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnDaftarBime_Name.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnDaftarBime_Name.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnDaftarBime_Name.Filtering = true;
@@ -1031,7 +1031,7 @@ namespace Acc.Pay.Report
             // 
             // clmnNumHesab1
             // 
-            clmnNumHesab1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnNumHesab1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnNumHesab1.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNumHesab1.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNumHesab1.Filtering = true;
@@ -1052,7 +1052,7 @@ namespace Acc.Pay.Report
             // 
             // clmnNumHesab2
             // 
-            clmnNumHesab2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnNumHesab2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnNumHesab2.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNumHesab2.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNumHesab2.Filtering = true;
@@ -1073,7 +1073,7 @@ namespace Acc.Pay.Report
             // 
             // clmnNumHesab3
             // 
-            clmnNumHesab3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnNumHesab3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnNumHesab3.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNumHesab3.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNumHesab3.Filtering = true;
@@ -1094,7 +1094,7 @@ namespace Acc.Pay.Report
             // 
             // clmnFilter1
             // 
-            clmnFilter1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnFilter1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnFilter1.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnFilter1.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnFilter1.Filtering = true;
@@ -1116,7 +1116,7 @@ namespace Acc.Pay.Report
             // 
             // clmnFilter2
             // 
-            clmnFilter2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnFilter2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnFilter2.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnFilter2.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnFilter2.Filtering = true;
@@ -1138,7 +1138,7 @@ namespace Acc.Pay.Report
             // 
             // clmnFilter3
             // 
-            clmnFilter3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnFilter3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnFilter3.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnFilter3.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnFilter3.Filtering = true;
@@ -1160,7 +1160,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif1
             // 
-            clmnMablagHokmHogugRadif1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif1.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif1.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif1.Filtering = true;
@@ -1181,7 +1181,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif2
             // 
-            clmnMablagHokmHogugRadif2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif2.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif2.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif2.Filtering = true;
@@ -1202,7 +1202,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif3
             // 
-            clmnMablagHokmHogugRadif3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif3.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif3.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif3.Filtering = true;
@@ -1223,7 +1223,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif4
             // 
-            clmnMablagHokmHogugRadif4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif4.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif4.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif4.Filtering = true;
@@ -1244,7 +1244,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif5
             // 
-            clmnMablagHokmHogugRadif5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif5.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif5.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif5.Filtering = true;
@@ -1265,7 +1265,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif6
             // 
-            clmnMablagHokmHogugRadif6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif6.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif6.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif6.Filtering = true;
@@ -1286,7 +1286,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif7
             // 
-            clmnMablagHokmHogugRadif7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif7.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif7.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif7.Filtering = true;
@@ -1307,7 +1307,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif8
             // 
-            clmnMablagHokmHogugRadif8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif8.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif8.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif8.Filtering = true;
@@ -1328,7 +1328,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif9
             // 
-            clmnMablagHokmHogugRadif9.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif9.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif9.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif9.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif9.Filtering = true;
@@ -1349,7 +1349,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif10
             // 
-            clmnMablagHokmHogugRadif10.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif10.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif10.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif10.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif10.Filtering = true;
@@ -1370,7 +1370,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif11
             // 
-            clmnMablagHokmHogugRadif11.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif11.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif11.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif11.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif11.Filtering = true;
@@ -1391,7 +1391,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif12
             // 
-            clmnMablagHokmHogugRadif12.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif12.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif12.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif12.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif12.Filtering = true;
@@ -1412,7 +1412,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif13
             // 
-            clmnMablagHokmHogugRadif13.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif13.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif13.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif13.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif13.Filtering = true;
@@ -1433,7 +1433,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif14
             // 
-            clmnMablagHokmHogugRadif14.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif14.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif14.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif14.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif14.Filtering = true;
@@ -1454,7 +1454,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif15
             // 
-            clmnMablagHokmHogugRadif15.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif15.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif15.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif15.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif15.Filtering = true;
@@ -1475,7 +1475,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif16
             // 
-            clmnMablagHokmHogugRadif16.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif16.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif16.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif16.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif16.Filtering = true;
@@ -1496,7 +1496,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif17
             // 
-            clmnMablagHokmHogugRadif17.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif17.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif17.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif17.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif17.Filtering = true;
@@ -1517,7 +1517,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif18
             // 
-            clmnMablagHokmHogugRadif18.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif18.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif18.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif18.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif18.Filtering = true;
@@ -1538,7 +1538,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif19
             // 
-            clmnMablagHokmHogugRadif19.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif19.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif19.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif19.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif19.Filtering = true;
@@ -1559,7 +1559,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmHogugRadif20
             // 
-            clmnMablagHokmHogugRadif20.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif20.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif20.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif20.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif20.Filtering = true;
@@ -1580,7 +1580,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagJamHogugTalmenex
             // 
-            clmnMablagJamHogugTalmenex.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagJamHogugTalmenex.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagJamHogugTalmenex.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagJamHogugTalmenex.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagJamHogugTalmenex.Filtering = true;
@@ -1601,7 +1601,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagJamHogugPaye
             // 
-            clmnMablagJamHogugPaye.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagJamHogugPaye.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagJamHogugPaye.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagJamHogugPaye.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagJamHogugPaye.Filtering = true;
@@ -1622,7 +1622,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif1
             // 
-            clmnMablagHokmParametrRadif1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif1.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif1.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif1.Filtering = true;
@@ -1643,7 +1643,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif2
             // 
-            clmnMablagHokmParametrRadif2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif2.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif2.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif2.Filtering = true;
@@ -1664,7 +1664,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif3
             // 
-            clmnMablagHokmParametrRadif3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif3.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif3.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif3.Filtering = true;
@@ -1685,7 +1685,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif4
             // 
-            clmnMablagHokmParametrRadif4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif4.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif4.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif4.Filtering = true;
@@ -1706,7 +1706,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif5
             // 
-            clmnMablagHokmParametrRadif5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif5.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif5.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif5.Filtering = true;
@@ -1727,7 +1727,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif6
             // 
-            clmnMablagHokmParametrRadif6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif6.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif6.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif6.Filtering = true;
@@ -1748,7 +1748,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif7
             // 
-            clmnMablagHokmParametrRadif7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif7.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif7.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif7.Filtering = true;
@@ -1769,7 +1769,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif8
             // 
-            clmnMablagHokmParametrRadif8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif8.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif8.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif8.Filtering = true;
@@ -1790,7 +1790,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif9
             // 
-            clmnMablagHokmParametrRadif9.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif9.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif9.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif9.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif9.Filtering = true;
@@ -1811,7 +1811,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif10
             // 
-            clmnMablagHokmParametrRadif10.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif10.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif10.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif10.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif10.Filtering = true;
@@ -1832,7 +1832,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif11
             // 
-            clmnMablagHokmParametrRadif11.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif11.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif11.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif11.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif11.Filtering = true;
@@ -1853,7 +1853,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif12
             // 
-            clmnMablagHokmParametrRadif12.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif12.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif12.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif12.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif12.Filtering = true;
@@ -1874,7 +1874,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif13
             // 
-            clmnMablagHokmParametrRadif13.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif13.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif13.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif13.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif13.Filtering = true;
@@ -1895,7 +1895,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif14
             // 
-            clmnMablagHokmParametrRadif14.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif14.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif14.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif14.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif14.Filtering = true;
@@ -1916,7 +1916,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif15
             // 
-            clmnMablagHokmParametrRadif15.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif15.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif15.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif15.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif15.Filtering = true;
@@ -1937,7 +1937,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif16
             // 
-            clmnMablagHokmParametrRadif16.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif16.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif16.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif16.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif16.Filtering = true;
@@ -1958,7 +1958,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif17
             // 
-            clmnMablagHokmParametrRadif17.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif17.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif17.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif17.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif17.Filtering = true;
@@ -1979,7 +1979,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif18
             // 
-            clmnMablagHokmParametrRadif18.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif18.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif18.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif18.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif18.Filtering = true;
@@ -2000,7 +2000,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif19
             // 
-            clmnMablagHokmParametrRadif19.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif19.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif19.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif19.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif19.Filtering = true;
@@ -2021,7 +2021,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagHokmParametrRadif20
             // 
-            clmnMablagHokmParametrRadif20.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif20.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif20.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif20.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif20.Filtering = true;
@@ -2042,7 +2042,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMablagSaghfKasrBedehiHesabdariPersonel
             // 
-            clmnMablagSaghfKasrBedehiHesabdariPersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagSaghfKasrBedehiHesabdariPersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagSaghfKasrBedehiHesabdariPersonel.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagSaghfKasrBedehiHesabdariPersonel.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagSaghfKasrBedehiHesabdariPersonel.Filtering = true;
@@ -2141,7 +2141,7 @@ namespace Acc.Pay.Report
             // 
             // clmnSharhHokm
             // 
-            clmnSharhHokm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnSharhHokm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnSharhHokm.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnSharhHokm.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnSharhHokm.Filtering = true;

@@ -542,29 +542,29 @@ namespace Acc.Pay.Report
 
             // Replaces the QNormal value type set in InitializeComponent for the row-number column
             // and the day-based columns; hour-based columns keep QNormal.
-            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.IntegerRadif;
-            this.clmnKarkardMahRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            this.clmnKarkardMahRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
 
-            this.clmnMamoriatRuzane1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnMamoriatRuzane2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnMamoriatRuzane3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnMamoriatRuzane4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnMamoriatRuzane5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnNobatKariRuzane1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnNobatKariRuzane2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnNobatKariRuzane3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnGibatRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnKasrKarRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnMorkhasiEstehghaghiRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnMorkhasiEstehlagiRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnMorkhasiTashvighiRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnMorkhasiBedonHogugRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnMorkhasiSayerRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnParametrRuzane1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnParametrRuzane2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnParametrRuzane3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnParametrRuzane4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
-            this.clmnParametrRuzane5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Srting4TypeNumber2Least;
+            this.clmnMamoriatRuzane1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnMamoriatRuzane2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnMamoriatRuzane3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnMamoriatRuzane4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnMamoriatRuzane5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnNobatKariRuzane1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnNobatKariRuzane2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnNobatKariRuzane3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnGibatRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnKasrKarRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnMorkhasiEstehghaghiRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnMorkhasiEstehlagiRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnMorkhasiTashvighiRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnMorkhasiBedonHogugRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnMorkhasiSayerRuzane.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnParametrRuzane1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnParametrRuzane2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnParametrRuzane3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnParametrRuzane4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            this.clmnParametrRuzane5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
         }
 
 
@@ -846,7 +846,7 @@ namespace Acc.Pay.Report
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -868,7 +868,7 @@ namespace Acc.Pay.Report
             // 
             // clmnCodePersonel
             // 
-            this.clmnCodePersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnCodePersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnCodePersonel.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodePersonel.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodePersonel.Filtering = true;
@@ -890,7 +890,7 @@ namespace Acc.Pay.Report
             // clmnNamePersonel
             // 
             this.clmnNamePersonel.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNamePersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnNamePersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNamePersonel.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNamePersonel.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNamePersonel.Filtering = true;
@@ -912,7 +912,7 @@ namespace Acc.Pay.Report
             // 
             // clmnNameGhararDad
             // 
-            this.clmnNameGhararDad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnNameGhararDad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNameGhararDad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameGhararDad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameGhararDad.Filtering = true;
@@ -934,7 +934,7 @@ namespace Acc.Pay.Report
             // 
             // clmnNumHesab1
             // 
-            this.clmnNumHesab1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnNumHesab1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNumHesab1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumHesab1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumHesab1.Filtering = true;
@@ -955,7 +955,7 @@ namespace Acc.Pay.Report
             // 
             // clmnNumHesab2
             // 
-            this.clmnNumHesab2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnNumHesab2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNumHesab2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumHesab2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumHesab2.Filtering = true;
@@ -976,7 +976,7 @@ namespace Acc.Pay.Report
             // 
             // clmnNumHesab3
             // 
-            this.clmnNumHesab3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnNumHesab3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNumHesab3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumHesab3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumHesab3.Filtering = true;
@@ -997,7 +997,7 @@ namespace Acc.Pay.Report
             // 
             // clmnFilter1
             // 
-            this.clmnFilter1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnFilter1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnFilter1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter1.Filtering = true;
@@ -1019,7 +1019,7 @@ namespace Acc.Pay.Report
             // 
             // clmnFilter2
             // 
-            this.clmnFilter2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnFilter2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnFilter2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter2.Filtering = true;
@@ -1041,7 +1041,7 @@ namespace Acc.Pay.Report
             // 
             // clmnFilter3
             // 
-            this.clmnFilter3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnFilter3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnFilter3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter3.Filtering = true;
@@ -1063,7 +1063,7 @@ namespace Acc.Pay.Report
             // 
             // clmnKarkardMahRuzane
             // 
-            this.clmnKarkardMahRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnKarkardMahRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKarkardMahRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKarkardMahRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKarkardMahRuzane.Filtering = true;
@@ -1084,7 +1084,7 @@ namespace Acc.Pay.Report
             // 
             // clmnKarkardMahSaati
             // 
-            this.clmnKarkardMahSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnKarkardMahSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKarkardMahSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKarkardMahSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKarkardMahSaati.Filtering = true;
@@ -1105,7 +1105,7 @@ namespace Acc.Pay.Report
             // 
             // clmnEzafeKariSaati1
             // 
-            this.clmnEzafeKariSaati1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnEzafeKariSaati1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnEzafeKariSaati1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati1.Filtering = true;
@@ -1126,7 +1126,7 @@ namespace Acc.Pay.Report
             // 
             // clmnEzafeKariSaati2
             // 
-            this.clmnEzafeKariSaati2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnEzafeKariSaati2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnEzafeKariSaati2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati2.Filtering = true;
@@ -1147,7 +1147,7 @@ namespace Acc.Pay.Report
             // 
             // clmnEzafeKariSaati3
             // 
-            this.clmnEzafeKariSaati3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnEzafeKariSaati3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnEzafeKariSaati3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati3.Filtering = true;
@@ -1168,7 +1168,7 @@ namespace Acc.Pay.Report
             // 
             // clmnEzafeKariSaati4
             // 
-            this.clmnEzafeKariSaati4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnEzafeKariSaati4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnEzafeKariSaati4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati4.Filtering = true;
@@ -1189,7 +1189,7 @@ namespace Acc.Pay.Report
             // 
             // clmnEzafeKariSaati5
             // 
-            this.clmnEzafeKariSaati5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnEzafeKariSaati5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnEzafeKariSaati5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEzafeKariSaati5.Filtering = true;
@@ -1210,7 +1210,7 @@ namespace Acc.Pay.Report
             // 
             // clmnGomeKariSaati
             // 
-            this.clmnGomeKariSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnGomeKariSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnGomeKariSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGomeKariSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGomeKariSaati.Filtering = true;
@@ -1231,7 +1231,7 @@ namespace Acc.Pay.Report
             // 
             // clmnTatilKariSaati
             // 
-            this.clmnTatilKariSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnTatilKariSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTatilKariSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTatilKariSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTatilKariSaati.Filtering = true;
@@ -1252,7 +1252,7 @@ namespace Acc.Pay.Report
             // 
             // clmnShabKariSaati
             // 
-            this.clmnShabKariSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnShabKariSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnShabKariSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnShabKariSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnShabKariSaati.Filtering = true;
@@ -1273,7 +1273,7 @@ namespace Acc.Pay.Report
             // 
             // clmnTakhirSaati
             // 
-            this.clmnTakhirSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnTakhirSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTakhirSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTakhirSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTakhirSaati.Filtering = true;
@@ -1294,7 +1294,7 @@ namespace Acc.Pay.Report
             // 
             // clmnTagilSaati
             // 
-            this.clmnTagilSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnTagilSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTagilSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTagilSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTagilSaati.Filtering = true;
@@ -1315,7 +1315,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMamoriatRuzane1
             // 
-            this.clmnMamoriatRuzane1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMamoriatRuzane1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMamoriatRuzane1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane1.Filtering = true;
@@ -1336,7 +1336,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMamoriatRuzane2
             // 
-            this.clmnMamoriatRuzane2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMamoriatRuzane2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMamoriatRuzane2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane2.Filtering = true;
@@ -1357,7 +1357,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMamoriatRuzane3
             // 
-            this.clmnMamoriatRuzane3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMamoriatRuzane3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMamoriatRuzane3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane3.Filtering = true;
@@ -1378,7 +1378,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMamoriatRuzane4
             // 
-            this.clmnMamoriatRuzane4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMamoriatRuzane4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMamoriatRuzane4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane4.Filtering = true;
@@ -1399,7 +1399,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMamoriatRuzane5
             // 
-            this.clmnMamoriatRuzane5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMamoriatRuzane5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMamoriatRuzane5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMamoriatRuzane5.Filtering = true;
@@ -1420,7 +1420,7 @@ namespace Acc.Pay.Report
             // 
             // clmnNobatKariRuzane1
             // 
-            this.clmnNobatKariRuzane1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnNobatKariRuzane1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNobatKariRuzane1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNobatKariRuzane1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNobatKariRuzane1.Filtering = true;
@@ -1441,7 +1441,7 @@ namespace Acc.Pay.Report
             // 
             // clmnNobatKariRuzane2
             // 
-            this.clmnNobatKariRuzane2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnNobatKariRuzane2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNobatKariRuzane2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNobatKariRuzane2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNobatKariRuzane2.Filtering = true;
@@ -1462,7 +1462,7 @@ namespace Acc.Pay.Report
             // 
             // clmnNobatKariRuzane3
             // 
-            this.clmnNobatKariRuzane3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnNobatKariRuzane3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNobatKariRuzane3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNobatKariRuzane3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNobatKariRuzane3.Filtering = true;
@@ -1483,7 +1483,7 @@ namespace Acc.Pay.Report
             // 
             // clmnGibatRuzane
             // 
-            this.clmnGibatRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnGibatRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnGibatRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGibatRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGibatRuzane.Filtering = true;
@@ -1504,7 +1504,7 @@ namespace Acc.Pay.Report
             // 
             // clmnKasrKarRuzane
             // 
-            this.clmnKasrKarRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnKasrKarRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKasrKarRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKasrKarRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKasrKarRuzane.Filtering = true;
@@ -1525,7 +1525,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMorkhasiEstehghaghiSaati
             // 
-            this.clmnMorkhasiEstehghaghiSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMorkhasiEstehghaghiSaati.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMorkhasiEstehghaghiSaati.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiEstehghaghiSaati.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiEstehghaghiSaati.Filtering = true;
@@ -1546,7 +1546,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMorkhasiEstehghaghiRuzane
             // 
-            this.clmnMorkhasiEstehghaghiRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMorkhasiEstehghaghiRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMorkhasiEstehghaghiRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiEstehghaghiRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiEstehghaghiRuzane.Filtering = true;
@@ -1567,7 +1567,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMorkhasiEstehlagiRuzane
             // 
-            this.clmnMorkhasiEstehlagiRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMorkhasiEstehlagiRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMorkhasiEstehlagiRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiEstehlagiRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiEstehlagiRuzane.Filtering = true;
@@ -1588,7 +1588,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMorkhasiTashvighiRuzane
             // 
-            this.clmnMorkhasiTashvighiRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMorkhasiTashvighiRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMorkhasiTashvighiRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiTashvighiRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiTashvighiRuzane.Filtering = true;
@@ -1609,7 +1609,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMorkhasiBedonHogugRuzane
             // 
-            this.clmnMorkhasiBedonHogugRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMorkhasiBedonHogugRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMorkhasiBedonHogugRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiBedonHogugRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiBedonHogugRuzane.Filtering = true;
@@ -1630,7 +1630,7 @@ namespace Acc.Pay.Report
             // 
             // clmnMorkhasiSayerRuzane
             // 
-            this.clmnMorkhasiSayerRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnMorkhasiSayerRuzane.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMorkhasiSayerRuzane.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiSayerRuzane.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMorkhasiSayerRuzane.Filtering = true;
@@ -1651,7 +1651,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrSaati1
             // 
-            this.clmnParametrSaati1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrSaati1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrSaati1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati1.Filtering = true;
@@ -1672,7 +1672,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrSaati2
             // 
-            this.clmnParametrSaati2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrSaati2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrSaati2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati2.Filtering = true;
@@ -1693,7 +1693,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrSaati3
             // 
-            this.clmnParametrSaati3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrSaati3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrSaati3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati3.Filtering = true;
@@ -1714,7 +1714,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrSaati4
             // 
-            this.clmnParametrSaati4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrSaati4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrSaati4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati4.Filtering = true;
@@ -1735,7 +1735,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrSaati5
             // 
-            this.clmnParametrSaati5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrSaati5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrSaati5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrSaati5.Filtering = true;
@@ -1756,7 +1756,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrRuzane1
             // 
-            this.clmnParametrRuzane1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrRuzane1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrRuzane1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane1.Filtering = true;
@@ -1777,7 +1777,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrRuzane2
             // 
-            this.clmnParametrRuzane2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrRuzane2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrRuzane2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane2.Filtering = true;
@@ -1798,7 +1798,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrRuzane3
             // 
-            this.clmnParametrRuzane3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrRuzane3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrRuzane3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane3.Filtering = true;
@@ -1819,7 +1819,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrRuzane4
             // 
-            this.clmnParametrRuzane4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrRuzane4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrRuzane4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane4.Filtering = true;
@@ -1840,7 +1840,7 @@ namespace Acc.Pay.Report
             // 
             // clmnParametrRuzane5
             // 
-            this.clmnParametrRuzane5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.QNormal;
+            this.clmnParametrRuzane5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnParametrRuzane5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnParametrRuzane5.Filtering = true;

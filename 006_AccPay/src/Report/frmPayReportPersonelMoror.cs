@@ -1794,18 +1794,18 @@ namespace Acc.Pay.Report
             clmnNameVaziat4.NameField = "Shogli_Vaziat4";
             clmnNameVaziat5.NameField = "Shogli_Vaziat5";
 
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.sInt;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             // Only the nine date columns, which are filled from the *Str fields, get the
             // DateTimeShamsi type. All other columns keep their default value type.
-            clmnDateStart.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateTimeShamsi;
-            clmnDateEnd.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateTimeShamsi;
-            clmnDateTavalod.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateTimeShamsi;
-            clmnDateSodor.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateTimeShamsi;
-            clmnDateAkhzeMadrak.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateTimeShamsi;
-            clmnDateStartSarbazi.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateTimeShamsi;
-            clmnDateEndSarbazi.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateTimeShamsi;
-            clmnDateGharadadStart.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateTimeShamsi;
-            clmnDateGharadadEnd.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateTimeShamsi;
+            clmnDateStart.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateEnd.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateTavalod.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateSodor.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateAkhzeMadrak.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateStartSarbazi.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateEndSarbazi.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateGharadadStart.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateGharadadEnd.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
         }
 
         #endregion Constractor

@@ -238,7 +238,7 @@ namespace Acc
             // 
             resources.ApplyResources(this.btnOk, "btnOk");
             this.btnOk.CheckRoleClick = true;
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro._Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Name = "btnOk";
@@ -250,7 +250,7 @@ namespace Acc
             // 
             resources.ApplyResources(this.btnNewCode, "btnNewCode");
             this.btnNewCode.CheckRoleClick = true;
-            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro._م_به_عنوان_یک_حساب_حسابهای_تفصیلی_دیگر_بسازید;
+            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.None;
             this.btnNewCode.KeyDownUp2Tab = false;
             this.btnNewCode.KeyLeftRight2DownUp = true;
             this.btnNewCode.Name = "btnNewCode";
@@ -273,7 +273,7 @@ namespace Acc
             // 
             resources.ApplyResources(this.btnDelete, "btnDelete");
             this.btnDelete.CheckRoleClick = true;
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro._Delete_By_AcountCode;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Name = "btnDelete";
@@ -285,7 +285,7 @@ namespace Acc
             // 
             resources.ApplyResources(this.btnCancel, "btnCancel");
             this.btnCancel.CheckRoleClick = true;
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro._Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Name = "btnCancel";

@@ -522,7 +522,7 @@ namespace Acc
             this.btnNewBarCode.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right))));
             this.btnNewBarCode.CheckRoleClick = false;
             this.btnNewBarCode.Image = ((System.Drawing.Image)(resources.GetObject("btnNewBarCode.Image")));
-            this.btnNewBarCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnNewBarCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnNewBarCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewBarCode.KeyDownUp2Tab = false;
             this.btnNewBarCode.KeyLeftRight2DownUp = true;
@@ -582,7 +582,7 @@ namespace Acc
             this.btnOtherBarcode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOtherBarcode.CheckRoleClick = false;
             this.btnOtherBarcode.Image = ((System.Drawing.Image)(resources.GetObject("btnOtherBarcode.Image")));
-            this.btnOtherBarcode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Other;
+            this.btnOtherBarcode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.None;
             this.btnOtherBarcode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOtherBarcode.KeyDownUp2Tab = false;
             this.btnOtherBarcode.KeyLeftRight2DownUp = true;

@@ -228,7 +228,7 @@ namespace Acc
                 // 
                 // clmnNum1
                 // 
-                this.clmnNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnNum1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNum1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNum1.Filtering = true;
@@ -258,7 +258,7 @@ namespace Acc
                 // 
                 // clmnNum2
                 // 
-                this.clmnNum2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnNum2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnNum2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNum2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNum2.Filtering = true;
@@ -282,7 +282,7 @@ namespace Acc
                 // 
                 // clmnNum3
                 // 
-                this.clmnNum3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnNum3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnNum3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNum3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNum3.Filtering = true;
@@ -306,7 +306,7 @@ namespace Acc
                 // 
                 // clmnDate
                 // 
-                this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDate.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate.Filtering = true;
@@ -330,7 +330,7 @@ namespace Acc
                 // 
                 // clmnNumSefareshat
                 // 
-                this.clmnNumSefareshat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnNumSefareshat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnNumSefareshat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNumSefareshat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNumSefareshat.Filtering = true;
@@ -353,7 +353,7 @@ namespace Acc
                 // 
                 // clmnNumFaktor
                 // 
-                this.clmnNumFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnNumFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnNumFaktor.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNumFaktor.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNumFaktor.Filtering = true;
@@ -377,7 +377,7 @@ namespace Acc
                 // 
                 // clmnDateFaktor
                 // 
-                this.clmnDateFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDateFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDateFaktor.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDateFaktor.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDateFaktor.Filtering = true;
@@ -401,7 +401,7 @@ namespace Acc
                 // 
                 // clmnSerialKala
                 // 
-                this.clmnSerialKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnSerialKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnSerialKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSerialKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSerialKala.Filtering = true;
@@ -424,7 +424,7 @@ namespace Acc
                 // 
                 // clmnNameKala
                 // 
-                this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnNameKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNameKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNameKala.Filtering = true;
@@ -447,7 +447,7 @@ namespace Acc
                 // 
                 // clmnDate1
                 // 
-                this.clmnDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDate1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate1.Filtering = true;
@@ -471,7 +471,7 @@ namespace Acc
                 // 
                 // clmnDate2
                 // 
-                this.clmnDate2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDate2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDate2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate2.Filtering = true;
@@ -495,7 +495,7 @@ namespace Acc
                 // 
                 // clmnDate3
                 // 
-                this.clmnDate3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDate3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDate3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate3.Filtering = true;
@@ -519,7 +519,7 @@ namespace Acc
                 // 
                 // clmnDate4
                 // 
-                this.clmnDate4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDate4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDate4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate4.Filtering = true;
@@ -543,7 +543,7 @@ namespace Acc
                 // 
                 // clmnDate5
                 // 
-                this.clmnDate5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDate5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDate5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate5.Filtering = true;
@@ -567,7 +567,7 @@ namespace Acc
                 // 
                 // clmnDate6
                 // 
-                this.clmnDate6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDate6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDate6.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate6.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate6.Filtering = true;
@@ -591,7 +591,7 @@ namespace Acc
                 // 
                 // clmnDate7
                 // 
-                this.clmnDate7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDate7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDate7.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate7.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate7.Filtering = true;
@@ -615,7 +615,7 @@ namespace Acc
                 // 
                 // clmnDate8
                 // 
-                this.clmnDate8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDate8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDate8.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate8.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate8.Filtering = true;
@@ -639,7 +639,7 @@ namespace Acc
                 // 
                 // clmnPotentialCustomer
                 // 
-                this.clmnPotentialCustomer.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnPotentialCustomer.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnPotentialCustomer.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnPotentialCustomer.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnPotentialCustomer.Filtering = true;
@@ -661,7 +661,7 @@ namespace Acc
                 // 
                 // clmnGrp1
                 // 
-                this.clmnGrp1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnGrp1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnGrp1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp1.Filtering = true;
@@ -684,7 +684,7 @@ namespace Acc
                 // 
                 // clmnGrp2
                 // 
-                this.clmnGrp2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnGrp2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnGrp2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp2.Filtering = true;
@@ -707,7 +707,7 @@ namespace Acc
                 // 
                 // clmnGrp3
                 // 
-                this.clmnGrp3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnGrp3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnGrp3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp3.Filtering = true;
@@ -730,7 +730,7 @@ namespace Acc
                 // 
                 // clmnGrp4
                 // 
-                this.clmnGrp4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnGrp4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnGrp4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp4.Filtering = true;
@@ -753,7 +753,7 @@ namespace Acc
                 // 
                 // clmnGrp5
                 // 
-                this.clmnGrp5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnGrp5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnGrp5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp5.Filtering = true;
@@ -776,7 +776,7 @@ namespace Acc
                 // 
                 // clmnGrp6
                 // 
-                this.clmnGrp6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnGrp6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnGrp6.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp6.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp6.Filtering = true;
@@ -799,7 +799,7 @@ namespace Acc
                 // 
                 // clmnGrp7
                 // 
-                this.clmnGrp7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnGrp7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnGrp7.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp7.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp7.Filtering = true;
@@ -822,7 +822,7 @@ namespace Acc
                 // 
                 // clmnGrp8
                 // 
-                this.clmnGrp8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnGrp8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnGrp8.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp8.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp8.Filtering = true;
@@ -845,7 +845,7 @@ namespace Acc
                 // 
                 // clmnFilter1Name
                 // 
-                this.clmnFilter1Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnFilter1Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnFilter1Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter1Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter1Name.Filtering = true;
@@ -867,7 +867,7 @@ namespace Acc
                 // 
                 // clmnFilter2Name
                 // 
-                this.clmnFilter2Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnFilter2Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnFilter2Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter2Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter2Name.Filtering = true;
@@ -889,7 +889,7 @@ namespace Acc
                 // 
                 // clmnFilter3Name
                 // 
-                this.clmnFilter3Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnFilter3Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnFilter3Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter3Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter3Name.Filtering = true;
@@ -911,7 +911,7 @@ namespace Acc
                 // 
                 // clmnFilter4Name
                 // 
-                this.clmnFilter4Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnFilter4Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnFilter4Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter4Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter4Name.Filtering = true;
@@ -933,7 +933,7 @@ namespace Acc
                 // 
                 // clmnFilter5Name
                 // 
-                this.clmnFilter5Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnFilter5Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnFilter5Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter5Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter5Name.Filtering = true;
@@ -955,7 +955,7 @@ namespace Acc
                 // 
                 // clmnErorSharh
                 // 
-                this.clmnErorSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnErorSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnErorSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnErorSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnErorSharh.Filtering = true;
@@ -977,7 +977,7 @@ namespace Acc
                 // 
                 // clmnStateSharh
                 // 
-                this.clmnStateSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnStateSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnStateSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnStateSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnStateSharh.Filtering = true;
@@ -1000,7 +1000,7 @@ namespace Acc
                 // clmnTozihat
                 // 
                 this.clmnTozihat.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-                this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnTozihat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnTozihat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnTozihat.Filtering = true;
@@ -1023,7 +1023,7 @@ namespace Acc
                 // 
                 // clmnSharh1
                 // 
-                this.clmnSharh1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnSharh1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnSharh1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSharh1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSharh1.Filtering = true;
@@ -1048,7 +1048,7 @@ namespace Acc
                 // 
                 // clmnSharh2
                 // 
-                this.clmnSharh2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnSharh2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnSharh2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSharh2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSharh2.Filtering = true;
@@ -1073,7 +1073,7 @@ namespace Acc
                 // 
                 // clmnSharh3
                 // 
-                this.clmnSharh3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnSharh3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnSharh3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSharh3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSharh3.Filtering = true;
@@ -1098,7 +1098,7 @@ namespace Acc
                 // 
                 // clmnSharh4
                 // 
-                this.clmnSharh4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnSharh4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnSharh4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSharh4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSharh4.Filtering = true;
@@ -1123,7 +1123,7 @@ namespace Acc
                 // 
                 // clmnTedad1
                 // 
-                this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnTedad1.Filtering = true;
@@ -1147,7 +1147,7 @@ namespace Acc
                 // 
                 // clmnTedad2
                 // 
-                this.clmnTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnTedad2.Filtering = true;
@@ -1171,7 +1171,7 @@ namespace Acc
                 // 
                 // clmnMablagAghlam
                 // 
-                this.clmnMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnMablagAghlam.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnMablagAghlam.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnMablagAghlam.Filtering = true;
@@ -1194,7 +1194,7 @@ namespace Acc
                 // 
                 // clmnMablagMande
                 // 
-                this.clmnMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnMablagMande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnMablagMande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnMablagMande.Filtering = true;
@@ -1217,7 +1217,7 @@ namespace Acc
                 // 
                 // clmnKarbar
                 // 
-                this.clmnKarbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnKarbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnKarbar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnKarbar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnKarbar.Filtering = true;
@@ -1240,7 +1240,7 @@ namespace Acc
                 // 
                 // clmnNoeForm
                 // 
-                this.clmnNoeForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnNoeForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnNoeForm.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNoeForm.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNoeForm.Filtering = true;
@@ -1263,7 +1263,7 @@ namespace Acc
                 // 
                 // clmnTedadArticle
                 // 
-                this.clmnTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnTedadArticle.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnTedadArticle.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnTedadArticle.Filtering = true;
@@ -1433,7 +1433,7 @@ namespace Acc
                 this.btnExitFaktorList.DialogResult = System.Windows.Forms.DialogResult.Cancel;
                 this.btnExitFaktorList.Dock = System.Windows.Forms.DockStyle.Fill;
                 this.btnExitFaktorList.Image = ((System.Drawing.Image)(resources.GetObject("btnExitFaktorList.Image")));
-                this.btnExitFaktorList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+                this.btnExitFaktorList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
                 this.btnExitFaktorList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
                 this.btnExitFaktorList.KeyDownUp2Tab = false;
                 this.btnExitFaktorList.KeyLeftRight2DownUp = true;

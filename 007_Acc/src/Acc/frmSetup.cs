@@ -527,7 +527,7 @@ namespace Acc
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Image = ((Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new Point(230, 546);
@@ -546,7 +546,7 @@ namespace Acc
             this.btnOk.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new Point(535, 546);
@@ -1960,7 +1960,7 @@ namespace Acc
             this.btnLock.CheckRoleClick = true;
             this.btnLock.DialogResult = DialogResult.Cancel;
             this.btnLock.Image = ((Image)(resources.GetObject("btnLock.Image")));
-            this.btnLock.ImageTypeButtonCynevo = IconTypeButtonFennotro.Cancel;
+            this.btnLock.ImageTypeButtonCynevo = IconTypeButtonFennotro.Esc;
             this.btnLock.KeyDownUp2Tab = false;
             this.btnLock.KeyLeftRight2DownUp = true;
             this.btnLock.Location = new Point(12, 546);

@@ -217,7 +217,7 @@ namespace GeneralFRM.Forms
 
             // This runs after the designer set the column to ColumnString, so this value is the
             // one in effect for the date column.
-            clmnDateAmaliat.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnSolari;
+            clmnDateAmaliat.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
         }
 
         #endregion

@@ -147,7 +147,7 @@ namespace GeneralFRM.Forms
           this.btnCancel.CheckRoleClick = true;
           this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
           this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-          this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.ConsoleDefaultIcone;
+          this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.None;
           this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
           this.btnCancel.KeyDownUp2Tab = false;
           this.btnCancel.KeyLeftRight2DownUp = true;

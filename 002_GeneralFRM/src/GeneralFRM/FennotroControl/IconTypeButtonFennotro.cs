@@ -16,6 +16,10 @@ namespace GeneralFRM.FennotroControl
         Refresh,
         Back,
         Esc,
+        Excel,
+        Backup,
+        Scale,
+        Open,
     }
     #endregion
 }

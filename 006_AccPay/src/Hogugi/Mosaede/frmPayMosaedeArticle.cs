@@ -65,7 +65,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             GridView.ReturnColumnFirst = clmnCodePersoneli;
             ReturnPyDarkhastMosaedeList = new pyMosaedeDarkhastList();
             _ReturnPyDarkhastMosaedeListCheackChange = new pyMosaedeDarkhastList();
-            clmnMablagMosaede.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
+            clmnMablagMosaede.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
         }
 
         #endregion New

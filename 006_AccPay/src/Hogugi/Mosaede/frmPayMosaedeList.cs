@@ -31,10 +31,10 @@ namespace Acc.Pay.Hogugi.Mosaede
         public frmPayMosaedeList()
         {
             InitializeComponent();
-            clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.TextDateShort;
-            clmnMablagJam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberNoDecimalWithCommaSep;
-            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberNoDecimal;
-            clmnTedadJam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberNoDecimalWithCommaSep;
+            clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnMablagJam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedadJam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
         }
         #region -- Event --
         private void btnInsert_Click(object sender, EventArgs e)

@@ -1606,7 +1606,7 @@ namespace Acc.Amval
 			this.btnEsc.CheckRoleClick = true;
 			this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-			this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.فسخ;
+			this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
 			this.btnEsc.KeyDownUp2Tab = false;
 			this.btnEsc.KeyLeftRight2DownUp = true;
 			this.btnEsc.Location = new System.Drawing.Point(15, 471);
@@ -1642,7 +1642,7 @@ namespace Acc.Amval
 			this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnOk.CheckRoleClick = true;
 			this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-			this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Tayid;
+			this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
 			this.btnOk.KeyDownUp2Tab = false;
 			this.btnOk.KeyLeftRight2DownUp = true;
 			this.btnOk.Location = new System.Drawing.Point(710, 471);
@@ -1660,7 +1660,7 @@ namespace Acc.Amval
 			this.btnNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnNew.CheckRoleClick = true;
 			this.btnNew.Image = ((System.Drawing.Image)(resources.GetObject("btnNew.Image")));
-			this.btnNew.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.افزودن;
+			this.btnNew.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
 			this.btnNew.KeyDownUp2Tab = false;
 			this.btnNew.KeyLeftRight2DownUp = true;
 			this.btnNew.Location = new System.Drawing.Point(432, 471);

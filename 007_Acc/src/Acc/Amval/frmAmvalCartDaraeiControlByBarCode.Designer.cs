@@ -195,7 +195,7 @@ namespace Acc.Amval
             // 
             // gridViewTextBoxColumnAmin3
             // 
-            this.gridViewTextBoxColumnAmin3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnAmin3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin3.Filtering = true;
@@ -219,7 +219,7 @@ namespace Acc.Amval
             // gridViewTextBoxColumnAmin2
             // 
             this.gridViewTextBoxColumnAmin2.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.gridViewTextBoxColumnAmin2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnAmin2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin2.Filtering = true;
@@ -310,7 +310,7 @@ namespace Acc.Amval
             // 
             // clmnNumPelak
             // 
-            this.clmnNumPelak.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNumPelak.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNumPelak.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumPelak.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumPelak.Filtering = true;
@@ -334,7 +334,7 @@ namespace Acc.Amval
             // clmnNameDaraei
             // 
             this.clmnNameDaraei.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameDaraei.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNameDaraei.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameDaraei.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameDaraei.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameDaraei.Filtering = true;
@@ -425,7 +425,7 @@ namespace Acc.Amval
             // 
             // gridViewTextBoxColumnAmin6
             // 
-            this.gridViewTextBoxColumnAmin6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnAmin6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin6.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin6.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin6.Filtering = true;
@@ -449,7 +449,7 @@ namespace Acc.Amval
             // gridViewTextBoxColumnAmin5
             // 
             this.gridViewTextBoxColumnAmin5.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.gridViewTextBoxColumnAmin5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnAmin5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin5.Filtering = true;
@@ -538,7 +538,7 @@ namespace Acc.Amval
             // gridViewTextBoxColumnAmin9
             // 
             this.gridViewTextBoxColumnAmin9.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.gridViewTextBoxColumnAmin9.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnAmin9.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin9.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin9.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin9.Filtering = true;
@@ -627,7 +627,7 @@ namespace Acc.Amval
             // gridViewTextBoxColumnAmin1
             // 
             this.gridViewTextBoxColumnAmin1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.gridViewTextBoxColumnAmin1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnAmin1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin1.Filtering = true;
@@ -716,7 +716,7 @@ namespace Acc.Amval
             // gridViewTextBoxColumnAmin4
             // 
             this.gridViewTextBoxColumnAmin4.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.gridViewTextBoxColumnAmin4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.gridViewTextBoxColumnAmin4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.gridViewTextBoxColumnAmin4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin4.Filtering = true;
@@ -902,7 +902,7 @@ namespace Acc.Amval
             this.btnPrinte.CheckRoleClick = true;
             this.btnPrinte.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnPrinte.Image = ((System.Drawing.Image)(resources.GetObject("btnPrinte.Image")));
-            this.btnPrinte.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Printer_6x;
+            this.btnPrinte.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrinte.KeyDownUp2Tab = false;
             this.btnPrinte.KeyLeftRight2DownUp = true;
             this.btnPrinte.Location = new System.Drawing.Point(137, 6);
@@ -920,7 +920,7 @@ namespace Acc.Amval
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Logout;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(12, 6);

@@ -83,7 +83,7 @@ namespace Acc.Amval
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(154, 455);
@@ -160,7 +160,7 @@ namespace Acc.Amval
             // 
             // clmnDateStateChange
             // 
-            this.clmnDateStateChange.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnDateStateChange.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateStateChange.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateStateChange.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateStateChange.Filtering = true;
@@ -183,7 +183,7 @@ namespace Acc.Amval
             // 
             // clmnSharh
             // 
-            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.Filtering = true;
@@ -207,7 +207,7 @@ namespace Acc.Amval
             // 
             // clmnMablagStateChange
             // 
-            this.clmnMablagStateChange.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagStateChange.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle2.Format = "N0";
             this.clmnMablagStateChange.DefaultCellStyle = dataGridViewCellStyle2;
             this.clmnMablagStateChange.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -233,7 +233,7 @@ namespace Acc.Amval
             // 
             // clmnGimatTamamShode
             // 
-            this.clmnGimatTamamShode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnGimatTamamShode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle3.Format = "N0";
             this.clmnGimatTamamShode.DefaultCellStyle = dataGridViewCellStyle3;
             this.clmnGimatTamamShode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -258,7 +258,7 @@ namespace Acc.Amval
             // 
             // clmnRaveshMohasebe
             // 
-            this.clmnRaveshMohasebe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnRaveshMohasebe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRaveshMohasebe.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRaveshMohasebe.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRaveshMohasebe.Filtering = true;
@@ -282,7 +282,7 @@ namespace Acc.Amval
             // 
             // clmnNerkhMohasebe
             // 
-            this.clmnNerkhMohasebe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNerkhMohasebe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNerkhMohasebe.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNerkhMohasebe.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNerkhMohasebe.Filtering = true;
@@ -306,7 +306,7 @@ namespace Acc.Amval
             // 
             // clmnMablagEstehlakAnbashte
             // 
-            this.clmnMablagEstehlakAnbashte.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagEstehlakAnbashte.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle4.Format = "N0";
             this.clmnMablagEstehlakAnbashte.DefaultCellStyle = dataGridViewCellStyle4;
             this.clmnMablagEstehlakAnbashte.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -333,7 +333,7 @@ namespace Acc.Amval
             // 
             // clmnMablagEstehlakTeiDore
             // 
-            this.clmnMablagEstehlakTeiDore.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagEstehlakTeiDore.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle7.Format = "N0";
             this.clmnMablagEstehlakTeiDore.DefaultCellStyle = dataGridViewCellStyle7;
             this.clmnMablagEstehlakTeiDore.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -358,7 +358,7 @@ namespace Acc.Amval
             // 
             // clmnMablagArzeshDaftari
             // 
-            this.clmnMablagArzeshDaftari.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagArzeshDaftari.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle8.Format = "N0";
             this.clmnMablagArzeshDaftari.DefaultCellStyle = dataGridViewCellStyle8;
             this.clmnMablagArzeshDaftari.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -385,7 +385,7 @@ namespace Acc.Amval
             // clmnTozihat
             // 
             this.clmnTozihat.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTozihat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTozihat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTozihat.Filtering = true;

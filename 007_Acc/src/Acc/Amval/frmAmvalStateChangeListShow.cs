@@ -47,8 +47,8 @@ namespace Acc.Amval
         {
             clmnDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
 
-            clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Price;
-            clmnNerkhMohasebe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Price;
+            clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnNerkhMohasebe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
 
             clmnDate1.Width = cynevo.Setup.Entities.ManageUser.ListColumns.DateWidth;
             clmnMablag.Width = cynevo.Setup.Entities.ManageApp.Amval.MablagEstehlak;

@@ -452,24 +452,24 @@ namespace Acc.Anbar
             clmnNumCabinet.NameField = "clmnNumCabinetAnbar";
             clmnSize.NameField = "clmnSizeKalaAnbar";
             // Anbar Article
-            clmnBOM.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
-            clmnCodeHesab.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
-            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
-            clmnDarsadAvarez.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnDarsadTakhfif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnGimat.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Price;
-            clmnGimatArz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Price;
-            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnMablagAvarez.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnMablagTakhfif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnMarkaz1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
-            clmnMarkaz2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
-            clmnMarkaz3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
-            clmnNum.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Price;
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnTedad3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnBOM.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnCodeHesab.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnDarsadAvarez.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnDarsadTakhfif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnGimat.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnGimatArz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagAvarez.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagTakhfif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMarkaz1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnMarkaz2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnMarkaz3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnNum.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
         }
         #endregion
     }

@@ -102,8 +102,8 @@ namespace Acc.Anbar
         {
             InitializeComponent();
 
-            clmnJamTedad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
-            clmnDateBOM.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.UserDate;
+            clmnJamTedad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnDateBOM.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
         }
                
         private void AnbarBOMSefareshList_Load(object sender, EventArgs e)
@@ -922,7 +922,7 @@ namespace Acc.Anbar
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = IconTypeButtonFennotro.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = IconTypeButtonFennotro.New;
             this.btnInsert.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
@@ -942,7 +942,7 @@ namespace Acc.Anbar
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = IconTypeButtonFennotro.Exit;
+            this.btnExit.ImageTypeButtonCynevo = IconTypeButtonFennotro.Esc;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -963,7 +963,7 @@ namespace Acc.Anbar
             this.btnOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnOk.Enabled = false;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

@@ -55,25 +55,25 @@ namespace Acc.Anbar {
 
             clmnTedadArticle.NameFieldInSetupBool = "HeadTedadArt";
 
-            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
-            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
-            clmnTedad3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
-            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
+            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedad3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
             clmnDate1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
-            clmnMablagParametr1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
-            clmnMablagParametr2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
-            clmnMablagParametr3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
-            clmnMablagParametr4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
-            clmnMablagParametr5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Mablagh;
-            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
-            clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
-            clmnNum3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
-            clmnNumFaktors.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
-            clmnNumSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
-            clmnNumSefareshs.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
-            clmnNum2Sefareshs.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
+            clmnMablagParametr1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagParametr2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagParametr3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagParametr4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagParametr5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNumFaktors.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNumSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNumSefareshs.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum2Sefareshs.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
             clmnGroh1.HeaderText = ManageApp.Titles.NameGroh1OrHesab;
             clmnGroh2.HeaderText = ManageApp.Titles.NameGroh2OrMarkaz1;

@@ -41,7 +41,7 @@ namespace Acc.Anbar
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -73,7 +73,7 @@ namespace Acc.Anbar
             this.btnInsertSanadEzafeAnbar.CheckRoleClick = true;
             this.btnInsertSanadEzafeAnbar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnInsertSanadEzafeAnbar.Image = ((System.Drawing.Image)(resources.GetObject("btnInsertSanadEzafeAnbar.Image")));
-            this.btnInsertSanadEzafeAnbar.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
+            this.btnInsertSanadEzafeAnbar.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsertSanadEzafeAnbar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsertSanadEzafeAnbar.KeyDownUp2Tab = false;
             this.btnInsertSanadEzafeAnbar.KeyLeftRight2DownUp = true;
@@ -114,7 +114,7 @@ namespace Acc.Anbar
             this.btnInsertSanadKasrAnbar.CheckRoleClick = true;
             this.btnInsertSanadKasrAnbar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnInsertSanadKasrAnbar.Image = ((System.Drawing.Image)(resources.GetObject("btnInsertSanadKasrAnbar.Image")));
-            this.btnInsertSanadKasrAnbar.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
+            this.btnInsertSanadKasrAnbar.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsertSanadKasrAnbar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsertSanadKasrAnbar.KeyDownUp2Tab = false;
             this.btnInsertSanadKasrAnbar.KeyLeftRight2DownUp = true;

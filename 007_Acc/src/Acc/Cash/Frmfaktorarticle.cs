@@ -463,16 +463,16 @@ namespace Acc.Cash
             clmnNumCabinet.NameField = "clmnNumCabinetFaktor";
             clmnSize.NameField = "clmnSizeKalaFaktor";
 
-            clmnJamKol.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
-            clmnDarsadAvarez.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
-            clmnDarSadTakhfif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
-            clmnMablagTakhfif1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
-            clmnDarSadTakhfif4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
-            clmnMablagTakhfif4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
-            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
-            clmnMablagAvarez1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.imListFactorType;
+            clmnJamKol.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnDarsadAvarez.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnDarSadTakhfif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnMablagTakhfif1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnDarSadTakhfif4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnMablagTakhfif4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnMablagAvarez1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
 
             // The account and cost-centre code columns are right-aligned and typed as Comment. The
             // quantity, amount, discount, levy and total columns above share imListFactorType.
@@ -480,11 +480,11 @@ namespace Acc.Cash
             clmnCodeMarkaz1.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             clmnCodeMarkaz2.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             clmnCodeMarkaz3.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Comment;
-            clmnCodeHesab.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Comment;
-            clmnCodeMarkaz1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Comment;
-            clmnCodeMarkaz2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Comment;
-            clmnCodeMarkaz3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Comment;
+            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnCodeHesab.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnCodeMarkaz1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnCodeMarkaz2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnCodeMarkaz3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
             // The three cost-centre column headers take their titles from the application-wide
             // naming settings, not from the designer.
             clmnCodeMarkaz1.HeaderText = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used;

@@ -674,7 +674,7 @@ namespace Acc.Cash
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -693,7 +693,7 @@ namespace Acc.Cash
             this.btnFormOk.CheckRoleClick = true;
             this.btnFormOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnFormOk.Image = ((System.Drawing.Image)(resources.GetObject("btnFormOk.Image")));
-            this.btnFormOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnFormOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnFormOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnFormOk.KeyDownUp2Tab = false;
             this.btnFormOk.KeyLeftRight2DownUp = true;
@@ -712,7 +712,7 @@ namespace Acc.Cash
             this.btnRowOk.CheckRoleClick = true;
             this.btnRowOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnRowOk.Image = ((System.Drawing.Image)(resources.GetObject("btnRowOk.Image")));
-            this.btnRowOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnRowOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnRowOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnRowOk.KeyDownUp2Tab = false;
             this.btnRowOk.KeyLeftRight2DownUp = true;

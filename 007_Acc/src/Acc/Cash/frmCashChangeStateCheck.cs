@@ -1052,7 +1052,7 @@ namespace Acc.Cash
             this.btn_Ok.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btn_Ok.CheckRoleClick = true;
             this.btn_Ok.Image = (Image)manager.GetObject("btn_Ok.Image");
-            this.btn_Ok.ImageTypeButtonCynevo = IconTypeButtonFennotro.Ok;
+            this.btn_Ok.ImageTypeButtonCynevo = IconTypeButtonFennotro.OK;
             this.btn_Ok.ImeMode = ImeMode.NoControl;
             this.btn_Ok.KeyDownUp2Tab = false;
             this.btn_Ok.KeyLeftRight2DownUp = true;
@@ -1069,7 +1069,7 @@ namespace Acc.Cash
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Image = (Image)manager.GetObject("btnCancel.Image");
-            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.No;
+            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;

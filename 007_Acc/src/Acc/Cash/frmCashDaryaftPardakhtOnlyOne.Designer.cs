@@ -67,7 +67,7 @@ namespace Acc.Cash
             this.btnVagheNaghd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnVagheNaghd.CheckRoleClick = true;
             this.btnVagheNaghd.Image = ((System.Drawing.Image)(resources.GetObject("btnVagheNaghd.Image")));
-            this.btnVagheNaghd.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnVagheNaghd.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnVagheNaghd.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnVagheNaghd.KeyDownUp2Tab = false;
             this.btnVagheNaghd.KeyLeftRight2DownUp = true;
@@ -143,7 +143,7 @@ namespace Acc.Cash
             this.btnCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCheq.CheckRoleClick = true;
             this.btnCheq.Image = ((System.Drawing.Image)(resources.GetObject("btnCheq.Image")));
-            this.btnCheq.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnCheq.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnCheq.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCheq.KeyDownUp2Tab = false;
             this.btnCheq.KeyLeftRight2DownUp = true;
@@ -345,7 +345,7 @@ namespace Acc.Cash
             this.btnBank.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnBank.CheckRoleClick = true;
             this.btnBank.Image = ((System.Drawing.Image)(resources.GetObject("btnBank.Image")));
-            this.btnBank.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnBank.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnBank.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnBank.KeyDownUp2Tab = false;
             this.btnBank.KeyLeftRight2DownUp = true;
@@ -493,7 +493,7 @@ namespace Acc.Cash
             this.btnFormDaryaftPardakhtShow.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnFormDaryaftPardakhtShow.CheckRoleClick = true;
             this.btnFormDaryaftPardakhtShow.Image = ((System.Drawing.Image)(resources.GetObject("btnFormDaryaftPardakhtShow.Image")));
-            this.btnFormDaryaftPardakhtShow.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Form;
+            this.btnFormDaryaftPardakhtShow.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.None;
             this.btnFormDaryaftPardakhtShow.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnFormDaryaftPardakhtShow.KeyDownUp2Tab = false;
             this.btnFormDaryaftPardakhtShow.KeyLeftRight2DownUp = true;
@@ -513,7 +513,7 @@ namespace Acc.Cash
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;

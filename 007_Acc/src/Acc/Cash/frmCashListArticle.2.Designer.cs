@@ -202,7 +202,7 @@ namespace Acc.Cash
             // 
             // clmnNerkh
             // 
-            this.clmnNerkh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.profloat_p;
+            this.clmnNerkh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnNerkh.HeaderText = "نرخ";
             this.clmnNerkh.HistoryString = null;
             this.clmnNerkh.Name = "clmnNerkh";
@@ -213,7 +213,7 @@ namespace Acc.Cash
             // 
             // clmnTedadRuz
             // 
-            this.clmnTedadRuz.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.profloat_p;
+            this.clmnTedadRuz.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnTedadRuz.HeaderText = "تعداد روز";
             this.clmnTedadRuz.HistoryString = null;
             this.clmnTedadRuz.Name = "clmnTedadRuz";
@@ -224,7 +224,7 @@ namespace Acc.Cash
             // 
             // clmnMablagBahre
             // 
-            this.clmnMablagBahre.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.profloat_p;
+            this.clmnMablagBahre.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnMablagBahre.HeaderText = "مبلغ بهره";
             this.clmnMablagBahre.HistoryString = null;
             this.clmnMablagBahre.Name = "clmnMablagBahre";
@@ -252,7 +252,7 @@ namespace Acc.Cash
             // 
             // clmnTedadArticle
             // 
-            this.clmnTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.profloat_p;
+            this.clmnTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnTedadArticle.HeaderText = "تعداد آرتیکل";
             this.clmnTedadArticle.HistoryString = null;
             this.clmnTedadArticle.Name = "clmnTedadArticle";
@@ -402,7 +402,7 @@ namespace Acc.Cash
             this.btnExitCashListArticle.CheckRoleClick = true;
             this.btnExitCashListArticle.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitCashListArticle.Image = ((System.Drawing.Image)(resources.GetObject("btnExitCashListArticle.Image")));
-            this.btnExitCashListArticle.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExitCashListArticle.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExitCashListArticle.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitCashListArticle.KeyDownUp2Tab = false;
             this.btnExitCashListArticle.KeyLeftRight2DownUp = true;
@@ -645,7 +645,7 @@ namespace Acc.Cash
             // 
             this.btnNewArticleSanad.CheckRoleClick = true;
             this.btnNewArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnNewArticleSanad.Image")));
-            this.btnNewArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.AddNew;
+            this.btnNewArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNewArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewArticleSanad.KeyDownUp2Tab = false;
             this.btnNewArticleSanad.KeyLeftRight2DownUp = true;

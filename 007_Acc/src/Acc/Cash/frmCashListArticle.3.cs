@@ -42,14 +42,14 @@ namespace Acc.Cash
 
            // The amounts, the rate, and the day and article counts are all processed as Money
            // values.
-           clmnKeler.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-           clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-           clmnMablagBahre.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-           clmnNerkh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-           clmnRuz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-           clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-           clmnTedadRuz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-           clmnBahre.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+           clmnKeler.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+           clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+           clmnMablagBahre.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+           clmnNerkh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+           clmnRuz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+           clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+           clmnTedadRuz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+           clmnBahre.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
            #endregion
 
            #region تعیین رشته پردازشی تاریخ وکدینگ
@@ -68,11 +68,11 @@ namespace Acc.Cash
 
            // Cheque numbers, the row number and the three form numbers are handled as plain
            // numbers, which keeps them free of grouping separators.
-           clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumWithoutComma;
-           clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumWithoutComma;
-           clmnNum3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumWithoutComma;
-           clmnNumChek.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumWithoutComma;
-           clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumWithoutComma;
+           clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+           clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+           clmnNum3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+           clmnNumChek.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+           clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
            #endregion
 
            #region تعیین فرمت نمایشی اعداد ومبلغ ها

@@ -288,7 +288,7 @@ namespace Acc.Cash
             this.btnDeleteArticleSanad.CheckRoleClick = true;
             this.btnDeleteArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDeleteArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnDeleteArticleSanad.Image")));
-            this.btnDeleteArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Clear;
+            this.btnDeleteArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDeleteArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDeleteArticleSanad.KeyDownUp2Tab = false;
             this.btnDeleteArticleSanad.KeyLeftRight2DownUp = true;
@@ -309,7 +309,7 @@ namespace Acc.Cash
             this.btnSaveArticleSanad.CheckRoleClick = true;
             this.btnSaveArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSaveArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnSaveArticleSanad.Image")));
-            this.btnSaveArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnSaveArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnSaveArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSaveArticleSanad.KeyDownUp2Tab = false;
             this.btnSaveArticleSanad.KeyLeftRight2DownUp = true;
@@ -330,7 +330,7 @@ namespace Acc.Cash
             this.btnInsertArticleSanad.CheckRoleClick = true;
             this.btnInsertArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnInsertArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnInsertArticleSanad.Image")));
-            this.btnInsertArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
+            this.btnInsertArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsertArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsertArticleSanad.KeyDownUp2Tab = false;
             this.btnInsertArticleSanad.KeyLeftRight2DownUp = true;

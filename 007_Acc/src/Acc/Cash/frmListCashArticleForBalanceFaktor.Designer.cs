@@ -153,7 +153,7 @@ namespace Acc.Cash
             // 
             // clmnNum1NotBalanced
             // 
-            this.clmnNum1NotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnNum1NotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum1NotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1NotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1NotBalanced.Filtering = true;
@@ -178,7 +178,7 @@ namespace Acc.Cash
             // 
             // clmnDateNotBalanced
             // 
-            this.clmnDateNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnDateNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateNotBalanced.Filtering = true;
@@ -203,7 +203,7 @@ namespace Acc.Cash
             // 
             // clmnMablagCheqNotBalanced
             // 
-            this.clmnMablagCheqNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnMablagCheqNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagCheqNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheqNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheqNotBalanced.Filtering = true;
@@ -226,7 +226,7 @@ namespace Acc.Cash
             // 
             // clmnMablagTasvieShodeByBalanceNotBalance
             // 
-            this.clmnMablagTasvieShodeByBalanceNotBalance.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnMablagTasvieShodeByBalanceNotBalance.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagTasvieShodeByBalanceNotBalance.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagTasvieShodeByBalanceNotBalance.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagTasvieShodeByBalanceNotBalance.Filtering = true;
@@ -248,7 +248,7 @@ namespace Acc.Cash
             // 
             // clmnMablagMandeNotBalanced
             // 
-            this.clmnMablagMandeNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnMablagMandeNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagMandeNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMandeNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMandeNotBalanced.Filtering = true;
@@ -271,7 +271,7 @@ namespace Acc.Cash
             // 
             // clmnNumCheqNotBalanced
             // 
-            this.clmnNumCheqNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnNumCheqNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNumCheqNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumCheqNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumCheqNotBalanced.Filtering = true;
@@ -294,7 +294,7 @@ namespace Acc.Cash
             // 
             // clmnDateCheqNotBalanced
             // 
-            this.clmnDateCheqNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnDateCheqNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateCheqNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateCheqNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateCheqNotBalanced.Filtering = true;
@@ -318,7 +318,7 @@ namespace Acc.Cash
             // clmnSharhNotBalanced
             // 
             this.clmnSharhNotBalanced.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSharhNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnSharhNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharhNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhNotBalanced.Filtering = true;
@@ -343,7 +343,7 @@ namespace Acc.Cash
             // 
             // clmnBabatNotBalanced
             // 
-            this.clmnBabatNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnBabatNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnBabatNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBabatNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBabatNotBalanced.Filtering = true;
@@ -367,7 +367,7 @@ namespace Acc.Cash
             // 
             // clmnNameMoshtariNotBalanced
             // 
-            this.clmnNameMoshtariNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnNameMoshtariNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameMoshtariNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameMoshtariNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameMoshtariNotBalanced.Filtering = true;
@@ -389,7 +389,7 @@ namespace Acc.Cash
             // 
             // clmnNoeFormNotBalanced
             // 
-            this.clmnNoeFormNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnNoeFormNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNoeFormNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNoeFormNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNoeFormNotBalanced.Filtering = true;
@@ -513,7 +513,7 @@ namespace Acc.Cash
             // 
             // clmnNum1Balanced
             // 
-            this.clmnNum1Balanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnNum1Balanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum1Balanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1Balanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1Balanced.Filtering = true;
@@ -538,7 +538,7 @@ namespace Acc.Cash
             // 
             // clmnDateBalanced
             // 
-            this.clmnDateBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnDateBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateBalanced.Filtering = true;
@@ -563,7 +563,7 @@ namespace Acc.Cash
             // 
             // clmnMablagCheqBalanced
             // 
-            this.clmnMablagCheqBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnMablagCheqBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagCheqBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheqBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheqBalanced.Filtering = true;
@@ -586,7 +586,7 @@ namespace Acc.Cash
             // 
             // clmnMablagTasvieShodeByBalanceBalance
             // 
-            this.clmnMablagTasvieShodeByBalanceBalance.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnMablagTasvieShodeByBalanceBalance.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagTasvieShodeByBalanceBalance.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagTasvieShodeByBalanceBalance.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagTasvieShodeByBalanceBalance.Filtering = true;
@@ -609,7 +609,7 @@ namespace Acc.Cash
             // 
             // clmnMablagMandeBalanced
             // 
-            this.clmnMablagMandeBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnMablagMandeBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagMandeBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMandeBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMandeBalanced.Filtering = true;
@@ -632,7 +632,7 @@ namespace Acc.Cash
             // 
             // clmnNumCheqBalanced
             // 
-            this.clmnNumCheqBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnNumCheqBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNumCheqBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumCheqBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumCheqBalanced.Filtering = true;
@@ -655,7 +655,7 @@ namespace Acc.Cash
             // 
             // clmnDateCheqBalanced
             // 
-            this.clmnDateCheqBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnDateCheqBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateCheqBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateCheqBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateCheqBalanced.Filtering = true;
@@ -679,7 +679,7 @@ namespace Acc.Cash
             // clmnSharhBalanced
             // 
             this.clmnSharhBalanced.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSharhBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnSharhBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharhBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhBalanced.Filtering = true;
@@ -704,7 +704,7 @@ namespace Acc.Cash
             // 
             // clmnBabatBalanced
             // 
-            this.clmnBabatBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnBabatBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnBabatBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBabatBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBabatBalanced.Filtering = true;
@@ -728,7 +728,7 @@ namespace Acc.Cash
             // 
             // clmnNameMoshtariBalanced
             // 
-            this.clmnNameMoshtariBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnNameMoshtariBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameMoshtariBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameMoshtariBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameMoshtariBalanced.Filtering = true;
@@ -750,7 +750,7 @@ namespace Acc.Cash
             // 
             // clmnNoeFormBalanced
             // 
-            this.clmnNoeFormBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnNoeFormBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNoeFormBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNoeFormBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNoeFormBalanced.Filtering = true;
@@ -968,7 +968,7 @@ namespace Acc.Cash
             this.btnExitCashListArticle.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitCashListArticle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExitCashListArticle.Image = ((System.Drawing.Image)(resources.GetObject("btnExitCashListArticle.Image")));
-            this.btnExitCashListArticle.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExitCashListArticle.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExitCashListArticle.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitCashListArticle.KeyDownUp2Tab = false;
             this.btnExitCashListArticle.KeyLeftRight2DownUp = true;

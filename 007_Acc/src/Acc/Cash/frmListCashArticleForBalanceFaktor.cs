@@ -130,9 +130,9 @@ namespace Acc.Cash
         private void FetchGridViewclmn()
         {
             // Typing these columns as long lets them format with N0 and be treated as numbers.
-            clmnMablagCheqNotBalanced.ColumnValueType = GridViewTextBoxColumnFennotroColumnType._6_Long;
-            clmnMablagTasvieShodeByBalanceNotBalance.ColumnValueType = GridViewTextBoxColumnFennotroColumnType._6_Long;
-            clmnMablagMandeNotBalanced.ColumnValueType = GridViewTextBoxColumnFennotroColumnType._6_Long;
+            clmnMablagCheqNotBalanced.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagTasvieShodeByBalanceNotBalance.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagMandeNotBalanced.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
             clmnMablagCheqBalanced.FormatColumnCynevo = "N0";
             clmnMablagCheqNotBalanced.FormatColumnCynevo = "N0";

@@ -39,7 +39,7 @@ namespace Acc.ControlForm
             resources.ApplyResources(this.btnClose, "btnClose");
             this.btnClose.CheckRoleClick = true;
             this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnClose.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
+            this.btnClose.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnClose.KeyDownUp2Tab = false;
             this.btnClose.KeyLeftRight2DownUp = true;
             this.btnClose.Name = "btnClose";
@@ -50,7 +50,7 @@ namespace Acc.ControlForm
             // 
             resources.ApplyResources(this.btnOk, "btnOk");
             this.btnOk.CheckRoleClick = true;
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Name = "btnOk";

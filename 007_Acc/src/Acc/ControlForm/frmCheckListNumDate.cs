@@ -520,7 +520,7 @@ namespace Acc.ControlForm
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Image = ((Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new Point(28, 347);
@@ -572,7 +572,7 @@ namespace Acc.ControlForm
             this.btnOk.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new Point(193, 347);

@@ -316,7 +316,7 @@ namespace Acc.ControlForm
                 Column.HeaderText = item.HeaderTextStock + Environment.NewLine +
                     (item.TypeStock == 0 ? "[+]" : (item.TypeStock == 1 ? "[-]" : "[~]"));
                 Column.ToolTipText = (item.TypeStock == 0 ? "افزایش" : (item.TypeStock == 1 ? "کاهش" : "آماری"));
-                Column.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+                Column.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
                 Column.DefaultCellStyle.ForeColor = System.Drawing.Color.FromArgb(item.ColorStock);
                 // CountAshar 1 takes the decimals from the warehouse setting. Values 2 to 9 map to
                 // 0 to 7 decimals, so 4 gives "N2". Any other value falls back to the accounting
@@ -364,7 +364,7 @@ namespace Acc.ControlForm
                     cynevo.Setup.Entities.ManageApp.Hesabdari.CountAsharTedad1
                     ))))))))).ToString();
                 _Column.HeaderText = "مانده";
-                _Column.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+                _Column.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
                 if (_ReturnListStockManage[0].SizeColumn != 0)
                     _Column.Width = _ReturnListStockManage[0].SizeColumn + 20;
                 else

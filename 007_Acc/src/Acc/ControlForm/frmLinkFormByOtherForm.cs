@@ -139,12 +139,12 @@ namespace Acc.ControlForm
         {
             // The designer marks these columns as Text. They are switched to NumberDecimal here
             // after InitializeComponent, so the designer value does not apply at run time.
-            this.clmnUpMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberDecimal;
-            this.clmnDownMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberDecimal;
-            this.clmnUpTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberDecimal;
-            this.clmnDownTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberDecimal;
-            this.clmnUpTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberDecimal;
-            this.clmnDownTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberDecimal;
+            this.clmnUpMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnDownMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnUpTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnDownTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnUpTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnDownTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
 
             // N0 shows amounts with group separators and no decimals. For example, 1234567.6 shows
             // as "1,234,568", with the separator taken from the current culture.

@@ -487,7 +487,7 @@ namespace Acc.ControlForm
             this.btnEsc.DialogResult = DialogResult.Cancel;
             this.btnEsc.FlatAppearance.BorderSize = 0;
             this.btnEsc.Image = (Image) resources.GetObject("btnEsc.Image");
-            this.btnEsc.ImageTypeButtonCynevo = IconTypeButtonFennotro.ButtonEscape;
+            this.btnEsc.ImageTypeButtonCynevo = IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new Point(0, 0xb2);

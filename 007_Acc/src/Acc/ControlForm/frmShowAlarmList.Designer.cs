@@ -54,7 +54,7 @@ namespace Acc.ControlForm
             btnCancel.CheckRoleClick = true;
             btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             btnCancel.Image = (System.Drawing.Image)resources.GetObject("btnCancel.Image");
-            btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.imgCancle;
+            btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             btnCancel.KeyDownUp2Tab = false;
             btnCancel.KeyLeftRight2DownUp = true;
             btnCancel.Location = new System.Drawing.Point(86, 259);
@@ -72,7 +72,7 @@ namespace Acc.ControlForm
             btnMoshahedeh.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             btnMoshahedeh.CheckRoleClick = true;
             btnMoshahedeh.Image = (System.Drawing.Image)resources.GetObject("btnMoshahedeh.Image");
-            btnMoshahedeh.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.View;
+            btnMoshahedeh.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Filter;
             btnMoshahedeh.KeyDownUp2Tab = false;
             btnMoshahedeh.KeyLeftRight2DownUp = true;
             btnMoshahedeh.Location = new System.Drawing.Point(373, 259);

@@ -97,7 +97,7 @@ namespace Acc.KharidForush
             clmnMablagAvarez1.FormatColumnCynevo = "N0";
             clmnMablagTakhfif1.FormatColumnCynevo = "N0";
             this.clmnCodeKala.Width = cynevo.Setup.Entities.ManageUser.ListColumns.CodeKalaWidth;
-            this.clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.CodeFaktor;
+            this.clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Code;
             // The invoice number and date are shown read-only; only the row ticks can change here.
             this.txtDateNew.ReturnDateStr = _ReturnFaktorList.Date1str;
             this.txtSh1.Text = _ReturnFaktorList.Num1.ToString();

@@ -87,41 +87,41 @@ namespace Acc.KharidForush
 
             // Amount, quantity, discount, charge and article-count columns all share the
             // ShomareshAmount value type. The parameter amounts below use the same type.
-            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
-            clmnMablagAghlamArzi.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
-            clmnMablagGhabelPardakht.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
-            clmnAmountReceivedCash.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
-            clmnAmountReceivedPos.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
-            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
+            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagAghlamArzi.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagGhabelPardakht.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAmountReceivedCash.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAmountReceivedPos.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
 
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
-            clmnTakhfifat.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
-            clmnAvarez.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
-            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTakhfifat.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAvarez.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
 
-            clmnMablagParametr1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
-            clmnMablagParametr2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
-            clmnMablagParametr3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
-            clmnMablagParametr4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
-            clmnMablagParametr5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ShomareshAmount;
+            clmnMablagParametr1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagParametr2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagParametr3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagParametr4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagParametr5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
 
             // Only the branch-sent column is typed DateTime, to match the time format set above.
             // The two invoice dates are typed Date.
-            clmnFaktorSendFromBranch.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateTime;
+            clmnFaktorSendFromBranch.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
             clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
             clmnDate2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
 
 
             // Serial and the three free number fields are typed Num. The accounting-document,
             // warehouse-slip and order number columns get no value type here.
-            clmnSerial.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
-            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
-            clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
-            clmnNum3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
+            clmnSerial.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
             // Group headers come from the application's titles rather than designer text, so they
             // follow whatever names the settings give these groupings.

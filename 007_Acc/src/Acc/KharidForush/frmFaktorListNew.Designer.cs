@@ -568,7 +568,7 @@ namespace Acc.KharidForush
             this.btnNewListAsanad.CheckRoleClick = true;
             this.btnNewListAsanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnNewListAsanad.Image = ((System.Drawing.Image)(resources.GetObject("btnNewListAsanad.Image")));
-            this.btnNewListAsanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
+            this.btnNewListAsanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNewListAsanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewListAsanad.KeyDownUp2Tab = false;
             this.btnNewListAsanad.KeyLeftRight2DownUp = true;

@@ -1175,7 +1175,7 @@ namespace Acc.KharidForush
             this.btnExitArticleFaktor.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitArticleFaktor.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExitArticleFaktor.Image = ((System.Drawing.Image)(resources.GetObject("btnExitArticleFaktor.Image")));
-            this.btnExitArticleFaktor.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExitArticleFaktor.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExitArticleFaktor.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitArticleFaktor.KeyDownUp2Tab = false;
             this.btnExitArticleFaktor.KeyLeftRight2DownUp = true;
@@ -1214,7 +1214,7 @@ namespace Acc.KharidForush
             this.btnSaveArticleSanad.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnSaveArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSaveArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnSaveArticleSanad.Image")));
-            this.btnSaveArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnSaveArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnSaveArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSaveArticleSanad.KeyDownUp2Tab = false;
             this.btnSaveArticleSanad.KeyLeftRight2DownUp = true;
@@ -1233,7 +1233,7 @@ namespace Acc.KharidForush
             this.btnInsertArticleSanad.CheckRoleClick = true;
             this.btnInsertArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnInsertArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnInsertArticleSanad.Image")));
-            this.btnInsertArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
+            this.btnInsertArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsertArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsertArticleSanad.KeyDownUp2Tab = false;
             this.btnInsertArticleSanad.KeyLeftRight2DownUp = true;

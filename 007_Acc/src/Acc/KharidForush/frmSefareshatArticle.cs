@@ -113,20 +113,20 @@ namespace Acc.KharidForush
             clmnSize.NameField = "clmnSizeKalaFaktor";
             // Totals, discounts, levies, amount and both quantity columns get the amount-result
             // type. The code columns get the upper-case code view.
-            this.clmnJamKol.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnDarsadAvarez.ColumnValueType =  GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnDarSadTakhfif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnMablagTakhfif1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnDarSadTakhfif4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnMablagTakhfif4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnMablagAvarez1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeMablagResult;
-            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeUpCaseCodeView;
-            this.clmnCodeMarkaz1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeUpCaseCodeView;
-            this.clmnCodeMarkaz2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeUpCaseCodeView;
-            this.clmnCodeMarkaz3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnTypeUpCaseCodeView;
+            this.clmnJamKol.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnDarsadAvarez.ColumnValueType =  GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnDarSadTakhfif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnMablagTakhfif1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnDarSadTakhfif4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnMablagTakhfif4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnMablagAvarez1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            this.clmnCodeMarkaz1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            this.clmnCodeMarkaz2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
+            this.clmnCodeMarkaz3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Code;
 
             // The colon and surrounding spaces are stripped from each looked-up name because the
             // header puts its own prefix before it, as in "درصد " + name.

@@ -49,11 +49,11 @@ namespace Acc.KharidForush
             clmnGrp4.HeaderText = ManageApp.Titles.NameGroh4OrMarkaz3;
             // The five custom amount columns are typed Numeric here. All other value types are set
             // in FetchNameForm.
-            clmnMablagParametr1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnMablagParametr2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnMablagParametr3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnMablagParametr4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnMablagParametr5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnMablagParametr1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagParametr2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagParametr3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagParametr4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagParametr5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             clmnParametrsDateSefareshat1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
             clmnParametrsDateSefareshat2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
             clmnParametrsDateSefareshat3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
@@ -513,20 +513,20 @@ namespace Acc.KharidForush
             // Amounts and quantities are Numeric, the two standard dates are Date, and serials and
             // document numbers are Int. This typing complements the custom-field typing in
             // FetchGridViewclmn.
-            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
             clmnDate2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
-            clmnSerial.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
-            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
-            clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
-            clmnNum3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
-            clmnNumFaktor.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
-            clmnNumBargeAnbar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
-            clmnNumBargeSefaresh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
+            clmnSerial.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNumFaktor.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNumBargeAnbar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNumBargeSefaresh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
         }
         #endregion

@@ -1028,7 +1028,7 @@ namespace Acc.Report
 			this.btnUndo.Enabled = false;
 			this.btnUndo.ForeColor = System.Drawing.Color.Indigo;
 			this.btnUndo.Image = ((System.Drawing.Image)(resources.GetObject("btnUndo.Image")));
-			this.btnUndo.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Undo;
+			this.btnUndo.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Back;
 			this.btnUndo.KeyDownUp2Tab = false;
 			this.btnUndo.KeyLeftRight2DownUp = true;
 			this.btnUndo.Location = new System.Drawing.Point(182, 132);
@@ -1050,7 +1050,7 @@ namespace Acc.Report
 			this.btnSanad.Enabled = false;
 			this.btnSanad.ForeColor = System.Drawing.Color.DarkSlateGray;
 			this.btnSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnSanad.Image")));
-			this.btnSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.View;
+			this.btnSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Filter;
 			this.btnSanad.KeyDownUp2Tab = false;
 			this.btnSanad.KeyLeftRight2DownUp = true;
 			this.btnSanad.Location = new System.Drawing.Point(0, 132);

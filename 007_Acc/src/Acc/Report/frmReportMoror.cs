@@ -196,21 +196,21 @@ namespace Acc.Report
 
             // Amount columns are typed as decimal, the date column as a date, and the number and
             // row columns as integers.
-            clmnArzGardeshBed.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnArzGardeshBes.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnArzMandehBed.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnArzMandehBes.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnArzGardeshBed.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnArzGardeshBes.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnArzMandehBed.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnArzMandehBes.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
-            clmnGardeshBed.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnGardeshBes.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnGardeshBed.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnGardeshBes.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
-            clmnMandeBes.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMandeBed.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnMandeBes.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMandeBed.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
             clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
-            clmnNum.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Integer;
-            clmnNumAtf.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Integer;
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Integer;
+            clmnNum.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNumAtf.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
             // The header of this number column comes from the configured title rather than the
             // designer text.

@@ -89,29 +89,29 @@ namespace Acc.Sanad
             #endregion
 
             #region ValidCells
-            clmnHesab.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMarkaz1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMarkaz2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMarkaz3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnNumCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnHesab.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMarkaz1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMarkaz2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMarkaz3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnNumCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
-            clmnDateCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            clmnMablagArz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            clmnArzeshArz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            clmnMablagBedehkar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            clmnMablagBestankar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnDateCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagArz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnArzeshArz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagBedehkar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagBestankar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
             // This overrides the Decimal type set above, so the cheque date column ends up as
             // PersianDate.
-            clmnDateCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianDate;
+            clmnDateCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
             // This overrides the Decimal type set above, so the cheque number column takes text
             // without special characters.
-            clmnNumCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.StringWithoutSpecialCharacters;
+            clmnNumCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
 
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.StringWithoutSpecialCharacters;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
             #endregion
 
             #region Setup Columns

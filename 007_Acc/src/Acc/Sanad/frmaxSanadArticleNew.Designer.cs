@@ -416,7 +416,7 @@ namespace Acc.Sanad
             this.btnExitArticleSanad.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExitArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnExitArticleSanad.Image")));
-            this.btnExitArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
+            this.btnExitArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExitArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitArticleSanad.KeyDownUp2Tab = false;
             this.btnExitArticleSanad.KeyLeftRight2DownUp = true;
@@ -504,7 +504,7 @@ namespace Acc.Sanad
             this.btnSaveArticleSanad.CheckRoleClick = true;
             this.btnSaveArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSaveArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnSaveArticleSanad.Image")));
-            this.btnSaveArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnSaveArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnSaveArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSaveArticleSanad.KeyDownUp2Tab = false;
             this.btnSaveArticleSanad.KeyLeftRight2DownUp = true;
@@ -524,7 +524,7 @@ namespace Acc.Sanad
             this.btnInsertArticleSanad.CheckRoleClick = true;
             this.btnInsertArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnInsertArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnInsertArticleSanad.Image")));
-            this.btnInsertArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
+            this.btnInsertArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsertArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsertArticleSanad.KeyDownUp2Tab = false;
             this.btnInsertArticleSanad.KeyLeftRight2DownUp = true;
@@ -544,7 +544,7 @@ namespace Acc.Sanad
             this.btnDeleteArticleSanad.CheckRoleClick = true;
             this.btnDeleteArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDeleteArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnDeleteArticleSanad.Image")));
-            this.btnDeleteArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Remove;
+            this.btnDeleteArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDeleteArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDeleteArticleSanad.KeyDownUp2Tab = false;
             this.btnDeleteArticleSanad.KeyLeftRight2DownUp = true;

@@ -682,7 +682,7 @@ namespace Acc.Sanad
 			this.btnNewListAsanad.CheckRoleClick = true;
 			this.btnNewListAsanad.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.btnNewListAsanad.Image = ((System.Drawing.Image)(resources.GetObject("btnNewListAsanad.Image")));
-			this.btnNewListAsanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
+			this.btnNewListAsanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
 			this.btnNewListAsanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.btnNewListAsanad.KeyDownUp2Tab = false;
 			this.btnNewListAsanad.KeyLeftRight2DownUp = true;
@@ -723,7 +723,7 @@ namespace Acc.Sanad
 			this.btnExitAsnadList.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			this.btnExitAsnadList.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.btnExitAsnadList.Image = ((System.Drawing.Image)(resources.GetObject("btnExitAsnadList.Image")));
-			this.btnExitAsnadList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+			this.btnExitAsnadList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
 			this.btnExitAsnadList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.btnExitAsnadList.KeyDownUp2Tab = false;
 			this.btnExitAsnadList.KeyLeftRight2DownUp = true;
@@ -817,7 +817,7 @@ namespace Acc.Sanad
 			this.btnEditListAsanad.CheckRoleClick = true;
 			this.btnEditListAsanad.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.btnEditListAsanad.Image = ((System.Drawing.Image)(resources.GetObject("btnEditListAsanad.Image")));
-			this.btnEditListAsanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.edit;
+			this.btnEditListAsanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Edit;
 			this.btnEditListAsanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.btnEditListAsanad.KeyDownUp2Tab = false;
 			this.btnEditListAsanad.KeyLeftRight2DownUp = true;
@@ -2067,7 +2067,7 @@ namespace Acc.Sanad
 			this.btnMerge.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnMerge.CheckRoleClick = true;
 			this.btnMerge.Image = ((System.Drawing.Image)(resources.GetObject("btnMerge.Image")));
-			this.btnMerge.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Batch;
+			this.btnMerge.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.None;
 			this.btnMerge.KeyDownUp2Tab = false;
 			this.btnMerge.KeyLeftRight2DownUp = true;
 			this.btnMerge.Location = new System.Drawing.Point(411, 8);

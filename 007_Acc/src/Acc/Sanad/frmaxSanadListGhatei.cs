@@ -70,12 +70,12 @@ namespace Acc.Sanad
             this.clmnPeivastFile.DefaultCellStyle.NullValue = null;
             cynevoControl.GridListManage.FetchColor(GridViewListSanad);
             _CurrentSanadListGhateiFormType = _Current;
-            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DecimalAmin;
-            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DecimalAmin;
-            clmnDateSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateAmin;
-            clmnNum2Sanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberAmin_Short;
-            clmnNumSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberAmin_Short;
-            clmnPeivast.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberAmin_Short;
+            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnDateSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnNum2Sanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNumSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnPeivast.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             switch (_CurrentSanadListGhateiFormType)
             {
                 case SanadListGhateiFormType.SanadGhatei:
@@ -873,7 +873,7 @@ namespace Acc.Sanad
             this.btnMoshahedeSanad.CheckRoleClick = true;
             this.btnMoshahedeSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnMoshahedeSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnMoshahedeSanad.Image")));
-            this.btnMoshahedeSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Show;
+            this.btnMoshahedeSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Filter;
             this.btnMoshahedeSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnMoshahedeSanad.KeyDownUp2Tab = false;
             this.btnMoshahedeSanad.KeyLeftRight2DownUp = true;
@@ -914,7 +914,7 @@ namespace Acc.Sanad
             this.btnExitAsnadList.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitAsnadList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExitAsnadList.Image = ((System.Drawing.Image)(resources.GetObject("btnExitAsnadList.Image")));
-            this.btnExitAsnadList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExitAsnadList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExitAsnadList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitAsnadList.KeyDownUp2Tab = false;
             this.btnExitAsnadList.KeyLeftRight2DownUp = true;

@@ -21,35 +21,35 @@ namespace Acc.Warranty
         {
             // Editor types are assigned before any visibility or width change. Every date column,
             // including hidden ones, gets the Persian date picker.
-            clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.persianDatePicker;
-            clmnDate1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.persianDatePicker;
-            clmnDate2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.persianDatePicker;
-            clmnDate3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.persianDatePicker;
-            clmnDate4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.persianDatePicker;
-            clmnDate5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.persianDatePicker;
-            clmnDate6.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.persianDatePicker;
-            clmnDate7.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.persianDatePicker;
-            clmnDate8.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.persianDatePicker;
-            clmnDateFaktor.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.persianDatePicker;
+            clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDate1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDate2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDate3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDate4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDate5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDate6.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDate7.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDate8.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateFaktor.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
 
             // Both amount columns accept only positive numbers. This matches the other count and
             // number columns below.
-            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericPositive;
-            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericPositive;
+            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
-            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericPositive;
-            clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericPositive;
-            clmnNum3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericPositive;
+            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
-            clmnNumFaktor.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericPositive;
-            clmnNumSefareshat.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericPositive;
+            clmnNumFaktor.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNumSefareshat.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
             // The serial column has its own editor type, separate from the numeric columns.
-            clmnSerialKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.SerialKala;
+            clmnSerialKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Code;
 
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericPositive;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericPositive;
-            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericPositive;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
 
             // Hidden on every load, whatever the settings say. The header is centered anyway, so

@@ -45,10 +45,10 @@ namespace cynevo.bg
             clmnEzafi.FormatColumnCynevo = "N0";
             clmnKasri.FormatColumnCynevo = "N0";
 
-            clmnAmountApproved.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnValueNumber;
-            clmnAmountProposal.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnValueNumber;
-            clmnEzafi.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnValueNumber;
-            clmnKasri.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.ColumnValueNumber;
+            clmnAmountApproved.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnAmountProposal.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnEzafi.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnKasri.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
 
             clmnCodeHesab.Width = ManageUser.ListColumns.CodeHesabWidth;
             clmnCodeHesab.MaxInputLength = ManageApp.CodingHesab.Len;

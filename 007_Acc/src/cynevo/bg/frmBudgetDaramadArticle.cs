@@ -41,13 +41,13 @@ namespace cynevo.bg
             clmnVosoli3Mah.FormatColumnCynevo = "N0";
             clmnVosoli9Mah.FormatColumnCynevo = "N0";
 
-            clmnAmountApproved.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
-            clmnAmountProposal.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
-            clmnMosavabOld.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
-            clmnVosoliOld.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
-            clmnSumOld.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
-            clmnVosoli3Mah.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
-            clmnVosoli9Mah.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
+            clmnAmountApproved.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnAmountProposal.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMosavabOld.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnVosoliOld.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnSumOld.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnVosoli3Mah.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnVosoli9Mah.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
             
             clmnCodeHesab.Width = Setup.Entities.ManageUser.ListColumns.CodeHesabWidth;

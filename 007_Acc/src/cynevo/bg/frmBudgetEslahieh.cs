@@ -38,10 +38,10 @@ namespace cynevo.bg
             clmnAmountProposalEslahieh.FormatColumnCynevo ="N0";
             // These are set after InitializeComponent. Otherwise the designer's String type would
             // overwrite them.
-            clmnAmountApproved.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.LongKey;
-            clmnAmountProposal.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.LongKey;
-            clmnAmountApprovedEslahieh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.LongKey;
-            clmnAmountProposalEslahieh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.LongKey;
+            clmnAmountApproved.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnAmountProposal.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnAmountApprovedEslahieh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnAmountProposalEslahieh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             clmnCodeHesab.Width = ManageUser.ListColumns.CodeHesabWidth;
             clmnCodeHesab.MaxInputLength = ManageApp.CodingHesab.Len;
             Text = _ReturnBudgetType.NameBudgetType + "(اصلاحیه)";

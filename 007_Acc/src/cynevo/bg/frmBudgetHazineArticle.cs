@@ -49,10 +49,10 @@ namespace cynevo.bg
            
 
 
-            clmnAmountApproved.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.BigIntInputNC;
-            clmnAmountProposal.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.BigIntInputNC;
-            clmnMosavabOld.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.BigIntInputNC;
-            clmnVosoliOld.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.BigIntInputNC;
+            clmnAmountApproved.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnAmountProposal.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMosavabOld.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnVosoliOld.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
 
 

@@ -19,10 +19,10 @@ namespace Acc.Anbar.AnbarTolid
             InitializeComponent();
             cynevo.controls.cynevoControl.GridListManage.FetchColor(this.GridView);
             // These value types replace the Text type set in the designer.
-            this.clmnDateBOM.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.PersianDatetime;
+            this.clmnDateBOM.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
             this.clmnJamMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             this.clmnJamTedad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
-            this.clmnNum1Anbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Numeric;
+            this.clmnNum1Anbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
 
             // Widths come from the user and app settings and replace the designer widths.
             this.clmnNameTypeAnbar.Width = cynevo.Setup.Entities.ManageApp.Anbar.AnbarHeadFormTypeWidth;

@@ -272,7 +272,7 @@ namespace Acc.Anbar.BOM
                                                                 ToolTipText = "کد : " + _Anbar.CodeAnbar.ToString(),
                                                                 Name = ReturnColumnName(_Anbar.CodeAnbar.ToString()),
                                                                 ColumnValueType =
-                                                                    GridViewTextBoxColumnFennotroColumnType.Double,
+                                                                    GridViewTextBoxColumnFennotroColumnType.Nums,
                                                                 Width =
                                                                     cynevo.Setup.Entities.ManageApp.Anbar.AnbarArtTedad1Width +
                                                                     15
@@ -292,7 +292,7 @@ namespace Acc.Anbar.BOM
                 HeaderText = "جمع موجودی",
                 Name = "clmnSumMogodi",
                 ColumnValueType =
-                    GridViewTextBoxColumnFennotroColumnType.Double,
+                    GridViewTextBoxColumnFennotroColumnType.Nums,
                 Width =
                     cynevo.Setup.Entities.ManageApp.Anbar.AnbarArtTedad1Width +
                     15
@@ -305,7 +305,7 @@ namespace Acc.Anbar.BOM
                 HeaderText = "کسری موجودی",
                 Name = "clmnKasri",
                 ColumnValueType =
-                    GridViewTextBoxColumnFennotroColumnType.Double,
+                    GridViewTextBoxColumnFennotroColumnType.Nums,
                 Width =
                     cynevo.Setup.Entities.ManageApp.Anbar.AnbarArtTedad1Width +
                     15

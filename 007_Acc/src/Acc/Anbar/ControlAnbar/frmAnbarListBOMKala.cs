@@ -271,7 +271,7 @@ namespace Acc.Anbar.ControlAnbar
             this.btnOk.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(294, 397);
@@ -290,7 +290,7 @@ namespace Acc.Anbar.ControlAnbar
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = IconTypeButtonFennotro.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(96, 397);

@@ -35,7 +35,7 @@ namespace Acc.Anbar.DateExpireKala {
 
         public frmAnbarDateExpireKalaShowList(IvAnbarArticle ivArt, IvAnbarList ivHead, List<IvAnbarDateExpireKala> _ListDateExpireUsedInForm) {
             InitializeComponent();
-            clmnDateExpireKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateShamsi;
+            clmnDateExpireKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
             clmnTedad1.HeaderText = Titles.NameTedad1Used;
             // A null NullValue leaves image cells blank instead of showing the missing-image icon.
             clmnEror.DefaultCellStyle.NullValue = null;

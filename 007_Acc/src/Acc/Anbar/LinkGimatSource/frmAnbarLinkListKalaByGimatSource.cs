@@ -114,14 +114,14 @@ namespace Acc.Anbar.LinkGimatSource
             clmnMablagAghlam.NameFieldInSetupString = "AnbarHeadMablagAghlamWidth";
             clmnFormName.NameFieldInSetupString = "AnbarHeadFormTypeWidth";
             clmnTedadArticle.NameFieldInSetupBool = "HeadTedadArt";
-            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
-            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
+            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
-            clmnDate1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateMilady;
+            clmnDate1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
             clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             clmnNum3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
@@ -564,7 +564,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnSerial.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSerial.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnSerial.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnSerial.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSerial.Filtering = true;
             this.clmnSerial.FilterNumberAz = 0;
             this.clmnSerial.FilterNumberTa = 0;
@@ -588,7 +588,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnNum1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum1.Filtering = true;
             this.clmnNum1.FilterNumberAz = 0;
             this.clmnNum1.FilterNumberTa = 0;
@@ -613,7 +613,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnNum2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnNum2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnNum2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum2.Filtering = true;
             this.clmnNum2.FilterNumberAz = 0;
             this.clmnNum2.FilterNumberTa = 0;
@@ -638,7 +638,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnNum3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnNum3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnNum3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum3.Filtering = true;
             this.clmnNum3.FilterNumberAz = 0;
             this.clmnNum3.FilterNumberTa = 0;
@@ -663,7 +663,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnDate1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDate1.Filtering = true;
             this.clmnDate1.FilterNumberAz = 0;
             this.clmnDate1.FilterNumberTa = 0;
@@ -688,7 +688,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnDate2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnDate2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnDate2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDate2.Filtering = true;
             this.clmnDate2.FilterNumberAz = 0;
             this.clmnDate2.FilterNumberTa = 0;
@@ -710,7 +710,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnAnbar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAnbar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnAnbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnAnbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnAnbar.Filtering = true;
             this.clmnAnbar.FilterNumberAz = 0;
             this.clmnAnbar.FilterNumberTa = 0;
@@ -732,7 +732,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnAnbarMoghabel.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAnbarMoghabel.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnAnbarMoghabel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnAnbarMoghabel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnAnbarMoghabel.Filtering = true;
             this.clmnAnbarMoghabel.FilterNumberAz = 0;
             this.clmnAnbarMoghabel.FilterNumberTa = 0;
@@ -754,7 +754,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnGroh1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGroh1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnGroh1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnGroh1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGroh1.Filtering = true;
             this.clmnGroh1.FilterNumberAz = 0;
             this.clmnGroh1.FilterNumberTa = 0;
@@ -777,7 +777,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnGroh2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGroh2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnGroh2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnGroh2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGroh2.Filtering = true;
             this.clmnGroh2.FilterNumberAz = 0;
             this.clmnGroh2.FilterNumberTa = 0;
@@ -800,7 +800,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnGroh3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGroh3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnGroh3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnGroh3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGroh3.Filtering = true;
             this.clmnGroh3.FilterNumberAz = 0;
             this.clmnGroh3.FilterNumberTa = 0;
@@ -823,7 +823,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnGroh4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGroh4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnGroh4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnGroh4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGroh4.Filtering = true;
             this.clmnGroh4.FilterNumberAz = 0;
             this.clmnGroh4.FilterNumberTa = 0;
@@ -847,7 +847,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.clmnSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharh.Filtering = true;
             this.clmnSharh.FilterNumberAz = 0;
             this.clmnSharh.FilterNumberTa = 0;
@@ -872,7 +872,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnTozihat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTozihat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTozihat.Filtering = true;
             this.clmnTozihat.FilterNumberAz = 0;
             this.clmnTozihat.FilterNumberTa = 0;
@@ -895,7 +895,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1.Filtering = true;
             this.clmnTedad1.FilterNumberAz = 0;
             this.clmnTedad1.FilterNumberTa = 0;
@@ -919,7 +919,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad2.Filtering = true;
             this.clmnTedad2.FilterNumberAz = 0;
             this.clmnTedad2.FilterNumberTa = 0;
@@ -943,7 +943,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnMablagAghlam.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagAghlam.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagAghlam.Filtering = true;
             this.clmnMablagAghlam.FilterNumberAz = 0;
             this.clmnMablagAghlam.FilterNumberTa = 0;
@@ -966,7 +966,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnFormName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFormName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnFormName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnFormName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnFormName.Filtering = true;
             this.clmnFormName.FilterNumberAz = 0;
             this.clmnFormName.FilterNumberTa = 0;
@@ -989,7 +989,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.clmnTedadArticle.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedadArticle.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
-            this.clmnTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxReadOnly;
+            this.clmnTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedadArticle.Filtering = true;
             this.clmnTedadArticle.FilterNumberAz = 0;
             this.clmnTedadArticle.FilterNumberTa = 0;
@@ -1046,7 +1046,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.btnExitFaktorList.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitFaktorList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExitFaktorList.Image = ((System.Drawing.Image)(resources.GetObject("btnExitFaktorList.Image")));
-            this.btnExitFaktorList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExitFaktorList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExitFaktorList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitFaktorList.KeyDownUp2Tab = false;
             this.btnExitFaktorList.KeyLeftRight2DownUp = true;
@@ -1064,7 +1064,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.btnSelectedRow.CheckRoleClick = true;
             this.btnSelectedRow.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSelectedRow.Image = ((System.Drawing.Image)(resources.GetObject("btnSelectedRow.Image")));
-            this.btnSelectedRow.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Selected;
+            this.btnSelectedRow.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnSelectedRow.KeyDownUp2Tab = false;
             this.btnSelectedRow.KeyLeftRight2DownUp = true;
             this.btnSelectedRow.Location = new System.Drawing.Point(781, 3);

@@ -133,7 +133,7 @@ namespace Acc.Anbar.Report
             axFil.OrderTypeReport = _CurrentAnbarReportMororCodeType2;
 
             // The code column is switched to the text value type before rows are written into it.
-            clmnCode.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FennotroNvarcharType;
+            clmnCode.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
             FetchToFormListReport(ivLst);
         }
 
@@ -321,7 +321,7 @@ namespace Acc.Anbar.Report
                 BllReportComponent.LoadReportMororAnbarLoadCountColumns(ivLstCol, _ReturnReportFilter);
                 // Set before any row is added, so the row-number column uses the float value type
                 // from the start.
-                clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FennotroFloatType;
+                clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
                 foreach (IvAnbarReportMororClass ivMor in ivLstCol)
                 {
                     if (ivMor.Code1 == "1")
@@ -364,7 +364,7 @@ namespace Acc.Anbar.Report
                 clmn.HeaderText = item.Name2 + Environment.NewLine + ManageApp.Titles.NameTedad1Used + " مانده "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "Tedad1MANDE";
-                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FennotroNumberType;
+                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
                 clmn.Width = ManageApp.Anbar.AnbarArtTedad1Width + 15;
                 clmn.DefaultCellStyle.Format = "N" + ManageApp.Anbar.CountAsharVahed1;
                 dgvForm.Columns.Add(clmn);
@@ -375,7 +375,7 @@ namespace Acc.Anbar.Report
                 clmn.HeaderText = item.Name2 + Environment.NewLine + ManageApp.Titles.NameTedad2Used + " مانده "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "Tedad2MANDE";
-                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FennotroNumberType;
+                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
                 clmn.Width = ManageApp.Anbar.AnbarArtTedad1Width + 15;
                 clmn.DefaultCellStyle.Format = "N" + ManageApp.Anbar.CountAsharVahed2;
                 dgvForm.Columns.Add(clmn);
@@ -386,7 +386,7 @@ namespace Acc.Anbar.Report
                 clmn.HeaderText = item.Name2 + Environment.NewLine + ManageApp.Titles.NameTedad3Used + " مانده "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "Tedad3MANDE";
-                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FennotroNumberType;
+                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
                 clmn.Width = ManageApp.Anbar.AnbarArtTedad1Width + 15;
                 clmn.DefaultCellStyle.Format = "N" + ManageApp.Anbar.CountAsharVahed3;
                 dgvForm.Columns.Add(clmn);
@@ -399,7 +399,7 @@ namespace Acc.Anbar.Report
                 clmn.HeaderText = item.Name2 + Environment.NewLine + "مبلغ مانده";
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "MablagMANDE";
-                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FennotroNumberType;
+                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
                 clmn.Width = ManageApp.Anbar.AnbarArtMablagWidth + 15;
                 clmn.DefaultCellStyle.Format = "N0";
                 dgvForm.Columns.Add(clmn);
@@ -418,7 +418,7 @@ namespace Acc.Anbar.Report
                 clmn.HeaderText = item.Name2 + Environment.NewLine + ManageApp.Titles.NameTedad1Used + " خروج "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "Tedad1OUT";
-                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FennotroNumberType;
+                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
                 clmn.Width = ManageApp.Anbar.AnbarArtTedad1Width + 15;
                 clmn.DefaultCellStyle.Format = "N" + ManageApp.Anbar.CountAsharVahed1;
                 dgvForm.Columns.Add(clmn);
@@ -429,7 +429,7 @@ namespace Acc.Anbar.Report
                 clmn.HeaderText = item.Name2 + Environment.NewLine + ManageApp.Titles.NameTedad2Used + " خروج "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "Tedad2OUT";
-                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FennotroNumberType;
+                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
                 clmn.Width = ManageApp.Anbar.AnbarArtTedad1Width + 15;
                 clmn.DefaultCellStyle.Format = "N" + ManageApp.Anbar.CountAsharVahed2;
                 dgvForm.Columns.Add(clmn);
@@ -440,7 +440,7 @@ namespace Acc.Anbar.Report
                 clmn.HeaderText = item.Name2 + Environment.NewLine + ManageApp.Titles.NameTedad3Used + " خروج "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "Tedad3OUT";
-                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FennotroNumberType;
+                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
                 clmn.Width = ManageApp.Anbar.AnbarArtTedad1Width + 15;
                 clmn.DefaultCellStyle.Format = "N" + ManageApp.Anbar.CountAsharVahed3;
                 dgvForm.Columns.Add(clmn);
@@ -451,7 +451,7 @@ namespace Acc.Anbar.Report
                 clmn.HeaderText = item.Name2 + Environment.NewLine + "مبلغ خروج";
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "MablagOUT";
-                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FennotroNumberType;
+                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
                 clmn.Width = ManageApp.Anbar.AnbarArtMablagWidth + 15;
                 clmn.DefaultCellStyle.Format = "N0";
                 dgvForm.Columns.Add(clmn);
@@ -470,7 +470,7 @@ namespace Acc.Anbar.Report
                 clmn.HeaderText = item.Name2 + Environment.NewLine + ManageApp.Titles.NameTedad1Used + " ورود "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "Tedad1IN";
-                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FennotroNumberType;
+                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
                 clmn.Width = ManageApp.Anbar.AnbarArtTedad1Width + 15;
                 clmn.DefaultCellStyle.Format = "N" + ManageApp.Anbar.CountAsharVahed1;
                 dgvForm.Columns.Add(clmn);
@@ -481,7 +481,7 @@ namespace Acc.Anbar.Report
                 clmn.HeaderText = item.Name2 + Environment.NewLine + ManageApp.Titles.NameTedad2Used + " ورود "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "Tedad2IN";
-                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FennotroNumberType;
+                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
                 clmn.Width = ManageApp.Anbar.AnbarArtTedad1Width + 15;
                 clmn.DefaultCellStyle.Format = "N" + ManageApp.Anbar.CountAsharVahed2;
                 dgvForm.Columns.Add(clmn);
@@ -492,7 +492,7 @@ namespace Acc.Anbar.Report
                 clmn.HeaderText = item.Name2 + Environment.NewLine + ManageApp.Titles.NameTedad3Used + " ورود "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "Tedad3IN";
-                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FennotroNumberType;
+                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
                 clmn.Width = ManageApp.Anbar.AnbarArtTedad1Width + 15;
                 clmn.DefaultCellStyle.Format = "N" + ManageApp.Anbar.CountAsharVahed3;
                 dgvForm.Columns.Add(clmn);
@@ -503,7 +503,7 @@ namespace Acc.Anbar.Report
                 clmn.HeaderText = item.Name2 + Environment.NewLine + "مبلغ ورود "; ;
                 clmn.ToolTipText = "کد : " + item.Code2;
                 clmn.Name = item.Code2 + "MablagIN";
-                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FennotroNumberType;
+                clmn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
                 clmn.Width = ManageApp.Anbar.AnbarArtMablagWidth + 15;
                 clmn.DefaultCellStyle.Format = "N0";
                 dgvForm.Columns.Add(clmn);
@@ -592,7 +592,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FennotroDefaultType;
+            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.None;
             radifStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             this.clmnRadif.DefaultCellStyle = radifStyle;
             this.clmnRadif.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -619,7 +619,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnCode
             // 
-            this.clmnCode.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FennotroDefaultType;
+            this.clmnCode.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.None;
             codeStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.clmnCode.DefaultCellStyle = codeStyle;
             this.clmnCode.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -646,7 +646,7 @@ namespace Acc.Anbar.Report
             // clmnName
             // 
             this.clmnName.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnName.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FennotroDefaultType;
+            this.clmnName.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnName.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.Filtering = true;
@@ -674,7 +674,7 @@ namespace Acc.Anbar.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Image = ((Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;

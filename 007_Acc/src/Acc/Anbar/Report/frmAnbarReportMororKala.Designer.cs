@@ -868,7 +868,7 @@ namespace Acc.Anbar.Report
             this.btnUndo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnUndo.Enabled = false;
             this.btnUndo.Image = ((System.Drawing.Image)(resources.GetObject("btnUndo.Image")));
-            this.btnUndo.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Undo;
+            this.btnUndo.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Back;
             this.btnUndo.KeyDownUp2Tab = false;
             this.btnUndo.KeyLeftRight2DownUp = true;
             this.btnUndo.Location = new System.Drawing.Point(186, 139);

@@ -291,9 +291,9 @@ namespace Acc.Anbar.Report
             clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
             // Document numbers and the row counter are typed BigNumber, while quantities and
             // amounts are typed Number.
-            clmnNum.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.BigNumber;
-            clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.BigNumber;
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.BigNumber;
+            clmnNum.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
             clmnCode.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Code;
 

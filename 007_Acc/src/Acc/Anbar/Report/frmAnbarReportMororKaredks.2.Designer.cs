@@ -197,7 +197,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -221,7 +221,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnCodeKala
             // 
-            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.Filtering = true;
@@ -244,7 +244,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnBarCodeKala
             // 
-            this.clmnBarCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnBarCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnBarCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBarCodeKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBarCodeKala.Filtering = true;
@@ -268,7 +268,7 @@ namespace Acc.Anbar.Report
             // clmnNameKala
             // 
             this.clmnNameKala.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNameKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.Filtering = true;
@@ -292,7 +292,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnVahed1Name
             // 
-            this.clmnVahed1Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnVahed1Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnVahed1Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed1Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed1Name.Filtering = true;
@@ -315,7 +315,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnVahed2Name
             // 
-            this.clmnVahed2Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnVahed2Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnVahed2Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed2Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed2Name.Filtering = true;
@@ -338,7 +338,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnFani
             // 
-            this.clmnFani.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnFani.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnFani.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFani.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFani.Filtering = true;
@@ -361,7 +361,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalTedad1In
             // 
-            this.clmnAvalTedad1In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalTedad1In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalTedad1In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad1In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad1In.Filtering = true;
@@ -384,7 +384,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalTedad2In
             // 
-            this.clmnAvalTedad2In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalTedad2In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalTedad2In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad2In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad2In.Filtering = true;
@@ -407,7 +407,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalTedad3In
             // 
-            this.clmnAvalTedad3In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalTedad3In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalTedad3In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad3In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad3In.Filtering = true;
@@ -430,7 +430,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalMablagIn
             // 
-            this.clmnAvalMablagIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalMablagIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalMablagIn.DividerWidth = 2;
             this.clmnAvalMablagIn.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalMablagIn.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -454,7 +454,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalTedad1Out
             // 
-            this.clmnAvalTedad1Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalTedad1Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalTedad1Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad1Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad1Out.Filtering = true;
@@ -478,7 +478,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalTedad2Out
             // 
-            this.clmnAvalTedad2Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalTedad2Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalTedad2Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad2Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad2Out.Filtering = true;
@@ -502,7 +502,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalTedad3Out
             // 
-            this.clmnAvalTedad3Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalTedad3Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalTedad3Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad3Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad3Out.Filtering = true;
@@ -525,7 +525,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalMablagOut
             // 
-            this.clmnAvalMablagOut.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalMablagOut.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalMablagOut.DividerWidth = 2;
             this.clmnAvalMablagOut.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalMablagOut.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -550,7 +550,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalTedad1Mande
             // 
-            this.clmnAvalTedad1Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalTedad1Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalTedad1Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad1Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad1Mande.Filtering = true;
@@ -574,7 +574,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalTedad2Mande
             // 
-            this.clmnAvalTedad2Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalTedad2Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalTedad2Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad2Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad2Mande.Filtering = true;
@@ -598,7 +598,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalTedad3Mande
             // 
-            this.clmnAvalTedad3Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalTedad3Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalTedad3Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad3Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalTedad3Mande.Filtering = true;
@@ -621,7 +621,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnAvalMablagMande
             // 
-            this.clmnAvalMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnAvalMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAvalMablagMande.DividerWidth = 5;
             this.clmnAvalMablagMande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalMablagMande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -646,7 +646,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyTedad1In
             // 
-            this.clmnTeyTedad1In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyTedad1In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyTedad1In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad1In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad1In.Filtering = true;
@@ -670,7 +670,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyTedad2In
             // 
-            this.clmnTeyTedad2In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyTedad2In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyTedad2In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad2In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad2In.Filtering = true;
@@ -694,7 +694,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyTedad3In
             // 
-            this.clmnTeyTedad3In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyTedad3In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyTedad3In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad3In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad3In.Filtering = true;
@@ -717,7 +717,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyMablagIn
             // 
-            this.clmnTeyMablagIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyMablagIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyMablagIn.DividerWidth = 2;
             this.clmnTeyMablagIn.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyMablagIn.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -742,7 +742,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyTedad1Out
             // 
-            this.clmnTeyTedad1Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyTedad1Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyTedad1Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad1Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad1Out.Filtering = true;
@@ -766,7 +766,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyTedad2Out
             // 
-            this.clmnTeyTedad2Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyTedad2Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyTedad2Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad2Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad2Out.Filtering = true;
@@ -790,7 +790,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyTedad3Out
             // 
-            this.clmnTeyTedad3Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyTedad3Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyTedad3Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad3Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad3Out.Filtering = true;
@@ -813,7 +813,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyMablagOut
             // 
-            this.clmnTeyMablagOut.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyMablagOut.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyMablagOut.DividerWidth = 2;
             this.clmnTeyMablagOut.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyMablagOut.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -838,7 +838,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyTedad1Mande
             // 
-            this.clmnTeyTedad1Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyTedad1Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyTedad1Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad1Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad1Mande.Filtering = true;
@@ -862,7 +862,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyTedad2Mande
             // 
-            this.clmnTeyTedad2Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyTedad2Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyTedad2Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad2Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad2Mande.Filtering = true;
@@ -886,7 +886,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyTedad3Mande
             // 
-            this.clmnTeyTedad3Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyTedad3Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyTedad3Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad3Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyTedad3Mande.Filtering = true;
@@ -909,7 +909,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnTeyMablagMande
             // 
-            this.clmnTeyMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnTeyMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTeyMablagMande.DividerWidth = 5;
             this.clmnTeyMablagMande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTeyMablagMande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -934,7 +934,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolTedad1In
             // 
-            this.clmnKolTedad1In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolTedad1In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolTedad1In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad1In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad1In.Filtering = true;
@@ -958,7 +958,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolTedad2In
             // 
-            this.clmnKolTedad2In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolTedad2In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolTedad2In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad2In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad2In.Filtering = true;
@@ -982,7 +982,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolTedad3In
             // 
-            this.clmnKolTedad3In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolTedad3In.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolTedad3In.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad3In.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad3In.Filtering = true;
@@ -1005,7 +1005,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolMablagIn
             // 
-            this.clmnKolMablagIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolMablagIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolMablagIn.DividerWidth = 2;
             this.clmnKolMablagIn.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolMablagIn.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1030,7 +1030,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolTedad1Out
             // 
-            this.clmnKolTedad1Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolTedad1Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolTedad1Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad1Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad1Out.Filtering = true;
@@ -1054,7 +1054,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolTedad2Out
             // 
-            this.clmnKolTedad2Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolTedad2Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolTedad2Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad2Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad2Out.Filtering = true;
@@ -1078,7 +1078,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolTedad3Out
             // 
-            this.clmnKolTedad3Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolTedad3Out.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolTedad3Out.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad3Out.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad3Out.Filtering = true;
@@ -1101,7 +1101,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolMablagOut
             // 
-            this.clmnKolMablagOut.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolMablagOut.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolMablagOut.DividerWidth = 2;
             this.clmnKolMablagOut.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolMablagOut.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1126,7 +1126,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolTedad1Mande
             // 
-            this.clmnKolTedad1Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolTedad1Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolTedad1Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad1Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad1Mande.Filtering = true;
@@ -1150,7 +1150,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolTedad2Mande
             // 
-            this.clmnKolTedad2Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolTedad2Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolTedad2Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad2Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad2Mande.Filtering = true;
@@ -1174,7 +1174,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolTedad3Mande
             // 
-            this.clmnKolTedad3Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolTedad3Mande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolTedad3Mande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad3Mande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolTedad3Mande.Filtering = true;
@@ -1197,7 +1197,7 @@ namespace Acc.Anbar.Report
             // 
             // clmnKolMablagMande
             // 
-            this.clmnKolMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            this.clmnKolMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnKolMablagMande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolMablagMande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKolMablagMande.Filtering = true;
@@ -1225,7 +1225,7 @@ namespace Acc.Anbar.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.AcceptCancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -1244,7 +1244,7 @@ namespace Acc.Anbar.Report
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Accept;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

@@ -89,43 +89,43 @@ namespace Acc.Anbar.Report
 
             // Quantities and amounts are typed Double so the "N" formats below take effect. A
             // numeric format string is ignored for a cell whose value is a string.
-            clmnAvalMablagIn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnAvalMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnAvalMablagOut.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnAvalTedad1In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnAvalTedad1Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnAvalTedad1Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnAvalTedad2In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnAvalTedad2Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnAvalTedad2Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnAvalTedad3In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnAvalTedad3Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnAvalTedad3Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnKolMablagIn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnKolMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnKolMablagOut.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnKolTedad1In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnKolTedad1Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnKolTedad1Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnKolTedad2In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnKolTedad2Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnKolTedad2Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnKolTedad3In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnKolTedad3Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnKolTedad3Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnTeyMablagIn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnTeyMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnTeyMablagOut.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnTeyTedad1In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnTeyTedad1Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnTeyTedad1Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnTeyTedad2In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnTeyTedad2Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnTeyTedad2Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnTeyTedad3In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnTeyTedad3Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnTeyTedad3Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Double;
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
+            clmnAvalMablagIn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAvalMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAvalMablagOut.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAvalTedad1In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAvalTedad1Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAvalTedad1Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAvalTedad2In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAvalTedad2Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAvalTedad2Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAvalTedad3In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAvalTedad3Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAvalTedad3Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKolMablagIn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKolMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKolMablagOut.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKolTedad1In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKolTedad1Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKolTedad1Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKolTedad2In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKolTedad2Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKolTedad2Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKolTedad3In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKolTedad3Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKolTedad3Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTeyMablagIn.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTeyMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTeyMablagOut.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTeyTedad1In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTeyTedad1Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTeyTedad1Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTeyTedad2In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTeyTedad2Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTeyTedad2Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTeyTedad3In.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTeyTedad3Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTeyTedad3Out.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
 
             // Amounts are shown with no decimals and with group separators. The value is rounded
@@ -141,8 +141,8 @@ namespace Acc.Anbar.Report
             clmnKolMablagOut.DefaultCellStyle.Format = "N0";
             // Code and barcode are typed String so leading zeros survive and they are not
             // reformatted as numbers.
-            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
-            clmnBarCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnBarCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
 
             // The decimal count comes from unit 1's setting. For example, CountAsharVahed1 = 3
             // gives "N3", which shows 12.5 as "12.500". All nine unit 1 columns must use the same

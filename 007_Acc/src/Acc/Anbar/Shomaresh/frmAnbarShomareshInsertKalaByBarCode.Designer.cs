@@ -125,7 +125,7 @@ namespace Acc.Anbar.Shomaresh
             this.btnInsertKalaToGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsertKalaToGrid.CheckRoleClick = true;
             this.btnInsertKalaToGrid.Image = ((System.Drawing.Image)(resources.GetObject("btnInsertKalaToGrid.Image")));
-            this.btnInsertKalaToGrid.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
+            this.btnInsertKalaToGrid.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsertKalaToGrid.KeyDownUp2Tab = false;
             this.btnInsertKalaToGrid.KeyLeftRight2DownUp = true;
             this.btnInsertKalaToGrid.Location = new System.Drawing.Point(229, 10);
@@ -145,7 +145,7 @@ namespace Acc.Anbar.Shomaresh
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(5, 10);

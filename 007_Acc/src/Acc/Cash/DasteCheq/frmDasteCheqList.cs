@@ -66,8 +66,8 @@ namespace Acc.Cash.DasteCheq
             this.cmbBankList.SelectedIndexChanged += new EventHandler(cmbBankList_SelectedIndexChanged);
 
             // Overrides the String type set in InitializeComponent for these two columns.
-            this.clmnCodeDasteCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberNonMomayez;
-            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberNonMomayez;
+            this.clmnCodeDasteCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             this.clmnNumCheq.IsSizeColumnByUser = true;
             this.clmnCodeDasteCheq.IsSizeColumnByUser = true;
             this.clmnRadif.IsSizeColumnByUser = true;
@@ -427,7 +427,7 @@ namespace Acc.Cash.DasteCheq
             // 
             // clmnNumCheq
             // 
-            this.clmnNumCheq.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNumCheq.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnNumCheq.DefaultCellStyle = dataGridViewCellStyle2;
             this.clmnNumCheq.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -452,7 +452,7 @@ namespace Acc.Cash.DasteCheq
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.clmnRadif.DefaultCellStyle = dataGridViewCellStyle3;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -478,7 +478,7 @@ namespace Acc.Cash.DasteCheq
             // clmnSharhDasteCheq
             // 
             this.clmnSharhDasteCheq.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSharhDasteCheq.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnSharhDasteCheq.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharhDasteCheq.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhDasteCheq.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhDasteCheq.Filtering = true;
@@ -501,7 +501,7 @@ namespace Acc.Cash.DasteCheq
             // 
             // clmnCodeDasteCheq
             // 
-            this.clmnCodeDasteCheq.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnCodeDasteCheq.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.clmnCodeDasteCheq.DefaultCellStyle = dataGridViewCellStyle4;
             this.clmnCodeDasteCheq.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -566,7 +566,7 @@ namespace Acc.Cash.DasteCheq
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(250, 375);
@@ -584,7 +584,7 @@ namespace Acc.Cash.DasteCheq
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(503, 375);

@@ -32,7 +32,7 @@ namespace Acc.Cash.DasteCheq
             // N0 shows amounts with group separators and no decimals, for example 1234567 as
             // "1,234,567".
             clmnMablag.DefaultCellStyle.Format = "N0";
-            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberPoint;
+            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
             dgvSerial.ColumnRadif = clmnRadif.Name;
         }
 

@@ -187,7 +187,7 @@ namespace Acc.Cash.Report
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(407, 2);
@@ -332,7 +332,7 @@ namespace Acc.Cash.Report
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(268, 79);
@@ -642,7 +642,7 @@ namespace Acc.Cash.Report
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -665,7 +665,7 @@ namespace Acc.Cash.Report
             // 
             // clmnCodeBank
             // 
-            this.clmnCodeBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnCodeBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCodeBank.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeBank.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeBank.Filtering = true;
@@ -688,7 +688,7 @@ namespace Acc.Cash.Report
             // clmnNameBank
             // 
             this.clmnNameBank.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNameBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameBank.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameBank.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameBank.Filtering = true;
@@ -710,7 +710,7 @@ namespace Acc.Cash.Report
             // 
             // clmnMablagMogodiBank
             // 
-            this.clmnMablagMogodiBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagMogodiBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagMogodiBank.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMogodiBank.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMogodiBank.Filtering = true;
@@ -733,7 +733,7 @@ namespace Acc.Cash.Report
             // 
             // clmnMablagMogodiBankGhabelBardasht
             // 
-            this.clmnMablagMogodiBankGhabelBardasht.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagMogodiBankGhabelBardasht.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle2.ForeColor = System.Drawing.Color.Blue;
             this.clmnMablagMogodiBankGhabelBardasht.DefaultCellStyle = dataGridViewCellStyle2;
             this.clmnMablagMogodiBankGhabelBardasht.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -757,7 +757,7 @@ namespace Acc.Cash.Report
             // 
             // clmnMablagCheqVagozarShode
             // 
-            this.clmnMablagCheqVagozarShode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagCheqVagozarShode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagCheqVagozarShode.DividerWidth = 5;
             this.clmnMablagCheqVagozarShode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheqVagozarShode.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -781,7 +781,7 @@ namespace Acc.Cash.Report
             // 
             // clmnMablagCheqPardakhti
             // 
-            this.clmnMablagCheqPardakhti.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagCheqPardakhti.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagCheqPardakhti.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheqPardakhti.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheqPardakhti.Filtering = true;
@@ -804,7 +804,7 @@ namespace Acc.Cash.Report
             // 
             // clmnMablagAgsatBank
             // 
-            this.clmnMablagAgsatBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagAgsatBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagAgsatBank.DividerWidth = 5;
             this.clmnMablagAgsatBank.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagAgsatBank.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -828,7 +828,7 @@ namespace Acc.Cash.Report
             // 
             // clmnMablagMande
             // 
-            this.clmnMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagMande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMande.Filtering = true;

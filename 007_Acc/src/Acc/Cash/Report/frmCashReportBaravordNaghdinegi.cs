@@ -55,12 +55,12 @@ namespace Acc.Cash.Report
             clmnMablagMogodiBankGhabelBardasht.DefaultCellStyle.Format = "N0";
             clmnMablagMande.DefaultCellStyle.Format = "N0";
 
-            clmnMablagAgsatBank.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            clmnMablagCheqPardakhti.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            clmnMablagCheqVagozarShode.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            clmnMablagMogodiBank.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            clmnMablagMogodiBankGhabelBardasht.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnMablagAgsatBank.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagCheqPardakhti.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagCheqVagozarShode.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagMogodiBank.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagMogodiBankGhabelBardasht.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
         }
 

@@ -242,7 +242,7 @@ namespace Acc.Cash.Report
             this.btnMoshahedeForm.CheckRoleClick = true;
             this.btnMoshahedeForm.Enabled = false;
             this.btnMoshahedeForm.Image = ((System.Drawing.Image)(resources.GetObject("btnMoshahedeForm.Image")));
-            this.btnMoshahedeForm.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Show;
+            this.btnMoshahedeForm.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Filter;
             this.btnMoshahedeForm.KeyDownUp2Tab = false;
             this.btnMoshahedeForm.KeyLeftRight2DownUp = true;
             this.btnMoshahedeForm.Location = new System.Drawing.Point(620, 2);
@@ -293,7 +293,7 @@ namespace Acc.Cash.Report
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(342, 2);
@@ -312,7 +312,7 @@ namespace Acc.Cash.Report
             this.btnShowEditFormArt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnShowEditFormArt.CheckRoleClick = true;
             this.btnShowEditFormArt.Image = ((System.Drawing.Image)(resources.GetObject("btnShowEditFormArt.Image")));
-            this.btnShowEditFormArt.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Show;
+            this.btnShowEditFormArt.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Filter;
             this.btnShowEditFormArt.KeyDownUp2Tab = false;
             this.btnShowEditFormArt.KeyLeftRight2DownUp = true;
             this.btnShowEditFormArt.Location = new System.Drawing.Point(759, 2);

@@ -65,10 +65,10 @@ namespace Acc.Cash.Report
             clmnMablagMande.DefaultCellStyle.Format = "N0";
 
             // برای اینکه قسمت مانده همیشه در تناسب با هم جمع و تفریق شوند
-            clmnMablagMandeAvalDore.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.MablagZeroInsert;
-            clmnMablagBedehkar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.MablagZeroInsert;
-            clmnMablagBestankar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.MablagZeroInsert;
-            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.MablagZeroInsert;
+            clmnMablagMandeAvalDore.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagBedehkar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagBestankar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
         }
 
         #endregion

@@ -404,7 +404,7 @@ namespace Acc.KharidForush.AnbarListSelectFromSefaresh
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -423,7 +423,7 @@ namespace Acc.KharidForush.AnbarListSelectFromSefaresh
             this.btnSelectedRow.CheckRoleClick = true;
             this.btnSelectedRow.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSelectedRow.Image = ((System.Drawing.Image)(resources.GetObject("btnSelectedRow.Image")));
-            this.btnSelectedRow.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Select;
+            this.btnSelectedRow.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnSelectedRow.KeyDownUp2Tab = false;
             this.btnSelectedRow.KeyLeftRight2DownUp = true;
             this.btnSelectedRow.Location = new System.Drawing.Point(633, 3);

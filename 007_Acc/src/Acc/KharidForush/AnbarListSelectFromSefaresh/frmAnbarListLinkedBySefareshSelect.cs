@@ -94,25 +94,25 @@ namespace Acc.KharidForush.AnbarListSelectFromSefaresh
             clmnTedadArticle.NameFieldInSetupBool = "HeadTedadArt";
 
 
-            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnTedad3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedad3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
             clmnDate1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
 
-            clmnMablagParametr1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnMablagParametr2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnMablagParametr3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnMablagParametr4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
-            clmnMablagParametr5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnMablagParametr1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagParametr2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagParametr3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagParametr4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagParametr5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
-            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Identity;
-            clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Identity;
-            clmnNum3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Identity;
+            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
 
             clmnGroh1.HeaderText = cynevo.Setup.Entities.ManageApp.Titles.NameGroh1OrHesab;

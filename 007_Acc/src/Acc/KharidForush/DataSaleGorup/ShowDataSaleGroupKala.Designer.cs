@@ -69,7 +69,7 @@ namespace Acc.KharidForush.DataSaleGorup
             // clmnSharh
             // 
             this.clmnSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.StringType;
+            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnSharh.DefaultCellStyle = dataGridViewCellStyle1;
             this.clmnSharh.Filtering = true;
@@ -88,7 +88,7 @@ namespace Acc.KharidForush.DataSaleGorup
             // 
             // clmnTedad1
             // 
-            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.StringType;
+            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1.Filtering = true;
             this.clmnTedad1.FilterText = "";
             this.clmnTedad1.HeaderText = "تعداد سفارش";
@@ -105,7 +105,7 @@ namespace Acc.KharidForush.DataSaleGorup
             // 
             // clmnTedad1Ok
             // 
-            this.clmnTedad1Ok.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.StringType;
+            this.clmnTedad1Ok.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1Ok.Filtering = true;
             this.clmnTedad1Ok.FilterText = "";
             this.clmnTedad1Ok.HeaderText = "تعداد تائید شده";

@@ -35,7 +35,7 @@ namespace Acc.KharidForush.DataSaleGorup
             // as 1,234.50.
             clmnMogodi.Width = cynevo.Setup.Entities.ManageApp.Faktor.FormArticleTedad1Width + 10;
             clmnMogodi.DefaultCellStyle.Format = "N" + cynevo.Setup.Entities.ManageApp.Hesabdari.CountAsharTedad1;
-            clmnMogodi.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnMogodi.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             dgvSerial.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
         }
 

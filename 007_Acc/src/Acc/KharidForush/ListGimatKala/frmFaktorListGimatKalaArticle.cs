@@ -118,7 +118,7 @@ namespace Acc.KharidForush.ListGimatKala
                 {
                     Name = $"arz{axArz.CodeArz}",
                     HeaderText = axArz.NameArz,
-                    ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Gimat,
+                    ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums,
                     Tag = axArz.CodeArz
                 };
                 GridView.Columns.Add(colArz);

@@ -37,9 +37,9 @@ namespace Acc.KharidForush.ListGimatKala
 
             clmnDateShomaresh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
             clmnDateExpire.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
-            clmnNumShomaresh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Num;
+            clmnNumShomaresh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
-            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumNoComa;
+            clmnTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             FetchRoleKarbar();
         }
 

@@ -75,7 +75,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -514,7 +514,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.btnStart.CheckRoleClick = true;
             this.btnStart.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnStart.Image = ((System.Drawing.Image)(resources.GetObject("btnStart.Image")));
-            this.btnStart.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Regester;
+            this.btnStart.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnStart.KeyDownUp2Tab = false;
             this.btnStart.KeyLeftRight2DownUp = true;
             this.btnStart.Location = new System.Drawing.Point(855, 3);

@@ -112,8 +112,8 @@ namespace Acc.KharidForush.SefareshatKalaState
 
             // These value types replace the Text type set in the designer. They must run after
             // InitializeComponent, which the constructor ensures.
-            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Integer;
-            clmnCodeMoshtari.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Integer;
+            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnCodeMoshtari.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             // The decimal count comes from settings; with CountAsharTedad1 = 2 the format is "N2",
             // showing 1234.5 as 1,234.50.
             clmnTedad1FaktorForush.DefaultCellStyle.Format = "N" + ManageApp.Hesabdari.CountAsharTedad1.ToString();
@@ -135,8 +135,8 @@ namespace Acc.KharidForush.SefareshatKalaState
             clmnCodeKala.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             clmnCodeMoshtari.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
-            clmnID.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberKol;
-            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberKol;
+            clmnID.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             clmnTedad1FaktorForush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             clmnTedad1FaktorKharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             clmnTedad1HavaleAnbar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;

@@ -92,7 +92,7 @@ namespace Acc.Offical.CRM
             btnEsc.CheckRoleClick = true;
             btnEsc.DialogResult = DialogResult.Cancel;
             btnEsc.Image = (Image)resources.GetObject("btnEsc.Image");
-            btnEsc.ImageTypeButtonCynevo = IconTypeButtonFennotro.Cancel;
+            btnEsc.ImageTypeButtonCynevo = IconTypeButtonFennotro.Esc;
             btnEsc.KeyDownUp2Tab = false;
             btnEsc.KeyLeftRight2DownUp = true;
             btnEsc.Location = new Point(190, 447);
@@ -109,7 +109,7 @@ namespace Acc.Offical.CRM
             btnOk.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             btnOk.CheckRoleClick = true;
             btnOk.Image = (Image)resources.GetObject("btnOk.Image");
-            btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.Ok;
+            btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.OK;
             btnOk.KeyDownUp2Tab = false;
             btnOk.KeyLeftRight2DownUp = true;
             btnOk.Location = new Point(505, 447);

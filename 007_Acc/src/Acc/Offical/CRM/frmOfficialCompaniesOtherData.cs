@@ -175,7 +175,7 @@ namespace Acc.Offical.CRM
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = DialogResult.Cancel;
             this.btnEsc.Image = (Image)resources.GetObject("btnEsc.Image");
-            this.btnEsc.ImageTypeButtonCynevo = IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new Point(155, 412);

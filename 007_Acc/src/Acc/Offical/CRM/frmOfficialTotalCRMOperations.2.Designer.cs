@@ -12,7 +12,7 @@ namespace Acc.Offical.CRM
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.clmnSMSState.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnSMSState.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnSMSState.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSMSState.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSMSState.Filtering = true;
@@ -32,7 +32,7 @@ namespace Acc.Offical.CRM
             this.clmnSMSState.NameFieldInSetupBool = null;
             this.clmnSMSState.NameFieldInSetupString = "";
             this.clmnSMSState.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
-            this.clmnDateDeliver.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnDateDeliver.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnDateDeliver.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateDeliver.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateDeliver.Filtering = true;
@@ -52,7 +52,7 @@ namespace Acc.Offical.CRM
             this.clmnDateDeliver.NameFieldInSetupBool = null;
             this.clmnDateDeliver.NameFieldInSetupString = "";
             this.clmnDateDeliver.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
-            this.clmnTimeDeliver.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnTimeDeliver.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTimeDeliver.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeDeliver.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeDeliver.Filtering = true;
@@ -72,7 +72,7 @@ namespace Acc.Offical.CRM
             this.clmnTimeDeliver.NameFieldInSetupBool = null;
             this.clmnTimeDeliver.NameFieldInSetupString = "";
             this.clmnTimeDeliver.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
-            this.clmnNamePersonelArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnNamePersonelArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNamePersonelArticle.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNamePersonelArticle.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNamePersonelArticle.Filtering = true;
@@ -92,7 +92,7 @@ namespace Acc.Offical.CRM
             this.clmnNamePersonelArticle.NameFieldInSetupBool = null;
             this.clmnNamePersonelArticle.NameFieldInSetupString = "";
             this.clmnNamePersonelArticle.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
-            this.clmnSourceLineNumberArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnSourceLineNumberArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnSourceLineNumberArticle.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSourceLineNumberArticle.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSourceLineNumberArticle.Filtering = true;
@@ -203,7 +203,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnSequenceNumber
             // 
-            this.clmnSequenceNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnSequenceNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnSequenceNumber.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSequenceNumber.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSequenceNumber.Filtering = true;
@@ -225,7 +225,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnDate
             // 
-            this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnDate.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.Filtering = true;
@@ -247,7 +247,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnFrom
             // 
-            this.clmnFrom.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnFrom.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnFrom.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFrom.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFrom.Filtering = true;
@@ -271,7 +271,7 @@ namespace Acc.Offical.CRM
             // clmnSubject
             // 
             this.clmnSubject.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSubject.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnSubject.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnSubject.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSubject.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSubject.Filtering = true;
@@ -392,7 +392,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnAttachCount
             // 
-            this.clmnAttachCount.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnAttachCount.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAttachCount.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAttachCount.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAttachCount.Filtering = true;
@@ -415,7 +415,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnStartPrimary
             // 
-            this.clmnStartPrimary.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnStartPrimary.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnStartPrimary.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnStartPrimary.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnStartPrimary.Filtering = true;
@@ -437,7 +437,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnEndPrimary
             // 
-            this.clmnEndPrimary.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnEndPrimary.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnEndPrimary.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEndPrimary.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEndPrimary.Filtering = true;
@@ -459,7 +459,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnStart
             // 
-            this.clmnStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnStart.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnStart.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnStart.Filtering = true;
@@ -481,7 +481,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnEnd
             // 
-            this.clmnEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnEnd.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEnd.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEnd.Filtering = true;
@@ -503,7 +503,7 @@ namespace Acc.Offical.CRM
             // 
             // gridViewTextBoxColumnAmin1
             // 
-            this.gridViewTextBoxColumnAmin1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.gridViewTextBoxColumnAmin1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.gridViewTextBoxColumnAmin1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin1.Filtering = true;
@@ -525,7 +525,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnLetterNumber
             // 
-            this.clmnLetterNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnLetterNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnLetterNumber.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnLetterNumber.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnLetterNumber.Filtering = true;
@@ -547,7 +547,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnLetterMinutes
             // 
-            this.clmnLetterMinutes.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnLetterMinutes.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnLetterMinutes.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnLetterMinutes.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnLetterMinutes.Filtering = true;
@@ -570,7 +570,7 @@ namespace Acc.Offical.CRM
             // clmnNameCompanies
             // 
             this.clmnNameCompanies.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameCompanies.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnNameCompanies.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNameCompanies.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameCompanies.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameCompanies.Filtering = true;
@@ -593,7 +593,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnTitleAppointment
             // 
-            this.clmnTitleAppointment.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnTitleAppointment.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTitleAppointment.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTitleAppointment.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTitleAppointment.Filtering = true;
@@ -615,7 +615,7 @@ namespace Acc.Offical.CRM
             // 
             // gridViewTextBoxColumnAmin2
             // 
-            this.gridViewTextBoxColumnAmin2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.gridViewTextBoxColumnAmin2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.gridViewTextBoxColumnAmin2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin2.Filtering = true;
@@ -637,7 +637,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnAmount1
             // 
-            this.clmnAmount1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnAmount1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAmount1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAmount1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAmount1.Filtering = true;
@@ -659,7 +659,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnAmount2
             // 
-            this.clmnAmount2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnAmount2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAmount2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAmount2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAmount2.Filtering = true;
@@ -681,7 +681,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnDescription1
             // 
-            this.clmnDescription1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnDescription1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnDescription1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDescription1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDescription1.Filtering = true;
@@ -703,7 +703,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnDescription2
             // 
-            this.clmnDescription2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnDescription2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnDescription2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDescription2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDescription2.Filtering = true;
@@ -725,7 +725,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnPersonelComplete
             // 
-            this.clmnPersonelComplete.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnPersonelComplete.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnPersonelComplete.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPersonelComplete.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPersonelComplete.Filtering = true;
@@ -747,7 +747,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnPersonelConfirmed
             // 
-            this.clmnPersonelConfirmed.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnPersonelConfirmed.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnPersonelConfirmed.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPersonelConfirmed.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPersonelConfirmed.Filtering = true;
@@ -769,7 +769,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnPersonelCancel
             // 
-            this.clmnPersonelCancel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnPersonelCancel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnPersonelCancel.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPersonelCancel.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPersonelCancel.Filtering = true;

@@ -41,18 +41,18 @@ namespace Acc.Offical.CRM
             clmnReciveServiceDate8.NameField = "ReciveServiceDate8";
 
             // All nine date columns display as Persian Shamsi dates.
-            clmnReciveServiceDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianShamsiDateTime;
-            clmnReciveServiceDate1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianShamsiDateTime;
-            clmnReciveServiceDate2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianShamsiDateTime;
-            clmnReciveServiceDate3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianShamsiDateTime;
-            clmnReciveServiceDate4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianShamsiDateTime;
-            clmnReciveServiceDate5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianShamsiDateTime;
-            clmnReciveServiceDate6.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianShamsiDateTime;
-            clmnReciveServiceDate7.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianShamsiDateTime;
-            clmnReciveServiceDate8.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianShamsiDateTime;
+            clmnReciveServiceDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnReciveServiceDate1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnReciveServiceDate2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnReciveServiceDate3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnReciveServiceDate4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnReciveServiceDate5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnReciveServiceDate6.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnReciveServiceDate7.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnReciveServiceDate8.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
 
-            clmnReciveServiceNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Count;
-            clmnReciveServiceSerialKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.SerialKala;
+            clmnReciveServiceNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnReciveServiceSerialKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Code;
 
             // The main date column is always shown, at the user's date width.
             clmnReciveServiceDate.Width = Setup.Entities.ManageUser.ListColumns.DateWidth;

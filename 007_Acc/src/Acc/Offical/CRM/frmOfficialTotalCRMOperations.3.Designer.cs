@@ -80,7 +80,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnInternalLetterNumber
             // 
-            this.clmnInternalLetterNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnInternalLetterNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnInternalLetterNumber.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalLetterNumber.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalLetterNumber.Filtering = true;
@@ -105,7 +105,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnInternalDateCreated
             // 
-            this.clmnInternalDateCreated.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnInternalDateCreated.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnInternalDateCreated.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalDateCreated.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalDateCreated.Filtering = true;
@@ -130,7 +130,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnInternalName
             // 
-            this.clmnInternalName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnInternalName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnInternalName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalName.Filtering = true;
@@ -156,7 +156,7 @@ namespace Acc.Offical.CRM
             // clmnInternalSubjectLetter
             // 
             this.clmnInternalSubjectLetter.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnInternalSubjectLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnInternalSubjectLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnInternalSubjectLetter.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalSubjectLetter.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalSubjectLetter.Filtering = true;
@@ -180,7 +180,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnInternalTitleLetter
             // 
-            this.clmnInternalTitleLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnInternalTitleLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnInternalTitleLetter.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalTitleLetter.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalTitleLetter.Filtering = true;
@@ -204,7 +204,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnInternalDateExpire
             // 
-            this.clmnInternalDateExpire.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnInternalDateExpire.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnInternalDateExpire.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalDateExpire.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalDateExpire.Filtering = true;
@@ -228,7 +228,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnInternalTypeLetter
             // 
-            this.clmnInternalTypeLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnInternalTypeLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnInternalTypeLetter.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalTypeLetter.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalTypeLetter.Filtering = true;
@@ -344,7 +344,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnExternalAttacheCount
             // 
-            this.clmnExternalAttacheCount.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnExternalAttacheCount.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnExternalAttacheCount.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalAttacheCount.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalAttacheCount.Filtering = true;
@@ -367,7 +367,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnExternalLetterNumberIn
             // 
-            this.clmnExternalLetterNumberIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnExternalLetterNumberIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnExternalLetterNumberIn.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalLetterNumberIn.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalLetterNumberIn.Filtering = true;
@@ -392,7 +392,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnExternalDateLetterIn
             // 
-            this.clmnExternalDateLetterIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnExternalDateLetterIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnExternalDateLetterIn.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalDateLetterIn.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalDateLetterIn.Filtering = true;
@@ -417,7 +417,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnExternalNameIn
             // 
-            this.clmnExternalNameIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnExternalNameIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnExternalNameIn.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalNameIn.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalNameIn.Filtering = true;
@@ -442,7 +442,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnExternalSecretriatsName
             // 
-            this.clmnExternalSecretriatsName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnExternalSecretriatsName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnExternalSecretriatsName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalSecretriatsName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalSecretriatsName.Filtering = true;
@@ -466,7 +466,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnExternalIndicator
             // 
-            this.clmnExternalIndicator.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnExternalIndicator.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnExternalIndicator.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalIndicator.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalIndicator.Filtering = true;
@@ -490,7 +490,7 @@ namespace Acc.Offical.CRM
             // clmnExternalTitleLetter
             // 
             this.clmnExternalTitleLetter.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnExternalTitleLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnExternalTitleLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnExternalTitleLetter.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalTitleLetter.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalTitleLetter.Filtering = true;
@@ -512,7 +512,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnExternalPrivateType
             // 
-            this.clmnExternalPrivateType.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnExternalPrivateType.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnExternalPrivateType.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalPrivateType.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalPrivateType.Filtering = true;
@@ -536,7 +536,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnExternalDateCreated
             // 
-            this.clmnExternalDateCreated.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnExternalDateCreated.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnExternalDateCreated.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalDateCreated.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalDateCreated.Filtering = true;
@@ -703,7 +703,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnSefareshForushNum1
             // 
-            this.clmnSefareshForushNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnSefareshForushNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSefareshForushNum1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSefareshForushNum1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSefareshForushNum1.Filtering = true;
@@ -728,7 +728,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnSefareshForushDate1
             // 
-            this.clmnSefareshForushDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnSefareshForushDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSefareshForushDate1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSefareshForushDate1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSefareshForushDate1.Filtering = true;
@@ -754,7 +754,7 @@ namespace Acc.Offical.CRM
             // clmnSefareshForushNameForm
             // 
             this.clmnSefareshForushNameForm.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSefareshForushNameForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnSefareshForushNameForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSefareshForushNameForm.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSefareshForushNameForm.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSefareshForushNameForm.Filtering = true;
@@ -779,7 +779,7 @@ namespace Acc.Offical.CRM
             // clmnSefareshForushSharh
             // 
             this.clmnSefareshForushSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSefareshForushSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnSefareshForushSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSefareshForushSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSefareshForushSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSefareshForushSharh.Filtering = true;
@@ -804,7 +804,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnSefareshForushTedad1
             // 
-            this.clmnSefareshForushTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnSefareshForushTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle30.Format = "N0";
             dataGridViewCellStyle30.NullValue = null;
             this.clmnSefareshForushTedad1.DefaultCellStyle = dataGridViewCellStyle30;
@@ -831,7 +831,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnSefareshForushMablagAghlam
             // 
-            this.clmnSefareshForushMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnSefareshForushMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle31.Format = "N0";
             this.clmnSefareshForushMablagAghlam.DefaultCellStyle = dataGridViewCellStyle31;
             this.clmnSefareshForushMablagAghlam.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));

@@ -8,7 +8,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnPardakhtNumChek
             // 
-            this.clmnPardakhtNumChek.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.UsuallyText;
+            this.clmnPardakhtNumChek.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPardakhtNumChek.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtNumChek.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtNumChek.Filtering = true;
@@ -31,7 +31,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnPardakhtDateChek
             // 
-            this.clmnPardakhtDateChek.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.UsuallyText;
+            this.clmnPardakhtDateChek.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPardakhtDateChek.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtDateChek.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtDateChek.Filtering = true;
@@ -55,7 +55,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnPardakhtMablag
             // 
-            this.clmnPardakhtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.UsuallyText;
+            this.clmnPardakhtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPardakhtMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtMablag.Filtering = true;
@@ -80,7 +80,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnPardakhtDateVosol
             // 
-            this.clmnPardakhtDateVosol.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.UsuallyText;
+            this.clmnPardakhtDateVosol.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPardakhtDateVosol.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtDateVosol.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtDateVosol.Filtering = true;
@@ -104,7 +104,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnPardakhtDateBargashti
             // 
-            this.clmnPardakhtDateBargashti.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.UsuallyText;
+            this.clmnPardakhtDateBargashti.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPardakhtDateBargashti.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtDateBargashti.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtDateBargashti.Filtering = true;
@@ -129,7 +129,7 @@ namespace Acc.Offical.CRM
             // clmnPardakhtSharh
             // 
             this.clmnPardakhtSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnPardakhtSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.UsuallyText;
+            this.clmnPardakhtSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPardakhtSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtSharh.Filtering = true;
@@ -155,7 +155,7 @@ namespace Acc.Offical.CRM
             // clmnPardakhtBabat
             // 
             this.clmnPardakhtBabat.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnPardakhtBabat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.UsuallyText;
+            this.clmnPardakhtBabat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPardakhtBabat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtBabat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtBabat.Filtering = true;
@@ -180,7 +180,7 @@ namespace Acc.Offical.CRM
             // clmnPardakhtFormTypeName
             // 
             this.clmnPardakhtFormTypeName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnPardakhtFormTypeName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.UsuallyText;
+            this.clmnPardakhtFormTypeName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPardakhtFormTypeName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtFormTypeName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtFormTypeName.Filtering = true;
@@ -248,7 +248,7 @@ namespace Acc.Offical.CRM
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close1;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(3, 3);

@@ -58,12 +58,12 @@ namespace Acc.Offical.CRM
             GridListManage.FetchColor(dgvForush);
 
             this.clmnForushDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
-            this.clmnForushMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericFloating;
-            this.clmnForushMablagGhabelPardakht.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericFloating;
-            this.clmnForushMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericFloating;
-            this.clmnForushTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericFloating;
-            this.clmnForushNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericIntegerPositive;
-            this.clmnForushTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericIntegerPositive;
+            this.clmnForushMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnForushMablagGhabelPardakht.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnForushMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnForushTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnForushNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            this.clmnForushTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             this.clmnForushDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
             // Date and number visibility come from company flags, but their widths come from the
             // user's list settings, so two users of the same company can see different widths.
@@ -178,11 +178,11 @@ namespace Acc.Offical.CRM
             GridListManage.FetchColor(dgvSefareshForush);
 
             this.clmnSefareshForushDate1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
-            this.clmnSefareshForushMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericFloating;
-            this.clmnSefareshForushGhabelPardakht.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericFloating;
-            this.clmnSefareshForushTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericFloating;
-            this.clmnSefareshForushNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericIntegerPositive;
-            this.clmnSefareshForushTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericIntegerPositive;
+            this.clmnSefareshForushMablagAghlam.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnSefareshForushGhabelPardakht.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnSefareshForushTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnSefareshForushNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            this.clmnSefareshForushTedadArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
             // As on the invoice grid, only a width of exactly zero hides the column.
             if (cynevo.Setup.Entities.ManageApp.Faktor.FormHeaderMablagAghlamSefareshatWidth == 0)
@@ -251,7 +251,7 @@ namespace Acc.Offical.CRM
         {
             GridListManage.FetchColor(dgvPardakht);
             this.clmnPardakhtDateForm.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
-            this.clmnPardakhtNumChek.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericFloating;
+            this.clmnPardakhtNumChek.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
             // "N0" shows the amount rounded to a whole number with group separators. For example,
             // 1234567.6 displays as 1,234,568 in a culture that uses commas.
             this.clmnPardakhtMablag.DefaultCellStyle.Format = "N0";
@@ -355,7 +355,7 @@ namespace Acc.Offical.CRM
         {
             GridListManage.FetchColor(dgvDaryaft);
             this.clmnDaryaftDateForm.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
-            this.clmnDaryaftNumChek.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericFloating;
+            this.clmnDaryaftNumChek.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnDaryaftMablag.DefaultCellStyle.Format = "N0";
             if (!cynevo.Setup.Entities.ManageApp.Cash.ListArticleDateForm)
             {

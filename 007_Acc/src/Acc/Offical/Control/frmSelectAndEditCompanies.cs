@@ -191,7 +191,7 @@ namespace Acc.Offical.Control
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Image = (Image)resources.GetObject("btnCancel.Image");
-            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -229,7 +229,7 @@ namespace Acc.Offical.Control
             this.btnOk.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = (Image)resources.GetObject("btnOk.Image");
-            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -271,7 +271,7 @@ namespace Acc.Offical.Control
             this.btnOkAndNew.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnOkAndNew.CheckRoleClick = true;
             this.btnOkAndNew.Image = (Image)resources.GetObject("btnOkAndNew.Image");
-            this.btnOkAndNew.ImageTypeButtonCynevo = IconTypeButtonFennotro.OkAndNew;
+            this.btnOkAndNew.ImageTypeButtonCynevo = IconTypeButtonFennotro.New;
             this.btnOkAndNew.ImeMode = ImeMode.NoControl;
             this.btnOkAndNew.KeyDownUp2Tab = false;
             this.btnOkAndNew.KeyLeftRight2DownUp = true;

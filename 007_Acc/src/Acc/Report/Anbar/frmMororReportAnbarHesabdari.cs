@@ -134,41 +134,41 @@ namespace Acc.Report.Anbar
 
 
 
-            clmnAmadeForushMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnAmadeForushTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnAmadeForushTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnAvalDoreMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnAvalDoreTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnAvalDoreTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnForushBargashtMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnForushBargashtTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnForushBargashtTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnForushMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnForushTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnForushTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnGimatTamamShodeMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnGimatTamamShodeTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnGimatTamamShodeTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnKhalesForushMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnKhalesForushTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnKhalesForushTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnKharidBargashtMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnKharidBargashtTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnKharidBargashtTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnKharidMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnKharidTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnKharidTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMogodiPayanDoreMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMogodiPayanDoreTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMogodiPayanDoreTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnAmadeForushMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAmadeForushTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAmadeForushTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAvalDoreMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAvalDoreTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAvalDoreTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnForushBargashtMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnForushBargashtTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnForushBargashtTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnForushMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnForushTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnForushTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnGimatTamamShodeMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnGimatTamamShodeTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnGimatTamamShodeTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKhalesForushMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKhalesForushTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKhalesForushTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKharidBargashtMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKharidBargashtTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKharidBargashtTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKharidMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKharidTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKharidTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMogodiPayanDoreMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMogodiPayanDoreTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMogodiPayanDoreTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
                         
-            clmnSodeNaVizhe.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnSodeNaVizhe.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
             // Date is a date column, and voucher number and row number are integer columns; only
             // detail mode shows the first two.
-            clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateTime;
-            clmnNumSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
+            clmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnNumSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
             // Amounts are shown with no decimals. Quantities and unit prices use the decimal
             // counts from the application's accounting settings. For example, a count of 2 gives

@@ -76,31 +76,31 @@ namespace Acc.Report.Gardesh {
             clmnNumSanad.Width = ListColumns.NumsWidth;
             clmnPeivastSanad.Width = ListColumns.NumsWidth;
 
-            clmnArzeshArz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Dec9;
+            clmnArzeshArz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
-            clmnMablagArz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Dec9;
+            clmnMablagArz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
-            clmnMablagBedehkar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Dec9;
+            clmnMablagBedehkar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
-            clmnMablagBestankar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Dec9;
+            clmnMablagBestankar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Dec9;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Dec9;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
             clmnDateArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
 
             clmnDateSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
 
-            clmnNumArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Str;
+            clmnNumArticle.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
 
-            clmnNumAtfSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnNumAtfSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
-            clmnNumSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnNumSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
-            clmnPeivastSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnPeivastSanad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
             clmnCodeHesab.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Code;
 

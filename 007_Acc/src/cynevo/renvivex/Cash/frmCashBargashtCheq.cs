@@ -2173,7 +2173,7 @@ namespace cynevo.renvivex.Cash
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -2192,7 +2192,7 @@ namespace cynevo.renvivex.Cash
             this.btn_Ok.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btn_Ok.CheckRoleClick = true;
             this.btn_Ok.Image = ((System.Drawing.Image)(resources.GetObject("btn_Ok.Image")));
-            this.btn_Ok.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.LeftArrow;
+            this.btn_Ok.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Back;
             this.btn_Ok.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btn_Ok.KeyDownUp2Tab = false;
             this.btn_Ok.KeyLeftRight2DownUp = true;

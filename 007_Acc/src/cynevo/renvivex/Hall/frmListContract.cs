@@ -737,7 +737,7 @@ namespace cynevo.renvivex.Hall
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Dock = DockStyle.Fill;
             this.btnCancel.Image = ((Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new Point(3, 3);

@@ -339,7 +339,7 @@ namespace cynevo.renvivex.Hall
             this.btnNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNew.CheckRoleClick = true;
             this.btnNew.Image = ((System.Drawing.Image)(resources.GetObject("btnNew.Image")));
-            this.btnNew.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert22;
+            this.btnNew.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNew.KeyDownUp2Tab = false;
             this.btnNew.KeyLeftRight2DownUp = true;
             this.btnNew.Location = new System.Drawing.Point(332, 12);
@@ -509,7 +509,7 @@ namespace cynevo.renvivex.Hall
             this.btnAddMenuLine.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnAddMenuLine.CheckRoleClick = true;
             this.btnAddMenuLine.Image = ((System.Drawing.Image)(resources.GetObject("btnAddMenuLine.Image")));
-            this.btnAddMenuLine.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add22;
+            this.btnAddMenuLine.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnAddMenuLine.KeyDownUp2Tab = false;
             this.btnAddMenuLine.KeyLeftRight2DownUp = true;
             this.btnAddMenuLine.Location = new System.Drawing.Point(234, 48);
@@ -559,7 +559,7 @@ namespace cynevo.renvivex.Hall
             this.txtAddMenu.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAddMenu.CheckRoleClick = true;
             this.txtAddMenu.Image = ((System.Drawing.Image)(resources.GetObject("txtAddMenu.Image")));
-            this.txtAddMenu.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add22;
+            this.txtAddMenu.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.txtAddMenu.KeyDownUp2Tab = false;
             this.txtAddMenu.KeyLeftRight2DownUp = true;
             this.txtAddMenu.Location = new System.Drawing.Point(5, 14);

@@ -239,7 +239,7 @@ namespace cynevo.renvivex.KharidForush {
             this.btnExit.CheckRoleClick = true;
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnExit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -258,7 +258,7 @@ namespace cynevo.renvivex.KharidForush {
             this.btnSave.CheckRoleClick = true;
             this.btnSave.ForeColor = System.Drawing.Color.Red;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
-            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnSave;
+            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnSave.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSave.KeyDownUp2Tab = false;
             this.btnSave.KeyLeftRight2DownUp = true;
@@ -277,7 +277,7 @@ namespace cynevo.renvivex.KharidForush {
             // 
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnExit;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
             this.btnPrint.Location = new System.Drawing.Point(570, 8);
@@ -307,7 +307,7 @@ namespace cynevo.renvivex.KharidForush {
             // 
             this.btnChangeGimatGoruhi.CheckRoleClick = true;
             this.btnChangeGimatGoruhi.Image = ((System.Drawing.Image)(resources.GetObject("btnChangeGimatGoruhi.Image")));
-            this.btnChangeGimatGoruhi.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnExit;
+            this.btnChangeGimatGoruhi.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnChangeGimatGoruhi.KeyDownUp2Tab = false;
             this.btnChangeGimatGoruhi.KeyLeftRight2DownUp = true;
             this.btnChangeGimatGoruhi.Location = new System.Drawing.Point(202, 8);

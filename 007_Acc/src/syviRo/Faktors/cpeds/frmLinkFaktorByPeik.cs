@@ -38,23 +38,23 @@ namespace syviRo.Faktors.cpeds
                 clmnRentSectorNotLinked.FormatColumnCynevo = "N0";
                 clmnRentSectorWaitLinked.FormatColumnCynevo = "N0";
 
-                clmnGhabelPardakhtLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Long;
-                clmnGhabelPardakhtNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Long;
-                clmnGhabelPardakhtWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Long;
+                clmnGhabelPardakhtLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+                clmnGhabelPardakhtNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+                clmnGhabelPardakhtWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
 
-                clmnRentDeliveryManLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Long;
-                clmnRentDeliveryManNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Long;
-                clmnRentDeliveryManWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Long;
+                clmnRentDeliveryManLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+                clmnRentDeliveryManNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+                clmnRentDeliveryManWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
 
-                clmnRentSectorLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Long;
-                clmnRentSectorNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Long;
-                clmnRentSectorWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Long;
+                clmnRentSectorLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+                clmnRentSectorNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
+                clmnRentSectorWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
 
 
                 // The date columns are switched to full Persian date-time here.
-                clmnDateLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.DateTimePersianFull;
-                clmnDateNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.DateTimePersianFull;
-                clmnDateWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.DateTimePersianFull;
+                clmnDateLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+                clmnDateNotLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
+                clmnDateWaitLinked.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
 
                 // When a cash shift is returned, its code becomes the default shift.
                 if (cynevo.renvivex.amisaskhfc.ShiftWork.ReturnCashShiftWork != null)

@@ -94,7 +94,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnCodeBarge
             // 
-            this.clmnCodeBarge.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Int;
+            this.clmnCodeBarge.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.clmnCodeBarge.DefaultCellStyle = dataGridViewCellStyle2;
             this.clmnCodeBarge.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -122,7 +122,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // clmnNameBarge
             // 
             this.clmnNameBarge.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameBarge.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Int;
+            this.clmnNameBarge.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             this.clmnNameBarge.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameBarge.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameBarge.Filtering = true;

@@ -185,7 +185,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -209,7 +209,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnDate
             // 
-            this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnDate.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.Filtering = true;
@@ -233,7 +233,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnNumSanad
             // 
-            this.clmnNumSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnNumSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnNumSanad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumSanad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumSanad.Filtering = true;
@@ -257,7 +257,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnCodeKala
             // 
-            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.Filtering = true;
@@ -281,7 +281,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // clmnNameKala
             // 
             this.clmnNameKala.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnNameKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.Filtering = true;
@@ -305,7 +305,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnAvalDoreTedad1
             // 
-            this.clmnAvalDoreTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnAvalDoreTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnAvalDoreTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreTedad1.Filtering = true;
@@ -328,7 +328,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnAvalDoreTedad2
             // 
-            this.clmnAvalDoreTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnAvalDoreTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnAvalDoreTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreTedad2.Filtering = true;
@@ -351,7 +351,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnAvalDoreMablag
             // 
-            this.clmnAvalDoreMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnAvalDoreMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnAvalDoreMablag.DividerWidth = 5;
             this.clmnAvalDoreMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -375,7 +375,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnKharidTedad1
             // 
-            this.clmnKharidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnKharidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidTedad1.Filtering = true;
@@ -398,7 +398,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnKharidTedad2
             // 
-            this.clmnKharidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnKharidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidTedad2.Filtering = true;
@@ -421,7 +421,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnKharidMablag
             // 
-            this.clmnKharidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnKharidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidMablag.DividerWidth = 5;
             this.clmnKharidMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -445,7 +445,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnKharidBargashtTedad1
             // 
-            this.clmnKharidBargashtTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnKharidBargashtTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidBargashtTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtTedad1.Filtering = true;
@@ -468,7 +468,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnKharidBargashtTedad2
             // 
-            this.clmnKharidBargashtTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnKharidBargashtTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidBargashtTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtTedad2.Filtering = true;
@@ -491,7 +491,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnKharidBargashtMablag
             // 
-            this.clmnKharidBargashtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnKharidBargashtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidBargashtMablag.DividerWidth = 5;
             this.clmnKharidBargashtMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -515,7 +515,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnResidTolidTedad1
             // 
-            this.clmnResidTolidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnResidTolidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnResidTolidTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidTedad1.Filtering = true;
@@ -538,7 +538,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnResidTolidTedad2
             // 
-            this.clmnResidTolidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnResidTolidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnResidTolidTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidTedad2.Filtering = true;
@@ -561,7 +561,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnResidTolidMablag
             // 
-            this.clmnResidTolidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnResidTolidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnResidTolidMablag.DividerWidth = 5;
             this.clmnResidTolidMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -585,7 +585,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnSayerInTedad1
             // 
-            this.clmnSayerInTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnSayerInTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerInTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInTedad1.Filtering = true;
@@ -608,7 +608,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnSayerInTedad2
             // 
-            this.clmnSayerInTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnSayerInTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerInTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInTedad2.Filtering = true;
@@ -631,7 +631,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnSayerInMablag
             // 
-            this.clmnSayerInMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnSayerInMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerInMablag.DividerWidth = 10;
             this.clmnSayerInMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -655,7 +655,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnHavaleTolidTedad1
             // 
-            this.clmnHavaleTolidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnHavaleTolidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleTolidTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidTedad1.Filtering = true;
@@ -678,7 +678,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnHavaleTolidTedad2
             // 
-            this.clmnHavaleTolidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnHavaleTolidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleTolidTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidTedad2.Filtering = true;
@@ -701,7 +701,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnHavaleTolidMablag
             // 
-            this.clmnHavaleTolidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnHavaleTolidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleTolidMablag.DividerWidth = 5;
             this.clmnHavaleTolidMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -725,7 +725,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnHavaleZaieatTedad1
             // 
-            this.clmnHavaleZaieatTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnHavaleZaieatTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleZaieatTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatTedad1.Filtering = true;
@@ -748,7 +748,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnHavaleZaieatTedad2
             // 
-            this.clmnHavaleZaieatTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnHavaleZaieatTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleZaieatTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatTedad2.Filtering = true;
@@ -771,7 +771,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnHavaleZaieatMablag
             // 
-            this.clmnHavaleZaieatMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnHavaleZaieatMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleZaieatMablag.DividerWidth = 5;
             this.clmnHavaleZaieatMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -795,7 +795,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnSayerOutTedad1
             // 
-            this.clmnSayerOutTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnSayerOutTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerOutTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutTedad1.Filtering = true;
@@ -818,7 +818,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnSayerOutTedad2
             // 
-            this.clmnSayerOutTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnSayerOutTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerOutTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutTedad2.Filtering = true;
@@ -841,7 +841,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnSayerOutMablag
             // 
-            this.clmnSayerOutMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnSayerOutMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerOutMablag.DividerWidth = 5;
             this.clmnSayerOutMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -865,7 +865,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnForushTedad1
             // 
-            this.clmnForushTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnForushTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushTedad1.Filtering = true;
@@ -888,7 +888,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnForushTedad2
             // 
-            this.clmnForushTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnForushTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushTedad2.Filtering = true;
@@ -911,7 +911,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnForushMablag
             // 
-            this.clmnForushMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnForushMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushMablag.DividerWidth = 5;
             this.clmnForushMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -935,7 +935,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnForushBargashtTedad1
             // 
-            this.clmnForushBargashtTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnForushBargashtTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushBargashtTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtTedad1.Filtering = true;
@@ -958,7 +958,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnForushBargashtTedad2
             // 
-            this.clmnForushBargashtTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnForushBargashtTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushBargashtTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtTedad2.Filtering = true;
@@ -981,7 +981,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnForushBargashtMablag
             // 
-            this.clmnForushBargashtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnForushBargashtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushBargashtMablag.DividerWidth = 5;
             this.clmnForushBargashtMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1005,7 +1005,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnTakhfifatForushMablag
             // 
-            this.clmnTakhfifatForushMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnTakhfifatForushMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnTakhfifatForushMablag.DividerWidth = 5;
             this.clmnTakhfifatForushMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTakhfifatForushMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1029,7 +1029,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnForushKhalesTedad1
             // 
-            this.clmnForushKhalesTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnForushKhalesTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushKhalesTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesTedad1.Filtering = true;
@@ -1052,7 +1052,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnForushKhalesTedad2
             // 
-            this.clmnForushKhalesTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnForushKhalesTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushKhalesTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesTedad2.Filtering = true;
@@ -1075,7 +1075,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnForushKhalesMablag
             // 
-            this.clmnForushKhalesMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnForushKhalesMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushKhalesMablag.DividerWidth = 10;
             this.clmnForushKhalesMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1099,7 +1099,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnMogodiPayanDoreTedad1
             // 
-            this.clmnMogodiPayanDoreTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnMogodiPayanDoreTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnMogodiPayanDoreTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreTedad1.Filtering = true;
@@ -1122,7 +1122,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnMogodiPayanDoreTedad2
             // 
-            this.clmnMogodiPayanDoreTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnMogodiPayanDoreTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnMogodiPayanDoreTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreTedad2.Filtering = true;
@@ -1145,7 +1145,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnQimatMiangin
             // 
-            this.clmnQimatMiangin.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnQimatMiangin.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnQimatMiangin.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnQimatMiangin.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnQimatMiangin.Filtering = true;
@@ -1168,7 +1168,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnMogodiPayanDoreMablag
             // 
-            this.clmnMogodiPayanDoreMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnMogodiPayanDoreMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnMogodiPayanDoreMablag.DividerWidth = 5;
             this.clmnMogodiPayanDoreMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1192,7 +1192,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnGimatTamamShodeTedad1
             // 
-            this.clmnGimatTamamShodeTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnGimatTamamShodeTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnGimatTamamShodeTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeTedad1.Filtering = true;
@@ -1215,7 +1215,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnGimatTamamShodeTedad2
             // 
-            this.clmnGimatTamamShodeTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnGimatTamamShodeTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnGimatTamamShodeTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeTedad2.Filtering = true;
@@ -1238,7 +1238,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnGimatTamamShodeMablag
             // 
-            this.clmnGimatTamamShodeMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnGimatTamamShodeMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnGimatTamamShodeMablag.DividerWidth = 5;
             this.clmnGimatTamamShodeMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1262,7 +1262,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnSodeNaVizhe
             // 
-            this.clmnSodeNaVizhe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnSodeNaVizhe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSodeNaVizhe.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSodeNaVizhe.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSodeNaVizhe.Filtering = true;
@@ -1289,7 +1289,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -1308,7 +1308,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Confirm;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -1327,7 +1327,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.btnPrint.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.ExportExcel;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Excel;
             this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;

@@ -123,7 +123,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.CancelNoBacgkround2;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -142,7 +142,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.DoneNoBacgkround;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -161,7 +161,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.btnPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.PrintNoBacgkround;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
@@ -527,7 +527,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -551,7 +551,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnNum1
             // 
-            this.clmnNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnNum1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1.Filtering = true;
@@ -574,7 +574,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnDate1
             // 
-            this.clmnDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnDate1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate1.Filtering = true;
@@ -597,7 +597,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnCodeKala
             // 
-            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.Filtering = true;
@@ -620,7 +620,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnBarCodeKala
             // 
-            this.clmnBarCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnBarCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnBarCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBarCodeKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBarCodeKala.Filtering = true;
@@ -643,7 +643,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnNameKala
             // 
-            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnNameKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.Filtering = true;
@@ -666,7 +666,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnSanadType
             // 
-            this.clmnSanadType.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnSanadType.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSanadType.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSanadType.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSanadType.Filtering = true;
@@ -689,7 +689,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnCodeAnbarMabda
             // 
-            this.clmnCodeAnbarMabda.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnCodeAnbarMabda.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnCodeAnbarMabda.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeAnbarMabda.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeAnbarMabda.Filtering = true;
@@ -712,7 +712,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnNameAnbarMabda
             // 
-            this.clmnNameAnbarMabda.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnNameAnbarMabda.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnNameAnbarMabda.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameAnbarMabda.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameAnbarMabda.Filtering = true;
@@ -735,7 +735,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnCodeAnbarMaghsad
             // 
-            this.clmnCodeAnbarMaghsad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnCodeAnbarMaghsad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnCodeAnbarMaghsad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeAnbarMaghsad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeAnbarMaghsad.Filtering = true;
@@ -758,7 +758,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnNameAnbarMaghsad
             // 
-            this.clmnNameAnbarMaghsad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnNameAnbarMaghsad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnNameAnbarMaghsad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameAnbarMaghsad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameAnbarMaghsad.Filtering = true;
@@ -781,7 +781,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnVahed1Name
             // 
-            this.clmnVahed1Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnVahed1Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnVahed1Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed1Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed1Name.Filtering = true;
@@ -804,7 +804,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnVahed2Name
             // 
-            this.clmnVahed2Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnVahed2Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnVahed2Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed2Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed2Name.Filtering = true;
@@ -827,7 +827,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnFanni
             // 
-            this.clmnFanni.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnFanni.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnFanni.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFanni.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFanni.Filtering = true;
@@ -850,7 +850,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnCodeGroh1
             // 
-            this.clmnCodeGroh1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnCodeGroh1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnCodeGroh1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeGroh1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeGroh1.Filtering = true;
@@ -873,7 +873,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnNameGroh1
             // 
-            this.clmnNameGroh1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnNameGroh1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnNameGroh1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameGroh1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameGroh1.Filtering = true;
@@ -896,7 +896,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnAvalDoreTedad1
             // 
-            this.clmnAvalDoreTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnAvalDoreTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnAvalDoreTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreTedad1.Filtering = true;
@@ -919,7 +919,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnAvalDoreTedad2
             // 
-            this.clmnAvalDoreTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnAvalDoreTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnAvalDoreTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreTedad2.Filtering = true;
@@ -942,7 +942,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnAvalDoreMablag
             // 
-            this.clmnAvalDoreMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnAvalDoreMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnAvalDoreMablag.DividerWidth = 5;
             this.clmnAvalDoreMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -966,7 +966,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnKharidTedad1
             // 
-            this.clmnKharidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnKharidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidTedad1.Filtering = true;
@@ -989,7 +989,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnKharidTedad2
             // 
-            this.clmnKharidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnKharidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidTedad2.Filtering = true;
@@ -1012,7 +1012,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnKharidMablag
             // 
-            this.clmnKharidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnKharidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidMablag.DividerWidth = 5;
             this.clmnKharidMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1036,7 +1036,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnKharidBargashtTedad1
             // 
-            this.clmnKharidBargashtTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnKharidBargashtTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidBargashtTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtTedad1.Filtering = true;
@@ -1059,7 +1059,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnKharidBargashtTedad2
             // 
-            this.clmnKharidBargashtTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnKharidBargashtTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidBargashtTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtTedad2.Filtering = true;
@@ -1082,7 +1082,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnKharidBargashtMablag
             // 
-            this.clmnKharidBargashtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnKharidBargashtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidBargashtMablag.DividerWidth = 5;
             this.clmnKharidBargashtMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1106,7 +1106,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnResidTolidTedad1
             // 
-            this.clmnResidTolidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnResidTolidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnResidTolidTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidTedad1.Filtering = true;
@@ -1129,7 +1129,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnResidTolidTedad2
             // 
-            this.clmnResidTolidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnResidTolidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnResidTolidTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidTedad2.Filtering = true;
@@ -1152,7 +1152,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnResidTolidMablag
             // 
-            this.clmnResidTolidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnResidTolidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnResidTolidMablag.DividerWidth = 5;
             this.clmnResidTolidMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1176,7 +1176,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnSayerInTedad1
             // 
-            this.clmnSayerInTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnSayerInTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerInTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInTedad1.Filtering = true;
@@ -1199,7 +1199,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnSayerInTedad2
             // 
-            this.clmnSayerInTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnSayerInTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerInTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInTedad2.Filtering = true;
@@ -1222,7 +1222,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnSayerInMablag
             // 
-            this.clmnSayerInMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnSayerInMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerInMablag.DividerWidth = 10;
             this.clmnSayerInMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1246,7 +1246,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnHavaleTolidTedad1
             // 
-            this.clmnHavaleTolidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnHavaleTolidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleTolidTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidTedad1.Filtering = true;
@@ -1269,7 +1269,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnHavaleTolidTedad2
             // 
-            this.clmnHavaleTolidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnHavaleTolidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleTolidTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidTedad2.Filtering = true;
@@ -1292,7 +1292,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnHavaleTolidMablag
             // 
-            this.clmnHavaleTolidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnHavaleTolidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleTolidMablag.DividerWidth = 5;
             this.clmnHavaleTolidMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1316,7 +1316,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnHavaleZaieatTedad1
             // 
-            this.clmnHavaleZaieatTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnHavaleZaieatTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleZaieatTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatTedad1.Filtering = true;
@@ -1339,7 +1339,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnHavaleZaieatTedad2
             // 
-            this.clmnHavaleZaieatTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnHavaleZaieatTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleZaieatTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatTedad2.Filtering = true;
@@ -1362,7 +1362,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnHavaleZaieatMablag
             // 
-            this.clmnHavaleZaieatMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnHavaleZaieatMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleZaieatMablag.DividerWidth = 5;
             this.clmnHavaleZaieatMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1386,7 +1386,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnSayerOutTedad1
             // 
-            this.clmnSayerOutTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnSayerOutTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerOutTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutTedad1.Filtering = true;
@@ -1409,7 +1409,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnSayerOutTedad2
             // 
-            this.clmnSayerOutTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnSayerOutTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerOutTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutTedad2.Filtering = true;
@@ -1432,7 +1432,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnSayerOutMablag
             // 
-            this.clmnSayerOutMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnSayerOutMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerOutMablag.DividerWidth = 5;
             this.clmnSayerOutMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1456,7 +1456,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnForushTedad1
             // 
-            this.clmnForushTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnForushTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushTedad1.Filtering = true;
@@ -1479,7 +1479,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnForushTedad2
             // 
-            this.clmnForushTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnForushTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushTedad2.Filtering = true;
@@ -1502,7 +1502,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnForushMablag
             // 
-            this.clmnForushMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnForushMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushMablag.DividerWidth = 5;
             this.clmnForushMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1526,7 +1526,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnForushBargashtTedad1
             // 
-            this.clmnForushBargashtTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnForushBargashtTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushBargashtTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtTedad1.Filtering = true;
@@ -1549,7 +1549,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnForushBargashtTedad2
             // 
-            this.clmnForushBargashtTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnForushBargashtTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushBargashtTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtTedad2.Filtering = true;
@@ -1572,7 +1572,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnForushBargashtMablag
             // 
-            this.clmnForushBargashtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnForushBargashtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushBargashtMablag.DividerWidth = 5;
             this.clmnForushBargashtMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1596,7 +1596,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnTakhfifatForushMablag
             // 
-            this.clmnTakhfifatForushMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnTakhfifatForushMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnTakhfifatForushMablag.DividerWidth = 5;
             this.clmnTakhfifatForushMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTakhfifatForushMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1620,7 +1620,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnForushKhalesTedad1
             // 
-            this.clmnForushKhalesTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnForushKhalesTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushKhalesTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesTedad1.Filtering = true;
@@ -1643,7 +1643,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnForushKhalesTedad2
             // 
-            this.clmnForushKhalesTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnForushKhalesTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushKhalesTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesTedad2.Filtering = true;
@@ -1666,7 +1666,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnForushKhalesMablag
             // 
-            this.clmnForushKhalesMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnForushKhalesMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushKhalesMablag.DividerWidth = 10;
             this.clmnForushKhalesMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1690,7 +1690,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnMogodiPayanDoreTedad1
             // 
-            this.clmnMogodiPayanDoreTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnMogodiPayanDoreTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnMogodiPayanDoreTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreTedad1.Filtering = true;
@@ -1713,7 +1713,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnMogodiPayanDoreTedad2
             // 
-            this.clmnMogodiPayanDoreTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnMogodiPayanDoreTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnMogodiPayanDoreTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreTedad2.Filtering = true;
@@ -1736,7 +1736,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnQimatMiangin
             // 
-            this.clmnQimatMiangin.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnQimatMiangin.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnQimatMiangin.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnQimatMiangin.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnQimatMiangin.Filtering = true;
@@ -1760,7 +1760,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnMogodiPayanDoreMablag
             // 
-            this.clmnMogodiPayanDoreMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnMogodiPayanDoreMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnMogodiPayanDoreMablag.DividerWidth = 5;
             this.clmnMogodiPayanDoreMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1784,7 +1784,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnGimatTamamShodeTedad1
             // 
-            this.clmnGimatTamamShodeTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnGimatTamamShodeTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnGimatTamamShodeTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeTedad1.Filtering = true;
@@ -1807,7 +1807,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnGimatTamamShodeTedad2
             // 
-            this.clmnGimatTamamShodeTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnGimatTamamShodeTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnGimatTamamShodeTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeTedad2.Filtering = true;
@@ -1830,7 +1830,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnGimatTamamShodeMablag
             // 
-            this.clmnGimatTamamShodeMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnGimatTamamShodeMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnGimatTamamShodeMablag.DividerWidth = 5;
             this.clmnGimatTamamShodeMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1854,7 +1854,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnSodeNaVizhe
             // 
-            this.clmnSodeNaVizhe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnSodeNaVizhe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSodeNaVizhe.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSodeNaVizhe.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSodeNaVizhe.Filtering = true;

@@ -146,7 +146,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnTimeStart
             // 
-            this.clmnTimeStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnTimeStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTimeStart.Filtering = true;
             this.clmnTimeStart.FilterNumberAz = 0D;
             this.clmnTimeStart.FilterNumberTa = 0D;
@@ -169,7 +169,7 @@ namespace Acc.Offical.CRM.Event
             // clmnTitleAppointment
             // 
             this.clmnTitleAppointment.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnTitleAppointment.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnTitleAppointment.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTitleAppointment.Filtering = true;
             this.clmnTitleAppointment.FilterNumberAz = 0D;
             this.clmnTitleAppointment.FilterNumberTa = 0D;
@@ -192,7 +192,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnNameCompanies
             // 
-            this.clmnNameCompanies.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnNameCompanies.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameCompanies.Filtering = true;
             this.clmnNameCompanies.FilterNumberAz = 0D;
             this.clmnNameCompanies.FilterNumberTa = 0D;
@@ -216,7 +216,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnFilter1Event
             // 
-            this.clmnFilter1Event.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnFilter1Event.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnFilter1Event.Filtering = true;
             this.clmnFilter1Event.FilterNumberAz = 0D;
             this.clmnFilter1Event.FilterNumberTa = 0D;
@@ -238,7 +238,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnFilter2Event
             // 
-            this.clmnFilter2Event.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnFilter2Event.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnFilter2Event.Filtering = true;
             this.clmnFilter2Event.FilterNumberAz = 0D;
             this.clmnFilter2Event.FilterNumberTa = 0D;
@@ -260,7 +260,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnRepeatDate
             // 
-            this.clmnRepeatDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnRepeatDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRepeatDate.Filtering = true;
             this.clmnRepeatDate.FilterNumberAz = 0D;
             this.clmnRepeatDate.FilterNumberTa = 0D;
@@ -282,7 +282,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnMizanTakhir
             // 
-            this.clmnMizanTakhir.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnMizanTakhir.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMizanTakhir.Filtering = true;
             this.clmnMizanTakhir.FilterNumberAz = 0D;
             this.clmnMizanTakhir.FilterNumberTa = 0D;
@@ -304,7 +304,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnTieLastFollowing
             // 
-            this.clmnTieLastFollowing.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnTieLastFollowing.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTieLastFollowing.Filtering = true;
             this.clmnTieLastFollowing.FilterNumberAz = 0D;
             this.clmnTieLastFollowing.FilterNumberTa = 0D;
@@ -326,7 +326,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnCreator
             // 
-            this.clmnCreator.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnCreator.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCreator.Filtering = true;
             this.clmnCreator.FilterNumberAz = 0D;
             this.clmnCreator.FilterNumberTa = 0D;
@@ -348,7 +348,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnStart
             // 
-            this.clmnStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnStart.Filtering = true;
             this.clmnStart.FilterNumberAz = 0D;
             this.clmnStart.FilterNumberTa = 0D;
@@ -370,7 +370,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnDateEnd
             // 
-            this.clmnDateEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnDateEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateEnd.Filtering = true;
             this.clmnDateEnd.FilterNumberAz = 0D;
             this.clmnDateEnd.FilterNumberTa = 0D;
@@ -513,7 +513,7 @@ namespace Acc.Offical.CRM.Event
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Top;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Confirm;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(647, 1);

@@ -28,7 +28,7 @@ namespace Acc.Offical.CRM.Event
             InitializeComponent();
             GridListManage.FetchColor(dgvListEvent);
             //این کار را برای فیلتر جستجو ستاره......
-            clmnStart.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.TimeTextColumn;
+            clmnStart.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Time;
             // The fifth item exists only for users with this role, so index 4 can only be selected
             // by them.
             if (CynevoPulse.User.IsInRole(AppRoles.Main.Official.OfficialEvents.MoshahedeOfficialEventAllUser))

@@ -73,7 +73,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             // showing the grid's default missing-image icon.
             clmnEror.DefaultCellStyle.NullValue = null;
             clmnCodeDaraei.Width = ManageUser.ListColumns.NumsWidth + 30;
-            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericWidthSeparator;
+            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             clmnCodeDaraei.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             dgvList.ColumnRadif = clmnRowNumber.Name;
             dgvList.OnCellFormatingClearZeroNumber = true;

@@ -35,11 +35,11 @@ namespace cynevo.renvivex.Amval.MoveAsset
             InitializeComponent();
 
             #region ColumnDB
-            clmnDate1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateTextBox;
-            clmnDateBahrebardari.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateTextBox;
-            clmnID.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DigitTextBox;
-            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DigitTextBox;
-            clmnNumCart.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DigitTextBox;
+            clmnDate1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnDateBahrebardari.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
+            clmnID.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNum1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnNumCart.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             clmnDate1.Width = ManageUser.ListColumns.DateWidth;
             clmnDateBahrebardari.Width = ManageUser.ListColumns.DateWidth;
             clmnID.Width = ManageUser.ListColumns.NumsWidth;

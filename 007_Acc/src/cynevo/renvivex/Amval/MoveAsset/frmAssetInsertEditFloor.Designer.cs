@@ -165,7 +165,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnList.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnList.CheckRoleClick = true;
             this.btnList.Image = ((System.Drawing.Image)(resources.GetObject("btnList.Image")));
-            this.btnList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.List;
+            this.btnList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Filter;
             this.btnList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnList.KeyDownUp2Tab = false;
             this.btnList.KeyLeftRight2DownUp = true;
@@ -260,7 +260,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(497, 113);

@@ -28,7 +28,7 @@ namespace cynevo.renvivex.Anbar.BOM
         void FetchColumnProperties()
         {
             dgvList.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             clmnRadif.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 
             clmnCodeKala.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -64,7 +64,7 @@ namespace cynevo.renvivex.Anbar.BOM
                 item.HeaderText = String.Format("سربار کالای ساخته شده {0} ", i + 1);
                 item.FormatColumnCynevo = "N0";
                 item.Width = ManageApp.Anbar.AnbarArtMablagWidth;
-                item.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.FloatMony;
+                item.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
                 dgvList.Columns.Add(item);
             }
         }

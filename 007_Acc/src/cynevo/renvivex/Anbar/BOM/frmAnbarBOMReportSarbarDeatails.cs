@@ -32,7 +32,7 @@ namespace cynevo.renvivex.Anbar.BOM
         {
             dgvList.ColumnHeadersDefaultCellStyle.Alignment =
                 System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.none;
+            clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnRadif.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             clmnCodeKala.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             clmnCodeKala.Width = cynevo.Setup.Entities.ManageUser.ListColumns.CodeKalaWidth;
@@ -57,7 +57,7 @@ namespace cynevo.renvivex.Anbar.BOM
                 clmnMablag.HeaderText = string.Format("سربار کالای ساخته شده {0} ", i + 1);
                 clmnMablag.FormatColumnCynevo = "N0";
                 clmnMablag.Width = cynevo.Setup.Entities.ManageApp.Anbar.AnbarArtMablagWidth;
-                clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.zarib;
+                clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
                 dgvList.Columns.Add(clmnMablag);
             }
         }
@@ -542,7 +542,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;

@@ -51,7 +51,7 @@ namespace cynevo.renvivex.Anbar.BOM
                 System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
 
             //------------------------------------------clmnRadif            
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.طولی;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             clmnRadif.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
 
             //------------------------------------------clmnCodeKala            
@@ -69,11 +69,11 @@ namespace cynevo.renvivex.Anbar.BOM
             // "N0" shows whole numbers with group separators, for example 1234567.8 as 1,234,568.
             clmnMablag.FormatColumnCynevo = "N0";
             clmnMablag.Width = Setup.Entities.ManageApp.Anbar.AnbarArtMablagWidth;
-            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.عددی;
+            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
             clmnTedad.FormatColumnCynevo = "N0";
             clmnTedad.Width = Setup.Entities.ManageApp.Anbar.AnbarArtMablagWidth;
-            clmnTedad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.عددی;
+            clmnTedad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
         }
 
         private void frmAnbarBOMReportSarbarRiz_Load(object sender, System.EventArgs e)
@@ -213,7 +213,7 @@ namespace cynevo.renvivex.Anbar.BOM
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.عادی;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -237,7 +237,7 @@ namespace cynevo.renvivex.Anbar.BOM
             // 
             // clmnCodeKala
             // 
-            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.عادی;
+            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.Filtering = true;
@@ -261,7 +261,7 @@ namespace cynevo.renvivex.Anbar.BOM
             // clmnNameKala
             // 
             this.clmnNameKala.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.عادی;
+            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNameKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.Filtering = true;
@@ -285,7 +285,7 @@ namespace cynevo.renvivex.Anbar.BOM
             // 
             // clmnTedad
             // 
-            this.clmnTedad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.عادی;
+            this.clmnTedad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTedad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad.Filtering = true;
@@ -308,7 +308,7 @@ namespace cynevo.renvivex.Anbar.BOM
             // 
             // clmnMablag
             // 
-            this.clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.عادی;
+            this.clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablag.Filtering = true;
@@ -335,7 +335,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exist;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;

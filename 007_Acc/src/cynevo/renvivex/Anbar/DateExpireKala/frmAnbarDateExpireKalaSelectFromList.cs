@@ -46,7 +46,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             InitializeComponent();
             // The designer sets this column to Persian, so this override must stay after
             // InitializeComponent or it is lost.
-            clmnDateExpireKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            clmnDateExpireKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this._ReturnCodeAnbar = _CodeAnabar;
             this._ReturnCodeKala = _CodeKala;
             this._ReturnDateForm = _Date;

@@ -24,7 +24,7 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
             clmnNumShomaresh.Width = cynevo.Setup.Entities.ManageUser.ListColumns.NumsWidth;
             
             clmnDateShomaresh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
-            clmnNumShomaresh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Bigint;
+            clmnNumShomaresh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             
             
             #endregion

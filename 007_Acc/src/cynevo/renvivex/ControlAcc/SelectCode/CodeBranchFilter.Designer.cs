@@ -110,7 +110,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             // 
             // clmnCodeIn
             // 
-            this.clmnCodeIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.FennotroText;
+            this.clmnCodeIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnCodeIn.DefaultCellStyle = dataGridViewCellStyle5;
             this.clmnCodeIn.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -136,7 +136,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             // clmnNameBranch
             // 
             this.clmnNameBranch.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameBranch.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.FennotroText;
+            this.clmnNameBranch.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameBranch.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameBranch.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameBranch.Filtering = true;

@@ -148,7 +148,7 @@ namespace cynevo.renvivex.Hall.UserControls
             this.btnAddService.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btnAddService.CheckRoleClick = true;
             this.btnAddService.Image = (System.Drawing.Image)resources.GetObject("btnAddService.Image");
-            this.btnAddService.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
+            this.btnAddService.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnAddService.KeyDownUp2Tab = false;
             this.btnAddService.KeyLeftRight2DownUp = true;
             this.btnAddService.Location = new System.Drawing.Point(26, 221);

@@ -400,13 +400,13 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             clmnTozihat.NameFieldInSetupString = "FormHeaderTozihatWidth";
             clmnPardakhType.NameFieldInSetupString = "FormHeaderPardakhTypeNameWidth";
             clmnMablagFaktor.ColumnValueType = clmnMablagGhabelPardakht.ColumnValueType = clmnPardakhtShode.ColumnValueType =
-                clmnMablagMande.ColumnValueType = clmnTedad1.ColumnValueType = clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnDate.ColumnValueType = clmnDate2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianShamsi;
+                clmnMablagMande.ColumnValueType = clmnTedad1.ColumnValueType = clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnDate.ColumnValueType = clmnDate2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
             clmnSerial.ColumnValueType
                 = clmnNum1.ColumnValueType
                 = clmnNum2.ColumnValueType
                 = clmnNum3.ColumnValueType
-                = GridViewTextBoxColumnFennotroColumnType.int64;
+                = GridViewTextBoxColumnFennotroColumnType.Number;
 
 
             clmnGrp1.HeaderText = ManageApp.Titles.NameGroh1OrHesab;

@@ -100,7 +100,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
                     Name = string.Format("{0}-{1}", item.CodeMoshtari, item.SN_tbl_frDataSaleMoshtari),
                     HeaderText = item.NameMoshtari + " - " + item.NameParametr1 + " - " + item.NameGroupKala,
                     ToolTipText = item.CodeMoshtari,
-                    ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numbric,
+                    ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number,
                     ReadOnly = item.IsOkFormState == 1,
                     FormatColumnCynevo = format,
                 }).Tag = item;
@@ -118,7 +118,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             {
                 HeaderText = "جمع",
                 Name = "clmnSum",
-                ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numbric,
+                ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number,
                 ReadOnly = true,
                 FormatColumnCynevo = format,
             });

@@ -79,7 +79,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(658, 3);
@@ -97,7 +97,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(519, 3);
@@ -114,7 +114,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.btnIncrese.CheckRoleClick = true;
             this.btnIncrese.Image = ((System.Drawing.Image)(resources.GetObject("btnIncrese.Image")));
-            this.btnIncrese.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
+            this.btnIncrese.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnIncrese.KeyDownUp2Tab = false;
             this.btnIncrese.KeyLeftRight2DownUp = true;
             this.btnIncrese.Location = new System.Drawing.Point(470, 3);

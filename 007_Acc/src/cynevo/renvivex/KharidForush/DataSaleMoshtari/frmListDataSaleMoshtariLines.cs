@@ -63,8 +63,8 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             clmnTedad.Width = Anbar.AnbarArtTedad1Width;
             clmnTedadOk.Width = Anbar.AnbarArtTedad1Width;
 
-            clmnTedad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberDecimal;
-            clmnTedadOk.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberDecimal;
+            clmnTedad.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedadOk.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
             // Requested and approved quantities show the configured number of decimals. For
             // example, with CountAsharVahed1 = 2, 1234.5 shows as 1,234.50.

@@ -317,7 +317,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.btnEditAmmountTaeid.CheckRoleClick = true;
             this.btnEditAmmountTaeid.Image = ((System.Drawing.Image)(resources.GetObject("btnEditAmmountTaeid.Image")));
-            this.btnEditAmmountTaeid.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnEditAmmountTaeid.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnEditAmmountTaeid.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEditAmmountTaeid.KeyDownUp2Tab = false;
             this.btnEditAmmountTaeid.KeyLeftRight2DownUp = true;
@@ -335,7 +335,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -417,7 +417,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.btnUndoTaeid.CheckRoleClick = true;
             this.btnUndoTaeid.Image = ((System.Drawing.Image)(resources.GetObject("btnUndoTaeid.Image")));
-            this.btnUndoTaeid.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Undo;
+            this.btnUndoTaeid.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Back;
             this.btnUndoTaeid.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnUndoTaeid.KeyDownUp2Tab = false;
             this.btnUndoTaeid.KeyLeftRight2DownUp = true;
@@ -436,7 +436,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;

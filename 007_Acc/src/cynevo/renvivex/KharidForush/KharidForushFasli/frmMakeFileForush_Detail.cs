@@ -17,11 +17,11 @@ namespace cynevo.renvivex.KharidForush.KharidForushFasli
         public frmMakeFileForush_Detail(List<FrKharidForushFasliForoush_Detail> list)
         {
             InitializeComponent();
-            clmnPrice.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Currency;
-            clmnSayerAvarez.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Currency;
-            clmnTakhfifPrice.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Currency;
-            clmnAvarezArzeshAfzoodeh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Currency;
-            clmnMaliatArzeshAfzoodeh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Currency;
+            clmnPrice.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnSayerAvarez.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTakhfifPrice.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAvarezArzeshAfzoodeh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMaliatArzeshAfzoodeh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             CurrentData = list;
         }
         private void FetchDataToScreen()

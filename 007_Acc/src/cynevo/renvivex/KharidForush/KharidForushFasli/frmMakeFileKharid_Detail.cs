@@ -20,11 +20,11 @@ namespace cynevo.renvivex.KharidForush.KharidForushFasli
         {
             InitializeComponent();
 
-            clmnPrice.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            clmnSayerAvarez.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            clmnTakhfifPrice.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            clmnAvarezArzeshAfzoodeh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            clmnMaliatArzeshAfzoodeh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnPrice.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnSayerAvarez.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTakhfifPrice.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnAvarezArzeshAfzoodeh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMaliatArzeshAfzoodeh.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
             // Keeps the caller's list itself. Rows are added on Load, not here.
             CurrentData = list;

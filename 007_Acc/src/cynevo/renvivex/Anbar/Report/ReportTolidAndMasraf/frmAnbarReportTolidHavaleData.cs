@@ -44,7 +44,7 @@ namespace cynevo.renvivex.Anbar.Report.ReportTolidAndMasraf
         private void FetchColumnProperties()
         {
             dgvList.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.nums;
+            clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             clmnRadif.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             clmnCodeKala.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             clmnCodeKala.Width = cynevo.Setup.Entities.ManageUser.ListColumns.CodeKalaWidth;
@@ -59,9 +59,9 @@ namespace cynevo.renvivex.Anbar.Report.ReportTolidAndMasraf
             // The decimal count comes from settings. For example, 3 gives "N3", so 1234.5 shows as
             // 1,234.500.
             clmnTedad1.DefaultCellStyle.Format = "N" + cynevo.Setup.Entities.ManageApp.Anbar.CountAsharVahed1.ToString();
-            clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.mande;
+            clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             clmnMablag.DefaultCellStyle.Format = "N0";
-            clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.mande;
+            clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             clmnVahed1Name.IsSizeColumnByUser = true;
             clmnVahed2Name.IsSizeColumnByUser = true;
             clmnFani.IsSizeColumnByUser = true;

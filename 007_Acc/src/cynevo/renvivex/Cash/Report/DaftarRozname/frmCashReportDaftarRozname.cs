@@ -46,9 +46,9 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             clmnMablagBedehkar.DefaultCellStyle.Format = "N0";
             clmnMablagBestankar.DefaultCellStyle.Format = "N0";
             clmnMablagMande.DefaultCellStyle.Format = "N0";
-            clmnMablagBedehkar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int64TypeInt64Comma;
-            clmnMablagBestankar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int64TypeInt64Comma;
-            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int64TypeInt64Comma;
+            clmnMablagBedehkar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagBestankar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
         }
 
         private void CashReportBaravordNaghdinegi_Load(object sender, EventArgs e)
@@ -337,7 +337,7 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(540, 2);
@@ -393,7 +393,7 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(271, 27);

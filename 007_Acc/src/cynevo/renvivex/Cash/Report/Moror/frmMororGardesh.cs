@@ -57,9 +57,9 @@ namespace cynevo.renvivex.Cash.Report.Moror
             clmnCreditorAmount.FormatColumnCynevo = "N0";
             clmnDebtorAmount.FormatColumnCynevo = "N0";
             clmnMande.FormatColumnCynevo = "N0";
-            clmnCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
-            clmnDebtorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
-            clmnMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
+            clmnCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnDebtorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
         }
 
         private void AnbarReportMororRizGardesh_Load(object sender, EventArgs e)

@@ -87,18 +87,18 @@ namespace cynevo.renvivex.Cash.Report.Moror
             this.clmnIntraperiodCreditorAmount.FormatColumnCynevo = "N0";
             this.clmnIntraperiodDeptorAmount.FormatColumnCynevo = "N0";
 
-            this.clmnBeginningBalanceCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            this.clmnBeginningBalanceDeptorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            this.clmnBeginningCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            this.clmnBeginningDeptorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            this.clmnIntraperiodBalanceCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            this.clmnIntraperiodBalanceDeptorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            this.clmnIntraperiodCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            this.clmnIntraperiodDeptorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            this.clmnEndingBalanceCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            this.clmnEndingBalanceDeptorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            this.clmnEndingCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            this.clmnEndingDeptorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            this.clmnBeginningBalanceCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnBeginningBalanceDeptorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnBeginningCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnBeginningDeptorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnIntraperiodBalanceCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnIntraperiodBalanceDeptorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnIntraperiodCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnIntraperiodDeptorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnEndingBalanceCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnEndingBalanceDeptorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnEndingCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            this.clmnEndingDeptorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
         }
 
         #endregion

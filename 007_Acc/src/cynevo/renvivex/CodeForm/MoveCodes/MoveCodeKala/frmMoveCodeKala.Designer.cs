@@ -169,7 +169,7 @@ namespace cynevo.renvivex.CodeForm.MoveCodes.MoveCodeKala
             this.btnInspect.CheckRoleClick = true;
             this.btnInspect.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnInspect.Image = ((System.Drawing.Image)(resources.GetObject("btnInspect.Image")));
-            this.btnInspect.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Search;
+            this.btnInspect.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Filter;
             this.btnInspect.KeyDownUp2Tab = false;
             this.btnInspect.KeyLeftRight2DownUp = true;
             this.btnInspect.Location = new System.Drawing.Point(3, 3);
@@ -210,7 +210,7 @@ namespace cynevo.renvivex.CodeForm.MoveCodes.MoveCodeKala
             // 
             this.btnStart.CheckRoleClick = true;
             this.btnStart.Image = ((System.Drawing.Image)(resources.GetObject("btnStart.Image")));
-            this.btnStart.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnStart.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnStart.KeyDownUp2Tab = false;
             this.btnStart.KeyLeftRight2DownUp = true;
             this.btnStart.Location = new System.Drawing.Point(287, 19);
@@ -394,7 +394,7 @@ namespace cynevo.renvivex.CodeForm.MoveCodes.MoveCodeKala
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(12, 19);

@@ -92,19 +92,19 @@ namespace cynevo.renvivex.KharidForush.Report.Deactives
         /// </summary>
         private void FetchColumnsProperties()
         {
-            ClmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateShamsi;
+            ClmnDate.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
             clmnNum.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
 
-            clmnAddrees.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
-            clmnBarcodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
-            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
-            clmnCodeMoshtari.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
-            clmnFani.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
-            clmnNameKala_En.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
-            clmnNameKala_Fa.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
-            clmnNameMoshtari.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
-            clmnPhone.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnAddrees.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnBarcodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnCodeMoshtari.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnFani.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnNameKala_En.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnNameKala_Fa.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnNameMoshtari.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnPhone.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
 
         }
 

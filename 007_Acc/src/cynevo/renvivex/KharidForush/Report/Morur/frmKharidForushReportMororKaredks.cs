@@ -151,29 +151,29 @@ namespace cynevo.renvivex.KharidForush.Report.Morur
             clmnRadif.Width = ManageUser.ListColumns.RadifWidth;
             clmnCodeKala.Frozen = true;
             // Call this before any data is loaded so cells get their value types first.
-            clmnMablagForush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
-            clmnMablagBargashtForush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
-            clmnTedad1Forush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
-            clmnKolTedad1Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
-            clmnTedad1BargashForush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
-            clmnTedad2Forush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
-            clmnKolTedad2Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
-            clmnTedad2BargashtForush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
-            clmnMablagBargashtKharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
-            clmnMablagKharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
-            clmnTedad1BargashtKharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
-            clmnTedad1Kharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
-            clmnTedad2BargashtKharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
-            clmnTedad2Kharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnDecimalMablag1;
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnInteger;
+            clmnMablagForush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagBargashtForush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedad1Forush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKolTedad1Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedad1BargashForush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedad2Forush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKolTedad2Mande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedad2BargashtForush.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagBargashtKharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagKharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedad1BargashtKharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedad1Kharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedad2BargashtKharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedad2Kharid.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
 
             // N0 shows amounts as whole numbers with group separators, e.g. 1234567 as 1,234,567.
             this.clmnMablagBargashtKharid.DefaultCellStyle.Format = "N0";
             this.clmnMablagKharid.DefaultCellStyle.Format = "N0";
             this.clmnMablagForush.DefaultCellStyle.Format = "N0";
             this.clmnMablagBargashtForush.DefaultCellStyle.Format = "N0";
-            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnString;
-            clmnBarCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.ColumnString;
+            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnBarCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
 
             // The decimal count comes from settings. A value of 2 gives "N2", so 1234.5 shows as
             // 1,234.50.

@@ -38,7 +38,7 @@ namespace cynevo.renvivex.Offical.CRM.CRMMainForm
             this.clmnSerial.Width = cynevo.Setup.Entities.ManageUser.ListColumns.NumsWidth;
             this.clmnNoeForm.Width = cynevo.Setup.Entities.ManageApp.Faktor.FormHeaderFormTypeSefareshatWidth;
             this.clmnMablagMande.DefaultCellStyle.Format = "N0";
-            this.clmnMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
+            this.clmnMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnMablagMande.Width = cynevo.Setup.Entities.ManageApp.Faktor.FormHeaderMablagGhabelPardakhtSefareshatWidth;
         }
         internal void LoadAllItem(List<FaktorHeadForShowNotifyList> list)
