@@ -110,7 +110,7 @@ namespace cynevo.mivinor
             // 
             this.txtTedadFaktorSelected.AllowDrop = true;
             this.txtTedadFaktorSelected.Anchor = ( ( System.Windows.Forms.AnchorStyles ) ( ( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right ) ) );
-            this.txtTedadFaktorSelected.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTedadFaktorSelected.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedadFaktorSelected.HistoryString = null;
             this.txtTedadFaktorSelected.HistoryType = CL.General.HistoyType.None;
             this.txtTedadFaktorSelected.InsertVirgol = false;

@@ -58,7 +58,7 @@ namespace Acc.Pay
             {
                 // A missing or malformed file is only logged, and the form opens with the rows
                 // added before the failure.
-                Logger.Log(Logger.LogLayer.Presentation, ex, "public frmPaySodorSanadHogug()");
+                Logger.Log(Logger.LogLayer.PRL, ex, "public frmPaySodorSanadHogug()");
             }
         }
 

@@ -42,14 +42,14 @@ namespace TTMS32
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessAccess, e, "TTMS32:forush32:public GeneralDAL.OperationStatus InsertKharid_Detail(string strFileName)");
+                        Logger.Log(Logger.LogLayer.BLL, e, "TTMS32:forush32:public GeneralDAL.OperationStatus InsertKharid_Detail(string strFileName)");
                         return false;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.BusinessAccess, e, "TTMS32:forush32:public GeneralDAL.OperationStatus InsertKharid_Detail(string strFileName)");
+                Logger.Log(Logger.LogLayer.BLL, e, "TTMS32:forush32:public GeneralDAL.OperationStatus InsertKharid_Detail(string strFileName)");
                 return false;
             }
         }

@@ -91,7 +91,7 @@ namespace GeneralFRM
                                     }
                                     catch (Exception ex)
                                     {
-                                        Logger.Log(Logger.LogLayer.UI, ex, item);
+                                        Logger.Log(Logger.LogLayer.PRL, ex, item);
                                     }
                                 }
                                 else
@@ -107,7 +107,7 @@ namespace GeneralFRM
                                     }
                                     catch (Exception ex)
                                     {
-                                        Logger.Log(Logger.LogLayer.UI, ex, item);
+                                        Logger.Log(Logger.LogLayer.PRL, ex, item);
                                     }
                                 }
                             }

@@ -67,8 +67,8 @@ namespace GeneralFRM
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, ex, strData);
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, ex, "1");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, strData);
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, "1");
                     }
                     FetchContactNumberAndCallType(offCall, offCall.RecivedString);
                     FetchDataCompaniesFromContactNumber(offCall);
@@ -84,8 +84,8 @@ namespace GeneralFRM
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, ex, strData);
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, ex, "2");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, strData);
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, "2");
                     }
                     offCall.FK_tbl_OfficialPersonel = ReturnPersonelFromLine(offCall.InternalLineNumber);
                     offCall.FK_tbl_OfficialRegisterPersonel = -1;

@@ -107,7 +107,7 @@ namespace GeneralFRM
                 }
                 catch (Exception ex)
                 {
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI,
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL,
                         ex, "public class IranSystemToUnicodeConvertor.public string IrSyToUni(string str)");
                     st = "";
                 }
@@ -127,7 +127,7 @@ namespace GeneralFRM
                 }
                 catch (Exception ex)
                 {
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI,
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL,
                         ex, "public class IranSystemToUnicodeConvertor.public string IrSyToUni(string str)");
                     st = "";
                 }
@@ -197,7 +197,7 @@ namespace GeneralFRM
                 }
                 catch (Exception EE)
                 {
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, EE, "CreatDataBaseData(axDataBase axDt)");
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, EE, "CreatDataBaseData(axDataBase axDt)");
                     st = false;
                 }
 
@@ -226,7 +226,7 @@ namespace GeneralFRM
                 }
                 catch (Exception er)
                 {
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, er, "CreatDataBaseData(axDataBase axDt)");
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, er, "CreatDataBaseData(axDataBase axDt)");
                     st = false;
                 }
 
@@ -264,7 +264,7 @@ namespace GeneralFRM
                 catch (Exception er)
                 {
 
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, er, "CreatDataBaseData(axDataBase axDt)");
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, er, "CreatDataBaseData(axDataBase axDt)");
 
                     st = false;
                 }
@@ -332,7 +332,7 @@ namespace GeneralFRM
                 }
                 catch (Exception er)
                 {
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, er, "CreatDataBaseData(axDataBase axDt)");
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, er, "CreatDataBaseData(axDataBase axDt)");
                     st = false;
                 }
 
@@ -422,7 +422,7 @@ namespace GeneralFRM
                 }
                 catch (Exception Er)
                 {
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, Er, "BackupFromData()");
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, Er, "BackupFromData()");
                     st = false;
                 }
 

@@ -78,7 +78,7 @@ namespace zenlaZa
 			// 
 			this.txtContactNumber.AllowDrop = true;
 			this.txtContactNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtContactNumber.DataType = default(GeneralFRM.AminControl.TextType);
+			this.txtContactNumber.DataType = default(GeneralFRM.FennotroControl.TextType);
 			this.txtContactNumber.HistoryString = null;
 			this.txtContactNumber.HistoryType = default(CL.General.HistoyType);
 			this.txtContactNumber.InsertVirgol = false;
@@ -102,7 +102,7 @@ namespace zenlaZa
 			// 
 			this.txtNameCompanies.AllowDrop = true;
 			this.txtNameCompanies.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtNameCompanies.DataType = default(GeneralFRM.AminControl.TextType);
+			this.txtNameCompanies.DataType = default(GeneralFRM.FennotroControl.TextType);
 			this.txtNameCompanies.HistoryString = null;
 			this.txtNameCompanies.HistoryType = default(CL.General.HistoyType);
 			this.txtNameCompanies.InsertVirgol = false;
@@ -139,7 +139,7 @@ namespace zenlaZa
 			// 
 			this.txtCodeCompanies.AllowDrop = true;
 			this.txtCodeCompanies.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtCodeCompanies.DataType = default(GeneralFRM.AminControl.TextType);
+			this.txtCodeCompanies.DataType = default(GeneralFRM.FennotroControl.TextType);
 			this.txtCodeCompanies.HistoryString = null;
 			this.txtCodeCompanies.HistoryType = default(CL.General.HistoyType);
 			this.txtCodeCompanies.InsertVirgol = false;

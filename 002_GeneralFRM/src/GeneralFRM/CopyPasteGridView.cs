@@ -183,7 +183,7 @@ namespace GeneralFRM
             }
             catch (Exception ex)//in mohit mehode get
             {
-                Logger.Log(Logger.LogLayer.Developer, ex, "public void CopySelection()");
+                Logger.Log(Logger.LogLayer.MSG, ex, "public void CopySelection()");
             }
 
             // Focus goes back to the grid even when the copy failed.
@@ -212,7 +212,7 @@ namespace GeneralFRM
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.Developer, ex, "public void PasteSelection(, CL.Security.Users user)");
+                    Logger.Log(Logger.LogLayer.MSG, ex, "public void PasteSelection(, CL.Security.Users user)");
                     // On failure the form stays open with an error text. Turning the control box
                     // on lets the user close the dialog.
                     this.staus.Controls["label1"].Invoke(new MethodInvoker(() => { this.staus.Controls["label1"].Text = "اشکال در انجام عملیات"; }));
@@ -264,7 +264,7 @@ namespace GeneralFRM
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.Developer, ex, "public void PasteSelection(, CL.Security.Users user)");
+                    Logger.Log(Logger.LogLayer.MSG, ex, "public void PasteSelection(, CL.Security.Users user)");
                     this.staus.Controls["label1"].Invoke(new MethodInvoker(() => { this.staus.Controls["label1"].Text = "اشکال در انجام عملیات"; }));
                     this.staus.Invoke(new MethodInvoker(() => { this.staus.ControlBox = true; }));
                 }
@@ -453,7 +453,7 @@ namespace GeneralFRM
                     }
                     catch (Exception ex)//in mohit mehode get
                     {
-                        Logger.Log(Logger.LogLayer.Developer, ex, "public void CopySelection()");
+                        Logger.Log(Logger.LogLayer.MSG, ex, "public void CopySelection()");
 
                         this.staus.Controls["label1"].Invoke(new MethodInvoker(() => { this.staus.Controls["label1"].Text = "اشکال در انجام عملیات"; }));
                         this.staus.Invoke(new MethodInvoker(() => { this.staus.ControlBox = true; }));
@@ -566,7 +566,7 @@ namespace GeneralFRM
                 }
                 catch (Exception ex)//in mohit mehode get
                 {
-                    Logger.Log(Logger.LogLayer.Developer, ex, "public void PasteSelection(, CL.Security.Users user)");
+                    Logger.Log(Logger.LogLayer.MSG, ex, "public void PasteSelection(, CL.Security.Users user)");
                     this.staus.Controls["label1"].Invoke(new MethodInvoker(() => { this.staus.Controls["label1"].Text = "اشکال در انجام عملیات"; }));
                     this.staus.Invoke(new MethodInvoker(() => { this.staus.ControlBox = true; }));
                 }

@@ -55,7 +55,7 @@ namespace Acc.Pay.Control
             // 
             this.txtTaCodePersonel.AllowDrop = true;
             this.txtTaCodePersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaCodePersonel.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTaCodePersonel.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTaCodePersonel.HistoryString = null;
             this.txtTaCodePersonel.HistoryType = CL.General.HistoyType.None;
             this.txtTaCodePersonel.InsertVirgol = false;
@@ -107,7 +107,7 @@ namespace Acc.Pay.Control
             // 
             this.txtAzCodePersonel.AllowDrop = true;
             this.txtAzCodePersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzCodePersonel.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAzCodePersonel.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAzCodePersonel.HistoryString = null;
             this.txtAzCodePersonel.HistoryType = CL.General.HistoyType.None;
             this.txtAzCodePersonel.InsertVirgol = false;

@@ -116,7 +116,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif1.AllowDrop = true;
             this.txtDarsadHokmHogugRadif1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif1.HistoryString = null;
             this.txtDarsadHokmHogugRadif1.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif1.InsertVirgol = false;
@@ -160,7 +160,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif2.AllowDrop = true;
             this.txtDarsadHokmHogugRadif2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif2.HistoryString = null;
             this.txtDarsadHokmHogugRadif2.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif2.InsertVirgol = false;
@@ -204,7 +204,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif3.AllowDrop = true;
             this.txtDarsadHokmHogugRadif3.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif3.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif3.HistoryString = null;
             this.txtDarsadHokmHogugRadif3.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif3.InsertVirgol = false;
@@ -248,7 +248,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif4.AllowDrop = true;
             this.txtDarsadHokmHogugRadif4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif4.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif4.HistoryString = null;
             this.txtDarsadHokmHogugRadif4.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif4.InsertVirgol = false;
@@ -292,7 +292,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif5.AllowDrop = true;
             this.txtDarsadHokmHogugRadif5.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif5.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif5.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif5.HistoryString = null;
             this.txtDarsadHokmHogugRadif5.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif5.InsertVirgol = false;
@@ -336,7 +336,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif6.AllowDrop = true;
             this.txtDarsadHokmHogugRadif6.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif6.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif6.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif6.HistoryString = null;
             this.txtDarsadHokmHogugRadif6.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif6.InsertVirgol = false;
@@ -380,7 +380,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif7.AllowDrop = true;
             this.txtDarsadHokmHogugRadif7.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif7.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif7.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif7.HistoryString = null;
             this.txtDarsadHokmHogugRadif7.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif7.InsertVirgol = false;
@@ -424,7 +424,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif8.AllowDrop = true;
             this.txtDarsadHokmHogugRadif8.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif8.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif8.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif8.HistoryString = null;
             this.txtDarsadHokmHogugRadif8.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif8.InsertVirgol = false;
@@ -468,7 +468,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif9.AllowDrop = true;
             this.txtDarsadHokmHogugRadif9.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif9.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif9.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif9.HistoryString = null;
             this.txtDarsadHokmHogugRadif9.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif9.InsertVirgol = false;
@@ -512,7 +512,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif10.AllowDrop = true;
             this.txtDarsadHokmHogugRadif10.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif10.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif10.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif10.HistoryString = null;
             this.txtDarsadHokmHogugRadif10.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif10.InsertVirgol = false;
@@ -556,7 +556,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif11.AllowDrop = true;
             this.txtDarsadHokmHogugRadif11.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif11.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif11.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif11.HistoryString = null;
             this.txtDarsadHokmHogugRadif11.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif11.InsertVirgol = false;
@@ -600,7 +600,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif12.AllowDrop = true;
             this.txtDarsadHokmHogugRadif12.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif12.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif12.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif12.HistoryString = null;
             this.txtDarsadHokmHogugRadif12.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif12.InsertVirgol = false;
@@ -644,7 +644,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif13.AllowDrop = true;
             this.txtDarsadHokmHogugRadif13.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif13.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif13.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif13.HistoryString = null;
             this.txtDarsadHokmHogugRadif13.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif13.InsertVirgol = false;
@@ -688,7 +688,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif14.AllowDrop = true;
             this.txtDarsadHokmHogugRadif14.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif14.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif14.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif14.HistoryString = null;
             this.txtDarsadHokmHogugRadif14.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif14.InsertVirgol = false;
@@ -732,7 +732,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif15.AllowDrop = true;
             this.txtDarsadHokmHogugRadif15.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif15.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif15.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif15.HistoryString = null;
             this.txtDarsadHokmHogugRadif15.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif15.InsertVirgol = false;
@@ -776,7 +776,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif16.AllowDrop = true;
             this.txtDarsadHokmHogugRadif16.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif16.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif16.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif16.HistoryString = null;
             this.txtDarsadHokmHogugRadif16.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif16.InsertVirgol = false;
@@ -820,7 +820,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif17.AllowDrop = true;
             this.txtDarsadHokmHogugRadif17.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif17.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif17.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif17.HistoryString = null;
             this.txtDarsadHokmHogugRadif17.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif17.InsertVirgol = false;
@@ -864,7 +864,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif18.AllowDrop = true;
             this.txtDarsadHokmHogugRadif18.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif18.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif18.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif18.HistoryString = null;
             this.txtDarsadHokmHogugRadif18.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif18.InsertVirgol = false;
@@ -908,7 +908,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif19.AllowDrop = true;
             this.txtDarsadHokmHogugRadif19.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif19.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif19.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif19.HistoryString = null;
             this.txtDarsadHokmHogugRadif19.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif19.InsertVirgol = false;
@@ -952,7 +952,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif20.AllowDrop = true;
             this.txtDarsadHokmHogugRadif20.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif20.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif20.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif20.HistoryString = null;
             this.txtDarsadHokmHogugRadif20.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif20.InsertVirgol = false;

@@ -193,7 +193,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif20Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif20Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif20Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif20Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif20Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif20Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif20Comment.InsertVirgol = false;
@@ -213,7 +213,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif19Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif19Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif19Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif19Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif19Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif19Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif19Comment.InsertVirgol = false;
@@ -233,7 +233,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif18Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif18Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif18Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif18Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif18Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif18Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif18Comment.InsertVirgol = false;
@@ -253,7 +253,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif17Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif17Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif17Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif17Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif17Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif17Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif17Comment.InsertVirgol = false;
@@ -273,7 +273,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif16Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif16Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif16Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif16Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif16Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif16Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif16Comment.InsertVirgol = false;
@@ -293,7 +293,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif15Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif15Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif15Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif15Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif15Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif15Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif15Comment.InsertVirgol = false;
@@ -313,7 +313,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif14Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif14Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif14Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif14Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif14Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif14Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif14Comment.InsertVirgol = false;
@@ -333,7 +333,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif13Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif13Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif13Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif13Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif13Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif13Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif13Comment.InsertVirgol = false;
@@ -353,7 +353,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif12Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif12Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif12Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif12Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif12Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif12Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif12Comment.InsertVirgol = false;
@@ -373,7 +373,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif11Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif11Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif11Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif11Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif11Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif11Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif11Comment.InsertVirgol = false;
@@ -393,7 +393,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif10Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif10Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif10Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif10Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif10Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif10Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif10Comment.InsertVirgol = false;
@@ -413,7 +413,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif9Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif9Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif9Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif9Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif9Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif9Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif9Comment.InsertVirgol = false;
@@ -433,7 +433,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif8Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif8Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif8Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif8Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif8Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif8Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif8Comment.InsertVirgol = false;
@@ -453,7 +453,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif7Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif7Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif7Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif7Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif7Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif7Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif7Comment.InsertVirgol = false;
@@ -473,7 +473,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif6Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif6Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif6Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif6Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif6Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif6Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif6Comment.InsertVirgol = false;
@@ -493,7 +493,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif5Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif5Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif5Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif5Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif5Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif5Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif5Comment.InsertVirgol = false;
@@ -513,7 +513,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif4Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif4Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif4Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif4Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif4Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif4Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif4Comment.InsertVirgol = false;
@@ -533,7 +533,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif3Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif3Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif3Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif3Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif3Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif3Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif3Comment.InsertVirgol = false;
@@ -553,7 +553,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif2Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif2Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif2Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif2Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif2Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif2Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif2Comment.InsertVirgol = false;
@@ -573,7 +573,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif1Comment.AllowDrop = true;
             this.txtMablagKosorMahaneHogugRadif1Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKosorMahaneHogugRadif1Comment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMablagKosorMahaneHogugRadif1Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagKosorMahaneHogugRadif1Comment.HistoryString = null;
             this.txtMablagKosorMahaneHogugRadif1Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif1Comment.InsertVirgol = false;

@@ -637,7 +637,7 @@ namespace Acc.Pay.Personeli
             {
                 pictureBox.Image = Resources.tag_green;
                 pictureBox.Tag = ImagePicturBoxState.SetDefualtPic;
-                Logger.Log(Logger.LogLayer.BusinessLayer, er, "private void SavePicturPersonel()");
+                Logger.Log(Logger.LogLayer.BLL, er, "private void SavePicturPersonel()");
             }
         }
 

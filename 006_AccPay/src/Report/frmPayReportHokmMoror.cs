@@ -876,7 +876,7 @@ namespace Acc.Pay.Report
             GridViewList.ReadOnly = true;
             GridViewList.ReturnColumnFirst = null;
             GridViewList.ColumnRadif = "clmnRadif";
-            GridViewList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.EqualColumn;
+            GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.EqualColumn;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 178);

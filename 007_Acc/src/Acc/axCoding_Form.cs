@@ -157,7 +157,7 @@ namespace Acc
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel3;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel4;
-        private GeneralFRM.AminControl.TextBoxAminMultiLanguage txtNameHesabNew;
+        private GeneralFRM.FennotroControl.TextBoxFennotroMultiLanguage txtNameHesabNew;
         public bool EditTakmiliHesab { get; set; } = false;
         private bool _IsLoadMarakez = false;
         private bool _IsSaveMarakez1 = false;

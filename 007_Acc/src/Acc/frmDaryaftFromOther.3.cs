@@ -283,7 +283,7 @@ namespace Acc
 			{
 				// The exception is logged and swallowed, so the caller goes on with whatever Kala
 				// was set.
-				Logger.Log(Logger.LogLayer.Business, ex, "private void FetchCodeKalaToArticleSystemEniak(axFaktorArticle axFakArt, string[] strSpl)");
+				Logger.Log(Logger.LogLayer.BLL, ex, "private void FetchCodeKalaToArticleSystemEniak(axFaktorArticle axFakArt, string[] strSpl)");
 			}
 		}
 

@@ -111,7 +111,7 @@ namespace Acc {
                     lblFindCode.Text = "";
                 }
             } catch (Exception ex) {
-                Logger.Log(Logger.LogLayer.UILayer, ex, sender.ToString());
+                Logger.Log(Logger.LogLayer.PRL, ex, sender.ToString());
                 cynevo.controls.cynevoControl.ErorInSystem(ex);
             }
         }
@@ -143,7 +143,7 @@ namespace Acc {
                     }
                 }
             } catch (Exception ex) {
-                Logger.Log(Logger.LogLayer.UILayer, ex, "SelectCode");
+                Logger.Log(Logger.LogLayer.PRL, ex, "SelectCode");
                 cynevo.controls.cynevoControl.ErorInSystem(ex);
             }
         }

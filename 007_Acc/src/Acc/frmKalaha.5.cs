@@ -132,7 +132,7 @@ namespace Acc
             this.txtSharhParametr13Kalaha.ValueCheck = ((byte)(0));
             this.txtCodeKala.AllowDrop = true;
             this.txtCodeKala.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeKala.DataType = GeneralFRM.AminControl.TextType.OnlyIntger;
+            this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.OnlyIntger;
             this.txtCodeKala.HistoryString = null;
             this.txtCodeKala.HistoryType = CL.General.HistoyType.Automatik;
             this.txtCodeKala.Location = new System.Drawing.Point(625, 5);
@@ -260,7 +260,7 @@ namespace Acc
             this.txtNameKalaNew.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
             this.txtNameKalaNew.CaptionText = "";
             this.tableLayoutPanel3.SetColumnSpan(this.txtNameKalaNew, 2);
-            this.txtNameKalaNew.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameKalaNew.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameKalaNew.ForColor = System.Drawing.SystemColors.WindowText;
             this.txtNameKalaNew.HistoryString = "";
             this.txtNameKalaNew.HistoryType = CL.General.HistoyType.Never;

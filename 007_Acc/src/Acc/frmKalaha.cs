@@ -234,7 +234,7 @@ namespace Acc
         private TableLayoutPanel tableLayoutPanel14;
         private ButtonFennotro btnDataAmariKalaMogodi;
         private LabelAmin lblNewCode;
-        private TextBoxAminMultiLanguage txtNameKalaNew;
+        private TextBoxFennotroMultiLanguage txtNameKalaNew;
         private TableLayoutPanel tableLayoutPanel15;
         private TableLayoutPanel tableLayoutPanel16;
         private TableLayoutPanel tableLayoutPanel17;
@@ -478,7 +478,7 @@ namespace Acc
                 // NoPicture.
                 pictureBox.Image = Resources.tag_green;
                 pictureBox.Tag = ImagePicturBoxState.NoPicture;
-                Logger.Log(Logger.LogLayer.LIB, e, "private void SavePicturPersonel()");
+                Logger.Log(Logger.LogLayer.BLL, e, "private void SavePicturPersonel()");
             }
 
         }

@@ -119,7 +119,7 @@ namespace Acc
             this.dgvData.OnCellFormatingClearZeroNumber = false;
             this.dgvData.ReturnColumnFirst = null;
             this.dgvData.ColumnRadif = "";
-            this.dgvData.ReturnSearchTypeColumn = default(GeneralFRM.AminControl.SearchTypeColumn);
+            this.dgvData.ReturnSearchTypeColumn = default(GeneralFRM.FennotroControl.SearchTypeColumn);
             this.dgvData.RowTemplate.Height = 28;
             this.dgvData.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvData.Size = new System.Drawing.Size(632, 368);
@@ -155,7 +155,7 @@ namespace Acc
             this.clmnName.NameField = "";
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
-            this.clmnName.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnName.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnName.Width = 160;
             // 
             // clmnValue
@@ -181,7 +181,7 @@ namespace Acc
             this.clmnValue.NameField = "";
             this.clmnValue.NameFieldInSetupBool = null;
             this.clmnValue.NameFieldInSetupString = "";
-            this.clmnValue.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnValue.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // grpHead
             // 

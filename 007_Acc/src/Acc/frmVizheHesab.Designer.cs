@@ -505,7 +505,7 @@ namespace Acc
             // 
             this.txtMoeinAshkhasLast.AllowDrop = true;
             this.txtMoeinAshkhasLast.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMoeinAshkhasLast.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMoeinAshkhasLast.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMoeinAshkhasLast.HistoryString = null;
             this.txtMoeinAshkhasLast.HistoryType = CL.General.HistoyType.None;
             this.txtMoeinAshkhasLast.InsertVirgol = false;
@@ -529,7 +529,7 @@ namespace Acc
             // 
             this.txtMoeinAshkhasTop.AllowDrop = true;
             this.txtMoeinAshkhasTop.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMoeinAshkhasTop.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMoeinAshkhasTop.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMoeinAshkhasTop.HistoryString = null;
             this.txtMoeinAshkhasTop.HistoryType = CL.General.HistoyType.None;
             this.txtMoeinAshkhasTop.InsertVirgol = false;

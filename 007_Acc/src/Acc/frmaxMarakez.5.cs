@@ -154,7 +154,7 @@ namespace Acc
             this.btnShowList = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblNewCode = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
-            this.txtNameMarkazNew = new GeneralFRM.AminControl.TextBoxAminMultiLanguage();
+            this.txtNameMarkazNew = new GeneralFRM.FennotroControl.TextBoxFennotroMultiLanguage();
             this.tableLayoutPanel11 = new System.Windows.Forms.TableLayoutPanel();
             this.tabControl2.SuspendLayout();
             this.tabPageTanzimatForm.SuspendLayout();

@@ -820,7 +820,7 @@ namespace Acc
             // 
             this.txtCodeMarkaz.AllowDrop = true;
             this.txtCodeMarkaz.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.txtCodeMarkaz.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCodeMarkaz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeMarkaz.HistoryString = null;
             this.txtCodeMarkaz.Location = new System.Drawing.Point(536, 3);
             this.txtCodeMarkaz.MaxNumber = new decimal(new int[] {

@@ -222,7 +222,7 @@ namespace Acc
         private TableLayoutPanel tableLayoutPanel2;
         private TableLayoutPanel tableLayoutPanel3;
         private TableLayoutPanel tableLayoutPanel4;
-        private TextBoxAminMultiLanguage txtNameMarkazNew;
+        private TextBoxFennotroMultiLanguage txtNameMarkazNew;
         private LabelAmin lblNewCode;
         private PayLabelAndTextBox txtSayerCodeLinkHesab1;
         private PayLabelAndTextBox txtSayerCodeLinkHesab2;

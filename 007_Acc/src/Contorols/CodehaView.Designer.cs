@@ -95,7 +95,7 @@ namespace Contorols
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
             this.txtCode.Location = new System.Drawing.Point(77, 3);
             this.txtCode.MaxNumber = new decimal(new int[] {

@@ -398,7 +398,7 @@ namespace GarbeZo
             this.dgvListLetters.OnCellFormatingClearZeroNumber = true;
             this.dgvListLetters.ReturnColumnFirst = null;
             this.dgvListLetters.ColumnRadif = "";
-            this.dgvListLetters.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.قبل_از_ستون_اول_جدول;
+            this.dgvListLetters.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.قبل_از_ستون_اول_جدول;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -502,7 +502,7 @@ namespace GarbeZo
             this.clmnLetterNumber.NameFieldInSetupBool = null;
             this.clmnLetterNumber.NameFieldInSetupString = "";
             this.clmnLetterNumber.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnLetterNumber.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnLetterNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.قابل_جست_جو;
             this.clmnLetterNumber.Width = 80;
             // 
             // clmnDateCreated
@@ -527,7 +527,7 @@ namespace GarbeZo
             this.clmnDateCreated.NameFieldInSetupBool = null;
             this.clmnDateCreated.NameFieldInSetupString = "";
             this.clmnDateCreated.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateCreated.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnDateCreated.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.قابل_جست_جو;
             this.clmnDateCreated.Width = 80;
             // 
             // clmnName
@@ -552,7 +552,7 @@ namespace GarbeZo
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.قابل_جست_جو;
             this.clmnName.Width = 80;
             // 
             // clmnSubjectLetter
@@ -578,7 +578,7 @@ namespace GarbeZo
             this.clmnSubjectLetter.NameFieldInSetupBool = null;
             this.clmnSubjectLetter.NameFieldInSetupString = "";
             this.clmnSubjectLetter.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSubjectLetter.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnSubjectLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.قابل_جست_جو;
             // 
             // clmnTitleLetter
             // 
@@ -601,7 +601,7 @@ namespace GarbeZo
             this.clmnTitleLetter.NameField = "";
             this.clmnTitleLetter.NameFieldInSetupBool = null;
             this.clmnTitleLetter.NameFieldInSetupString = "";
-            this.clmnTitleLetter.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnTitleLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.قابل_جست_جو;
             this.clmnTitleLetter.Width = 300;
             // 
             // clmnDateExpire
@@ -626,7 +626,7 @@ namespace GarbeZo
             this.clmnDateExpire.NameFieldInSetupBool = null;
             this.clmnDateExpire.NameFieldInSetupString = "";
             this.clmnDateExpire.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateExpire.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnDateExpire.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.قابل_جست_جو;
             // 
             // clmnTypeLetter
             // 
@@ -650,7 +650,7 @@ namespace GarbeZo
             this.clmnTypeLetter.NameFieldInSetupBool = null;
             this.clmnTypeLetter.NameFieldInSetupString = "";
             this.clmnTypeLetter.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnTypeLetter.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnTypeLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.قابل_جست_جو;
             this.clmnTypeLetter.Width = 85;
             // 
             // tableLayoutPanel1
@@ -1135,7 +1135,7 @@ namespace GarbeZo
             this.txtDescriptionAndSubjectLetter.AllowDrop = true;
             this.txtDescriptionAndSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDescriptionAndSubjectLetter.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDescriptionAndSubjectLetter.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDescriptionAndSubjectLetter.HistoryString = null;
             this.txtDescriptionAndSubjectLetter.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
             this.txtDescriptionAndSubjectLetter.InsertVirgol = false;
@@ -1160,7 +1160,7 @@ namespace GarbeZo
             this.txtDescriptionLetter.AllowDrop = true;
             this.txtDescriptionLetter.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDescriptionLetter.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDescriptionLetter.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDescriptionLetter.HistoryString = null;
             this.txtDescriptionLetter.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
             this.txtDescriptionLetter.InsertVirgol = false;
@@ -1197,7 +1197,7 @@ namespace GarbeZo
             // 
             this.txtSubjectLetter.AllowDrop = true;
             this.txtSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSubjectLetter.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSubjectLetter.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSubjectLetter.HistoryString = null;
             this.txtSubjectLetter.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
             this.txtSubjectLetter.InsertVirgol = false;
@@ -1296,7 +1296,7 @@ namespace GarbeZo
             // 
             this.txtTitleLetterInBox.AllowDrop = true;
             this.txtTitleLetterInBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTitleLetterInBox.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTitleLetterInBox.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTitleLetterInBox.HistoryString = null;
             this.txtTitleLetterInBox.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
             this.txtTitleLetterInBox.InsertVirgol = false;
@@ -1667,7 +1667,7 @@ namespace GarbeZo
             // 
             this.txtTitleLetterOutBox.AllowDrop = true;
             this.txtTitleLetterOutBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTitleLetterOutBox.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTitleLetterOutBox.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTitleLetterOutBox.HistoryString = null;
             this.txtTitleLetterOutBox.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
             this.txtTitleLetterOutBox.InsertVirgol = false;

@@ -939,7 +939,7 @@ namespace alleLor
             {
                 // Any failure while adding a row is logged and reported as false, the same result
                 // as a rejected item.
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, ex, "internal bool LoadArticle(axCashArticle item)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, "internal bool LoadArticle(axCashArticle item)");
             }
             return false;
         }
@@ -1017,7 +1017,7 @@ namespace alleLor
             // The bad value is dropped and the exception cancelled, so the grid does not raise its
             // own error dialog. The log shows the row number counted from 1.
             this.dgvList[e.ColumnIndex, e.RowIndex].Value = null;
-            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1).ToString());
+            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1).ToString());
             e.Cancel = true;
 
             // Listeners are notified only after the cell has been cleared.

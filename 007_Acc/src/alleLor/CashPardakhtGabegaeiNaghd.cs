@@ -687,7 +687,7 @@ namespace alleLor
                     return true;
                 }
             }
-            catch (Exception x) { Logger.Log(Logger.LogLayer.UI, x, "internal bool LoadArticle(axCashArticle item)"); }
+            catch (Exception x) { Logger.Log(Logger.LogLayer.PRL, x, "internal bool LoadArticle(axCashArticle item)"); }
             // This returns false both when CheckItemTypeForAdd rejects the item and when adding
             // throws, which is only logged.
             return false;
@@ -768,7 +768,7 @@ namespace alleLor
         private void dgvList_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             dgvList[e.ColumnIndex, e.RowIndex].Value = null;
-            Logger.Log(Logger.LogLayer.UI, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex+1).ToString());
+            Logger.Log(Logger.LogLayer.PRL, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex+1).ToString());
             e.Cancel = true;
             if (OnCellDataError != null)
                 OnCellDataError(e);

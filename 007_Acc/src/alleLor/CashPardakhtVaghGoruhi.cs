@@ -541,7 +541,7 @@ namespace alleLor
                     return true;
                 }
             }
-            catch (Exception ex) { Logger.Log(Logger.LogLayer.Local, ex, "internal bool LoadArticle(axCashArticle item)"); }
+            catch (Exception ex) { Logger.Log(Logger.LogLayer.MSG, ex, "internal bool LoadArticle(axCashArticle item)"); }
 
             return false;
         }
@@ -597,7 +597,7 @@ namespace alleLor
             // The bad value is cleared and the error is cancelled so the grid shows no dialog. The
             // logged row is 1-based, so index 0 is logged as "row: 1".
             dgvList[e.ColumnIndex, e.RowIndex].Value = null;
-            Logger.Log(Logger.LogLayer.Local, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1).ToString());
+            Logger.Log(Logger.LogLayer.MSG, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1).ToString());
             e.Cancel = true;
             if (OnCellDataError != null) OnCellDataError(e);
         }

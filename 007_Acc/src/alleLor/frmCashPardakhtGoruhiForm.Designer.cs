@@ -73,7 +73,7 @@ namespace alleLor
             this.txtSumPos.AllowDrop = true;
             this.txtSumPos.BackColor = System.Drawing.SystemColors.Window;
             this.txtSumPos.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtSumPos.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtSumPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumPos.HistoryString = null;
             this.txtSumPos.HistoryType = CL.General.HistoyType.Both;
             this.txtSumPos.InsertVirgol = true;
@@ -146,7 +146,7 @@ namespace alleLor
             this.txtSumCheq.AllowDrop = true;
             this.txtSumCheq.BackColor = System.Drawing.SystemColors.Window;
             this.txtSumCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtSumCheq.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtSumCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumCheq.HistoryString = null;
             this.txtSumCheq.HistoryType = CL.General.HistoyType.Both;
             this.txtSumCheq.InsertVirgol = true;
@@ -231,7 +231,7 @@ namespace alleLor
             // 
             this.txtMablagForm.AllowDrop = true;
             this.txtMablagForm.BackColor = System.Drawing.SystemColors.Window;
-            this.txtMablagForm.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagForm.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagForm.HistoryString = null;
             this.txtMablagForm.HistoryType = CL.General.HistoyType.Both;
             this.txtMablagForm.InsertVirgol = true;

@@ -166,7 +166,7 @@ namespace syviRo
             this.dgvFaktor.ReadOnly = true;
             this.dgvFaktor.ReturnColumnFirst = null;
             this.dgvFaktor.ColumnRadif = "";
-            this.dgvFaktor.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvFaktor.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -209,7 +209,7 @@ namespace syviRo
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             // 
             // clmnTedad1
             // 
@@ -231,7 +231,7 @@ namespace syviRo
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
             this.clmnTedad1.ReadOnly = true;
-            this.clmnTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             this.clmnTedad1.Width = 60;
             // 
             // clmnMablag
@@ -257,7 +257,7 @@ namespace syviRo
             this.clmnMablag.NameFieldInSetupBool = null;
             this.clmnMablag.NameFieldInSetupString = "";
             this.clmnMablag.ReadOnly = true;
-            this.clmnMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             this.clmnMablag.Width = 80;
             // 
             // tableLayoutPanel3
@@ -342,7 +342,7 @@ namespace syviRo
             // 
             this.txtTedadArticle.AllowDrop = true;
             this.txtTedadArticle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedadArticle.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTedadArticle.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedadArticle.HistoryString = null;
             this.txtTedadArticle.HistoryType = CL.General.HistoyType.None;
             this.txtTedadArticle.InsertVirgol = false;
@@ -368,7 +368,7 @@ namespace syviRo
             // 
             this.txtJamTedad1.AllowDrop = true;
             this.txtJamTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtJamTedad1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtJamTedad1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtJamTedad1.HistoryString = null;
             this.txtJamTedad1.HistoryType = CL.General.HistoyType.None;
             this.txtJamTedad1.InsertVirgol = false;
@@ -408,7 +408,7 @@ namespace syviRo
             // 
             this.txtJamGhabelPardakht.AllowDrop = true;
             this.txtJamGhabelPardakht.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtJamGhabelPardakht.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtJamGhabelPardakht.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtJamGhabelPardakht.HistoryString = null;
             this.txtJamGhabelPardakht.HistoryType = CL.General.HistoyType.None;
             this.txtJamGhabelPardakht.InsertVirgol = false;
@@ -493,7 +493,7 @@ namespace syviRo
             // 
             this.txtNum1.AllowDrop = true;
             this.txtNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNum1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNum1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNum1.HistoryString = null;
             this.txtNum1.HistoryType = CL.General.HistoyType.None;
             this.txtNum1.InsertVirgol = false;
@@ -581,7 +581,7 @@ namespace syviRo
             // 
             this.txtJamGhabelPardakhtMain.AllowDrop = true;
             this.txtJamGhabelPardakhtMain.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtJamGhabelPardakhtMain.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtJamGhabelPardakhtMain.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtJamGhabelPardakhtMain.HistoryString = null;
             this.txtJamGhabelPardakhtMain.HistoryType = CL.General.HistoyType.None;
             this.txtJamGhabelPardakhtMain.InsertVirgol = true;
@@ -606,7 +606,7 @@ namespace syviRo
             // 
             this.txtAvarezKol3.AllowDrop = true;
             this.txtAvarezKol3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAvarezKol3.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAvarezKol3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAvarezKol3.HistoryString = "MablagAvarezFaktor";
             this.txtAvarezKol3.HistoryType = CL.General.HistoyType.History;
             this.txtAvarezKol3.InsertVirgol = true;
@@ -648,7 +648,7 @@ namespace syviRo
             // 
             this.txtAvarezKol2.AllowDrop = true;
             this.txtAvarezKol2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAvarezKol2.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAvarezKol2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAvarezKol2.HistoryString = null;
             this.txtAvarezKol2.HistoryType = CL.General.HistoyType.None;
             this.txtAvarezKol2.InsertVirgol = true;
@@ -690,7 +690,7 @@ namespace syviRo
             // 
             this.txtDarSadAvarez.AllowDrop = true;
             this.txtDarSadAvarez.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDarSadAvarez.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDarSadAvarez.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDarSadAvarez.HistoryString = "DarsadAvarezFaktor";
             this.txtDarSadAvarez.HistoryType = CL.General.HistoyType.History;
             this.txtDarSadAvarez.InsertVirgol = true;
@@ -764,7 +764,7 @@ namespace syviRo
             // 
             this.txtJamMablagPasAzTakhfif.AllowDrop = true;
             this.txtJamMablagPasAzTakhfif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtJamMablagPasAzTakhfif.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtJamMablagPasAzTakhfif.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamMablagPasAzTakhfif.HistoryString = null;
             this.txtJamMablagPasAzTakhfif.HistoryType = CL.General.HistoyType.None;
             this.txtJamMablagPasAzTakhfif.InsertVirgol = true;
@@ -807,7 +807,7 @@ namespace syviRo
             // 
             this.txtTakhfifKol3.AllowDrop = true;
             this.txtTakhfifKol3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTakhfifKol3.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTakhfifKol3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTakhfifKol3.HistoryString = "MablagTakhfifFaktor";
             this.txtTakhfifKol3.HistoryType = CL.General.HistoyType.History;
             this.txtTakhfifKol3.InsertVirgol = true;
@@ -833,7 +833,7 @@ namespace syviRo
             // 
             this.txtTakhfifKol2.AllowDrop = true;
             this.txtTakhfifKol2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTakhfifKol2.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTakhfifKol2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTakhfifKol2.HistoryString = null;
             this.txtTakhfifKol2.HistoryType = CL.General.HistoyType.None;
             this.txtTakhfifKol2.InsertVirgol = true;
@@ -875,7 +875,7 @@ namespace syviRo
             // 
             this.txtDarSadTakhfif.AllowDrop = true;
             this.txtDarSadTakhfif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDarSadTakhfif.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDarSadTakhfif.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDarSadTakhfif.HistoryString = "DarsadTakhfifFaktor";
             this.txtDarSadTakhfif.HistoryType = CL.General.HistoyType.History;
             this.txtDarSadTakhfif.InsertVirgol = true;
@@ -1035,7 +1035,7 @@ namespace syviRo
             // 
             this.txtCodeKalaCash.AllowDrop = true;
             this.txtCodeKalaCash.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeKalaCash.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtCodeKalaCash.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtCodeKalaCash.HistoryString = "BarCodeKalaInsert";
             this.txtCodeKalaCash.HistoryType = CL.General.HistoyType.History;
             this.txtCodeKalaCash.InsertVirgol = false;
@@ -1158,7 +1158,7 @@ namespace syviRo
             // 
             this.txtBarCodeKalaCash.AllowDrop = true;
             this.txtBarCodeKalaCash.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBarCodeKalaCash.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtBarCodeKalaCash.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtBarCodeKalaCash.HistoryString = "BarCodeKalaInsert";
             this.txtBarCodeKalaCash.HistoryType = CL.General.HistoyType.History;
             this.txtBarCodeKalaCash.InsertVirgol = false;

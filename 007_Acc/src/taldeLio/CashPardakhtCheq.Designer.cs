@@ -84,7 +84,7 @@ namespace taldeLio
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "clmnRadif";
-            this.dgvList.ReturnSearchTypeColumn = default(GeneralFRM.AminControl.SearchTypeColumn);
+            this.dgvList.ReturnSearchTypeColumn = default(GeneralFRM.FennotroControl.SearchTypeColumn);
             this.dgvList.RowHeadersWidth = 50;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(1057, 186);
@@ -145,7 +145,7 @@ namespace taldeLio
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnRadif.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnRadif.Width = 50;
             // 
             // clmnCashType
@@ -176,7 +176,7 @@ namespace taldeLio
             this.clmnNumCheq.NameField = "";
             this.clmnNumCheq.NameFieldInSetupBool = null;
             this.clmnNumCheq.NameFieldInSetupString = "";
-            this.clmnNumCheq.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnNumCheq.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnDateCheq
             // 
@@ -198,7 +198,7 @@ namespace taldeLio
             this.clmnDateCheq.NameField = "";
             this.clmnDateCheq.NameFieldInSetupBool = null;
             this.clmnDateCheq.NameFieldInSetupString = "";
-            this.clmnDateCheq.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnDateCheq.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnMablagCheq
             // 
@@ -220,7 +220,7 @@ namespace taldeLio
             this.clmnMablagCheq.NameField = "";
             this.clmnMablagCheq.NameFieldInSetupBool = null;
             this.clmnMablagCheq.NameFieldInSetupString = "";
-            this.clmnMablagCheq.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnMablagCheq.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnMablagCheq.Width = 90;
             // 
             // clmnCodeBank
@@ -252,7 +252,7 @@ namespace taldeLio
             this.clmnBabat.NameField = "";
             this.clmnBabat.NameFieldInSetupBool = null;
             this.clmnBabat.NameFieldInSetupString = "";
-            this.clmnBabat.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnBabat.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnSharh
             // 
@@ -276,7 +276,7 @@ namespace taldeLio
             this.clmnSharh.NameField = "";
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
-            this.clmnSharh.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnSharh.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnPrintCheq
             // 

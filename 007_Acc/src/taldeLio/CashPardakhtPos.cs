@@ -700,7 +700,7 @@ namespace taldeLio
             {
                 // Any exception is logged and reported as false, the same result as an item
                 // rejected by CheckItemTypeForAdd.
-                Logger.Log(Logger.LogLayer.UI, Eror, "internal bool LoadArticle(axCashArticle item)");
+                Logger.Log(Logger.LogLayer.PRL, Eror, "internal bool LoadArticle(axCashArticle item)");
             }
             return false;
         }
@@ -793,7 +793,7 @@ namespace taldeLio
         private void dgvList_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             dgvList[e.ColumnIndex, e.RowIndex].Value = null;
-            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1));
+            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1));
             e.Cancel = true;
             if (OnCellDataError != null)
                 OnCellDataError(e);
@@ -873,7 +873,7 @@ namespace taldeLio
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "clmnRadif";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Text;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Text;
             this.dgvList.RowHeadersWidth = 50;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(823, 190);
@@ -932,7 +932,7 @@ namespace taldeLio
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
             this.clmnRadif.Width = 50;
             // 
             // clmnCashType
@@ -962,7 +962,7 @@ namespace taldeLio
             this.clmnMablagCheq.NameField = "";
             this.clmnMablagCheq.NameFieldInSetupBool = null;
             this.clmnMablagCheq.NameFieldInSetupString = "";
-            this.clmnMablagCheq.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnMablagCheq.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
             // 
             // clmnNumCheq
             // 
@@ -984,7 +984,7 @@ namespace taldeLio
             this.clmnNumCheq.NameField = "";
             this.clmnNumCheq.NameFieldInSetupBool = null;
             this.clmnNumCheq.NameFieldInSetupString = "";
-            this.clmnNumCheq.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnNumCheq.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
             // 
             // clmnCodeBank
             // 
@@ -1016,7 +1016,7 @@ namespace taldeLio
             this.clmnTozihat.NameField = "";
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
-            this.clmnTozihat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
             // 
             // clmnEditRowCheq
             // 

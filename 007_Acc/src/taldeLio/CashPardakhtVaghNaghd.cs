@@ -607,7 +607,7 @@ namespace taldeLio
             {
                 // Both a rejected item and an exception return false. The exception is only
                 // logged.
-                Logger.Log(Logger.LogLayer.UI, err, "internal bool LoadArticle(axCashArticle item)");
+                Logger.Log(Logger.LogLayer.PRL, err, "internal bool LoadArticle(axCashArticle item)");
             }
             return false;
         }

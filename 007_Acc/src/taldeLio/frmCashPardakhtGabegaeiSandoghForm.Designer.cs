@@ -198,7 +198,7 @@ namespace taldeLio
             this.txtCountPos.AllowDrop = true;
             this.txtCountPos.BackColor = System.Drawing.SystemColors.Window;
             this.txtCountPos.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtCountPos.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCountPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountPos.HistoryString = null;
             this.txtCountPos.HistoryType = default(CL.General.HistoyType);
             this.txtCountPos.InsertVirgol = true;
@@ -238,7 +238,7 @@ namespace taldeLio
             this.txtSumPos.AllowDrop = true;
             this.txtSumPos.BackColor = System.Drawing.SystemColors.Window;
             this.txtSumPos.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtSumPos.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtSumPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumPos.HistoryString = null;
             this.txtSumPos.HistoryType = default(CL.General.HistoyType);
             this.txtSumPos.InsertVirgol = true;
@@ -277,7 +277,7 @@ namespace taldeLio
             // 
             this.txtTedadArticle.AllowDrop = true;
             this.txtTedadArticle.BackColor = System.Drawing.SystemColors.Window;
-            this.txtTedadArticle.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTedadArticle.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadArticle.HistoryString = null;
             this.txtTedadArticle.HistoryType = default(CL.General.HistoyType);
             this.txtTedadArticle.InsertVirgol = true;
@@ -329,7 +329,7 @@ namespace taldeLio
             // 
             this.txtMablagForm.AllowDrop = true;
             this.txtMablagForm.BackColor = System.Drawing.SystemColors.Window;
-            this.txtMablagForm.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagForm.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagForm.HistoryString = null;
             this.txtMablagForm.HistoryType = default(CL.General.HistoyType);
             this.txtMablagForm.InsertVirgol = true;

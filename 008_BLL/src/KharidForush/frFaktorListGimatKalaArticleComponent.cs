@@ -63,7 +63,7 @@ namespace BLL.KharidForush
             {
                 // The exception is logged under the DataLayer log layer with an empty message and
                 // then swallowed, so it does not reach the caller.
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "");
             }
              
 

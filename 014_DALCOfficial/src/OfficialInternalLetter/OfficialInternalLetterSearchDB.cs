@@ -147,7 +147,7 @@ namespace DALC.Official.OfficialInternalLetter
             }
             catch(Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DB, ex, "public ReportResult<OfficialLetterForShowList> GetList(OfficialInternalLetterFilter SP) ");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public ReportResult<OfficialLetterForShowList> GetList(OfficialInternalLetterFilter SP) ");
 
                 return new ReportResult
                 {
@@ -192,7 +192,7 @@ namespace DALC.Official.OfficialInternalLetter
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DB, ex, "public GeneralDAL.OperationStatus LoadOfficialInternalLetterAllItem(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialInternalLetterAllItem(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
             }
             return 0;
         }
@@ -262,7 +262,7 @@ namespace DALC.Official.OfficialInternalLetter
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DB, ex, "public GeneralDAL.OperationStatus LoadOfficialInternalLetterAllItem(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus LoadOfficialInternalLetterAllItem(List<OfficialLetter> OfficialLetterlst, axReportFilterNew axFil)");
             }
             return new List<OfficialLetterForShowList>();
         }

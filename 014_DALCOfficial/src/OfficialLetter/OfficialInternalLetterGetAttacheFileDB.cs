@@ -26,7 +26,7 @@ namespace DALC.Official.OfficialLetter
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public class OfficialInternalLetterGetAttacheFileDB::public AttachFile GetAttachedFile(int id)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public class OfficialInternalLetterGetAttacheFileDB::public AttachFile GetAttachedFile(int id)");
                 return null;
             }
         }

@@ -34,7 +34,7 @@ namespace DALC.Official.OfficialLetter
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public CommandResult Excute(int Id, List<AttachFile> attachFiles)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public CommandResult Excute(int Id, List<AttachFile> attachFiles)");
                 return new DALC.Freamwork.CommandResult()
                 {
                     MessageRoot = ex.Message

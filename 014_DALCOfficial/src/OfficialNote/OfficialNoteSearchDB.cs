@@ -63,7 +63,7 @@ namespace DALC.Official.OfficialNote
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "public class OfficialNoteSearchDB::public ReportResult Search()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public class OfficialNoteSearchDB::public ReportResult Search()");
 
                 return new DALC.Freamwork.ReportResult()
                 {

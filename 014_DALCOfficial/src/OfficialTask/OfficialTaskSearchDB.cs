@@ -66,7 +66,7 @@ namespace DALC.Official.OfficialTask
             }
             catch (Exception e)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAcess, e, "public class OfficialTaskSearchDB::public ReportResult Search()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, e, "public class OfficialTaskSearchDB::public ReportResult Search()");
                 ReportResult result = new ReportResult
                 {
                     Rows = null,

@@ -291,7 +291,7 @@ namespace GeneralFRM.Forms
             {
                 AddThisText("اخطار");
                 AddThisText(ex.Message);
-                Logger.Log(Logger.LogLayer.UI, ex, "private bool CreateUpdateCTLDataBase()");
+                Logger.Log(Logger.LogLayer.PRL, ex, "private bool CreateUpdateCTLDataBase()");
                 // Setting the flag here lets the user leave through Esc after a failure, since
                 // FormClosing would otherwise cancel every close.
                 _ClosedForm = true;
@@ -380,7 +380,7 @@ namespace GeneralFRM.Forms
             {
                 AddThisText("اخطار");
                 AddThisText(ex.Message);
-                Logger.Log(Logger.LogLayer.UI, ex, "private bool CreateUpdateCTLDataBase()");
+                Logger.Log(Logger.LogLayer.PRL, ex, "private bool CreateUpdateCTLDataBase()");
                 _ClosedForm = true;
                 ButtonSet.SetButtonEnableVisible(btnEsc, true);
                 return false;
@@ -450,7 +450,7 @@ namespace GeneralFRM.Forms
             {
                 AddThisText("اخطار");
                 AddThisText(ex.Message);
-                Logger.Log(Logger.LogLayer.UI, ex, "private bool CreateUpdateCTLDataBase()");
+                Logger.Log(Logger.LogLayer.PRL, ex, "private bool CreateUpdateCTLDataBase()");
                 _ClosedForm = true;
                 ButtonSet.SetButtonEnableVisible(btnEsc, true);
                 return false;
@@ -516,7 +516,7 @@ namespace GeneralFRM.Forms
             {
                 AddThisText("اخطار");
                 AddThisText(ex.Message);
-                Logger.Log(Logger.LogLayer.UI, ex, "private bool CreateUpdateCTLDataBase()");
+                Logger.Log(Logger.LogLayer.PRL, ex, "private bool CreateUpdateCTLDataBase()");
                 _ClosedForm = true;
                 ButtonSet.SetButtonEnableVisible(btnEsc, true);
                 return false;

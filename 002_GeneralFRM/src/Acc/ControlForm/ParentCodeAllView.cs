@@ -1153,7 +1153,7 @@ namespace Acc.ControlForm
             this.GridList.ReadOnly = true;
             this.GridList.ReturnColumnFirst = null;
             this.GridList.ColumnRadif = "";
-            this.GridList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.And;
+            this.GridList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -1193,7 +1193,7 @@ namespace Acc.ControlForm
             this.clmnCode.NameFieldInSetupBool = null;
             this.clmnCode.NameFieldInSetupString = "";
             this.clmnCode.ReadOnly = true;
-            this.clmnCode.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.InText;
+            this.clmnCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCode.Width = 44;
             // 
             // clmnName
@@ -1217,7 +1217,7 @@ namespace Acc.ControlForm
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.ReadOnly = true;
-            this.clmnName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.InText;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnType
             // 
@@ -1239,7 +1239,7 @@ namespace Acc.ControlForm
             this.clmnType.NameFieldInSetupBool = null;
             this.clmnType.NameFieldInSetupString = "";
             this.clmnType.ReadOnly = true;
-            this.clmnType.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.InText;
+            this.clmnType.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnType.Width = 70;
             // 
             // ParentCodeAllView

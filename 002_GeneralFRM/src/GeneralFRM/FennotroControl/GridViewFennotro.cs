@@ -595,13 +595,13 @@ namespace GeneralFRM.FennotroControl
 
         private void ToolStripMenuItemFromRam_Click(object sender, EventArgs e)
         {
-            GeneralFRM.FennotroControl.CopyPasteGridView cpy = new GeneralFRM.FennotroControl.CopyPasteGridView(this);
+            GeneralFRM.CopyPasteGridView cpy = new GeneralFRM.CopyPasteGridView(this);
             cpy.PasteSelectionFromClipboard();
         }
 
         private void ToolStripMenuItemFromDatabase_Click(object sender, EventArgs e)
         {
-            GeneralFRM.FennotroControl.CopyPasteGridView cpy = new GeneralFRM.FennotroControl.CopyPasteGridView(this);
+            GeneralFRM.CopyPasteGridView cpy = new GeneralFRM.CopyPasteGridView(this);
             cpy.PasteSelectionFromDataBase();
         }
 
@@ -1196,7 +1196,7 @@ namespace GeneralFRM.FennotroControl
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.UILayer, exp, "GridViewFennotro::private void InsertNewRow()");
+                Logger.Log(Logger.LogLayer.PRL, exp, "GridViewFennotro::private void InsertNewRow()");
             }
             return bOut;
         }
@@ -1250,7 +1250,7 @@ namespace GeneralFRM.FennotroControl
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.UILayer, exp, "GridViewFennotro::public bool RemoveCurrentRow()");
+                Logger.Log(Logger.LogLayer.PRL, exp, "GridViewFennotro::public bool RemoveCurrentRow()");
             }
             return bOut;
         }
@@ -1308,7 +1308,7 @@ namespace GeneralFRM.FennotroControl
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.UILayer, exp, "public bool RemoveSelectedRow()");
+                Logger.Log(Logger.LogLayer.PRL, exp, "public bool RemoveSelectedRow()");
             }
             return bOut;
         }
@@ -1320,8 +1320,8 @@ namespace GeneralFRM.FennotroControl
         {
             if (ReturnRowListForSearch.Count == 0 && !ReadOnly)
             {
-                GeneralFRM.FennotroControl.CopyPasteGridView cpy = new CopyPasteGridView(this);
-                cpy.OnDeletedGridViewRowReturnTag += new GeneralFRM.FennotroControl.CopyPasteGridView._OnDeletedGridViewRowReturnTag(cpy_OnDeletedGridViewRowReturnTag);
+                GeneralFRM.CopyPasteGridView cpy = new CopyPasteGridView(this);
+                cpy.OnDeletedGridViewRowReturnTag += new GeneralFRM.CopyPasteGridView._OnDeletedGridViewRowReturnTag(cpy_OnDeletedGridViewRowReturnTag);
                 cpy.CutSelection();
             }
             else
@@ -1437,7 +1437,7 @@ namespace GeneralFRM.FennotroControl
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.UILayer, exp, "GridViewSanad::private void CopyUpRowtoCurrentRow()");
+                Logger.Log(Logger.LogLayer.PRL, exp, "GridViewSanad::private void CopyUpRowtoCurrentRow()");
             }
 
         }
@@ -3491,7 +3491,7 @@ namespace GeneralFRM.FennotroControl
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.UILayer, exp, "internal void GoToRightCell()");
+                Logger.Log(Logger.LogLayer.PRL, exp, "internal void GoToRightCell()");
             }
         }
 
@@ -3516,7 +3516,7 @@ namespace GeneralFRM.FennotroControl
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.UILayer, exp, "internal void GoToRightCell()");
+                Logger.Log(Logger.LogLayer.PRL, exp, "internal void GoToRightCell()");
             }
         }
 
@@ -3531,7 +3531,7 @@ namespace GeneralFRM.FennotroControl
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.UILayer, exp, "internal void GoToHomeCell()");
+                Logger.Log(Logger.LogLayer.PRL, exp, "internal void GoToHomeCell()");
             }
         }
 
@@ -3547,7 +3547,7 @@ namespace GeneralFRM.FennotroControl
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.UILayer, exp, "internal void GoToLastCell()");
+                Logger.Log(Logger.LogLayer.PRL, exp, "internal void GoToLastCell()");
             }
         }
 

@@ -345,7 +345,7 @@ namespace GeneralFRM.Forms
             // txtOnvan4
             // 
             this.txtOnvan4.AllowDrop = true;
-            this.txtOnvan4.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtOnvan4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtOnvan4.HistoryString = null;
             this.txtOnvan4.HistoryType = CL.General.HistoyType.None;
             this.txtOnvan4.InsertVirgol = false;
@@ -379,7 +379,7 @@ namespace GeneralFRM.Forms
             // txtOnvan3
             // 
             this.txtOnvan3.AllowDrop = true;
-            this.txtOnvan3.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtOnvan3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtOnvan3.HistoryString = null;
             this.txtOnvan3.HistoryType = CL.General.HistoyType.None;
             this.txtOnvan3.InsertVirgol = false;
@@ -413,7 +413,7 @@ namespace GeneralFRM.Forms
             // txtOnvan2
             // 
             this.txtOnvan2.AllowDrop = true;
-            this.txtOnvan2.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtOnvan2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtOnvan2.HistoryString = null;
             this.txtOnvan2.HistoryType = CL.General.HistoyType.None;
             this.txtOnvan2.InsertVirgol = false;
@@ -447,7 +447,7 @@ namespace GeneralFRM.Forms
             // txtOnvan1
             // 
             this.txtOnvan1.AllowDrop = true;
-            this.txtOnvan1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtOnvan1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtOnvan1.HistoryString = null;
             this.txtOnvan1.HistoryType = CL.General.HistoyType.None;
             this.txtOnvan1.InsertVirgol = false;
@@ -583,7 +583,7 @@ namespace GeneralFRM.Forms
             // txtNumReport
             // 
             this.txtNumReport.AllowDrop = true;
-            this.txtNumReport.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtNumReport.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtNumReport.HistoryString = null;
             this.txtNumReport.HistoryType = CL.General.HistoyType.None;
             this.txtNumReport.InsertVirgol = false;
@@ -618,7 +618,7 @@ namespace GeneralFRM.Forms
             // txtNameReport
             // 
             this.txtNameReport.AllowDrop = true;
-            this.txtNameReport.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameReport.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameReport.HistoryString = null;
             this.txtNameReport.HistoryType = CL.General.HistoyType.None;
             this.txtNameReport.InsertVirgol = false;

@@ -19,7 +19,7 @@ namespace GeneralFRM.Forms
             }
             catch (Exception ex)
             {
-                bool result21 = cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, ex, "private void SetPic(PictureBox picture, string strImage)");
+                bool result21 = cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, "private void SetPic(PictureBox picture, string strImage)");
             }
         }
         private void btnCancel_Click(object sender, EventArgs e)

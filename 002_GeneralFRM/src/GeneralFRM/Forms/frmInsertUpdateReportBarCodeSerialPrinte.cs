@@ -527,7 +527,7 @@ namespace GeneralFRM.Forms
             {
                 // A failure is logged and an empty string is returned. Saving then continues with
                 // an empty picture element instead of aborting the whole report.
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "private string ReturnPic(PictureBox picture)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "private string ReturnPic(PictureBox picture)");
             }
             return  str;
         }

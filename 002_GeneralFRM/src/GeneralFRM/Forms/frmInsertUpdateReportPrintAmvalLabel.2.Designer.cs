@@ -233,7 +233,7 @@ namespace GeneralFRM.Forms {
             // txtNumReport
             // 
             this.txtNumReport.AllowDrop = true;
-            this.txtNumReport.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtNumReport.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtNumReport.HistoryString = null;
             this.txtNumReport.HistoryType = CL.General.HistoyType.None;
             this.txtNumReport.InsertVirgol = false;
@@ -268,7 +268,7 @@ namespace GeneralFRM.Forms {
             // txtNameReport
             // 
             this.txtNameReport.AllowDrop = true;
-            this.txtNameReport.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameReport.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameReport.HistoryString = null;
             this.txtNameReport.HistoryType = CL.General.HistoyType.None;
             this.txtNameReport.InsertVirgol = false;
@@ -360,7 +360,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNameCartH.AllowDrop = true;
             this.txtNameCartH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNameCartH.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtNameCartH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtNameCartH.HistoryString = null;
             this.txtNameCartH.HistoryType = CL.General.HistoyType.None;
             this.txtNameCartH.InsertVirgol = false;
@@ -384,7 +384,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNameCartW.AllowDrop = true;
             this.txtNameCartW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNameCartW.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtNameCartW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtNameCartW.HistoryString = null;
             this.txtNameCartW.HistoryType = CL.General.HistoyType.None;
             this.txtNameCartW.InsertVirgol = false;
@@ -436,7 +436,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNameCartY.AllowDrop = true;
             this.txtNameCartY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNameCartY.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameCartY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameCartY.HistoryString = null;
             this.txtNameCartY.HistoryType = CL.General.HistoyType.None;
             this.txtNameCartY.InsertVirgol = false;
@@ -460,7 +460,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNameCartX.AllowDrop = true;
             this.txtNameCartX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNameCartX.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameCartX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameCartX.HistoryString = null;
             this.txtNameCartX.HistoryType = CL.General.HistoyType.None;
             this.txtNameCartX.InsertVirgol = false;
@@ -527,7 +527,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNameCartFontSize.AllowDrop = true;
             this.txtNameCartFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNameCartFontSize.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameCartFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameCartFontSize.HistoryString = null;
             this.txtNameCartFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtNameCartFontSize.InsertVirgol = false;
@@ -568,7 +568,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNameCartFontName.AllowDrop = true;
             this.txtNameCartFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNameCartFontName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameCartFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameCartFontName.HistoryString = null;
             this.txtNameCartFontName.HistoryType = CL.General.HistoyType.None;
             this.txtNameCartFontName.InsertVirgol = false;
@@ -648,7 +648,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartH.AllowDrop = true;
             this.txtCodeCartH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartH.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtCodeCartH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtCodeCartH.HistoryString = null;
             this.txtCodeCartH.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartH.InsertVirgol = false;
@@ -672,7 +672,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartW.AllowDrop = true;
             this.txtCodeCartW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartW.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtCodeCartW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtCodeCartW.HistoryString = null;
             this.txtCodeCartW.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartW.InsertVirgol = false;
@@ -724,7 +724,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartY.AllowDrop = true;
             this.txtCodeCartY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartY.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeCartY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeCartY.HistoryString = null;
             this.txtCodeCartY.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartY.InsertVirgol = false;
@@ -748,7 +748,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartX.AllowDrop = true;
             this.txtCodeCartX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartX.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeCartX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeCartX.HistoryString = null;
             this.txtCodeCartX.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartX.InsertVirgol = false;
@@ -815,7 +815,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartFontSize.AllowDrop = true;
             this.txtCodeCartFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartFontSize.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeCartFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeCartFontSize.HistoryString = null;
             this.txtCodeCartFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartFontSize.InsertVirgol = false;
@@ -856,7 +856,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartFontName.AllowDrop = true;
             this.txtCodeCartFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartFontName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeCartFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeCartFontName.HistoryString = null;
             this.txtCodeCartFontName.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartFontName.InsertVirgol = false;
@@ -936,7 +936,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakH.AllowDrop = true;
             this.txtNumPelakH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakH.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtNumPelakH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtNumPelakH.HistoryString = null;
             this.txtNumPelakH.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakH.InsertVirgol = false;
@@ -960,7 +960,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakW.AllowDrop = true;
             this.txtNumPelakW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakW.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtNumPelakW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtNumPelakW.HistoryString = null;
             this.txtNumPelakW.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakW.InsertVirgol = false;
@@ -1012,7 +1012,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakY.AllowDrop = true;
             this.txtNumPelakY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakY.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNumPelakY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumPelakY.HistoryString = null;
             this.txtNumPelakY.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakY.InsertVirgol = false;
@@ -1036,7 +1036,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakX.AllowDrop = true;
             this.txtNumPelakX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakX.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNumPelakX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumPelakX.HistoryString = null;
             this.txtNumPelakX.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakX.InsertVirgol = false;
@@ -1103,7 +1103,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakFontSize.AllowDrop = true;
             this.txtNumPelakFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakFontSize.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNumPelakFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumPelakFontSize.HistoryString = null;
             this.txtNumPelakFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakFontSize.InsertVirgol = false;
@@ -1144,7 +1144,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakFontName.AllowDrop = true;
             this.txtNumPelakFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakFontName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNumPelakFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumPelakFontName.HistoryString = null;
             this.txtNumPelakFontName.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakFontName.InsertVirgol = false;
@@ -1204,7 +1204,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakPicH.AllowDrop = true;
             this.txtNumPelakPicH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakPicH.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtNumPelakPicH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtNumPelakPicH.HistoryString = null;
             this.txtNumPelakPicH.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakPicH.InsertVirgol = false;
@@ -1242,7 +1242,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakPicW.AllowDrop = true;
             this.txtNumPelakPicW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakPicW.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtNumPelakPicW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtNumPelakPicW.HistoryString = null;
             this.txtNumPelakPicW.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakPicW.InsertVirgol = false;
@@ -1294,7 +1294,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakPicY.AllowDrop = true;
             this.txtNumPelakPicY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakPicY.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNumPelakPicY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumPelakPicY.HistoryString = null;
             this.txtNumPelakPicY.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakPicY.InsertVirgol = false;
@@ -1318,7 +1318,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakPicX.AllowDrop = true;
             this.txtNumPelakPicX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakPicX.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNumPelakPicX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumPelakPicX.HistoryString = null;
             this.txtNumPelakPicX.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakPicX.InsertVirgol = false;
@@ -1374,7 +1374,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartPicH.AllowDrop = true;
             this.txtCodeCartPicH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartPicH.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtCodeCartPicH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtCodeCartPicH.HistoryString = null;
             this.txtCodeCartPicH.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartPicH.InsertVirgol = false;
@@ -1412,7 +1412,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartPicW.AllowDrop = true;
             this.txtCodeCartPicW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartPicW.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtCodeCartPicW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtCodeCartPicW.HistoryString = null;
             this.txtCodeCartPicW.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartPicW.InsertVirgol = false;
@@ -1464,7 +1464,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartPicY.AllowDrop = true;
             this.txtCodeCartPicY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartPicY.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeCartPicY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeCartPicY.HistoryString = null;
             this.txtCodeCartPicY.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartPicY.InsertVirgol = false;
@@ -1488,7 +1488,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartPicX.AllowDrop = true;
             this.txtCodeCartPicX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartPicX.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeCartPicX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeCartPicX.HistoryString = null;
             this.txtCodeCartPicX.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartPicX.InsertVirgol = false;
@@ -1619,7 +1619,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPageSizeW.AllowDrop = true;
             this.txtPageSizeW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPageSizeW.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtPageSizeW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPageSizeW.HistoryString = null;
             this.txtPageSizeW.HistoryType = CL.General.HistoyType.None;
             this.txtPageSizeW.InsertVirgol = false;
@@ -1643,7 +1643,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPageSizeH.AllowDrop = true;
             this.txtPageSizeH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPageSizeH.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtPageSizeH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPageSizeH.HistoryString = null;
             this.txtPageSizeH.HistoryType = CL.General.HistoyType.None;
             this.txtPageSizeH.InsertVirgol = false;
@@ -1716,7 +1716,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText1Y.AllowDrop = true;
             this.txtText1Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText1Y.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText1Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText1Y.HistoryString = null;
             this.txtText1Y.HistoryType = CL.General.HistoyType.None;
             this.txtText1Y.InsertVirgol = false;
@@ -1740,7 +1740,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText1X.AllowDrop = true;
             this.txtText1X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText1X.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText1X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText1X.HistoryString = null;
             this.txtText1X.HistoryType = CL.General.HistoyType.None;
             this.txtText1X.InsertVirgol = false;
@@ -1807,7 +1807,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText1FontSize.AllowDrop = true;
             this.txtText1FontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText1FontSize.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText1FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText1FontSize.HistoryString = null;
             this.txtText1FontSize.HistoryType = CL.General.HistoyType.None;
             this.txtText1FontSize.InsertVirgol = false;
@@ -1848,7 +1848,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText1FontName.AllowDrop = true;
             this.txtText1FontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText1FontName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText1FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText1FontName.HistoryString = null;
             this.txtText1FontName.HistoryType = CL.General.HistoyType.None;
             this.txtText1FontName.InsertVirgol = false;
@@ -1890,7 +1890,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText1.AllowDrop = true;
             this.txtText1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText1.HistoryString = null;
             this.txtText1.HistoryType = CL.General.HistoyType.None;
             this.txtText1.InsertVirgol = false;
@@ -1944,7 +1944,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPic2H.AllowDrop = true;
             this.txtPic2H.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPic2H.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtPic2H.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPic2H.HistoryString = null;
             this.txtPic2H.HistoryType = CL.General.HistoyType.None;
             this.txtPic2H.InsertVirgol = false;
@@ -1982,7 +1982,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPic2W.AllowDrop = true;
             this.txtPic2W.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPic2W.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtPic2W.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPic2W.HistoryString = null;
             this.txtPic2W.HistoryType = CL.General.HistoyType.None;
             this.txtPic2W.InsertVirgol = false;
@@ -2034,7 +2034,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPic2Y.AllowDrop = true;
             this.txtPic2Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPic2Y.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtPic2Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPic2Y.HistoryString = null;
             this.txtPic2Y.HistoryType = CL.General.HistoyType.None;
             this.txtPic2Y.InsertVirgol = false;
@@ -2058,7 +2058,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPic2X.AllowDrop = true;
             this.txtPic2X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPic2X.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtPic2X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPic2X.HistoryString = null;
             this.txtPic2X.HistoryType = CL.General.HistoyType.None;
             this.txtPic2X.InsertVirgol = false;
@@ -2131,7 +2131,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText2Y.AllowDrop = true;
             this.txtText2Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText2Y.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText2Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText2Y.HistoryString = null;
             this.txtText2Y.HistoryType = CL.General.HistoyType.None;
             this.txtText2Y.InsertVirgol = false;
@@ -2155,7 +2155,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText2X.AllowDrop = true;
             this.txtText2X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText2X.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText2X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText2X.HistoryString = null;
             this.txtText2X.HistoryType = CL.General.HistoyType.None;
             this.txtText2X.InsertVirgol = false;
@@ -2222,7 +2222,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText2FontSize.AllowDrop = true;
             this.txtText2FontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText2FontSize.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText2FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText2FontSize.HistoryString = null;
             this.txtText2FontSize.HistoryType = CL.General.HistoyType.None;
             this.txtText2FontSize.InsertVirgol = false;
@@ -2263,7 +2263,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText2FontName.AllowDrop = true;
             this.txtText2FontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText2FontName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText2FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText2FontName.HistoryString = null;
             this.txtText2FontName.HistoryType = CL.General.HistoyType.None;
             this.txtText2FontName.InsertVirgol = false;
@@ -2305,7 +2305,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText2.AllowDrop = true;
             this.txtText2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText2.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText2.HistoryString = null;
             this.txtText2.HistoryType = CL.General.HistoyType.None;
             this.txtText2.InsertVirgol = false;
@@ -2363,7 +2363,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText3Y.AllowDrop = true;
             this.txtText3Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText3Y.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText3Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText3Y.HistoryString = null;
             this.txtText3Y.HistoryType = CL.General.HistoyType.None;
             this.txtText3Y.InsertVirgol = false;
@@ -2387,7 +2387,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText3X.AllowDrop = true;
             this.txtText3X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText3X.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText3X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText3X.HistoryString = null;
             this.txtText3X.HistoryType = CL.General.HistoyType.None;
             this.txtText3X.InsertVirgol = false;
@@ -2454,7 +2454,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText3FontSize.AllowDrop = true;
             this.txtText3FontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText3FontSize.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText3FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText3FontSize.HistoryString = null;
             this.txtText3FontSize.HistoryType = CL.General.HistoyType.None;
             this.txtText3FontSize.InsertVirgol = false;
@@ -2495,7 +2495,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText3FontName.AllowDrop = true;
             this.txtText3FontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText3FontName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText3FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText3FontName.HistoryString = null;
             this.txtText3FontName.HistoryType = CL.General.HistoyType.None;
             this.txtText3FontName.InsertVirgol = false;
@@ -2537,7 +2537,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText3.AllowDrop = true;
             this.txtText3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText3.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText3.HistoryString = null;
             this.txtText3.HistoryType = CL.General.HistoyType.None;
             this.txtText3.InsertVirgol = false;
@@ -2591,7 +2591,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPic1H.AllowDrop = true;
             this.txtPic1H.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPic1H.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtPic1H.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPic1H.HistoryString = null;
             this.txtPic1H.HistoryType = CL.General.HistoyType.None;
             this.txtPic1H.InsertVirgol = false;
@@ -2629,7 +2629,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPic1W.AllowDrop = true;
             this.txtPic1W.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPic1W.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtPic1W.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPic1W.HistoryString = null;
             this.txtPic1W.HistoryType = CL.General.HistoyType.None;
             this.txtPic1W.InsertVirgol = false;
@@ -2681,7 +2681,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPic1Y.AllowDrop = true;
             this.txtPic1Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPic1Y.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtPic1Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPic1Y.HistoryString = null;
             this.txtPic1Y.HistoryType = CL.General.HistoyType.None;
             this.txtPic1Y.InsertVirgol = false;
@@ -2705,7 +2705,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPic1X.AllowDrop = true;
             this.txtPic1X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPic1X.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtPic1X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPic1X.HistoryString = null;
             this.txtPic1X.HistoryType = CL.General.HistoyType.None;
             this.txtPic1X.InsertVirgol = false;
@@ -2778,7 +2778,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText4Y.AllowDrop = true;
             this.txtText4Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText4Y.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText4Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText4Y.HistoryString = null;
             this.txtText4Y.HistoryType = CL.General.HistoyType.None;
             this.txtText4Y.InsertVirgol = false;
@@ -2802,7 +2802,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText4X.AllowDrop = true;
             this.txtText4X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText4X.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText4X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText4X.HistoryString = null;
             this.txtText4X.HistoryType = CL.General.HistoyType.None;
             this.txtText4X.InsertVirgol = false;
@@ -2869,7 +2869,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText4FontSize.AllowDrop = true;
             this.txtText4FontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText4FontSize.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText4FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText4FontSize.HistoryString = null;
             this.txtText4FontSize.HistoryType = CL.General.HistoyType.None;
             this.txtText4FontSize.InsertVirgol = false;
@@ -2910,7 +2910,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText4FontName.AllowDrop = true;
             this.txtText4FontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText4FontName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText4FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText4FontName.HistoryString = null;
             this.txtText4FontName.HistoryType = CL.General.HistoyType.None;
             this.txtText4FontName.InsertVirgol = false;
@@ -2952,7 +2952,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText4.AllowDrop = true;
             this.txtText4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText4.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText4.HistoryString = null;
             this.txtText4.HistoryType = CL.General.HistoyType.None;
             this.txtText4.InsertVirgol = false;

@@ -452,7 +452,7 @@ namespace GeneralFRM.Forms
                 
                 // A failure here is logged and the method returns an empty string. The save then
                 // goes on without that picture instead of stopping.
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex,"private string ReturnPic(PictureBox picture)");
+                Logger.Log(Logger.LogLayer.DAL, ex,"private string ReturnPic(PictureBox picture)");
             }
 
             return base64;
@@ -579,7 +579,7 @@ namespace GeneralFRM.Forms
             catch (Exception ex)
             {
                 
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "private void SetPic(PictureBox picture, string strImage)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "private void SetPic(PictureBox picture, string strImage)");
             }
         }
         #endregion

@@ -103,7 +103,7 @@ namespace GeneralFRM.Forms
             // 
             this.txtLngMouse.AllowDrop = true;
             this.txtLngMouse.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLngMouse.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtLngMouse.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtLngMouse.ForeColor = System.Drawing.Color.Navy;
             this.txtLngMouse.HistoryString = null;
             this.txtLngMouse.HistoryType = CL.General.HistoyType.NonHistory;
@@ -129,7 +129,7 @@ namespace GeneralFRM.Forms
             // 
             this.txtLatMouse.AllowDrop = true;
             this.txtLatMouse.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLatMouse.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtLatMouse.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtLatMouse.ForeColor = System.Drawing.Color.Navy;
             this.txtLatMouse.HistoryString = null;
             this.txtLatMouse.HistoryType = CL.General.HistoyType.NonHistory;

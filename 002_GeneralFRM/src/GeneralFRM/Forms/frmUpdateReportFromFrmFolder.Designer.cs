@@ -39,7 +39,7 @@ namespace GeneralFRM.Forms
             // txtMasir
             // 
             this.txtMasir.AllowDrop = true;
-            this.txtMasir.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtMasir.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasir.HistoryString = null;
             this.txtMasir.HistoryType = CL.General.HistoyType.Most;
             this.txtMasir.InsertVirgol = false;
@@ -76,7 +76,7 @@ namespace GeneralFRM.Forms
             // txtInform
             // 
             this.txtInform.AllowDrop = true;
-            this.txtInform.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtInform.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtInform.HistoryString = null;
             this.txtInform.HistoryType = CL.General.HistoyType.Most;
             this.txtInform.InsertVirgol = false;

@@ -483,7 +483,7 @@ namespace cynevo.code
                     catch (Exception exp)
                     {
 
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, exp, "GeneralDataSet.Faktor.RturnFaktorList()");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "GeneralDataSet.Faktor.RturnFaktorList()");
                     }
 
 
@@ -509,7 +509,7 @@ namespace cynevo.code
                     }
                     catch (Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, exp, "GeneralDataSet.Faktor.RturnFaktorList()");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "GeneralDataSet.Faktor.RturnFaktorList()");
                     }
 
                 }
@@ -528,7 +528,7 @@ namespace cynevo.code
                     }
                     catch (Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, exp, "public static void ReturnFaktorTypeInList(List<axFaktorType> axDt)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public static void ReturnFaktorTypeInList(List<axFaktorType> axDt)");
                     }
 
                 }
@@ -548,7 +548,7 @@ namespace cynevo.code
                     }
                     catch (Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, exp, "public static void ReturnFaktorTypeInList(List<axFaktorType> axDt)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public static void ReturnFaktorTypeInList(List<axFaktorType> axDt)");
                     }
 
                 }
@@ -567,7 +567,7 @@ namespace cynevo.code
                     }
                     catch (Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, exp, "public static void ReturnSefareshatTypeInList(List<axFaktorType> axDt)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public static void ReturnSefareshatTypeInList(List<axFaktorType> axDt)");
                     }
 
                 }
@@ -587,7 +587,7 @@ namespace cynevo.code
                     }
                     catch (Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, exp, "public static void ReturnSefareshatTypeOutList(List<axFaktorType> axDt)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public static void ReturnSefareshatTypeOutList(List<axFaktorType> axDt)");
                     }
 
                 }
@@ -607,7 +607,7 @@ namespace cynevo.code
                     }
                     catch (Exception exp)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, exp, "public static void ReturnKhadamatTypeList(List<axFaktorType> axDt)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, exp, "public static void ReturnKhadamatTypeList(List<axFaktorType> axDt)");
                     }
 
                 }

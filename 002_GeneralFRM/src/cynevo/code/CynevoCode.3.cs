@@ -91,7 +91,7 @@ namespace cynevo.code
                     }
                     catch (Exception x)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Presentation, x, "GeneralDataSet.Cash.RturnCashList()");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, x, "GeneralDataSet.Cash.RturnCashList()");
                     }
                 }
 
@@ -108,7 +108,7 @@ namespace cynevo.code
                     }
                     catch (Exception x)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Presentation, x, "GeneralDataSet.Cash.RturnCashList()");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, x, "GeneralDataSet.Cash.RturnCashList()");
                     }
                 }
 
@@ -124,7 +124,7 @@ namespace cynevo.code
                     }
                     catch (Exception x)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Presentation, x, "GeneralDataSet.Cash.RturnCashList()");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, x, "GeneralDataSet.Cash.RturnCashList()");
                     }
                 }
 
@@ -142,7 +142,7 @@ namespace cynevo.code
                     }
                     catch (Exception x)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Presentation, x, "public static void ReturnCashTypeDaryaft(List<axCashType> axCash)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, x, "public static void ReturnCashTypeDaryaft(List<axCashType> axCash)");
                     }
                 }
 
@@ -159,7 +159,7 @@ namespace cynevo.code
                     }
                     catch (Exception x)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Presentation, x, "public static void ReturnCashTypePardakht(List<axCashType> axCash)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, x, "public static void ReturnCashTypePardakht(List<axCashType> axCash)");
                     }
                 }
 
@@ -175,7 +175,7 @@ namespace cynevo.code
                     }
                     catch (Exception x)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Presentation, x, "public static void ReturnCashArticle(AccDataSet axDt, axCashArticle ReturnCurrenCash)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, x, "public static void ReturnCashArticle(AccDataSet axDt, axCashArticle ReturnCurrenCash)");
                     }
                 }
 
@@ -192,7 +192,7 @@ namespace cynevo.code
                     }
                     catch (Exception x)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Presentation, x, "public static void ReturnCashArticle(AccDataSet axDt, axCashArticle ReturnCurrenCash)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, x, "public static void ReturnCashArticle(AccDataSet axDt, axCashArticle ReturnCurrenCash)");
                     }
                 }
 
@@ -203,7 +203,7 @@ namespace cynevo.code
                     }
                     catch (Exception x)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Presentation, x, "public static void ReturnCashArticle(AccDataSet axDt, axCashArticle ReturnCurrenCash)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, x, "public static void ReturnCashArticle(AccDataSet axDt, axCashArticle ReturnCurrenCash)");
                     }
                 }
 
@@ -220,7 +220,7 @@ namespace cynevo.code
                     }
                     catch (Exception x)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Presentation, x, "public static void ReturnCashArticle(AccDataSet axDt, axCashArticle ReturnCurrenCash)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, x, "public static void ReturnCashArticle(AccDataSet axDt, axCashArticle ReturnCurrenCash)");
                     }
                 }
 
@@ -238,7 +238,7 @@ namespace cynevo.code
                     }
                     catch (Exception x)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Presentation, x, "public static void ReturnBankList(AccDataSet axDt)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, x, "public static void ReturnBankList(AccDataSet axDt)");
                     }
                 }
                 #endregion
@@ -359,7 +359,7 @@ namespace cynevo.code
                     }
                     catch (Exception x)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Presentation, x, "GeneralDataSet.Setup.RturnSetup()");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, x, "GeneralDataSet.Setup.RturnSetup()");
                     }
                 }
                 #endregion

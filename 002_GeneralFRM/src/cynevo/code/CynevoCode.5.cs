@@ -309,7 +309,7 @@ namespace cynevo.code
                     {
                         // The message is the method signature, so log entries identify this method
                         // even when the stack trace is short.
-                        Logger.Log(Logger.LogLayer.UI, exy, "public static void ReturnSetup(PayDataSet pyDt, axReportFilterNew ReturnFilter)");
+                        Logger.Log(Logger.LogLayer.PRL, exy, "public static void ReturnSetup(PayDataSet pyDt, axReportFilterNew ReturnFilter)");
                     }
                 }
                 #endregion

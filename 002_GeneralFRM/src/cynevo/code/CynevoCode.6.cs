@@ -199,7 +199,7 @@ namespace cynevo.code
              {
                  // Logs at the database layer with a fixed description of this overload, then
                  // returns normally.
-                 Logger.Log(Logger.LogLayer.DataBase, ex, "public static void ReturnSetup(IvDataSet IvDt, axReportFilterNew ReturnFilter)");
+                 Logger.Log(Logger.LogLayer.DAL, ex, "public static void ReturnSetup(IvDataSet IvDt, axReportFilterNew ReturnFilter)");
              }
 
          }
@@ -364,7 +364,7 @@ namespace cynevo.code
              {
                  // Logs and returns normally, so callers get no sign that the setup row is
                  // missing.
-                 Logger.Log(Logger.LogLayer.DataBase, ex, "public static void ReturnSetup(IvDataSet IvDt, axReportFilterNew ReturnFilter)");
+                 Logger.Log(Logger.LogLayer.DAL, ex, "public static void ReturnSetup(IvDataSet IvDt, axReportFilterNew ReturnFilter)");
              }
 
          }

@@ -224,7 +224,7 @@ namespace cynevo.code
                     catch (Exception ex)
                     {
                         // The exception is logged at the UI layer and not rethrown.
-                        Logger.Log(Logger.LogLayer.UI, ex, "public static void ReturnSetup(WarDataSet WarDt, axReportFilterNew ReturnFilter)");
+                        Logger.Log(Logger.LogLayer.PRL, ex, "public static void ReturnSetup(WarDataSet WarDt, axReportFilterNew ReturnFilter)");
 
                     }
                 }
@@ -394,7 +394,7 @@ namespace cynevo.code
                     catch (Exception ex)
                     {
                         // The exception is logged and not rethrown.
-                        Logger.Log(Logger.LogLayer.UI, ex, "public static void ReturnSetup(WarDataSet WarDt, axReportFilterNew ReturnFilter)");
+                        Logger.Log(Logger.LogLayer.PRL, ex, "public static void ReturnSetup(WarDataSet WarDt, axReportFilterNew ReturnFilter)");
 
                     }
                 }

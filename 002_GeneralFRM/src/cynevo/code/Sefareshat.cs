@@ -44,7 +44,7 @@ namespace cynevo.code
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.Data, e, "public static void ReturnSefareshatList(AccDataSet axDt, frSefareshatList ReturnSefareshatListUpdate)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public static void ReturnSefareshatList(AccDataSet axDt, frSefareshatList ReturnSefareshatListUpdate)");
                     }
                 }
                 
@@ -61,7 +61,7 @@ namespace cynevo.code
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.Data, e, "public static void ReturnSefareshatList(AccDataSet axDt, frSefareshatList ReturnSefareshatListUpdate)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public static void ReturnSefareshatList(AccDataSet axDt, frSefareshatList ReturnSefareshatListUpdate)");
                     }
                 }
 

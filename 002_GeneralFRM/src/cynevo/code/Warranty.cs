@@ -40,7 +40,7 @@ namespace cynevo.code
                     }
                     catch (System.Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.Data, e, "public static void ReturnReciveServiceList(AccDataSet axDt, warReciveServiceHead rcsHead)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public static void ReturnReciveServiceList(AccDataSet axDt, warReciveServiceHead rcsHead)");
                     }
                 }
 
@@ -54,7 +54,7 @@ namespace cynevo.code
                     }
                     catch (System.Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.Data, e, "public static void ReturnArticle(AccDataSet axDt, warReciveServiceHead rcsHead)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public static void ReturnArticle(AccDataSet axDt, warReciveServiceHead rcsHead)");
                     }
                 }
                 ///// گرفتن ساختار کارت گارانتی نوشته شده
@@ -69,7 +69,7 @@ namespace cynevo.code
                          
                     catch (System.Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.Data, e, "public static void ReturnGarantyCartList(List<warGarantyCartData> list)");
+                        Logger.Log(Logger.LogLayer.DAL, e, "public static void ReturnGarantyCartList(List<warGarantyCartData> list)");
                     }
                 }
 

@@ -275,7 +275,7 @@ using cynevo.Codes.Printing.Extentions;
                         {
                             // The logged text is a fixed label, so the log entry carries the
                             // exception but no details about which filter caused it.
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PL, exception, "public static void ReturnSetup(WarDataSet WarDt, axReportFilterNew ReturnFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, exception, "public static void ReturnSetup(WarDataSet WarDt, axReportFilterNew ReturnFilter)");
                         }
 
 
@@ -484,7 +484,7 @@ using cynevo.Codes.Printing.Extentions;
                         }
                         catch (Exception exception)
                         {
-                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PL, exception, "public static void ReturnSetup(PayDataSet pyDt, axReportFilterNew ReturnFilter)");
+                            cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, exception, "public static void ReturnSetup(PayDataSet pyDt, axReportFilterNew ReturnFilter)");
                         }
 
 

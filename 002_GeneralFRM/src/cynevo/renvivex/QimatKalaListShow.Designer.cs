@@ -75,7 +75,7 @@ namespace cynevo.renvivex
             this.GridListQimat.ReadOnly = true;
             this.GridListQimat.ReturnColumnFirst = null;
             this.GridListQimat.ColumnRadif = "";
-            this.GridListQimat.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.And;
+            this.GridListQimat.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -114,7 +114,7 @@ namespace cynevo.renvivex
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.ReadOnly = true;
-            this.clmnName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.InText;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablag
             // 
@@ -141,7 +141,7 @@ namespace cynevo.renvivex
             this.clmnMablag.NameFieldInSetupBool = null;
             this.clmnMablag.NameFieldInSetupString = "";
             this.clmnMablag.ReadOnly = true;
-            this.clmnMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.InText;
+            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablag.Width = 90;
             // 
             // clmnDate
@@ -167,7 +167,7 @@ namespace cynevo.renvivex
             this.clmnDate.NameFieldInSetupString = "";
             this.clmnDate.ReadOnly = true;
             this.clmnDate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDate.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.InText;
+            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDate.Width = 70;
             // 
             // clmnDateExpire
@@ -193,7 +193,7 @@ namespace cynevo.renvivex
             this.clmnDateExpire.NameFieldInSetupString = "";
             this.clmnDateExpire.ReadOnly = true;
             this.clmnDateExpire.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateExpire.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.InText;
+            this.clmnDateExpire.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDateExpire.Width = 70;
             // 
             // QimatKalaListShow

@@ -441,7 +441,7 @@ namespace cynevo.report
                     // properties assigned before the failure keep their new values, and the rest
                     // keep their old ones. Nothing is reset or rolled back, so after an error
                     // axRep can hold a mix of file values and earlier values.
-                    Logger.Log(Logger.LogLayer.BelowUIHandeller, axE, "private void LoadXmlFileToForm(axInsertUpdateReportBarCodeSerialPrinte axRep)");
+                    Logger.Log(Logger.LogLayer.PRL, axE, "private void LoadXmlFileToForm(axInsertUpdateReportBarCodeSerialPrinte axRep)");
                 }
             }
         }

@@ -381,7 +381,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "private void LoadXmlFileToForm(axInsertUpdateReportBarCodeSerialPrinte axRep)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "private void LoadXmlFileToForm(axInsertUpdateReportBarCodeSerialPrinte axRep)");
                 }
             }
 
@@ -460,7 +460,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "private void LoadXmlFileToForm(axInsertUpdateReportBarCodeSerialPrinte axRep)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "private void LoadXmlFileToForm(axInsertUpdateReportBarCodeSerialPrinte axRep)");
                 }
             }
 
@@ -519,7 +519,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static string ConvertListByteToFile(byte[] _ContentFile, string _NameFile)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static string ConvertListByteToFile(byte[] _ContentFile, string _NameFile)");
                     return "";
                 }
             }
@@ -751,7 +751,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static SummaryInfo ReturnReportPropery(string strMasir)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static SummaryInfo ReturnReportPropery(string strMasir)");
                     return null;
                 }
 
@@ -785,7 +785,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static void EditReportByCrystal(string strMasir)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static void EditReportByCrystal(string strMasir)");
                 }
             }
             public static void EditReportByCrystal(ReportItem reportItem)
@@ -799,7 +799,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static void EditReportByCrystal(ReportItem reportItem)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static void EditReportByCrystal(ReportItem reportItem)");
                 }
             }
             /// <summary>
@@ -816,7 +816,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static void EditReportByCrystal(object ob)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static void EditReportByCrystal(object ob)");
                 }
             }
          

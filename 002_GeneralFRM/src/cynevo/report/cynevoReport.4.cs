@@ -771,7 +771,7 @@ namespace cynevo.report
                         }
                     }
                 }
-                catch (Exception ex) { Logger.Log(Logger.LogLayer.PL, ex, "public static void ReturnNameReportFromFile(string FileName, out string Name, out int Radif)"); }
+                catch (Exception ex) { Logger.Log(Logger.LogLayer.PRL, ex, "public static void ReturnNameReportFromFile(string FileName, out string Name, out int Radif)"); }
             }
 
 

@@ -73,7 +73,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static List<string> ReturnListFile(string NameFolder)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static List<string> ReturnListFile(string NameFolder)");
                 }
 
                 return lstFile;
@@ -89,7 +89,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static List<string> ReturnListFile(string NameFolder)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static List<string> ReturnListFile(string NameFolder)");
                 }
 
                 return lstFile;
@@ -113,7 +113,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static List<string> ReturnListFile(string NameFolder, string Filter)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static List<string> ReturnListFile(string NameFolder, string Filter)");
                 }
 
                 return lstFile;
@@ -133,7 +133,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static int ReturnCountFileExist(string NameFolder, string Filter)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static int ReturnCountFileExist(string NameFolder, string Filter)");
                 }
 
                 return i;
@@ -148,7 +148,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static int ReturnCountFileExist(string NameFolder)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static int ReturnCountFileExist(string NameFolder)");
                 }
 
                 return i;
@@ -168,7 +168,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static int ReturnCountFileExist(string NameFolder)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static int ReturnCountFileExist(string NameFolder)");
                 }
 
                 return i;
@@ -210,7 +210,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static string ReturnNameFileReport(string NameFolder, string ReportNameFilter, string ReportExepsionFilter)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static string ReturnNameFileReport(string NameFolder, string ReportNameFilter, string ReportExepsionFilter)");
                 }
 
                 return strFileName;
@@ -285,7 +285,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "ComboBoxAmin::public bool LoadReport(string strFilter, int iSelectedIndex)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "ComboBoxAmin::public bool LoadReport(string strFilter, int iSelectedIndex)");
                 }
 
                 return lstRptCrys;
@@ -393,7 +393,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static void AddThisReportToListCrystalNew(ReportItem rpt)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static void AddThisReportToListCrystalNew(ReportItem rpt)");
                 }
             }
 
@@ -480,7 +480,7 @@ namespace cynevo.report
                 }
                 catch (Exception exp)
                 {
-                    Logger.Log(Logger.LogLayer.UI, exp, "public static List<string> LoadReportDocumentCrystal(string masirReport)");
+                    Logger.Log(Logger.LogLayer.PRL, exp, "public static List<string> LoadReportDocumentCrystal(string masirReport)");
                 }
 
                 return false;
@@ -494,7 +494,7 @@ namespace cynevo.report
                 }
                 catch (Exception exc)
                 {
-                    Logger.Log(Logger.LogLayer.UI, exc, "public static string ReturnVersionFile(string _Masir)");
+                    Logger.Log(Logger.LogLayer.PRL, exc, "public static string ReturnVersionFile(string _Masir)");
                 }
                 return "";
             }
@@ -542,7 +542,7 @@ namespace cynevo.report
                 }
                 catch (System.Exception ex)
                 {
-                    cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.UI, ex, "");
+                    cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.PRL, ex, "");
                 }
             }
         }

@@ -146,7 +146,7 @@ namespace GeneralFRM.Forms
             // txtCountLineHead
             // 
             this.txtCountLineHead.AllowDrop = true;
-            this.txtCountLineHead.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCountLineHead.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountLineHead.HistoryString = null;
             this.txtCountLineHead.Location = new System.Drawing.Point(357, 191);
             this.txtCountLineHead.MaxNumber = new decimal(new int[] {
@@ -405,7 +405,7 @@ namespace GeneralFRM.Forms
             // 
             this.txtNumForm.AllowDrop = true;
             this.txtNumForm.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumForm.DataType = GeneralFRM.AminControl.TextType.Int;
+            this.txtNumForm.DataType = GeneralFRM.FennotroControl.TextType.Int;
             this.txtNumForm.HistoryString = null;
             this.txtNumForm.Location = new System.Drawing.Point(433, 6);
             this.txtNumForm.MaxNumber = new decimal(new int[] {

@@ -418,7 +418,7 @@ namespace Acc.Amval
             this.dgvDaraeiCart.LoadedDataAndStartToSaveSelectedChange = false;
             this.dgvDaraeiCart.Location = new System.Drawing.Point(0, 72);
             this.dgvDaraeiCart.Name = "dgvDaraeiCart";
-            this.dgvDaraeiCart.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.AmvalCartDaraei;
+            this.dgvDaraeiCart.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.AmvalCartDaraei;
             this.dgvDaraeiCart.RowHeadersWidth = 30;
             this.dgvDaraeiCart.RowTemplate.Height = 28;
             this.dgvDaraeiCart.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;

@@ -380,7 +380,7 @@ namespace Acc.Amval
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PL, ex, " private void FetchShart(AmAmvalCartDaraei amFil)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, " private void FetchShart(AmAmvalCartDaraei amFil)");
             }
         }
 

@@ -103,7 +103,7 @@ namespace Acc.Amval
             this.dgvAmvalList.ReadOnly = true;
             this.dgvAmvalList.ReturnColumnFirst = null;
             this.dgvAmvalList.ColumnRadif = "";
-            this.dgvAmvalList.ReturnSearchTypeColumn = default(GeneralFRM.AminControl.SearchTypeColumn);
+            this.dgvAmvalList.ReturnSearchTypeColumn = default(GeneralFRM.FennotroControl.SearchTypeColumn);
             this.dgvAmvalList.RowHeadersWidth = 20;
             this.dgvAmvalList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvAmvalList.Size = new System.Drawing.Size(911, 322);
@@ -133,7 +133,7 @@ namespace Acc.Amval
             this.clmnCodeDaraei.NameFieldInSetupBool = null;
             this.clmnCodeDaraei.NameFieldInSetupString = "";
             this.clmnCodeDaraei.ReadOnly = true;
-            this.clmnCodeDaraei.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnCodeDaraei.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnNameDaraie
             // 
@@ -158,7 +158,7 @@ namespace Acc.Amval
             this.clmnNameDaraie.NameFieldInSetupString = "";
             this.clmnNameDaraie.ReadOnly = true;
             this.clmnNameDaraie.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnNameDaraie.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnNameDaraie.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnDate1
             // 
@@ -182,7 +182,7 @@ namespace Acc.Amval
             this.clmnDate1.NameFieldInSetupString = "";
             this.clmnDate1.ReadOnly = true;
             this.clmnDate1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnDate1.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnDate1.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnMablag
             // 
@@ -206,7 +206,7 @@ namespace Acc.Amval
             this.clmnMablag.NameFieldInSetupString = "";
             this.clmnMablag.ReadOnly = true;
             this.clmnMablag.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnMablag.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnMablag.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnTypeMohasebe
             // 
@@ -229,7 +229,7 @@ namespace Acc.Amval
             this.clmnTypeMohasebe.NameFieldInSetupBool = null;
             this.clmnTypeMohasebe.NameFieldInSetupString = "";
             this.clmnTypeMohasebe.ReadOnly = true;
-            this.clmnTypeMohasebe.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnTypeMohasebe.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnNerkhMohasebe
             // 
@@ -252,7 +252,7 @@ namespace Acc.Amval
             this.clmnNerkhMohasebe.NameFieldInSetupBool = null;
             this.clmnNerkhMohasebe.NameFieldInSetupString = "";
             this.clmnNerkhMohasebe.ReadOnly = true;
-            this.clmnNerkhMohasebe.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnNerkhMohasebe.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // txtCodeDaraei
             // 

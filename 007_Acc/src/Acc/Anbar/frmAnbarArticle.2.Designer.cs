@@ -590,7 +590,7 @@ namespace Acc.Anbar
             this.GridView.LoadedDataAndStartToSaveSelectedChange = false;
             this.GridView.Location = new System.Drawing.Point(3, 119);
             this.GridView.Name = "GridView";
-            this.GridView.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.Article;
+            this.GridView.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.Article;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));

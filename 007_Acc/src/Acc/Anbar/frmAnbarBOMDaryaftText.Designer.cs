@@ -120,7 +120,7 @@ namespace Acc.Anbar
             // 
             this.txtFileName.AllowDrop = true;
             this.txtFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFileName.DataType = default(GeneralFRM.AminControl.TextType);
+            this.txtFileName.DataType = default(GeneralFRM.FennotroControl.TextType);
             this.txtFileName.HistoryString = "DaryaftTextBOMMasir";
             this.txtFileName.HistoryType = CL.General.HistoyType.Path;
             this.txtFileName.InsertVirgol = false;
@@ -179,7 +179,7 @@ namespace Acc.Anbar
             // 
             this.txtDateFormatTextFile.AllowDrop = true;
             this.txtDateFormatTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDateFormatTextFile.DataType = default(GeneralFRM.AminControl.TextType);
+            this.txtDateFormatTextFile.DataType = default(GeneralFRM.FennotroControl.TextType);
             this.txtDateFormatTextFile.HistoryString = null;
             this.txtDateFormatTextFile.HistoryType = default(CL.General.HistoyType);
             this.txtDateFormatTextFile.InsertVirgol = false;
@@ -250,7 +250,7 @@ namespace Acc.Anbar
             this.GridViewTextFile.OnCellFormatingClearZeroNumber = false;
             this.GridViewTextFile.ReturnColumnFirst = null;
             this.GridViewTextFile.ColumnRadif = "";
-            this.GridViewTextFile.ReturnSearchTypeColumn = default(GeneralFRM.AminControl.SearchTypeColumn);
+            this.GridViewTextFile.ReturnSearchTypeColumn = default(GeneralFRM.FennotroControl.SearchTypeColumn);
             this.GridViewTextFile.Size = new System.Drawing.Size(295, 301);
             this.GridViewTextFile.TabIndex = 51;
             this.GridViewTextFile.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.GridViewTextFile_RowsAdded);
@@ -292,7 +292,7 @@ namespace Acc.Anbar
             // 
             this.txtSplitCountTextFile.AllowDrop = true;
             this.txtSplitCountTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSplitCountTextFile.DataType = default(GeneralFRM.AminControl.TextType);
+            this.txtSplitCountTextFile.DataType = default(GeneralFRM.FennotroControl.TextType);
             this.txtSplitCountTextFile.HistoryString = null;
             this.txtSplitCountTextFile.HistoryType = default(CL.General.HistoyType);
             this.txtSplitCountTextFile.InsertVirgol = false;
@@ -332,7 +332,7 @@ namespace Acc.Anbar
             // 
             this.txtSplitTextFile.AllowDrop = true;
             this.txtSplitTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSplitTextFile.DataType = default(GeneralFRM.AminControl.TextType);
+            this.txtSplitTextFile.DataType = default(GeneralFRM.FennotroControl.TextType);
             this.txtSplitTextFile.HistoryString = null;
             this.txtSplitTextFile.HistoryType = default(CL.General.HistoyType);
             this.txtSplitTextFile.InsertVirgol = false;
@@ -372,7 +372,7 @@ namespace Acc.Anbar
             // 
             this.txtTedadTextFile.AllowDrop = true;
             this.txtTedadTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedadTextFile.DataType = default(GeneralFRM.AminControl.TextType);
+            this.txtTedadTextFile.DataType = default(GeneralFRM.FennotroControl.TextType);
             this.txtTedadTextFile.HistoryString = null;
             this.txtTedadTextFile.HistoryType = default(CL.General.HistoyType);
             this.txtTedadTextFile.InsertVirgol = false;

@@ -190,7 +190,7 @@ namespace Acc.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.UI, ex, "private void FetchTickThisNode(TreeView tree, IvLinkAnbarByAnbarType item)");
+                Logger.Log(Logger.LogLayer.PRL, ex, "private void FetchTickThisNode(TreeView tree, IvLinkAnbarByAnbarType item)");
             }
         }
 

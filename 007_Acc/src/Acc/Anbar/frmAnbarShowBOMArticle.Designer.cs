@@ -96,7 +96,7 @@ namespace Acc.Anbar
             // 
             this.txtCodeBOM.AllowDrop = true;
             this.txtCodeBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeBOM.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeBOM.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeBOM.HistoryString = null;
             this.txtCodeBOM.HistoryType = CL.General.HistoyType.None;
             this.txtCodeBOM.InsertVirgol = false;
@@ -135,7 +135,7 @@ namespace Acc.Anbar
             // 
             this.txtSharhBOM.AllowDrop = true;
             this.txtSharhBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharhBOM.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSharhBOM.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhBOM.HistoryString = "SharhKalaBom";
             this.txtSharhBOM.HistoryType = CL.General.HistoyType.Active;
             this.txtSharhBOM.InsertVirgol = false;
@@ -194,7 +194,7 @@ namespace Acc.Anbar
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(819, 273);
             this.dgvList.StandardTab = true;
@@ -220,7 +220,7 @@ namespace Acc.Anbar
             this.clmnKala.NameField = "";
             this.clmnKala.NameFieldInSetupBool = null;
             this.clmnKala.NameFieldInSetupString = "";
-            this.clmnKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
             // 
             // clmnSharh
             // 
@@ -243,7 +243,7 @@ namespace Acc.Anbar
             this.clmnSharh.NameField = "";
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
-            this.clmnSharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
             // 
             // clmnTedad1
             // 
@@ -265,7 +265,7 @@ namespace Acc.Anbar
             this.clmnTedad1.NameField = "";
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
-            this.clmnTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
             // 
             // clmnTedad2
             // 
@@ -287,7 +287,7 @@ namespace Acc.Anbar
             this.clmnTedad2.NameField = "";
             this.clmnTedad2.NameFieldInSetupBool = null;
             this.clmnTedad2.NameFieldInSetupString = "";
-            this.clmnTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
             // 
             // clmnTedad3
             // 
@@ -309,7 +309,7 @@ namespace Acc.Anbar
             this.clmnTedad3.NameField = "";
             this.clmnTedad3.NameFieldInSetupBool = null;
             this.clmnTedad3.NameFieldInSetupString = "";
-            this.clmnTedad3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnTedad3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
             // 
             // clmnGimat
             // 
@@ -331,7 +331,7 @@ namespace Acc.Anbar
             this.clmnGimat.NameField = "";
             this.clmnGimat.NameFieldInSetupBool = null;
             this.clmnGimat.NameFieldInSetupString = "";
-            this.clmnGimat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnGimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
             // 
             // clmnMablag
             // 
@@ -353,13 +353,13 @@ namespace Acc.Anbar
             this.clmnMablag.NameField = "";
             this.clmnMablag.NameFieldInSetupBool = null;
             this.clmnMablag.NameFieldInSetupString = "";
-            this.clmnMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
             // 
             // txtTedad1
             // 
             this.txtTedad1.AllowDrop = true;
             this.txtTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedad1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTedad1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedad1.HistoryString = null;
             this.txtTedad1.HistoryType = CL.General.HistoyType.None;
             this.txtTedad1.InsertVirgol = false;

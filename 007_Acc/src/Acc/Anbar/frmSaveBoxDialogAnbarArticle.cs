@@ -1688,7 +1688,7 @@ namespace Acc.Anbar
             catch (Exception ex)
             {
                 // An exception is logged and the result is reported as no change.
-                Logger.Log(Logger.LogLayer.View, ex, "private bool CheckChangeArticle(frmAnbarArticle frm)");
+                Logger.Log(Logger.LogLayer.PRL, ex, "private bool CheckChangeArticle(frmAnbarArticle frm)");
 
             }
             return false;

@@ -63,7 +63,7 @@ namespace Acc.Cash
                 }
                 catch (Exception ex)
                 {
-                    cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.UILayer, ex, "CheckFaktorType()");
+                    cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.PRL, ex, "CheckFaktorType()");
                     isExist = false;
                 }
 
@@ -312,7 +312,7 @@ namespace Acc.Cash
                 catch (Exception ex)
                 {
                     // Any exception during the check is logged and reported as a missing code.
-                    cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.UILayer, ex, "CheckGroh()");
+                    cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.PRL, ex, "CheckGroh()");
                     isExist = false;
                 }
 

@@ -80,7 +80,7 @@ namespace Acc.Cash
                 catch (Exception ex)
                 {
                     ReturnLastNum1 = 0;
-                    Logger.Log(Logger.LogLayer.UILayer, ex, "GeneralFAK.ReturnFaktorListProperties.ReturnLastNum1");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "GeneralFAK.ReturnFaktorListProperties.ReturnLastNum1");
                 }
                 return ReturnLastNum1;
 
@@ -104,7 +104,7 @@ namespace Acc.Cash
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UILayer, ex, "public static axFaktorList ReturnFaktorList(int ID)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static axFaktorList ReturnFaktorList(int ID)");
                 }
 
                 return _axFak;

@@ -427,7 +427,7 @@ namespace Acc.Cash
             // txtMablagGhabelTasvieh
             // 
             this.txtMablagGhabelTasvieh.AllowDrop = true;
-            this.txtMablagGhabelTasvieh.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagGhabelTasvieh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagGhabelTasvieh.HistoryString = null;
             this.txtMablagGhabelTasvieh.InsertVirgol = true;
             this.txtMablagGhabelTasvieh.Location = new System.Drawing.Point(237, 2);
@@ -458,7 +458,7 @@ namespace Acc.Cash
             // txtMablagForm
             // 
             this.txtMablagForm.AllowDrop = true;
-            this.txtMablagForm.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagForm.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagForm.HistoryString = null;
             this.txtMablagForm.InsertVirgol = true;
             this.txtMablagForm.Location = new System.Drawing.Point(4, 2);
@@ -558,7 +558,7 @@ namespace Acc.Cash
             // 
             this.txtMablagBahre.AllowDrop = true;
             this.txtMablagBahre.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBahre.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagBahre.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBahre.HistoryString = null;
             this.txtMablagBahre.InsertVirgol = true;
             this.txtMablagBahre.Location = new System.Drawing.Point(535, 2);

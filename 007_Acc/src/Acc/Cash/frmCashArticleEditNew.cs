@@ -1592,7 +1592,7 @@ namespace Acc.Cash
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.User, ex, "CashArticlEditeNew::private void btnRowDelete_Click(object sender, EventArgs e)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, "CashArticlEditeNew::private void btnRowDelete_Click(object sender, EventArgs e)");
                     }
                 }
             }

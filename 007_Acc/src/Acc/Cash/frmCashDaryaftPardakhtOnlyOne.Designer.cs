@@ -85,7 +85,7 @@ namespace Acc.Cash
             // 
             this.txtMablagNaghd.AllowDrop = true;
             this.txtMablagNaghd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagNaghd.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagNaghd.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagNaghd.HistoryString = "Mablag";
             this.txtMablagNaghd.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagNaghd.InsertVirgol = true;
@@ -211,7 +211,7 @@ namespace Acc.Cash
             // 
             this.txtNumSanad.AllowDrop = true;
             this.txtNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumSanad.DataType = GeneralFRM.AminControl.TextType.NumberString;
+            this.txtNumSanad.DataType = GeneralFRM.FennotroControl.TextType.NumberString;
             this.txtNumSanad.HistoryString = "NumCheq";
             this.txtNumSanad.HistoryType = CL.General.HistoyType.Local;
             this.txtNumSanad.InsertVirgol = false;
@@ -269,7 +269,7 @@ namespace Acc.Cash
             // 
             this.txtMablagCheq.AllowDrop = true;
             this.txtMablagCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagCheq.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagCheq.HistoryString = "Mablag";
             this.txtMablagCheq.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagCheq.InsertVirgol = true;
@@ -413,7 +413,7 @@ namespace Acc.Cash
             // 
             this.txtNumHavale.AllowDrop = true;
             this.txtNumHavale.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumHavale.DataType = GeneralFRM.AminControl.TextType.NumberString;
+            this.txtNumHavale.DataType = GeneralFRM.FennotroControl.TextType.NumberString;
             this.txtNumHavale.HistoryString = "NumCheq";
             this.txtNumHavale.HistoryType = CL.General.HistoyType.Local;
             this.txtNumHavale.InsertVirgol = false;
@@ -453,7 +453,7 @@ namespace Acc.Cash
             // 
             this.txtMablagBank.AllowDrop = true;
             this.txtMablagBank.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBank.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagBank.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBank.HistoryString = "Mablag";
             this.txtMablagBank.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagBank.InsertVirgol = true;
@@ -531,7 +531,7 @@ namespace Acc.Cash
             // 
             this.txtMablagGhabelTasvieh.AllowDrop = true;
             this.txtMablagGhabelTasvieh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagGhabelTasvieh.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagGhabelTasvieh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagGhabelTasvieh.HistoryString = null;
             this.txtMablagGhabelTasvieh.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGhabelTasvieh.InsertVirgol = true;

@@ -128,7 +128,7 @@ namespace Acc.Cash
             this.GridViewListCash.LoadedDataAndStartToSaveSelectedChange = false;
             this.GridViewListCash.Location = new System.Drawing.Point(3, 16);
             this.GridViewListCash.Name = "GridViewListCash";
-            this.GridViewListCash.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.Cash;
+            this.GridViewListCash.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.Cash;
             this.GridViewListCash.RowHeadersVisible = false;
             this.GridViewListCash.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             dataGridViewCellStyle3.NullValue = null;

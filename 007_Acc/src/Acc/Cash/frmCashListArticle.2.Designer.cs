@@ -824,7 +824,7 @@ namespace Acc.Cash
             this.GridViewCashArticle.LoadedDataAndStartToSaveSelectedChange = false;
             this.GridViewCashArticle.Location = new System.Drawing.Point(3, 3);
             this.GridViewCashArticle.Name = "GridViewCashArticle";
-            this.GridViewCashArticle.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.NameCash;
+            this.GridViewCashArticle.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.NameCash;
             this.GridViewCashArticle.OnCellFormatingClearZeroNumber = true;
             this.GridViewCashArticle.ReadOnly = true;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
@@ -1215,7 +1215,7 @@ namespace Acc.Cash
             // 
             this.txtAzNumSanad.AllowDrop = true;
             this.txtAzNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzNumSanad.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAzNumSanad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzNumSanad.HistoryString = "NumCheq";
             this.txtAzNumSanad.HistoryType = CL.General.HistoyType.Enter;
             this.txtAzNumSanad.Location = new System.Drawing.Point(183, 8);
@@ -1238,7 +1238,7 @@ namespace Acc.Cash
             // 
             this.txtTaNumSanad.AllowDrop = true;
             this.txtTaNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaNumSanad.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTaNumSanad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaNumSanad.HistoryString = "NumCheq";
             this.txtTaNumSanad.HistoryType = CL.General.HistoyType.Enter;
             this.txtTaNumSanad.Location = new System.Drawing.Point(77, 7);
@@ -1685,7 +1685,7 @@ namespace Acc.Cash
             this.txtTaMablag.AllowDrop = true;
             this.txtTaMablag.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaMablag.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTaMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaMablag.HistoryString = "NumCheq";
             this.txtTaMablag.HistoryType = CL.General.HistoyType.Enter;
             this.txtTaMablag.InsertVirgol = true;
@@ -1729,7 +1729,7 @@ namespace Acc.Cash
             this.txtAzMablag.AllowDrop = true;
             this.txtAzMablag.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzMablag.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAzMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzMablag.HistoryString = "NumCheq";
             this.txtAzMablag.HistoryType = CL.General.HistoyType.Enter;
             this.txtAzMablag.InsertVirgol = true;

@@ -72,7 +72,7 @@ namespace Acc.Cash
             this.dgvDaryaftani.ReadOnly = true;
             this.dgvDaryaftani.ReturnColumnFirst = null;
             this.dgvDaryaftani.ColumnRadif = "";
-            this.dgvDaryaftani.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvDaryaftani.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
             this.dgvDaryaftani.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDaryaftani.Size = new System.Drawing.Size(978, 379);
             this.dgvDaryaftani.StandardTab = true;
@@ -103,7 +103,7 @@ namespace Acc.Cash
             // 
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
             this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;

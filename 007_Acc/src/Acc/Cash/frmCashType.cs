@@ -142,7 +142,7 @@ namespace Acc.Cash
         public TextBoxFennotro txtTypeCash;
         internal ButtonFennotro btnTypeCash;
         private TextBoxFennotro txtName2Type;
-        private TextBoxAminMultiLanguage txtNameType;
+        private TextBoxFennotroMultiLanguage txtNameType;
         private CheckBoxFennotro ckIsNaghd;
         private CheckBoxFennotro ckSodorSanad;
 

@@ -333,7 +333,7 @@ namespace Acc.Cash
             this.GridViewFaktor.LoadedDataAndStartToSaveSelectedChange = false;
             this.GridViewFaktor.Location = new System.Drawing.Point(3, 3);
             this.GridViewFaktor.Name = "GridViewFaktor";
-            this.GridViewFaktor.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.Factors;
+            this.GridViewFaktor.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.Factors;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));

@@ -455,7 +455,7 @@ namespace Acc.Cash
             {
                 // Errors are logged and swallowed, so a failed refresh never interrupts editing
                 // the grid.
-                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UILayer, ex,
+                Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex,
                            "private void FetchCodeParentView()");
             }
         }

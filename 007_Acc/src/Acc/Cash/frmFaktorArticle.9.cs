@@ -387,7 +387,7 @@ namespace Acc.Cash
                 {
                     // Failures are logged and not rethrown, so a failed insert leaves the grid
                     // unchanged without an error shown.
-                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI_Level, ex, "private void InsertNewRow()");
+                    cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, "private void InsertNewRow()");
                 }
             }
         }

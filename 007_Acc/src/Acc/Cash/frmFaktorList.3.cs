@@ -563,7 +563,7 @@ namespace Acc.Cash
                 // Any failure in a shortcut is shown to the user and logged under this method's
                 // name, so it does not escape the KeyDown event.
                 controlsInCL.ErorInSystem(ex);
-                Logger.Log(Logger.LogLayer.UILayer, ex, "frmFaktorList.frmFaktorList_KeyDown");
+                Logger.Log(Logger.LogLayer.PRL, ex, "frmFaktorList.frmFaktorList_KeyDown");
             }
         }
 

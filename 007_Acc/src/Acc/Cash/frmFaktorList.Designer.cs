@@ -218,7 +218,7 @@ namespace Acc.Cash
             this.GridViewListFaktor.LoadedDataAndStartToSaveSelectedChange = false;
             this.GridViewListFaktor.Location = new System.Drawing.Point(3, 102);
             this.GridViewListFaktor.Name = "GridViewListFaktor";
-            this.GridViewListFaktor.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.TableName_Kharid_Forosh1;
+            this.GridViewListFaktor.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.TableName_Kharid_Forosh1;
             this.GridViewListFaktor.OnCellFormatingClearZeroNumber = true;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
@@ -1491,7 +1491,7 @@ namespace Acc.Cash
             // 
             this.txtMablagMandehTa.AllowDrop = true;
             this.txtMablagMandehTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagMandehTa.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtMablagMandehTa.DataType = GeneralFRM.FennotroControl.TextType.Integer;
             this.txtMablagMandehTa.HistoryString = "NumCheq";
             this.txtMablagMandehTa.HistoryType = CL.General.HistoyType.Db;
             this.txtMablagMandehTa.InsertVirgol = true;
@@ -1511,7 +1511,7 @@ namespace Acc.Cash
             // 
             this.txtMablagMandehAz.AllowDrop = true;
             this.txtMablagMandehAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagMandehAz.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtMablagMandehAz.DataType = GeneralFRM.FennotroControl.TextType.Integer;
             this.txtMablagMandehAz.HistoryString = "NumCheq";
             this.txtMablagMandehAz.HistoryType = CL.General.HistoyType.Db;
             this.txtMablagMandehAz.InsertVirgol = true;

@@ -22,7 +22,7 @@ namespace Acc.Cash
             this.ckSodorSanad = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.txtName2Type = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblName2Type = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNameType = new GeneralFRM.AminControl.TextBoxAminMultiLanguage();
+            this.txtNameType = new GeneralFRM.FennotroControl.TextBoxFennotroMultiLanguage();
             this.lblNameType = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTypeFaktor = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.btnTypeFaktor = new GeneralFRM.FennotroControl.ButtonFennotro();

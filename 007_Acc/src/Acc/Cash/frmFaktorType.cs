@@ -36,7 +36,7 @@ namespace Acc.Cash
         private GroupBoxAmin grpFaktorType;
         private TextBoxFennotro txtName2Type;
         private LabelAmin lblName2Type;
-        private TextBoxAminMultiLanguage txtNameType;
+        private TextBoxFennotroMultiLanguage txtNameType;
         private LabelAmin lblNameType;
         /// <summary>
         /// This is the only public field in this region, so code outside the form can read or set

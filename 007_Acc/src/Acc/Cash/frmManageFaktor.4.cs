@@ -30,7 +30,7 @@ namespace Acc.Cash
             tpgNaming.Text = "پیکره بندی نامها";
             ((Control)(object)txtArticleNumKalaWidth).AllowDrop = true;
             ((Control)(object)txtArticleNumKalaWidth).Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            txtArticleNumKalaWidth.DataType = (GeneralFRM.AminControl.TextType)1;
+            txtArticleNumKalaWidth.DataType = (GeneralFRM.FennotroControl.TextType)1;
             ((TextBoxOnlyGeneral)txtArticleNumKalaWidth).HistoryString = "ColumnsWith";
             ((TextBoxOnlyGeneral)txtArticleNumKalaWidth).HistoryType = (HistoyType)1;
             ((Control)(object)txtArticleNumKalaWidth).Location = new Point(564, 9);
@@ -43,7 +43,7 @@ namespace Acc.Cash
             ((Control)(object)txtArticleNumKalaWidth).Text = "0";
             ((Control)(object)txtArticleSizeKalaWidth).AllowDrop = true;
             ((Control)(object)txtArticleSizeKalaWidth).Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            txtArticleSizeKalaWidth.DataType = (GeneralFRM.AminControl.TextType)1;
+            txtArticleSizeKalaWidth.DataType = (GeneralFRM.FennotroControl.TextType)1;
             ((TextBoxOnlyGeneral)txtArticleSizeKalaWidth).HistoryString = "ColumnsWith";
             ((TextBoxOnlyGeneral)txtArticleSizeKalaWidth).HistoryType = (HistoyType)1;
             ((Control)(object)txtArticleSizeKalaWidth).Location = new Point(564, 73);
@@ -56,7 +56,7 @@ namespace Acc.Cash
             ((Control)(object)txtArticleSizeKalaWidth).Text = "13";
             ((Control)(object)txtArticleNumCabinetWidth).AllowDrop = true;
             ((Control)(object)txtArticleNumCabinetWidth).Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            txtArticleNumCabinetWidth.DataType = (GeneralFRM.AminControl.TextType)1;
+            txtArticleNumCabinetWidth.DataType = (GeneralFRM.FennotroControl.TextType)1;
             ((TextBoxOnlyGeneral)txtArticleNumCabinetWidth).HistoryString = "ColumnsWith";
             ((TextBoxOnlyGeneral)txtArticleNumCabinetWidth).HistoryType = (HistoyType)1;
             ((Control)(object)txtArticleNumCabinetWidth).Location = new Point(564, 41);
@@ -199,7 +199,7 @@ namespace Acc.Cash
             ((Control)(object)grpListDataSale).Text = "لیست پخش روزانه";
             ((Control)(object)txtNumFaktorDataSale).AllowDrop = true;
             ((Control)(object)txtNumFaktorDataSale).Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            txtNumFaktorDataSale.DataType = (GeneralFRM.AminControl.TextType)1;
+            txtNumFaktorDataSale.DataType = (GeneralFRM.FennotroControl.TextType)1;
             ((TextBoxOnlyGeneral)txtNumFaktorDataSale).HistoryString = "ColumnsWith";
             ((TextBoxOnlyGeneral)txtNumFaktorDataSale).HistoryType = (HistoyType)1;
             ((Control)(object)txtNumFaktorDataSale).Location = new Point(682, 45);
@@ -220,7 +220,7 @@ namespace Acc.Cash
             ((Control)(object)lblNumFaktorDataSale).Text = "شماره فاکتور :";
             ((Control)(object)txtNumSefareshDataSale).AllowDrop = true;
             ((Control)(object)txtNumSefareshDataSale).Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            txtNumSefareshDataSale.DataType = (GeneralFRM.AminControl.TextType)1;
+            txtNumSefareshDataSale.DataType = (GeneralFRM.FennotroControl.TextType)1;
             ((TextBoxOnlyGeneral)txtNumSefareshDataSale).HistoryString = "ColumnsWith";
             ((TextBoxOnlyGeneral)txtNumSefareshDataSale).HistoryType = (HistoyType)1;
             ((Control)(object)txtNumSefareshDataSale).Location = new Point(682, 19);

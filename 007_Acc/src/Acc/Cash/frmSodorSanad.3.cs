@@ -310,7 +310,7 @@ namespace Acc.Cash
             {
                 // A string longer than 19 characters makes PadRight throw on a negative width. The
                 // fallback scale is then 10^10.
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "private long Return1000000(long lMabArt)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "private long Return1000000(long lMabArt)");
                 long retval = 10000000000;
                 return retval;
             }
@@ -331,7 +331,7 @@ namespace Acc.Cash
             {
                 // On failure the ratio is 0, so the caller's header amount becomes 0 rather than
                 // an exception.
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "SodorSanad::private double ReturnDarsadMab(long lKol, long lMabArt))");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "SodorSanad::private double ReturnDarsadMab(long lKol, long lMabArt))");
                 return 0;
             }
         }

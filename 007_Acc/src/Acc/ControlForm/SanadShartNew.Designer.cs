@@ -90,7 +90,7 @@ namespace Acc.ControlForm
             // txtTaShAtf
             // 
             this.txtTaShAtf.AllowDrop = true;
-            this.txtTaShAtf.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTaShAtf.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTaShAtf.HistoryString = "NumAtfSAnad";
             this.txtTaShAtf.HistoryType = CL.General.HistoyType.Save;
             this.txtTaShAtf.InsertVirgol = false;
@@ -133,7 +133,7 @@ namespace Acc.ControlForm
             // 
             this.txtAzShAtf.AllowDrop = true;
             this.txtAzShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzShAtf.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAzShAtf.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAzShAtf.HistoryString = "NumAtfSAnad";
             this.txtAzShAtf.HistoryType = CL.General.HistoyType.Save;
             this.txtAzShAtf.InsertVirgol = false;
@@ -205,7 +205,7 @@ namespace Acc.ControlForm
             // txtTaShSanad
             // 
             this.txtTaShSanad.AllowDrop = true;
-            this.txtTaShSanad.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTaShSanad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTaShSanad.HistoryString = "NumSanad";
             this.txtTaShSanad.HistoryType = CL.General.HistoyType.Save;
             this.txtTaShSanad.InsertVirgol = false;
@@ -318,7 +318,7 @@ namespace Acc.ControlForm
             // 
             this.txtAzShSanad.AllowDrop = true;
             this.txtAzShSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzShSanad.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAzShSanad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAzShSanad.HistoryString = "NumSanad";
             this.txtAzShSanad.HistoryType = CL.General.HistoyType.Save;
             this.txtAzShSanad.InsertVirgol = false;
@@ -585,7 +585,7 @@ namespace Acc.ControlForm
             this.dgvData.OnCellFormatingClearZeroNumber = false;
             this.dgvData.ReturnColumnFirst = null;
             this.dgvData.ColumnRadif = "";
-            this.dgvData.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvData.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
             this.dgvData.RowHeadersVisible = false;
             this.dgvData.RowHeadersWidth = 30;
             this.dgvData.RowTemplate.Height = 18;
@@ -624,7 +624,7 @@ namespace Acc.ControlForm
             this.clmnSalMali.NameField = "";
             this.clmnSalMali.NameFieldInSetupBool = null;
             this.clmnSalMali.NameFieldInSetupString = "";
-            this.clmnSalMali.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSalMali.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             this.clmnSalMali.Width = 70;
             // 
             // clmnName
@@ -647,7 +647,7 @@ namespace Acc.ControlForm
             this.clmnName.NameField = "";
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
-            this.clmnName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             // 
             // SanadShartNew
             // 

@@ -61,7 +61,7 @@ namespace Acc.ControlForm
             // 
             this.txtCodeArz.AllowDrop = true;
             resources.ApplyResources(this.txtCodeArz, "txtCodeArz");
-            this.txtCodeArz.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeArz.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeArz.HistoryString = null;
             this.txtCodeArz.HistoryType = CL.General.HistoyType.None;
             this.txtCodeArz.InsertVirgol = false;
@@ -94,7 +94,7 @@ namespace Acc.ControlForm
             // 
             this.txtNameArz.AllowDrop = true;
             resources.ApplyResources(this.txtNameArz, "txtNameArz");
-            this.txtNameArz.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameArz.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameArz.HistoryString = "NameArz";
             this.txtNameArz.HistoryType = CL.General.HistoyType.Field;
             this.txtNameArz.InsertVirgol = false;
@@ -138,7 +138,7 @@ namespace Acc.ControlForm
             // 
             this.txtArzesh.AllowDrop = true;
             resources.ApplyResources(this.txtArzesh, "txtArzesh");
-            this.txtArzesh.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtArzesh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArzesh.HistoryString = "ArzeshArz";
             this.txtArzesh.HistoryType = CL.General.HistoyType.Field;
             this.txtArzesh.InsertVirgol = false;

@@ -1333,7 +1333,7 @@ namespace Acc.ControlForm {
             // 
             this.txtBarCodeKala.AllowDrop = true;
             this.txtBarCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBarCodeKala.DataType = GeneralFRM.AminControl.TextType.Int;
+            this.txtBarCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Int;
             this.txtBarCodeKala.HistoryString = "BarCodeKalaInsert";
             this.txtBarCodeKala.HistoryType = CL.General.HistoyType.Enterali;
             this.txtBarCodeKala.Location = new System.Drawing.Point(668, 12);
@@ -1376,7 +1376,7 @@ namespace Acc.ControlForm {
             // 
             this.txtTedad.AllowDrop = true;
             this.txtTedad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedad.DataType = GeneralFRM.AminControl.TextType.Float;
+            this.txtTedad.DataType = GeneralFRM.FennotroControl.TextType.Float;
             this.txtTedad.HistoryString = null;
             this.txtTedad.Location = new System.Drawing.Point(519, 12);
             this.txtTedad.MaxNumber = new decimal(new int[] {

@@ -122,7 +122,7 @@ namespace Acc.ControlForm
             // 
             this.txtActiveKarbar.AllowDrop = true;
             this.txtActiveKarbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtActiveKarbar.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtActiveKarbar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtActiveKarbar.HistoryString = null;
             this.txtActiveKarbar.HistoryType = CL.General.HistoyType.None;
             this.txtActiveKarbar.InsertVirgol = false;
@@ -192,7 +192,7 @@ namespace Acc.ControlForm
             // 
             this.txtDateAction1.AllowDrop = true;
             this.txtDateAction1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDateAction1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDateAction1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDateAction1.HistoryString = null;
             this.txtDateAction1.HistoryType = CL.General.HistoyType.None;
             this.txtDateAction1.InsertVirgol = false;
@@ -213,7 +213,7 @@ namespace Acc.ControlForm
             // 
             this.txtCodeKarbar1.AllowDrop = true;
             this.txtCodeKarbar1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeKarbar1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCodeKarbar1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKarbar1.HistoryString = null;
             this.txtCodeKarbar1.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKarbar1.InsertVirgol = false;
@@ -252,7 +252,7 @@ namespace Acc.ControlForm
             // 
             this.txtTozihat1.AllowDrop = true;
             this.txtTozihat1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihat1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTozihat1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat1.HistoryString = "StateFormTozihat1";
             this.txtTozihat1.HistoryType = CL.General.HistoyType.Global;
             this.txtTozihat1.InsertVirgol = false;
@@ -284,7 +284,7 @@ namespace Acc.ControlForm
             // 
             this.txtNameKarbar1.AllowDrop = true;
             this.txtNameKarbar1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameKarbar1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameKarbar1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameKarbar1.HistoryString = null;
             this.txtNameKarbar1.HistoryType = CL.General.HistoyType.None;
             this.txtNameKarbar1.InsertVirgol = false;
@@ -318,7 +318,7 @@ namespace Acc.ControlForm
             // 
             this.txtSharh1.AllowDrop = true;
             this.txtSharh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharh1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSharh1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh1.HistoryString = "StateFormTozihat1";
             this.txtSharh1.HistoryType = CL.General.HistoyType.Global;
             this.txtSharh1.InsertVirgol = false;
@@ -419,7 +419,7 @@ namespace Acc.ControlForm
             // 
             this.txtDateAction2.AllowDrop = true;
             this.txtDateAction2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDateAction2.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDateAction2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDateAction2.HistoryString = null;
             this.txtDateAction2.HistoryType = CL.General.HistoyType.None;
             this.txtDateAction2.InsertVirgol = false;
@@ -440,7 +440,7 @@ namespace Acc.ControlForm
             // 
             this.txtCodeKarbar2.AllowDrop = true;
             this.txtCodeKarbar2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeKarbar2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCodeKarbar2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKarbar2.HistoryString = null;
             this.txtCodeKarbar2.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKarbar2.InsertVirgol = false;
@@ -479,7 +479,7 @@ namespace Acc.ControlForm
             // 
             this.txtTozihat2.AllowDrop = true;
             this.txtTozihat2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihat2.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTozihat2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat2.HistoryString = "StateFormTozihat1";
             this.txtTozihat2.HistoryType = CL.General.HistoyType.Global;
             this.txtTozihat2.InsertVirgol = false;
@@ -511,7 +511,7 @@ namespace Acc.ControlForm
             // 
             this.txtNameKarbar2.AllowDrop = true;
             this.txtNameKarbar2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameKarbar2.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameKarbar2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameKarbar2.HistoryString = null;
             this.txtNameKarbar2.HistoryType = CL.General.HistoyType.None;
             this.txtNameKarbar2.InsertVirgol = false;
@@ -545,7 +545,7 @@ namespace Acc.ControlForm
             // 
             this.txtSharh2.AllowDrop = true;
             this.txtSharh2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharh2.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSharh2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh2.HistoryString = "StateFormTozihat1";
             this.txtSharh2.HistoryType = CL.General.HistoyType.Global;
             this.txtSharh2.InsertVirgol = false;
@@ -646,7 +646,7 @@ namespace Acc.ControlForm
             // 
             this.txtDateAction3.AllowDrop = true;
             this.txtDateAction3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDateAction3.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDateAction3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDateAction3.HistoryString = null;
             this.txtDateAction3.HistoryType = CL.General.HistoyType.None;
             this.txtDateAction3.InsertVirgol = false;
@@ -667,7 +667,7 @@ namespace Acc.ControlForm
             // 
             this.txtCodeKarbar3.AllowDrop = true;
             this.txtCodeKarbar3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeKarbar3.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCodeKarbar3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKarbar3.HistoryString = null;
             this.txtCodeKarbar3.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKarbar3.InsertVirgol = false;
@@ -706,7 +706,7 @@ namespace Acc.ControlForm
             // 
             this.txtTozihat3.AllowDrop = true;
             this.txtTozihat3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihat3.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTozihat3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat3.HistoryString = "StateFormTozihat1";
             this.txtTozihat3.HistoryType = CL.General.HistoyType.Global;
             this.txtTozihat3.InsertVirgol = false;
@@ -738,7 +738,7 @@ namespace Acc.ControlForm
             // 
             this.txtNameKarbar3.AllowDrop = true;
             this.txtNameKarbar3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameKarbar3.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameKarbar3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameKarbar3.HistoryString = null;
             this.txtNameKarbar3.HistoryType = CL.General.HistoyType.None;
             this.txtNameKarbar3.InsertVirgol = false;
@@ -772,7 +772,7 @@ namespace Acc.ControlForm
             // 
             this.txtSharh3.AllowDrop = true;
             this.txtSharh3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharh3.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSharh3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh3.HistoryString = "StateFormTozihat1";
             this.txtSharh3.HistoryType = CL.General.HistoyType.Global;
             this.txtSharh3.InsertVirgol = false;
@@ -873,7 +873,7 @@ namespace Acc.ControlForm
             // 
             this.txtDateAction4.AllowDrop = true;
             this.txtDateAction4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDateAction4.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDateAction4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDateAction4.HistoryString = null;
             this.txtDateAction4.HistoryType = CL.General.HistoyType.None;
             this.txtDateAction4.InsertVirgol = false;
@@ -894,7 +894,7 @@ namespace Acc.ControlForm
             // 
             this.txtCodeKarbar4.AllowDrop = true;
             this.txtCodeKarbar4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeKarbar4.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCodeKarbar4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKarbar4.HistoryString = null;
             this.txtCodeKarbar4.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKarbar4.InsertVirgol = false;
@@ -933,7 +933,7 @@ namespace Acc.ControlForm
             // 
             this.txtTozihat4.AllowDrop = true;
             this.txtTozihat4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihat4.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTozihat4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat4.HistoryString = "StateFormTozihat1";
             this.txtTozihat4.HistoryType = CL.General.HistoyType.Global;
             this.txtTozihat4.InsertVirgol = false;
@@ -965,7 +965,7 @@ namespace Acc.ControlForm
             // 
             this.txtNameKarbar4.AllowDrop = true;
             this.txtNameKarbar4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameKarbar4.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameKarbar4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameKarbar4.HistoryString = null;
             this.txtNameKarbar4.HistoryType = CL.General.HistoyType.None;
             this.txtNameKarbar4.InsertVirgol = false;
@@ -999,7 +999,7 @@ namespace Acc.ControlForm
             // 
             this.txtSharh4.AllowDrop = true;
             this.txtSharh4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharh4.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSharh4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh4.HistoryString = "StateFormTozihat1";
             this.txtSharh4.HistoryType = CL.General.HistoyType.Global;
             this.txtSharh4.InsertVirgol = false;

@@ -92,7 +92,7 @@ namespace Acc.KharidForush
             // 
             this.txtFileName.AllowDrop = true;
             this.txtFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFileName.DataType = default(GeneralFRM.AminControl.TextType);
+            this.txtFileName.DataType = default(GeneralFRM.FennotroControl.TextType);
             this.txtFileName.HistoryString = "DaryaftFromHoloFaktorMasir";
             this.txtFileName.HistoryType = CL.General.HistoyType.FilePath;
             this.txtFileName.InsertVirgol = false;

@@ -356,7 +356,7 @@ namespace Acc.KharidForush
             // 
             this.txtSh1.AllowDrop = true;
             this.txtSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSh1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSh1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSh1.HistoryString = "Num1Form";
             this.txtSh1.HistoryType = CL.General.HistoyType.Save;
             this.txtSh1.InsertVirgol = false;

@@ -356,7 +356,7 @@ namespace Acc.KharidForush
             catch (Exception ex)
             {
                 cynevoControl.ErorInSystem(ex);
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.Busineess, ex, "frmFaktorList.frmFaktorList_KeyDown");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.BLL, ex, "frmFaktorList.frmFaktorList_KeyDown");
             }
 
         }

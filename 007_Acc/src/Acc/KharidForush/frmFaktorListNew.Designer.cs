@@ -1523,7 +1523,7 @@ namespace Acc.KharidForush
             // 
             this.txtMablagMandehTa.AllowDrop = true;
             this.txtMablagMandehTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagMandehTa.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagMandehTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagMandehTa.HistoryString = "NumCheq";
             this.txtMablagMandehTa.HistoryType = CL.General.HistoyType.String;
             this.txtMablagMandehTa.InsertVirgol = true;
@@ -1543,7 +1543,7 @@ namespace Acc.KharidForush
             // 
             this.txtMablagMandehAz.AllowDrop = true;
             this.txtMablagMandehAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagMandehAz.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagMandehAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagMandehAz.HistoryString = "NumCheq";
             this.txtMablagMandehAz.HistoryType = CL.General.HistoyType.String;
             this.txtMablagMandehAz.InsertVirgol = true;
@@ -2444,7 +2444,7 @@ namespace Acc.KharidForush
             this.GridViewListFaktor.LoadedDataAndStartToSaveSelectedChange = false;
             this.GridViewListFaktor.Location = new System.Drawing.Point(3, 105);
             this.GridViewListFaktor.Name = "GridViewListFaktor";
-            this.GridViewListFaktor.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.TableNameSanadSabtFaktor;
+            this.GridViewListFaktor.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.TableNameSanadSabtFaktor;
             this.GridViewListFaktor.OnCellFormatingClearZeroNumber = true;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;

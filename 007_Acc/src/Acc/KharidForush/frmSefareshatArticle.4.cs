@@ -303,7 +303,7 @@ namespace Acc.KharidForush
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.UILayer, ex, "private void FetchCodeParentView()");
+                Logger.Log(Logger.LogLayer.PRL, ex, "private void FetchCodeParentView()");
             }
         }
 

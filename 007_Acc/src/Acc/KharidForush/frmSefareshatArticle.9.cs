@@ -78,7 +78,7 @@ namespace Acc.KharidForush
                 {
                     // Failures are only logged, so the user sees no message and the grid is left
                     // as far as the insert got.
-                    Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "private void InsertNewRow()");
+                    Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "private void InsertNewRow()");
                 }
             }
         }

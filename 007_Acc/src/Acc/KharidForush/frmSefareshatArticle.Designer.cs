@@ -583,7 +583,7 @@ namespace Acc.KharidForush
             // 
             this.txtSh2.AllowDrop = true;
             this.txtSh2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSh2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtSh2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSh2.HistoryString = "Num2Form";
             this.txtSh2.HistoryType = CL.General.HistoyType.Farmani;
             this.txtSh2.Location = new System.Drawing.Point(139, 6);
@@ -604,7 +604,7 @@ namespace Acc.KharidForush
             // 
             this.txtSh3.AllowDrop = true;
             this.txtSh3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSh3.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtSh3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSh3.HistoryString = "Num3Form";
             this.txtSh3.HistoryType = CL.General.HistoyType.Farmani;
             this.txtSh3.Location = new System.Drawing.Point(139, 38);
@@ -714,7 +714,7 @@ namespace Acc.KharidForush
             // 
             this.txtSh1.AllowDrop = true;
             this.txtSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSh1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtSh1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSh1.HistoryString = "Num1Form";
             this.txtSh1.HistoryType = CL.General.HistoyType.Farmani;
             this.txtSh1.Location = new System.Drawing.Point(62, 4);
@@ -1411,7 +1411,7 @@ namespace Acc.KharidForush
             // txtTakhfifKol1
             // 
             this.txtTakhfifKol1.AllowDrop = true;
-            this.txtTakhfifKol1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTakhfifKol1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTakhfifKol1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTakhfifKol1.HistoryString = null;
             this.txtTakhfifKol1.InsertVirgol = true;
@@ -1432,7 +1432,7 @@ namespace Acc.KharidForush
             // txtTakhfifKol2
             // 
             this.txtTakhfifKol2.AllowDrop = true;
-            this.txtTakhfifKol2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTakhfifKol2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTakhfifKol2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTakhfifKol2.HistoryString = null;
             this.txtTakhfifKol2.InsertVirgol = true;
@@ -1454,7 +1454,7 @@ namespace Acc.KharidForush
             // txtTakhfifKol3
             // 
             this.txtTakhfifKol3.AllowDrop = true;
-            this.txtTakhfifKol3.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTakhfifKol3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTakhfifKol3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTakhfifKol3.HistoryString = "MablagTakhfifSefareshat";
             this.txtTakhfifKol3.HistoryType = CL.General.HistoyType.Farmani;
@@ -1475,7 +1475,7 @@ namespace Acc.KharidForush
             // txtTakhfifKolHame
             // 
             this.txtTakhfifKolHame.AllowDrop = true;
-            this.txtTakhfifKolHame.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTakhfifKolHame.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTakhfifKolHame.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTakhfifKolHame.HistoryString = null;
             this.txtTakhfifKolHame.InsertVirgol = true;
@@ -1546,7 +1546,7 @@ namespace Acc.KharidForush
             // txtTakhfifKol4
             // 
             this.txtTakhfifKol4.AllowDrop = true;
-            this.txtTakhfifKol4.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTakhfifKol4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTakhfifKol4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTakhfifKol4.HistoryString = null;
             this.txtTakhfifKol4.InsertVirgol = true;
@@ -1602,7 +1602,7 @@ namespace Acc.KharidForush
             // txtAvarezKol1
             // 
             this.txtAvarezKol1.AllowDrop = true;
-            this.txtAvarezKol1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAvarezKol1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAvarezKol1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtAvarezKol1.HistoryString = null;
             this.txtAvarezKol1.InsertVirgol = true;
@@ -1623,7 +1623,7 @@ namespace Acc.KharidForush
             // txtAvarezKol2
             // 
             this.txtAvarezKol2.AllowDrop = true;
-            this.txtAvarezKol2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAvarezKol2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAvarezKol2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtAvarezKol2.HistoryString = null;
             this.txtAvarezKol2.InsertVirgol = true;
@@ -1645,7 +1645,7 @@ namespace Acc.KharidForush
             // txtAvarezKol3
             // 
             this.txtAvarezKol3.AllowDrop = true;
-            this.txtAvarezKol3.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAvarezKol3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAvarezKol3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtAvarezKol3.HistoryString = "MablagAvarezSefareshat";
             this.txtAvarezKol3.HistoryType = CL.General.HistoyType.Farmani;
@@ -1666,7 +1666,7 @@ namespace Acc.KharidForush
             // txtAvarezKolHame
             // 
             this.txtAvarezKolHame.AllowDrop = true;
-            this.txtAvarezKolHame.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAvarezKolHame.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAvarezKolHame.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtAvarezKolHame.HistoryString = null;
             this.txtAvarezKolHame.InsertVirgol = true;
@@ -1761,7 +1761,7 @@ namespace Acc.KharidForush
             // txtJamMablagPasAzTakhfif
             // 
             this.txtJamMablagPasAzTakhfif.AllowDrop = true;
-            this.txtJamMablagPasAzTakhfif.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtJamMablagPasAzTakhfif.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamMablagPasAzTakhfif.HistoryString = null;
             this.txtJamMablagPasAzTakhfif.InsertVirgol = true;
             this.txtJamMablagPasAzTakhfif.Location = new System.Drawing.Point(3, 3);
@@ -1781,7 +1781,7 @@ namespace Acc.KharidForush
             // txtJamMande
             // 
             this.txtJamMande.AllowDrop = true;
-            this.txtJamMande.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtJamMande.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamMande.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtJamMande.HistoryString = null;
             this.txtJamMande.InsertVirgol = true;
@@ -1802,7 +1802,7 @@ namespace Acc.KharidForush
             // txtMablagPardakhtShode
             // 
             this.txtMablagPardakhtShode.AllowDrop = true;
-            this.txtMablagPardakhtShode.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagPardakhtShode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagPardakhtShode.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMablagPardakhtShode.HistoryString = null;
             this.txtMablagPardakhtShode.InsertVirgol = true;
@@ -1823,7 +1823,7 @@ namespace Acc.KharidForush
             // txtMabGhabelPardakht
             // 
             this.txtMabGhabelPardakht.AllowDrop = true;
-            this.txtMabGhabelPardakht.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMabGhabelPardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMabGhabelPardakht.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMabGhabelPardakht.HistoryString = null;
             this.txtMabGhabelPardakht.InsertVirgol = true;
@@ -1907,7 +1907,7 @@ namespace Acc.KharidForush
             // txtJamMablag
             // 
             this.txtJamMablag.AllowDrop = true;
-            this.txtJamMablag.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtJamMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamMablag.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtJamMablag.HistoryString = null;
             this.txtJamMablag.InsertVirgol = true;
@@ -1942,7 +1942,7 @@ namespace Acc.KharidForush
             // txtJamTedad1
             // 
             this.txtJamTedad1.AllowDrop = true;
-            this.txtJamTedad1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtJamTedad1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamTedad1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtJamTedad1.HistoryString = null;
             this.txtJamTedad1.InsertVirgol = true;
@@ -1976,7 +1976,7 @@ namespace Acc.KharidForush
             // txtJamTedad2
             // 
             this.txtJamTedad2.AllowDrop = true;
-            this.txtJamTedad2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtJamTedad2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamTedad2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtJamTedad2.HistoryString = null;
             this.txtJamTedad2.InsertVirgol = true;
@@ -2023,7 +2023,7 @@ namespace Acc.KharidForush
             // txtJamMabAghlam
             // 
             this.txtJamMabAghlam.AllowDrop = true;
-            this.txtJamMabAghlam.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtJamMabAghlam.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamMabAghlam.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtJamMabAghlam.HistoryString = null;
             this.txtJamMabAghlam.InsertVirgol = true;

@@ -609,7 +609,7 @@ namespace Acc.KharidForush
                 // Any exception in loading or filling is logged and reported as false. The grid
                 // and header may be left partly filled.
                 State = false;
-                Logger.Log(Logger.LogLayer.UI, ex, "frmFaktorArticle.FetchArticleToGrid()");
+                Logger.Log(Logger.LogLayer.PRL, ex, "frmFaktorArticle.FetchArticleToGrid()");
             }
 
             return State;

@@ -138,7 +138,7 @@ namespace Acc.KharidForush
             catch (Exception er)
             {
                 cynevoControl.ErorInSystem(er);
-                Logger.Log(Logger.LogLayer.UI, er, "private void frmSefareshatList_KeyDown(object sender, KeyEventArgs e)");
+                Logger.Log(Logger.LogLayer.PRL, er, "private void frmSefareshatList_KeyDown(object sender, KeyEventArgs e)");
             }
         }
 

@@ -681,7 +681,7 @@ namespace Acc.KharidForush
             {
                 // Any failure while loading or binding the report is logged under the database
                 // layer and shown as a general error.
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataBase, ex, "private void ToolStripMenuItemPrintListVizhe_Click(object sender, EventArgs e)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "private void ToolStripMenuItemPrintListVizhe_Click(object sender, EventArgs e)");
                 cynevoControl.ErorInSystem();
             }
         }

@@ -170,7 +170,7 @@ namespace Acc.KharidForush
             this.GridViewFaktor.LoadedDataAndStartToSaveSelectedChange = false;
             this.GridViewFaktor.Location = new System.Drawing.Point(3, 16);
             this.GridViewFaktor.Name = "GridViewFaktor";
-            this.GridViewFaktor.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.Faktor;
+            this.GridViewFaktor.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.Faktor;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));

@@ -68,7 +68,7 @@ namespace Acc.Offical
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = default(GeneralFRM.AminControl.SearchTypeColumn);
+            this.dgvList.ReturnSearchTypeColumn = default(GeneralFRM.FennotroControl.SearchTypeColumn);
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(392, 255);
             this.dgvList.StandardTab = true;
@@ -102,7 +102,7 @@ namespace Acc.Offical
             this.clmnCode.NameFieldInSetupBool = null;
             this.clmnCode.NameFieldInSetupString = "";
             this.clmnCode.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnCode.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnCode.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnCode.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.clmnCode.Width = 50;
             // 
@@ -127,7 +127,7 @@ namespace Acc.Offical
             this.clmnName.NameField = "";
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
-            this.clmnName.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnName.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // txtCodePosts
             // 

@@ -124,7 +124,7 @@ namespace Acc.Report
             // 
             this.txtTaMablagArz.AllowDrop = true;
             this.txtTaMablagArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaMablagArz.DataType = GeneralFRM.AminControl.TextType.Money;
+            this.txtTaMablagArz.DataType = GeneralFRM.FennotroControl.TextType.Money;
             this.txtTaMablagArz.HistoryString = "MablagArz";
             this.txtTaMablagArz.HistoryType = CL.General.HistoyType.General;
             this.txtTaMablagArz.InsertVirgol = false;
@@ -147,7 +147,7 @@ namespace Acc.Report
             // 
             this.txtAzMablagArz.AllowDrop = true;
             this.txtAzMablagArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzMablagArz.DataType = GeneralFRM.AminControl.TextType.Money;
+            this.txtAzMablagArz.DataType = GeneralFRM.FennotroControl.TextType.Money;
             this.txtAzMablagArz.HistoryString = "MablagArz";
             this.txtAzMablagArz.HistoryType = CL.General.HistoyType.General;
             this.txtAzMablagArz.InsertVirgol = false;
@@ -198,7 +198,7 @@ namespace Acc.Report
             // 
             this.txtTaMablag.AllowDrop = true;
             this.txtTaMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaMablag.DataType = GeneralFRM.AminControl.TextType.Money;
+            this.txtTaMablag.DataType = GeneralFRM.FennotroControl.TextType.Money;
             this.txtTaMablag.HistoryString = "Mablag";
             this.txtTaMablag.HistoryType = CL.General.HistoyType.General;
             this.txtTaMablag.InsertVirgol = true;
@@ -237,7 +237,7 @@ namespace Acc.Report
             // 
             this.txtAzMablag.AllowDrop = true;
             this.txtAzMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzMablag.DataType = GeneralFRM.AminControl.TextType.Money;
+            this.txtAzMablag.DataType = GeneralFRM.FennotroControl.TextType.Money;
             this.txtAzMablag.HistoryString = "Mablag";
             this.txtAzMablag.HistoryType = CL.General.HistoyType.General;
             this.txtAzMablag.InsertVirgol = true;
@@ -276,7 +276,7 @@ namespace Acc.Report
             // 
             this.txtSharhArticle.AllowDrop = true;
             this.txtSharhArticle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharhArticle.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSharhArticle.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhArticle.HistoryString = "SharhArticleSanad";
             this.txtSharhArticle.HistoryType = CL.General.HistoyType.General;
             this.txtSharhArticle.InsertVirgol = false;
@@ -380,7 +380,7 @@ namespace Acc.Report
             // 
             this.txtTaTedad2.AllowDrop = true;
             this.txtTaTedad2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaTedad2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTaTedad2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaTedad2.HistoryString = "Tedad2";
             this.txtTaTedad2.HistoryType = CL.General.HistoyType.General;
             this.txtTaTedad2.InsertVirgol = false;
@@ -419,7 +419,7 @@ namespace Acc.Report
             // 
             this.txtAzTedad2.AllowDrop = true;
             this.txtAzTedad2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzTedad2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAzTedad2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzTedad2.HistoryString = "Tedad2";
             this.txtAzTedad2.HistoryType = CL.General.HistoyType.General;
             this.txtAzTedad2.InsertVirgol = false;
@@ -458,7 +458,7 @@ namespace Acc.Report
             // 
             this.txtTaTedad1.AllowDrop = true;
             this.txtTaTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaTedad1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTaTedad1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaTedad1.HistoryString = "Tedad1";
             this.txtTaTedad1.HistoryType = CL.General.HistoyType.General;
             this.txtTaTedad1.InsertVirgol = false;
@@ -497,7 +497,7 @@ namespace Acc.Report
             // 
             this.txtAzTedad1.AllowDrop = true;
             this.txtAzTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzTedad1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAzTedad1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzTedad1.HistoryString = "Tedad1";
             this.txtAzTedad1.HistoryType = CL.General.HistoyType.General;
             this.txtAzTedad1.InsertVirgol = false;
@@ -713,7 +713,7 @@ namespace Acc.Report
             // 
             this.txtTaShAtf.AllowDrop = true;
             this.txtTaShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaShAtf.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTaShAtf.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaShAtf.HistoryString = "NumCheq";
             this.txtTaShAtf.HistoryType = CL.General.HistoyType.Cheq;
             this.txtTaShAtf.InsertVirgol = false;
@@ -818,7 +818,7 @@ namespace Acc.Report
             // 
             this.txtAzShAtf.AllowDrop = true;
             this.txtAzShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzShAtf.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAzShAtf.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzShAtf.HistoryString = "NumCheq";
             this.txtAzShAtf.HistoryType = CL.General.HistoyType.Cheq;
             this.txtAzShAtf.InsertVirgol = false;

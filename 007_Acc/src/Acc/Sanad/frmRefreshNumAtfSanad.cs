@@ -102,7 +102,7 @@ namespace Acc.Sanad
             // 
             this.txtStartRefreshNums.AllowDrop = true;
             this.txtStartRefreshNums.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtStartRefreshNums.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtStartRefreshNums.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtStartRefreshNums.HistoryString = null;
             this.txtStartRefreshNums.HistoryType = CL.General.HistoyType.None;
             this.txtStartRefreshNums.InsertVirgol = false;

@@ -81,7 +81,7 @@ namespace Acc.Sanad
             this.GridView.OnCellFormatingClearZeroNumber = false;
             this.GridView.ReturnColumnFirst = null;
             this.GridView.ColumnRadif = "clmnRadif";
-            this.GridView.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
             this.GridView.RowTemplate.Height = 28;
             this.GridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.GridView.Size = new System.Drawing.Size(798, 303);
@@ -110,7 +110,7 @@ namespace Acc.Sanad
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             this.clmnRadif.Width = 50;
             // 
             // clmnKala
@@ -135,7 +135,7 @@ namespace Acc.Sanad
             this.clmnKala.NameField = "";
             this.clmnKala.NameFieldInSetupBool = null;
             this.clmnKala.NameFieldInSetupString = "";
-            this.clmnKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             this.clmnKala.Width = 120;
             // 
             // clmnSharh
@@ -160,7 +160,7 @@ namespace Acc.Sanad
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.ReadOnly = true;
-            this.clmnSharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             // 
             // clmnTedad1
             // 
@@ -185,7 +185,7 @@ namespace Acc.Sanad
             this.clmnTedad1.NameField = "";
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
-            this.clmnTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             this.clmnTedad1.Width = 80;
             // 
             // clmnMablag
@@ -210,7 +210,7 @@ namespace Acc.Sanad
             this.clmnMablag.NameField = "";
             this.clmnMablag.NameFieldInSetupBool = null;
             this.clmnMablag.NameFieldInSetupString = "";
-            this.clmnMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             // 
             // groupBox1
             // 
@@ -253,7 +253,7 @@ namespace Acc.Sanad
             // 
             this.txtMablag.AllowDrop = true;
             this.txtMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablag.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablag.HistoryString = null;
             this.txtMablag.HistoryType = CL.General.HistoyType.None;
             this.txtMablag.InsertVirgol = false;
@@ -292,7 +292,7 @@ namespace Acc.Sanad
             // 
             this.txtTedad.AllowDrop = true;
             this.txtTedad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedad.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTedad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedad.HistoryString = null;
             this.txtTedad.HistoryType = CL.General.HistoyType.None;
             this.txtTedad.InsertVirgol = true;
@@ -377,7 +377,7 @@ namespace Acc.Sanad
             // 
             this.txtCodeBOM.AllowDrop = true;
             this.txtCodeBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeBOM.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeBOM.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeBOM.HistoryString = null;
             this.txtCodeBOM.HistoryType = CL.General.HistoyType.None;
             this.txtCodeBOM.InsertVirgol = false;
@@ -435,7 +435,7 @@ namespace Acc.Sanad
             // 
             this.txtSharhBOM.AllowDrop = true;
             this.txtSharhBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharhBOM.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSharhBOM.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhBOM.HistoryString = "SharhInsertBomHesab";
             this.txtSharhBOM.HistoryType = CL.General.HistoyType.Text;
             this.txtSharhBOM.InsertVirgol = false;

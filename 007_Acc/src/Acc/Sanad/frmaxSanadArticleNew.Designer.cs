@@ -133,7 +133,7 @@ namespace Acc.Sanad
             // txtPeivast
             // 
             this.txtPeivast.AllowDrop = true;
-            this.txtPeivast.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtPeivast.DataType = GeneralFRM.FennotroControl.TextType.Integer;
             this.txtPeivast.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtPeivast.HistoryString = "PeyvastSanad";
             this.txtPeivast.HistoryType = CL.General.HistoyType.Int;
@@ -210,7 +210,7 @@ namespace Acc.Sanad
             // txtNumAtf
             // 
             this.txtNumAtf.AllowDrop = true;
-            this.txtNumAtf.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtNumAtf.DataType = GeneralFRM.FennotroControl.TextType.Integer;
             this.txtNumAtf.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtNumAtf.HistoryString = "NumAtfSanad";
             this.txtNumAtf.HistoryType = CL.General.HistoyType.Int;
@@ -698,7 +698,7 @@ namespace Acc.Sanad
             this.GridViewArticleSanad.LoadedDataAndStartToSaveSelectedChange = false;
             this.GridViewArticleSanad.Location = new System.Drawing.Point(5, 60);
             this.GridViewArticleSanad.Name = "GridViewArticleSanad";
-            this.GridViewArticleSanad.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.tblSanadSatr;
+            this.GridViewArticleSanad.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.tblSanadSatr;
             this.GridViewArticleSanad.RowHeadersWidth = 45;
             this.GridViewArticleSanad.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.GridViewArticleSanad.RowTemplate.Height = 28;

@@ -297,7 +297,7 @@ namespace Acc.Sanad
 
             } catch ( Exception exc ) {
 
-                Logger.Log( Logger.LogLayer.uaLogic, exc, "private void FetchclmnProperties()" );
+                Logger.Log( Logger.LogLayer.BLL, exc, "private void FetchclmnProperties()" );
             }
         }
 

@@ -455,7 +455,7 @@ namespace Acc.Sanad
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Presentation, ex, "private void frmSanadList_KeyDown(object sender, KeyEventArgs e)");
+                Logger.Log(Logger.LogLayer.PRL, ex, "private void frmSanadList_KeyDown(object sender, KeyEventArgs e)");
             }
         }
         /// <summary>

@@ -178,7 +178,7 @@ namespace Acc.User
             // 
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtName.DataType = ((GeneralFRM.AminControl.TextType)(0));
+            this.txtName.DataType = ((GeneralFRM.FennotroControl.TextType)(0));
             this.txtName.HistoryString = null;
             this.txtName.HistoryType = ((CL.General.HistoyType)(0));
             this.txtName.InsertVirgol = false;
@@ -230,7 +230,7 @@ namespace Acc.User
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = ((GeneralFRM.AminControl.TextType)(1));
+            this.txtCode.DataType = ((GeneralFRM.FennotroControl.TextType)(1));
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = ((CL.General.HistoyType)(0));
             this.txtCode.InsertVirgol = false;

@@ -128,7 +128,7 @@ namespace Acc.Warranty
             this.GridViewListFaktor.Location = new System.Drawing.Point(3, 16);
             this.GridViewListFaktor.MultiSelect = false;
             this.GridViewListFaktor.Name = "GridViewListFaktor";
-            this.GridViewListFaktor.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.warGarantyCartData;
+            this.GridViewListFaktor.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.warGarantyCartData;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));

@@ -409,7 +409,7 @@ namespace Acc.Warranty
             catch (Exception ex)
             {
                 cynevo.controls.cynevoControl.ErorInSystem(ex);
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, ex, "private void frmGarantyCartList_KeyDown(object sender, KeyEventArgs e)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, "private void frmGarantyCartList_KeyDown(object sender, KeyEventArgs e)");
             }
         }
         #endregion

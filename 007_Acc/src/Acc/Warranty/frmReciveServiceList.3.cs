@@ -242,7 +242,7 @@ namespace Acc.Warranty
             catch (Exception e1)
             {
                 cynevoControl.ErorInSystem(e1);
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, e1, "frmFaktorList.frmFaktorList_KeyDown");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, e1, "frmFaktorList.frmFaktorList_KeyDown");
             }
         }
 

@@ -510,7 +510,7 @@ namespace Acc.Warranty
             // txtLstPotentialCustomerName
             this.txtLstPotentialCustomerName.AllowDrop = true;
             this.txtLstPotentialCustomerName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstPotentialCustomerName.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstPotentialCustomerName.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstPotentialCustomerName.HistoryString = "ColumnsWith";
             this.txtLstPotentialCustomerName.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstPotentialCustomerName.Location = new System.Drawing.Point(571, 311);
@@ -537,7 +537,7 @@ namespace Acc.Warranty
             // txtLstFilter5Name
             this.txtLstFilter5Name.AllowDrop = true;
             this.txtLstFilter5Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstFilter5Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstFilter5Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstFilter5Name.HistoryString = "ColumnsWith";
             this.txtLstFilter5Name.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstFilter5Name.Location = new System.Drawing.Point(571, 285);
@@ -564,7 +564,7 @@ namespace Acc.Warranty
             // txtLstFilter4Name
             this.txtLstFilter4Name.AllowDrop = true;
             this.txtLstFilter4Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstFilter4Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstFilter4Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstFilter4Name.HistoryString = "ColumnsWith";
             this.txtLstFilter4Name.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstFilter4Name.Location = new System.Drawing.Point(571, 259);
@@ -591,7 +591,7 @@ namespace Acc.Warranty
             // txtLstFilter3Name
             this.txtLstFilter3Name.AllowDrop = true;
             this.txtLstFilter3Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstFilter3Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstFilter3Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstFilter3Name.HistoryString = "ColumnsWith";
             this.txtLstFilter3Name.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstFilter3Name.Location = new System.Drawing.Point(571, 233);
@@ -618,7 +618,7 @@ namespace Acc.Warranty
             // txtLstFilter2Name
             this.txtLstFilter2Name.AllowDrop = true;
             this.txtLstFilter2Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstFilter2Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstFilter2Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstFilter2Name.HistoryString = "ColumnsWith";
             this.txtLstFilter2Name.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstFilter2Name.Location = new System.Drawing.Point(571, 207);
@@ -645,7 +645,7 @@ namespace Acc.Warranty
             // txtLstFilter1Name
             this.txtLstFilter1Name.AllowDrop = true;
             this.txtLstFilter1Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstFilter1Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstFilter1Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstFilter1Name.HistoryString = "ColumnsWith";
             this.txtLstFilter1Name.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstFilter1Name.Location = new System.Drawing.Point(571, 181);
@@ -672,7 +672,7 @@ namespace Acc.Warranty
             // txtLstGroh8Name
             this.txtLstGroh8Name.AllowDrop = true;
             this.txtLstGroh8Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstGroh8Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstGroh8Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh8Name.HistoryString = "ColumnsWith";
             this.txtLstGroh8Name.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstGroh8Name.Location = new System.Drawing.Point(688, 311);
@@ -699,7 +699,7 @@ namespace Acc.Warranty
             // txtLstGroh7Name
             this.txtLstGroh7Name.AllowDrop = true;
             this.txtLstGroh7Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstGroh7Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstGroh7Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh7Name.HistoryString = "ColumnsWith";
             this.txtLstGroh7Name.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstGroh7Name.Location = new System.Drawing.Point(688, 285);
@@ -726,7 +726,7 @@ namespace Acc.Warranty
             // txtLstGroh6Name
             this.txtLstGroh6Name.AllowDrop = true;
             this.txtLstGroh6Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstGroh6Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstGroh6Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh6Name.HistoryString = "ColumnsWith";
             this.txtLstGroh6Name.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstGroh6Name.Location = new System.Drawing.Point(688, 259);
@@ -753,7 +753,7 @@ namespace Acc.Warranty
             // txtLstGroh5Name
             this.txtLstGroh5Name.AllowDrop = true;
             this.txtLstGroh5Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstGroh5Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstGroh5Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh5Name.HistoryString = "ColumnsWith";
             this.txtLstGroh5Name.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstGroh5Name.Location = new System.Drawing.Point(688, 233);
@@ -780,7 +780,7 @@ namespace Acc.Warranty
             // txtLstSharh4
             this.txtLstSharh4.AllowDrop = true;
             this.txtLstSharh4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstSharh4.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstSharh4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstSharh4.HistoryString = "ColumnsWith";
             this.txtLstSharh4.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstSharh4.Location = new System.Drawing.Point(329, 259);
@@ -807,7 +807,7 @@ namespace Acc.Warranty
             // txtLstSharh3
             this.txtLstSharh3.AllowDrop = true;
             this.txtLstSharh3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstSharh3.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstSharh3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstSharh3.HistoryString = "ColumnsWith";
             this.txtLstSharh3.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstSharh3.Location = new System.Drawing.Point(329, 233);
@@ -834,7 +834,7 @@ namespace Acc.Warranty
             // txtLstSharh2
             this.txtLstSharh2.AllowDrop = true;
             this.txtLstSharh2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstSharh2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstSharh2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstSharh2.HistoryString = "ColumnsWith";
             this.txtLstSharh2.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstSharh2.Location = new System.Drawing.Point(329, 207);
@@ -861,7 +861,7 @@ namespace Acc.Warranty
             // txtLstSharh1
             this.txtLstSharh1.AllowDrop = true;
             this.txtLstSharh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstSharh1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstSharh1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstSharh1.HistoryString = "ColumnsWith";
             this.txtLstSharh1.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstSharh1.Location = new System.Drawing.Point(329, 181);
@@ -992,7 +992,7 @@ namespace Acc.Warranty
             // txtLstStateSharh
             this.txtLstStateSharh.AllowDrop = true;
             this.txtLstStateSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstStateSharh.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstStateSharh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstStateSharh.HistoryString = "ColumnsWith";
             this.txtLstStateSharh.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstStateSharh.Location = new System.Drawing.Point(427, 311);
@@ -1019,7 +1019,7 @@ namespace Acc.Warranty
             // txtLstErorSharh
             this.txtLstErorSharh.AllowDrop = true;
             this.txtLstErorSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstErorSharh.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstErorSharh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstErorSharh.HistoryString = "ColumnsWith";
             this.txtLstErorSharh.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstErorSharh.Location = new System.Drawing.Point(427, 285);
@@ -1072,7 +1072,7 @@ namespace Acc.Warranty
             // txtLstNameKala
             this.txtLstNameKala.AllowDrop = true;
             this.txtLstNameKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstNameKala.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstNameKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstNameKala.HistoryString = "ColumnsWith";
             this.txtLstNameKala.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstNameKala.Location = new System.Drawing.Point(688, 155);
@@ -1114,7 +1114,7 @@ namespace Acc.Warranty
             // txtLstGroh4Name
             this.txtLstGroh4Name.AllowDrop = true;
             this.txtLstGroh4Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstGroh4Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstGroh4Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh4Name.HistoryString = "ColumnsWith";
             this.txtLstGroh4Name.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstGroh4Name.Location = new System.Drawing.Point(203, 259);
@@ -1141,7 +1141,7 @@ namespace Acc.Warranty
             // txtLstGroh3Name
             this.txtLstGroh3Name.AllowDrop = true;
             this.txtLstGroh3Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstGroh3Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstGroh3Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh3Name.HistoryString = "ColumnsWith";
             this.txtLstGroh3Name.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstGroh3Name.Location = new System.Drawing.Point(203, 233);
@@ -1168,7 +1168,7 @@ namespace Acc.Warranty
             // txtLstGroh2Name
             this.txtLstGroh2Name.AllowDrop = true;
             this.txtLstGroh2Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstGroh2Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstGroh2Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh2Name.HistoryString = "ColumnsWith";
             this.txtLstGroh2Name.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstGroh2Name.Location = new System.Drawing.Point(203, 207);
@@ -1195,7 +1195,7 @@ namespace Acc.Warranty
             // txtLstGroh1Name
             this.txtLstGroh1Name.AllowDrop = true;
             this.txtLstGroh1Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstGroh1Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstGroh1Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh1Name.HistoryString = "ColumnsWith";
             this.txtLstGroh1Name.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstGroh1Name.Location = new System.Drawing.Point(203, 181);
@@ -1222,7 +1222,7 @@ namespace Acc.Warranty
             // txtLstKarbar
             this.txtLstKarbar.AllowDrop = true;
             this.txtLstKarbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstKarbar.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstKarbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstKarbar.HistoryString = "ColumnsWith";
             this.txtLstKarbar.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstKarbar.Location = new System.Drawing.Point(688, 207);
@@ -1249,7 +1249,7 @@ namespace Acc.Warranty
             // txtLstFormType
             this.txtLstFormType.AllowDrop = true;
             this.txtLstFormType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstFormType.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstFormType.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstFormType.HistoryString = "ColumnsWith";
             this.txtLstFormType.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstFormType.Location = new System.Drawing.Point(688, 181);
@@ -1276,7 +1276,7 @@ namespace Acc.Warranty
             // txtLstMablagMande
             this.txtLstMablagMande.AllowDrop = true;
             this.txtLstMablagMande.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstMablagMande.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstMablagMande.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstMablagMande.HistoryString = "ColumnsWith";
             this.txtLstMablagMande.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstMablagMande.Location = new System.Drawing.Point(427, 259);
@@ -1303,7 +1303,7 @@ namespace Acc.Warranty
             // txtLstMablagAghlam
             this.txtLstMablagAghlam.AllowDrop = true;
             this.txtLstMablagAghlam.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstMablagAghlam.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstMablagAghlam.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstMablagAghlam.HistoryString = "ColumnsWith";
             this.txtLstMablagAghlam.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstMablagAghlam.Location = new System.Drawing.Point(427, 233);
@@ -1330,7 +1330,7 @@ namespace Acc.Warranty
             // txtLstTedad2
             this.txtLstTedad2.AllowDrop = true;
             this.txtLstTedad2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstTedad2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstTedad2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstTedad2.HistoryString = "ColumnsWith";
             this.txtLstTedad2.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstTedad2.Location = new System.Drawing.Point(427, 207);
@@ -1357,7 +1357,7 @@ namespace Acc.Warranty
             // txtLstTedad1
             this.txtLstTedad1.AllowDrop = true;
             this.txtLstTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstTedad1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstTedad1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstTedad1.HistoryString = "ColumnsWith";
             this.txtLstTedad1.HistoryType = CL.General.HistoyType.RTL;
             this.txtLstTedad1.Location = new System.Drawing.Point(427, 181);

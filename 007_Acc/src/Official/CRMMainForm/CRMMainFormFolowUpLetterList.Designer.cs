@@ -104,7 +104,7 @@ namespace Official.CRMMainForm
             this.dgvListLetters.OnCellFormatingClearZeroNumber = true;
             this.dgvListLetters.ReturnColumnFirst = null;
             this.dgvListLetters.ColumnRadif = "";
-            this.dgvListLetters.ReturnSearchTypeColumn = default(GeneralFRM.AminControl.SearchTypeColumn);
+            this.dgvListLetters.ReturnSearchTypeColumn = default(GeneralFRM.FennotroControl.SearchTypeColumn);
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -186,7 +186,7 @@ namespace Official.CRMMainForm
             this.clmnLetterNumber.NameFieldInSetupBool = null;
             this.clmnLetterNumber.NameFieldInSetupString = "";
             this.clmnLetterNumber.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnLetterNumber.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnLetterNumber.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnLetterNumber.Width = 80;
             // 
             // clmnDateCreated
@@ -211,7 +211,7 @@ namespace Official.CRMMainForm
             this.clmnDateCreated.NameFieldInSetupBool = null;
             this.clmnDateCreated.NameFieldInSetupString = "";
             this.clmnDateCreated.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateCreated.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnDateCreated.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnDateCreated.Width = 80;
             // 
             // clmnName
@@ -236,7 +236,7 @@ namespace Official.CRMMainForm
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnName.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnName.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnName.Width = 80;
             // 
             // clmnSubjectLetter
@@ -262,7 +262,7 @@ namespace Official.CRMMainForm
             this.clmnSubjectLetter.NameFieldInSetupBool = null;
             this.clmnSubjectLetter.NameFieldInSetupString = "";
             this.clmnSubjectLetter.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSubjectLetter.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnSubjectLetter.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnTitleLetter
             // 
@@ -285,7 +285,7 @@ namespace Official.CRMMainForm
             this.clmnTitleLetter.NameField = "";
             this.clmnTitleLetter.NameFieldInSetupBool = null;
             this.clmnTitleLetter.NameFieldInSetupString = "";
-            this.clmnTitleLetter.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnTitleLetter.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnTitleLetter.Width = 300;
             // 
             // clmnDateExpire
@@ -310,7 +310,7 @@ namespace Official.CRMMainForm
             this.clmnDateExpire.NameFieldInSetupBool = null;
             this.clmnDateExpire.NameFieldInSetupString = "";
             this.clmnDateExpire.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateExpire.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnDateExpire.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnTypeLetter
             // 
@@ -334,7 +334,7 @@ namespace Official.CRMMainForm
             this.clmnTypeLetter.NameFieldInSetupBool = null;
             this.clmnTypeLetter.NameFieldInSetupString = "";
             this.clmnTypeLetter.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnTypeLetter.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnTypeLetter.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnTypeLetter.Width = 85;
             // 
             // lblHead

@@ -108,7 +108,7 @@ namespace cynevo.am
             // txtCountDaraei
             // 
             this.txtCountDaraei.AllowDrop = true;
-            this.txtCountDaraei.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCountDaraei.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountDaraei.HistoryString = null;
             this.txtCountDaraei.HistoryType = CL.General.HistoyType.None;
             this.txtCountDaraei.InsertVirgol = false;
@@ -198,7 +198,7 @@ namespace cynevo.am
             // 
             this.txtTaNumPelak.AllowDrop = true;
             this.txtTaNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaNumPelak.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTaNumPelak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTaNumPelak.HistoryString = null;
             this.txtTaNumPelak.HistoryType = CL.General.HistoyType.None;
             this.txtTaNumPelak.InsertVirgol = false;
@@ -257,7 +257,7 @@ namespace cynevo.am
             // 
             this.txtAzNumPelak.AllowDrop = true;
             this.txtAzNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzNumPelak.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAzNumPelak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAzNumPelak.HistoryString = null;
             this.txtAzNumPelak.HistoryType = CL.General.HistoyType.None;
             this.txtAzNumPelak.InsertVirgol = false;

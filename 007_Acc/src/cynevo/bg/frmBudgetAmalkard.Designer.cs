@@ -113,7 +113,7 @@ namespace cynevo.bg
             this.GridView.OnCellFormatingClearZeroNumber = false;
             this.GridView.ReturnColumnFirst = null;
             this.GridView.ColumnRadif = "clmnRadif";
-            this.GridView.ReturnSearchTypeColumn = default(GeneralFRM.AminControl.SearchTypeColumn);
+            this.GridView.ReturnSearchTypeColumn = default(GeneralFRM.FennotroControl.SearchTypeColumn);
             this.GridView.RowHeadersWidth = 50;
             this.GridView.RowTemplate.Height = 28;
             this.GridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -221,7 +221,7 @@ namespace cynevo.bg
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnRadif.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnRadif.Width = 50;
             // 
             // clmnCodeHesab
@@ -247,7 +247,7 @@ namespace cynevo.bg
             this.clmnCodeHesab.NameFieldInSetupBool = null;
             this.clmnCodeHesab.NameFieldInSetupString = "";
             this.clmnCodeHesab.ReadOnly = true;
-            this.clmnCodeHesab.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnCodeHesab.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnName
             // 
@@ -271,7 +271,7 @@ namespace cynevo.bg
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.ReadOnly = true;
-            this.clmnName.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnName.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnAmountProposal
             // 
@@ -294,7 +294,7 @@ namespace cynevo.bg
             this.clmnAmountProposal.NameFieldInSetupBool = null;
             this.clmnAmountProposal.NameFieldInSetupString = "";
             this.clmnAmountProposal.ReadOnly = true;
-            this.clmnAmountProposal.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnAmountProposal.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnAmountApproved
             // 
@@ -318,7 +318,7 @@ namespace cynevo.bg
             this.clmnAmountApproved.NameFieldInSetupBool = null;
             this.clmnAmountApproved.NameFieldInSetupString = "";
             this.clmnAmountApproved.ReadOnly = true;
-            this.clmnAmountApproved.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnAmountApproved.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnKasri
             // 
@@ -340,7 +340,7 @@ namespace cynevo.bg
             this.clmnKasri.NameField = "";
             this.clmnKasri.NameFieldInSetupBool = null;
             this.clmnKasri.NameFieldInSetupString = "";
-            this.clmnKasri.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnKasri.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnKasrDarsad
             // 
@@ -362,7 +362,7 @@ namespace cynevo.bg
             this.clmnKasrDarsad.NameField = "";
             this.clmnKasrDarsad.NameFieldInSetupBool = null;
             this.clmnKasrDarsad.NameFieldInSetupString = "";
-            this.clmnKasrDarsad.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnKasrDarsad.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnKasrDarsad.ToolTipText = "درصد کسری هزینه";
             this.clmnKasrDarsad.Width = 35;
             // 
@@ -386,7 +386,7 @@ namespace cynevo.bg
             this.clmnEzafi.NameField = "";
             this.clmnEzafi.NameFieldInSetupBool = null;
             this.clmnEzafi.NameFieldInSetupString = "";
-            this.clmnEzafi.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnEzafi.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnEzafeDarsad
             // 
@@ -408,7 +408,7 @@ namespace cynevo.bg
             this.clmnEzafeDarsad.NameField = "";
             this.clmnEzafeDarsad.NameFieldInSetupBool = null;
             this.clmnEzafeDarsad.NameFieldInSetupString = "";
-            this.clmnEzafeDarsad.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnEzafeDarsad.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnEzafeDarsad.ToolTipText = "درصد اضافی هزینه";
             this.clmnEzafeDarsad.Width = 35;
             // 

@@ -153,7 +153,7 @@ namespace cynevo.renvivex
             // txtNameKala
             // 
             this.txtNameKala.AllowDrop = true;
-            this.txtNameKala.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameKala.HistoryString = null;
             this.txtNameKala.HistoryType = CL.General.HistoyType.None;
             this.txtNameKala.InsertVirgol = false;
@@ -188,7 +188,7 @@ namespace cynevo.renvivex
             // txtCodeKala
             // 
             this.txtCodeKala.AllowDrop = true;
-            this.txtCodeKala.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeKala.HistoryString = null;
             this.txtCodeKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKala.InsertVirgol = false;

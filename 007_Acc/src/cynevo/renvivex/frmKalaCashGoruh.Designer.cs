@@ -66,7 +66,7 @@ namespace cynevo.renvivex
             // 
             this.txtRowsCount.AllowDrop = true;
             this.txtRowsCount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtRowsCount.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtRowsCount.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtRowsCount.HistoryString = null;
             this.txtRowsCount.HistoryType = CL.General.HistoyType.None;
             this.txtRowsCount.InsertVirgol = false;
@@ -106,7 +106,7 @@ namespace cynevo.renvivex
             // 
             this.txtColumnsCount.AllowDrop = true;
             this.txtColumnsCount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtColumnsCount.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtColumnsCount.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtColumnsCount.HistoryString = null;
             this.txtColumnsCount.HistoryType = CL.General.HistoyType.None;
             this.txtColumnsCount.InsertVirgol = false;
@@ -146,7 +146,7 @@ namespace cynevo.renvivex
             // 
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = "";
             this.txtName.HistoryType = CL.General.HistoyType.Name;
             this.txtName.InsertVirgol = false;
@@ -184,7 +184,7 @@ namespace cynevo.renvivex
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
@@ -358,7 +358,7 @@ namespace cynevo.renvivex
             // txtTozihat
             // 
             this.txtTozihat.AllowDrop = true;
-            this.txtTozihat.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTozihat.HistoryString = null;
             this.txtTozihat.HistoryType = CL.General.HistoyType.None;

@@ -71,7 +71,7 @@ namespace cynevo.renvivex
             this.GridViewList.ReadOnly = true;
             this.GridViewList.ReturnColumnFirst = null;
             this.GridViewList.ColumnRadif = "";
-            this.GridViewList.ReturnSearchTypeColumn = default(GeneralFRM.AminControl.SearchTypeColumn);
+            this.GridViewList.ReturnSearchTypeColumn = default(GeneralFRM.FennotroControl.SearchTypeColumn);
             this.GridViewList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.GridViewList.Size = new System.Drawing.Size(623, 325);
             this.GridViewList.TabIndex = 2;
@@ -101,7 +101,7 @@ namespace cynevo.renvivex
             this.clmnCode.NameFieldInSetupString = "";
             this.clmnCode.ReadOnly = true;
             this.clmnCode.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnCode.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnCode.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnCode.Width = 80;
             // 
             // clmnNameOstan
@@ -129,7 +129,7 @@ namespace cynevo.renvivex
             this.clmnNameOstan.NameFieldInSetupString = "";
             this.clmnNameOstan.ReadOnly = true;
             this.clmnNameOstan.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNameOstan.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnNameOstan.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnShahr
             // 
@@ -154,13 +154,13 @@ namespace cynevo.renvivex
             this.clmnShahr.NameFieldInSetupBool = null;
             this.clmnShahr.NameFieldInSetupString = "";
             this.clmnShahr.ReadOnly = true;
-            this.clmnShahr.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnShahr.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // txtFilter
             // 
             this.txtFilter.AllowDrop = true;
             this.txtFilter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFilter.DataType = default(GeneralFRM.AminControl.TextType);
+            this.txtFilter.DataType = default(GeneralFRM.FennotroControl.TextType);
             this.txtFilter.HistoryString = null;
             this.txtFilter.HistoryType = default(CL.General.HistoyType);
             this.txtFilter.InsertVirgol = false;

@@ -165,7 +165,7 @@ namespace syviRo.Faktors
             {
                 // Errors are logged and swallowed, so the dialog still opens, possibly without
                 // buttons.
-                Logger.Log(Logger.LogLayer.UI, ex, "private void frmSelectNewFaktorType_Load(object sender, EventArgs e)");
+                Logger.Log(Logger.LogLayer.PRL, ex, "private void frmSelectNewFaktorType_Load(object sender, EventArgs e)");
 
             }
         }

@@ -758,7 +758,7 @@ namespace taldeLio.PardakhtGabegaeiSandogh
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.GeneralError, ex, "internal bool LoadArticle(axCashArticle item)");
+                Logger.Log(Logger.LogLayer.MSG, ex, "internal bool LoadArticle(axCashArticle item)");
             }
             return false;
         }
@@ -833,7 +833,7 @@ namespace taldeLio.PardakhtGabegaeiSandogh
         private void dgvList_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             dgvList[e.ColumnIndex, e.RowIndex].Value = null;
-            Logger.Log(Logger.LogLayer.GeneralError, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1).ToString());
+            Logger.Log(Logger.LogLayer.MSG, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1).ToString());
             e.Cancel = true;
             if (OnCellDataError != null)
             {

@@ -53,7 +53,7 @@ namespace DALC.Production.Bom.Product
 
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DALC, ex, "public class BomProductSearchDB::public SearchResult Search(BomProductSearchParameter sp)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public class BomProductSearchDB::public SearchResult Search(BomProductSearchParameter sp)");
                 // Errors are logged and returned as a message rather than rethrown, so callers
                 // must check MessageRoot.
                 rdo.MessageRoot = ex.Message; return rdo;

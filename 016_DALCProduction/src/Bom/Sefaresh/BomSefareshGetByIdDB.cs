@@ -46,7 +46,7 @@ namespace DALC.Production.Bom.Sefaresh
             {
                 // On any failure Data is cleared and the exception text becomes MessageRoot, so
                 // callers see an empty result rather than an exception.
-                Logger.Log(Logger.LogLayer.Data, ex, "public List<BomData> Get()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<BomData> Get()");
                 Result.Data = null;
                 Result.MessageRoot = ex.Message;
             }

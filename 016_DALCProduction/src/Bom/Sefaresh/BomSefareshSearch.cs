@@ -46,7 +46,7 @@ namespace DALC.Production.Bom.Sefaresh
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Data, ex, "public class BomSearchDB::public BomResult Search(BomSefareshSearchParameter sp)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public class BomSearchDB::public BomResult Search(BomSefareshSearchParameter sp)");
                 Result.MessageRoot = ex.Message;
                 return Result;
             }

@@ -60,7 +60,7 @@ namespace DALC.Production.ProductOrder.Search
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, exp, "public ReceiveResult GetReceives(ReceiveSearchParameter sp)");
+                Logger.Log(Logger.LogLayer.DAL, exp, "public ReceiveResult GetReceives(ReceiveSearchParameter sp)");
                 result.MessageRoot = exp.Message;
                 return result;
             }

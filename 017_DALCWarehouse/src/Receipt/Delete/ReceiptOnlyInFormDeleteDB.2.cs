@@ -33,7 +33,7 @@ namespace DALC.Warehouse.Receipt.Delete
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Business, ex, "public RecieptResult Search(RecieptSearchParameter sp)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public RecieptResult Search(RecieptSearchParameter sp)");
                 result.MessageRoot = ex.Message;
                 return result;
             }

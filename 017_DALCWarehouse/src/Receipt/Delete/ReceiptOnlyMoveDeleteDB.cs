@@ -59,7 +59,7 @@ namespace DALC.Warehouse.Receipt.Delete
             catch (Exception ex)
             {
                 // Exceptions are logged and turned into MessageRoot text.
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public RecieptResult Search(RecieptSearchParameter sp)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public RecieptResult Search(RecieptSearchParameter sp)");
 
                 res.MessageRoot = ex.Message;
 

@@ -32,7 +32,7 @@ namespace DALC.Warehouse.Receipt.Delete
             {
                 // The log text names a different method than this one, so search for this class
                 // name rather than the logged signature.
-                Logger.Log(Logger.LogLayer.Business, ex, "public RecieptResult Search(RecieptSearchParameter sp)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public RecieptResult Search(RecieptSearchParameter sp)");
                 result.MessageRoot = ex.Message;
                 return result;
             }

@@ -62,7 +62,7 @@ namespace DALC.Warehouse.Receipt.Delete
             catch (Exception ex)
             {
                 // Errors are logged and returned as MessageRoot text; nothing propagates.
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public RecieptResult Search(RecieptSearchParameter sp)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public RecieptResult Search(RecieptSearchParameter sp)");
 
                 res.MessageRoot = ex.Message;
 

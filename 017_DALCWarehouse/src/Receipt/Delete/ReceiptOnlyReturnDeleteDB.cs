@@ -63,7 +63,7 @@ namespace DALC.Warehouse.Receipt.Delete
             catch (Exception ex)
             {
                 // Logged and returned as a message, so the caller never sees an exception.
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public RecieptResult Search(RecieptSearchParameter sp)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public RecieptResult Search(RecieptSearchParameter sp)");
 
                 res.MessageRoot = ex.Message;
 

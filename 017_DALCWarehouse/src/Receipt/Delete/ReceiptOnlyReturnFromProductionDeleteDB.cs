@@ -58,7 +58,7 @@ namespace DALC.Warehouse.Receipt.Delete
             catch (Exception ex)
             {
                 // Exceptions become MessageRoot text rather than being rethrown.
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public RecieptResult Search(RecieptSearchParameter sp)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public RecieptResult Search(RecieptSearchParameter sp)");
 
                 res.MessageRoot = ex.Message;
 

@@ -35,7 +35,7 @@ namespace DALC.Warehouse.Receipt.Delete
             {
                 // Exceptions are logged at the Business layer, and only the message string reaches
                 // the caller.
-                Logger.Log(Logger.LogLayer.Business, ex, "public RecieptResult Search(RecieptSearchParameter sp)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public RecieptResult Search(RecieptSearchParameter sp)");
                 result.MessageRoot = ex.Message;
                 return result;
             }

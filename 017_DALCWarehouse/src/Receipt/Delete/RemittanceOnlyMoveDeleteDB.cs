@@ -31,7 +31,7 @@ namespace DALC.Warehouse.Receipt.Delete
             {
                 // Logs at the Business layer with a fixed label, then sends the exception message
                 // back as the result.
-                Logger.Log(Logger.LogLayer.Business, ex, "public RemittanceResult Search(RemittanceSearchParameter sp)");
+                Logger.Log(Logger.LogLayer.BLL, ex, "public RemittanceResult Search(RemittanceSearchParameter sp)");
                 result.MessageRoot = ex.Message;
                 return result;
             }

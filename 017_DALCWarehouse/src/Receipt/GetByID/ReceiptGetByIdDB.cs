@@ -42,7 +42,7 @@ namespace DALC.Warehouse.Receipt.GetById
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Dao, ex, "public List<ReceiptItem> GetReceipts()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<ReceiptItem> GetReceipts()");
                 // Clear Data so a header loaded before the lines query failed is not returned with
                 // the error message.
                 result.Data = null;
@@ -89,7 +89,7 @@ namespace DALC.Warehouse.Receipt.GetById
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Dao, ex, "public RecieptGetByIdDBResult GetRemittanceByLineId(int Id)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public RecieptGetByIdDBResult GetRemittanceByLineId(int Id)");
                 result.Data = null;
                 result.MessageRoot = ex.Message;
             }

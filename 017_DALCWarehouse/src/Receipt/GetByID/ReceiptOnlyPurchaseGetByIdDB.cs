@@ -47,7 +47,7 @@ namespace DALC.Warehouse.Receipt.GetById {
             }
             catch(Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DAL_Layer, ex, "public List<ReceiptItem> GetReceipts()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<ReceiptItem> GetReceipts()");
                 // If the lines query throws after the header was read, this clears the partly
                 // filled header so it is not returned.
                 result.Data = null;
@@ -87,7 +87,7 @@ namespace DALC.Warehouse.Receipt.GetById {
             }
             catch(Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DAL_Layer, ex, "public ReceiptGetByIdDBResult GetReceiptByLineId(int Id)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public ReceiptGetByIdDBResult GetReceiptByLineId(int Id)");
                 result.Data = null;
                 result.MessageRoot=ex.Message;
             }

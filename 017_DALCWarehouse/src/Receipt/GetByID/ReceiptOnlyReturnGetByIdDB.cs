@@ -50,7 +50,7 @@ namespace DALC.Warehouse.Receipt.GetById
             {
 
                 // The logged label names a different method than the one that failed.
-                Logger.Log(Logger.LogLayer.DatabaseLayer, exc, "public List<ReceiptItem> GetReceipts()");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public List<ReceiptItem> GetReceipts()");
                 result.Data = null;
                 result.MessageRoot = exc.Message;
 
@@ -103,7 +103,7 @@ namespace DALC.Warehouse.Receipt.GetById
 
                 // Any database or mapping error is logged and turned into a result with null Data
                 // and the exception text, so callers never see the exception itself.
-                Logger.Log(Logger.LogLayer.DatabaseLayer, exc, "public ReceiptGetByIdDBResult GetReceiptByLineId(int Id)");
+                Logger.Log(Logger.LogLayer.DAL, exc, "public ReceiptGetByIdDBResult GetReceiptByLineId(int Id)");
                 result.Data = null;
                 result.MessageRoot = exc.Message;
 

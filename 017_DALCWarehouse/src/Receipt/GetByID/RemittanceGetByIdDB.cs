@@ -45,7 +45,7 @@ namespace DALC.Warehouse.Receipt.GetById
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public List<RemittanceItem> GetRemittances()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<RemittanceItem> GetRemittances()");
                 res.Data = null;
                 res.MessageRoot = ex.Message;
             }
@@ -102,7 +102,7 @@ namespace DALC.Warehouse.Receipt.GetById
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccessLayer, ex, "public RecieptGetByIdDBResult GetRemittanceByLineId(int Id)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public RecieptGetByIdDBResult GetRemittanceByLineId(int Id)");
                 res.Data = null;
                 res.MessageRoot = ex.Message;
             }

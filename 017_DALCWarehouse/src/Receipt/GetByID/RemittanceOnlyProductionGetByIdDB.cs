@@ -69,7 +69,7 @@ namespace DALC.Warehouse.Receipt.GetById
             catch (Exception ex)
             {
                 // Errors are logged and swallowed; the caller sees only ex.Message in MessageRoot.
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public List<RemittanceItem> GetRemittances()");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public List<RemittanceItem> GetRemittances()");
                 Result.Data = null;
                 Result.MessageRoot = ex.Message;
             }
@@ -138,7 +138,7 @@ namespace DALC.Warehouse.Receipt.GetById
             }
             catch (Exception ex)
             {
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "public RecieptGetByIdDBResult GetRemittanceByLineId(int Id)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "public RecieptGetByIdDBResult GetRemittanceByLineId(int Id)");
                 Result.Data = null;
                 Result.MessageRoot = ex.Message;
             }

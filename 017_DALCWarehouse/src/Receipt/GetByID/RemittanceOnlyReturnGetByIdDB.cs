@@ -45,7 +45,7 @@ namespace DALC.Warehouse.Receipt.GetById
             catch (Exception ex)
             {
                 // Exceptions are logged and reported through MessageRoot, with Data set to null.
-                Logger.Log(Logger.LogLayer.DB, ex, "public List<RemittanceItem> GetRemittances()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<RemittanceItem> GetRemittances()");
                 result.Data = null;
                 result.MessageRoot = ex.Message;
             }
@@ -96,7 +96,7 @@ namespace DALC.Warehouse.Receipt.GetById
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DB, ex, "public RecieptGetByIdDBResult GetRemittanceByLineId(int Id)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public RecieptGetByIdDBResult GetRemittanceByLineId(int Id)");
                 result.Data = null;
                 result.MessageRoot = ex.Message;
             }

@@ -48,7 +48,7 @@ namespace DALC.Warehouse.Receipt.GetById
             {
                 // Any failure is logged and turned into a message with null Data; callers never
                 // see the exception.
-                Logger.Log(Logger.LogLayer.DB, ex, "public List<RemittanceItem> GetRemittances()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public List<RemittanceItem> GetRemittances()");
                 result.Data = null;
                 result.MessageRoot = ex.Message;
             }
@@ -100,7 +100,7 @@ namespace DALC.Warehouse.Receipt.GetById
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DB, ex, "public RecieptGetByIdDBResult GetRemittanceByLineId(int Id)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public RecieptGetByIdDBResult GetRemittanceByLineId(int Id)");
                 result.Data = null;
                 result.MessageRoot = ex.Message;
             }

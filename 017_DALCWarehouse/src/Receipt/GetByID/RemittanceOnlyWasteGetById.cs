@@ -114,7 +114,7 @@ namespace DALC.Warehouse.Receipt.GetById
             {
                 // Exceptions are logged and turned into a result: Data is null and MessageRoot
                 // holds the exception text. Callers must check the result rather than catch.
-                Log(LogLayer.DALC, ex, "public List<RemittanceItem> GetRemittances()");
+                Log(LogLayer.DAL, ex, "public List<RemittanceItem> GetRemittances()");
                 result.Data = null;
                 result.MessageRoot = ex.Message;
             }
@@ -166,7 +166,7 @@ namespace DALC.Warehouse.Receipt.GetById
             }
             catch (Exception ex)
             {
-                Log(LogLayer.DALC, ex, "public RecieptGetByIdDBResult GetRemittanceByLineId(int Id)");
+                Log(LogLayer.DAL, ex, "public RecieptGetByIdDBResult GetRemittanceByLineId(int Id)");
                 result.Data = null;
                 result.MessageRoot = ex.Message;
             }

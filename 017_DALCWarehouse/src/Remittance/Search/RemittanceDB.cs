@@ -39,7 +39,7 @@ namespace DALC.Warehouse.Remittance.Search
             {
                 // Any exception is logged and its message put in MessageRoot; the caller gets a
                 // result with no rows.
-                Logger.Log(Logger.LogLayer.DALC, ex, "public ReceiveResult GetReceives(ReceiveSearchParameter sp)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public ReceiveResult GetReceives(ReceiveSearchParameter sp)");
                 sr.MessageRoot = ex.Message;
                 return sr;
             }

@@ -34,7 +34,7 @@ namespace DALC.Warehouse.Remittance.Search
             {
                 // Any failure is logged and its message returned in MessageRoot, so callers must
                 // check it instead of catching.
-                Logger.Log(Logger.LogLayer.DALC, ex, "public ReceiveResult GetReceives(ReceiveSearchParameter sp)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public ReceiveResult GetReceives(ReceiveSearchParameter sp)");
                 sr.MessageRoot = ex.Message;
                 return sr;
             }

@@ -40,7 +40,7 @@ namespace DALC.Warehouse.Remittance.Search
             {
                 // Failures are logged and their message returned in MessageRoot; the result then
                 // has no rows.
-                Logger.Log(Logger.LogLayer.DALC, ex, "public ReceiveResult GetReceives(ReceiveSearchParameter sp)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public ReceiveResult GetReceives(ReceiveSearchParameter sp)");
                 sr.MessageRoot = ex.Message;
                 return sr;
             }

@@ -38,7 +38,7 @@ namespace DALC.Warehouse.Remittance.Search
             catch (Exception ex)
             {
                 // Errors are logged and returned as the message, never rethrown.
-                Logger.Log(Logger.LogLayer.DALC, ex, "public ReceiveResult GetReceives(ReceiveSearchParameter sp)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public ReceiveResult GetReceives(ReceiveSearchParameter sp)");
                 sr.MessageRoot = ex.Message;
                 return sr;
             }

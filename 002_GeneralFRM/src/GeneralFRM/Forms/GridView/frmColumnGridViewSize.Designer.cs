@@ -87,7 +87,7 @@ namespace GeneralFRM.Forms.GridView
             // 
             this.txtSize.AllowDrop = true;
             this.txtSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtSize.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtSize.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSize.HistoryString = null;
             this.txtSize.HistoryType = CL.General.HistoyType.None;
             this.txtSize.InsertVirgol = false;

@@ -439,7 +439,7 @@ namespace cynevo.controls.PayControl
             this.lblLocationY.Tag = "Y :";
             this.lblLocationY.Text = "Y :";
             this.txtLocationX.AllowDrop = true;
-            this.txtLocationX.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLocationX.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLocationX.HistoryString = null;
             this.txtLocationX.Location = new Point(0x7a, 13);
             this.txtLocationX.MaxLength = 30;

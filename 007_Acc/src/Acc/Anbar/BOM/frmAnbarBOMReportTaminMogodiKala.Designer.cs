@@ -80,7 +80,7 @@ namespace Acc.Anbar.BOM
             this.dgvBOM.ReadOnly = true;
             this.dgvBOM.ReturnColumnFirst = null;
             this.dgvBOM.ColumnRadif = "";
-            this.dgvBOM.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvBOM.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -120,7 +120,7 @@ namespace Acc.Anbar.BOM
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.ReadOnly = true;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             // 
             // clmnNameKala
             // 
@@ -145,7 +145,7 @@ namespace Acc.Anbar.BOM
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             // 
             // clmnTedad
             // 
@@ -168,7 +168,7 @@ namespace Acc.Anbar.BOM
             this.clmnTedad.NameFieldInSetupBool = null;
             this.clmnTedad.NameFieldInSetupString = "";
             this.clmnTedad.ReadOnly = true;
-            this.clmnTedad.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnTedad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             // 
             // btnExit
             // 
@@ -241,7 +241,7 @@ namespace Acc.Anbar.BOM
             // 
             this.txtCodeBOM.AllowDrop = true;
             this.txtCodeBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeBOM.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCodeBOM.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeBOM.Enabled = false;
             this.txtCodeBOM.HistoryString = null;
             this.txtCodeBOM.HistoryType = CL.General.HistoyType.None;
@@ -282,7 +282,7 @@ namespace Acc.Anbar.BOM
             // 
             this.txtSharhBOM.AllowDrop = true;
             this.txtSharhBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharhBOM.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSharhBOM.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhBOM.HistoryString = null;
             this.txtSharhBOM.HistoryType = CL.General.HistoyType.None;
             this.txtSharhBOM.InsertVirgol = false;
@@ -321,7 +321,7 @@ namespace Acc.Anbar.BOM
             // 
             this.txtTedadSefaresh.AllowDrop = true;
             this.txtTedadSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedadSefaresh.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTedadSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadSefaresh.Enabled = false;
             this.txtTedadSefaresh.HistoryString = null;
             this.txtTedadSefaresh.HistoryType = CL.General.HistoyType.None;

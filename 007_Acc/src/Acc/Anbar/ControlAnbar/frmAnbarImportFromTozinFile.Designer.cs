@@ -193,7 +193,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.txtCountOut.AllowDrop = true;
             this.txtCountOut.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCountOut.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCountOut.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountOut.HistoryString = null;
             this.txtCountOut.HistoryType = CL.General.HistoyType.None;
             this.txtCountOut.InsertVirgol = false;
@@ -231,7 +231,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.txtCountIn.AllowDrop = true;
             this.txtCountIn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCountIn.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCountIn.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountIn.HistoryString = null;
             this.txtCountIn.HistoryType = CL.General.HistoyType.None;
             this.txtCountIn.InsertVirgol = false;
@@ -269,7 +269,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.txtCountRadif.AllowDrop = true;
             this.txtCountRadif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCountRadif.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCountRadif.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountRadif.HistoryString = null;
             this.txtCountRadif.HistoryType = CL.General.HistoyType.None;
             this.txtCountRadif.InsertVirgol = false;
@@ -356,7 +356,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.txtFileName.AllowDrop = true;
             this.txtFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFileName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtFileName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileName.HistoryString = "DaryaftTextPayMasir";
             this.txtFileName.HistoryType = CL.General.HistoyType.Text;
             this.txtFileName.InsertVirgol = false;

@@ -91,7 +91,7 @@ namespace Acc.Anbar.FormControl
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = default(GeneralFRM.AminControl.SearchTypeColumn);
+            this.dgvList.ReturnSearchTypeColumn = default(GeneralFRM.FennotroControl.SearchTypeColumn);
             this.dgvList.RowHeadersWidth = 40;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(910, 256);
@@ -123,7 +123,7 @@ namespace Acc.Anbar.FormControl
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.ReadOnly = true;
-            this.clmnCodeKala.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnCodeKala.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnNameKala
             // 
@@ -147,7 +147,7 @@ namespace Acc.Anbar.FormControl
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnNameKala.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnGimatOld
             // 
@@ -172,7 +172,7 @@ namespace Acc.Anbar.FormControl
             this.clmnGimatOld.NameFieldInSetupBool = null;
             this.clmnGimatOld.NameFieldInSetupString = "";
             this.clmnGimatOld.ReadOnly = true;
-            this.clmnGimatOld.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnGimatOld.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnGimatOld.Width = 120;
             // 
             // clmnGimatKala
@@ -197,7 +197,7 @@ namespace Acc.Anbar.FormControl
             this.clmnGimatKala.NameField = "";
             this.clmnGimatKala.NameFieldInSetupBool = null;
             this.clmnGimatKala.NameFieldInSetupString = "";
-            this.clmnGimatKala.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnGimatKala.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnGimatKala.Width = 120;
             // 
             // labelAmin1

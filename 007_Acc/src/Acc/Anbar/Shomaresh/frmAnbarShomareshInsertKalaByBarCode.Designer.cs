@@ -47,7 +47,7 @@ namespace Acc.Anbar.Shomaresh
             // 
             this.txtBarCodeKala.AllowDrop = true;
             this.txtBarCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBarCodeKala.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtBarCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtBarCodeKala.HistoryString = "BarCodeKalaInsert";
             this.txtBarCodeKala.HistoryType = CL.General.HistoyType.SaveHistory;
             this.txtBarCodeKala.InsertVirgol = false;
@@ -99,7 +99,7 @@ namespace Acc.Anbar.Shomaresh
             // 
             this.txtTedad.AllowDrop = true;
             this.txtTedad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedad.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTedad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedad.HistoryString = null;
             this.txtTedad.HistoryType = CL.General.HistoyType.None;
             this.txtTedad.InsertVirgol = false;
@@ -261,7 +261,7 @@ namespace Acc.Anbar.Shomaresh
             this.dgvList.ReadOnly = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "clmnRadif";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(691, 22);
             this.dgvList.TabIndex = 0;
@@ -288,7 +288,7 @@ namespace Acc.Anbar.Shomaresh
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             // 
             // clmnBarCode
             // 
@@ -311,7 +311,7 @@ namespace Acc.Anbar.Shomaresh
             this.clmnBarCode.NameFieldInSetupBool = null;
             this.clmnBarCode.NameFieldInSetupString = "";
             this.clmnBarCode.ReadOnly = true;
-            this.clmnBarCode.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnBarCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             this.clmnBarCode.Width = 200;
             // 
             // clmnMessage
@@ -336,7 +336,7 @@ namespace Acc.Anbar.Shomaresh
             this.clmnMessage.NameFieldInSetupBool = null;
             this.clmnMessage.NameFieldInSetupString = "";
             this.clmnMessage.ReadOnly = true;
-            this.clmnMessage.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnMessage.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             // 
             // clmnTedad
             // 
@@ -359,7 +359,7 @@ namespace Acc.Anbar.Shomaresh
             this.clmnTedad.NameFieldInSetupBool = null;
             this.clmnTedad.NameFieldInSetupString = "";
             this.clmnTedad.ReadOnly = true;
-            this.clmnTedad.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnTedad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             // 
             // lblColumnName
             // 

@@ -123,7 +123,7 @@ namespace Acc.Cash.DasteCheq
             }
             catch (System.Exception ex)
             {
-                Logger.Log(Logger.LogLayer.UI, ex, "private void LoadAllDasteCheqAll()");
+                Logger.Log(Logger.LogLayer.PRL, ex, "private void LoadAllDasteCheqAll()");
             }
         }
 
@@ -152,7 +152,7 @@ namespace Acc.Cash.DasteCheq
             }
             catch (System.Exception ex)
             {
-                Logger.Log(Logger.LogLayer.UI, ex, "private void LoadAllDasteCheqAndNotPassedSerial()");
+                Logger.Log(Logger.LogLayer.PRL, ex, "private void LoadAllDasteCheqAndNotPassedSerial()");
             }
         }
 

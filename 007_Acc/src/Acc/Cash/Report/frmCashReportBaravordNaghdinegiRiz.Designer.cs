@@ -161,7 +161,7 @@ namespace Acc.Cash.Report
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtCode.HistoryString = null;
             this.txtCode.Location = new System.Drawing.Point(697, 32);
             this.txtCode.MaxNumber = new decimal(new int[] {
@@ -270,7 +270,7 @@ namespace Acc.Cash.Report
             // txtJamMandeKol
             // 
             this.txtJamMandeKol.AllowDrop = true;
-            this.txtJamMandeKol.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtJamMandeKol.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamMandeKol.HistoryString = null;
             this.txtJamMandeKol.InsertVirgol = true;
             this.txtJamMandeKol.Location = new System.Drawing.Point(9, 3);

@@ -63,7 +63,7 @@ namespace Acc.KharidForush.ListGimatKala
             // 
             this.txtDarsadAfzaiesh.AllowDrop = true;
             this.txtDarsadAfzaiesh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDarsadAfzaiesh.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadAfzaiesh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadAfzaiesh.HistoryString = null;
             this.txtDarsadAfzaiesh.Location = new System.Drawing.Point(68, 34);
             this.txtDarsadAfzaiesh.MaxNumber = new decimal(new int[] {
@@ -143,7 +143,7 @@ namespace Acc.KharidForush.ListGimatKala
             // 
             this.txtCountRows.AllowDrop = true;
             this.txtCountRows.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCountRows.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCountRows.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountRows.HistoryString = null;
             this.txtCountRows.Location = new System.Drawing.Point(132, 15);
             this.txtCountRows.MaxNumber = new decimal(new int[] {
@@ -177,7 +177,7 @@ namespace Acc.KharidForush.ListGimatKala
             // 
             this.txtValueAfzaiesh.AllowDrop = true;
             this.txtValueAfzaiesh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtValueAfzaiesh.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtValueAfzaiesh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtValueAfzaiesh.HistoryString = null;
             this.txtValueAfzaiesh.InsertVirgol = true;
             this.txtValueAfzaiesh.Location = new System.Drawing.Point(28, 60);
@@ -221,7 +221,7 @@ namespace Acc.KharidForush.ListGimatKala
             // 
             this.txtValueKahesh.AllowDrop = true;
             this.txtValueKahesh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtValueKahesh.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtValueKahesh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtValueKahesh.HistoryString = null;
             this.txtValueKahesh.InsertVirgol = true;
             this.txtValueKahesh.Location = new System.Drawing.Point(28, 60);
@@ -263,7 +263,7 @@ namespace Acc.KharidForush.ListGimatKala
             // 
             this.txtDarsadKahesh.AllowDrop = true;
             this.txtDarsadKahesh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDarsadKahesh.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadKahesh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadKahesh.HistoryString = null;
             this.txtDarsadKahesh.Location = new System.Drawing.Point(68, 34);
             this.txtDarsadKahesh.MaxNumber = new decimal(new int[] {

@@ -328,7 +328,7 @@ namespace Acc.KharidForush.Report
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus InsertKharid_Detail(string strFileName)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertKharid_Detail(string strFileName)");
                         return false;
                     }
                 }
@@ -337,7 +337,7 @@ namespace Acc.KharidForush.Report
             {
                 // This catches failures while the command and its parameters are being built,
                 // before any connection exists.
-                Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus InsertKharid_Detail(string strFileName)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertKharid_Detail(string strFileName)");
                 return false;
             }
         }
@@ -390,14 +390,14 @@ namespace Acc.KharidForush.Report
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus InsertForoush_Detail(string strFileName)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertForoush_Detail(string strFileName)");
                         return false;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus InsertForoush_Detail(string strFileName)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertForoush_Detail(string strFileName)");
                 return false;
             }
         }

@@ -249,7 +249,7 @@ namespace Acc.KharidForush.Report
             // 
             this.txtDarsadAvarez.AllowDrop = true;
             this.txtDarsadAvarez.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDarsadAvarez.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadAvarez.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadAvarez.Enabled = false;
             this.txtDarsadAvarez.ForeColor = System.Drawing.Color.Red;
             this.txtDarsadAvarez.Location = new System.Drawing.Point(452, 67);
@@ -295,7 +295,7 @@ namespace Acc.KharidForush.Report
             // 
             this.txtDarsadArzeshAfzode.AllowDrop = true;
             this.txtDarsadArzeshAfzode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDarsadArzeshAfzode.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadArzeshAfzode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadArzeshAfzode.Enabled = false;
             this.txtDarsadArzeshAfzode.ForeColor = System.Drawing.Color.Red;
             this.txtDarsadArzeshAfzode.Location = new System.Drawing.Point(665, 67);

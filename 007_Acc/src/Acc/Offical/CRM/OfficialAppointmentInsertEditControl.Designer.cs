@@ -213,7 +213,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtCommentAppointment.AllowDrop = true;
             this.txtCommentAppointment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCommentAppointment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCommentAppointment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCommentAppointment.HistoryString = "ResultsCall";
             this.txtCommentAppointment.HistoryType = CL.General.HistoyType.TextBox;
             this.txtCommentAppointment.InsertVirgol = false;
@@ -251,7 +251,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtTitleAppointment.AllowDrop = true;
             this.txtTitleAppointment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTitleAppointment.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTitleAppointment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTitleAppointment.HistoryString = "TitleAppoinment";
             this.txtTitleAppointment.HistoryType = CL.General.HistoyType.TextBox;
             this.txtTitleAppointment.InsertVirgol = false;

@@ -90,7 +90,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtCallInsertType.AllowDrop = true;
             this.txtCallInsertType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCallInsertType.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCallInsertType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCallInsertType.HistoryString = null;
             this.txtCallInsertType.HistoryType = CL.General.HistoyType.None;
             this.txtCallInsertType.InsertVirgol = false;
@@ -153,7 +153,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtCallTime.AllowDrop = true;
             this.txtCallTime.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCallTime.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCallTime.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCallTime.HistoryString = null;
             this.txtCallTime.HistoryType = CL.General.HistoyType.None;
             this.txtCallTime.InsertVirgol = false;
@@ -191,7 +191,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtExternalLineNumber.AllowDrop = true;
             this.txtExternalLineNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtExternalLineNumber.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtExternalLineNumber.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtExternalLineNumber.HistoryString = null;
             this.txtExternalLineNumber.HistoryType = CL.General.HistoyType.None;
             this.txtExternalLineNumber.InsertVirgol = false;
@@ -230,7 +230,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtInternalLineNumber.AllowDrop = true;
             this.txtInternalLineNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInternalLineNumber.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtInternalLineNumber.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtInternalLineNumber.HistoryString = null;
             this.txtInternalLineNumber.HistoryType = CL.General.HistoyType.None;
             this.txtInternalLineNumber.InsertVirgol = false;
@@ -350,7 +350,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtResultsCall.AllowDrop = true;
             this.txtResultsCall.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtResultsCall.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtResultsCall.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtResultsCall.HistoryString = "ResultsCall";
             this.txtResultsCall.HistoryType = CL.General.HistoyType.ThisEvent;
             this.txtResultsCall.InsertVirgol = false;
@@ -392,7 +392,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtTitleCall.AllowDrop = true;
             this.txtTitleCall.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTitleCall.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTitleCall.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTitleCall.HistoryString = "TitleCall";
             this.txtTitleCall.HistoryType = CL.General.HistoyType.ThisEvent;
             this.txtTitleCall.InsertVirgol = false;

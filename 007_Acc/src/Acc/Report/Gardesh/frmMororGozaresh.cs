@@ -231,7 +231,7 @@ namespace Acc.Report.Gardesh {
                 Search.StartSearch(e, this, GridViewList);
             }
             catch (Exception E) {
-                Logger.Log(Logger.LogLayer.UI, E, "private void frmMororHesab_KeyDown(object sender, KeyEventArgs e)");
+                Logger.Log(Logger.LogLayer.PRL, E, "private void frmMororHesab_KeyDown(object sender, KeyEventArgs e)");
             }
         }
 

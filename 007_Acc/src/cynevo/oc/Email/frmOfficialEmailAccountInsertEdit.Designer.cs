@@ -136,7 +136,7 @@ namespace cynevo.oc.Email
             // txtOutgoingMailServerPort
             // 
             this.txtOutgoingMailServerPort.AllowDrop = true;
-            this.txtOutgoingMailServerPort.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtOutgoingMailServerPort.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtOutgoingMailServerPort.HistoryString = null;
             this.txtOutgoingMailServerPort.HistoryType = CL.General.HistoyType.None;
             this.txtOutgoingMailServerPort.InsertVirgol = false;
@@ -172,7 +172,7 @@ namespace cynevo.oc.Email
             // txtIncomingMailServerPort
             // 
             this.txtIncomingMailServerPort.AllowDrop = true;
-            this.txtIncomingMailServerPort.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtIncomingMailServerPort.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtIncomingMailServerPort.HistoryString = null;
             this.txtIncomingMailServerPort.HistoryType = CL.General.HistoyType.None;
             this.txtIncomingMailServerPort.InsertVirgol = false;
@@ -208,7 +208,7 @@ namespace cynevo.oc.Email
             // txtOutgoingMailServer
             // 
             this.txtOutgoingMailServer.AllowDrop = true;
-            this.txtOutgoingMailServer.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtOutgoingMailServer.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtOutgoingMailServer.HistoryString = null;
             this.txtOutgoingMailServer.HistoryType = CL.General.HistoyType.None;
             this.txtOutgoingMailServer.InsertVirgol = false;
@@ -244,7 +244,7 @@ namespace cynevo.oc.Email
             // txtIncomingMailServer
             // 
             this.txtIncomingMailServer.AllowDrop = true;
-            this.txtIncomingMailServer.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtIncomingMailServer.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtIncomingMailServer.HistoryString = null;
             this.txtIncomingMailServer.HistoryType = CL.General.HistoyType.None;
             this.txtIncomingMailServer.InsertVirgol = false;
@@ -313,7 +313,7 @@ namespace cynevo.oc.Email
             // txtPasswordRetype
             // 
             this.txtPasswordRetype.AllowDrop = true;
-            this.txtPasswordRetype.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtPasswordRetype.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPasswordRetype.HistoryString = null;
             this.txtPasswordRetype.HistoryType = CL.General.HistoyType.None;
             this.txtPasswordRetype.InsertVirgol = false;
@@ -350,7 +350,7 @@ namespace cynevo.oc.Email
             // txtPassword
             // 
             this.txtPassword.AllowDrop = true;
-            this.txtPassword.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtPassword.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPassword.HistoryString = null;
             this.txtPassword.HistoryType = CL.General.HistoyType.None;
             this.txtPassword.InsertVirgol = false;
@@ -387,7 +387,7 @@ namespace cynevo.oc.Email
             // txtEmailAddress
             // 
             this.txtEmailAddress.AllowDrop = true;
-            this.txtEmailAddress.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtEmailAddress.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtEmailAddress.HistoryString = null;
             this.txtEmailAddress.HistoryType = CL.General.HistoyType.None;
             this.txtEmailAddress.InsertVirgol = false;
@@ -424,7 +424,7 @@ namespace cynevo.oc.Email
             // 
             this.txtNameEmailAccount.AllowDrop = true;
             this.txtNameEmailAccount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameEmailAccount.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameEmailAccount.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameEmailAccount.HistoryString = null;
             this.txtNameEmailAccount.HistoryType = CL.General.HistoyType.None;
             this.txtNameEmailAccount.InsertVirgol = false;
@@ -460,7 +460,7 @@ namespace cynevo.oc.Email
             // 
             this.txtCodeEmailAccount.AllowDrop = true;
             this.txtCodeEmailAccount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeEmailAccount.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeEmailAccount.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeEmailAccount.HistoryString = null;
             this.txtCodeEmailAccount.HistoryType = CL.General.HistoyType.None;
             this.txtCodeEmailAccount.InsertVirgol = false;

@@ -80,7 +80,7 @@ namespace cynevo.oc.PotentialCustomer
             // txtFK_tbl_OfficialPersonelCreator
             // 
             this.txtFK_tbl_OfficialPersonelCreator.AllowDrop = true;
-            this.txtFK_tbl_OfficialPersonelCreator.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtFK_tbl_OfficialPersonelCreator.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFK_tbl_OfficialPersonelCreator.HistoryString = null;
             this.txtFK_tbl_OfficialPersonelCreator.HistoryType = CL.General.HistoyType.None;
             this.txtFK_tbl_OfficialPersonelCreator.InsertVirgol = false;
@@ -159,7 +159,7 @@ namespace cynevo.oc.PotentialCustomer
             // 
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
             this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
@@ -195,7 +195,7 @@ namespace cynevo.oc.PotentialCustomer
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;

@@ -2132,7 +2132,7 @@ namespace cynevo.renvivex.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "private long Return1000000(long lMabArt)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "private long Return1000000(long lMabArt)");
                 return lConst;
             }
         }
@@ -2328,7 +2328,7 @@ namespace cynevo.renvivex.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "private long Return1000000(long lMabArt)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "private long Return1000000(long lMabArt)");
                 return lConst;
             }
         }
@@ -2347,7 +2347,7 @@ namespace cynevo.renvivex.Anbar
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "SodorSanad::private double ReturnDarsadMab(long lKol, long lMabArt))");
+                Logger.Log(Logger.LogLayer.DAL, ex, "SodorSanad::private double ReturnDarsadMab(long lKol, long lMabArt))");
                 return 0;
             }
         }

@@ -557,7 +557,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtNumSanad.AllowDrop = true;
             this.txtNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumSanad.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtNumSanad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumSanad.HistoryString = "NumCheq";
             this.txtNumSanad.HistoryType = CL.General.HistoyType.LastDate;
             this.txtNumSanad.Location = new System.Drawing.Point(32, 5);

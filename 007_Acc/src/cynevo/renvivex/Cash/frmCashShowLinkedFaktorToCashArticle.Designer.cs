@@ -116,11 +116,11 @@ namespace cynevo.renvivex.Cash
             this.dgvFaktorListBalanced.IsNotFilterRows = false;
             this.dgvFaktorListBalanced.Location = new System.Drawing.Point(3, 48);
             this.dgvFaktorListBalanced.Name = "dgvFaktorListBalanced";
-            this.dgvFaktorListBalanced.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.Faktor;
+            this.dgvFaktorListBalanced.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.Faktor;
             this.dgvFaktorListBalanced.OnCellFormatingClearZeroNumber = false;
             this.dgvFaktorListBalanced.ReturnColumnFirst = null;
             this.dgvFaktorListBalanced.ColumnRadif = "";
-            this.dgvFaktorListBalanced.ReturnSearchTypeColumn = default(GeneralFRM.AminControl.SearchTypeColumn);
+            this.dgvFaktorListBalanced.ReturnSearchTypeColumn = default(GeneralFRM.FennotroControl.SearchTypeColumn);
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -160,7 +160,7 @@ namespace cynevo.renvivex.Cash
             this.clmnNum1Balanced.NameFieldInSetupBool = null;
             this.clmnNum1Balanced.NameFieldInSetupString = "";
             this.clmnNum1Balanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum1Balanced.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnNum1Balanced.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnNum1Balanced.Width = 60;
             // 
             // clmnNum2Balanced
@@ -185,7 +185,7 @@ namespace cynevo.renvivex.Cash
             this.clmnNum2Balanced.NameFieldInSetupBool = null;
             this.clmnNum2Balanced.NameFieldInSetupString = "";
             this.clmnNum2Balanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum2Balanced.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnNum2Balanced.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnNum2Balanced.Width = 60;
             // 
             // clmnNum3Balanced
@@ -210,7 +210,7 @@ namespace cynevo.renvivex.Cash
             this.clmnNum3Balanced.NameFieldInSetupBool = null;
             this.clmnNum3Balanced.NameFieldInSetupString = "";
             this.clmnNum3Balanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum3Balanced.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnNum3Balanced.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnNum3Balanced.Width = 60;
             // 
             // clmnDateBalanced
@@ -235,7 +235,7 @@ namespace cynevo.renvivex.Cash
             this.clmnDateBalanced.NameFieldInSetupBool = null;
             this.clmnDateBalanced.NameFieldInSetupString = "";
             this.clmnDateBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateBalanced.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnDateBalanced.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnDateBalanced.Width = 70;
             // 
             // clmnMablagAghlamBalanced
@@ -259,7 +259,7 @@ namespace cynevo.renvivex.Cash
             this.clmnMablagAghlamBalanced.NameField = "";
             this.clmnMablagAghlamBalanced.NameFieldInSetupBool = null;
             this.clmnMablagAghlamBalanced.NameFieldInSetupString = "";
-            this.clmnMablagAghlamBalanced.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnMablagAghlamBalanced.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnMablagPardakhtyByBalanceBalance
             // 
@@ -282,7 +282,7 @@ namespace cynevo.renvivex.Cash
             this.clmnMablagPardakhtyByBalanceBalance.NameFieldInSetupBool = null;
             this.clmnMablagPardakhtyByBalanceBalance.NameFieldInSetupString = "";
             this.clmnMablagPardakhtyByBalanceBalance.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnMablagPardakhtyByBalanceBalance.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnMablagPardakhtyByBalanceBalance.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnMablagMandeBalanced
             // 
@@ -305,7 +305,7 @@ namespace cynevo.renvivex.Cash
             this.clmnMablagMandeBalanced.NameField = "";
             this.clmnMablagMandeBalanced.NameFieldInSetupBool = null;
             this.clmnMablagMandeBalanced.NameFieldInSetupString = "";
-            this.clmnMablagMandeBalanced.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnMablagMandeBalanced.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnGrp1Balanced
             // 
@@ -328,7 +328,7 @@ namespace cynevo.renvivex.Cash
             this.clmnGrp1Balanced.NameField = "";
             this.clmnGrp1Balanced.NameFieldInSetupBool = null;
             this.clmnGrp1Balanced.NameFieldInSetupString = "";
-            this.clmnGrp1Balanced.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnGrp1Balanced.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnGrp2Balanced
             // 
@@ -351,7 +351,7 @@ namespace cynevo.renvivex.Cash
             this.clmnGrp2Balanced.NameField = "";
             this.clmnGrp2Balanced.NameFieldInSetupBool = null;
             this.clmnGrp2Balanced.NameFieldInSetupString = "";
-            this.clmnGrp2Balanced.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnGrp2Balanced.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnGrp3Balanced
             // 
@@ -374,7 +374,7 @@ namespace cynevo.renvivex.Cash
             this.clmnGrp3Balanced.NameField = "";
             this.clmnGrp3Balanced.NameFieldInSetupBool = null;
             this.clmnGrp3Balanced.NameFieldInSetupString = "";
-            this.clmnGrp3Balanced.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnGrp3Balanced.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnGrp4Balanced
             // 
@@ -397,7 +397,7 @@ namespace cynevo.renvivex.Cash
             this.clmnGrp4Balanced.NameField = "";
             this.clmnGrp4Balanced.NameFieldInSetupBool = null;
             this.clmnGrp4Balanced.NameFieldInSetupString = "";
-            this.clmnGrp4Balanced.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnGrp4Balanced.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnSharhBalanced
             // 
@@ -422,7 +422,7 @@ namespace cynevo.renvivex.Cash
             this.clmnSharhBalanced.NameFieldInSetupBool = null;
             this.clmnSharhBalanced.NameFieldInSetupString = "";
             this.clmnSharhBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSharhBalanced.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnSharhBalanced.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnSharhBalanced.Width = 200;
             // 
             // clmnTedad1Balanced
@@ -446,7 +446,7 @@ namespace cynevo.renvivex.Cash
             this.clmnTedad1Balanced.NameField = "";
             this.clmnTedad1Balanced.NameFieldInSetupBool = null;
             this.clmnTedad1Balanced.NameFieldInSetupString = "";
-            this.clmnTedad1Balanced.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnTedad1Balanced.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnTedad1Balanced.Width = 60;
             // 
             // clmnNoeFormBalanced
@@ -470,7 +470,7 @@ namespace cynevo.renvivex.Cash
             this.clmnNoeFormBalanced.NameField = "";
             this.clmnNoeFormBalanced.NameFieldInSetupBool = null;
             this.clmnNoeFormBalanced.NameFieldInSetupString = "";
-            this.clmnNoeFormBalanced.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnNoeFormBalanced.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnTedadArticleBalanced
             // 
@@ -494,7 +494,7 @@ namespace cynevo.renvivex.Cash
             this.clmnTedadArticleBalanced.NameFieldInSetupBool = null;
             this.clmnTedadArticleBalanced.NameFieldInSetupString = "";
             this.clmnTedadArticleBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnTedadArticleBalanced.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnTedadArticleBalanced.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // flowLayoutPanel1
             // 

@@ -107,7 +107,7 @@ namespace cynevo.renvivex.CashPos
             {
                 Dock = DockStyle.Fill,
                 TextAlign = HorizontalAlignment.Center,
-                DataType = GeneralFRM.AminControl.TextType.Int,
+                DataType = GeneralFRM.FennotroControl.TextType.Int,
                 ReadOnly = true,
                 BackColor = Color.White,
                 TabStop = false

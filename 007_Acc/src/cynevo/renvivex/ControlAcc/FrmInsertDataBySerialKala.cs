@@ -736,7 +736,7 @@ namespace cynevo.renvivex.ControlAcc
                             }
                             catch (Exception ex)
                             {
-                                Logger.Log(Logger.LogLayer.DALC, ex, "private void DeleteBargeHavaleBargashtAzTolidForSplit(SerialKalaForSelect item)");
+                                Logger.Log(Logger.LogLayer.DAL, ex, "private void DeleteBargeHavaleBargashtAzTolidForSplit(SerialKalaForSelect item)");
                             }
 
 
@@ -1073,7 +1073,7 @@ namespace cynevo.renvivex.ControlAcc
             this.lblSerialKala.Tag = "سریال کالا :";
             this.lblSerialKala.Text = "سریال کالا :";
             this.txtSerialKala.AllowDrop = true;
-            this.txtSerialKala.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtSerialKala.DataType = GeneralFRM.FennotroControl.TextType.String;
             this.txtSerialKala.Location = new System.Drawing.Point(419, 8);
             this.txtSerialKala.MaxNumber = new decimal(new int[] {
             1,

@@ -494,7 +494,7 @@ namespace cynevo.renvivex.Hall
             // 
             this.txtAmountAfterDecrease.AllowDrop = true;
             this.txtAmountAfterDecrease.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAmountAfterDecrease.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAmountAfterDecrease.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAmountAfterDecrease.InsertVirgol = true;
             this.txtAmountAfterDecrease.Location = new System.Drawing.Point(298, 175);
             this.txtAmountAfterDecrease.MaxNumber = new decimal(new int[] {
@@ -512,7 +512,7 @@ namespace cynevo.renvivex.Hall
             // 
             this.txtAmountOfDecareasePercent.AllowDrop = true;
             this.txtAmountOfDecareasePercent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAmountOfDecareasePercent.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAmountOfDecareasePercent.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAmountOfDecareasePercent.InsertVirgol = true;
             this.txtAmountOfDecareasePercent.Location = new System.Drawing.Point(239, 119);
             this.txtAmountOfDecareasePercent.MaxNumber = new decimal(new int[] {
@@ -530,7 +530,7 @@ namespace cynevo.renvivex.Hall
             // 
             this.txtAmountOfIncreasePercent.AllowDrop = true;
             this.txtAmountOfIncreasePercent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAmountOfIncreasePercent.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAmountOfIncreasePercent.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAmountOfIncreasePercent.InsertVirgol = true;
             this.txtAmountOfIncreasePercent.Location = new System.Drawing.Point(244, 203);
             this.txtAmountOfIncreasePercent.MaxNumber = new decimal(new int[] {
@@ -559,7 +559,7 @@ namespace cynevo.renvivex.Hall
             // 
             this.txtAmountOfVatOverMenu.AllowDrop = true;
             this.txtAmountOfVatOverMenu.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAmountOfVatOverMenu.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAmountOfVatOverMenu.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAmountOfVatOverMenu.InsertVirgol = true;
             this.txtAmountOfVatOverMenu.Location = new System.Drawing.Point(227, 70);
             this.txtAmountOfVatOverMenu.MaxNumber = new decimal(new int[] {
@@ -599,7 +599,7 @@ namespace cynevo.renvivex.Hall
             // 
             this.txtPercentOfVatOverMenu.AllowDrop = true;
             this.txtPercentOfVatOverMenu.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtPercentOfVatOverMenu.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtPercentOfVatOverMenu.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtPercentOfVatOverMenu.InsertVirgol = true;
             this.txtPercentOfVatOverMenu.Location = new System.Drawing.Point(354, 70);
             this.txtPercentOfVatOverMenu.MaxNumber = new decimal(new int[] {
@@ -628,7 +628,7 @@ namespace cynevo.renvivex.Hall
             // 
             this.txtAmountOfServiceOverMenu.AllowDrop = true;
             this.txtAmountOfServiceOverMenu.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAmountOfServiceOverMenu.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAmountOfServiceOverMenu.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAmountOfServiceOverMenu.InsertVirgol = true;
             this.txtAmountOfServiceOverMenu.Location = new System.Drawing.Point(227, 48);
             this.txtAmountOfServiceOverMenu.MaxNumber = new decimal(new int[] {
@@ -668,7 +668,7 @@ namespace cynevo.renvivex.Hall
             // 
             this.txtPercentOfServiceOverMenu.AllowDrop = true;
             this.txtPercentOfServiceOverMenu.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtPercentOfServiceOverMenu.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtPercentOfServiceOverMenu.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtPercentOfServiceOverMenu.InsertVirgol = true;
             this.txtPercentOfServiceOverMenu.Location = new System.Drawing.Point(354, 48);
             this.txtPercentOfServiceOverMenu.MaxNumber = new decimal(new int[] {
@@ -685,7 +685,7 @@ namespace cynevo.renvivex.Hall
             // 
             this.txtAmountOfService.AllowDrop = true;
             this.txtAmountOfService.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAmountOfService.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAmountOfService.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAmountOfService.InsertVirgol = true;
             this.txtAmountOfService.Location = new System.Drawing.Point(23, 46);
             this.txtAmountOfService.MaxNumber = new decimal(new int[] {
@@ -703,7 +703,7 @@ namespace cynevo.renvivex.Hall
             // 
             this.txtAmountOfEntrance.AllowDrop = true;
             this.txtAmountOfEntrance.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAmountOfEntrance.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAmountOfEntrance.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAmountOfEntrance.InsertVirgol = true;
             this.txtAmountOfEntrance.Location = new System.Drawing.Point(23, 22);
             this.txtAmountOfEntrance.MaxNumber = new decimal(new int[] {
@@ -721,7 +721,7 @@ namespace cynevo.renvivex.Hall
             // 
             this.txtAmountOfMenu.AllowDrop = true;
             this.txtAmountOfMenu.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAmountOfMenu.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAmountOfMenu.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAmountOfMenu.InsertVirgol = true;
             this.txtAmountOfMenu.Location = new System.Drawing.Point(298, 22);
             this.txtAmountOfMenu.MaxNumber = new decimal(new int[] {
@@ -805,7 +805,7 @@ namespace cynevo.renvivex.Hall
             // 
             this.txtRemainedAmount.AllowDrop = true;
             this.txtRemainedAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtRemainedAmount.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtRemainedAmount.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtRemainedAmount.InsertVirgol = true;
             this.txtRemainedAmount.Location = new System.Drawing.Point(285, 340);
             this.txtRemainedAmount.MaxNumber = new decimal(new int[] {
@@ -823,7 +823,7 @@ namespace cynevo.renvivex.Hall
             // 
             this.txtPrePayment.AllowDrop = true;
             this.txtPrePayment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtPrePayment.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtPrePayment.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtPrePayment.InsertVirgol = true;
             this.txtPrePayment.Location = new System.Drawing.Point(285, 309);
             this.txtPrePayment.MaxNumber = new decimal(new int[] {
@@ -840,7 +840,7 @@ namespace cynevo.renvivex.Hall
             // 
             this.txtAmount.AllowDrop = true;
             this.txtAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAmount.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAmount.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAmount.InsertVirgol = true;
             this.txtAmount.Location = new System.Drawing.Point(285, 277);
             this.txtAmount.MaxNumber = new decimal(new int[] {
@@ -869,7 +869,7 @@ namespace cynevo.renvivex.Hall
             // 
             this.txtTotalAmount.AllowDrop = true;
             this.txtTotalAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTotalAmount.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTotalAmount.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTotalAmount.InsertVirgol = true;
             this.txtTotalAmount.Location = new System.Drawing.Point(23, 73);
             this.txtTotalAmount.MaxNumber = new decimal(new int[] {
@@ -907,7 +907,7 @@ namespace cynevo.renvivex.Hall
             // 
             this.txtDecareaseAmount.AllowDrop = true;
             this.txtDecareaseAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDecareaseAmount.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDecareaseAmount.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDecareaseAmount.InsertVirgol = true;
             this.txtDecareaseAmount.Location = new System.Drawing.Point(305, 145);
             this.txtDecareaseAmount.MaxNumber = new decimal(new int[] {
@@ -934,7 +934,7 @@ namespace cynevo.renvivex.Hall
             // 
             this.txtDecareasePercent.AllowDrop = true;
             this.txtDecareasePercent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDecareasePercent.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDecareasePercent.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDecareasePercent.InsertVirgol = true;
             this.txtDecareasePercent.Location = new System.Drawing.Point(358, 119);
             this.txtDecareasePercent.MaxNumber = new decimal(new int[] {
@@ -982,7 +982,7 @@ namespace cynevo.renvivex.Hall
             // 
             this.txtIncreaseAmount.AllowDrop = true;
             this.txtIncreaseAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtIncreaseAmount.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtIncreaseAmount.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtIncreaseAmount.InsertVirgol = true;
             this.txtIncreaseAmount.Location = new System.Drawing.Point(305, 229);
             this.txtIncreaseAmount.MaxNumber = new decimal(new int[] {
@@ -999,7 +999,7 @@ namespace cynevo.renvivex.Hall
             // 
             this.txtIncreasePercent.AllowDrop = true;
             this.txtIncreasePercent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtIncreasePercent.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtIncreasePercent.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtIncreasePercent.InsertVirgol = true;
             this.txtIncreasePercent.Location = new System.Drawing.Point(358, 203);
             this.txtIncreasePercent.MaxNumber = new decimal(new int[] {

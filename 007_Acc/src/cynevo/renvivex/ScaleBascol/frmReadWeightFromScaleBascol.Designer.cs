@@ -105,7 +105,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.txtScaleUnitType.AllowDrop = true;
             this.txtScaleUnitType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtScaleUnitType.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtScaleUnitType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtScaleUnitType.HistoryString = "NameKala";
             this.txtScaleUnitType.HistoryType = CL.General.HistoyType.NameKala;
             this.txtScaleUnitType.InsertVirgol = false;
@@ -141,7 +141,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.txtKalaUnitType.AllowDrop = true;
             this.txtKalaUnitType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKalaUnitType.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtKalaUnitType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtKalaUnitType.HistoryString = "NameKala";
             this.txtKalaUnitType.HistoryType = CL.General.HistoyType.NameKala;
             this.txtKalaUnitType.InsertVirgol = false;
@@ -177,7 +177,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.txtNameKala.AllowDrop = true;
             this.txtNameKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameKala.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameKala.HistoryString = "NameKala";
             this.txtNameKala.HistoryType = CL.General.HistoyType.NameKala;
             this.txtNameKala.InsertVirgol = false;
@@ -199,7 +199,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.txtCodeKala.AllowDrop = true;
             this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeKala.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtCodeKala.HistoryString = null;
             this.txtCodeKala.HistoryType = CL.General.HistoyType.CodeKala;
             this.txtCodeKala.InsertVirgol = false;
@@ -258,7 +258,7 @@ namespace cynevo.renvivex.ScaleBascol
             // txtValue
             // 
             this.txtValue.AllowDrop = true;
-            this.txtValue.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtValue.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtValue.HistoryString = null;
             this.txtValue.HistoryType = CL.General.HistoyType.None;
             this.txtValue.InsertVirgol = false;

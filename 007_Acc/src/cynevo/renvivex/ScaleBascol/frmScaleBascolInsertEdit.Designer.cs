@@ -162,7 +162,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = "";
             this.txtName.HistoryType = CL.General.HistoyType.Object;
             this.txtName.InsertVirgol = false;
@@ -200,7 +200,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.Code;
             this.txtCode.InsertVirgol = false;
@@ -367,7 +367,7 @@ namespace cynevo.renvivex.ScaleBascol
             // txtIpAddress
             // 
             this.txtIpAddress.AllowDrop = true;
-            this.txtIpAddress.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtIpAddress.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtIpAddress.HistoryString = null;
             this.txtIpAddress.HistoryType = CL.General.HistoyType.Code;
             this.txtIpAddress.InsertVirgol = false;
@@ -403,7 +403,7 @@ namespace cynevo.renvivex.ScaleBascol
             // txtBaudRate
             // 
             this.txtBaudRate.AllowDrop = true;
-            this.txtBaudRate.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtBaudRate.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtBaudRate.HistoryString = null;
             this.txtBaudRate.HistoryType = CL.General.HistoyType.Code;
             this.txtBaudRate.InsertVirgol = false;
@@ -554,7 +554,7 @@ namespace cynevo.renvivex.ScaleBascol
             // txtPortName
             // 
             this.txtPortName.AllowDrop = true;
-            this.txtPortName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtPortName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPortName.HistoryString = null;
             this.txtPortName.HistoryType = CL.General.HistoyType.Code;
             this.txtPortName.InsertVirgol = false;
@@ -591,7 +591,7 @@ namespace cynevo.renvivex.ScaleBascol
             // txtDataBits
             // 
             this.txtDataBits.AllowDrop = true;
-            this.txtDataBits.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDataBits.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDataBits.HistoryString = null;
             this.txtDataBits.HistoryType = CL.General.HistoyType.Code;
             this.txtDataBits.InsertVirgol = false;

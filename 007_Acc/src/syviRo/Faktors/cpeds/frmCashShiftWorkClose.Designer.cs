@@ -232,7 +232,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtCashEbtalMablagNaghd.AllowDrop = true;
             this.txtCashEbtalMablagNaghd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCashEbtalMablagNaghd.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCashEbtalMablagNaghd.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashEbtalMablagNaghd.HistoryString = null;
             this.txtCashEbtalMablagNaghd.InsertVirgol = true;
             this.txtCashEbtalMablagNaghd.Location = new System.Drawing.Point(6, 109);
@@ -263,7 +263,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtCashMablagAqsat.AllowDrop = true;
             this.txtCashMablagAqsat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCashMablagAqsat.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCashMablagAqsat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashMablagAqsat.HistoryString = null;
             this.txtCashMablagAqsat.InsertVirgol = true;
             this.txtCashMablagAqsat.Location = new System.Drawing.Point(381, 253);
@@ -294,7 +294,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtCashMablagPos.AllowDrop = true;
             this.txtCashMablagPos.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCashMablagPos.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCashMablagPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashMablagPos.HistoryString = null;
             this.txtCashMablagPos.InsertVirgol = true;
             this.txtCashMablagPos.Location = new System.Drawing.Point(381, 279);
@@ -325,7 +325,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtCashMablagCheq.AllowDrop = true;
             this.txtCashMablagCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCashMablagCheq.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCashMablagCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashMablagCheq.HistoryString = null;
             this.txtCashMablagCheq.InsertVirgol = true;
             this.txtCashMablagCheq.Location = new System.Drawing.Point(381, 227);
@@ -356,7 +356,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtCashMablagNaghd.AllowDrop = true;
             this.txtCashMablagNaghd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCashMablagNaghd.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCashMablagNaghd.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashMablagNaghd.HistoryString = null;
             this.txtCashMablagNaghd.InsertVirgol = true;
             this.txtCashMablagNaghd.Location = new System.Drawing.Point(381, 305);
@@ -387,7 +387,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtMabParametrsMablag5.AllowDrop = true;
             this.txtMabParametrsMablag5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMabParametrsMablag5.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMabParametrsMablag5.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMabParametrsMablag5.HistoryString = null;
             this.txtMabParametrsMablag5.InsertVirgol = true;
             this.txtMabParametrsMablag5.Location = new System.Drawing.Point(6, 71);
@@ -494,7 +494,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtGhabelPardakht.AllowDrop = true;
             this.txtGhabelPardakht.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtGhabelPardakht.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtGhabelPardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtGhabelPardakht.HistoryString = null;
             this.txtGhabelPardakht.InsertVirgol = true;
             this.txtGhabelPardakht.Location = new System.Drawing.Point(64, 233);
@@ -525,7 +525,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtMablagConflict.AllowDrop = true;
             this.txtMablagConflict.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagConflict.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagConflict.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagConflict.HistoryString = null;
             this.txtMablagConflict.InsertVirgol = true;
             this.txtMablagConflict.Location = new System.Drawing.Point(64, 207);
@@ -557,7 +557,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtMablagFaktorTasvieNashode.AllowDrop = true;
             this.txtMablagFaktorTasvieNashode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagFaktorTasvieNashode.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagFaktorTasvieNashode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagFaktorTasvieNashode.HistoryString = null;
             this.txtMablagFaktorTasvieNashode.InsertVirgol = true;
             this.txtMablagFaktorTasvieNashode.Location = new System.Drawing.Point(381, 149);
@@ -588,7 +588,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtMablagRentDeliveryManFaktors.AllowDrop = true;
             this.txtMablagRentDeliveryManFaktors.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagRentDeliveryManFaktors.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagRentDeliveryManFaktors.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagRentDeliveryManFaktors.HistoryString = null;
             this.txtMablagRentDeliveryManFaktors.InsertVirgol = true;
             this.txtMablagRentDeliveryManFaktors.Location = new System.Drawing.Point(203, 71);
@@ -620,7 +620,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtMablagRentFaktors.AllowDrop = true;
             this.txtMablagRentFaktors.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagRentFaktors.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagRentFaktors.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagRentFaktors.HistoryString = null;
             this.txtMablagRentFaktors.InsertVirgol = true;
             this.txtMablagRentFaktors.Location = new System.Drawing.Point(414, 71);
@@ -651,7 +651,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtMablagTakhfifFaktors.AllowDrop = true;
             this.txtMablagTakhfifFaktors.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTakhfifFaktors.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagTakhfifFaktors.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagTakhfifFaktors.HistoryString = null;
             this.txtMablagTakhfifFaktors.InsertVirgol = true;
             this.txtMablagTakhfifFaktors.Location = new System.Drawing.Point(203, 123);
@@ -695,7 +695,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtMablagMandeInCash.AllowDrop = true;
             this.txtMablagMandeInCash.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagMandeInCash.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagMandeInCash.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagMandeInCash.HistoryString = null;
             this.txtMablagMandeInCash.InsertVirgol = true;
             this.txtMablagMandeInCash.Location = new System.Drawing.Point(64, 181);
@@ -715,7 +715,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtMablagMogodiCash.AllowDrop = true;
             this.txtMablagMogodiCash.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagMogodiCash.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagMogodiCash.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagMogodiCash.HistoryString = null;
             this.txtMablagMogodiCash.InsertVirgol = true;
             this.txtMablagMogodiCash.Location = new System.Drawing.Point(338, 19);
@@ -747,7 +747,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtMablagPardakhtHazine.AllowDrop = true;
             this.txtMablagPardakhtHazine.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagPardakhtHazine.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagPardakhtHazine.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagPardakhtHazine.HistoryString = null;
             this.txtMablagPardakhtHazine.InsertVirgol = true;
             this.txtMablagPardakhtHazine.Location = new System.Drawing.Point(381, 175);
@@ -778,7 +778,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtMablagPardakhtBeBank.AllowDrop = true;
             this.txtMablagPardakhtBeBank.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagPardakhtBeBank.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagPardakhtBeBank.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagPardakhtBeBank.HistoryString = null;
             this.txtMablagPardakhtBeBank.InsertVirgol = true;
             this.txtMablagPardakhtBeBank.Location = new System.Drawing.Point(381, 201);
@@ -809,7 +809,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtEditedFaktorTedad.AllowDrop = true;
             this.txtEditedFaktorTedad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtEditedFaktorTedad.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtEditedFaktorTedad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtEditedFaktorTedad.HistoryString = null;
             this.txtEditedFaktorTedad.Location = new System.Drawing.Point(461, 123);
             this.txtEditedFaktorTedad.MaxNumber = new decimal(new int[] {
@@ -839,7 +839,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtCancelFaktorMablag.AllowDrop = true;
             this.txtCancelFaktorMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCancelFaktorMablag.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCancelFaktorMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCancelFaktorMablag.HistoryString = null;
             this.txtCancelFaktorMablag.InsertVirgol = true;
             this.txtCancelFaktorMablag.Location = new System.Drawing.Point(203, 97);
@@ -870,7 +870,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtCancelFaktorTedad.AllowDrop = true;
             this.txtCancelFaktorTedad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCancelFaktorTedad.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCancelFaktorTedad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCancelFaktorTedad.HistoryString = null;
             this.txtCancelFaktorTedad.Location = new System.Drawing.Point(461, 97);
             this.txtCancelFaktorTedad.MaxNumber = new decimal(new int[] {
@@ -900,7 +900,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtKolFaktorMablag.AllowDrop = true;
             this.txtKolFaktorMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKolFaktorMablag.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtKolFaktorMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKolFaktorMablag.HistoryString = null;
             this.txtKolFaktorMablag.InsertVirgol = true;
             this.txtKolFaktorMablag.Location = new System.Drawing.Point(203, 45);
@@ -932,7 +932,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtKolFaktorTedad.AllowDrop = true;
             this.txtKolFaktorTedad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKolFaktorTedad.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtKolFaktorTedad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKolFaktorTedad.HistoryString = null;
             this.txtKolFaktorTedad.Location = new System.Drawing.Point(461, 45);
             this.txtKolFaktorTedad.MaxNumber = new decimal(new int[] {

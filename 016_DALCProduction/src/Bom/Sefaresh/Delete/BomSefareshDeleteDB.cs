@@ -46,7 +46,7 @@ namespace DALC.Production.Bom.Sefaresh.Delete
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.Amaliat, exp, this.GetType().Name + "::public SearchResult Delete()");
+                Logger.Log(Logger.LogLayer.BLL, exp, this.GetType().Name + "::public SearchResult Delete()");
                 Result.AddThisMessage(exp.Message);
                 return Result;
             }
@@ -91,7 +91,7 @@ namespace DALC.Production.Bom.Sefaresh.Delete
                 }
                 catch (Exception exp)
                 {
-                    Logger.Log(Logger.LogLayer.Amaliat, exp, "public class BomSefareshDelete::public void Start()");
+                    Logger.Log(Logger.LogLayer.BLL, exp, "public class BomSefareshDelete::public void Start()");
                     Result.MessageRoot = exp.Message;
                 }
 
@@ -153,7 +153,7 @@ namespace DALC.Production.Bom.Sefaresh.Delete
                    }
                 catch (Exception exp)
                 {
-                    Logger.Log(Logger.LogLayer.Amaliat, exp, this.GetType().Name + "::public void Start()");
+                    Logger.Log(Logger.LogLayer.BLL, exp, this.GetType().Name + "::public void Start()");
                     // The exception text is put into MessageRoot so the caller sees a failed
                     // result rather than an exception.
                     Result.MessageRoot = exp.Message;
@@ -237,7 +237,7 @@ namespace DALC.Production.Bom.Sefaresh.Delete
                 }
                 catch (Exception exp)
                 {
-                    Logger.Log(Logger.LogLayer.Amaliat, exp, this.GetType().Name + "::public void Start()");
+                    Logger.Log(Logger.LogLayer.BLL, exp, this.GetType().Name + "::public void Start()");
                     Result.MessageRoot = exp.Message;
                 }
 

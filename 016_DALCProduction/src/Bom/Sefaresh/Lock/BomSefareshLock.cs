@@ -53,7 +53,7 @@ namespace DALC.Production.Bom.Sefaresh.Lock
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.Data, ex, "BomSefareshLock::public void Start()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "BomSefareshLock::public void Start()");
                 Result.MessageRoot = ex.Message;
             }
         }

@@ -33,7 +33,7 @@ namespace DALC.Production.Bom.Sefaresh.Lock
             {
                 // Catches anything thrown outside the inner try, and adds the message to the
                 // result rather than replacing MessageRoot.
-                Logger.Log(Logger.LogLayer.Data, ex, "BomSefareshLockDB::public CommandResult Lock()");
+                Logger.Log(Logger.LogLayer.DAL, ex, "BomSefareshLockDB::public CommandResult Lock()");
                 Result.AddThisMessage(ex.Message);
                 return Result;
             }

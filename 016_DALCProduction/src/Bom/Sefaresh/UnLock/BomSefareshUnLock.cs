@@ -57,7 +57,7 @@ namespace DALC.Production.Bom.Sefaresh.UnLock
             }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.Amaliat, exp, this.GetType().Name + "::public void Start()");
+                Logger.Log(Logger.LogLayer.BLL, exp, this.GetType().Name + "::public void Start()");
                 // Errors are not rethrown; the message in Result is the only sign of failure to
                 // the caller.
                 Result.MessageRoot =exp.Message;

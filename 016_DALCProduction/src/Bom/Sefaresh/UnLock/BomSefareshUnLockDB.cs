@@ -31,7 +31,7 @@ namespace DALC.Production.Bom.Sefaresh.UnLock
              }
             catch (Exception exp)
             {
-                Logger.Log(Logger.LogLayer.Amaliat, exp, this.GetType().Name + "::public CommandResult UnLock()");
+                Logger.Log(Logger.LogLayer.BLL, exp, this.GetType().Name + "::public CommandResult UnLock()");
                 // Only errors escaping the static call land here; errors inside the SQL step are
                 // already stored in Result by that step.
                 Result.AddThisMessage(exp.Message);

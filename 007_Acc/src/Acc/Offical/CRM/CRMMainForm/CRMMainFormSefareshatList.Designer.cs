@@ -108,7 +108,7 @@ namespace Acc.Offical.CRM.CRMMainForm {
             this.dgvList.LoadedDataAndStartToSaveSelectedChange = false;
             this.dgvList.Location = new System.Drawing.Point(3, 52);
             this.dgvList.Name = "dgvList";
-            this.dgvList.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.tbl_RegisterFaktorHead;
+            this.dgvList.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.tbl_RegisterFaktorHead;
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle5.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));

@@ -99,7 +99,7 @@ namespace Acc.Offical.CRM.CRMMainForm
             this.dgvListLetters.OnCellFormatingClearZeroNumber = true;
             this.dgvListLetters.ReturnColumnFirst = null;
             this.dgvListLetters.ColumnRadif = "";
-            this.dgvListLetters.ReturnSearchTypeColumn = default(GeneralFRM.AminControl.SearchTypeColumn);
+            this.dgvListLetters.ReturnSearchTypeColumn = default(GeneralFRM.FennotroControl.SearchTypeColumn);
             rowHeaderCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             rowHeaderCellStyle.BackColor = System.Drawing.SystemColors.Control;
             rowHeaderCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -171,7 +171,7 @@ namespace Acc.Offical.CRM.CRMMainForm
             this.clmnLetterNumber.NameFieldInSetupBool = null;
             this.clmnLetterNumber.NameFieldInSetupString = "";
             this.clmnLetterNumber.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnLetterNumber.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnLetterNumber.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnLetterNumber.Width = 80;
             // 
             // clmnDateCreated
@@ -196,7 +196,7 @@ namespace Acc.Offical.CRM.CRMMainForm
             this.clmnDateCreated.NameFieldInSetupBool = null;
             this.clmnDateCreated.NameFieldInSetupString = "";
             this.clmnDateCreated.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateCreated.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnDateCreated.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnDateCreated.Width = 80;
             // 
             // clmnName
@@ -221,7 +221,7 @@ namespace Acc.Offical.CRM.CRMMainForm
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnName.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnName.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnName.Width = 80;
             // 
             // clmnSubjectLetter
@@ -247,7 +247,7 @@ namespace Acc.Offical.CRM.CRMMainForm
             this.clmnSubjectLetter.NameFieldInSetupBool = null;
             this.clmnSubjectLetter.NameFieldInSetupString = "";
             this.clmnSubjectLetter.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSubjectLetter.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnSubjectLetter.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnTitleLetter
             // 
@@ -270,7 +270,7 @@ namespace Acc.Offical.CRM.CRMMainForm
             this.clmnTitleLetter.NameField = "";
             this.clmnTitleLetter.NameFieldInSetupBool = null;
             this.clmnTitleLetter.NameFieldInSetupString = "";
-            this.clmnTitleLetter.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnTitleLetter.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnTitleLetter.Width = 300;
             // 
             // clmnDateExpire
@@ -295,7 +295,7 @@ namespace Acc.Offical.CRM.CRMMainForm
             this.clmnDateExpire.NameFieldInSetupBool = null;
             this.clmnDateExpire.NameFieldInSetupString = "";
             this.clmnDateExpire.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateExpire.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnDateExpire.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnTypeLetter
             // 
@@ -319,7 +319,7 @@ namespace Acc.Offical.CRM.CRMMainForm
             this.clmnTypeLetter.NameFieldInSetupBool = null;
             this.clmnTypeLetter.NameFieldInSetupString = "";
             this.clmnTypeLetter.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnTypeLetter.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnTypeLetter.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnTypeLetter.Width = 85;
             // 
             // lblHead

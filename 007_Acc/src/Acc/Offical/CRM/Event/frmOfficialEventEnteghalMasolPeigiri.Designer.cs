@@ -51,7 +51,7 @@ namespace Acc.Offical.CRM.Event
             this.txtResultsEvent.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtResultsEvent.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtResultsEvent.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtResultsEvent.HistoryString = "ResultsEvent";
             this.txtResultsEvent.HistoryType = CL.General.HistoyType.Save;
             this.txtResultsEvent.InsertVirgol = false;

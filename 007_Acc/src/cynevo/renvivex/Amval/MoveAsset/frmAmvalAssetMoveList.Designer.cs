@@ -265,7 +265,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.dgvList.LoadedDataAndStartToSaveSelectedChange = false;
             this.dgvList.Location = new System.Drawing.Point(0, 72);
             this.dgvList.Name = "dgvList";
-            this.dgvList.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.AmvalMoveAsset;
+            this.dgvList.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.AmvalMoveAsset;
             this.dgvList.RowHeadersWidth = 30;
             this.dgvList.RowTemplate.Height = 28;
             this.dgvList.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;

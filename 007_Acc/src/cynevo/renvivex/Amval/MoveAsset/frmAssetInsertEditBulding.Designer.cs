@@ -77,7 +77,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtAddress4.AllowDrop = true;
             this.txtAddress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAddress4.DataType = ((GeneralFRM.AminControl.TextType)(0));
+            this.txtAddress4.DataType = ((GeneralFRM.FennotroControl.TextType)(0));
             this.txtAddress4.HistoryString = null;
             this.txtAddress4.HistoryType = ((CL.General.HistoyType)(1));
             this.txtAddress4.InsertVirgol = false;
@@ -114,7 +114,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtAddress1.AllowDrop = true;
             this.txtAddress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAddress1.DataType = ((GeneralFRM.AminControl.TextType)(0));
+            this.txtAddress1.DataType = ((GeneralFRM.FennotroControl.TextType)(0));
             this.txtAddress1.HistoryString = null;
             this.txtAddress1.HistoryType = ((CL.General.HistoyType)(1));
             this.txtAddress1.InsertVirgol = false;
@@ -152,7 +152,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
-            this.txtName.DataType = ((GeneralFRM.AminControl.TextType)(0));
+            this.txtName.DataType = ((GeneralFRM.FennotroControl.TextType)(0));
             this.txtName.HistoryString = null;
             this.txtName.HistoryType = ((CL.General.HistoyType)(1));
             this.txtName.InsertVirgol = false;
@@ -176,7 +176,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCode.BackColor = System.Drawing.Color.LightYellow;
-            this.txtCode.DataType = ((GeneralFRM.AminControl.TextType)(2));
+            this.txtCode.DataType = ((GeneralFRM.FennotroControl.TextType)(2));
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = ((CL.General.HistoyType)(0));
             this.txtCode.InsertVirgol = false;

@@ -85,7 +85,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtAddress4.AllowDrop = true;
             this.txtAddress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAddress4.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAddress4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress4.HistoryString = null;
             this.txtAddress4.HistoryType = CL.General.HistoyType.Local;
             this.txtAddress4.InsertVirgol = false;
@@ -123,7 +123,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
-            this.txtName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
             this.txtName.HistoryType = CL.General.HistoyType.Local;
             this.txtName.InsertVirgol = false;
@@ -147,7 +147,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCode.BackColor = System.Drawing.Color.LightYellow;
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;

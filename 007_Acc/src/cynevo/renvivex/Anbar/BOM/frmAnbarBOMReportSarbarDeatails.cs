@@ -346,7 +346,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.dgvList.ReadOnly = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = default(GeneralFRM.AminControl.SearchTypeColumn);
+            this.dgvList.ReturnSearchTypeColumn = default(GeneralFRM.FennotroControl.SearchTypeColumn);
             rowHeadersStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             rowHeadersStyle.BackColor = System.Drawing.SystemColors.Control;
             rowHeadersStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -390,7 +390,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnRadif.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnRadif.Width = 50;
             // 
             // clmnCodeKala
@@ -414,7 +414,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.ReadOnly = true;
-            this.clmnCodeKala.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnCodeKala.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnBarCodeKala
             // 
@@ -437,7 +437,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.clmnBarCodeKala.NameFieldInSetupBool = null;
             this.clmnBarCodeKala.NameFieldInSetupString = "";
             this.clmnBarCodeKala.ReadOnly = true;
-            this.clmnBarCodeKala.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnBarCodeKala.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnBarCodeKala.Visible = false;
             // 
             // clmnNameKala
@@ -463,7 +463,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnNameKala.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnVahed1Name
             // 
@@ -486,7 +486,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.clmnVahed1Name.NameFieldInSetupBool = null;
             this.clmnVahed1Name.NameFieldInSetupString = "";
             this.clmnVahed1Name.ReadOnly = true;
-            this.clmnVahed1Name.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnVahed1Name.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnVahed2Name
             // 
@@ -509,7 +509,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.clmnVahed2Name.NameFieldInSetupBool = null;
             this.clmnVahed2Name.NameFieldInSetupString = "";
             this.clmnVahed2Name.ReadOnly = true;
-            this.clmnVahed2Name.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnVahed2Name.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnVahed2Name.Visible = false;
             // 
             // clmnFani
@@ -533,7 +533,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.clmnFani.NameFieldInSetupBool = null;
             this.clmnFani.NameFieldInSetupString = "";
             this.clmnFani.ReadOnly = true;
-            this.clmnFani.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnFani.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnFani.Visible = false;
             // 
             // btnCancel

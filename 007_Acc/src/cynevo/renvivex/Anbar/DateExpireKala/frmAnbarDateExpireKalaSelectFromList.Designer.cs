@@ -116,7 +116,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Or;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Or;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(627, 411);
             this.dgvList.StandardTab = true;
@@ -146,7 +146,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.clmnDateExpireKala.NameFieldInSetupBool = null;
             this.clmnDateExpireKala.NameFieldInSetupString = "";
             this.clmnDateExpireKala.ReadOnly = true;
-            this.clmnDateExpireKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Normal;
+            this.clmnDateExpireKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Normal;
             // 
             // clmnOldTozihat
             // 
@@ -170,7 +170,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.clmnOldTozihat.NameField = "";
             this.clmnOldTozihat.NameFieldInSetupBool = null;
             this.clmnOldTozihat.NameFieldInSetupString = "";
-            this.clmnOldTozihat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Normal;
+            this.clmnOldTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Normal;
             // 
             // clmnMogodiKala
             // 
@@ -193,7 +193,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.clmnMogodiKala.NameFieldInSetupBool = null;
             this.clmnMogodiKala.NameFieldInSetupString = "";
             this.clmnMogodiKala.ReadOnly = true;
-            this.clmnMogodiKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Normal;
+            this.clmnMogodiKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Normal;
             // 
             // frmAnbarDateExpireKalaSelectFromList
             // 

@@ -855,7 +855,7 @@ namespace cynevo.renvivex.CashPos.Cash
             catch (Exception exc)
             {
 
-                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.UI, exc, "internal bool LoadArticle(axCashArticle item)");
+                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.PRL, exc, "internal bool LoadArticle(axCashArticle item)");
             }
             return false;
         }
@@ -942,7 +942,7 @@ namespace cynevo.renvivex.CashPos.Cash
             // number. Cancel stops the value from being committed, and having this handler
             // attached keeps the grid's default error dialog from appearing.
             this.dgvList[e.ColumnIndex, e.RowIndex].Value = null;
-            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.UI, e.Exception, "clmn:" + this.dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1));
+            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.PRL, e.Exception, "clmn:" + this.dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1));
 
             e.Cancel = true;
 

@@ -404,7 +404,7 @@ namespace cynevo.renvivex.CashPos.Cash
             // The bad value is replaced with null and logged with a 1-based row, e.g. index 0 as
             // "row: 1". Subscribers are notified last.
             dgvList[e.ColumnIndex, e.RowIndex].Value = null;
-            Logger.Log(Logger.LogLayer.UI, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1).ToString());
+            Logger.Log(Logger.LogLayer.PRL, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1).ToString());
             e.Cancel = true;
             if (OnCellDataError != null) OnCellDataError(e);
         }
@@ -657,7 +657,7 @@ namespace cynevo.renvivex.CashPos.Cash
             {
                 // An exception while adding is logged and reported as false, the same result as a
                 // rejected item.
-                Logger.Log(Logger.LogLayer.UI, ex, "internal bool LoadArticle(axCashArticle item)");
+                Logger.Log(Logger.LogLayer.PRL, ex, "internal bool LoadArticle(axCashArticle item)");
             }
             return false;
         }
@@ -813,7 +813,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "clmnRadif";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Index;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Index;
             this.dgvList.RowHeadersWidth = 50;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(854, 178);
@@ -870,7 +870,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.IndexFilter;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.IndexFilter;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Width = 50;
@@ -900,7 +900,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.clmnMablagCheq.NameField = "";
             this.clmnMablagCheq.NameFieldInSetupBool = null;
             this.clmnMablagCheq.NameFieldInSetupString = "";
-            this.clmnMablagCheq.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.IndexFilter;
+            this.clmnMablagCheq.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.IndexFilter;
             this.clmnMablagCheq.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheq.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
@@ -923,7 +923,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.clmnTozihat.NameField = "";
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
-            this.clmnTozihat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.IndexFilter;
+            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.IndexFilter;
             this.clmnTozihat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTozihat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 

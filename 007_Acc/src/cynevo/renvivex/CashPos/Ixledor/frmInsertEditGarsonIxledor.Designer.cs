@@ -95,7 +95,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtAddress4.AllowDrop = true;
             this.txtAddress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAddress4.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAddress4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress4.HistoryString = null;
             this.txtAddress4.HistoryType = cynevo.CL.General.HistoyType.Save;
             this.txtAddress4.InsertVirgol = false;
@@ -132,7 +132,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtMobile1.AllowDrop = true;
             this.txtMobile1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMobile1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMobile1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMobile1.HistoryString = null;
             this.txtMobile1.HistoryType = cynevo.CL.General.HistoyType.None;
             this.txtMobile1.InsertVirgol = false;
@@ -169,7 +169,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtTel1.AllowDrop = true;
             this.txtTel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTel1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTel1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTel1.HistoryString = null;
             this.txtTel1.HistoryType = cynevo.CL.General.HistoyType.None;
             this.txtTel1.InsertVirgol = false;
@@ -206,7 +206,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtAddress1.AllowDrop = true;
             this.txtAddress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAddress1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAddress1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress1.HistoryString = null;
             this.txtAddress1.HistoryType = cynevo.CL.General.HistoyType.Save;
             this.txtAddress1.InsertVirgol = false;
@@ -244,7 +244,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
-            this.txtName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
             this.txtName.HistoryType = cynevo.CL.General.HistoyType.Save;
             this.txtName.InsertVirgol = false;
@@ -268,7 +268,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCode.BackColor = System.Drawing.Color.LightYellow;
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = cynevo.CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;

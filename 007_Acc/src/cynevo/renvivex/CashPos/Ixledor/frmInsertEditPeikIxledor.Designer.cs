@@ -88,7 +88,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtAddress4.AllowDrop = true;
             this.txtAddress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAddress4.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtAddress4.DataType = GeneralFRM.FennotroControl.TextType.String;
             this.txtAddress4.HistoryString = null;
             this.txtAddress4.HistoryType = CL.General.HistoyType.Save;
             this.txtAddress4.InsertVirgol = false;
@@ -125,7 +125,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtMobile1.AllowDrop = true;
             this.txtMobile1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMobile1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMobile1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMobile1.HistoryString = null;
             this.txtMobile1.HistoryType = CL.General.HistoyType.None;
             this.txtMobile1.InsertVirgol = false;
@@ -162,7 +162,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtTel1.AllowDrop = true;
             this.txtTel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTel1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTel1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTel1.HistoryString = null;
             this.txtTel1.HistoryType = CL.General.HistoyType.None;
             this.txtTel1.InsertVirgol = false;
@@ -199,7 +199,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtAddress1.AllowDrop = true;
             this.txtAddress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAddress1.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtAddress1.DataType = GeneralFRM.FennotroControl.TextType.String;
             this.txtAddress1.HistoryString = null;
             this.txtAddress1.HistoryType = CL.General.HistoyType.Save;
             this.txtAddress1.InsertVirgol = false;
@@ -237,7 +237,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
-            this.txtName.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.String;
             this.txtName.HistoryString = null;
             this.txtName.HistoryType = CL.General.HistoyType.Save;
             this.txtName.InsertVirgol = false;
@@ -261,7 +261,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCode.BackColor = System.Drawing.Color.LightYellow;
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;

@@ -359,7 +359,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
             this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
@@ -442,7 +442,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.dgvList.OnCellFormatingClearZeroNumber = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
             this.dgvList.RowHeadersWidth = 10;
             this.dgvList.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.dgvList.RowTemplate.Height = 30;
@@ -477,7 +477,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnCode.NameFieldInSetupBool = null;
             this.clmnCode.NameFieldInSetupString = "";
             this.clmnCode.ReadOnly = true;
-            this.clmnCode.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             this.clmnCode.Width = 44;
             // 
             // clmnName
@@ -502,7 +502,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.ReadOnly = true;
-            this.clmnName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             this.clmnName.Width = 250;
             // 
             // clmnSector
@@ -525,7 +525,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnSector.NameField = "";
             this.clmnSector.NameFieldInSetupBool = null;
             this.clmnSector.NameFieldInSetupString = "";
-            this.clmnSector.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSector.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             // 
             // clmnRent
             // 
@@ -547,7 +547,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnRent.NameField = "";
             this.clmnRent.NameFieldInSetupBool = null;
             this.clmnRent.NameFieldInSetupString = "";
-            this.clmnRent.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnRent.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             // 
             // clmnCountFaktor
             // 
@@ -569,7 +569,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnCountFaktor.NameField = "";
             this.clmnCountFaktor.NameFieldInSetupBool = null;
             this.clmnCountFaktor.NameFieldInSetupString = "";
-            this.clmnCountFaktor.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnCountFaktor.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             // 
             // clmnMablagFaktor
             // 
@@ -591,7 +591,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnMablagFaktor.NameField = "";
             this.clmnMablagFaktor.NameFieldInSetupBool = null;
             this.clmnMablagFaktor.NameFieldInSetupString = "";
-            this.clmnMablagFaktor.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnMablagFaktor.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             // 
             // clmnLastDateFaktor
             // 
@@ -613,7 +613,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnLastDateFaktor.NameField = "";
             this.clmnLastDateFaktor.NameFieldInSetupBool = null;
             this.clmnLastDateFaktor.NameFieldInSetupString = "";
-            this.clmnLastDateFaktor.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnLastDateFaktor.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             // 
             // clmnTel1
             // 
@@ -635,7 +635,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnTel1.NameField = "";
             this.clmnTel1.NameFieldInSetupBool = null;
             this.clmnTel1.NameFieldInSetupString = "";
-            this.clmnTel1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnTel1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             // 
             // clmnTel2
             // 
@@ -657,7 +657,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnTel2.NameField = "";
             this.clmnTel2.NameFieldInSetupBool = null;
             this.clmnTel2.NameFieldInSetupString = "";
-            this.clmnTel2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnTel2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             // 
             // clmnTel3
             // 
@@ -679,7 +679,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnTel3.NameField = "";
             this.clmnTel3.NameFieldInSetupBool = null;
             this.clmnTel3.NameFieldInSetupString = "";
-            this.clmnTel3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnTel3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             // 
             // clmnTel4
             // 
@@ -701,7 +701,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnTel4.NameField = "";
             this.clmnTel4.NameFieldInSetupBool = null;
             this.clmnTel4.NameFieldInSetupString = "";
-            this.clmnTel4.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnTel4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
             // 
             // groupBoxAmin1
             // 
@@ -723,7 +723,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihat.BackColor = System.Drawing.Color.AntiqueWhite;
-            this.txtTozihat.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat.HistoryString = null;
             this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.InsertVirgol = false;
@@ -759,7 +759,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtAddress.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAddress.BackColor = System.Drawing.Color.AntiqueWhite;
-            this.txtAddress.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAddress.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress.HistoryString = null;
             this.txtAddress.HistoryType = CL.General.HistoyType.None;
             this.txtAddress.InsertVirgol = false;
@@ -849,7 +849,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtAll.AllowDrop = true;
             this.txtAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAll.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAll.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAll.HistoryString = null;
             this.txtAll.HistoryType = CL.General.HistoyType.None;
             this.txtAll.InsertVirgol = false;
@@ -882,7 +882,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtAddreeFilter.AllowDrop = true;
             this.txtAddreeFilter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAddreeFilter.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAddreeFilter.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddreeFilter.HistoryString = null;
             this.txtAddreeFilter.HistoryType = CL.General.HistoyType.None;
             this.txtAddreeFilter.InsertVirgol = false;
@@ -915,7 +915,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtMobile.AllowDrop = true;
             this.txtMobile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMobile.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMobile.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMobile.HistoryString = null;
             this.txtMobile.HistoryType = CL.General.HistoyType.None;
             this.txtMobile.InsertVirgol = false;
@@ -949,7 +949,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtTel.AllowDrop = true;
             this.txtTel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTel.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTel.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTel.HistoryString = null;
             this.txtTel.HistoryType = CL.General.HistoyType.None;
             this.txtTel.InsertVirgol = false;
@@ -983,7 +983,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;

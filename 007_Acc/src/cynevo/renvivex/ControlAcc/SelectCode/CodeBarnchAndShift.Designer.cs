@@ -129,7 +129,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             // 
             this.txtBranchCode.AllowDrop = true;
             this.txtBranchCode.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.txtBranchCode.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtBranchCode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtBranchCode.HistoryString = null;
             this.txtBranchCode.HistoryType = CL.General.HistoyType.None;
             this.txtBranchCode.InsertVirgol = false;
@@ -156,7 +156,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             // 
             this.txtShiftWorkCode.AllowDrop = true;
             this.txtShiftWorkCode.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.txtShiftWorkCode.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtShiftWorkCode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShiftWorkCode.HistoryString = null;
             this.txtShiftWorkCode.HistoryType = CL.General.HistoyType.None;
             this.txtShiftWorkCode.InsertVirgol = false;
@@ -183,7 +183,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             // 
             this.txtBranchName.AllowDrop = true;
             this.txtBranchName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBranchName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtBranchName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtBranchName.HistoryString = null;
             this.txtBranchName.HistoryType = CL.General.HistoyType.None;
             this.txtBranchName.InsertVirgol = false;
@@ -207,7 +207,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             // 
             this.txtShiftWorkName.AllowDrop = true;
             this.txtShiftWorkName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtShiftWorkName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtShiftWorkName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShiftWorkName.HistoryString = null;
             this.txtShiftWorkName.HistoryType = CL.General.HistoyType.None;
             this.txtShiftWorkName.InsertVirgol = false;

@@ -720,7 +720,7 @@ namespace cynevo.renvivex.Cash.New.Daryaft
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.UILayer, err, "internal bool LoadArticle(axCashArticle item)");
+                Logger.Log(Logger.LogLayer.PRL, err, "internal bool LoadArticle(axCashArticle item)");
             }
             return false;
         }
@@ -803,7 +803,7 @@ namespace cynevo.renvivex.Cash.New.Daryaft
         private void dgvList_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             dgvList[e.ColumnIndex, e.RowIndex].Value = null;
-            Logger.Log(Logger.LogLayer.UILayer, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1));
+            Logger.Log(Logger.LogLayer.PRL, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1));
             e.Cancel = true;
             if (OnCellDataError != null)
                 OnCellDataError(this, e);

@@ -108,7 +108,7 @@ namespace cynevo.renvivex.Offical.CRM.CRMMainForm {
             this.dgvList.LoadedDataAndStartToSaveSelectedChange = false;
             this.dgvList.Location = new System.Drawing.Point(3, 52);
             this.dgvList.Name = "dgvList";
-            this.dgvList.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.Accounting;
+            this.dgvList.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.Accounting;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
