@@ -143,7 +143,7 @@ namespace cynevo.oc
             this.clmnEmail.NameFieldInSetupBool = null;
             this.clmnEmail.NameFieldInSetupString = "";
             ((System.Windows.Forms.DataGridViewBand)this.clmnEmail).ReadOnly = true;
-            this.clmnEmail.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnEmail.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPic
             // 
@@ -173,7 +173,7 @@ namespace cynevo.oc
             this.gridViewTextBoxColumnFennotro1.NameField = "";
             this.gridViewTextBoxColumnFennotro1.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnFennotro1.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnFennotro1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.gridViewTextBoxColumnFennotro1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // frmSendReciveEmailState
             // 

@@ -91,7 +91,7 @@ namespace cynevo.mivinor
             this.dgvCalls.OnCellFormatingClearZeroNumber = true;
             this.dgvCalls.ReturnColumnFirst = ((System.Windows.Forms.DataGridViewColumn)(null));
             this.dgvCalls.ColumnRadif = "";
-            this.dgvCalls.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.ThisSheet;
+            this.dgvCalls.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvCalls.RowHeadersVisible = false;
             this.dgvCalls.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCalls.Size = new System.Drawing.Size(942, 323);
@@ -119,7 +119,7 @@ namespace cynevo.mivinor
             this.clmnTime.NameField = "";
             this.clmnTime.NameFieldInSetupBool = null;
             this.clmnTime.NameFieldInSetupString = "";
-            this.clmnTime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTime.Width = 120;
             // 
             // clmnSharh
@@ -145,7 +145,7 @@ namespace cynevo.mivinor
             this.clmnSharh.NameField = "";
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnFK_tbl_axFaktorHead
             // 
@@ -167,7 +167,7 @@ namespace cynevo.mivinor
             this.clmnFK_tbl_axFaktorHead.NameField = "";
             this.clmnFK_tbl_axFaktorHead.NameFieldInSetupBool = null;
             this.clmnFK_tbl_axFaktorHead.NameFieldInSetupString = "";
-            this.clmnFK_tbl_axFaktorHead.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnFK_tbl_axFaktorHead.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGUID
             // 
@@ -192,7 +192,7 @@ namespace cynevo.mivinor
             this.clmnGUID.NameField = "";
             this.clmnGUID.NameFieldInSetupBool = null;
             this.clmnGUID.NameFieldInSetupString = "";
-            this.clmnGUID.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnGUID.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnGUID.Width = 240;
             // 
             // clmnNameBranch
@@ -217,7 +217,7 @@ namespace cynevo.mivinor
             this.clmnNameBranch.NameField = "";
             this.clmnNameBranch.NameFieldInSetupBool = null;
             this.clmnNameBranch.NameFieldInSetupString = "";
-            this.clmnNameBranch.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNameBranch.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // notifyIcon1
             // 

@@ -56,45 +56,45 @@ namespace cynevo.mivinor
         {
             switch ((SendReciveDataLogType)item.TypeLog)
             {
-                case SendReciveDataLogType.ERROR:
+                case SendReciveDataLogType.ThrowException:
                     return "بروز خطای ناخواسته";
-                case SendReciveDataLogType.Stop:
+                case SendReciveDataLogType.StopService:
                     return "توقف سرویس ارسال کننده";
-                case SendReciveDataLogType.Satrt:
+                case SendReciveDataLogType.StartService:
                     return "شروع سرویس ارسال کننده";
-                case SendReciveDataLogType.SAVAN_DATA_LOGIN_TRY_CONNECT:
+                case SendReciveDataLogType.Connecting:
                     return "سعی در برقراری ارتباط با سرور";
-                case SendReciveDataLogType.SAVAN_DATA_LOGIN_Enter_Connect:
+                case SendReciveDataLogType.Connected:
                     return "برقراری ارتباط با سرور";
-                case SendReciveDataLogType.SAVAN_DATA_LOGIN_BraCode_ERROR:
+                case SendReciveDataLogType.CodeBranchNotValid:
                     return "خطا در کد شعبه";
-                case SendReciveDataLogType.SAVAN_DATA_LOGIN_WebPassword_ERROR:
+                case SendReciveDataLogType.PasswordWebServiceNotValid:
                     return "خطا در رمز وب سرور";
-                case SendReciveDataLogType.SAVAN_DATA_LOGIN_ServerName_ERROR:
+                case SendReciveDataLogType.NameDataBaseServerNotValid:
                     return "خطا در نام سرور";
-                case SendReciveDataLogType.SAVAN_DATA_LOGIN_DataBaseLogin_ERROR:
+                case SendReciveDataLogType.UserDataBaseServerNotValid:
                     return "خطا در کاربر دیتا بیس";
-                case SendReciveDataLogType.SAVAN_DATA_LOGIN_DataBasePassword_ERROR:
+                case SendReciveDataLogType.PasswordDataBaseServerNotValid:
                     return "خطا در رمز دیتا بیس";
-                case SendReciveDataLogType.SAVAN_DATA_LOGIN_Layer1_ERROR:
+                case SendReciveDataLogType.CanNotConectDataBaseCtl:
                     return "خطا در لایه اول";
-                case SendReciveDataLogType.SAVAN_DATA_LOGIN_Layer2_ERROR:
+                case SendReciveDataLogType.CanNotConectDataBaseMali:
                     return "خطا در لایه دوم";
-                case SendReciveDataLogType.LOG_SAVANCureSell_ADD:
+                case SendReciveDataLogType.ReciveFaktorServer:
                     return "دریافت اطلاعات فاکتور توسط سرور";
-                case SendReciveDataLogType.LOG_SAVANSateliteBranch_INSERT:
+                case SendReciveDataLogType.SendFaktorBranch:
                     return "ثبت اطلاعات ارتباط فاکتور سرور بروی صندوق";
-                case SendReciveDataLogType.LOG_axSateliteBranch_DELETE:
+                case SendReciveDataLogType.DeleteFaktorBranch:
                     return "حذف ارتباط فاکتور از صندوق";
-                case SendReciveDataLogType.LOG_SAVANSateliteBranch_DELETE:
+                case SendReciveDataLogType.DeleteFaktorServer:
                     return "حذف ارتباط فاکتور از سرور";
-                case SendReciveDataLogType.SEND_START:
+                case SendReciveDataLogType.StartSendFaktor:
                     return "شروع عملیات ارسال فاکتورها";
-                case SendReciveDataLogType.SEND_END:
+                case SendReciveDataLogType.EndSendFaktor:
                     return "اتمام عملیات ارسال فاکتورها";
-                case SendReciveDataLogType.SEND_CHECK_OLD_START:
+                case SendReciveDataLogType.StartStateOldFaktor:
                     return "شروع عملیات بررسی وضعیت فاکتورهای قبلی";
-                case SendReciveDataLogType.SEND_CHECK_OLD_END:
+                case SendReciveDataLogType.EndStateOldFaktor:
                     return "اتمام عملیات بررسی وضعیت فاکتورهای قبلی";
                 default:
                     return ((object)(SendReciveDataLogType)item.TypeLog).ToStringN();

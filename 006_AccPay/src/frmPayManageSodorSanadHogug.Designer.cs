@@ -136,7 +136,7 @@ namespace Acc.Pay
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.StartWith;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle7.BackColor = System.Drawing.SystemColors.Control;
@@ -175,7 +175,7 @@ namespace Acc.Pay
             this.clmnFormName.NameFieldInSetupBool = null;
             this.clmnFormName.NameFieldInSetupString = "";
             this.clmnFormName.ReadOnly = true;
-            this.clmnFormName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NullFilter;
+            this.clmnFormName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnName
             // 
@@ -200,7 +200,7 @@ namespace Acc.Pay
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.ReadOnly = true;
-            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NullFilter;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharhSanad
             // 
@@ -223,7 +223,7 @@ namespace Acc.Pay
             this.clmnSharhSanad.NameField = "";
             this.clmnSharhSanad.NameFieldInSetupBool = null;
             this.clmnSharhSanad.NameFieldInSetupString = "";
-            this.clmnSharhSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NullFilter;
+            this.clmnSharhSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSharhSanad.Width = 250;
             // 
             // clmnHesab
@@ -249,7 +249,7 @@ namespace Acc.Pay
             this.clmnHesab.NameField = "";
             this.clmnHesab.NameFieldInSetupBool = null;
             this.clmnHesab.NameFieldInSetupString = "";
-            this.clmnHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NullFilter;
+            this.clmnHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnHesab.Width = 150;
             // 
             // clmnMarkaz1
@@ -275,7 +275,7 @@ namespace Acc.Pay
             this.clmnMarkaz1.NameField = "";
             this.clmnMarkaz1.NameFieldInSetupBool = null;
             this.clmnMarkaz1.NameFieldInSetupString = "";
-            this.clmnMarkaz1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NullFilter;
+            this.clmnMarkaz1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMarkaz1.Width = 150;
             // 
             // clmnMarkaz2
@@ -301,7 +301,7 @@ namespace Acc.Pay
             this.clmnMarkaz2.NameField = "";
             this.clmnMarkaz2.NameFieldInSetupBool = null;
             this.clmnMarkaz2.NameFieldInSetupString = "";
-            this.clmnMarkaz2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NullFilter;
+            this.clmnMarkaz2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMarkaz2.Width = 150;
             // 
             // clmnMarkaz3
@@ -327,7 +327,7 @@ namespace Acc.Pay
             this.clmnMarkaz3.NameField = "";
             this.clmnMarkaz3.NameFieldInSetupBool = null;
             this.clmnMarkaz3.NameFieldInSetupString = "";
-            this.clmnMarkaz3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NullFilter;
+            this.clmnMarkaz3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMarkaz3.Width = 150;
             // 
             // frmPayManageSodorSanadHogug

@@ -457,7 +457,7 @@ namespace SetupProgram
             // 
             this.txtOnvan.AllowDrop = true;
             this.txtOnvan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtOnvan.DataType = GeneralFRM.FennotroControl.TextType.GeneralText;
+            this.txtOnvan.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtOnvan.HistoryString = "";
             this.txtOnvan.HistoryType = CL.General.HistoyType.NameParameter;
             this.txtOnvan.InputLanguageCultureID = 1065;
@@ -483,7 +483,7 @@ namespace SetupProgram
             // 
             this.txtNewYear.AllowDrop = true;
             this.txtNewYear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNewYear.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNewYear.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNewYear.HistoryString = null;
             this.txtNewYear.HistoryType = CL.General.HistoyType.NameParameter;
             this.txtNewYear.InputLanguageCultureID = 1033;
@@ -575,7 +575,7 @@ namespace SetupProgram
             // 
             this.txtPasword.AllowDrop = true;
             this.txtPasword.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtPasword.DataType = GeneralFRM.FennotroControl.TextType.GeneralText;
+            this.txtPasword.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPasword.HistoryString = null;
             this.txtPasword.HistoryType = CL.General.HistoyType.NameParameter;
             this.txtPasword.InputLanguageCultureID = 1033;
@@ -616,7 +616,7 @@ namespace SetupProgram
             // 
             this.txtUser.AllowDrop = true;
             this.txtUser.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtUser.DataType = GeneralFRM.FennotroControl.TextType.GeneralText;
+            this.txtUser.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtUser.HistoryString = null;
             this.txtUser.HistoryType = CL.General.HistoyType.NameParameter;
             this.txtUser.InputLanguageCultureID = 1033;
@@ -656,7 +656,7 @@ namespace SetupProgram
             // 
             this.txtNameDaftar.AllowDrop = true;
             this.txtNameDaftar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameDaftar.DataType = GeneralFRM.FennotroControl.TextType.GeneralText;
+            this.txtNameDaftar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameDaftar.HistoryString = null;
             this.txtNameDaftar.HistoryType = CL.General.HistoyType.NameParameter;
             this.txtNameDaftar.InputLanguageCultureID = 1033;

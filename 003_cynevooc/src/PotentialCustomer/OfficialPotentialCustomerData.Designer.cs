@@ -480,7 +480,7 @@ namespace cynevo.oc.PotentialCustomer
             this.txtComment.AllowDrop = true;
             this.txtComment.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtComment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtComment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtComment.HistoryString = null;
             this.txtComment.HistoryType = CL.General.HistoyType.None;
             this.txtComment.InsertVirgol = false;

@@ -94,7 +94,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             this.txtValue.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtValue.BackColor = System.Drawing.SystemColors.Window;
-            this.txtValue.DataType = GeneralFRM.FennotroControl.TextType.StringValue;
+            this.txtValue.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtValue.HistoryString = null;
             this.txtValue.HistoryType = CL.General.HistoyType.Last;
             this.txtValue.InsertVirgol = false;

@@ -205,7 +205,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             // 
             this.txtCodePosti.AllowDrop = true;
             this.txtCodePosti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodePosti.DataType = GeneralFRM.FennotroControl.TextType.None;
+            this.txtCodePosti.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodePosti.HistoryString = "OfficialPotentialCustomerListCodePosti";
             this.txtCodePosti.HistoryType = CL.General.HistoyType.AlwaysHistory;
             this.txtCodePosti.InsertVirgol = false;
@@ -650,7 +650,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             // 
             this.txtShahr.AllowDrop = true;
             this.txtShahr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtShahr.DataType = GeneralFRM.FennotroControl.TextType.None;
+            this.txtShahr.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShahr.HistoryString = "OfficialPotentialCustomerListShahr";
             this.txtShahr.HistoryType = CL.General.HistoyType.AlwaysHistory;
             this.txtShahr.InsertVirgol = false;
@@ -715,7 +715,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             // 
             this.txtAddress.AllowDrop = true;
             this.txtAddress.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAddress.DataType = GeneralFRM.FennotroControl.TextType.None;
+            this.txtAddress.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress.HistoryString = "OfficialPotentialCustomerListAdres";
             this.txtAddress.HistoryType = CL.General.HistoyType.AlwaysHistory;
             this.txtAddress.InsertVirgol = false;

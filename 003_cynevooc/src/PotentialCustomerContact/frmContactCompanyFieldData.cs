@@ -361,7 +361,7 @@ namespace cynevo.oc.PotentialCustomerContact
 			// txtMobileNumber
 			// 
 			this.txtMobileNumber.AllowDrop = true;
-			this.txtMobileNumber.DataType = GeneralFRM.FennotroControl.TextType.All;
+			this.txtMobileNumber.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtMobileNumber.HistoryString = null;
 			this.txtMobileNumber.HistoryType = CL.General.HistoyType.Control;
 			this.txtMobileNumber.InsertVirgol = false;

@@ -218,7 +218,7 @@ namespace Acc.Pay.Control
             this.GridList.OnCellFormatingClearZeroNumber = true;
             this.GridList.ReturnColumnFirst = null;
             this.GridList.ColumnRadif = "";
-            this.GridList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Nothing;
+            this.GridList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridList.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.GridList.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.GridList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -251,7 +251,7 @@ namespace Acc.Pay.Control
             this.clmnShomareHesab.NameField = "";
             this.clmnShomareHesab.NameFieldInSetupBool = null;
             this.clmnShomareHesab.NameFieldInSetupString = "";
-            this.clmnShomareHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AzTa;
+            this.clmnShomareHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnShomareHesab.Width = 150;
             // 
             // clmnNameBank
@@ -275,7 +275,7 @@ namespace Acc.Pay.Control
             this.clmnNameBank.NameField = "";
             this.clmnNameBank.NameFieldInSetupBool = null;
             this.clmnNameBank.NameFieldInSetupString = "";
-            this.clmnNameBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AzTa;
+            this.clmnNameBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnShobe
             // 
@@ -297,7 +297,7 @@ namespace Acc.Pay.Control
             this.clmnShobe.NameField = "";
             this.clmnShobe.NameFieldInSetupBool = null;
             this.clmnShobe.NameFieldInSetupString = "";
-            this.clmnShobe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AzTa;
+            this.clmnShobe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnShobe.Width = 200;
             // 
             // clmnCodeShobe
@@ -320,7 +320,7 @@ namespace Acc.Pay.Control
             this.clmnCodeShobe.NameField = "";
             this.clmnCodeShobe.NameFieldInSetupBool = null;
             this.clmnCodeShobe.NameFieldInSetupString = "";
-            this.clmnCodeShobe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AzTa;
+            this.clmnCodeShobe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // btnCancel
             // 

@@ -159,7 +159,7 @@ namespace Acc.Pay.Control
             // 
             this.txtTozihat.AllowDrop = true;
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.All;
+            this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat.HistoryString = null;
             this.txtTozihat.HistoryType = CL.General.HistoyType.Non;
             this.txtTozihat.InsertVirgol = false;
@@ -195,7 +195,7 @@ namespace Acc.Pay.Control
             // 
             this.txtShobeCode.AllowDrop = true;
             this.txtShobeCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtShobeCode.DataType = GeneralFRM.FennotroControl.TextType.Digit;
+            this.txtShobeCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtShobeCode.HistoryString = null;
             this.txtShobeCode.HistoryType = CL.General.HistoyType.Non;
             this.txtShobeCode.InsertVirgol = false;
@@ -231,7 +231,7 @@ namespace Acc.Pay.Control
             // 
             this.txtShobeName.AllowDrop = true;
             this.txtShobeName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtShobeName.DataType = GeneralFRM.FennotroControl.TextType.All;
+            this.txtShobeName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShobeName.HistoryString = null;
             this.txtShobeName.HistoryType = CL.General.HistoyType.Non;
             this.txtShobeName.InsertVirgol = false;
@@ -288,7 +288,7 @@ namespace Acc.Pay.Control
             // 
             this.txtShomareHesabBankPersonel.AllowDrop = true;
             this.txtShomareHesabBankPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtShomareHesabBankPersonel.DataType = GeneralFRM.FennotroControl.TextType.All;
+            this.txtShomareHesabBankPersonel.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShomareHesabBankPersonel.HistoryString = null;
             this.txtShomareHesabBankPersonel.HistoryType = CL.General.HistoyType.Non;
             this.txtShomareHesabBankPersonel.InsertVirgol = false;

@@ -456,7 +456,7 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabMagsadGoruhi.AllowDrop = true;
             this.txtHesabMagsadGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabMagsadGoruhi.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtHesabMagsadGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabMagsadGoruhi.HistoryString = null;
             this.txtHesabMagsadGoruhi.HistoryType = CL.General.HistoyType.none;
             this.txtHesabMagsadGoruhi.InsertVirgol = false;
@@ -480,7 +480,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1MagsadGoruhi.AllowDrop = true;
             this.txtMarkaz1MagsadGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1MagsadGoruhi.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz1MagsadGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1MagsadGoruhi.HistoryString = null;
             this.txtMarkaz1MagsadGoruhi.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz1MagsadGoruhi.InsertVirgol = false;
@@ -504,7 +504,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2MagsadGoruhi.AllowDrop = true;
             this.txtMarkaz2MagsadGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2MagsadGoruhi.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz2MagsadGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2MagsadGoruhi.HistoryString = null;
             this.txtMarkaz2MagsadGoruhi.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz2MagsadGoruhi.InsertVirgol = false;
@@ -528,7 +528,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3MagsadGoruhi.AllowDrop = true;
             this.txtMarkaz3MagsadGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3MagsadGoruhi.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz3MagsadGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3MagsadGoruhi.HistoryString = null;
             this.txtMarkaz3MagsadGoruhi.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz3MagsadGoruhi.InsertVirgol = false;
@@ -583,7 +583,7 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabVaset2Goruhi.AllowDrop = true;
             this.txtHesabVaset2Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabVaset2Goruhi.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtHesabVaset2Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabVaset2Goruhi.HistoryString = null;
             this.txtHesabVaset2Goruhi.HistoryType = CL.General.HistoyType.none;
             this.txtHesabVaset2Goruhi.InsertVirgol = false;
@@ -620,7 +620,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1Vaset2Goruhi.AllowDrop = true;
             this.txtMarkaz1Vaset2Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1Vaset2Goruhi.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz1Vaset2Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1Vaset2Goruhi.HistoryString = null;
             this.txtMarkaz1Vaset2Goruhi.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz1Vaset2Goruhi.InsertVirgol = false;
@@ -657,7 +657,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2Vaset2Goruhi.AllowDrop = true;
             this.txtMarkaz2Vaset2Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2Vaset2Goruhi.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz2Vaset2Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2Vaset2Goruhi.HistoryString = null;
             this.txtMarkaz2Vaset2Goruhi.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz2Vaset2Goruhi.InsertVirgol = false;
@@ -694,7 +694,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3Vaset2Goruhi.AllowDrop = true;
             this.txtMarkaz3Vaset2Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3Vaset2Goruhi.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz3Vaset2Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3Vaset2Goruhi.HistoryString = null;
             this.txtMarkaz3Vaset2Goruhi.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz3Vaset2Goruhi.InsertVirgol = false;
@@ -809,7 +809,7 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabVaset1Goruhi.AllowDrop = true;
             this.txtHesabVaset1Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabVaset1Goruhi.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtHesabVaset1Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabVaset1Goruhi.HistoryString = null;
             this.txtHesabVaset1Goruhi.HistoryType = CL.General.HistoyType.none;
             this.txtHesabVaset1Goruhi.InsertVirgol = false;
@@ -833,7 +833,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1Vaset1Goruhi.AllowDrop = true;
             this.txtMarkaz1Vaset1Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1Vaset1Goruhi.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz1Vaset1Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1Vaset1Goruhi.HistoryString = null;
             this.txtMarkaz1Vaset1Goruhi.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz1Vaset1Goruhi.InsertVirgol = false;
@@ -857,7 +857,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2Vaset1Goruhi.AllowDrop = true;
             this.txtMarkaz2Vaset1Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2Vaset1Goruhi.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz2Vaset1Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2Vaset1Goruhi.HistoryString = null;
             this.txtMarkaz2Vaset1Goruhi.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz2Vaset1Goruhi.InsertVirgol = false;
@@ -881,7 +881,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3Vaset1Goruhi.AllowDrop = true;
             this.txtMarkaz3Vaset1Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3Vaset1Goruhi.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz3Vaset1Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3Vaset1Goruhi.HistoryString = null;
             this.txtMarkaz3Vaset1Goruhi.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz3Vaset1Goruhi.InsertVirgol = false;
@@ -975,7 +975,7 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabMabdaGoruhi.AllowDrop = true;
             this.txtHesabMabdaGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabMabdaGoruhi.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtHesabMabdaGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabMabdaGoruhi.HistoryString = null;
             this.txtHesabMabdaGoruhi.HistoryType = CL.General.HistoyType.none;
             this.txtHesabMabdaGoruhi.InsertVirgol = false;
@@ -999,7 +999,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1MabdaGoruhi.AllowDrop = true;
             this.txtMarkaz1MabdaGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1MabdaGoruhi.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz1MabdaGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1MabdaGoruhi.HistoryString = null;
             this.txtMarkaz1MabdaGoruhi.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz1MabdaGoruhi.InsertVirgol = false;
@@ -1023,7 +1023,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2MabdaGoruhi.AllowDrop = true;
             this.txtMarkaz2MabdaGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2MabdaGoruhi.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz2MabdaGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2MabdaGoruhi.HistoryString = null;
             this.txtMarkaz2MabdaGoruhi.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz2MabdaGoruhi.InsertVirgol = false;
@@ -1047,7 +1047,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3MabdaGoruhi.AllowDrop = true;
             this.txtMarkaz3MabdaGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3MabdaGoruhi.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz3MabdaGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3MabdaGoruhi.HistoryString = null;
             this.txtMarkaz3MabdaGoruhi.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz3MabdaGoruhi.InsertVirgol = false;
@@ -1205,7 +1205,7 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabMagsadPersonel.AllowDrop = true;
             this.txtHesabMagsadPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabMagsadPersonel.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtHesabMagsadPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabMagsadPersonel.HistoryString = null;
             this.txtHesabMagsadPersonel.HistoryType = CL.General.HistoyType.none;
             this.txtHesabMagsadPersonel.InsertVirgol = false;
@@ -1229,7 +1229,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1MagsadPersonel.AllowDrop = true;
             this.txtMarkaz1MagsadPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1MagsadPersonel.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz1MagsadPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1MagsadPersonel.HistoryString = null;
             this.txtMarkaz1MagsadPersonel.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz1MagsadPersonel.InsertVirgol = false;
@@ -1253,7 +1253,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2MagsadPersonel.AllowDrop = true;
             this.txtMarkaz2MagsadPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2MagsadPersonel.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz2MagsadPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2MagsadPersonel.HistoryString = null;
             this.txtMarkaz2MagsadPersonel.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz2MagsadPersonel.InsertVirgol = false;
@@ -1277,7 +1277,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3MagsadPersonel.AllowDrop = true;
             this.txtMarkaz3MagsadPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3MagsadPersonel.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz3MagsadPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3MagsadPersonel.HistoryString = null;
             this.txtMarkaz3MagsadPersonel.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz3MagsadPersonel.InsertVirgol = false;
@@ -1332,7 +1332,7 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabVaset2Personel.AllowDrop = true;
             this.txtHesabVaset2Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabVaset2Personel.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtHesabVaset2Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabVaset2Personel.HistoryString = null;
             this.txtHesabVaset2Personel.HistoryType = CL.General.HistoyType.none;
             this.txtHesabVaset2Personel.InsertVirgol = false;
@@ -1369,7 +1369,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1Vaset2Personel.AllowDrop = true;
             this.txtMarkaz1Vaset2Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1Vaset2Personel.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz1Vaset2Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1Vaset2Personel.HistoryString = null;
             this.txtMarkaz1Vaset2Personel.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz1Vaset2Personel.InsertVirgol = false;
@@ -1406,7 +1406,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2Vaset2Personel.AllowDrop = true;
             this.txtMarkaz2Vaset2Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2Vaset2Personel.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz2Vaset2Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2Vaset2Personel.HistoryString = null;
             this.txtMarkaz2Vaset2Personel.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz2Vaset2Personel.InsertVirgol = false;
@@ -1443,7 +1443,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3Vaset2Personel.AllowDrop = true;
             this.txtMarkaz3Vaset2Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3Vaset2Personel.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz3Vaset2Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3Vaset2Personel.HistoryString = null;
             this.txtMarkaz3Vaset2Personel.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz3Vaset2Personel.InsertVirgol = false;
@@ -1558,7 +1558,7 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabVaset1Personel.AllowDrop = true;
             this.txtHesabVaset1Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabVaset1Personel.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtHesabVaset1Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabVaset1Personel.HistoryString = null;
             this.txtHesabVaset1Personel.HistoryType = CL.General.HistoyType.none;
             this.txtHesabVaset1Personel.InsertVirgol = false;
@@ -1582,7 +1582,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1Vaset1Personel.AllowDrop = true;
             this.txtMarkaz1Vaset1Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1Vaset1Personel.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz1Vaset1Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1Vaset1Personel.HistoryString = null;
             this.txtMarkaz1Vaset1Personel.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz1Vaset1Personel.InsertVirgol = false;
@@ -1606,7 +1606,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2Vaset1Personel.AllowDrop = true;
             this.txtMarkaz2Vaset1Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2Vaset1Personel.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz2Vaset1Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2Vaset1Personel.HistoryString = null;
             this.txtMarkaz2Vaset1Personel.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz2Vaset1Personel.InsertVirgol = false;
@@ -1630,7 +1630,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3Vaset1Personel.AllowDrop = true;
             this.txtMarkaz3Vaset1Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3Vaset1Personel.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz3Vaset1Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3Vaset1Personel.HistoryString = null;
             this.txtMarkaz3Vaset1Personel.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz3Vaset1Personel.InsertVirgol = false;
@@ -1724,7 +1724,7 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabMabdaPersonel.AllowDrop = true;
             this.txtHesabMabdaPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabMabdaPersonel.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtHesabMabdaPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabMabdaPersonel.HistoryString = null;
             this.txtHesabMabdaPersonel.HistoryType = CL.General.HistoyType.none;
             this.txtHesabMabdaPersonel.InsertVirgol = false;
@@ -1748,7 +1748,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1MabdaPersonel.AllowDrop = true;
             this.txtMarkaz1MabdaPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1MabdaPersonel.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz1MabdaPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1MabdaPersonel.HistoryString = null;
             this.txtMarkaz1MabdaPersonel.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz1MabdaPersonel.InsertVirgol = false;
@@ -1772,7 +1772,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2MabdaPersonel.AllowDrop = true;
             this.txtMarkaz2MabdaPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2MabdaPersonel.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz2MabdaPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2MabdaPersonel.HistoryString = null;
             this.txtMarkaz2MabdaPersonel.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz2MabdaPersonel.InsertVirgol = false;
@@ -1796,7 +1796,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3MabdaPersonel.AllowDrop = true;
             this.txtMarkaz3MabdaPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3MabdaPersonel.DataType = GeneralFRM.FennotroControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz3MabdaPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3MabdaPersonel.HistoryString = null;
             this.txtMarkaz3MabdaPersonel.HistoryType = CL.General.HistoyType.none;
             this.txtMarkaz3MabdaPersonel.InsertVirgol = false;

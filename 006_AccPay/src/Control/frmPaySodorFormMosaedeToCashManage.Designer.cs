@@ -155,7 +155,7 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabMagsad.AllowDrop = true;
             this.txtHesabMagsad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabMagsad.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtHesabMagsad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHesabMagsad.HistoryString = null;
             this.txtHesabMagsad.HistoryType = CL.General.HistoyType.None;
             this.txtHesabMagsad.InsertVirgol = false;
@@ -179,7 +179,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1Magsad.AllowDrop = true;
             this.txtMarkaz1Magsad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1Magsad.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz1Magsad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz1Magsad.HistoryString = null;
             this.txtMarkaz1Magsad.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1Magsad.InsertVirgol = false;
@@ -203,7 +203,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2Magsad.AllowDrop = true;
             this.txtMarkaz2Magsad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2Magsad.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz2Magsad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz2Magsad.HistoryString = null;
             this.txtMarkaz2Magsad.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2Magsad.InsertVirgol = false;
@@ -227,7 +227,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3Magsad.AllowDrop = true;
             this.txtMarkaz3Magsad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3Magsad.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz3Magsad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz3Magsad.HistoryString = null;
             this.txtMarkaz3Magsad.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3Magsad.InsertVirgol = false;
@@ -282,7 +282,7 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabVaset2.AllowDrop = true;
             this.txtHesabVaset2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabVaset2.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtHesabVaset2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHesabVaset2.HistoryString = null;
             this.txtHesabVaset2.HistoryType = CL.General.HistoyType.None;
             this.txtHesabVaset2.InsertVirgol = false;
@@ -319,7 +319,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1Vaset2.AllowDrop = true;
             this.txtMarkaz1Vaset2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1Vaset2.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz1Vaset2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz1Vaset2.HistoryString = null;
             this.txtMarkaz1Vaset2.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1Vaset2.InsertVirgol = false;
@@ -356,7 +356,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2Vaset2.AllowDrop = true;
             this.txtMarkaz2Vaset2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2Vaset2.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz2Vaset2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz2Vaset2.HistoryString = null;
             this.txtMarkaz2Vaset2.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2Vaset2.InsertVirgol = false;
@@ -393,7 +393,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3Vaset2.AllowDrop = true;
             this.txtMarkaz3Vaset2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3Vaset2.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz3Vaset2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz3Vaset2.HistoryString = null;
             this.txtMarkaz3Vaset2.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3Vaset2.InsertVirgol = false;
@@ -487,7 +487,7 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabVaset1.AllowDrop = true;
             this.txtHesabVaset1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabVaset1.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtHesabVaset1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHesabVaset1.HistoryString = null;
             this.txtHesabVaset1.HistoryType = CL.General.HistoyType.None;
             this.txtHesabVaset1.InsertVirgol = false;
@@ -511,7 +511,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1Vaset1.AllowDrop = true;
             this.txtMarkaz1Vaset1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1Vaset1.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz1Vaset1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz1Vaset1.HistoryString = null;
             this.txtMarkaz1Vaset1.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1Vaset1.InsertVirgol = false;
@@ -535,7 +535,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2Vaset1.AllowDrop = true;
             this.txtMarkaz2Vaset1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2Vaset1.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz2Vaset1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz2Vaset1.HistoryString = null;
             this.txtMarkaz2Vaset1.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2Vaset1.InsertVirgol = false;
@@ -559,7 +559,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3Vaset1.AllowDrop = true;
             this.txtMarkaz3Vaset1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3Vaset1.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz3Vaset1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz3Vaset1.HistoryString = null;
             this.txtMarkaz3Vaset1.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3Vaset1.InsertVirgol = false;
@@ -653,7 +653,7 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabMabda.AllowDrop = true;
             this.txtHesabMabda.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabMabda.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtHesabMabda.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHesabMabda.HistoryString = null;
             this.txtHesabMabda.HistoryType = CL.General.HistoyType.None;
             this.txtHesabMabda.InsertVirgol = false;
@@ -677,7 +677,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1Mabda.AllowDrop = true;
             this.txtMarkaz1Mabda.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1Mabda.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz1Mabda.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz1Mabda.HistoryString = null;
             this.txtMarkaz1Mabda.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1Mabda.InsertVirgol = false;
@@ -701,7 +701,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2Mabda.AllowDrop = true;
             this.txtMarkaz2Mabda.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2Mabda.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz2Mabda.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz2Mabda.HistoryString = null;
             this.txtMarkaz2Mabda.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2Mabda.InsertVirgol = false;
@@ -725,7 +725,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3Mabda.AllowDrop = true;
             this.txtMarkaz3Mabda.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3Mabda.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz3Mabda.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz3Mabda.HistoryString = null;
             this.txtMarkaz3Mabda.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3Mabda.InsertVirgol = false;

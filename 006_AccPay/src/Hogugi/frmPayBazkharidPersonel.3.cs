@@ -444,7 +444,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagZakhireMorkhasiMande.AllowDrop = true;
             this.txtMablagZakhireMorkhasiMande.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagZakhireMorkhasiMande.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagZakhireMorkhasiMande.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagZakhireMorkhasiMande.HistoryString = null;
             this.txtMablagZakhireMorkhasiMande.InsertVirgol = true;
             this.txtMablagZakhireMorkhasiMande.Location = new System.Drawing.Point(232, 136);
@@ -465,7 +465,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagBazkharidMorkhasiInMah.AllowDrop = true;
             this.txtMablagBazkharidMorkhasiInMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBazkharidMorkhasiInMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagBazkharidMorkhasiInMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBazkharidMorkhasiInMah.HistoryString = null;
             this.txtMablagBazkharidMorkhasiInMah.InsertVirgol = true;
             this.txtMablagBazkharidMorkhasiInMah.Location = new System.Drawing.Point(344, 136);
@@ -486,7 +486,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagZakhireMorkhasiInMah.AllowDrop = true;
             this.txtMablagZakhireMorkhasiInMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagZakhireMorkhasiInMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagZakhireMorkhasiInMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagZakhireMorkhasiInMah.HistoryString = null;
             this.txtMablagZakhireMorkhasiInMah.InsertVirgol = true;
             this.txtMablagZakhireMorkhasiInMah.Location = new System.Drawing.Point(456, 136);
@@ -518,7 +518,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagZakhireSanavatMande.AllowDrop = true;
             this.txtMablagZakhireSanavatMande.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagZakhireSanavatMande.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagZakhireSanavatMande.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagZakhireSanavatMande.HistoryString = null;
             this.txtMablagZakhireSanavatMande.InsertVirgol = true;
             this.txtMablagZakhireSanavatMande.Location = new System.Drawing.Point(232, 110);
@@ -539,7 +539,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagZakhireEidiMande.AllowDrop = true;
             this.txtMablagZakhireEidiMande.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagZakhireEidiMande.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagZakhireEidiMande.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagZakhireEidiMande.HistoryString = null;
             this.txtMablagZakhireEidiMande.InsertVirgol = true;
             this.txtMablagZakhireEidiMande.Location = new System.Drawing.Point(232, 84);
@@ -572,7 +572,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagZakhireBonMande.AllowDrop = true;
             this.txtMablagZakhireBonMande.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagZakhireBonMande.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagZakhireBonMande.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagZakhireBonMande.HistoryString = null;
             this.txtMablagZakhireBonMande.InsertVirgol = true;
             this.txtMablagZakhireBonMande.Location = new System.Drawing.Point(232, 58);
@@ -593,7 +593,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagBazkharidSanavatInMah.AllowDrop = true;
             this.txtMablagBazkharidSanavatInMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBazkharidSanavatInMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagBazkharidSanavatInMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBazkharidSanavatInMah.HistoryString = null;
             this.txtMablagBazkharidSanavatInMah.InsertVirgol = true;
             this.txtMablagBazkharidSanavatInMah.Location = new System.Drawing.Point(344, 110);
@@ -614,7 +614,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagBazkharidEidiInMah1.AllowDrop = true;
             this.txtMablagBazkharidEidiInMah1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBazkharidEidiInMah1.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagBazkharidEidiInMah1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBazkharidEidiInMah1.HistoryString = null;
             this.txtMablagBazkharidEidiInMah1.InsertVirgol = true;
             this.txtMablagBazkharidEidiInMah1.Location = new System.Drawing.Point(344, 84);
@@ -647,7 +647,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagBazkharidBonInMah.AllowDrop = true;
             this.txtMablagBazkharidBonInMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBazkharidBonInMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagBazkharidBonInMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBazkharidBonInMah.HistoryString = null;
             this.txtMablagBazkharidBonInMah.InsertVirgol = true;
             this.txtMablagBazkharidBonInMah.Location = new System.Drawing.Point(344, 58);
@@ -668,7 +668,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagZakhireSanavatInMah.AllowDrop = true;
             this.txtMablagZakhireSanavatInMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagZakhireSanavatInMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagZakhireSanavatInMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagZakhireSanavatInMah.HistoryString = null;
             this.txtMablagZakhireSanavatInMah.InsertVirgol = true;
             this.txtMablagZakhireSanavatInMah.Location = new System.Drawing.Point(456, 110);
@@ -689,7 +689,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagZakhireEidiInMah.AllowDrop = true;
             this.txtMablagZakhireEidiInMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagZakhireEidiInMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagZakhireEidiInMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagZakhireEidiInMah.HistoryString = null;
             this.txtMablagZakhireEidiInMah.InsertVirgol = true;
             this.txtMablagZakhireEidiInMah.Location = new System.Drawing.Point(456, 84);
@@ -722,7 +722,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagZakhireBonInMah.AllowDrop = true;
             this.txtMablagZakhireBonInMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagZakhireBonInMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagZakhireBonInMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagZakhireBonInMah.HistoryString = null;
             this.txtMablagZakhireBonInMah.InsertVirgol = true;
             this.txtMablagZakhireBonInMah.Location = new System.Drawing.Point(456, 58);
@@ -743,7 +743,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtSanavatMandehInMah.AllowDrop = true;
             this.txtSanavatMandehInMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSanavatMandehInMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtSanavatMandehInMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSanavatMandehInMah.HistoryString = null;
             this.txtSanavatMandehInMah.Location = new System.Drawing.Point(568, 110);
             this.txtSanavatMandehInMah.MaxNumber = new decimal(new int[] {
@@ -762,7 +762,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtSanavatInsertInMah.AllowDrop = true;
             this.txtSanavatInsertInMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSanavatInsertInMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtSanavatInsertInMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSanavatInsertInMah.HistoryString = null;
             this.txtSanavatInsertInMah.Location = new System.Drawing.Point(631, 110);
             this.txtSanavatInsertInMah.MaxNumber = new decimal(new int[] {
@@ -780,7 +780,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtSanavatKharidInMah.AllowDrop = true;
             this.txtSanavatKharidInMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSanavatKharidInMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtSanavatKharidInMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSanavatKharidInMah.HistoryString = null;
             this.txtSanavatKharidInMah.Location = new System.Drawing.Point(694, 110);
             this.txtSanavatKharidInMah.MaxNumber = new decimal(new int[] {
@@ -798,7 +798,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtBonMandehInMah.AllowDrop = true;
             this.txtBonMandehInMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBonMandehInMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtBonMandehInMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBonMandehInMah.HistoryString = null;
             this.txtBonMandehInMah.Location = new System.Drawing.Point(568, 58);
             this.txtBonMandehInMah.MaxNumber = new decimal(new int[] {
@@ -817,7 +817,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtBonInsertInMah.AllowDrop = true;
             this.txtBonInsertInMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBonInsertInMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtBonInsertInMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBonInsertInMah.HistoryString = null;
             this.txtBonInsertInMah.Location = new System.Drawing.Point(631, 58);
             this.txtBonInsertInMah.MaxNumber = new decimal(new int[] {
@@ -835,7 +835,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtBonKharidInMah.AllowDrop = true;
             this.txtBonKharidInMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBonKharidInMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtBonKharidInMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBonKharidInMah.HistoryString = null;
             this.txtBonKharidInMah.Location = new System.Drawing.Point(694, 58);
             this.txtBonKharidInMah.MaxNumber = new decimal(new int[] {
@@ -901,7 +901,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtBonShamelInMah.AllowDrop = true;
             this.txtBonShamelInMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBonShamelInMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtBonShamelInMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBonShamelInMah.HistoryString = null;
             this.txtBonShamelInMah.Location = new System.Drawing.Point(757, 58);
             this.txtBonShamelInMah.MaxNumber = new decimal(new int[] {
@@ -921,7 +921,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtSanavatShamelInMah.AllowDrop = true;
             this.txtSanavatShamelInMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSanavatShamelInMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtSanavatShamelInMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSanavatShamelInMah.HistoryString = null;
             this.txtSanavatShamelInMah.Location = new System.Drawing.Point(757, 110);
             this.txtSanavatShamelInMah.MaxNumber = new decimal(new int[] {
@@ -974,7 +974,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtEidiMandehInMah.AllowDrop = true;
             this.txtEidiMandehInMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtEidiMandehInMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtEidiMandehInMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtEidiMandehInMah.HistoryString = null;
             this.txtEidiMandehInMah.Location = new System.Drawing.Point(662, 94);
             this.txtEidiMandehInMah.MaxNumber = new decimal(new int[] {
@@ -993,7 +993,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtEidiInsertInMah.AllowDrop = true;
             this.txtEidiInsertInMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtEidiInsertInMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtEidiInsertInMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtEidiInsertInMah.HistoryString = null;
             this.txtEidiInsertInMah.Location = new System.Drawing.Point(662, 68);
             this.txtEidiInsertInMah.MaxNumber = new decimal(new int[] {
@@ -1011,7 +1011,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtEidiKharidInMah.AllowDrop = true;
             this.txtEidiKharidInMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtEidiKharidInMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtEidiKharidInMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtEidiKharidInMah.HistoryString = null;
             this.txtEidiKharidInMah.Location = new System.Drawing.Point(662, 42);
             this.txtEidiKharidInMah.MaxNumber = new decimal(new int[] {
@@ -1029,7 +1029,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtEidiShamelInMah.AllowDrop = true;
             this.txtEidiShamelInMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtEidiShamelInMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtEidiShamelInMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtEidiShamelInMah.HistoryString = null;
             this.txtEidiShamelInMah.Location = new System.Drawing.Point(662, 16);
             this.txtEidiShamelInMah.MaxNumber = new decimal(new int[] {
@@ -1098,7 +1098,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagBazKharidMorkhasiBeforeMah.AllowDrop = true;
             this.txtMablagBazKharidMorkhasiBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBazKharidMorkhasiBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagBazKharidMorkhasiBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBazKharidMorkhasiBeforeMah.HistoryString = null;
             this.txtMablagBazKharidMorkhasiBeforeMah.InsertVirgol = true;
             this.txtMablagBazKharidMorkhasiBeforeMah.Location = new System.Drawing.Point(156, 136);
@@ -1119,7 +1119,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagZakhireMorkhasiBeforeMah.AllowDrop = true;
             this.txtMablagZakhireMorkhasiBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagZakhireMorkhasiBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagZakhireMorkhasiBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagZakhireMorkhasiBeforeMah.HistoryString = null;
             this.txtMablagZakhireMorkhasiBeforeMah.InsertVirgol = true;
             this.txtMablagZakhireMorkhasiBeforeMah.Location = new System.Drawing.Point(268, 136);
@@ -1140,7 +1140,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagBazKharidSanavatBeforeMah.AllowDrop = true;
             this.txtMablagBazKharidSanavatBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBazKharidSanavatBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagBazKharidSanavatBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBazKharidSanavatBeforeMah.HistoryString = null;
             this.txtMablagBazKharidSanavatBeforeMah.InsertVirgol = true;
             this.txtMablagBazKharidSanavatBeforeMah.Location = new System.Drawing.Point(156, 110);
@@ -1161,7 +1161,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagBazKharidEidiBeforeMah.AllowDrop = true;
             this.txtMablagBazKharidEidiBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBazKharidEidiBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagBazKharidEidiBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBazKharidEidiBeforeMah.HistoryString = null;
             this.txtMablagBazKharidEidiBeforeMah.InsertVirgol = true;
             this.txtMablagBazKharidEidiBeforeMah.Location = new System.Drawing.Point(156, 84);
@@ -1194,7 +1194,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagBazKharidBonBeforeMah.AllowDrop = true;
             this.txtMablagBazKharidBonBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBazKharidBonBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagBazKharidBonBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBazKharidBonBeforeMah.HistoryString = null;
             this.txtMablagBazKharidBonBeforeMah.InsertVirgol = true;
             this.txtMablagBazKharidBonBeforeMah.Location = new System.Drawing.Point(156, 58);
@@ -1215,7 +1215,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagZakhireSanavatBeforeMah.AllowDrop = true;
             this.txtMablagZakhireSanavatBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagZakhireSanavatBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagZakhireSanavatBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagZakhireSanavatBeforeMah.HistoryString = null;
             this.txtMablagZakhireSanavatBeforeMah.InsertVirgol = true;
             this.txtMablagZakhireSanavatBeforeMah.Location = new System.Drawing.Point(268, 110);
@@ -1236,7 +1236,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagZakhireEidiBeforeMah.AllowDrop = true;
             this.txtMablagZakhireEidiBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagZakhireEidiBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagZakhireEidiBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagZakhireEidiBeforeMah.HistoryString = null;
             this.txtMablagZakhireEidiBeforeMah.InsertVirgol = true;
             this.txtMablagZakhireEidiBeforeMah.Location = new System.Drawing.Point(268, 84);
@@ -1269,7 +1269,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagZakhireBonBeforeMah.AllowDrop = true;
             this.txtMablagZakhireBonBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagZakhireBonBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagZakhireBonBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagZakhireBonBeforeMah.HistoryString = null;
             this.txtMablagZakhireBonBeforeMah.InsertVirgol = true;
             this.txtMablagZakhireBonBeforeMah.Location = new System.Drawing.Point(268, 58);
@@ -1290,7 +1290,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtSanavatMandehBeforeMah.AllowDrop = true;
             this.txtSanavatMandehBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSanavatMandehBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtSanavatMandehBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSanavatMandehBeforeMah.HistoryString = null;
             this.txtSanavatMandehBeforeMah.Location = new System.Drawing.Point(377, 110);
             this.txtSanavatMandehBeforeMah.MaxNumber = new decimal(new int[] {
@@ -1310,7 +1310,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMorkhasiMandehBeforeMah.AllowDrop = true;
             this.txtMorkhasiMandehBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMorkhasiMandehBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMorkhasiMandehBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMorkhasiMandehBeforeMah.HistoryString = null;
             this.txtMorkhasiMandehBeforeMah.Location = new System.Drawing.Point(377, 136);
             this.txtMorkhasiMandehBeforeMah.MaxNumber = new decimal(new int[] {
@@ -1330,7 +1330,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtEidiMandehBeforeMah.AllowDrop = true;
             this.txtEidiMandehBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtEidiMandehBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtEidiMandehBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtEidiMandehBeforeMah.HistoryString = null;
             this.txtEidiMandehBeforeMah.Location = new System.Drawing.Point(377, 84);
             this.txtEidiMandehBeforeMah.MaxNumber = new decimal(new int[] {
@@ -1350,7 +1350,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtSanavatInsertBeforeMah.AllowDrop = true;
             this.txtSanavatInsertBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSanavatInsertBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtSanavatInsertBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSanavatInsertBeforeMah.HistoryString = null;
             this.txtSanavatInsertBeforeMah.Location = new System.Drawing.Point(461, 110);
             this.txtSanavatInsertBeforeMah.MaxNumber = new decimal(new int[] {
@@ -1370,7 +1370,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMorkhasiInsertBeforeMah.AllowDrop = true;
             this.txtMorkhasiInsertBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMorkhasiInsertBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMorkhasiInsertBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMorkhasiInsertBeforeMah.HistoryString = null;
             this.txtMorkhasiInsertBeforeMah.Location = new System.Drawing.Point(461, 136);
             this.txtMorkhasiInsertBeforeMah.MaxNumber = new decimal(new int[] {
@@ -1390,7 +1390,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtEidiInsertBeforeMah.AllowDrop = true;
             this.txtEidiInsertBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtEidiInsertBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtEidiInsertBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtEidiInsertBeforeMah.HistoryString = null;
             this.txtEidiInsertBeforeMah.Location = new System.Drawing.Point(461, 84);
             this.txtEidiInsertBeforeMah.MaxNumber = new decimal(new int[] {
@@ -1410,7 +1410,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtSanavatKharidBeforeMah.AllowDrop = true;
             this.txtSanavatKharidBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSanavatKharidBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtSanavatKharidBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSanavatKharidBeforeMah.HistoryString = null;
             this.txtSanavatKharidBeforeMah.Location = new System.Drawing.Point(545, 110);
             this.txtSanavatKharidBeforeMah.MaxNumber = new decimal(new int[] {
@@ -1430,7 +1430,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMorkhasiKharidBeforeMah.AllowDrop = true;
             this.txtMorkhasiKharidBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMorkhasiKharidBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMorkhasiKharidBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMorkhasiKharidBeforeMah.HistoryString = null;
             this.txtMorkhasiKharidBeforeMah.Location = new System.Drawing.Point(545, 136);
             this.txtMorkhasiKharidBeforeMah.MaxNumber = new decimal(new int[] {
@@ -1450,7 +1450,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtEidiKharidBeforeMah.AllowDrop = true;
             this.txtEidiKharidBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtEidiKharidBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtEidiKharidBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtEidiKharidBeforeMah.HistoryString = null;
             this.txtEidiKharidBeforeMah.Location = new System.Drawing.Point(545, 84);
             this.txtEidiKharidBeforeMah.MaxNumber = new decimal(new int[] {
@@ -1470,7 +1470,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtSanavatUsedBeforeMah.AllowDrop = true;
             this.txtSanavatUsedBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSanavatUsedBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtSanavatUsedBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSanavatUsedBeforeMah.HistoryString = null;
             this.txtSanavatUsedBeforeMah.Location = new System.Drawing.Point(629, 110);
             this.txtSanavatUsedBeforeMah.MaxNumber = new decimal(new int[] {
@@ -1490,7 +1490,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMorkhasiUsedBeforeMah.AllowDrop = true;
             this.txtMorkhasiUsedBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMorkhasiUsedBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMorkhasiUsedBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMorkhasiUsedBeforeMah.HistoryString = null;
             this.txtMorkhasiUsedBeforeMah.Location = new System.Drawing.Point(629, 136);
             this.txtMorkhasiUsedBeforeMah.MaxNumber = new decimal(new int[] {
@@ -1510,7 +1510,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtEidiUsedBeforeMah.AllowDrop = true;
             this.txtEidiUsedBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtEidiUsedBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtEidiUsedBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtEidiUsedBeforeMah.HistoryString = null;
             this.txtEidiUsedBeforeMah.Location = new System.Drawing.Point(629, 84);
             this.txtEidiUsedBeforeMah.MaxNumber = new decimal(new int[] {
@@ -1530,7 +1530,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtBonMandehBeforeMah.AllowDrop = true;
             this.txtBonMandehBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBonMandehBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtBonMandehBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBonMandehBeforeMah.HistoryString = null;
             this.txtBonMandehBeforeMah.Location = new System.Drawing.Point(377, 58);
             this.txtBonMandehBeforeMah.MaxNumber = new decimal(new int[] {
@@ -1550,7 +1550,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtBonInsertBeforeMah.AllowDrop = true;
             this.txtBonInsertBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBonInsertBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtBonInsertBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBonInsertBeforeMah.HistoryString = null;
             this.txtBonInsertBeforeMah.Location = new System.Drawing.Point(461, 58);
             this.txtBonInsertBeforeMah.MaxNumber = new decimal(new int[] {
@@ -1570,7 +1570,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtBonKharidBeforeMah.AllowDrop = true;
             this.txtBonKharidBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBonKharidBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtBonKharidBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBonKharidBeforeMah.HistoryString = null;
             this.txtBonKharidBeforeMah.Location = new System.Drawing.Point(545, 58);
             this.txtBonKharidBeforeMah.MaxNumber = new decimal(new int[] {
@@ -1590,7 +1590,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtBonUsedBeforeMah.AllowDrop = true;
             this.txtBonUsedBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBonUsedBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtBonUsedBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBonUsedBeforeMah.HistoryString = null;
             this.txtBonUsedBeforeMah.Location = new System.Drawing.Point(629, 58);
             this.txtBonUsedBeforeMah.MaxNumber = new decimal(new int[] {
@@ -1670,7 +1670,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtBonShamelBeforeMah.AllowDrop = true;
             this.txtBonShamelBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBonShamelBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtBonShamelBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBonShamelBeforeMah.HistoryString = null;
             this.txtBonShamelBeforeMah.Location = new System.Drawing.Point(713, 58);
             this.txtBonShamelBeforeMah.MaxNumber = new decimal(new int[] {
@@ -1690,7 +1690,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtEidiShamelBeforeMah.AllowDrop = true;
             this.txtEidiShamelBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtEidiShamelBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtEidiShamelBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtEidiShamelBeforeMah.HistoryString = null;
             this.txtEidiShamelBeforeMah.Location = new System.Drawing.Point(713, 84);
             this.txtEidiShamelBeforeMah.MaxNumber = new decimal(new int[] {
@@ -1710,7 +1710,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtSanavatShamelBeforeMah.AllowDrop = true;
             this.txtSanavatShamelBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSanavatShamelBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtSanavatShamelBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSanavatShamelBeforeMah.HistoryString = null;
             this.txtSanavatShamelBeforeMah.Location = new System.Drawing.Point(713, 110);
             this.txtSanavatShamelBeforeMah.MaxNumber = new decimal(new int[] {
@@ -1730,7 +1730,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMorkhasiShamelBeforeMah.AllowDrop = true;
             this.txtMorkhasiShamelBeforeMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMorkhasiShamelBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMorkhasiShamelBeforeMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMorkhasiShamelBeforeMah.HistoryString = null;
             this.txtMorkhasiShamelBeforeMah.Location = new System.Drawing.Point(713, 136);
             this.txtMorkhasiShamelBeforeMah.MaxNumber = new decimal(new int[] {
@@ -2012,7 +2012,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagBazkharidEidInMahMaliat.AllowDrop = true;
             this.txtMablagBazkharidEidInMahMaliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBazkharidEidInMahMaliat.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagBazkharidEidInMahMaliat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBazkharidEidInMahMaliat.HistoryString = null;
             this.txtMablagBazkharidEidInMahMaliat.InsertVirgol = true;
             this.txtMablagBazkharidEidInMahMaliat.Location = new System.Drawing.Point(451, 68);
@@ -2046,7 +2046,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagBazkharidEidiInMah2.AllowDrop = true;
             this.txtMablagBazkharidEidiInMah2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBazkharidEidiInMah2.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagBazkharidEidiInMah2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBazkharidEidiInMah2.HistoryString = null;
             this.txtMablagBazkharidEidiInMah2.InsertVirgol = true;
             this.txtMablagBazkharidEidiInMah2.Location = new System.Drawing.Point(451, 16);
@@ -2508,7 +2508,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagBazKharidEidiInMahMashmolMaliat.AllowDrop = true;
             this.txtMablagBazKharidEidiInMahMashmolMaliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBazKharidEidiInMahMashmolMaliat.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagBazKharidEidiInMahMashmolMaliat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBazKharidEidiInMahMashmolMaliat.HistoryString = null;
             this.txtMablagBazKharidEidiInMahMashmolMaliat.InsertVirgol = true;
             this.txtMablagBazKharidEidiInMahMashmolMaliat.Location = new System.Drawing.Point(451, 42);
@@ -2542,7 +2542,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagBazKharidEidiInMahGhabelPardakht.AllowDrop = true;
             this.txtMablagBazKharidEidiInMahGhabelPardakht.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBazKharidEidiInMahGhabelPardakht.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMablagBazKharidEidiInMahGhabelPardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBazKharidEidiInMahGhabelPardakht.HistoryString = null;
             this.txtMablagBazKharidEidiInMahGhabelPardakht.InsertVirgol = true;
             this.txtMablagBazKharidEidiInMahGhabelPardakht.Location = new System.Drawing.Point(451, 94);

@@ -1165,7 +1165,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.textBoxFennotro2.AllowDrop = true;
             this.textBoxFennotro2.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-            this.textBoxFennotro2.DataType = GeneralFRM.FennotroControl.TextType.Float;
+            this.textBoxFennotro2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.textBoxFennotro2.Enabled = false;
             this.textBoxFennotro2.HistoryString = null;
             this.textBoxFennotro2.Location = new System.Drawing.Point(28, 100);
@@ -1184,7 +1184,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.textBoxFennotro3.AllowDrop = true;
             this.textBoxFennotro3.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-            this.textBoxFennotro3.DataType = GeneralFRM.FennotroControl.TextType.Float;
+            this.textBoxFennotro3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.textBoxFennotro3.Enabled = false;
             this.textBoxFennotro3.HistoryString = null;
             this.textBoxFennotro3.Location = new System.Drawing.Point(28, 74);
@@ -1225,7 +1225,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.textBoxFennotro1.AllowDrop = true;
             this.textBoxFennotro1.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-            this.textBoxFennotro1.DataType = GeneralFRM.FennotroControl.TextType.Float;
+            this.textBoxFennotro1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.textBoxFennotro1.Enabled = false;
             this.textBoxFennotro1.HistoryString = null;
             this.textBoxFennotro1.Location = new System.Drawing.Point(28, 22);
@@ -1255,7 +1255,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtBazkharidEidiEzafe.AllowDrop = true;
             this.txtBazkharidEidiEzafe.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-            this.txtBazkharidEidiEzafe.DataType = GeneralFRM.FennotroControl.TextType.Float;
+            this.txtBazkharidEidiEzafe.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBazkharidEidiEzafe.HistoryString = null;
             this.txtBazkharidEidiEzafe.Location = new System.Drawing.Point(28, 48);
             this.txtBazkharidEidiEzafe.MaxNumber = new decimal(new int[] {
@@ -1321,7 +1321,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtBazkharidBonKharid.AllowDrop = true;
             this.txtBazkharidBonKharid.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-            this.txtBazkharidBonKharid.DataType = GeneralFRM.FennotroControl.TextType.Float;
+            this.txtBazkharidBonKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBazkharidBonKharid.HistoryString = null;
             this.txtBazkharidBonKharid.Location = new System.Drawing.Point(150, 22);
             this.txtBazkharidBonKharid.MaxNumber = new decimal(new int[] {
@@ -1382,7 +1382,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtBazkharidEidiKharid.AllowDrop = true;
             this.txtBazkharidEidiKharid.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-            this.txtBazkharidEidiKharid.DataType = GeneralFRM.FennotroControl.TextType.Float;
+            this.txtBazkharidEidiKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBazkharidEidiKharid.HistoryString = null;
             this.txtBazkharidEidiKharid.Location = new System.Drawing.Point(150, 48);
             this.txtBazkharidEidiKharid.MaxNumber = new decimal(new int[] {
@@ -1427,7 +1427,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtBazkharidSanavatKharid.AllowDrop = true;
             this.txtBazkharidSanavatKharid.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-            this.txtBazkharidSanavatKharid.DataType = GeneralFRM.FennotroControl.TextType.Float;
+            this.txtBazkharidSanavatKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBazkharidSanavatKharid.HistoryString = null;
             this.txtBazkharidSanavatKharid.Location = new System.Drawing.Point(150, 100);
             this.txtBazkharidSanavatKharid.MaxNumber = new decimal(new int[] {
@@ -1445,7 +1445,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtBazkharidMorkhasiKharid.AllowDrop = true;
             this.txtBazkharidMorkhasiKharid.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-            this.txtBazkharidMorkhasiKharid.DataType = GeneralFRM.FennotroControl.TextType.Float;
+            this.txtBazkharidMorkhasiKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBazkharidMorkhasiKharid.HistoryString = null;
             this.txtBazkharidMorkhasiKharid.Location = new System.Drawing.Point(150, 74);
             this.txtBazkharidMorkhasiKharid.MaxNumber = new decimal(new int[] {

@@ -191,7 +191,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif20Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif20Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif20Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif20Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif20Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif20Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif20Comment.InsertVirgol = false;
@@ -211,7 +211,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif19Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif19Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif19Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif19Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif19Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif19Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif19Comment.InsertVirgol = false;
@@ -231,7 +231,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif18Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif18Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif18Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif18Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif18Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif18Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif18Comment.InsertVirgol = false;
@@ -251,7 +251,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif17Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif17Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif17Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif17Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif17Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif17Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif17Comment.InsertVirgol = false;
@@ -271,7 +271,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif16Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif16Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif16Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif16Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif16Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif16Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif16Comment.InsertVirgol = false;
@@ -291,7 +291,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif15Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif15Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif15Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif15Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif15Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif15Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif15Comment.InsertVirgol = false;
@@ -311,7 +311,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif14Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif14Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif14Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif14Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif14Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif14Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif14Comment.InsertVirgol = false;
@@ -331,7 +331,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif13Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif13Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif13Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif13Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif13Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif13Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif13Comment.InsertVirgol = false;
@@ -351,7 +351,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif12Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif12Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif12Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif12Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif12Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif12Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif12Comment.InsertVirgol = false;
@@ -371,7 +371,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif11Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif11Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif11Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif11Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif11Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif11Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif11Comment.InsertVirgol = false;
@@ -391,7 +391,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif10Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif10Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif10Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif10Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif10Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif10Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif10Comment.InsertVirgol = false;
@@ -411,7 +411,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif9Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif9Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif9Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif9Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif9Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif9Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif9Comment.InsertVirgol = false;
@@ -431,7 +431,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif8Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif8Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif8Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif8Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif8Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif8Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif8Comment.InsertVirgol = false;
@@ -451,7 +451,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif7Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif7Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif7Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif7Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif7Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif7Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif7Comment.InsertVirgol = false;
@@ -471,7 +471,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif6Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif6Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif6Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif6Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif6Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif6Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif6Comment.InsertVirgol = false;
@@ -491,7 +491,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif5Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif5Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif5Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif5Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif5Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif5Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif5Comment.InsertVirgol = false;
@@ -511,7 +511,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif4Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif4Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif4Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif4Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif4Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif4Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif4Comment.InsertVirgol = false;
@@ -531,7 +531,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif3Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif3Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif3Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif3Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif3Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif3Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif3Comment.InsertVirgol = false;
@@ -551,7 +551,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif2Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif2Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif2Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif2Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif2Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif2Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif2Comment.InsertVirgol = false;
@@ -571,7 +571,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif1Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif1Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif1Comment.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif1Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif1Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif1Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif1Comment.InsertVirgol = false;

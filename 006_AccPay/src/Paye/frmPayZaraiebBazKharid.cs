@@ -835,7 +835,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtHadeaksarMorkhasiGhabelBazKharid.AllowDrop = true;
             this.txtHadeaksarMorkhasiGhabelBazKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHadeaksarMorkhasiGhabelBazKharid.DataType = GeneralFRM.FennotroControl.TextType.Type_Decimal;
+            this.txtHadeaksarMorkhasiGhabelBazKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHadeaksarMorkhasiGhabelBazKharid.HistoryString = null;
             this.txtHadeaksarMorkhasiGhabelBazKharid.InsertVirgol = true;
             this.txtHadeaksarMorkhasiGhabelBazKharid.Location = new System.Drawing.Point(773, 76);
@@ -930,7 +930,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtHadeaghalEidi.AllowDrop = true;
             this.txtHadeaghalEidi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHadeaghalEidi.DataType = GeneralFRM.FennotroControl.TextType.Type_Decimal;
+            this.txtHadeaghalEidi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHadeaghalEidi.HistoryString = null;
             this.txtHadeaghalEidi.InsertVirgol = true;
             this.txtHadeaghalEidi.Location = new System.Drawing.Point(707, 213);
@@ -1024,7 +1024,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMablagBonMogarad.AllowDrop = true;
             this.txtMablagBonMogarad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBonMogarad.DataType = GeneralFRM.FennotroControl.TextType.Type_Decimal;
+            this.txtMablagBonMogarad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBonMogarad.HistoryString = null;
             this.txtMablagBonMogarad.InsertVirgol = true;
             this.txtMablagBonMogarad.Location = new System.Drawing.Point(425, 160);
@@ -1054,7 +1054,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMablagBonMotahel.AllowDrop = true;
             this.txtMablagBonMotahel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBonMotahel.DataType = GeneralFRM.FennotroControl.TextType.Type_Decimal;
+            this.txtMablagBonMotahel.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBonMotahel.HistoryString = null;
             this.txtMablagBonMotahel.InsertVirgol = true;
             this.txtMablagBonMotahel.Location = new System.Drawing.Point(425, 134);
@@ -1084,7 +1084,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtHadeaksarEidi.AllowDrop = true;
             this.txtHadeaksarEidi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHadeaksarEidi.DataType = GeneralFRM.FennotroControl.TextType.Type_Decimal;
+            this.txtHadeaksarEidi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHadeaksarEidi.HistoryString = null;
             this.txtHadeaksarEidi.InsertVirgol = true;
             this.txtHadeaksarEidi.Location = new System.Drawing.Point(707, 239);
@@ -1125,7 +1125,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribMorkhasi.AllowDrop = true;
             this.txtZaribMorkhasi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtZaribMorkhasi.DataType = GeneralFRM.FennotroControl.TextType.Type_Decimal;
+            this.txtZaribMorkhasi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtZaribMorkhasi.HistoryString = null;
             this.txtZaribMorkhasi.Location = new System.Drawing.Point(773, 187);
             this.txtZaribMorkhasi.MaxLength = 12;
@@ -1166,7 +1166,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribBon.AllowDrop = true;
             this.txtZaribBon.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtZaribBon.DataType = GeneralFRM.FennotroControl.TextType.Type_Decimal;
+            this.txtZaribBon.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtZaribBon.HistoryString = null;
             this.txtZaribBon.Location = new System.Drawing.Point(773, 161);
             this.txtZaribBon.MaxLength = 12;
@@ -1207,7 +1207,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribSanavat.AllowDrop = true;
             this.txtZaribSanavat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtZaribSanavat.DataType = GeneralFRM.FennotroControl.TextType.Type_Decimal;
+            this.txtZaribSanavat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtZaribSanavat.HistoryString = null;
             this.txtZaribSanavat.Location = new System.Drawing.Point(773, 135);
             this.txtZaribSanavat.MaxLength = 12;
@@ -1248,7 +1248,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribEidi.AllowDrop = true;
             this.txtZaribEidi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtZaribEidi.DataType = GeneralFRM.FennotroControl.TextType.Type_Decimal;
+            this.txtZaribEidi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtZaribEidi.HistoryString = null;
             this.txtZaribEidi.Location = new System.Drawing.Point(773, 109);
             this.txtZaribEidi.MaxLength = 12;
@@ -1289,7 +1289,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMorkhasiSalane.AllowDrop = true;
             this.txtMorkhasiSalane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMorkhasiSalane.DataType = GeneralFRM.FennotroControl.TextType.Type_Decimal;
+            this.txtMorkhasiSalane.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMorkhasiSalane.HistoryString = null;
             this.txtMorkhasiSalane.InsertVirgol = true;
             this.txtMorkhasiSalane.Location = new System.Drawing.Point(773, 18);

@@ -433,7 +433,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNameCodeShogli.AllowDrop = true;
             this.txtNameCodeShogli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameCodeShogli.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtNameCodeShogli.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameCodeShogli.HistoryString = null;
             this.txtNameCodeShogli.HistoryType = CL.General.HistoyType.NoHistory;
             this.txtNameCodeShogli.InsertVirgol = false;

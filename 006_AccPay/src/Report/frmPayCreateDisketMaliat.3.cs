@@ -252,7 +252,7 @@ namespace Acc.Pay.Report
             // 
             this.txtFileListMaliat.AllowDrop = true;
             this.txtFileListMaliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFileListMaliat.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtFileListMaliat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileListMaliat.HistoryString = null;
             this.txtFileListMaliat.HistoryType = CL.General.HistoyType.User;
             this.txtFileListMaliat.InsertVirgol = false;
@@ -292,7 +292,7 @@ namespace Acc.Pay.Report
             // 
             this.txtFileRizListMaliat.AllowDrop = true;
             this.txtFileRizListMaliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFileRizListMaliat.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtFileRizListMaliat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileRizListMaliat.HistoryString = null;
             this.txtFileRizListMaliat.HistoryType = CL.General.HistoyType.User;
             this.txtFileRizListMaliat.InsertVirgol = false;
@@ -333,7 +333,7 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField7.AllowDrop = true;
             this.txtHHField7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField7.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtHHField7.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField7.HistoryString = null;
             this.txtHHField7.HistoryType = CL.General.HistoyType.Company;
             this.txtHHField7.InsertVirgol = false;
@@ -371,7 +371,7 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField3.AllowDrop = true;
             this.txtHHField3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHHField3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField3.HistoryString = null;
             this.txtHHField3.HistoryType = CL.General.HistoyType.Company;
             this.txtHHField3.InsertVirgol = false;
@@ -409,7 +409,7 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField4.AllowDrop = true;
             this.txtHHField4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField4.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHHField4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField4.HistoryString = null;
             this.txtHHField4.HistoryType = CL.General.HistoyType.Company;
             this.txtHHField4.InsertVirgol = false;
@@ -447,7 +447,7 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField1.AllowDrop = true;
             this.txtHHField1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHHField1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField1.HistoryString = null;
             this.txtHHField1.HistoryType = CL.General.HistoyType.Company;
             this.txtHHField1.InsertVirgol = false;
@@ -692,7 +692,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField23.AllowDrop = true;
             this.txtKField23.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField23.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtKField23.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtKField23.HistoryString = null;
             this.txtKField23.HistoryType = CL.General.HistoyType.Company;
             this.txtKField23.InsertVirgol = false;
@@ -752,7 +752,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField17.AllowDrop = true;
             this.txtKField17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField17.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField17.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField17.HistoryString = null;
             this.txtKField17.HistoryType = CL.General.HistoyType.Company;
             this.txtKField17.InsertVirgol = true;
@@ -790,7 +790,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField25.AllowDrop = true;
             this.txtKField25.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField25.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField25.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField25.HistoryString = null;
             this.txtKField25.HistoryType = CL.General.HistoyType.Company;
             this.txtKField25.InsertVirgol = true;
@@ -828,7 +828,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField18.AllowDrop = true;
             this.txtKField18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField18.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField18.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField18.HistoryString = null;
             this.txtKField18.HistoryType = CL.General.HistoyType.Company;
             this.txtKField18.InsertVirgol = true;
@@ -960,7 +960,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField10.AllowDrop = true;
             this.txtKField10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField10.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField10.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField10.HistoryString = null;
             this.txtKField10.HistoryType = CL.General.HistoyType.Company;
             this.txtKField10.InsertVirgol = true;
@@ -985,7 +985,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField12.AllowDrop = true;
             this.txtKField12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField12.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField12.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField12.HistoryString = null;
             this.txtKField12.HistoryType = CL.General.HistoyType.Company;
             this.txtKField12.InsertVirgol = true;
@@ -1010,7 +1010,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField11.AllowDrop = true;
             this.txtKField11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField11.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField11.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField11.HistoryString = null;
             this.txtKField11.HistoryType = CL.General.HistoyType.Company;
             this.txtKField11.InsertVirgol = true;
@@ -1035,7 +1035,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField13.AllowDrop = true;
             this.txtKField13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField13.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField13.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField13.HistoryString = null;
             this.txtKField13.HistoryType = CL.General.HistoyType.Company;
             this.txtKField13.InsertVirgol = true;
@@ -1061,7 +1061,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField14.AllowDrop = true;
             this.txtKField14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField14.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField14.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField14.HistoryString = null;
             this.txtKField14.HistoryType = CL.General.HistoyType.Company;
             this.txtKField14.InsertVirgol = true;
@@ -1086,7 +1086,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField15.AllowDrop = true;
             this.txtKField15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField15.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField15.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField15.HistoryString = null;
             this.txtKField15.HistoryType = CL.General.HistoyType.Company;
             this.txtKField15.InsertVirgol = true;
@@ -1111,7 +1111,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField6.AllowDrop = true;
             this.txtKField6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField6.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField6.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField6.HistoryString = null;
             this.txtKField6.HistoryType = CL.General.HistoyType.Company;
             this.txtKField6.InsertVirgol = true;
@@ -1151,7 +1151,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField5.AllowDrop = true;
             this.txtKField5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField5.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField5.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField5.HistoryString = null;
             this.txtKField5.HistoryType = CL.General.HistoyType.Company;
             this.txtKField5.InsertVirgol = true;
@@ -1191,7 +1191,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField4.AllowDrop = true;
             this.txtKField4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField4.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField4.HistoryString = null;
             this.txtKField4.HistoryType = CL.General.HistoyType.Company;
             this.txtKField4.InsertVirgol = true;
@@ -1216,7 +1216,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField7.AllowDrop = true;
             this.txtKField7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField7.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField7.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField7.HistoryString = null;
             this.txtKField7.HistoryType = CL.General.HistoyType.Company;
             this.txtKField7.InsertVirgol = true;
@@ -1289,7 +1289,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField9.AllowDrop = true;
             this.txtKField9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField9.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField9.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField9.HistoryString = null;
             this.txtKField9.HistoryType = CL.General.HistoyType.Company;
             this.txtKField9.InsertVirgol = true;
@@ -1315,7 +1315,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField8.AllowDrop = true;
             this.txtKField8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField8.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField8.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField8.HistoryString = null;
             this.txtKField8.HistoryType = CL.General.HistoyType.Company;
             this.txtKField8.InsertVirgol = true;
@@ -1372,7 +1372,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField1.AllowDrop = true;
             this.txtKField1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField1.HistoryString = null;
             this.txtKField1.HistoryType = CL.General.HistoyType.Company;
             this.txtKField1.InsertVirgol = false;
@@ -1424,7 +1424,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField3.AllowDrop = true;
             this.txtKField3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField3.HistoryString = null;
             this.txtKField3.HistoryType = CL.General.HistoyType.Company;
             this.txtKField3.InsertVirgol = false;
@@ -1462,7 +1462,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField2.AllowDrop = true;
             this.txtKField2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField2.HistoryString = null;
             this.txtKField2.HistoryType = CL.General.HistoyType.Company;
             this.txtKField2.InsertVirgol = false;
@@ -1539,7 +1539,7 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField21.AllowDrop = true;
             this.txtHHField21.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField21.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtHHField21.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField21.HistoryString = null;
             this.txtHHField21.HistoryType = CL.General.HistoyType.Company;
             this.txtHHField21.InsertVirgol = false;
@@ -1578,7 +1578,7 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField20.AllowDrop = true;
             this.txtHHField20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField20.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtHHField20.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField20.HistoryString = null;
             this.txtHHField20.HistoryType = CL.General.HistoyType.Company;
             this.txtHHField20.InsertVirgol = false;
@@ -1617,7 +1617,7 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField19.AllowDrop = true;
             this.txtHHField19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField19.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtHHField19.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField19.HistoryString = null;
             this.txtHHField19.HistoryType = CL.General.HistoyType.Company;
             this.txtHHField19.InsertVirgol = false;
@@ -1656,7 +1656,7 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField18.AllowDrop = true;
             this.txtHHField18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField18.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHHField18.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField18.HistoryString = null;
             this.txtHHField18.HistoryType = CL.General.HistoyType.Company;
             this.txtHHField18.InsertVirgol = false;
@@ -1694,7 +1694,7 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField17.AllowDrop = true;
             this.txtHHField17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField17.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtHHField17.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField17.HistoryString = null;
             this.txtHHField17.HistoryType = CL.General.HistoyType.Company;
             this.txtHHField17.InsertVirgol = false;
@@ -1733,7 +1733,7 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField16.AllowDrop = true;
             this.txtHHField16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField16.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtHHField16.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField16.HistoryString = null;
             this.txtHHField16.HistoryType = CL.General.HistoyType.Company;
             this.txtHHField16.InsertVirgol = false;
@@ -1772,7 +1772,7 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField15.AllowDrop = true;
             this.txtHHField15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField15.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtHHField15.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField15.HistoryString = null;
             this.txtHHField15.HistoryType = CL.General.HistoyType.Company;
             this.txtHHField15.InsertVirgol = false;
@@ -1811,7 +1811,7 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField14.AllowDrop = true;
             this.txtHHField14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField14.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHHField14.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField14.HistoryString = null;
             this.txtHHField14.HistoryType = CL.General.HistoyType.Company;
             this.txtHHField14.InsertVirgol = false;
@@ -1849,7 +1849,7 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField13.AllowDrop = true;
             this.txtHHField13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField13.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHHField13.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField13.HistoryString = null;
             this.txtHHField13.HistoryType = CL.General.HistoyType.Company;
             this.txtHHField13.InsertVirgol = false;
@@ -1886,7 +1886,7 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField12.AllowDrop = true;
             this.txtHHField12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField12.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHHField12.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField12.HistoryString = null;
             this.txtHHField12.HistoryType = CL.General.HistoyType.Company;
             this.txtHHField12.InsertVirgol = false;
@@ -1923,7 +1923,7 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField11.AllowDrop = true;
             this.txtHHField11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField11.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHHField11.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField11.HistoryString = null;
             this.txtHHField11.HistoryType = CL.General.HistoyType.Company;
             this.txtHHField11.InsertVirgol = false;
@@ -1960,7 +1960,7 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField10.AllowDrop = true;
             this.txtHHField10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField10.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHHField10.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField10.HistoryString = null;
             this.txtHHField10.HistoryType = CL.General.HistoyType.Company;
             this.txtHHField10.InsertVirgol = false;
@@ -1997,7 +1997,7 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField9.AllowDrop = true;
             this.txtHHField9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField9.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtHHField9.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField9.HistoryString = null;
             this.txtHHField9.HistoryType = CL.General.HistoyType.Company;
             this.txtHHField9.InsertVirgol = false;
@@ -2035,7 +2035,7 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField8.AllowDrop = true;
             this.txtHHField8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField8.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtHHField8.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField8.HistoryString = null;
             this.txtHHField8.HistoryType = CL.General.HistoyType.Company;
             this.txtHHField8.InsertVirgol = false;
@@ -2146,7 +2146,7 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField2.AllowDrop = true;
             this.txtHHField2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHHField2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField2.HistoryString = null;
             this.txtHHField2.HistoryType = CL.General.HistoyType.Company;
             this.txtHHField2.InsertVirgol = false;
@@ -2250,7 +2250,7 @@ namespace Acc.Pay.Report
             this.dgvData.OnCellFormatingClearZeroNumber = false;
             this.dgvData.ReturnColumnFirst = null;
             this.dgvData.ColumnRadif = "";
-            this.dgvData.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.NotSearch;
+            this.dgvData.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvData.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvData.Size = new System.Drawing.Size(698, 349);
             this.dgvData.TabIndex = 0;
@@ -2276,7 +2276,7 @@ namespace Acc.Pay.Report
             this.clmnField1.NameFieldInSetupBool = null;
             this.clmnField1.NameFieldInSetupString = "";
             this.clmnField1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnField1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField1.ToolTipText = "1";
             // 
             // clmnField2
@@ -2299,7 +2299,7 @@ namespace Acc.Pay.Report
             this.clmnField2.NameField = "";
             this.clmnField2.NameFieldInSetupBool = null;
             this.clmnField2.NameFieldInSetupString = "";
-            this.clmnField2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField2.ToolTipText = "2";
             // 
             // clmnField3
@@ -2322,7 +2322,7 @@ namespace Acc.Pay.Report
             this.clmnField3.NameField = "";
             this.clmnField3.NameFieldInSetupBool = null;
             this.clmnField3.NameFieldInSetupString = "";
-            this.clmnField3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField3.ToolTipText = "3";
             // 
             // clmnField4
@@ -2345,7 +2345,7 @@ namespace Acc.Pay.Report
             this.clmnField4.NameField = "";
             this.clmnField4.NameFieldInSetupBool = null;
             this.clmnField4.NameFieldInSetupString = "";
-            this.clmnField4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField4.ToolTipText = "4";
             // 
             // clmnField5
@@ -2368,7 +2368,7 @@ namespace Acc.Pay.Report
             this.clmnField5.NameField = "";
             this.clmnField5.NameFieldInSetupBool = null;
             this.clmnField5.NameFieldInSetupString = "";
-            this.clmnField5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField5.ToolTipText = "5";
             // 
             // clmnField6
@@ -2391,7 +2391,7 @@ namespace Acc.Pay.Report
             this.clmnField6.NameField = "";
             this.clmnField6.NameFieldInSetupBool = null;
             this.clmnField6.NameFieldInSetupString = "";
-            this.clmnField6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField6.ToolTipText = "6";
             // 
             // clmnField7
@@ -2414,7 +2414,7 @@ namespace Acc.Pay.Report
             this.clmnField7.NameField = "";
             this.clmnField7.NameFieldInSetupBool = null;
             this.clmnField7.NameFieldInSetupString = "";
-            this.clmnField7.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField7.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField7.ToolTipText = "7";
             // 
             // clmnField8
@@ -2437,7 +2437,7 @@ namespace Acc.Pay.Report
             this.clmnField8.NameField = "";
             this.clmnField8.NameFieldInSetupBool = null;
             this.clmnField8.NameFieldInSetupString = "";
-            this.clmnField8.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField8.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField8.ToolTipText = "8";
             // 
             // clmnField9
@@ -2460,7 +2460,7 @@ namespace Acc.Pay.Report
             this.clmnField9.NameField = "";
             this.clmnField9.NameFieldInSetupBool = null;
             this.clmnField9.NameFieldInSetupString = "";
-            this.clmnField9.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField9.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField9.ToolTipText = "9";
             // 
             // clmnField10
@@ -2483,7 +2483,7 @@ namespace Acc.Pay.Report
             this.clmnField10.NameField = "";
             this.clmnField10.NameFieldInSetupBool = null;
             this.clmnField10.NameFieldInSetupString = "";
-            this.clmnField10.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField10.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField10.ToolTipText = "10";
             // 
             // clmnField11
@@ -2506,7 +2506,7 @@ namespace Acc.Pay.Report
             this.clmnField11.NameField = "";
             this.clmnField11.NameFieldInSetupBool = null;
             this.clmnField11.NameFieldInSetupString = "";
-            this.clmnField11.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField11.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField11.ToolTipText = "11";
             // 
             // clmnField12
@@ -2529,7 +2529,7 @@ namespace Acc.Pay.Report
             this.clmnField12.NameField = "";
             this.clmnField12.NameFieldInSetupBool = null;
             this.clmnField12.NameFieldInSetupString = "";
-            this.clmnField12.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField12.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField12.ToolTipText = "12";
             // 
             // clmnField13
@@ -2552,7 +2552,7 @@ namespace Acc.Pay.Report
             this.clmnField13.NameField = "";
             this.clmnField13.NameFieldInSetupBool = null;
             this.clmnField13.NameFieldInSetupString = "";
-            this.clmnField13.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField13.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField13.ToolTipText = "13";
             // 
             // clmnField14
@@ -2575,7 +2575,7 @@ namespace Acc.Pay.Report
             this.clmnField14.NameField = "";
             this.clmnField14.NameFieldInSetupBool = null;
             this.clmnField14.NameFieldInSetupString = "";
-            this.clmnField14.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField14.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField14.ToolTipText = "14";
             // 
             // clmnField15
@@ -2598,7 +2598,7 @@ namespace Acc.Pay.Report
             this.clmnField15.NameField = "";
             this.clmnField15.NameFieldInSetupBool = null;
             this.clmnField15.NameFieldInSetupString = "";
-            this.clmnField15.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField15.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField15.ToolTipText = "15";
             // 
             // clmnField16
@@ -2621,7 +2621,7 @@ namespace Acc.Pay.Report
             this.clmnField16.NameField = "";
             this.clmnField16.NameFieldInSetupBool = null;
             this.clmnField16.NameFieldInSetupString = "";
-            this.clmnField16.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField16.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField16.ToolTipText = "16";
             // 
             // clmnField17
@@ -2644,7 +2644,7 @@ namespace Acc.Pay.Report
             this.clmnField17.NameField = "";
             this.clmnField17.NameFieldInSetupBool = null;
             this.clmnField17.NameFieldInSetupString = "";
-            this.clmnField17.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField17.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField17.ToolTipText = "17";
             this.clmnField17.Width = 150;
             // 
@@ -2668,7 +2668,7 @@ namespace Acc.Pay.Report
             this.clmnField18.NameField = "";
             this.clmnField18.NameFieldInSetupBool = null;
             this.clmnField18.NameFieldInSetupString = "";
-            this.clmnField18.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField18.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField18.ToolTipText = "18";
             this.clmnField18.Width = 150;
             // 
@@ -2692,7 +2692,7 @@ namespace Acc.Pay.Report
             this.clmnField19.NameField = "";
             this.clmnField19.NameFieldInSetupBool = null;
             this.clmnField19.NameFieldInSetupString = "";
-            this.clmnField19.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField19.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField19.ToolTipText = "19";
             this.clmnField19.Width = 150;
             // 
@@ -2716,7 +2716,7 @@ namespace Acc.Pay.Report
             this.clmnField20.NameField = "";
             this.clmnField20.NameFieldInSetupBool = null;
             this.clmnField20.NameFieldInSetupString = "";
-            this.clmnField20.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField20.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField20.ToolTipText = "20";
             this.clmnField20.Width = 150;
             // 
@@ -2740,7 +2740,7 @@ namespace Acc.Pay.Report
             this.clmnField21.NameField = "";
             this.clmnField21.NameFieldInSetupBool = null;
             this.clmnField21.NameFieldInSetupString = "";
-            this.clmnField21.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField21.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField21.ToolTipText = "21";
             this.clmnField21.Width = 150;
             // 
@@ -2764,7 +2764,7 @@ namespace Acc.Pay.Report
             this.clmnField22.NameField = "";
             this.clmnField22.NameFieldInSetupBool = null;
             this.clmnField22.NameFieldInSetupString = "";
-            this.clmnField22.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField22.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField22.ToolTipText = "22";
             this.clmnField22.Width = 150;
             // 
@@ -2788,7 +2788,7 @@ namespace Acc.Pay.Report
             this.clmnField23.NameField = "";
             this.clmnField23.NameFieldInSetupBool = null;
             this.clmnField23.NameFieldInSetupString = "";
-            this.clmnField23.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField23.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField23.ToolTipText = "23";
             this.clmnField23.Width = 150;
             // 
@@ -2812,7 +2812,7 @@ namespace Acc.Pay.Report
             this.clmnField24.NameField = "";
             this.clmnField24.NameFieldInSetupBool = null;
             this.clmnField24.NameFieldInSetupString = "";
-            this.clmnField24.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField24.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField24.ToolTipText = "24";
             this.clmnField24.Width = 150;
             // 
@@ -2836,7 +2836,7 @@ namespace Acc.Pay.Report
             this.clmnField25.NameField = "";
             this.clmnField25.NameFieldInSetupBool = null;
             this.clmnField25.NameFieldInSetupString = "";
-            this.clmnField25.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField25.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField25.ToolTipText = "25";
             this.clmnField25.Width = 150;
             // 
@@ -2860,7 +2860,7 @@ namespace Acc.Pay.Report
             this.clmnField26.NameField = "";
             this.clmnField26.NameFieldInSetupBool = null;
             this.clmnField26.NameFieldInSetupString = "";
-            this.clmnField26.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField26.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField26.ToolTipText = "26";
             this.clmnField26.Width = 150;
             // 
@@ -2884,7 +2884,7 @@ namespace Acc.Pay.Report
             this.clmnField27.NameField = "";
             this.clmnField27.NameFieldInSetupBool = null;
             this.clmnField27.NameFieldInSetupString = "";
-            this.clmnField27.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField27.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField27.ToolTipText = "27";
             this.clmnField27.Width = 150;
             // 
@@ -2908,7 +2908,7 @@ namespace Acc.Pay.Report
             this.clmnField28.NameField = "";
             this.clmnField28.NameFieldInSetupBool = null;
             this.clmnField28.NameFieldInSetupString = "";
-            this.clmnField28.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField28.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField28.ToolTipText = "28";
             this.clmnField28.Width = 150;
             // 
@@ -2932,7 +2932,7 @@ namespace Acc.Pay.Report
             this.clmnField29.NameField = "";
             this.clmnField29.NameFieldInSetupBool = null;
             this.clmnField29.NameFieldInSetupString = "";
-            this.clmnField29.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField29.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField29.ToolTipText = "29";
             this.clmnField29.Width = 150;
             // 
@@ -2956,7 +2956,7 @@ namespace Acc.Pay.Report
             this.clmnField30.NameField = "";
             this.clmnField30.NameFieldInSetupBool = null;
             this.clmnField30.NameFieldInSetupString = "";
-            this.clmnField30.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField30.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField30.ToolTipText = "30";
             this.clmnField30.Width = 150;
             // 
@@ -2980,7 +2980,7 @@ namespace Acc.Pay.Report
             this.clmnField31.NameField = "";
             this.clmnField31.NameFieldInSetupBool = null;
             this.clmnField31.NameFieldInSetupString = "";
-            this.clmnField31.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField31.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField31.ToolTipText = "31";
             this.clmnField31.Width = 150;
             // 
@@ -3004,7 +3004,7 @@ namespace Acc.Pay.Report
             this.clmnField32.NameField = "";
             this.clmnField32.NameFieldInSetupBool = null;
             this.clmnField32.NameFieldInSetupString = "";
-            this.clmnField32.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField32.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField32.ToolTipText = "32";
             this.clmnField32.Width = 150;
             // 
@@ -3028,7 +3028,7 @@ namespace Acc.Pay.Report
             this.clmnField33.NameField = "";
             this.clmnField33.NameFieldInSetupBool = null;
             this.clmnField33.NameFieldInSetupString = "";
-            this.clmnField33.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField33.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField33.ToolTipText = "33";
             this.clmnField33.Width = 150;
             // 
@@ -3052,7 +3052,7 @@ namespace Acc.Pay.Report
             this.clmnField34.NameField = "";
             this.clmnField34.NameFieldInSetupBool = null;
             this.clmnField34.NameFieldInSetupString = "";
-            this.clmnField34.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField34.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField34.ToolTipText = "34";
             this.clmnField34.Width = 150;
             // 

@@ -391,7 +391,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKBedehiMaliatiMahGari.AllowDrop = true;
             this.txtKBedehiMaliatiMahGari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKBedehiMaliatiMahGari.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKBedehiMaliatiMahGari.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKBedehiMaliatiMahGari.HistoryString = null;
             this.txtKBedehiMaliatiMahGari.HistoryType = CL.General.HistoyType.None;
             this.txtKBedehiMaliatiMahGari.InsertVirgol = true;
@@ -448,7 +448,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField4.AllowDrop = true;
             this.txtKField4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField4.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField4.HistoryString = null;
             this.txtKField4.HistoryType = CL.General.HistoyType.None;
             this.txtKField4.InsertVirgol = true;
@@ -488,7 +488,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField5.AllowDrop = true;
             this.txtKField5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField5.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField5.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField5.HistoryString = null;
             this.txtKField5.HistoryType = CL.General.HistoyType.None;
             this.txtKField5.InsertVirgol = true;
@@ -528,7 +528,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField6.AllowDrop = true;
             this.txtKField6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField6.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField6.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField6.HistoryString = null;
             this.txtKField6.HistoryType = CL.General.HistoyType.None;
             this.txtKField6.InsertVirgol = true;
@@ -553,7 +553,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKBedehiMaliatiMahGozashte.AllowDrop = true;
             this.txtKBedehiMaliatiMahGozashte.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKBedehiMaliatiMahGozashte.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKBedehiMaliatiMahGozashte.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKBedehiMaliatiMahGozashte.HistoryString = null;
             this.txtKBedehiMaliatiMahGozashte.HistoryType = CL.General.HistoyType.None;
             this.txtKBedehiMaliatiMahGozashte.InsertVirgol = true;
@@ -659,7 +659,7 @@ namespace Acc.Pay.Report
             this.dgvP.OnCellFormatingClearZeroNumber = false;
             this.dgvP.ReturnColumnFirst = null;
             this.dgvP.ColumnRadif = "";
-            this.dgvP.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.LikeQuery;
+            this.dgvP.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -688,7 +688,7 @@ namespace Acc.Pay.Report
             this.clmnP1_Noe_Tabeiat.NameField = "";
             this.clmnP1_Noe_Tabeiat.NameFieldInSetupBool = null;
             this.clmnP1_Noe_Tabeiat.NameFieldInSetupString = "";
-            this.clmnP1_Noe_Tabeiat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP1_Noe_Tabeiat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP2_Noe_Etelaat
             // 
@@ -721,7 +721,7 @@ namespace Acc.Pay.Report
             this.clmnP3_CodeMelli.NameField = "";
             this.clmnP3_CodeMelli.NameFieldInSetupBool = null;
             this.clmnP3_CodeMelli.NameFieldInSetupString = "";
-            this.clmnP3_CodeMelli.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP3_CodeMelli.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP4_Name
             // 
@@ -743,7 +743,7 @@ namespace Acc.Pay.Report
             this.clmnP4_Name.NameField = "";
             this.clmnP4_Name.NameFieldInSetupBool = null;
             this.clmnP4_Name.NameFieldInSetupString = "";
-            this.clmnP4_Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP4_Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP5_Family
             // 
@@ -765,7 +765,7 @@ namespace Acc.Pay.Report
             this.clmnP5_Family.NameField = "";
             this.clmnP5_Family.NameFieldInSetupBool = null;
             this.clmnP5_Family.NameFieldInSetupString = "";
-            this.clmnP5_Family.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP5_Family.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP6_Keshvar
             // 
@@ -787,7 +787,7 @@ namespace Acc.Pay.Report
             this.clmnP6_Keshvar.NameField = "";
             this.clmnP6_Keshvar.NameFieldInSetupBool = null;
             this.clmnP6_Keshvar.NameFieldInSetupString = "";
-            this.clmnP6_Keshvar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP6_Keshvar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP7_ShenaseKarmand
             // 
@@ -809,7 +809,7 @@ namespace Acc.Pay.Report
             this.clmnP7_ShenaseKarmand.NameField = "";
             this.clmnP7_ShenaseKarmand.NameFieldInSetupBool = null;
             this.clmnP7_ShenaseKarmand.NameFieldInSetupString = "";
-            this.clmnP7_ShenaseKarmand.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP7_ShenaseKarmand.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP8_Madrak
             // 
@@ -831,7 +831,7 @@ namespace Acc.Pay.Report
             this.clmnP8_Madrak.NameField = "";
             this.clmnP8_Madrak.NameFieldInSetupBool = null;
             this.clmnP8_Madrak.NameFieldInSetupString = "";
-            this.clmnP8_Madrak.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP8_Madrak.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP9_Semat
             // 
@@ -853,7 +853,7 @@ namespace Acc.Pay.Report
             this.clmnP9_Semat.NameField = "";
             this.clmnP9_Semat.NameFieldInSetupBool = null;
             this.clmnP9_Semat.NameFieldInSetupString = "";
-            this.clmnP9_Semat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP9_Semat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP10_Noe_Bime
             // 
@@ -875,7 +875,7 @@ namespace Acc.Pay.Report
             this.clmnP10_Noe_Bime.NameField = "";
             this.clmnP10_Noe_Bime.NameFieldInSetupBool = null;
             this.clmnP10_Noe_Bime.NameFieldInSetupString = "";
-            this.clmnP10_Noe_Bime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP10_Noe_Bime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP11_NameBime
             // 
@@ -897,7 +897,7 @@ namespace Acc.Pay.Report
             this.clmnP11_NameBime.NameField = "";
             this.clmnP11_NameBime.NameFieldInSetupBool = null;
             this.clmnP11_NameBime.NameFieldInSetupString = "";
-            this.clmnP11_NameBime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP11_NameBime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP12_ShomareBime
             // 
@@ -919,7 +919,7 @@ namespace Acc.Pay.Report
             this.clmnP12_ShomareBime.NameField = "";
             this.clmnP12_ShomareBime.NameFieldInSetupBool = null;
             this.clmnP12_ShomareBime.NameFieldInSetupString = "";
-            this.clmnP12_ShomareBime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP12_ShomareBime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP13_CodePosti
             // 
@@ -941,7 +941,7 @@ namespace Acc.Pay.Report
             this.clmnP13_CodePosti.NameField = "";
             this.clmnP13_CodePosti.NameFieldInSetupBool = null;
             this.clmnP13_CodePosti.NameFieldInSetupString = "";
-            this.clmnP13_CodePosti.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP13_CodePosti.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP14_Adrress
             // 
@@ -963,7 +963,7 @@ namespace Acc.Pay.Report
             this.clmnP14_Adrress.NameField = "";
             this.clmnP14_Adrress.NameFieldInSetupBool = null;
             this.clmnP14_Adrress.NameFieldInSetupString = "";
-            this.clmnP14_Adrress.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP14_Adrress.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP15_DateEstekhdam
             // 
@@ -985,7 +985,7 @@ namespace Acc.Pay.Report
             this.clmnP15_DateEstekhdam.NameField = "";
             this.clmnP15_DateEstekhdam.NameFieldInSetupBool = null;
             this.clmnP15_DateEstekhdam.NameFieldInSetupString = "";
-            this.clmnP15_DateEstekhdam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP15_DateEstekhdam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP16_Noe_Estekhdam
             // 
@@ -1007,7 +1007,7 @@ namespace Acc.Pay.Report
             this.clmnP16_Noe_Estekhdam.NameField = "";
             this.clmnP16_Noe_Estekhdam.NameFieldInSetupBool = null;
             this.clmnP16_Noe_Estekhdam.NameFieldInSetupString = "";
-            this.clmnP16_Noe_Estekhdam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP16_Noe_Estekhdam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP17_MahalKhedmat
             // 
@@ -1029,7 +1029,7 @@ namespace Acc.Pay.Report
             this.clmnP17_MahalKhedmat.NameField = "";
             this.clmnP17_MahalKhedmat.NameFieldInSetupBool = null;
             this.clmnP17_MahalKhedmat.NameFieldInSetupString = "";
-            this.clmnP17_MahalKhedmat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP17_MahalKhedmat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP18_VazeiatMahalKhedmat
             // 
@@ -1051,7 +1051,7 @@ namespace Acc.Pay.Report
             this.clmnP18_VazeiatMahalKhedmat.NameField = "";
             this.clmnP18_VazeiatMahalKhedmat.NameFieldInSetupBool = null;
             this.clmnP18_VazeiatMahalKhedmat.NameFieldInSetupString = "";
-            this.clmnP18_VazeiatMahalKhedmat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP18_VazeiatMahalKhedmat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP19_Noe_Gharardad
             // 
@@ -1073,7 +1073,7 @@ namespace Acc.Pay.Report
             this.clmnP19_Noe_Gharardad.NameField = "";
             this.clmnP19_Noe_Gharardad.NameFieldInSetupBool = null;
             this.clmnP19_Noe_Gharardad.NameFieldInSetupString = "";
-            this.clmnP19_Noe_Gharardad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP19_Noe_Gharardad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP20_DateEnd
             // 
@@ -1095,7 +1095,7 @@ namespace Acc.Pay.Report
             this.clmnP20_DateEnd.NameField = "";
             this.clmnP20_DateEnd.NameFieldInSetupBool = null;
             this.clmnP20_DateEnd.NameFieldInSetupString = "";
-            this.clmnP20_DateEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP20_DateEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP21_VazeiatKarmand
             // 
@@ -1117,7 +1117,7 @@ namespace Acc.Pay.Report
             this.clmnP21_VazeiatKarmand.NameField = "";
             this.clmnP21_VazeiatKarmand.NameFieldInSetupBool = null;
             this.clmnP21_VazeiatKarmand.NameFieldInSetupString = "";
-            this.clmnP21_VazeiatKarmand.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP21_VazeiatKarmand.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP22_Mobile
             // 
@@ -1139,7 +1139,7 @@ namespace Acc.Pay.Report
             this.clmnP22_Mobile.NameField = "";
             this.clmnP22_Mobile.NameFieldInSetupBool = null;
             this.clmnP22_Mobile.NameFieldInSetupString = "";
-            this.clmnP22_Mobile.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP22_Mobile.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnP23_Email
             // 
@@ -1161,7 +1161,7 @@ namespace Acc.Pay.Report
             this.clmnP23_Email.NameField = "";
             this.clmnP23_Email.NameFieldInSetupBool = null;
             this.clmnP23_Email.NameFieldInSetupString = "";
-            this.clmnP23_Email.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnP23_Email.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tpgK
             // 
@@ -1195,7 +1195,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKMablagPardakhtyKhazane.AllowDrop = true;
             this.txtKMablagPardakhtyKhazane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKMablagPardakhtyKhazane.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKMablagPardakhtyKhazane.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKMablagPardakhtyKhazane.HistoryString = null;
             this.txtKMablagPardakhtyKhazane.HistoryType = CL.General.HistoyType.None;
             this.txtKMablagPardakhtyKhazane.InsertVirgol = true;
@@ -1500,7 +1500,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField17.AllowDrop = true;
             this.txtKField17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField17.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField17.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField17.HistoryString = null;
             this.txtKField17.HistoryType = CL.General.HistoyType.None;
             this.txtKField17.InsertVirgol = true;
@@ -1538,7 +1538,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKMablagPardakhti.AllowDrop = true;
             this.txtKMablagPardakhti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKMablagPardakhti.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKMablagPardakhti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKMablagPardakhti.HistoryString = null;
             this.txtKMablagPardakhti.HistoryType = CL.General.HistoyType.None;
             this.txtKMablagPardakhti.InsertVirgol = true;
@@ -1576,7 +1576,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField18.AllowDrop = true;
             this.txtKField18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField18.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField18.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField18.HistoryString = null;
             this.txtKField18.HistoryType = CL.General.HistoyType.None;
             this.txtKField18.InsertVirgol = true;
@@ -1705,7 +1705,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKField1.AllowDrop = true;
             this.txtKField1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKField1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField1.HistoryString = null;
             this.txtKField1.HistoryType = CL.General.HistoyType.None;
             this.txtKField1.InsertVirgol = false;
@@ -1757,7 +1757,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKMah.AllowDrop = true;
             this.txtKMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKMah.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKMah.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKMah.HistoryString = null;
             this.txtKMah.HistoryType = CL.General.HistoyType.None;
             this.txtKMah.InsertVirgol = false;
@@ -1795,7 +1795,7 @@ namespace Acc.Pay.Report
             // 
             this.txtKSal.AllowDrop = true;
             this.txtKSal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKSal.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKSal.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKSal.HistoryString = null;
             this.txtKSal.HistoryType = CL.General.HistoyType.None;
             this.txtKSal.InsertVirgol = false;
@@ -1908,7 +1908,7 @@ namespace Acc.Pay.Report
             this.dgvH.ReadOnly = true;
             this.dgvH.ReturnColumnFirst = null;
             this.dgvH.ColumnRadif = "";
-            this.dgvH.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.LikeQuery;
+            this.dgvH.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle7.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -1938,7 +1938,7 @@ namespace Acc.Pay.Report
             this.clmnH1_CodeMelli.NameFieldInSetupBool = null;
             this.clmnH1_CodeMelli.NameFieldInSetupString = "";
             this.clmnH1_CodeMelli.ReadOnly = true;
-            this.clmnH1_CodeMelli.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH1_CodeMelli.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH2_Noe_Pardakht
             // 
@@ -1961,7 +1961,7 @@ namespace Acc.Pay.Report
             this.clmnH2_Noe_Pardakht.NameFieldInSetupBool = null;
             this.clmnH2_Noe_Pardakht.NameFieldInSetupString = "";
             this.clmnH2_Noe_Pardakht.ReadOnly = true;
-            this.clmnH2_Noe_Pardakht.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH2_Noe_Pardakht.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH3_TedadMah
             // 
@@ -1984,7 +1984,7 @@ namespace Acc.Pay.Report
             this.clmnH3_TedadMah.NameFieldInSetupBool = null;
             this.clmnH3_TedadMah.NameFieldInSetupString = "";
             this.clmnH3_TedadMah.ReadOnly = true;
-            this.clmnH3_TedadMah.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH3_TedadMah.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH4_IsLastHogug
             // 
@@ -2007,7 +2007,7 @@ namespace Acc.Pay.Report
             this.clmnH4_IsLastHogug.NameFieldInSetupBool = null;
             this.clmnH4_IsLastHogug.NameFieldInSetupString = "";
             this.clmnH4_IsLastHogug.ReadOnly = true;
-            this.clmnH4_IsLastHogug.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH4_IsLastHogug.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH5_Noe_Arz
             // 
@@ -2030,7 +2030,7 @@ namespace Acc.Pay.Report
             this.clmnH5_Noe_Arz.NameFieldInSetupBool = null;
             this.clmnH5_Noe_Arz.NameFieldInSetupString = "";
             this.clmnH5_Noe_Arz.ReadOnly = true;
-            this.clmnH5_Noe_Arz.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH5_Noe_Arz.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH6_NerkhTaseir
             // 
@@ -2053,7 +2053,7 @@ namespace Acc.Pay.Report
             this.clmnH6_NerkhTaseir.NameFieldInSetupBool = null;
             this.clmnH6_NerkhTaseir.NameFieldInSetupString = "";
             this.clmnH6_NerkhTaseir.ReadOnly = true;
-            this.clmnH6_NerkhTaseir.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH6_NerkhTaseir.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH7_DateStart
             // 
@@ -2076,7 +2076,7 @@ namespace Acc.Pay.Report
             this.clmnH7_DateStart.NameFieldInSetupBool = null;
             this.clmnH7_DateStart.NameFieldInSetupString = "";
             this.clmnH7_DateStart.ReadOnly = true;
-            this.clmnH7_DateStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH7_DateStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH8_DateEnd
             // 
@@ -2099,7 +2099,7 @@ namespace Acc.Pay.Report
             this.clmnH8_DateEnd.NameFieldInSetupBool = null;
             this.clmnH8_DateEnd.NameFieldInSetupString = "";
             this.clmnH8_DateEnd.ReadOnly = true;
-            this.clmnH8_DateEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH8_DateEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH9_VazeiatKarmand
             // 
@@ -2122,7 +2122,7 @@ namespace Acc.Pay.Report
             this.clmnH9_VazeiatKarmand.NameFieldInSetupBool = null;
             this.clmnH9_VazeiatKarmand.NameFieldInSetupString = "";
             this.clmnH9_VazeiatKarmand.ReadOnly = true;
-            this.clmnH9_VazeiatKarmand.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH9_VazeiatKarmand.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH10_VazeiatMahleKhedmat
             // 
@@ -2145,7 +2145,7 @@ namespace Acc.Pay.Report
             this.clmnH10_VazeiatMahleKhedmat.NameFieldInSetupBool = null;
             this.clmnH10_VazeiatMahleKhedmat.NameFieldInSetupString = "";
             this.clmnH10_VazeiatMahleKhedmat.ReadOnly = true;
-            this.clmnH10_VazeiatMahleKhedmat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH10_VazeiatMahleKhedmat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnH11_Field11
             // 
@@ -2168,7 +2168,7 @@ namespace Acc.Pay.Report
             this.clmnH11_Field11.NameFieldInSetupBool = null;
             this.clmnH11_Field11.NameFieldInSetupString = "";
             this.clmnH11_Field11.ReadOnly = true;
-            this.clmnH11_Field11.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH11_Field11.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH11_Field11.ToolTipText = "Field11";
             // 
             // clmnH12_Field12
@@ -2192,7 +2192,7 @@ namespace Acc.Pay.Report
             this.clmnH12_Field12.NameFieldInSetupBool = null;
             this.clmnH12_Field12.NameFieldInSetupString = "";
             this.clmnH12_Field12.ReadOnly = true;
-            this.clmnH12_Field12.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH12_Field12.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH12_Field12.ToolTipText = "Field12";
             // 
             // clmnH13_Field13
@@ -2216,7 +2216,7 @@ namespace Acc.Pay.Report
             this.clmnH13_Field13.NameFieldInSetupBool = null;
             this.clmnH13_Field13.NameFieldInSetupString = "";
             this.clmnH13_Field13.ReadOnly = true;
-            this.clmnH13_Field13.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH13_Field13.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH13_Field13.ToolTipText = "Field13";
             // 
             // clmnH14_Field14
@@ -2240,7 +2240,7 @@ namespace Acc.Pay.Report
             this.clmnH14_Field14.NameFieldInSetupBool = null;
             this.clmnH14_Field14.NameFieldInSetupString = "";
             this.clmnH14_Field14.ReadOnly = true;
-            this.clmnH14_Field14.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH14_Field14.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH14_Field14.ToolTipText = "Field14";
             // 
             // clmnH15_Field15
@@ -2264,7 +2264,7 @@ namespace Acc.Pay.Report
             this.clmnH15_Field15.NameFieldInSetupBool = null;
             this.clmnH15_Field15.NameFieldInSetupString = "";
             this.clmnH15_Field15.ReadOnly = true;
-            this.clmnH15_Field15.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH15_Field15.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH15_Field15.ToolTipText = "Field15";
             // 
             // clmnH16_Field16
@@ -2288,7 +2288,7 @@ namespace Acc.Pay.Report
             this.clmnH16_Field16.NameFieldInSetupBool = null;
             this.clmnH16_Field16.NameFieldInSetupString = "";
             this.clmnH16_Field16.ReadOnly = true;
-            this.clmnH16_Field16.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH16_Field16.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH16_Field16.ToolTipText = "Field16";
             // 
             // clmnH17_Field17
@@ -2312,7 +2312,7 @@ namespace Acc.Pay.Report
             this.clmnH17_Field17.NameFieldInSetupBool = null;
             this.clmnH17_Field17.NameFieldInSetupString = "";
             this.clmnH17_Field17.ReadOnly = true;
-            this.clmnH17_Field17.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH17_Field17.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH17_Field17.ToolTipText = "Field17";
             // 
             // clmnH18_Field18
@@ -2336,7 +2336,7 @@ namespace Acc.Pay.Report
             this.clmnH18_Field18.NameFieldInSetupBool = null;
             this.clmnH18_Field18.NameFieldInSetupString = "";
             this.clmnH18_Field18.ReadOnly = true;
-            this.clmnH18_Field18.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH18_Field18.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH18_Field18.ToolTipText = "Field18";
             // 
             // clmnH19_Field19
@@ -2360,7 +2360,7 @@ namespace Acc.Pay.Report
             this.clmnH19_Field19.NameFieldInSetupBool = null;
             this.clmnH19_Field19.NameFieldInSetupString = "";
             this.clmnH19_Field19.ReadOnly = true;
-            this.clmnH19_Field19.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH19_Field19.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH19_Field19.ToolTipText = "تسهیلات اعتباری مسکن از بانک ها(موضوع بند الف ماده 139 قانون برنامه سوم) Field19";
             // 
             // clmnH20_Field20
@@ -2384,7 +2384,7 @@ namespace Acc.Pay.Report
             this.clmnH20_Field20.NameFieldInSetupBool = null;
             this.clmnH20_Field20.NameFieldInSetupString = "";
             this.clmnH20_Field20.ReadOnly = true;
-            this.clmnH20_Field20.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH20_Field20.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH20_Field20.ToolTipText = "Field20";
             // 
             // clmnH21_Field21
@@ -2408,7 +2408,7 @@ namespace Acc.Pay.Report
             this.clmnH21_Field21.NameFieldInSetupBool = null;
             this.clmnH21_Field21.NameFieldInSetupString = "";
             this.clmnH21_Field21.ReadOnly = true;
-            this.clmnH21_Field21.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH21_Field21.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH21_Field21.ToolTipText = "Field21";
             // 
             // clmnH22_Field22
@@ -2432,7 +2432,7 @@ namespace Acc.Pay.Report
             this.clmnH22_Field22.NameFieldInSetupBool = null;
             this.clmnH22_Field22.NameFieldInSetupString = "";
             this.clmnH22_Field22.ReadOnly = true;
-            this.clmnH22_Field22.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH22_Field22.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH22_Field22.ToolTipText = "Field22";
             // 
             // clmnH23_Field23
@@ -2456,7 +2456,7 @@ namespace Acc.Pay.Report
             this.clmnH23_Field23.NameFieldInSetupBool = null;
             this.clmnH23_Field23.NameFieldInSetupString = "";
             this.clmnH23_Field23.ReadOnly = true;
-            this.clmnH23_Field23.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH23_Field23.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH23_Field23.ToolTipText = "Field23";
             // 
             // clmnH24_Field24
@@ -2480,7 +2480,7 @@ namespace Acc.Pay.Report
             this.clmnH24_Field24.NameFieldInSetupBool = null;
             this.clmnH24_Field24.NameFieldInSetupString = "";
             this.clmnH24_Field24.ReadOnly = true;
-            this.clmnH24_Field24.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH24_Field24.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH24_Field24.ToolTipText = "Field24";
             // 
             // clmnH25_Field25
@@ -2504,7 +2504,7 @@ namespace Acc.Pay.Report
             this.clmnH25_Field25.NameFieldInSetupBool = null;
             this.clmnH25_Field25.NameFieldInSetupString = "";
             this.clmnH25_Field25.ReadOnly = true;
-            this.clmnH25_Field25.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH25_Field25.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH25_Field25.ToolTipText = "Field25";
             // 
             // clmnH26_Field26
@@ -2528,7 +2528,7 @@ namespace Acc.Pay.Report
             this.clmnH26_Field26.NameFieldInSetupBool = null;
             this.clmnH26_Field26.NameFieldInSetupString = "";
             this.clmnH26_Field26.ReadOnly = true;
-            this.clmnH26_Field26.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH26_Field26.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH26_Field26.ToolTipText = "کسر می شود: معافیت های غیر مستمر نقدی (شامل بند 6 ماده 91)   Field26";
             // 
             // clmnH27_Field27
@@ -2552,7 +2552,7 @@ namespace Acc.Pay.Report
             this.clmnH27_Field27.NameFieldInSetupBool = null;
             this.clmnH27_Field27.NameFieldInSetupString = "";
             this.clmnH27_Field27.ReadOnly = true;
-            this.clmnH27_Field27.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH27_Field27.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH27_Field27.ToolTipText = "Field27";
             // 
             // clmnH28_Field28
@@ -2576,7 +2576,7 @@ namespace Acc.Pay.Report
             this.clmnH28_Field28.NameFieldInSetupBool = null;
             this.clmnH28_Field28.NameFieldInSetupString = "";
             this.clmnH28_Field28.ReadOnly = true;
-            this.clmnH28_Field28.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH28_Field28.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH28_Field28.ToolTipText = "Field28";
             // 
             // clmnH29_Field29
@@ -2600,7 +2600,7 @@ namespace Acc.Pay.Report
             this.clmnH29_Field29.NameFieldInSetupBool = null;
             this.clmnH29_Field29.NameFieldInSetupString = "";
             this.clmnH29_Field29.ReadOnly = true;
-            this.clmnH29_Field29.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH29_Field29.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH29_Field29.ToolTipText = "Field29";
             // 
             // clmnH30_Field30
@@ -2624,7 +2624,7 @@ namespace Acc.Pay.Report
             this.clmnH30_Field30.NameFieldInSetupBool = null;
             this.clmnH30_Field30.NameFieldInSetupString = "";
             this.clmnH30_Field30.ReadOnly = true;
-            this.clmnH30_Field30.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH30_Field30.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH30_Field30.ToolTipText = "Field30";
             // 
             // clmnH31_Field31
@@ -2648,7 +2648,7 @@ namespace Acc.Pay.Report
             this.clmnH31_Field31.NameFieldInSetupBool = null;
             this.clmnH31_Field31.NameFieldInSetupString = "";
             this.clmnH31_Field31.ReadOnly = true;
-            this.clmnH31_Field31.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH31_Field31.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH31_Field31.ToolTipText = "Field31";
             // 
             // clmnH32_Field32
@@ -2672,7 +2672,7 @@ namespace Acc.Pay.Report
             this.clmnH32_Field32.NameFieldInSetupBool = null;
             this.clmnH32_Field32.NameFieldInSetupString = "";
             this.clmnH32_Field32.ReadOnly = true;
-            this.clmnH32_Field32.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH32_Field32.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH32_Field32.ToolTipText = "Field32";
             // 
             // clmnH33_Field33
@@ -2696,7 +2696,7 @@ namespace Acc.Pay.Report
             this.clmnH33_Field33.NameFieldInSetupBool = null;
             this.clmnH33_Field33.NameFieldInSetupString = "";
             this.clmnH33_Field33.ReadOnly = true;
-            this.clmnH33_Field33.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH33_Field33.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH33_Field33.ToolTipText = "مالیات متعلّقه حقوق و دستمزد مستمر نقدی، درآمدها و مزایای غیر نقدی، پرداختهای غیر مس" +
     "تمر نقدی و غیر نقدی،عیدی و مزایا، بازخرید مرخصی و سنوات ماه جاری   Field33";
             // 
@@ -2721,7 +2721,7 @@ namespace Acc.Pay.Report
             this.clmnH34_Field34.NameFieldInSetupBool = null;
             this.clmnH34_Field34.NameFieldInSetupString = "";
             this.clmnH34_Field34.ReadOnly = true;
-            this.clmnH34_Field34.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ByQuery;
+            this.clmnH34_Field34.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnH34_Field34.ToolTipText = "Field34";
             // 
             // frmPayCreateDisketMaliatNew95

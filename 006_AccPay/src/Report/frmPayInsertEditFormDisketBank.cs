@@ -870,7 +870,7 @@ namespace Acc.Pay.Report
             // 
             this.txtCodeDisket.AllowDrop = true;
             this.txtCodeDisket.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeDisket.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtCodeDisket.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeDisket.HistoryString = "InsertEditFormDisketBankCode";
             this.txtCodeDisket.HistoryType = CL.General.HistoyType.String;
             this.txtCodeDisket.Location = new System.Drawing.Point(306, 19);

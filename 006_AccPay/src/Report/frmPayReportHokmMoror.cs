@@ -876,7 +876,7 @@ namespace Acc.Pay.Report
             GridViewList.ReadOnly = true;
             GridViewList.ReturnColumnFirst = null;
             GridViewList.ColumnRadif = "clmnRadif";
-            GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.EqualColumn;
+            GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 178);
@@ -918,7 +918,7 @@ namespace Acc.Pay.Report
             clmnRadif.NameFieldInSetupBool = null;
             clmnRadif.NameFieldInSetupString = "";
             clmnRadif.ReadOnly = true;
-            clmnRadif.SearchColumnType = FilterTypeColumn.Remove;
+            clmnRadif.SearchColumnType = FilterTypeColumn.InText;
             clmnRadif.Width = 50;
             // 
             // clmnCodePersonel
@@ -940,7 +940,7 @@ namespace Acc.Pay.Report
             clmnCodePersonel.NameFieldInSetupBool = null;
             clmnCodePersonel.NameFieldInSetupString = "";
             clmnCodePersonel.ReadOnly = true;
-            clmnCodePersonel.SearchColumnType = FilterTypeColumn.Remove;
+            clmnCodePersonel.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnNamePersonel
             // 
@@ -963,7 +963,7 @@ namespace Acc.Pay.Report
             clmnNamePersonel.NameFieldInSetupBool = null;
             clmnNamePersonel.NameFieldInSetupString = "";
             clmnNamePersonel.ReadOnly = true;
-            clmnNamePersonel.SearchColumnType = FilterTypeColumn.Remove;
+            clmnNamePersonel.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnNameGhararDad
             // 
@@ -984,7 +984,7 @@ namespace Acc.Pay.Report
             clmnNameGhararDad.NameFieldInSetupBool = null;
             clmnNameGhararDad.NameFieldInSetupString = "";
             clmnNameGhararDad.ReadOnly = true;
-            clmnNameGhararDad.SearchColumnType = FilterTypeColumn.Remove;
+            clmnNameGhararDad.SearchColumnType = FilterTypeColumn.InText;
             clmnNameGhararDad.Width = 120;
             // 
             // clmnDaftarMaliat_Name
@@ -1006,7 +1006,7 @@ namespace Acc.Pay.Report
             clmnDaftarMaliat_Name.NameFieldInSetupBool = null;
             clmnDaftarMaliat_Name.NameFieldInSetupString = "";
             clmnDaftarMaliat_Name.ReadOnly = true;
-            clmnDaftarMaliat_Name.SearchColumnType = FilterTypeColumn.Remove;
+            clmnDaftarMaliat_Name.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnDaftarBime_Name
             // 
@@ -1027,7 +1027,7 @@ namespace Acc.Pay.Report
             clmnDaftarBime_Name.NameFieldInSetupBool = null;
             clmnDaftarBime_Name.NameFieldInSetupString = "";
             clmnDaftarBime_Name.ReadOnly = true;
-            clmnDaftarBime_Name.SearchColumnType = FilterTypeColumn.Remove;
+            clmnDaftarBime_Name.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnNumHesab1
             // 
@@ -1048,7 +1048,7 @@ namespace Acc.Pay.Report
             clmnNumHesab1.NameFieldInSetupBool = null;
             clmnNumHesab1.NameFieldInSetupString = "";
             clmnNumHesab1.ReadOnly = true;
-            clmnNumHesab1.SearchColumnType = FilterTypeColumn.Remove;
+            clmnNumHesab1.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnNumHesab2
             // 
@@ -1069,7 +1069,7 @@ namespace Acc.Pay.Report
             clmnNumHesab2.NameFieldInSetupBool = null;
             clmnNumHesab2.NameFieldInSetupString = "";
             clmnNumHesab2.ReadOnly = true;
-            clmnNumHesab2.SearchColumnType = FilterTypeColumn.Remove;
+            clmnNumHesab2.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnNumHesab3
             // 
@@ -1090,7 +1090,7 @@ namespace Acc.Pay.Report
             clmnNumHesab3.NameFieldInSetupBool = null;
             clmnNumHesab3.NameFieldInSetupString = "";
             clmnNumHesab3.ReadOnly = true;
-            clmnNumHesab3.SearchColumnType = FilterTypeColumn.Remove;
+            clmnNumHesab3.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnFilter1
             // 
@@ -1111,7 +1111,7 @@ namespace Acc.Pay.Report
             clmnFilter1.NameFieldInSetupBool = null;
             clmnFilter1.NameFieldInSetupString = "";
             clmnFilter1.ReadOnly = true;
-            clmnFilter1.SearchColumnType = FilterTypeColumn.Remove;
+            clmnFilter1.SearchColumnType = FilterTypeColumn.InText;
             clmnFilter1.Width = 150;
             // 
             // clmnFilter2
@@ -1133,7 +1133,7 @@ namespace Acc.Pay.Report
             clmnFilter2.NameFieldInSetupBool = null;
             clmnFilter2.NameFieldInSetupString = "";
             clmnFilter2.ReadOnly = true;
-            clmnFilter2.SearchColumnType = FilterTypeColumn.Remove;
+            clmnFilter2.SearchColumnType = FilterTypeColumn.InText;
             clmnFilter2.Width = 150;
             // 
             // clmnFilter3
@@ -1155,7 +1155,7 @@ namespace Acc.Pay.Report
             clmnFilter3.NameFieldInSetupBool = null;
             clmnFilter3.NameFieldInSetupString = "";
             clmnFilter3.ReadOnly = true;
-            clmnFilter3.SearchColumnType = FilterTypeColumn.Remove;
+            clmnFilter3.SearchColumnType = FilterTypeColumn.InText;
             clmnFilter3.Width = 150;
             // 
             // clmnMablagHokmHogugRadif1
@@ -1177,7 +1177,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif1.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif1.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif1.ReadOnly = true;
-            clmnMablagHokmHogugRadif1.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif1.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif2
             // 
@@ -1198,7 +1198,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif2.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif2.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif2.ReadOnly = true;
-            clmnMablagHokmHogugRadif2.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif2.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif3
             // 
@@ -1219,7 +1219,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif3.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif3.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif3.ReadOnly = true;
-            clmnMablagHokmHogugRadif3.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif3.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif4
             // 
@@ -1240,7 +1240,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif4.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif4.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif4.ReadOnly = true;
-            clmnMablagHokmHogugRadif4.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif4.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif5
             // 
@@ -1261,7 +1261,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif5.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif5.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif5.ReadOnly = true;
-            clmnMablagHokmHogugRadif5.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif5.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif6
             // 
@@ -1282,7 +1282,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif6.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif6.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif6.ReadOnly = true;
-            clmnMablagHokmHogugRadif6.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif6.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif7
             // 
@@ -1303,7 +1303,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif7.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif7.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif7.ReadOnly = true;
-            clmnMablagHokmHogugRadif7.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif7.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif8
             // 
@@ -1324,7 +1324,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif8.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif8.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif8.ReadOnly = true;
-            clmnMablagHokmHogugRadif8.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif8.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif9
             // 
@@ -1345,7 +1345,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif9.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif9.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif9.ReadOnly = true;
-            clmnMablagHokmHogugRadif9.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif9.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif10
             // 
@@ -1366,7 +1366,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif10.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif10.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif10.ReadOnly = true;
-            clmnMablagHokmHogugRadif10.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif10.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif11
             // 
@@ -1387,7 +1387,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif11.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif11.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif11.ReadOnly = true;
-            clmnMablagHokmHogugRadif11.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif11.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif12
             // 
@@ -1408,7 +1408,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif12.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif12.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif12.ReadOnly = true;
-            clmnMablagHokmHogugRadif12.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif12.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif13
             // 
@@ -1429,7 +1429,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif13.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif13.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif13.ReadOnly = true;
-            clmnMablagHokmHogugRadif13.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif13.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif14
             // 
@@ -1450,7 +1450,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif14.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif14.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif14.ReadOnly = true;
-            clmnMablagHokmHogugRadif14.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif14.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif15
             // 
@@ -1471,7 +1471,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif15.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif15.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif15.ReadOnly = true;
-            clmnMablagHokmHogugRadif15.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif15.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif16
             // 
@@ -1492,7 +1492,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif16.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif16.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif16.ReadOnly = true;
-            clmnMablagHokmHogugRadif16.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif16.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif17
             // 
@@ -1513,7 +1513,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif17.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif17.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif17.ReadOnly = true;
-            clmnMablagHokmHogugRadif17.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif17.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif18
             // 
@@ -1534,7 +1534,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif18.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif18.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif18.ReadOnly = true;
-            clmnMablagHokmHogugRadif18.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif18.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif19
             // 
@@ -1555,7 +1555,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif19.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif19.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif19.ReadOnly = true;
-            clmnMablagHokmHogugRadif19.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif19.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif20
             // 
@@ -1576,7 +1576,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif20.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif20.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif20.ReadOnly = true;
-            clmnMablagHokmHogugRadif20.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif20.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagJamHogugTalmenex
             // 
@@ -1597,7 +1597,7 @@ namespace Acc.Pay.Report
             clmnMablagJamHogugTalmenex.NameFieldInSetupBool = null;
             clmnMablagJamHogugTalmenex.NameFieldInSetupString = "";
             clmnMablagJamHogugTalmenex.ReadOnly = true;
-            clmnMablagJamHogugTalmenex.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagJamHogugTalmenex.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagJamHogugPaye
             // 
@@ -1618,7 +1618,7 @@ namespace Acc.Pay.Report
             clmnMablagJamHogugPaye.NameFieldInSetupBool = null;
             clmnMablagJamHogugPaye.NameFieldInSetupString = "";
             clmnMablagJamHogugPaye.ReadOnly = true;
-            clmnMablagJamHogugPaye.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagJamHogugPaye.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif1
             // 
@@ -1639,7 +1639,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif1.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif1.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif1.ReadOnly = true;
-            clmnMablagHokmParametrRadif1.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif1.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif2
             // 
@@ -1660,7 +1660,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif2.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif2.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif2.ReadOnly = true;
-            clmnMablagHokmParametrRadif2.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif2.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif3
             // 
@@ -1681,7 +1681,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif3.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif3.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif3.ReadOnly = true;
-            clmnMablagHokmParametrRadif3.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif3.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif4
             // 
@@ -1702,7 +1702,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif4.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif4.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif4.ReadOnly = true;
-            clmnMablagHokmParametrRadif4.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif4.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif5
             // 
@@ -1723,7 +1723,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif5.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif5.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif5.ReadOnly = true;
-            clmnMablagHokmParametrRadif5.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif5.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif6
             // 
@@ -1744,7 +1744,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif6.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif6.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif6.ReadOnly = true;
-            clmnMablagHokmParametrRadif6.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif6.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif7
             // 
@@ -1765,7 +1765,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif7.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif7.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif7.ReadOnly = true;
-            clmnMablagHokmParametrRadif7.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif7.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif8
             // 
@@ -1786,7 +1786,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif8.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif8.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif8.ReadOnly = true;
-            clmnMablagHokmParametrRadif8.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif8.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif9
             // 
@@ -1807,7 +1807,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif9.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif9.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif9.ReadOnly = true;
-            clmnMablagHokmParametrRadif9.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif9.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif10
             // 
@@ -1828,7 +1828,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif10.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif10.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif10.ReadOnly = true;
-            clmnMablagHokmParametrRadif10.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif10.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif11
             // 
@@ -1849,7 +1849,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif11.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif11.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif11.ReadOnly = true;
-            clmnMablagHokmParametrRadif11.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif11.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif12
             // 
@@ -1870,7 +1870,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif12.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif12.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif12.ReadOnly = true;
-            clmnMablagHokmParametrRadif12.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif12.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif13
             // 
@@ -1891,7 +1891,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif13.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif13.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif13.ReadOnly = true;
-            clmnMablagHokmParametrRadif13.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif13.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif14
             // 
@@ -1912,7 +1912,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif14.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif14.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif14.ReadOnly = true;
-            clmnMablagHokmParametrRadif14.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif14.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif15
             // 
@@ -1933,7 +1933,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif15.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif15.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif15.ReadOnly = true;
-            clmnMablagHokmParametrRadif15.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif15.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif16
             // 
@@ -1954,7 +1954,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif16.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif16.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif16.ReadOnly = true;
-            clmnMablagHokmParametrRadif16.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif16.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif17
             // 
@@ -1975,7 +1975,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif17.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif17.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif17.ReadOnly = true;
-            clmnMablagHokmParametrRadif17.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif17.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif18
             // 
@@ -1996,7 +1996,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif18.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif18.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif18.ReadOnly = true;
-            clmnMablagHokmParametrRadif18.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif18.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif19
             // 
@@ -2017,7 +2017,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif19.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif19.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif19.ReadOnly = true;
-            clmnMablagHokmParametrRadif19.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif19.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif20
             // 
@@ -2038,7 +2038,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif20.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif20.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif20.ReadOnly = true;
-            clmnMablagHokmParametrRadif20.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif20.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagSaghfKasrBedehiHesabdariPersonel
             // 
@@ -2059,7 +2059,7 @@ namespace Acc.Pay.Report
             clmnMablagSaghfKasrBedehiHesabdariPersonel.NameFieldInSetupBool = null;
             clmnMablagSaghfKasrBedehiHesabdariPersonel.NameFieldInSetupString = "";
             clmnMablagSaghfKasrBedehiHesabdariPersonel.ReadOnly = true;
-            clmnMablagSaghfKasrBedehiHesabdariPersonel.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagSaghfKasrBedehiHesabdariPersonel.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnIsTaminEgtemaei
             // 
@@ -2158,7 +2158,7 @@ namespace Acc.Pay.Report
             clmnSharhHokm.NameFieldInSetupBool = null;
             clmnSharhHokm.NameFieldInSetupString = "";
             clmnSharhHokm.ReadOnly = true;
-            clmnSharhHokm.SearchColumnType = FilterTypeColumn.Remove;
+            clmnSharhHokm.SearchColumnType = FilterTypeColumn.InText;
             // 
             // btnCancel
             // 

@@ -821,7 +821,7 @@ namespace Acc.Pay.Report
             this.GridViewList.ReadOnly = true;
             this.GridViewList.ReturnColumnFirst = null;
             this.GridViewList.ColumnRadif = "clmnRadif";
-            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.FirstChars;
+            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -863,7 +863,7 @@ namespace Acc.Pay.Report
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnRadif.Width = 50;
             // 
             // clmnCodePersonel
@@ -885,7 +885,7 @@ namespace Acc.Pay.Report
             this.clmnCodePersonel.NameFieldInSetupBool = null;
             this.clmnCodePersonel.NameFieldInSetupString = "";
             this.clmnCodePersonel.ReadOnly = true;
-            this.clmnCodePersonel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnCodePersonel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnNamePersonel
             // 
@@ -908,7 +908,7 @@ namespace Acc.Pay.Report
             this.clmnNamePersonel.NameFieldInSetupBool = null;
             this.clmnNamePersonel.NameFieldInSetupString = "";
             this.clmnNamePersonel.ReadOnly = true;
-            this.clmnNamePersonel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnNamePersonel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnNameGhararDad
             // 
@@ -929,7 +929,7 @@ namespace Acc.Pay.Report
             this.clmnNameGhararDad.NameFieldInSetupBool = null;
             this.clmnNameGhararDad.NameFieldInSetupString = "";
             this.clmnNameGhararDad.ReadOnly = true;
-            this.clmnNameGhararDad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnNameGhararDad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnNameGhararDad.Width = 120;
             // 
             // clmnNumHesab1
@@ -951,7 +951,7 @@ namespace Acc.Pay.Report
             this.clmnNumHesab1.NameFieldInSetupBool = null;
             this.clmnNumHesab1.NameFieldInSetupString = "";
             this.clmnNumHesab1.ReadOnly = true;
-            this.clmnNumHesab1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnNumHesab1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnNumHesab2
             // 
@@ -972,7 +972,7 @@ namespace Acc.Pay.Report
             this.clmnNumHesab2.NameFieldInSetupBool = null;
             this.clmnNumHesab2.NameFieldInSetupString = "";
             this.clmnNumHesab2.ReadOnly = true;
-            this.clmnNumHesab2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnNumHesab2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnNumHesab3
             // 
@@ -993,7 +993,7 @@ namespace Acc.Pay.Report
             this.clmnNumHesab3.NameFieldInSetupBool = null;
             this.clmnNumHesab3.NameFieldInSetupString = "";
             this.clmnNumHesab3.ReadOnly = true;
-            this.clmnNumHesab3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnNumHesab3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnFilter1
             // 
@@ -1014,7 +1014,7 @@ namespace Acc.Pay.Report
             this.clmnFilter1.NameFieldInSetupBool = null;
             this.clmnFilter1.NameFieldInSetupString = "";
             this.clmnFilter1.ReadOnly = true;
-            this.clmnFilter1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnFilter1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnFilter1.Width = 150;
             // 
             // clmnFilter2
@@ -1036,7 +1036,7 @@ namespace Acc.Pay.Report
             this.clmnFilter2.NameFieldInSetupBool = null;
             this.clmnFilter2.NameFieldInSetupString = "";
             this.clmnFilter2.ReadOnly = true;
-            this.clmnFilter2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnFilter2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnFilter2.Width = 150;
             // 
             // clmnFilter3
@@ -1058,7 +1058,7 @@ namespace Acc.Pay.Report
             this.clmnFilter3.NameFieldInSetupBool = null;
             this.clmnFilter3.NameFieldInSetupString = "";
             this.clmnFilter3.ReadOnly = true;
-            this.clmnFilter3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnFilter3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnFilter3.Width = 150;
             // 
             // clmnKarkardMahRuzane
@@ -1080,7 +1080,7 @@ namespace Acc.Pay.Report
             this.clmnKarkardMahRuzane.NameFieldInSetupBool = null;
             this.clmnKarkardMahRuzane.NameFieldInSetupString = "";
             this.clmnKarkardMahRuzane.ReadOnly = true;
-            this.clmnKarkardMahRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnKarkardMahRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKarkardMahSaati
             // 
@@ -1101,7 +1101,7 @@ namespace Acc.Pay.Report
             this.clmnKarkardMahSaati.NameFieldInSetupBool = null;
             this.clmnKarkardMahSaati.NameFieldInSetupString = "";
             this.clmnKarkardMahSaati.ReadOnly = true;
-            this.clmnKarkardMahSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnKarkardMahSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnEzafeKariSaati1
             // 
@@ -1122,7 +1122,7 @@ namespace Acc.Pay.Report
             this.clmnEzafeKariSaati1.NameFieldInSetupBool = null;
             this.clmnEzafeKariSaati1.NameFieldInSetupString = "";
             this.clmnEzafeKariSaati1.ReadOnly = true;
-            this.clmnEzafeKariSaati1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnEzafeKariSaati1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnEzafeKariSaati2
             // 
@@ -1143,7 +1143,7 @@ namespace Acc.Pay.Report
             this.clmnEzafeKariSaati2.NameFieldInSetupBool = null;
             this.clmnEzafeKariSaati2.NameFieldInSetupString = "";
             this.clmnEzafeKariSaati2.ReadOnly = true;
-            this.clmnEzafeKariSaati2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnEzafeKariSaati2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnEzafeKariSaati3
             // 
@@ -1164,7 +1164,7 @@ namespace Acc.Pay.Report
             this.clmnEzafeKariSaati3.NameFieldInSetupBool = null;
             this.clmnEzafeKariSaati3.NameFieldInSetupString = "";
             this.clmnEzafeKariSaati3.ReadOnly = true;
-            this.clmnEzafeKariSaati3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnEzafeKariSaati3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnEzafeKariSaati4
             // 
@@ -1185,7 +1185,7 @@ namespace Acc.Pay.Report
             this.clmnEzafeKariSaati4.NameFieldInSetupBool = null;
             this.clmnEzafeKariSaati4.NameFieldInSetupString = "";
             this.clmnEzafeKariSaati4.ReadOnly = true;
-            this.clmnEzafeKariSaati4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnEzafeKariSaati4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnEzafeKariSaati5
             // 
@@ -1206,7 +1206,7 @@ namespace Acc.Pay.Report
             this.clmnEzafeKariSaati5.NameFieldInSetupBool = null;
             this.clmnEzafeKariSaati5.NameFieldInSetupString = "";
             this.clmnEzafeKariSaati5.ReadOnly = true;
-            this.clmnEzafeKariSaati5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnEzafeKariSaati5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnGomeKariSaati
             // 
@@ -1227,7 +1227,7 @@ namespace Acc.Pay.Report
             this.clmnGomeKariSaati.NameFieldInSetupBool = null;
             this.clmnGomeKariSaati.NameFieldInSetupString = "";
             this.clmnGomeKariSaati.ReadOnly = true;
-            this.clmnGomeKariSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnGomeKariSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnTatilKariSaati
             // 
@@ -1248,7 +1248,7 @@ namespace Acc.Pay.Report
             this.clmnTatilKariSaati.NameFieldInSetupBool = null;
             this.clmnTatilKariSaati.NameFieldInSetupString = "";
             this.clmnTatilKariSaati.ReadOnly = true;
-            this.clmnTatilKariSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnTatilKariSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnShabKariSaati
             // 
@@ -1269,7 +1269,7 @@ namespace Acc.Pay.Report
             this.clmnShabKariSaati.NameFieldInSetupBool = null;
             this.clmnShabKariSaati.NameFieldInSetupString = "";
             this.clmnShabKariSaati.ReadOnly = true;
-            this.clmnShabKariSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnShabKariSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnTakhirSaati
             // 
@@ -1290,7 +1290,7 @@ namespace Acc.Pay.Report
             this.clmnTakhirSaati.NameFieldInSetupBool = null;
             this.clmnTakhirSaati.NameFieldInSetupString = "";
             this.clmnTakhirSaati.ReadOnly = true;
-            this.clmnTakhirSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnTakhirSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnTagilSaati
             // 
@@ -1311,7 +1311,7 @@ namespace Acc.Pay.Report
             this.clmnTagilSaati.NameFieldInSetupBool = null;
             this.clmnTagilSaati.NameFieldInSetupString = "";
             this.clmnTagilSaati.ReadOnly = true;
-            this.clmnTagilSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnTagilSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMamoriatRuzane1
             // 
@@ -1332,7 +1332,7 @@ namespace Acc.Pay.Report
             this.clmnMamoriatRuzane1.NameFieldInSetupBool = null;
             this.clmnMamoriatRuzane1.NameFieldInSetupString = "";
             this.clmnMamoriatRuzane1.ReadOnly = true;
-            this.clmnMamoriatRuzane1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnMamoriatRuzane1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMamoriatRuzane2
             // 
@@ -1353,7 +1353,7 @@ namespace Acc.Pay.Report
             this.clmnMamoriatRuzane2.NameFieldInSetupBool = null;
             this.clmnMamoriatRuzane2.NameFieldInSetupString = "";
             this.clmnMamoriatRuzane2.ReadOnly = true;
-            this.clmnMamoriatRuzane2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnMamoriatRuzane2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMamoriatRuzane3
             // 
@@ -1374,7 +1374,7 @@ namespace Acc.Pay.Report
             this.clmnMamoriatRuzane3.NameFieldInSetupBool = null;
             this.clmnMamoriatRuzane3.NameFieldInSetupString = "";
             this.clmnMamoriatRuzane3.ReadOnly = true;
-            this.clmnMamoriatRuzane3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnMamoriatRuzane3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMamoriatRuzane4
             // 
@@ -1395,7 +1395,7 @@ namespace Acc.Pay.Report
             this.clmnMamoriatRuzane4.NameFieldInSetupBool = null;
             this.clmnMamoriatRuzane4.NameFieldInSetupString = "";
             this.clmnMamoriatRuzane4.ReadOnly = true;
-            this.clmnMamoriatRuzane4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnMamoriatRuzane4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMamoriatRuzane5
             // 
@@ -1416,7 +1416,7 @@ namespace Acc.Pay.Report
             this.clmnMamoriatRuzane5.NameFieldInSetupBool = null;
             this.clmnMamoriatRuzane5.NameFieldInSetupString = "";
             this.clmnMamoriatRuzane5.ReadOnly = true;
-            this.clmnMamoriatRuzane5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnMamoriatRuzane5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnNobatKariRuzane1
             // 
@@ -1437,7 +1437,7 @@ namespace Acc.Pay.Report
             this.clmnNobatKariRuzane1.NameFieldInSetupBool = null;
             this.clmnNobatKariRuzane1.NameFieldInSetupString = "";
             this.clmnNobatKariRuzane1.ReadOnly = true;
-            this.clmnNobatKariRuzane1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnNobatKariRuzane1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnNobatKariRuzane2
             // 
@@ -1458,7 +1458,7 @@ namespace Acc.Pay.Report
             this.clmnNobatKariRuzane2.NameFieldInSetupBool = null;
             this.clmnNobatKariRuzane2.NameFieldInSetupString = "";
             this.clmnNobatKariRuzane2.ReadOnly = true;
-            this.clmnNobatKariRuzane2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnNobatKariRuzane2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnNobatKariRuzane3
             // 
@@ -1479,7 +1479,7 @@ namespace Acc.Pay.Report
             this.clmnNobatKariRuzane3.NameFieldInSetupBool = null;
             this.clmnNobatKariRuzane3.NameFieldInSetupString = "";
             this.clmnNobatKariRuzane3.ReadOnly = true;
-            this.clmnNobatKariRuzane3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnNobatKariRuzane3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnGibatRuzane
             // 
@@ -1500,7 +1500,7 @@ namespace Acc.Pay.Report
             this.clmnGibatRuzane.NameFieldInSetupBool = null;
             this.clmnGibatRuzane.NameFieldInSetupString = "";
             this.clmnGibatRuzane.ReadOnly = true;
-            this.clmnGibatRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnGibatRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKasrKarRuzane
             // 
@@ -1521,7 +1521,7 @@ namespace Acc.Pay.Report
             this.clmnKasrKarRuzane.NameFieldInSetupBool = null;
             this.clmnKasrKarRuzane.NameFieldInSetupString = "";
             this.clmnKasrKarRuzane.ReadOnly = true;
-            this.clmnKasrKarRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnKasrKarRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMorkhasiEstehghaghiSaati
             // 
@@ -1542,7 +1542,7 @@ namespace Acc.Pay.Report
             this.clmnMorkhasiEstehghaghiSaati.NameFieldInSetupBool = null;
             this.clmnMorkhasiEstehghaghiSaati.NameFieldInSetupString = "";
             this.clmnMorkhasiEstehghaghiSaati.ReadOnly = true;
-            this.clmnMorkhasiEstehghaghiSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnMorkhasiEstehghaghiSaati.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMorkhasiEstehghaghiRuzane
             // 
@@ -1563,7 +1563,7 @@ namespace Acc.Pay.Report
             this.clmnMorkhasiEstehghaghiRuzane.NameFieldInSetupBool = null;
             this.clmnMorkhasiEstehghaghiRuzane.NameFieldInSetupString = "";
             this.clmnMorkhasiEstehghaghiRuzane.ReadOnly = true;
-            this.clmnMorkhasiEstehghaghiRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnMorkhasiEstehghaghiRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMorkhasiEstehlagiRuzane
             // 
@@ -1584,7 +1584,7 @@ namespace Acc.Pay.Report
             this.clmnMorkhasiEstehlagiRuzane.NameFieldInSetupBool = null;
             this.clmnMorkhasiEstehlagiRuzane.NameFieldInSetupString = "";
             this.clmnMorkhasiEstehlagiRuzane.ReadOnly = true;
-            this.clmnMorkhasiEstehlagiRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnMorkhasiEstehlagiRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMorkhasiTashvighiRuzane
             // 
@@ -1605,7 +1605,7 @@ namespace Acc.Pay.Report
             this.clmnMorkhasiTashvighiRuzane.NameFieldInSetupBool = null;
             this.clmnMorkhasiTashvighiRuzane.NameFieldInSetupString = "";
             this.clmnMorkhasiTashvighiRuzane.ReadOnly = true;
-            this.clmnMorkhasiTashvighiRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnMorkhasiTashvighiRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMorkhasiBedonHogugRuzane
             // 
@@ -1626,7 +1626,7 @@ namespace Acc.Pay.Report
             this.clmnMorkhasiBedonHogugRuzane.NameFieldInSetupBool = null;
             this.clmnMorkhasiBedonHogugRuzane.NameFieldInSetupString = "";
             this.clmnMorkhasiBedonHogugRuzane.ReadOnly = true;
-            this.clmnMorkhasiBedonHogugRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnMorkhasiBedonHogugRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMorkhasiSayerRuzane
             // 
@@ -1647,7 +1647,7 @@ namespace Acc.Pay.Report
             this.clmnMorkhasiSayerRuzane.NameFieldInSetupBool = null;
             this.clmnMorkhasiSayerRuzane.NameFieldInSetupString = "";
             this.clmnMorkhasiSayerRuzane.ReadOnly = true;
-            this.clmnMorkhasiSayerRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnMorkhasiSayerRuzane.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrSaati1
             // 
@@ -1668,7 +1668,7 @@ namespace Acc.Pay.Report
             this.clmnParametrSaati1.NameFieldInSetupBool = null;
             this.clmnParametrSaati1.NameFieldInSetupString = "";
             this.clmnParametrSaati1.ReadOnly = true;
-            this.clmnParametrSaati1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnParametrSaati1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrSaati2
             // 
@@ -1689,7 +1689,7 @@ namespace Acc.Pay.Report
             this.clmnParametrSaati2.NameFieldInSetupBool = null;
             this.clmnParametrSaati2.NameFieldInSetupString = "";
             this.clmnParametrSaati2.ReadOnly = true;
-            this.clmnParametrSaati2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnParametrSaati2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrSaati3
             // 
@@ -1710,7 +1710,7 @@ namespace Acc.Pay.Report
             this.clmnParametrSaati3.NameFieldInSetupBool = null;
             this.clmnParametrSaati3.NameFieldInSetupString = "";
             this.clmnParametrSaati3.ReadOnly = true;
-            this.clmnParametrSaati3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnParametrSaati3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrSaati4
             // 
@@ -1731,7 +1731,7 @@ namespace Acc.Pay.Report
             this.clmnParametrSaati4.NameFieldInSetupBool = null;
             this.clmnParametrSaati4.NameFieldInSetupString = "";
             this.clmnParametrSaati4.ReadOnly = true;
-            this.clmnParametrSaati4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnParametrSaati4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrSaati5
             // 
@@ -1752,7 +1752,7 @@ namespace Acc.Pay.Report
             this.clmnParametrSaati5.NameFieldInSetupBool = null;
             this.clmnParametrSaati5.NameFieldInSetupString = "";
             this.clmnParametrSaati5.ReadOnly = true;
-            this.clmnParametrSaati5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnParametrSaati5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrRuzane1
             // 
@@ -1773,7 +1773,7 @@ namespace Acc.Pay.Report
             this.clmnParametrRuzane1.NameFieldInSetupBool = null;
             this.clmnParametrRuzane1.NameFieldInSetupString = "";
             this.clmnParametrRuzane1.ReadOnly = true;
-            this.clmnParametrRuzane1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnParametrRuzane1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrRuzane2
             // 
@@ -1794,7 +1794,7 @@ namespace Acc.Pay.Report
             this.clmnParametrRuzane2.NameFieldInSetupBool = null;
             this.clmnParametrRuzane2.NameFieldInSetupString = "";
             this.clmnParametrRuzane2.ReadOnly = true;
-            this.clmnParametrRuzane2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnParametrRuzane2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrRuzane3
             // 
@@ -1815,7 +1815,7 @@ namespace Acc.Pay.Report
             this.clmnParametrRuzane3.NameFieldInSetupBool = null;
             this.clmnParametrRuzane3.NameFieldInSetupString = "";
             this.clmnParametrRuzane3.ReadOnly = true;
-            this.clmnParametrRuzane3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnParametrRuzane3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrRuzane4
             // 
@@ -1836,7 +1836,7 @@ namespace Acc.Pay.Report
             this.clmnParametrRuzane4.NameFieldInSetupBool = null;
             this.clmnParametrRuzane4.NameFieldInSetupString = "";
             this.clmnParametrRuzane4.ReadOnly = true;
-            this.clmnParametrRuzane4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnParametrRuzane4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnParametrRuzane5
             // 
@@ -1857,7 +1857,7 @@ namespace Acc.Pay.Report
             this.clmnParametrRuzane5.NameFieldInSetupBool = null;
             this.clmnParametrRuzane5.NameFieldInSetupString = "";
             this.clmnParametrRuzane5.ReadOnly = true;
-            this.clmnParametrRuzane5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.eqText;
+            this.clmnParametrRuzane5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // btnCancel
             // 

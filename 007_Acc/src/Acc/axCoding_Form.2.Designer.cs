@@ -191,7 +191,7 @@ namespace Acc
             // 
             this.txtCodeHesab.AllowDrop = true;
             resources.ApplyResources(this.txtCodeHesab, "txtCodeHesab");
-            this.txtCodeHesab.DataType = GeneralFRM.FennotroControl.TextType._Number;
+            this.txtCodeHesab.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeHesab.HistoryString = null;
             this.txtCodeHesab.HistoryType = CL.General.HistoyType.byFormName;
             this.txtCodeHesab.MaxNumber = new decimal(new int[] {
@@ -1816,7 +1816,7 @@ namespace Acc
             // txtEtebarMoshtari2
             // 
             this.txtEtebarMoshtari2.AllowDrop = true;
-            this.txtEtebarMoshtari2.DataType = GeneralFRM.FennotroControl.TextType._TextAndNumber;
+            this.txtEtebarMoshtari2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtEtebarMoshtari2.HistoryString = null;
             resources.ApplyResources(this.txtEtebarMoshtari2, "txtEtebarMoshtari2");
             this.txtEtebarMoshtari2.InsertVirgol = true;
@@ -1831,7 +1831,7 @@ namespace Acc
             // txtEtebarMoshtari1
             // 
             this.txtEtebarMoshtari1.AllowDrop = true;
-            this.txtEtebarMoshtari1.DataType = GeneralFRM.FennotroControl.TextType._TextAndNumber;
+            this.txtEtebarMoshtari1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtEtebarMoshtari1.HistoryString = null;
             resources.ApplyResources(this.txtEtebarMoshtari1, "txtEtebarMoshtari1");
             this.txtEtebarMoshtari1.InsertVirgol = true;
@@ -2509,7 +2509,7 @@ namespace Acc
             // 
             resources.ApplyResources(this.txtNameHesabNew, "txtNameHesabNew");
             this.txtNameHesabNew.CaptionText = "";
-            this.txtNameHesabNew.DataType = GeneralFRM.FennotroControl.TextType._Text;
+            this.txtNameHesabNew.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameHesabNew.ForColor = System.Drawing.SystemColors.WindowText;
             this.txtNameHesabNew.HistoryString = "";
             this.txtNameHesabNew.HistoryType = CL.General.HistoyType.byFromToProgram;

@@ -414,7 +414,7 @@ namespace Acc
             // 
             this.txtNameHesabFroush.AllowDrop = true;
             this.txtNameHesabFroush.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameHesabFroush.DataType = GeneralFRM.FennotroControl.TextType.فارسی;
+            this.txtNameHesabFroush.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameHesabFroush.HistoryString = "DaryaftOtherNameForushGadid";
             this.txtNameHesabFroush.HistoryType = CL.General.HistoyType.ماندگار;
             this.txtNameHesabFroush.InsertVirgol = false;
@@ -440,7 +440,7 @@ namespace Acc
             // 
             this.txtNameHesabKharid.AllowDrop = true;
             this.txtNameHesabKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameHesabKharid.DataType = GeneralFRM.FennotroControl.TextType.فارسی;
+            this.txtNameHesabKharid.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameHesabKharid.HistoryString = "DaryaftOtherNameKharid";
             this.txtNameHesabKharid.HistoryType = CL.General.HistoyType.ماندگار;
             this.txtNameHesabKharid.InsertVirgol = false;
@@ -482,7 +482,7 @@ namespace Acc
             // 
             this.txtCodeHesabFroushOld.AllowDrop = true;
             this.txtCodeHesabFroushOld.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeHesabFroushOld.DataType = GeneralFRM.FennotroControl.TextType.عددی_منفی;
+            this.txtCodeHesabFroushOld.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeHesabFroushOld.HistoryString = "DaryaftOtherCodeForushGhabl";
             this.txtCodeHesabFroushOld.HistoryType = CL.General.HistoyType.ماندگار;
             this.txtCodeHesabFroushOld.InsertVirgol = false;
@@ -521,7 +521,7 @@ namespace Acc
             // 
             this.txtCodeHesabKharidOld.AllowDrop = true;
             this.txtCodeHesabKharidOld.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeHesabKharidOld.DataType = GeneralFRM.FennotroControl.TextType.عددی_منفی;
+            this.txtCodeHesabKharidOld.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeHesabKharidOld.HistoryString = "DaryaftOtherCodeKharidGhabl";
             this.txtCodeHesabKharidOld.HistoryType = CL.General.HistoyType.ماندگار;
             this.txtCodeHesabKharidOld.InsertVirgol = false;
@@ -561,7 +561,7 @@ namespace Acc
             // 
             this.txtCodingMarakez2.AllowDrop = true;
             this.txtCodingMarakez2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodingMarakez2.DataType = GeneralFRM.FennotroControl.TextType.عددی_منفی;
+            this.txtCodingMarakez2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodingMarakez2.HistoryString = "DaryaftOtherCodingMarkaz2";
             this.txtCodingMarakez2.HistoryType = CL.General.HistoyType.ماندگار;
             this.txtCodingMarakez2.InsertVirgol = false;
@@ -600,7 +600,7 @@ namespace Acc
             // 
             this.txtCodingMarakez1.AllowDrop = true;
             this.txtCodingMarakez1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodingMarakez1.DataType = GeneralFRM.FennotroControl.TextType.عددی_منفی;
+            this.txtCodingMarakez1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodingMarakez1.HistoryString = "DaryaftOtherCodingMarkaz";
             this.txtCodingMarakez1.HistoryType = CL.General.HistoyType.ماندگار;
             this.txtCodingMarakez1.InsertVirgol = false;
@@ -639,7 +639,7 @@ namespace Acc
             // 
             this.txtCodingKala.AllowDrop = true;
             this.txtCodingKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodingKala.DataType = GeneralFRM.FennotroControl.TextType.عددی_منفی;
+            this.txtCodingKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodingKala.HistoryString = null;
             this.txtCodingKala.HistoryType = CL.General.HistoyType.هیچکدام;
             this.txtCodingKala.InsertVirgol = false;
@@ -679,7 +679,7 @@ namespace Acc
             // 
             this.txtCodeHesabFroush.AllowDrop = true;
             this.txtCodeHesabFroush.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeHesabFroush.DataType = GeneralFRM.FennotroControl.TextType.عددی_منفی;
+            this.txtCodeHesabFroush.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeHesabFroush.HistoryString = "DaryaftOtherCodeForushGadid";
             this.txtCodeHesabFroush.HistoryType = CL.General.HistoyType.ماندگار;
             this.txtCodeHesabFroush.InsertVirgol = false;
@@ -719,7 +719,7 @@ namespace Acc
             // 
             this.txtCodeHesabKharid.AllowDrop = true;
             this.txtCodeHesabKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeHesabKharid.DataType = GeneralFRM.FennotroControl.TextType.عددی_منفی;
+            this.txtCodeHesabKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeHesabKharid.HistoryString = "DaryaftOtherCodeKharidGadid";
             this.txtCodeHesabKharid.HistoryType = CL.General.HistoyType.ماندگار;
             this.txtCodeHesabKharid.InsertVirgol = false;
@@ -760,7 +760,7 @@ namespace Acc
             // 
             this.txtCodingHesab.AllowDrop = true;
             this.txtCodingHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodingHesab.DataType = GeneralFRM.FennotroControl.TextType.عددی_منفی;
+            this.txtCodingHesab.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodingHesab.HistoryString = "DaryaftOtherCodingHesab";
             this.txtCodingHesab.HistoryType = CL.General.HistoyType.ماندگار;
             this.txtCodingHesab.InsertVirgol = false;
@@ -836,7 +836,7 @@ namespace Acc
             // 
             this.txtMasir.AllowDrop = true;
             this.txtMasir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMasir.DataType = GeneralFRM.FennotroControl.TextType.فارسی;
+            this.txtMasir.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasir.HistoryString = "DaryaftOtherNameFile";
             this.txtMasir.HistoryType = CL.General.HistoyType.ماندگار;
             this.txtMasir.InsertVirgol = false;
@@ -1009,7 +1009,7 @@ namespace Acc
             // 
             this.txtIdakState.AllowDrop = true;
             this.txtIdakState.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtIdakState.DataType = GeneralFRM.FennotroControl.TextType.فارسی;
+            this.txtIdakState.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtIdakState.HistoryString = null;
             this.txtIdakState.HistoryType = CL.General.HistoyType.هیچکدام;
             this.txtIdakState.InsertVirgol = false;
@@ -1049,7 +1049,7 @@ namespace Acc
             // 
             this.txtLastNumEniak.AllowDrop = true;
             this.txtLastNumEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLastNumEniak.DataType = GeneralFRM.FennotroControl.TextType.فارسی;
+            this.txtLastNumEniak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtLastNumEniak.HistoryString = null;
             this.txtLastNumEniak.HistoryType = CL.General.HistoyType.هیچکدام;
             this.txtLastNumEniak.InsertVirgol = false;
@@ -1089,7 +1089,7 @@ namespace Acc
             // 
             this.txtFirstNumEniak.AllowDrop = true;
             this.txtFirstNumEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFirstNumEniak.DataType = GeneralFRM.FennotroControl.TextType.فارسی;
+            this.txtFirstNumEniak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFirstNumEniak.HistoryString = null;
             this.txtFirstNumEniak.HistoryType = CL.General.HistoyType.هیچکدام;
             this.txtFirstNumEniak.InsertVirgol = false;
@@ -1129,7 +1129,7 @@ namespace Acc
             // 
             this.txtTedadEniak.AllowDrop = true;
             this.txtTedadEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedadEniak.DataType = GeneralFRM.FennotroControl.TextType.فارسی;
+            this.txtTedadEniak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedadEniak.HistoryString = null;
             this.txtTedadEniak.HistoryType = CL.General.HistoyType.هیچکدام;
             this.txtTedadEniak.InsertVirgol = false;
@@ -1220,7 +1220,7 @@ namespace Acc
             // 
             this.txtMasirEniak.AllowDrop = true;
             this.txtMasirEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMasirEniak.DataType = GeneralFRM.FennotroControl.TextType.فارسی;
+            this.txtMasirEniak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasirEniak.HistoryString = null;
             this.txtMasirEniak.HistoryType = CL.General.HistoyType.هیچکدام;
             this.txtMasirEniak.InsertVirgol = false;
@@ -1274,7 +1274,7 @@ namespace Acc
             // 
             this.txtDateFormatTextFile.AllowDrop = true;
             this.txtDateFormatTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDateFormatTextFile.DataType = GeneralFRM.FennotroControl.TextType.فارسی;
+            this.txtDateFormatTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDateFormatTextFile.HistoryString = null;
             this.txtDateFormatTextFile.HistoryType = CL.General.HistoyType.هیچکدام;
             this.txtDateFormatTextFile.InsertVirgol = false;
@@ -1345,7 +1345,7 @@ namespace Acc
             // 
             this.txtTextFileNumSanadImport.AllowDrop = true;
             this.txtTextFileNumSanadImport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTextFileNumSanadImport.DataType = GeneralFRM.FennotroControl.TextType.فارسی;
+            this.txtTextFileNumSanadImport.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTextFileNumSanadImport.HistoryString = null;
             this.txtTextFileNumSanadImport.HistoryType = CL.General.HistoyType.هیچکدام;
             this.txtTextFileNumSanadImport.InsertVirgol = false;
@@ -1384,7 +1384,7 @@ namespace Acc
             this.GridViewTextFile.OnCellFormatingClearZeroNumber = false;
             this.GridViewTextFile.ReturnColumnFirst = null;
             this.GridViewTextFile.ColumnRadif = "";
-            this.GridViewTextFile.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.شماره_سند;
+            this.GridViewTextFile.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridViewTextFile.Size = new System.Drawing.Size(263, 284);
             this.GridViewTextFile.TabIndex = 51;
             this.GridViewTextFile.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.GridViewTextFile_RowsAdded);
@@ -1437,7 +1437,7 @@ namespace Acc
             // 
             this.txtSplitCountTextFile.AllowDrop = true;
             this.txtSplitCountTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSplitCountTextFile.DataType = GeneralFRM.FennotroControl.TextType.فارسی;
+            this.txtSplitCountTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSplitCountTextFile.HistoryString = null;
             this.txtSplitCountTextFile.HistoryType = CL.General.HistoyType.هیچکدام;
             this.txtSplitCountTextFile.InsertVirgol = false;
@@ -1477,7 +1477,7 @@ namespace Acc
             // 
             this.txtSplitTextFile.AllowDrop = true;
             this.txtSplitTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSplitTextFile.DataType = GeneralFRM.FennotroControl.TextType.فارسی;
+            this.txtSplitTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSplitTextFile.HistoryString = null;
             this.txtSplitTextFile.HistoryType = CL.General.HistoyType.هیچکدام;
             this.txtSplitTextFile.InsertVirgol = false;
@@ -1518,7 +1518,7 @@ namespace Acc
             // 
             this.txtTedadTextFile.AllowDrop = true;
             this.txtTedadTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedadTextFile.DataType = GeneralFRM.FennotroControl.TextType.فارسی;
+            this.txtTedadTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedadTextFile.HistoryString = null;
             this.txtTedadTextFile.HistoryType = CL.General.HistoyType.هیچکدام;
             this.txtTedadTextFile.InsertVirgol = false;
@@ -1611,7 +1611,7 @@ namespace Acc
             // 
             this.txtMasirTextFile.AllowDrop = true;
             this.txtMasirTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMasirTextFile.DataType = GeneralFRM.FennotroControl.TextType.فارسی;
+            this.txtMasirTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasirTextFile.HistoryString = null;
             this.txtMasirTextFile.HistoryType = CL.General.HistoyType.هیچکدام;
             this.txtMasirTextFile.InsertVirgol = false;

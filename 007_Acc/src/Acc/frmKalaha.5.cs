@@ -132,7 +132,7 @@ namespace Acc
             this.txtSharhParametr13Kalaha.ValueCheck = ((byte)(0));
             this.txtCodeKala.AllowDrop = true;
             this.txtCodeKala.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.OnlyIntger;
+            this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKala.HistoryString = null;
             this.txtCodeKala.HistoryType = CL.General.HistoyType.Automatik;
             this.txtCodeKala.Location = new System.Drawing.Point(625, 5);

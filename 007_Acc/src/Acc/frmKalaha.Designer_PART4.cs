@@ -541,7 +541,7 @@ namespace Acc
             // 
             this.txtBarCodeVahed2.AllowDrop = true;
             this.txtBarCodeVahed2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBarCodeVahed2.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtBarCodeVahed2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBarCodeVahed2.HistoryString = "KalaBarcodeKala";
             this.txtBarCodeVahed2.HistoryType = CL.General.HistoyType.User;
             this.txtBarCodeVahed2.Location = new System.Drawing.Point(591, 33);
@@ -561,7 +561,7 @@ namespace Acc
             // 
             this.txtBarCode.AllowDrop = true;
             this.txtBarCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBarCode.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtBarCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBarCode.HistoryString = "KalaBarcodeKala";
             this.txtBarCode.HistoryType = CL.General.HistoyType.User;
             this.txtBarCode.Location = new System.Drawing.Point(591, 3);
@@ -601,7 +601,7 @@ namespace Acc
             // 
             this.txtGaranti.AllowDrop = true;
             this.txtGaranti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtGaranti.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtGaranti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtGaranti.HistoryString = "KalaCodeGaranti";
             this.txtGaranti.HistoryType = CL.General.HistoyType.User;
             this.txtGaranti.Location = new System.Drawing.Point(591, 63);
@@ -663,7 +663,7 @@ namespace Acc
             // 
             this.txtModatZaman.AllowDrop = true;
             this.txtModatZaman.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtModatZaman.DataType = GeneralFRM.FennotroControl.TextType.Int;
+            this.txtModatZaman.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtModatZaman.HistoryString = "KalaModat";
             this.txtModatZaman.HistoryType = CL.General.HistoyType.User;
             this.txtModatZaman.Location = new System.Drawing.Point(-7776, 111);
@@ -694,7 +694,7 @@ namespace Acc
             // 
             this.txtLenSerialKala.AllowDrop = true;
             this.txtLenSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLenSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Int;
+            this.txtLenSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLenSerialKala.HistoryString = "KalaTolSerial";
             this.txtLenSerialKala.HistoryType = CL.General.HistoyType.User;
             this.txtLenSerialKala.Location = new System.Drawing.Point(-7776, 137);

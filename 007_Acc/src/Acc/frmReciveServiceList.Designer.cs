@@ -188,7 +188,7 @@ namespace Acc
                 this.GridView.OnCellFormatingClearZeroNumber = false;
                 this.GridView.ReturnColumnFirst = null;
                 this.GridView.ColumnRadif = "";
-                this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.PriceWithSeparator;
+                this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
                 dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
                 dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
                 dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -247,7 +247,7 @@ namespace Acc
                 this.clmnNum1.NameField = "";
                 this.clmnNum1.NameFieldInSetupBool = null;
                 this.clmnNum1.NameFieldInSetupString = "";
-                this.clmnNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnNum1.Width = 60;
                 // 
                 // clmnDelSelected
@@ -277,7 +277,7 @@ namespace Acc
                 this.clmnNum2.NameField = "";
                 this.clmnNum2.NameFieldInSetupBool = null;
                 this.clmnNum2.NameFieldInSetupString = "";
-                this.clmnNum2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnNum2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnNum2.Width = 60;
                 // 
                 // clmnNum3
@@ -301,7 +301,7 @@ namespace Acc
                 this.clmnNum3.NameField = "";
                 this.clmnNum3.NameFieldInSetupBool = null;
                 this.clmnNum3.NameFieldInSetupString = "";
-                this.clmnNum3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnNum3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnNum3.Width = 60;
                 // 
                 // clmnDate
@@ -325,7 +325,7 @@ namespace Acc
                 this.clmnDate.NameField = "";
                 this.clmnDate.NameFieldInSetupBool = null;
                 this.clmnDate.NameFieldInSetupString = "";
-                this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDate.Width = 70;
                 // 
                 // clmnNumSefareshat
@@ -349,7 +349,7 @@ namespace Acc
                 this.clmnNumSefareshat.NameFieldInSetupBool = null;
                 this.clmnNumSefareshat.NameFieldInSetupString = "";
                 this.clmnNumSefareshat.ReadOnly = true;
-                this.clmnNumSefareshat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnNumSefareshat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnNumFaktor
                 // 
@@ -372,7 +372,7 @@ namespace Acc
                 this.clmnNumFaktor.NameField = "";
                 this.clmnNumFaktor.NameFieldInSetupBool = null;
                 this.clmnNumFaktor.NameFieldInSetupString = "";
-                this.clmnNumFaktor.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnNumFaktor.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnNumFaktor.Width = 60;
                 // 
                 // clmnDateFaktor
@@ -396,7 +396,7 @@ namespace Acc
                 this.clmnDateFaktor.NameField = "";
                 this.clmnDateFaktor.NameFieldInSetupBool = null;
                 this.clmnDateFaktor.NameFieldInSetupString = "";
-                this.clmnDateFaktor.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnDateFaktor.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDateFaktor.Width = 70;
                 // 
                 // clmnSerialKala
@@ -420,7 +420,7 @@ namespace Acc
                 this.clmnSerialKala.NameField = "";
                 this.clmnSerialKala.NameFieldInSetupBool = null;
                 this.clmnSerialKala.NameFieldInSetupString = "";
-                this.clmnSerialKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnSerialKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnNameKala
                 // 
@@ -443,7 +443,7 @@ namespace Acc
                 this.clmnNameKala.NameField = "";
                 this.clmnNameKala.NameFieldInSetupBool = null;
                 this.clmnNameKala.NameFieldInSetupString = "";
-                this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnDate1
                 // 
@@ -466,7 +466,7 @@ namespace Acc
                 this.clmnDate1.NameField = "";
                 this.clmnDate1.NameFieldInSetupBool = null;
                 this.clmnDate1.NameFieldInSetupString = "";
-                this.clmnDate1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnDate1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDate1.Width = 70;
                 // 
                 // clmnDate2
@@ -490,7 +490,7 @@ namespace Acc
                 this.clmnDate2.NameField = "";
                 this.clmnDate2.NameFieldInSetupBool = null;
                 this.clmnDate2.NameFieldInSetupString = "";
-                this.clmnDate2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnDate2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDate2.Width = 70;
                 // 
                 // clmnDate3
@@ -514,7 +514,7 @@ namespace Acc
                 this.clmnDate3.NameField = "";
                 this.clmnDate3.NameFieldInSetupBool = null;
                 this.clmnDate3.NameFieldInSetupString = "";
-                this.clmnDate3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnDate3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDate3.Width = 70;
                 // 
                 // clmnDate4
@@ -538,7 +538,7 @@ namespace Acc
                 this.clmnDate4.NameField = "";
                 this.clmnDate4.NameFieldInSetupBool = null;
                 this.clmnDate4.NameFieldInSetupString = "";
-                this.clmnDate4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnDate4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDate4.Width = 70;
                 // 
                 // clmnDate5
@@ -562,7 +562,7 @@ namespace Acc
                 this.clmnDate5.NameField = "";
                 this.clmnDate5.NameFieldInSetupBool = null;
                 this.clmnDate5.NameFieldInSetupString = "";
-                this.clmnDate5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnDate5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDate5.Width = 70;
                 // 
                 // clmnDate6
@@ -586,7 +586,7 @@ namespace Acc
                 this.clmnDate6.NameField = "";
                 this.clmnDate6.NameFieldInSetupBool = null;
                 this.clmnDate6.NameFieldInSetupString = "";
-                this.clmnDate6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnDate6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDate6.Width = 70;
                 // 
                 // clmnDate7
@@ -610,7 +610,7 @@ namespace Acc
                 this.clmnDate7.NameField = "";
                 this.clmnDate7.NameFieldInSetupBool = null;
                 this.clmnDate7.NameFieldInSetupString = "";
-                this.clmnDate7.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnDate7.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDate7.Width = 70;
                 // 
                 // clmnDate8
@@ -634,7 +634,7 @@ namespace Acc
                 this.clmnDate8.NameField = "";
                 this.clmnDate8.NameFieldInSetupBool = null;
                 this.clmnDate8.NameFieldInSetupString = "";
-                this.clmnDate8.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnDate8.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDate8.Width = 70;
                 // 
                 // clmnPotentialCustomer
@@ -657,7 +657,7 @@ namespace Acc
                 this.clmnPotentialCustomer.NameField = "";
                 this.clmnPotentialCustomer.NameFieldInSetupBool = null;
                 this.clmnPotentialCustomer.NameFieldInSetupString = "";
-                this.clmnPotentialCustomer.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnPotentialCustomer.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnGrp1
                 // 
@@ -680,7 +680,7 @@ namespace Acc
                 this.clmnGrp1.NameField = "";
                 this.clmnGrp1.NameFieldInSetupBool = null;
                 this.clmnGrp1.NameFieldInSetupString = "";
-                this.clmnGrp1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnGrp1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnGrp2
                 // 
@@ -703,7 +703,7 @@ namespace Acc
                 this.clmnGrp2.NameField = "";
                 this.clmnGrp2.NameFieldInSetupBool = null;
                 this.clmnGrp2.NameFieldInSetupString = "";
-                this.clmnGrp2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnGrp2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnGrp3
                 // 
@@ -726,7 +726,7 @@ namespace Acc
                 this.clmnGrp3.NameField = "";
                 this.clmnGrp3.NameFieldInSetupBool = null;
                 this.clmnGrp3.NameFieldInSetupString = "";
-                this.clmnGrp3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnGrp3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnGrp4
                 // 
@@ -749,7 +749,7 @@ namespace Acc
                 this.clmnGrp4.NameField = "";
                 this.clmnGrp4.NameFieldInSetupBool = null;
                 this.clmnGrp4.NameFieldInSetupString = "";
-                this.clmnGrp4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnGrp4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnGrp5
                 // 
@@ -772,7 +772,7 @@ namespace Acc
                 this.clmnGrp5.NameField = "";
                 this.clmnGrp5.NameFieldInSetupBool = null;
                 this.clmnGrp5.NameFieldInSetupString = "";
-                this.clmnGrp5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnGrp5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnGrp6
                 // 
@@ -795,7 +795,7 @@ namespace Acc
                 this.clmnGrp6.NameField = "";
                 this.clmnGrp6.NameFieldInSetupBool = null;
                 this.clmnGrp6.NameFieldInSetupString = "";
-                this.clmnGrp6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnGrp6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnGrp7
                 // 
@@ -818,7 +818,7 @@ namespace Acc
                 this.clmnGrp7.NameField = "";
                 this.clmnGrp7.NameFieldInSetupBool = null;
                 this.clmnGrp7.NameFieldInSetupString = "";
-                this.clmnGrp7.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnGrp7.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnGrp8
                 // 
@@ -841,7 +841,7 @@ namespace Acc
                 this.clmnGrp8.NameField = "";
                 this.clmnGrp8.NameFieldInSetupBool = null;
                 this.clmnGrp8.NameFieldInSetupString = "";
-                this.clmnGrp8.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnGrp8.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnFilter1Name
                 // 
@@ -863,7 +863,7 @@ namespace Acc
                 this.clmnFilter1Name.NameField = "";
                 this.clmnFilter1Name.NameFieldInSetupBool = null;
                 this.clmnFilter1Name.NameFieldInSetupString = "";
-                this.clmnFilter1Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnFilter1Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnFilter2Name
                 // 
@@ -885,7 +885,7 @@ namespace Acc
                 this.clmnFilter2Name.NameField = "";
                 this.clmnFilter2Name.NameFieldInSetupBool = null;
                 this.clmnFilter2Name.NameFieldInSetupString = "";
-                this.clmnFilter2Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnFilter2Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnFilter3Name
                 // 
@@ -907,7 +907,7 @@ namespace Acc
                 this.clmnFilter3Name.NameField = "";
                 this.clmnFilter3Name.NameFieldInSetupBool = null;
                 this.clmnFilter3Name.NameFieldInSetupString = "";
-                this.clmnFilter3Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnFilter3Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnFilter4Name
                 // 
@@ -929,7 +929,7 @@ namespace Acc
                 this.clmnFilter4Name.NameField = "";
                 this.clmnFilter4Name.NameFieldInSetupBool = null;
                 this.clmnFilter4Name.NameFieldInSetupString = "";
-                this.clmnFilter4Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnFilter4Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnFilter5Name
                 // 
@@ -951,7 +951,7 @@ namespace Acc
                 this.clmnFilter5Name.NameField = "";
                 this.clmnFilter5Name.NameFieldInSetupBool = null;
                 this.clmnFilter5Name.NameFieldInSetupString = "";
-                this.clmnFilter5Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnFilter5Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnErorSharh
                 // 
@@ -973,7 +973,7 @@ namespace Acc
                 this.clmnErorSharh.NameField = "";
                 this.clmnErorSharh.NameFieldInSetupBool = null;
                 this.clmnErorSharh.NameFieldInSetupString = "";
-                this.clmnErorSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnErorSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnStateSharh
                 // 
@@ -995,7 +995,7 @@ namespace Acc
                 this.clmnStateSharh.NameField = "";
                 this.clmnStateSharh.NameFieldInSetupBool = null;
                 this.clmnStateSharh.NameFieldInSetupString = "";
-                this.clmnStateSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnStateSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnTozihat
                 // 
@@ -1019,7 +1019,7 @@ namespace Acc
                 this.clmnTozihat.NameField = "";
                 this.clmnTozihat.NameFieldInSetupBool = null;
                 this.clmnTozihat.NameFieldInSetupString = "";
-                this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnSharh1
                 // 
@@ -1043,7 +1043,7 @@ namespace Acc
                 this.clmnSharh1.NameField = "";
                 this.clmnSharh1.NameFieldInSetupBool = null;
                 this.clmnSharh1.NameFieldInSetupString = "";
-                this.clmnSharh1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnSharh1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnSharh1.Width = 200;
                 // 
                 // clmnSharh2
@@ -1068,7 +1068,7 @@ namespace Acc
                 this.clmnSharh2.NameField = "";
                 this.clmnSharh2.NameFieldInSetupBool = null;
                 this.clmnSharh2.NameFieldInSetupString = "";
-                this.clmnSharh2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnSharh2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnSharh2.Width = 200;
                 // 
                 // clmnSharh3
@@ -1093,7 +1093,7 @@ namespace Acc
                 this.clmnSharh3.NameField = "";
                 this.clmnSharh3.NameFieldInSetupBool = null;
                 this.clmnSharh3.NameFieldInSetupString = "";
-                this.clmnSharh3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnSharh3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnSharh3.Width = 200;
                 // 
                 // clmnSharh4
@@ -1118,7 +1118,7 @@ namespace Acc
                 this.clmnSharh4.NameField = "";
                 this.clmnSharh4.NameFieldInSetupBool = null;
                 this.clmnSharh4.NameFieldInSetupString = "";
-                this.clmnSharh4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnSharh4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnSharh4.Width = 200;
                 // 
                 // clmnTedad1
@@ -1142,7 +1142,7 @@ namespace Acc
                 this.clmnTedad1.NameField = "";
                 this.clmnTedad1.NameFieldInSetupBool = null;
                 this.clmnTedad1.NameFieldInSetupString = "";
-                this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnTedad1.Width = 60;
                 // 
                 // clmnTedad2
@@ -1166,7 +1166,7 @@ namespace Acc
                 this.clmnTedad2.NameField = "";
                 this.clmnTedad2.NameFieldInSetupBool = null;
                 this.clmnTedad2.NameFieldInSetupString = "";
-                this.clmnTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnTedad2.Width = 60;
                 // 
                 // clmnMablagAghlam
@@ -1190,7 +1190,7 @@ namespace Acc
                 this.clmnMablagAghlam.NameField = "";
                 this.clmnMablagAghlam.NameFieldInSetupBool = null;
                 this.clmnMablagAghlam.NameFieldInSetupString = "";
-                this.clmnMablagAghlam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnMablagAghlam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnMablagMande
                 // 
@@ -1213,7 +1213,7 @@ namespace Acc
                 this.clmnMablagMande.NameField = "";
                 this.clmnMablagMande.NameFieldInSetupBool = null;
                 this.clmnMablagMande.NameFieldInSetupString = "";
-                this.clmnMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnKarbar
                 // 
@@ -1236,7 +1236,7 @@ namespace Acc
                 this.clmnKarbar.NameField = "";
                 this.clmnKarbar.NameFieldInSetupBool = null;
                 this.clmnKarbar.NameFieldInSetupString = "";
-                this.clmnKarbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnKarbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnNoeForm
                 // 
@@ -1259,7 +1259,7 @@ namespace Acc
                 this.clmnNoeForm.NameField = "";
                 this.clmnNoeForm.NameFieldInSetupBool = null;
                 this.clmnNoeForm.NameFieldInSetupString = "";
-                this.clmnNoeForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnNoeForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnTedadArticle
                 // 
@@ -1282,7 +1282,7 @@ namespace Acc
                 this.clmnTedadArticle.NameField = "";
                 this.clmnTedadArticle.NameFieldInSetupBool = null;
                 this.clmnTedadArticle.NameFieldInSetupString = "";
-                this.clmnTedadArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+                this.clmnTedadArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // grpBtnForm
                 // 

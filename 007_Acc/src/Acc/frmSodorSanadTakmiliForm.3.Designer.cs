@@ -17,7 +17,7 @@ namespace Acc
                 this.txtParametr1SharhBestankar.AllowDrop = true;
                 this.txtParametr1SharhBestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1SharhBestankar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr1SharhBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1SharhBestankar.HistoryString = "SharhParametrSodorSanadTakmili";
                 this.txtParametr1SharhBestankar.HistoryType = CL.General.HistoyType.History;
                 this.txtParametr1SharhBestankar.InsertVirgol = false;
@@ -58,7 +58,7 @@ namespace Acc
                 this.txtParametr1SharhBedehkar.AllowDrop = true;
                 this.txtParametr1SharhBedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1SharhBedehkar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr1SharhBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1SharhBedehkar.HistoryString = "SharhParametrSodorSanadTakmili";
                 this.txtParametr1SharhBedehkar.HistoryType = CL.General.HistoyType.History;
                 this.txtParametr1SharhBedehkar.InsertVirgol = false;
@@ -84,7 +84,7 @@ namespace Acc
                 this.txtParametr1CodeMarkaz3Bestankar.AllowDrop = true;
                 this.txtParametr1CodeMarkaz3Bestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1CodeMarkaz3Bestankar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr1CodeMarkaz3Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeMarkaz3Bestankar.HistoryString = null;
                 this.txtParametr1CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.MoeinCode;
                 this.txtParametr1CodeMarkaz3Bestankar.InsertVirgol = false;
@@ -111,7 +111,7 @@ namespace Acc
                 this.txtParametr1CodeMarkaz2Bestankar.AllowDrop = true;
                 this.txtParametr1CodeMarkaz2Bestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1CodeMarkaz2Bestankar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr1CodeMarkaz2Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeMarkaz2Bestankar.HistoryString = null;
                 this.txtParametr1CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.MarkazHazinehCode2;
                 this.txtParametr1CodeMarkaz2Bestankar.InsertVirgol = false;
@@ -138,7 +138,7 @@ namespace Acc
                 this.txtParametr1CodeMarkaz1Bestankar.AllowDrop = true;
                 this.txtParametr1CodeMarkaz1Bestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1CodeMarkaz1Bestankar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr1CodeMarkaz1Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeMarkaz1Bestankar.HistoryString = null;
                 this.txtParametr1CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.MarkazHazinehCode1;
                 this.txtParametr1CodeMarkaz1Bestankar.InsertVirgol = false;
@@ -165,7 +165,7 @@ namespace Acc
                 this.txtParametr1CodeHesabBestankar.AllowDrop = true;
                 this.txtParametr1CodeHesabBestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1CodeHesabBestankar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr1CodeHesabBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeHesabBestankar.HistoryString = null;
                 this.txtParametr1CodeHesabBestankar.HistoryType = CL.General.HistoyType.HesabTafzili;
                 this.txtParametr1CodeHesabBestankar.InsertVirgol = false;
@@ -207,7 +207,7 @@ namespace Acc
                 this.txtParametr1CodeMarkaz3Bedehkar.AllowDrop = true;
                 this.txtParametr1CodeMarkaz3Bedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1CodeMarkaz3Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr1CodeMarkaz3Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeMarkaz3Bedehkar.HistoryString = null;
                 this.txtParametr1CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.MoeinCode;
                 this.txtParametr1CodeMarkaz3Bedehkar.InsertVirgol = false;
@@ -234,7 +234,7 @@ namespace Acc
                 this.txtParametr1CodeMarkaz2Bedehkar.AllowDrop = true;
                 this.txtParametr1CodeMarkaz2Bedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1CodeMarkaz2Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr1CodeMarkaz2Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeMarkaz2Bedehkar.HistoryString = null;
                 this.txtParametr1CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.MarkazHazinehCode2;
                 this.txtParametr1CodeMarkaz2Bedehkar.InsertVirgol = false;
@@ -261,7 +261,7 @@ namespace Acc
                 this.txtParametr1CodeMarkaz1Bedehkar.AllowDrop = true;
                 this.txtParametr1CodeMarkaz1Bedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1CodeMarkaz1Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr1CodeMarkaz1Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeMarkaz1Bedehkar.HistoryString = null;
                 this.txtParametr1CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.MarkazHazinehCode1;
                 this.txtParametr1CodeMarkaz1Bedehkar.InsertVirgol = false;
@@ -288,7 +288,7 @@ namespace Acc
                 this.txtParametr1CodeHesabBedehkar.AllowDrop = true;
                 this.txtParametr1CodeHesabBedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1CodeHesabBedehkar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr1CodeHesabBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeHesabBedehkar.HistoryString = null;
                 this.txtParametr1CodeHesabBedehkar.HistoryType = CL.General.HistoyType.HesabTafzili;
                 this.txtParametr1CodeHesabBedehkar.InsertVirgol = false;
@@ -488,7 +488,7 @@ namespace Acc
                 this.txtParametr2SharhBestankar.AllowDrop = true;
                 this.txtParametr2SharhBestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2SharhBestankar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr2SharhBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2SharhBestankar.HistoryString = "SharhParametrSodorSanadTakmili";
                 this.txtParametr2SharhBestankar.HistoryType = CL.General.HistoyType.History;
                 this.txtParametr2SharhBestankar.InsertVirgol = false;
@@ -529,7 +529,7 @@ namespace Acc
                 this.txtParametr2SharhBedehkar.AllowDrop = true;
                 this.txtParametr2SharhBedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2SharhBedehkar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr2SharhBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2SharhBedehkar.HistoryString = "SharhParametrSodorSanadTakmili";
                 this.txtParametr2SharhBedehkar.HistoryType = CL.General.HistoyType.History;
                 this.txtParametr2SharhBedehkar.InsertVirgol = false;
@@ -555,7 +555,7 @@ namespace Acc
                 this.txtParametr2CodeMarkaz3Bestankar.AllowDrop = true;
                 this.txtParametr2CodeMarkaz3Bestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2CodeMarkaz3Bestankar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr2CodeMarkaz3Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeMarkaz3Bestankar.HistoryString = null;
                 this.txtParametr2CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.MoeinCode;
                 this.txtParametr2CodeMarkaz3Bestankar.InsertVirgol = false;
@@ -582,7 +582,7 @@ namespace Acc
                 this.txtParametr2CodeMarkaz2Bestankar.AllowDrop = true;
                 this.txtParametr2CodeMarkaz2Bestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2CodeMarkaz2Bestankar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr2CodeMarkaz2Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeMarkaz2Bestankar.HistoryString = null;
                 this.txtParametr2CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.MarkazHazinehCode2;
                 this.txtParametr2CodeMarkaz2Bestankar.InsertVirgol = false;
@@ -609,7 +609,7 @@ namespace Acc
                 this.txtParametr2CodeMarkaz1Bestankar.AllowDrop = true;
                 this.txtParametr2CodeMarkaz1Bestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2CodeMarkaz1Bestankar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr2CodeMarkaz1Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeMarkaz1Bestankar.HistoryString = null;
                 this.txtParametr2CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.MarkazHazinehCode1;
                 this.txtParametr2CodeMarkaz1Bestankar.InsertVirgol = false;
@@ -636,7 +636,7 @@ namespace Acc
                 this.txtParametr2CodeHesabBestankar.AllowDrop = true;
                 this.txtParametr2CodeHesabBestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2CodeHesabBestankar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr2CodeHesabBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeHesabBestankar.HistoryString = null;
                 this.txtParametr2CodeHesabBestankar.HistoryType = CL.General.HistoyType.HesabTafzili;
                 this.txtParametr2CodeHesabBestankar.InsertVirgol = false;
@@ -678,7 +678,7 @@ namespace Acc
                 this.txtParametr2CodeMarkaz3Bedehkar.AllowDrop = true;
                 this.txtParametr2CodeMarkaz3Bedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2CodeMarkaz3Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr2CodeMarkaz3Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeMarkaz3Bedehkar.HistoryString = null;
                 this.txtParametr2CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.MoeinCode;
                 this.txtParametr2CodeMarkaz3Bedehkar.InsertVirgol = false;
@@ -705,7 +705,7 @@ namespace Acc
                 this.txtParametr2CodeMarkaz2Bedehkar.AllowDrop = true;
                 this.txtParametr2CodeMarkaz2Bedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2CodeMarkaz2Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr2CodeMarkaz2Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeMarkaz2Bedehkar.HistoryString = null;
                 this.txtParametr2CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.MarkazHazinehCode2;
                 this.txtParametr2CodeMarkaz2Bedehkar.InsertVirgol = false;
@@ -732,7 +732,7 @@ namespace Acc
                 this.txtParametr2CodeMarkaz1Bedehkar.AllowDrop = true;
                 this.txtParametr2CodeMarkaz1Bedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2CodeMarkaz1Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr2CodeMarkaz1Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeMarkaz1Bedehkar.HistoryString = null;
                 this.txtParametr2CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.MarkazHazinehCode1;
                 this.txtParametr2CodeMarkaz1Bedehkar.InsertVirgol = false;
@@ -759,7 +759,7 @@ namespace Acc
                 this.txtParametr2CodeHesabBedehkar.AllowDrop = true;
                 this.txtParametr2CodeHesabBedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2CodeHesabBedehkar.DataType = GeneralFRM.FennotroControl.TextType.String;
+                this.txtParametr2CodeHesabBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeHesabBedehkar.HistoryString = null;
                 this.txtParametr2CodeHesabBedehkar.HistoryType = CL.General.HistoyType.HesabTafzili;
                 this.txtParametr2CodeHesabBedehkar.InsertVirgol = false;

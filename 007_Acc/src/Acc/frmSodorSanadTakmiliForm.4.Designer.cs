@@ -132,7 +132,7 @@ namespace Acc
             //
             this.txtParametr3SharhBestankar.AllowDrop = true;
             this.txtParametr3SharhBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3SharhBestankar.DataType = GeneralFRM.FennotroControl.TextType.Empty;
+            this.txtParametr3SharhBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3SharhBestankar.HistoryString = "SharhParametrSodorSanadTakmili";
             this.txtParametr3SharhBestankar.HistoryType = CL.General.HistoyType.FreeText;
             this.txtParametr3SharhBestankar.InsertVirgol = false;
@@ -170,7 +170,7 @@ namespace Acc
             //
             this.txtParametr3SharhBedehkar.AllowDrop = true;
             this.txtParametr3SharhBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3SharhBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Empty;
+            this.txtParametr3SharhBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3SharhBedehkar.HistoryString = "SharhParametrSodorSanadTakmili";
             this.txtParametr3SharhBedehkar.HistoryType = CL.General.HistoyType.FreeText;
             this.txtParametr3SharhBedehkar.InsertVirgol = false;
@@ -194,7 +194,7 @@ namespace Acc
             //
             this.txtParametr3CodeMarkaz3Bestankar.AllowDrop = true;
             this.txtParametr3CodeMarkaz3Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3CodeMarkaz3Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Empty;
+            this.txtParametr3CodeMarkaz3Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeMarkaz3Bestankar.HistoryString = null;
             this.txtParametr3CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.ContactPlanDetail;
             this.txtParametr3CodeMarkaz3Bestankar.InsertVirgol = false;
@@ -219,7 +219,7 @@ namespace Acc
             //
             this.txtParametr3CodeMarkaz2Bestankar.AllowDrop = true;
             this.txtParametr3CodeMarkaz2Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3CodeMarkaz2Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Empty;
+            this.txtParametr3CodeMarkaz2Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeMarkaz2Bestankar.HistoryString = null;
             this.txtParametr3CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.ContactPlanMoein;
             this.txtParametr3CodeMarkaz2Bestankar.InsertVirgol = false;
@@ -244,7 +244,7 @@ namespace Acc
             //
             this.txtParametr3CodeMarkaz1Bestankar.AllowDrop = true;
             this.txtParametr3CodeMarkaz1Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3CodeMarkaz1Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Empty;
+            this.txtParametr3CodeMarkaz1Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeMarkaz1Bestankar.HistoryString = null;
             this.txtParametr3CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.ContactPlanTafsili;
             this.txtParametr3CodeMarkaz1Bestankar.InsertVirgol = false;
@@ -269,7 +269,7 @@ namespace Acc
             //
             this.txtParametr3CodeHesabBestankar.AllowDrop = true;
             this.txtParametr3CodeHesabBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3CodeHesabBestankar.DataType = GeneralFRM.FennotroControl.TextType.Empty;
+            this.txtParametr3CodeHesabBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeHesabBestankar.HistoryString = null;
             this.txtParametr3CodeHesabBestankar.HistoryType = CL.General.HistoyType.ContactPlanKol;
             this.txtParametr3CodeHesabBestankar.InsertVirgol = false;
@@ -308,7 +308,7 @@ namespace Acc
             //
             this.txtParametr3CodeMarkaz3Bedehkar.AllowDrop = true;
             this.txtParametr3CodeMarkaz3Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3CodeMarkaz3Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Empty;
+            this.txtParametr3CodeMarkaz3Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeMarkaz3Bedehkar.HistoryString = null;
             this.txtParametr3CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.ContactPlanDetail;
             this.txtParametr3CodeMarkaz3Bedehkar.InsertVirgol = false;
@@ -333,7 +333,7 @@ namespace Acc
             //
             this.txtParametr3CodeMarkaz2Bedehkar.AllowDrop = true;
             this.txtParametr3CodeMarkaz2Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3CodeMarkaz2Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Empty;
+            this.txtParametr3CodeMarkaz2Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeMarkaz2Bedehkar.HistoryString = null;
             this.txtParametr3CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.ContactPlanMoein;
             this.txtParametr3CodeMarkaz2Bedehkar.InsertVirgol = false;
@@ -358,7 +358,7 @@ namespace Acc
             //
             this.txtParametr3CodeMarkaz1Bedehkar.AllowDrop = true;
             this.txtParametr3CodeMarkaz1Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3CodeMarkaz1Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Empty;
+            this.txtParametr3CodeMarkaz1Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeMarkaz1Bedehkar.HistoryString = null;
             this.txtParametr3CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.ContactPlanTafsili;
             this.txtParametr3CodeMarkaz1Bedehkar.InsertVirgol = false;
@@ -383,7 +383,7 @@ namespace Acc
             //
             this.txtParametr3CodeHesabBedehkar.AllowDrop = true;
             this.txtParametr3CodeHesabBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3CodeHesabBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Empty;
+            this.txtParametr3CodeHesabBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeHesabBedehkar.HistoryString = null;
             this.txtParametr3CodeHesabBedehkar.HistoryType = CL.General.HistoyType.ContactPlanKol;
             this.txtParametr3CodeHesabBedehkar.InsertVirgol = false;
@@ -580,7 +580,7 @@ namespace Acc
             //
             this.txtParametr4SharhBestankar.AllowDrop = true;
             this.txtParametr4SharhBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr4SharhBestankar.DataType = GeneralFRM.FennotroControl.TextType.Empty;
+            this.txtParametr4SharhBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4SharhBestankar.HistoryString = "SharhParametrSodorSanadTakmili";
             this.txtParametr4SharhBestankar.HistoryType = CL.General.HistoyType.FreeText;
             this.txtParametr4SharhBestankar.InsertVirgol = false;
@@ -618,7 +618,7 @@ namespace Acc
             //
             this.txtParametr4SharhBedehkar.AllowDrop = true;
             this.txtParametr4SharhBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr4SharhBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Empty;
+            this.txtParametr4SharhBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4SharhBedehkar.HistoryString = "SharhParametrSodorSanadTakmili";
             this.txtParametr4SharhBedehkar.HistoryType = CL.General.HistoyType.FreeText;
             this.txtParametr4SharhBedehkar.InsertVirgol = false;
@@ -642,7 +642,7 @@ namespace Acc
             //
             this.txtParametr4CodeMarkaz3Bestankar.AllowDrop = true;
             this.txtParametr4CodeMarkaz3Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr4CodeMarkaz3Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Empty;
+            this.txtParametr4CodeMarkaz3Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4CodeMarkaz3Bestankar.HistoryString = null;
             this.txtParametr4CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.ContactPlanDetail;
             this.txtParametr4CodeMarkaz3Bestankar.InsertVirgol = false;
@@ -667,7 +667,7 @@ namespace Acc
             //
             this.txtParametr4CodeMarkaz2Bestankar.AllowDrop = true;
             this.txtParametr4CodeMarkaz2Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr4CodeMarkaz2Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Empty;
+            this.txtParametr4CodeMarkaz2Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4CodeMarkaz2Bestankar.HistoryString = null;
             this.txtParametr4CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.ContactPlanMoein;
             this.txtParametr4CodeMarkaz2Bestankar.InsertVirgol = false;
@@ -692,7 +692,7 @@ namespace Acc
             //
             this.txtParametr4CodeMarkaz1Bestankar.AllowDrop = true;
             this.txtParametr4CodeMarkaz1Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr4CodeMarkaz1Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Empty;
+            this.txtParametr4CodeMarkaz1Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4CodeMarkaz1Bestankar.HistoryString = null;
             this.txtParametr4CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.ContactPlanTafsili;
             this.txtParametr4CodeMarkaz1Bestankar.InsertVirgol = false;
@@ -717,7 +717,7 @@ namespace Acc
             //
             this.txtParametr4CodeHesabBestankar.AllowDrop = true;
             this.txtParametr4CodeHesabBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr4CodeHesabBestankar.DataType = GeneralFRM.FennotroControl.TextType.Empty;
+            this.txtParametr4CodeHesabBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4CodeHesabBestankar.HistoryString = null;
             this.txtParametr4CodeHesabBestankar.HistoryType = CL.General.HistoyType.ContactPlanKol;
             this.txtParametr4CodeHesabBestankar.InsertVirgol = false;
@@ -756,7 +756,7 @@ namespace Acc
             //
             this.txtParametr4CodeMarkaz3Bedehkar.AllowDrop = true;
             this.txtParametr4CodeMarkaz3Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr4CodeMarkaz3Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Empty;
+            this.txtParametr4CodeMarkaz3Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4CodeMarkaz3Bedehkar.HistoryString = null;
             this.txtParametr4CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.ContactPlanDetail;
             this.txtParametr4CodeMarkaz3Bedehkar.InsertVirgol = false;

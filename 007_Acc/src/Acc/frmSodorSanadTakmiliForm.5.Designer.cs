@@ -26,7 +26,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr4CodeMarkaz2Bedehkar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr4CodeMarkaz2Bedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr4CodeMarkaz2Bedehkar.DataType = TextType.Integer;
+            this.txtParametr4CodeMarkaz2Bedehkar.DataType = TextType.Number;
             this.txtParametr4CodeMarkaz2Bedehkar.HistoryString = null;
             this.txtParametr4CodeMarkaz2Bedehkar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazHazine;
             this.txtParametr4CodeMarkaz2Bedehkar.InsertVirgol = false;
@@ -51,7 +51,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr4CodeMarkaz1Bedehkar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr4CodeMarkaz1Bedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr4CodeMarkaz1Bedehkar.DataType = TextType.Integer;
+            this.txtParametr4CodeMarkaz1Bedehkar.DataType = TextType.Number;
             this.txtParametr4CodeMarkaz1Bedehkar.HistoryString = null;
             this.txtParametr4CodeMarkaz1Bedehkar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazPersonal;
             this.txtParametr4CodeMarkaz1Bedehkar.InsertVirgol = false;
@@ -76,7 +76,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr4CodeHesabBedehkar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr4CodeHesabBedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr4CodeHesabBedehkar.DataType = TextType.Integer;
+            this.txtParametr4CodeHesabBedehkar.DataType = TextType.Number;
             this.txtParametr4CodeHesabBedehkar.HistoryString = null;
             this.txtParametr4CodeHesabBedehkar.HistoryType = HistoyType.KhadamatParametr4CodeHesab;
             this.txtParametr4CodeHesabBedehkar.InsertVirgol = false;
@@ -273,7 +273,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5SharhBestankar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5SharhBestankar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5SharhBestankar.DataType = TextType.Integer;
+            this.txtParametr5SharhBestankar.DataType = TextType.Number;
             this.txtParametr5SharhBestankar.HistoryString = "SharhParametrSodorSanadTakmili";
             this.txtParametr5SharhBestankar.HistoryType = HistoyType.SharhParametrSodorSanadTakmili;
             this.txtParametr5SharhBestankar.InsertVirgol = false;
@@ -311,7 +311,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5SharhBedehkar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5SharhBedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5SharhBedehkar.DataType = TextType.Integer;
+            this.txtParametr5SharhBedehkar.DataType = TextType.Number;
             this.txtParametr5SharhBedehkar.HistoryString = "SharhParametrSodorSanadTakmili";
             this.txtParametr5SharhBedehkar.HistoryType = HistoyType.SharhParametrSodorSanadTakmili;
             this.txtParametr5SharhBedehkar.InsertVirgol = false;
@@ -335,7 +335,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz3Bestankar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz3Bestankar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5CodeMarkaz3Bestankar.DataType = TextType.Integer;
+            this.txtParametr5CodeMarkaz3Bestankar.DataType = TextType.Number;
             this.txtParametr5CodeMarkaz3Bestankar.HistoryString = null;
             this.txtParametr5CodeMarkaz3Bestankar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazProje;
             this.txtParametr5CodeMarkaz3Bestankar.InsertVirgol = false;
@@ -360,7 +360,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz2Bestankar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz2Bestankar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5CodeMarkaz2Bestankar.DataType = TextType.Integer;
+            this.txtParametr5CodeMarkaz2Bestankar.DataType = TextType.Number;
             this.txtParametr5CodeMarkaz2Bestankar.HistoryString = null;
             this.txtParametr5CodeMarkaz2Bestankar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazHazine;
             this.txtParametr5CodeMarkaz2Bestankar.InsertVirgol = false;
@@ -385,7 +385,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz1Bestankar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz1Bestankar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5CodeMarkaz1Bestankar.DataType = TextType.Integer;
+            this.txtParametr5CodeMarkaz1Bestankar.DataType = TextType.Number;
             this.txtParametr5CodeMarkaz1Bestankar.HistoryString = null;
             this.txtParametr5CodeMarkaz1Bestankar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazPersonal;
             this.txtParametr5CodeMarkaz1Bestankar.InsertVirgol = false;
@@ -410,7 +410,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5CodeHesabBestankar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5CodeHesabBestankar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5CodeHesabBestankar.DataType = TextType.Integer;
+            this.txtParametr5CodeHesabBestankar.DataType = TextType.Number;
             this.txtParametr5CodeHesabBestankar.HistoryString = null;
             this.txtParametr5CodeHesabBestankar.HistoryType = HistoyType.KhadamatParametr4CodeHesab;
             this.txtParametr5CodeHesabBestankar.InsertVirgol = false;
@@ -449,7 +449,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz3Bedehkar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz3Bedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5CodeMarkaz3Bedehkar.DataType = TextType.Integer;
+            this.txtParametr5CodeMarkaz3Bedehkar.DataType = TextType.Number;
             this.txtParametr5CodeMarkaz3Bedehkar.HistoryString = null;
             this.txtParametr5CodeMarkaz3Bedehkar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazProje;
             this.txtParametr5CodeMarkaz3Bedehkar.InsertVirgol = false;
@@ -474,7 +474,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz2Bedehkar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz2Bedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5CodeMarkaz2Bedehkar.DataType = TextType.Integer;
+            this.txtParametr5CodeMarkaz2Bedehkar.DataType = TextType.Number;
             this.txtParametr5CodeMarkaz2Bedehkar.HistoryString = null;
             this.txtParametr5CodeMarkaz2Bedehkar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazHazine;
             this.txtParametr5CodeMarkaz2Bedehkar.InsertVirgol = false;
@@ -499,7 +499,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz1Bedehkar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz1Bedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5CodeMarkaz1Bedehkar.DataType = TextType.Integer;
+            this.txtParametr5CodeMarkaz1Bedehkar.DataType = TextType.Number;
             this.txtParametr5CodeMarkaz1Bedehkar.HistoryString = null;
             this.txtParametr5CodeMarkaz1Bedehkar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazPersonal;
             this.txtParametr5CodeMarkaz1Bedehkar.InsertVirgol = false;
@@ -524,7 +524,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5CodeHesabBedehkar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5CodeHesabBedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5CodeHesabBedehkar.DataType = TextType.Integer;
+            this.txtParametr5CodeHesabBedehkar.DataType = TextType.Number;
             this.txtParametr5CodeHesabBedehkar.HistoryString = null;
             this.txtParametr5CodeHesabBedehkar.HistoryType = HistoyType.KhadamatParametr4CodeHesab;
             this.txtParametr5CodeHesabBedehkar.InsertVirgol = false;

@@ -382,7 +382,7 @@ namespace Acc
             this.txtNameMarkazNew.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
             this.txtNameMarkazNew.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
             this.txtNameMarkazNew.CaptionText = "";
-            this.txtNameMarkazNew.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtNameMarkazNew.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameMarkazNew.ForColor = System.Drawing.SystemColors.WindowText;
             this.txtNameMarkazNew.HistoryString = "";
             this.txtNameMarkazNew.HistoryType = CL.General.HistoyType.txt;

@@ -398,7 +398,7 @@ namespace GarbeZo
             this.dgvListLetters.OnCellFormatingClearZeroNumber = true;
             this.dgvListLetters.ReturnColumnFirst = null;
             this.dgvListLetters.ColumnRadif = "";
-            this.dgvListLetters.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.قبل_از_ستون_اول_جدول;
+            this.dgvListLetters.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -502,7 +502,7 @@ namespace GarbeZo
             this.clmnLetterNumber.NameFieldInSetupBool = null;
             this.clmnLetterNumber.NameFieldInSetupString = "";
             this.clmnLetterNumber.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnLetterNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnLetterNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnLetterNumber.Width = 80;
             // 
             // clmnDateCreated
@@ -527,7 +527,7 @@ namespace GarbeZo
             this.clmnDateCreated.NameFieldInSetupBool = null;
             this.clmnDateCreated.NameFieldInSetupString = "";
             this.clmnDateCreated.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateCreated.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnDateCreated.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDateCreated.Width = 80;
             // 
             // clmnName
@@ -552,7 +552,7 @@ namespace GarbeZo
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnName.Width = 80;
             // 
             // clmnSubjectLetter
@@ -578,7 +578,7 @@ namespace GarbeZo
             this.clmnSubjectLetter.NameFieldInSetupBool = null;
             this.clmnSubjectLetter.NameFieldInSetupString = "";
             this.clmnSubjectLetter.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSubjectLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnSubjectLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTitleLetter
             // 
@@ -601,7 +601,7 @@ namespace GarbeZo
             this.clmnTitleLetter.NameField = "";
             this.clmnTitleLetter.NameFieldInSetupBool = null;
             this.clmnTitleLetter.NameFieldInSetupString = "";
-            this.clmnTitleLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnTitleLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTitleLetter.Width = 300;
             // 
             // clmnDateExpire
@@ -626,7 +626,7 @@ namespace GarbeZo
             this.clmnDateExpire.NameFieldInSetupBool = null;
             this.clmnDateExpire.NameFieldInSetupString = "";
             this.clmnDateExpire.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateExpire.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnDateExpire.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTypeLetter
             // 
@@ -650,7 +650,7 @@ namespace GarbeZo
             this.clmnTypeLetter.NameFieldInSetupBool = null;
             this.clmnTypeLetter.NameFieldInSetupString = "";
             this.clmnTypeLetter.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnTypeLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.قابل_جست_جو;
+            this.clmnTypeLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTypeLetter.Width = 85;
             // 
             // tableLayoutPanel1

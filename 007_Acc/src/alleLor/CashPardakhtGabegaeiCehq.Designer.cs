@@ -90,7 +90,7 @@ namespace alleLor
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "clmnRadif";
-            this.dgvList.ReturnSearchTypeColumn = SearchTypeColumn.Text;
+            this.dgvList.ReturnSearchTypeColumn = SearchTypeColumn.And;
             this.dgvList.RowHeadersWidth = 50;
             this.dgvList.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(1158, 186);
@@ -151,7 +151,7 @@ namespace alleLor
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = FilterTypeColumn.Text;
+            this.clmnRadif.SearchColumnType = FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnCashType
@@ -181,7 +181,7 @@ namespace alleLor
             this.clmnNumCheq.NameField = "";
             this.clmnNumCheq.NameFieldInSetupBool = null;
             this.clmnNumCheq.NameFieldInSetupString = "";
-            this.clmnNumCheq.SearchColumnType = FilterTypeColumn.Text;
+            this.clmnNumCheq.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnDateCheq
             // 
@@ -203,7 +203,7 @@ namespace alleLor
             this.clmnDateCheq.NameField = "";
             this.clmnDateCheq.NameFieldInSetupBool = null;
             this.clmnDateCheq.NameFieldInSetupString = "";
-            this.clmnDateCheq.SearchColumnType = FilterTypeColumn.Text;
+            this.clmnDateCheq.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagCheq
             // 
@@ -225,7 +225,7 @@ namespace alleLor
             this.clmnMablagCheq.NameField = "";
             this.clmnMablagCheq.NameFieldInSetupBool = null;
             this.clmnMablagCheq.NameFieldInSetupString = "";
-            this.clmnMablagCheq.SearchColumnType = FilterTypeColumn.Text;
+            this.clmnMablagCheq.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnGariMabda
             // 
@@ -263,7 +263,7 @@ namespace alleLor
             this.clmnBabat.NameField = "";
             this.clmnBabat.NameFieldInSetupBool = null;
             this.clmnBabat.NameFieldInSetupString = "";
-            this.clmnBabat.SearchColumnType = FilterTypeColumn.Text;
+            this.clmnBabat.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnSharh
             // 
@@ -287,7 +287,7 @@ namespace alleLor
             this.clmnSharh.NameField = "";
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
-            this.clmnSharh.SearchColumnType = FilterTypeColumn.Text;
+            this.clmnSharh.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnPrintCheq
             // 

@@ -865,7 +865,7 @@ namespace alleLor
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "clmnRadif";
-            this.dgvList.ReturnSearchTypeColumn = SearchTypeColumn.None;
+            this.dgvList.ReturnSearchTypeColumn = SearchTypeColumn.And;
             this.dgvList.RowHeadersWidth = 50;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(1023, 190);
@@ -924,7 +924,7 @@ namespace alleLor
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnCashType
@@ -954,7 +954,7 @@ namespace alleLor
             this.clmnMablagCheq.NameField = "";
             this.clmnMablagCheq.NameFieldInSetupBool = null;
             this.clmnMablagCheq.NameFieldInSetupString = "";
-            this.clmnMablagCheq.SearchColumnType = FilterTypeColumn.None;
+            this.clmnMablagCheq.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnNumCheq
             // 
@@ -976,7 +976,7 @@ namespace alleLor
             this.clmnNumCheq.NameField = "";
             this.clmnNumCheq.NameFieldInSetupBool = null;
             this.clmnNumCheq.NameFieldInSetupString = "";
-            this.clmnNumCheq.SearchColumnType = FilterTypeColumn.None;
+            this.clmnNumCheq.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnGariMabda
             // 
@@ -1013,7 +1013,7 @@ namespace alleLor
             this.clmnTozihat.NameField = "";
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
-            this.clmnTozihat.SearchColumnType = FilterTypeColumn.None;
+            this.clmnTozihat.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnEditRowCheq
             // 

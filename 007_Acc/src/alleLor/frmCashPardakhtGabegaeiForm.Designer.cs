@@ -131,7 +131,7 @@ namespace alleLor
             this.txtCountPos.AllowDrop = true;
             this.txtCountPos.BackColor = System.Drawing.SystemColors.Window;
             this.txtCountPos.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtCountPos.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtCountPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountPos.HistoryString = null;
             this.txtCountPos.HistoryType = CL.General.HistoyType.int_0;
             this.txtCountPos.InsertVirgol = true;
@@ -171,7 +171,7 @@ namespace alleLor
             this.txtSumPos.AllowDrop = true;
             this.txtSumPos.BackColor = System.Drawing.SystemColors.Window;
             this.txtSumPos.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtSumPos.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtSumPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumPos.HistoryString = null;
             this.txtSumPos.HistoryType = CL.General.HistoyType.int_0;
             this.txtSumPos.InsertVirgol = true;
@@ -250,7 +250,7 @@ namespace alleLor
             this.txtDateRasCheq.AllowDrop = true;
             this.txtDateRasCheq.BackColor = System.Drawing.SystemColors.Window;
             this.txtDateRasCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtDateRasCheq.DataType = GeneralFRM.FennotroControl.TextType.Date;
+            this.txtDateRasCheq.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDateRasCheq.HistoryString = null;
             this.txtDateRasCheq.HistoryType = CL.General.HistoyType.int_0;
             this.txtDateRasCheq.InsertVirgol = false;
@@ -289,7 +289,7 @@ namespace alleLor
             this.txtTedadRuzCheq.AllowDrop = true;
             this.txtTedadRuzCheq.BackColor = System.Drawing.SystemColors.Window;
             this.txtTedadRuzCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtTedadRuzCheq.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtTedadRuzCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadRuzCheq.HistoryString = null;
             this.txtTedadRuzCheq.HistoryType = CL.General.HistoyType.int_0;
             this.txtTedadRuzCheq.InsertVirgol = true;
@@ -329,7 +329,7 @@ namespace alleLor
             this.txtCountCheq.AllowDrop = true;
             this.txtCountCheq.BackColor = System.Drawing.SystemColors.Window;
             this.txtCountCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtCountCheq.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtCountCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountCheq.HistoryString = null;
             this.txtCountCheq.HistoryType = CL.General.HistoyType.int_0;
             this.txtCountCheq.InsertVirgol = true;
@@ -369,7 +369,7 @@ namespace alleLor
             this.txtSumCheq.AllowDrop = true;
             this.txtSumCheq.BackColor = System.Drawing.SystemColors.Window;
             this.txtSumCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtSumCheq.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtSumCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumCheq.HistoryString = null;
             this.txtSumCheq.HistoryType = CL.General.HistoyType.int_0;
             this.txtSumCheq.InsertVirgol = true;
@@ -447,7 +447,7 @@ namespace alleLor
             // 
             this.txtDateRas.AllowDrop = true;
             this.txtDateRas.BackColor = System.Drawing.SystemColors.Window;
-            this.txtDateRas.DataType = GeneralFRM.FennotroControl.TextType.Date;
+            this.txtDateRas.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDateRas.HistoryString = null;
             this.txtDateRas.HistoryType = CL.General.HistoyType.int_0;
             this.txtDateRas.InsertVirgol = false;
@@ -485,7 +485,7 @@ namespace alleLor
             // 
             this.txtTedadRuz.AllowDrop = true;
             this.txtTedadRuz.BackColor = System.Drawing.SystemColors.Window;
-            this.txtTedadRuz.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtTedadRuz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadRuz.HistoryString = null;
             this.txtTedadRuz.HistoryType = CL.General.HistoyType.int_0;
             this.txtTedadRuz.InsertVirgol = true;
@@ -524,7 +524,7 @@ namespace alleLor
             // 
             this.txtTedadArticle.AllowDrop = true;
             this.txtTedadArticle.BackColor = System.Drawing.SystemColors.Window;
-            this.txtTedadArticle.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtTedadArticle.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadArticle.HistoryString = null;
             this.txtTedadArticle.HistoryType = CL.General.HistoyType.int_0;
             this.txtTedadArticle.InsertVirgol = true;
@@ -576,7 +576,7 @@ namespace alleLor
             // 
             this.txtMablagForm.AllowDrop = true;
             this.txtMablagForm.BackColor = System.Drawing.SystemColors.Window;
-            this.txtMablagForm.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtMablagForm.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagForm.HistoryString = null;
             this.txtMablagForm.HistoryType = CL.General.HistoyType.int_0;
             this.txtMablagForm.InsertVirgol = true;

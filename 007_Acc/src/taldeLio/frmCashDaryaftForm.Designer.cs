@@ -277,7 +277,7 @@ namespace taldeLio
             this.txtMablagForm.AllowDrop = true;
             this.txtMablagForm.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtMablagForm.BackColor = System.Drawing.SystemColors.Window;
-            this.txtMablagForm.DataType = GeneralFRM.FennotroControl.TextType.TextLong;
+            this.txtMablagForm.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagForm.HistoryString = null;
             this.txtMablagForm.InsertVirgol = true;
             this.txtMablagForm.Location = new System.Drawing.Point(7, 6);
@@ -311,7 +311,7 @@ namespace taldeLio
             this.txtTedadArticle.AllowDrop = true;
             this.txtTedadArticle.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtTedadArticle.BackColor = System.Drawing.SystemColors.Window;
-            this.txtTedadArticle.DataType = GeneralFRM.FennotroControl.TextType.TextLong;
+            this.txtTedadArticle.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadArticle.HistoryString = null;
             this.txtTedadArticle.InsertVirgol = true;
             this.txtTedadArticle.Location = new System.Drawing.Point(182, 6);
@@ -333,7 +333,7 @@ namespace taldeLio
             this.txtTedadRuz.AllowDrop = true;
             this.txtTedadRuz.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtTedadRuz.BackColor = System.Drawing.SystemColors.Window;
-            this.txtTedadRuz.DataType = GeneralFRM.FennotroControl.TextType.TextLong;
+            this.txtTedadRuz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadRuz.HistoryString = null;
             this.txtTedadRuz.InsertVirgol = true;
             this.txtTedadRuz.Location = new System.Drawing.Point(307, 6);
@@ -474,7 +474,7 @@ namespace taldeLio
             this.txtCountAqsad.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtCountAqsad.BackColor = System.Drawing.SystemColors.Window;
             this.txtCountAqsad.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtCountAqsad.DataType = GeneralFRM.FennotroControl.TextType.TextLong;
+            this.txtCountAqsad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountAqsad.HistoryString = null;
             this.txtCountAqsad.InsertVirgol = true;
             this.txtCountAqsad.Location = new System.Drawing.Point(305, 5);
@@ -497,7 +497,7 @@ namespace taldeLio
             this.txtSumAqsad.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSumAqsad.BackColor = System.Drawing.SystemColors.Window;
             this.txtSumAqsad.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtSumAqsad.DataType = GeneralFRM.FennotroControl.TextType.TextLong;
+            this.txtSumAqsad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumAqsad.HistoryString = null;
             this.txtSumAqsad.InsertVirgol = true;
             this.txtSumAqsad.Location = new System.Drawing.Point(7, 3);
@@ -584,7 +584,7 @@ namespace taldeLio
             this.txtCountPos.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtCountPos.BackColor = System.Drawing.SystemColors.Window;
             this.txtCountPos.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtCountPos.DataType = GeneralFRM.FennotroControl.TextType.TextLong;
+            this.txtCountPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountPos.HistoryString = null;
             this.txtCountPos.InsertVirgol = true;
             this.txtCountPos.Location = new System.Drawing.Point(305, 5);
@@ -607,7 +607,7 @@ namespace taldeLio
             this.txtSumPos.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSumPos.BackColor = System.Drawing.SystemColors.Window;
             this.txtSumPos.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtSumPos.DataType = GeneralFRM.FennotroControl.TextType.TextLong;
+            this.txtSumPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumPos.HistoryString = null;
             this.txtSumPos.InsertVirgol = true;
             this.txtSumPos.Location = new System.Drawing.Point(7, 3);
@@ -721,7 +721,7 @@ namespace taldeLio
             this.txtSumCheq.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSumCheq.BackColor = System.Drawing.SystemColors.Window;
             this.txtSumCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtSumCheq.DataType = GeneralFRM.FennotroControl.TextType.TextLong;
+            this.txtSumCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumCheq.HistoryString = null;
             this.txtSumCheq.InsertVirgol = true;
             this.txtSumCheq.Location = new System.Drawing.Point(7, 3);
@@ -768,7 +768,7 @@ namespace taldeLio
             this.txtTedadRuzCheq.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtTedadRuzCheq.BackColor = System.Drawing.SystemColors.Window;
             this.txtTedadRuzCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtTedadRuzCheq.DataType = GeneralFRM.FennotroControl.TextType.TextLong;
+            this.txtTedadRuzCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadRuzCheq.HistoryString = null;
             this.txtTedadRuzCheq.InsertVirgol = true;
             this.txtTedadRuzCheq.Location = new System.Drawing.Point(475, 6);
@@ -791,7 +791,7 @@ namespace taldeLio
             this.txtCountCheq.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtCountCheq.BackColor = System.Drawing.SystemColors.Window;
             this.txtCountCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtCountCheq.DataType = GeneralFRM.FennotroControl.TextType.TextLong;
+            this.txtCountCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountCheq.HistoryString = null;
             this.txtCountCheq.InsertVirgol = true;
             this.txtCountCheq.Location = new System.Drawing.Point(305, 6);
@@ -864,7 +864,7 @@ namespace taldeLio
             this.txtCountVaghNaghd.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtCountVaghNaghd.BackColor = System.Drawing.SystemColors.Window;
             this.txtCountVaghNaghd.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtCountVaghNaghd.DataType = GeneralFRM.FennotroControl.TextType.TextLong;
+            this.txtCountVaghNaghd.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountVaghNaghd.HistoryString = null;
             this.txtCountVaghNaghd.InsertVirgol = true;
             this.txtCountVaghNaghd.Location = new System.Drawing.Point(305, 4);
@@ -904,7 +904,7 @@ namespace taldeLio
             this.txtSumVaghNaghd.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSumVaghNaghd.BackColor = System.Drawing.SystemColors.Window;
             this.txtSumVaghNaghd.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtSumVaghNaghd.DataType = GeneralFRM.FennotroControl.TextType.TextLong;
+            this.txtSumVaghNaghd.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumVaghNaghd.HistoryString = null;
             this.txtSumVaghNaghd.InsertVirgol = true;
             this.txtSumVaghNaghd.Location = new System.Drawing.Point(7, 3);

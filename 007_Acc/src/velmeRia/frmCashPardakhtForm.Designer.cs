@@ -164,7 +164,7 @@ namespace velmeRia
             this.txtCountVaghNaghd.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtCountVaghNaghd.BackColor = System.Drawing.SystemColors.Window;
             this.txtCountVaghNaghd.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtCountVaghNaghd.DataType = GeneralFRM.FennotroControl.TextType.Numb;
+            this.txtCountVaghNaghd.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountVaghNaghd.HistoryString = null;
             this.txtCountVaghNaghd.InsertVirgol = true;
             this.txtCountVaghNaghd.Location = new System.Drawing.Point(305, 4);
@@ -200,7 +200,7 @@ namespace velmeRia
             this.txtSumVaghNaghd.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSumVaghNaghd.BackColor = System.Drawing.SystemColors.Window;
             this.txtSumVaghNaghd.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtSumVaghNaghd.DataType = GeneralFRM.FennotroControl.TextType.Numb;
+            this.txtSumVaghNaghd.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumVaghNaghd.HistoryString = null;
             this.txtSumVaghNaghd.InsertVirgol = true;
             this.txtSumVaghNaghd.Location = new System.Drawing.Point(7, 3);
@@ -270,7 +270,7 @@ namespace velmeRia
             this.txtCountPos.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtCountPos.BackColor = System.Drawing.SystemColors.Window;
             this.txtCountPos.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtCountPos.DataType = GeneralFRM.FennotroControl.TextType.Numb;
+            this.txtCountPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountPos.HistoryString = null;
             this.txtCountPos.InsertVirgol = true;
             this.txtCountPos.Location = new System.Drawing.Point(305, 6);
@@ -289,7 +289,7 @@ namespace velmeRia
             this.txtSumPos.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSumPos.BackColor = System.Drawing.SystemColors.Window;
             this.txtSumPos.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtSumPos.DataType = GeneralFRM.FennotroControl.TextType.Numb;
+            this.txtSumPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumPos.HistoryString = null;
             this.txtSumPos.InsertVirgol = true;
             this.txtSumPos.Location = new System.Drawing.Point(7, 3);
@@ -428,7 +428,7 @@ namespace velmeRia
             this.txtSumKhargCheq.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSumKhargCheq.BackColor = System.Drawing.SystemColors.Window;
             this.txtSumKhargCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtSumKhargCheq.DataType = GeneralFRM.FennotroControl.TextType.Numb;
+            this.txtSumKhargCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumKhargCheq.HistoryString = null;
             this.txtSumKhargCheq.InsertVirgol = true;
             this.txtSumKhargCheq.Location = new System.Drawing.Point(7, 3);
@@ -459,7 +459,7 @@ namespace velmeRia
             this.txtTedadRuzKhargCheq.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtTedadRuzKhargCheq.BackColor = System.Drawing.SystemColors.Window;
             this.txtTedadRuzKhargCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtTedadRuzKhargCheq.DataType = GeneralFRM.FennotroControl.TextType.Numb;
+            this.txtTedadRuzKhargCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadRuzKhargCheq.HistoryString = null;
             this.txtTedadRuzKhargCheq.InsertVirgol = true;
             this.txtTedadRuzKhargCheq.Location = new System.Drawing.Point(475, 5);
@@ -490,7 +490,7 @@ namespace velmeRia
             this.txtCountKhargCheq.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtCountKhargCheq.BackColor = System.Drawing.SystemColors.Window;
             this.txtCountKhargCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtCountKhargCheq.DataType = GeneralFRM.FennotroControl.TextType.Numb;
+            this.txtCountKhargCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountKhargCheq.HistoryString = null;
             this.txtCountKhargCheq.InsertVirgol = true;
             this.txtCountKhargCheq.Location = new System.Drawing.Point(305, 5);
@@ -608,7 +608,7 @@ namespace velmeRia
             this.txtSumCheq.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSumCheq.BackColor = System.Drawing.SystemColors.Window;
             this.txtSumCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtSumCheq.DataType = GeneralFRM.FennotroControl.TextType.Numb;
+            this.txtSumCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumCheq.HistoryString = null;
             this.txtSumCheq.InsertVirgol = true;
             this.txtSumCheq.Location = new System.Drawing.Point(7, 3);
@@ -651,7 +651,7 @@ namespace velmeRia
             this.txtTedadRuzCheq.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtTedadRuzCheq.BackColor = System.Drawing.SystemColors.Window;
             this.txtTedadRuzCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtTedadRuzCheq.DataType = GeneralFRM.FennotroControl.TextType.Numb;
+            this.txtTedadRuzCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadRuzCheq.HistoryString = null;
             this.txtTedadRuzCheq.InsertVirgol = true;
             this.txtTedadRuzCheq.Location = new System.Drawing.Point(475, 6);
@@ -670,7 +670,7 @@ namespace velmeRia
             this.txtCountCheq.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtCountCheq.BackColor = System.Drawing.SystemColors.Window;
             this.txtCountCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtCountCheq.DataType = GeneralFRM.FennotroControl.TextType.Numb;
+            this.txtCountCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountCheq.HistoryString = null;
             this.txtCountCheq.InsertVirgol = true;
             this.txtCountCheq.Location = new System.Drawing.Point(305, 6);
@@ -774,7 +774,7 @@ namespace velmeRia
             this.txtMablagForm.AllowDrop = true;
             this.txtMablagForm.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtMablagForm.BackColor = System.Drawing.SystemColors.Window;
-            this.txtMablagForm.DataType = GeneralFRM.FennotroControl.TextType.Numb;
+            this.txtMablagForm.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagForm.HistoryString = null;
             this.txtMablagForm.InsertVirgol = true;
             this.txtMablagForm.Location = new System.Drawing.Point(21, 6);
@@ -822,7 +822,7 @@ namespace velmeRia
             this.txtTedadArticle.AllowDrop = true;
             this.txtTedadArticle.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtTedadArticle.BackColor = System.Drawing.SystemColors.Window;
-            this.txtTedadArticle.DataType = GeneralFRM.FennotroControl.TextType.Numb;
+            this.txtTedadArticle.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadArticle.HistoryString = null;
             this.txtTedadArticle.InsertVirgol = true;
             this.txtTedadArticle.Location = new System.Drawing.Point(152, 6);
@@ -840,7 +840,7 @@ namespace velmeRia
             this.txtTedadRuz.AllowDrop = true;
             this.txtTedadRuz.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtTedadRuz.BackColor = System.Drawing.SystemColors.Window;
-            this.txtTedadRuz.DataType = GeneralFRM.FennotroControl.TextType.Numb;
+            this.txtTedadRuz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadRuz.HistoryString = null;
             this.txtTedadRuz.InsertVirgol = true;
             this.txtTedadRuz.Location = new System.Drawing.Point(270, 6);

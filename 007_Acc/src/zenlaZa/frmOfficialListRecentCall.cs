@@ -273,7 +273,7 @@ namespace zenlaZa
             this.dgvCalls.OnCellFormatingClearZeroNumber = false;
             this.dgvCalls.ReturnColumnFirst = null;
             this.dgvCalls.ColumnRadif = "";
-            this.dgvCalls.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.LastRow;
+            this.dgvCalls.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvCalls.RowHeadersVisible = false;
             this.dgvCalls.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCalls.Size = new System.Drawing.Size(429, 356);
@@ -299,7 +299,7 @@ namespace zenlaZa
             this.clmnTime.NameField = "";
             this.clmnTime.NameFieldInSetupBool = null;
             this.clmnTime.NameFieldInSetupString = "";
-            this.clmnTime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnTime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTime.Width = 80;
             // 
             // clmnContactNumber
@@ -320,7 +320,7 @@ namespace zenlaZa
             this.clmnContactNumber.NameField = "";
             this.clmnContactNumber.NameFieldInSetupBool = null;
             this.clmnContactNumber.NameFieldInSetupString = "";
-            this.clmnContactNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnContactNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameCustomer
             // 
@@ -341,7 +341,7 @@ namespace zenlaZa
             this.clmnNameCustomer.NameField = "";
             this.clmnNameCustomer.NameFieldInSetupBool = null;
             this.clmnNameCustomer.NameFieldInSetupString = "";
-            this.clmnNameCustomer.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnNameCustomer.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDeatail
             // 

@@ -681,7 +681,7 @@ namespace Priroto
             this.txtMasirExcelFile.AllowDrop = true;
             this.txtMasirExcelFile.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMasirExcelFile.DataType = GeneralFRM.FennotroControl.TextType.Digit;
+            this.txtMasirExcelFile.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMasirExcelFile.HistoryString = "DaryaftTextBOMMasir";
             this.txtMasirExcelFile.HistoryType = CL.General.HistoyType.Text;
             this.txtMasirExcelFile.InsertVirgol = false;
@@ -741,7 +741,7 @@ namespace Priroto
             // txtDateFormatTextFile
             // 
             this.txtDateFormatTextFile.AllowDrop = true;
-            this.txtDateFormatTextFile.DataType = GeneralFRM.FennotroControl.TextType.Digit;
+            this.txtDateFormatTextFile.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDateFormatTextFile.HistoryString = null;
             this.txtDateFormatTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtDateFormatTextFile.InsertVirgol = false;
@@ -802,7 +802,7 @@ namespace Priroto
             this.txtMasirReNeweCode.AllowDrop = true;
             this.txtMasirReNeweCode.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMasirReNeweCode.DataType = GeneralFRM.FennotroControl.TextType.Digit;
+            this.txtMasirReNeweCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMasirReNeweCode.Enabled = false;
             this.txtMasirReNeweCode.HistoryString = "DaryaftTextBOMMasir";
             this.txtMasirReNeweCode.HistoryType = CL.General.HistoyType.Text;

@@ -77,7 +77,7 @@ namespace GeneralFRM.Forms
             this.dgvList.ReadOnly = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(916, 187);
             this.dgvList.TabIndex = 1;
@@ -104,7 +104,7 @@ namespace GeneralFRM.Forms
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.ReadOnly = true;
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSharh.Width = 140;
             // 
             // clmnDateAmaliat
@@ -128,7 +128,7 @@ namespace GeneralFRM.Forms
             this.clmnDateAmaliat.NameFieldInSetupBool = null;
             this.clmnDateAmaliat.NameFieldInSetupString = "";
             this.clmnDateAmaliat.ReadOnly = true;
-            this.clmnDateAmaliat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDateAmaliat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTimeAmaliat
             // 
@@ -151,7 +151,7 @@ namespace GeneralFRM.Forms
             this.clmnTimeAmaliat.NameFieldInSetupBool = null;
             this.clmnTimeAmaliat.NameFieldInSetupString = "";
             this.clmnTimeAmaliat.ReadOnly = true;
-            this.clmnTimeAmaliat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTimeAmaliat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTimeAmaliat.Width = 80;
             // 
             // clmnNameKarbar
@@ -177,7 +177,7 @@ namespace GeneralFRM.Forms
             this.clmnNameKarbar.NameFieldInSetupBool = null;
             this.clmnNameKarbar.NameFieldInSetupString = "";
             this.clmnNameKarbar.ReadOnly = true;
-            this.clmnNameKarbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNameKarbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNamePc
             // 
@@ -200,7 +200,7 @@ namespace GeneralFRM.Forms
             this.clmnNamePc.NameFieldInSetupBool = null;
             this.clmnNamePc.NameFieldInSetupString = "";
             this.clmnNamePc.ReadOnly = true;
-            this.clmnNamePc.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNamePc.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNamePc.Width = 120;
             // 
             // clmnUserPc
@@ -224,7 +224,7 @@ namespace GeneralFRM.Forms
             this.clmnUserPc.NameFieldInSetupBool = null;
             this.clmnUserPc.NameFieldInSetupString = "";
             this.clmnUserPc.ReadOnly = true;
-            this.clmnUserPc.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnUserPc.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnUserPc.Width = 120;
             // 
             // clmnIp
@@ -248,7 +248,7 @@ namespace GeneralFRM.Forms
             this.clmnIp.NameFieldInSetupBool = null;
             this.clmnIp.NameFieldInSetupString = "";
             this.clmnIp.ReadOnly = true;
-            this.clmnIp.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnIp.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnIp.Width = 120;
             // 
             // frmUserLogShowAmaliatList

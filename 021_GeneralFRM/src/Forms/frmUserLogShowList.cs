@@ -187,7 +187,7 @@ namespace GeneralFRM.Forms
           this.dgvList.ReadOnly = true;
           this.dgvList.ReturnColumnFirst = null;
           this.dgvList.ColumnRadif = "";
-          this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.SerchOff;
+          this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
           this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
           this.dgvList.Size = new System.Drawing.Size(916, 338);
           this.dgvList.TabIndex = 1;
@@ -213,7 +213,7 @@ namespace GeneralFRM.Forms
           this.clmnRadif.NameFieldInSetupBool = null;
           this.clmnRadif.NameFieldInSetupString = "";
           this.clmnRadif.ReadOnly = true;
-          this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+          this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
           this.clmnRadif.Width = 50;
           // 
           // clmnNameKarbar
@@ -239,7 +239,7 @@ namespace GeneralFRM.Forms
           this.clmnNameKarbar.NameFieldInSetupBool = null;
           this.clmnNameKarbar.NameFieldInSetupString = "";
           this.clmnNameKarbar.ReadOnly = true;
-          this.clmnNameKarbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+          this.clmnNameKarbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
           // 
           // clmnNamePc
           // 
@@ -262,7 +262,7 @@ namespace GeneralFRM.Forms
           this.clmnNamePc.NameFieldInSetupBool = null;
           this.clmnNamePc.NameFieldInSetupString = "";
           this.clmnNamePc.ReadOnly = true;
-          this.clmnNamePc.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+          this.clmnNamePc.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
           this.clmnNamePc.Width = 120;
           // 
           // clmnUserPc
@@ -286,7 +286,7 @@ namespace GeneralFRM.Forms
           this.clmnUserPc.NameFieldInSetupBool = null;
           this.clmnUserPc.NameFieldInSetupString = "";
           this.clmnUserPc.ReadOnly = true;
-          this.clmnUserPc.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+          this.clmnUserPc.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
           this.clmnUserPc.Width = 120;
           // 
           // clmnIp
@@ -310,7 +310,7 @@ namespace GeneralFRM.Forms
           this.clmnIp.NameFieldInSetupBool = null;
           this.clmnIp.NameFieldInSetupString = "";
           this.clmnIp.ReadOnly = true;
-          this.clmnIp.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+          this.clmnIp.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
           // 
           // clmnDateIn
           // 
@@ -333,7 +333,7 @@ namespace GeneralFRM.Forms
           this.clmnDateIn.NameFieldInSetupBool = null;
           this.clmnDateIn.NameFieldInSetupString = "";
           this.clmnDateIn.ReadOnly = true;
-          this.clmnDateIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+          this.clmnDateIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
           // 
           // clmnTimeIn
           // 
@@ -356,7 +356,7 @@ namespace GeneralFRM.Forms
           this.clmnTimeIn.NameFieldInSetupBool = null;
           this.clmnTimeIn.NameFieldInSetupString = "";
           this.clmnTimeIn.ReadOnly = true;
-          this.clmnTimeIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+          this.clmnTimeIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
           this.clmnTimeIn.Width = 80;
           // 
           // clmnDateOut
@@ -380,7 +380,7 @@ namespace GeneralFRM.Forms
           this.clmnDateOut.NameFieldInSetupBool = null;
           this.clmnDateOut.NameFieldInSetupString = "";
           this.clmnDateOut.ReadOnly = true;
-          this.clmnDateOut.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+          this.clmnDateOut.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
           // 
           // clmnTimeOut
           // 
@@ -403,7 +403,7 @@ namespace GeneralFRM.Forms
           this.clmnTimeOut.NameFieldInSetupBool = null;
           this.clmnTimeOut.NameFieldInSetupString = "";
           this.clmnTimeOut.ReadOnly = true;
-          this.clmnTimeOut.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+          this.clmnTimeOut.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
           this.clmnTimeOut.Width = 80;
           // 
           // frmUserLogShowList

@@ -405,7 +405,7 @@ namespace GeneralFRM.Forms
             // 
             this.txtNumForm.AllowDrop = true;
             this.txtNumForm.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumForm.DataType = GeneralFRM.FennotroControl.TextType.Int;
+            this.txtNumForm.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumForm.HistoryString = null;
             this.txtNumForm.Location = new System.Drawing.Point(433, 6);
             this.txtNumForm.MaxNumber = new decimal(new int[] {

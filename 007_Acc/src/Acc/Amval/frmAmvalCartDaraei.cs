@@ -754,7 +754,7 @@ namespace Acc.Amval
 			this.txtNameCartGaranti.AllowDrop = true;
 			this.txtNameCartGaranti.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtNameCartGaranti.DataType = GeneralFRM.FennotroControl.TextType.String;
+			this.txtNameCartGaranti.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtNameCartGaranti.HistoryString = null;
 			this.txtNameCartGaranti.HistoryType = CL.General.HistoyType.None;
 			this.txtNameCartGaranti.InsertVirgol = false;
@@ -804,7 +804,7 @@ namespace Acc.Amval
 			// 
 			this.txtCodeCartGaranti.AllowDrop = true;
 			this.txtCodeCartGaranti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtCodeCartGaranti.DataType = GeneralFRM.FennotroControl.TextType.String;
+			this.txtCodeCartGaranti.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtCodeCartGaranti.HistoryString = null;
 			this.txtCodeCartGaranti.HistoryType = CL.General.HistoyType.None;
 			this.txtCodeCartGaranti.InsertVirgol = false;
@@ -926,7 +926,7 @@ namespace Acc.Amval
 			// 
 			this.txtMablagArz.AllowDrop = true;
 			this.txtMablagArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtMablagArz.DataType = GeneralFRM.FennotroControl.TextType.DoubleInt;
+			this.txtMablagArz.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagArz.Enabled = false;
 			this.txtMablagArz.HistoryString = null;
 			this.txtMablagArz.HistoryType = CL.General.HistoyType.None;
@@ -1014,7 +1014,7 @@ namespace Acc.Amval
 			// 
 			this.txtMablagGimatTamamShodeEbtedaieDore.AllowDrop = true;
 			this.txtMablagGimatTamamShodeEbtedaieDore.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtMablagGimatTamamShodeEbtedaieDore.DataType = GeneralFRM.FennotroControl.TextType.DoubleInt;
+			this.txtMablagGimatTamamShodeEbtedaieDore.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagGimatTamamShodeEbtedaieDore.HistoryString = null;
 			this.txtMablagGimatTamamShodeEbtedaieDore.HistoryType = CL.General.HistoyType.None;
 			this.txtMablagGimatTamamShodeEbtedaieDore.InsertVirgol = true;
@@ -1037,7 +1037,7 @@ namespace Acc.Amval
 			// 
 			this.txtMablagKharid.AllowDrop = true;
 			this.txtMablagKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtMablagKharid.DataType = GeneralFRM.FennotroControl.TextType.DoubleInt;
+			this.txtMablagKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagKharid.HistoryString = null;
 			this.txtMablagKharid.HistoryType = CL.General.HistoyType.None;
 			this.txtMablagKharid.InsertVirgol = true;
@@ -1060,7 +1060,7 @@ namespace Acc.Amval
 			// 
 			this.txtNumPelak.AllowDrop = true;
 			this.txtNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtNumPelak.DataType = GeneralFRM.FennotroControl.TextType.String;
+			this.txtNumPelak.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtNumPelak.HistoryString = null;
 			this.txtNumPelak.HistoryType = CL.General.HistoyType.None;
 			this.txtNumPelak.InsertVirgol = false;
@@ -1083,7 +1083,7 @@ namespace Acc.Amval
 			// 
 			this.txtMablagEstehlakGhabl.AllowDrop = true;
 			this.txtMablagEstehlakGhabl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtMablagEstehlakGhabl.DataType = GeneralFRM.FennotroControl.TextType.DoubleInt;
+			this.txtMablagEstehlakGhabl.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagEstehlakGhabl.HistoryString = null;
 			this.txtMablagEstehlakGhabl.HistoryType = CL.General.HistoyType.None;
 			this.txtMablagEstehlakGhabl.InsertVirgol = true;
@@ -1133,7 +1133,7 @@ namespace Acc.Amval
 			// 
 			this.txtNerkhMohasebe.AllowDrop = true;
 			this.txtNerkhMohasebe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtNerkhMohasebe.DataType = GeneralFRM.FennotroControl.TextType.String;
+			this.txtNerkhMohasebe.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtNerkhMohasebe.HistoryString = null;
 			this.txtNerkhMohasebe.HistoryType = CL.General.HistoyType.None;
 			this.txtNerkhMohasebe.InsertVirgol = false;
@@ -1459,7 +1459,7 @@ namespace Acc.Amval
 			// 
 			this.txtNumSanadDasti.AllowDrop = true;
 			this.txtNumSanadDasti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtNumSanadDasti.DataType = GeneralFRM.FennotroControl.TextType.String;
+			this.txtNumSanadDasti.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtNumSanadDasti.HistoryString = null;
 			this.txtNumSanadDasti.HistoryType = CL.General.HistoyType.None;
 			this.txtNumSanadDasti.InsertVirgol = false;
@@ -1517,7 +1517,7 @@ namespace Acc.Amval
 			this.txtNameMoshtariDasti.AllowDrop = true;
 			this.txtNameMoshtariDasti.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtNameMoshtariDasti.DataType = GeneralFRM.FennotroControl.TextType.String;
+			this.txtNameMoshtariDasti.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtNameMoshtariDasti.HistoryString = null;
 			this.txtNameMoshtariDasti.HistoryType = CL.General.HistoyType.None;
 			this.txtNameMoshtariDasti.InsertVirgol = false;
@@ -1581,7 +1581,7 @@ namespace Acc.Amval
 			// 
 			this.txtNumFaktorDasti.AllowDrop = true;
 			this.txtNumFaktorDasti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtNumFaktorDasti.DataType = GeneralFRM.FennotroControl.TextType.String;
+			this.txtNumFaktorDasti.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtNumFaktorDasti.HistoryString = null;
 			this.txtNumFaktorDasti.HistoryType = CL.General.HistoyType.None;
 			this.txtNumFaktorDasti.InsertVirgol = false;
@@ -1759,7 +1759,7 @@ namespace Acc.Amval
 			// 
 			this.txtNumBargeResidAnbarDasti.AllowDrop = true;
 			this.txtNumBargeResidAnbarDasti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtNumBargeResidAnbarDasti.DataType = GeneralFRM.FennotroControl.TextType.String;
+			this.txtNumBargeResidAnbarDasti.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtNumBargeResidAnbarDasti.HistoryString = null;
 			this.txtNumBargeResidAnbarDasti.HistoryType = CL.General.HistoyType.None;
 			this.txtNumBargeResidAnbarDasti.InsertVirgol = false;
@@ -1810,7 +1810,7 @@ namespace Acc.Amval
 			// 
 			this.txtNumBargeHavaleAnbarDasti.AllowDrop = true;
 			this.txtNumBargeHavaleAnbarDasti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtNumBargeHavaleAnbarDasti.DataType = GeneralFRM.FennotroControl.TextType.String;
+			this.txtNumBargeHavaleAnbarDasti.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtNumBargeHavaleAnbarDasti.HistoryString = null;
 			this.txtNumBargeHavaleAnbarDasti.HistoryType = CL.General.HistoyType.None;
 			this.txtNumBargeHavaleAnbarDasti.InsertVirgol = false;

@@ -173,7 +173,7 @@ namespace Acc.Amval
             this.dgvAmval3.OnCellFormatingClearZeroNumber = false;
             this.dgvAmval3.ReturnColumnFirst = null;
             this.dgvAmval3.ColumnRadif = "";
-            this.dgvAmval3.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Filter;
+            this.dgvAmval3.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle15.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle15.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -213,7 +213,7 @@ namespace Acc.Amval
             this.gridViewTextBoxColumnAmin3.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin3.NameFieldInSetupString = "";
             this.gridViewTextBoxColumnAmin3.ReadOnly = true;
-            this.gridViewTextBoxColumnAmin3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+            this.gridViewTextBoxColumnAmin3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.gridViewTextBoxColumnAmin3.FormatColumnCynevo = "";
             // 
             // gridViewTextBoxColumnAmin2
@@ -237,7 +237,7 @@ namespace Acc.Amval
             this.gridViewTextBoxColumnAmin2.NameField = "";
             this.gridViewTextBoxColumnAmin2.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin2.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnAmin2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+            this.gridViewTextBoxColumnAmin2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.gridViewTextBoxColumnAmin2.FormatColumnCynevo = "";
             // 
             // grpAmval1
@@ -288,7 +288,7 @@ namespace Acc.Amval
             this.dgvAmval1.OnCellFormatingClearZeroNumber = false;
             this.dgvAmval1.ReturnColumnFirst = null;
             this.dgvAmval1.ColumnRadif = "";
-            this.dgvAmval1.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Filter;
+            this.dgvAmval1.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle18.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle18.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -328,7 +328,7 @@ namespace Acc.Amval
             this.clmnNumPelak.NameFieldInSetupBool = null;
             this.clmnNumPelak.NameFieldInSetupString = "";
             this.clmnNumPelak.ReadOnly = true;
-            this.clmnNumPelak.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+            this.clmnNumPelak.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNumPelak.FormatColumnCynevo = "";
             // 
             // clmnNameDaraei
@@ -352,7 +352,7 @@ namespace Acc.Amval
             this.clmnNameDaraei.NameField = "";
             this.clmnNameDaraei.NameFieldInSetupBool = null;
             this.clmnNameDaraei.NameFieldInSetupString = "";
-            this.clmnNameDaraei.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+            this.clmnNameDaraei.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNameDaraei.FormatColumnCynevo = "";
             // 
             // grpAmval2
@@ -403,7 +403,7 @@ namespace Acc.Amval
             this.dgvAmval2.OnCellFormatingClearZeroNumber = false;
             this.dgvAmval2.ReturnColumnFirst = null;
             this.dgvAmval2.ColumnRadif = "";
-            this.dgvAmval2.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Filter;
+            this.dgvAmval2.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle21.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle21.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle21.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -443,7 +443,7 @@ namespace Acc.Amval
             this.gridViewTextBoxColumnAmin6.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin6.NameFieldInSetupString = "";
             this.gridViewTextBoxColumnAmin6.ReadOnly = true;
-            this.gridViewTextBoxColumnAmin6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+            this.gridViewTextBoxColumnAmin6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.gridViewTextBoxColumnAmin6.FormatColumnCynevo = "";
             // 
             // gridViewTextBoxColumnAmin5
@@ -467,7 +467,7 @@ namespace Acc.Amval
             this.gridViewTextBoxColumnAmin5.NameField = "";
             this.gridViewTextBoxColumnAmin5.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin5.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnAmin5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+            this.gridViewTextBoxColumnAmin5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.gridViewTextBoxColumnAmin5.FormatColumnCynevo = "";
             // 
             // groupBoxAmin4
@@ -516,7 +516,7 @@ namespace Acc.Amval
             this.dgvAmval4.OnCellFormatingClearZeroNumber = false;
             this.dgvAmval4.ReturnColumnFirst = null;
             this.dgvAmval4.ColumnRadif = "";
-            this.dgvAmval4.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Filter;
+            this.dgvAmval4.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle24.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle24.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle24.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -556,7 +556,7 @@ namespace Acc.Amval
             this.gridViewTextBoxColumnAmin9.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin9.NameFieldInSetupString = "";
             this.gridViewTextBoxColumnAmin9.ReadOnly = true;
-            this.gridViewTextBoxColumnAmin9.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+            this.gridViewTextBoxColumnAmin9.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.gridViewTextBoxColumnAmin9.FormatColumnCynevo = "";
             // 
             // grpAmval5
@@ -605,7 +605,7 @@ namespace Acc.Amval
             this.dgvAmval5.OnCellFormatingClearZeroNumber = false;
             this.dgvAmval5.ReturnColumnFirst = null;
             this.dgvAmval5.ColumnRadif = "";
-            this.dgvAmval5.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Filter;
+            this.dgvAmval5.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle27.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle27.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle27.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -645,7 +645,7 @@ namespace Acc.Amval
             this.gridViewTextBoxColumnAmin1.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin1.NameFieldInSetupString = "";
             this.gridViewTextBoxColumnAmin1.ReadOnly = true;
-            this.gridViewTextBoxColumnAmin1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+            this.gridViewTextBoxColumnAmin1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.gridViewTextBoxColumnAmin1.FormatColumnCynevo = "";
             // 
             // grpAmval6
@@ -694,7 +694,7 @@ namespace Acc.Amval
             this.dgvAmval6.OnCellFormatingClearZeroNumber = false;
             this.dgvAmval6.ReturnColumnFirst = null;
             this.dgvAmval6.ColumnRadif = "";
-            this.dgvAmval6.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Filter;
+            this.dgvAmval6.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle30.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle30.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle30.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -734,7 +734,7 @@ namespace Acc.Amval
             this.gridViewTextBoxColumnAmin4.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin4.NameFieldInSetupString = "";
             this.gridViewTextBoxColumnAmin4.ReadOnly = true;
-            this.gridViewTextBoxColumnAmin4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Filter;
+            this.gridViewTextBoxColumnAmin4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.gridViewTextBoxColumnAmin4.FormatColumnCynevo = "";
             // 
             // tableLayoutPanel2
@@ -866,7 +866,7 @@ namespace Acc.Amval
             // 
             this.txtPelak.AllowDrop = true;
             this.txtPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtPelak.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtPelak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPelak.HistoryString = null;
             this.txtPelak.HistoryType = CL.General.HistoyType.None;
             this.txtPelak.InsertVirgol = false;

@@ -152,7 +152,7 @@ namespace Acc.Amval
             this.dgvAmvalList.ReadOnly = true;
             this.dgvAmvalList.ReturnColumnFirst = null;
             this.dgvAmvalList.ColumnRadif = "";
-            this.dgvAmvalList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvAmvalList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvAmvalList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvAmvalList.Size = new System.Drawing.Size(937, 261);
             this.dgvAmvalList.TabIndex = 1;
@@ -179,7 +179,7 @@ namespace Acc.Amval
             this.clmnDateStateChange.NameFieldInSetupBool = null;
             this.clmnDateStateChange.NameFieldInSetupString = "";
             this.clmnDateStateChange.ReadOnly = true;
-            this.clmnDateStateChange.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDateStateChange.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharh
             // 
@@ -202,7 +202,7 @@ namespace Acc.Amval
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.ReadOnly = true;
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSharh.Width = 150;
             // 
             // clmnMablagStateChange
@@ -228,7 +228,7 @@ namespace Acc.Amval
             this.clmnMablagStateChange.NameFieldInSetupBool = null;
             this.clmnMablagStateChange.NameFieldInSetupString = "";
             this.clmnMablagStateChange.ReadOnly = true;
-            this.clmnMablagStateChange.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagStateChange.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagStateChange.Width = 120;
             // 
             // clmnGimatTamamShode
@@ -254,7 +254,7 @@ namespace Acc.Amval
             this.clmnGimatTamamShode.NameFieldInSetupBool = null;
             this.clmnGimatTamamShode.NameFieldInSetupString = "";
             this.clmnGimatTamamShode.ReadOnly = true;
-            this.clmnGimatTamamShode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnGimatTamamShode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRaveshMohasebe
             // 
@@ -277,7 +277,7 @@ namespace Acc.Amval
             this.clmnRaveshMohasebe.NameFieldInSetupBool = null;
             this.clmnRaveshMohasebe.NameFieldInSetupString = "";
             this.clmnRaveshMohasebe.ReadOnly = true;
-            this.clmnRaveshMohasebe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnRaveshMohasebe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRaveshMohasebe.Width = 80;
             // 
             // clmnNerkhMohasebe
@@ -301,7 +301,7 @@ namespace Acc.Amval
             this.clmnNerkhMohasebe.NameFieldInSetupBool = null;
             this.clmnNerkhMohasebe.NameFieldInSetupString = "";
             this.clmnNerkhMohasebe.ReadOnly = true;
-            this.clmnNerkhMohasebe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNerkhMohasebe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNerkhMohasebe.Width = 60;
             // 
             // clmnMablagEstehlakAnbashte
@@ -328,7 +328,7 @@ namespace Acc.Amval
             this.clmnMablagEstehlakAnbashte.NameFieldInSetupString = "";
             this.clmnMablagEstehlakAnbashte.ReadOnly = true;
             this.clmnMablagEstehlakAnbashte.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnMablagEstehlakAnbashte.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagEstehlakAnbashte.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagEstehlakAnbashte.Width = 120;
             // 
             // clmnMablagEstehlakTeiDore
@@ -354,7 +354,7 @@ namespace Acc.Amval
             this.clmnMablagEstehlakTeiDore.NameFieldInSetupBool = null;
             this.clmnMablagEstehlakTeiDore.NameFieldInSetupString = "";
             this.clmnMablagEstehlakTeiDore.ReadOnly = true;
-            this.clmnMablagEstehlakTeiDore.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagEstehlakTeiDore.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagArzeshDaftari
             // 
@@ -379,7 +379,7 @@ namespace Acc.Amval
             this.clmnMablagArzeshDaftari.NameFieldInSetupBool = null;
             this.clmnMablagArzeshDaftari.NameFieldInSetupString = "";
             this.clmnMablagArzeshDaftari.ReadOnly = true;
-            this.clmnMablagArzeshDaftari.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagArzeshDaftari.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagArzeshDaftari.Width = 120;
             // 
             // clmnTozihat
@@ -404,7 +404,7 @@ namespace Acc.Amval
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
             this.clmnTozihat.ReadOnly = true;
-            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // grpData
             // 
@@ -550,7 +550,7 @@ namespace Acc.Amval
             // 
             this.txtMablagEstehlakGhabl.AllowDrop = true;
             this.txtMablagEstehlakGhabl.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtMablagEstehlakGhabl.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagEstehlakGhabl.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagEstehlakGhabl.HistoryString = null;
             this.txtMablagEstehlakGhabl.HistoryType = CL.General.HistoyType.Save;
             this.txtMablagEstehlakGhabl.InsertVirgol = true;
@@ -684,7 +684,7 @@ namespace Acc.Amval
             // 
             this.txtNumPelak.AllowDrop = true;
             this.txtNumPelak.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelak.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtNumPelak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumPelak.HistoryString = null;
             this.txtNumPelak.HistoryType = CL.General.HistoyType.Save;
             this.txtNumPelak.InsertVirgol = false;
@@ -709,7 +709,7 @@ namespace Acc.Amval
             // 
             this.txtNerkhMohasebe.AllowDrop = true;
             this.txtNerkhMohasebe.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNerkhMohasebe.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtNerkhMohasebe.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNerkhMohasebe.HistoryString = null;
             this.txtNerkhMohasebe.HistoryType = CL.General.HistoyType.Save;
             this.txtNerkhMohasebe.InsertVirgol = false;

@@ -254,7 +254,7 @@ namespace Acc.Amval
             // 
             this.txtMablagEstehlakGhabl.AllowDrop = true;
             this.txtMablagEstehlakGhabl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagEstehlakGhabl.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagEstehlakGhabl.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagEstehlakGhabl.HistoryString = null;
             this.txtMablagEstehlakGhabl.HistoryType = CL.General.HistoyType.None;
             this.txtMablagEstehlakGhabl.InsertVirgol = false;
@@ -369,7 +369,7 @@ namespace Acc.Amval
             // 
             this.txtNumPelak.AllowDrop = true;
             this.txtNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumPelak.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtNumPelak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumPelak.HistoryString = null;
             this.txtNumPelak.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelak.InsertVirgol = false;
@@ -394,7 +394,7 @@ namespace Acc.Amval
             // 
             this.txtNerkhMohasebe.AllowDrop = true;
             this.txtNerkhMohasebe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNerkhMohasebe.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtNerkhMohasebe.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNerkhMohasebe.HistoryString = null;
             this.txtNerkhMohasebe.HistoryType = CL.General.HistoyType.None;
             this.txtNerkhMohasebe.InsertVirgol = false;
@@ -595,7 +595,7 @@ namespace Acc.Amval
             // 
             this.txtNerkhMohasebeChange.AllowDrop = true;
             this.txtNerkhMohasebeChange.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNerkhMohasebeChange.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtNerkhMohasebeChange.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNerkhMohasebeChange.HistoryString = null;
             this.txtNerkhMohasebeChange.HistoryType = CL.General.HistoyType.None;
             this.txtNerkhMohasebeChange.InsertVirgol = false;
@@ -652,7 +652,7 @@ namespace Acc.Amval
             // 
             this.txtTozihat.AllowDrop = true;
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat.HistoryString = null;
             this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.InsertVirgol = false;

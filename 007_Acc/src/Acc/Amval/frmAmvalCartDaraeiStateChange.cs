@@ -657,7 +657,7 @@ namespace Acc.Amval
             // 
             this.txtMablagGimatTamamShodeEbtedaieDore.AllowDrop = true;
             this.txtMablagGimatTamamShodeEbtedaieDore.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagGimatTamamShodeEbtedaieDore.DataType = GeneralFRM.FennotroControl.TextType.IntengerVirgol;
+            this.txtMablagGimatTamamShodeEbtedaieDore.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagGimatTamamShodeEbtedaieDore.HistoryString = null;
             this.txtMablagGimatTamamShodeEbtedaieDore.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGimatTamamShodeEbtedaieDore.InsertVirgol = true;
@@ -695,7 +695,7 @@ namespace Acc.Amval
             // 
             this.txtMablagKharid.AllowDrop = true;
             this.txtMablagKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKharid.DataType = GeneralFRM.FennotroControl.TextType.IntengerVirgol;
+            this.txtMablagKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagKharid.HistoryString = null;
             this.txtMablagKharid.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKharid.InsertVirgol = true;
@@ -733,7 +733,7 @@ namespace Acc.Amval
             // 
             this.txtMablagEstehlakGhabl.AllowDrop = true;
             this.txtMablagEstehlakGhabl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagEstehlakGhabl.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtMablagEstehlakGhabl.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagEstehlakGhabl.HistoryString = null;
             this.txtMablagEstehlakGhabl.HistoryType = CL.General.HistoyType.None;
             this.txtMablagEstehlakGhabl.InsertVirgol = true;
@@ -848,7 +848,7 @@ namespace Acc.Amval
             // 
             this.txtNumPelak.AllowDrop = true;
             this.txtNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumPelak.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNumPelak.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumPelak.HistoryString = null;
             this.txtNumPelak.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelak.InsertVirgol = false;
@@ -873,7 +873,7 @@ namespace Acc.Amval
             // 
             this.txtNerkhMohasebe.AllowDrop = true;
             this.txtNerkhMohasebe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNerkhMohasebe.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNerkhMohasebe.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNerkhMohasebe.HistoryString = null;
             this.txtNerkhMohasebe.HistoryType = CL.General.HistoyType.None;
             this.txtNerkhMohasebe.InsertVirgol = false;
@@ -1079,7 +1079,7 @@ namespace Acc.Amval
             // 
             this.txtTozihat.AllowDrop = true;
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTozihat.HistoryString = "TozihatAmvalCartDaraeiState";
             this.txtTozihat.HistoryType = CL.General.HistoyType.CheckNumber;
             this.txtTozihat.InsertVirgol = false;
@@ -1129,7 +1129,7 @@ namespace Acc.Amval
             // 
             this.txtMablagChange.AllowDrop = true;
             this.txtMablagChange.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagChange.DataType = GeneralFRM.FennotroControl.TextType.IntengerVirgol;
+            this.txtMablagChange.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagChange.HistoryString = "MablagAmvalCartDaraeiState";
             this.txtMablagChange.HistoryType = CL.General.HistoyType.CheckNumber;
             this.txtMablagChange.InsertVirgol = true;

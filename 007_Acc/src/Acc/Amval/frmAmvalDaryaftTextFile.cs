@@ -1415,7 +1415,7 @@ namespace Acc.Amval
             this.GridViewTextFile.OnCellFormatingClearZeroNumber = false;
             this.GridViewTextFile.ReturnColumnFirst = null;
             this.GridViewTextFile.ColumnRadif = "";
-            this.GridViewTextFile.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.GridViewTextFile.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridViewTextFile.Size = new System.Drawing.Size(295, 301);
             this.GridViewTextFile.TabIndex = 51;
             this.GridViewTextFile.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.GridViewTextFile_RowsAdded);

@@ -236,7 +236,7 @@ namespace Acc.Amval
             // 
             this.txtMablagGimatTamamShodeEbtedaieDore.AllowDrop = true;
             this.txtMablagGimatTamamShodeEbtedaieDore.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagGimatTamamShodeEbtedaieDore.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtMablagGimatTamamShodeEbtedaieDore.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagGimatTamamShodeEbtedaieDore.HistoryString = null;
             this.txtMablagGimatTamamShodeEbtedaieDore.Location = new System.Drawing.Point(216, 157);
             this.txtMablagGimatTamamShodeEbtedaieDore.MaxLength = 3;
@@ -368,7 +368,7 @@ namespace Acc.Amval
             // 
             this.txtNameForoshande.AllowDrop = true;
             this.txtNameForoshande.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameForoshande.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNameForoshande.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNameForoshande.HistoryString = null;
             this.txtNameForoshande.Location = new System.Drawing.Point(216, 180);
             this.txtNameForoshande.MaxLength = 3;
@@ -432,7 +432,7 @@ namespace Acc.Amval
             // 
             this.txtMablagKharid.AllowDrop = true;
             this.txtMablagKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKharid.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtMablagKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagKharid.HistoryString = null;
             this.txtMablagKharid.Location = new System.Drawing.Point(216, 134);
             this.txtMablagKharid.MaxLength = 3;
@@ -496,7 +496,7 @@ namespace Acc.Amval
             // 
             this.txtMablagEstehlak.AllowDrop = true;
             this.txtMablagEstehlak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagEstehlak.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtMablagEstehlak.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagEstehlak.HistoryString = null;
             this.txtMablagEstehlak.Location = new System.Drawing.Point(216, 111);
             this.txtMablagEstehlak.MaxLength = 3;
@@ -526,7 +526,7 @@ namespace Acc.Amval
             // 
             this.txtMoshakhasat3.AllowDrop = true;
             this.txtMoshakhasat3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMoshakhasat3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtMoshakhasat3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMoshakhasat3.HistoryString = null;
             this.txtMoshakhasat3.Location = new System.Drawing.Point(216, 88);
             this.txtMoshakhasat3.MaxLength = 3;
@@ -556,7 +556,7 @@ namespace Acc.Amval
             // 
             this.txtMoshakhasat2.AllowDrop = true;
             this.txtMoshakhasat2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMoshakhasat2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtMoshakhasat2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMoshakhasat2.HistoryString = null;
             this.txtMoshakhasat2.Location = new System.Drawing.Point(216, 65);
             this.txtMoshakhasat2.MaxLength = 3;
@@ -586,7 +586,7 @@ namespace Acc.Amval
             // 
             this.txtMoshakhasat1.AllowDrop = true;
             this.txtMoshakhasat1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMoshakhasat1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtMoshakhasat1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMoshakhasat1.HistoryString = null;
             this.txtMoshakhasat1.Location = new System.Drawing.Point(216, 42);
             this.txtMoshakhasat1.MaxLength = 3;
@@ -616,7 +616,7 @@ namespace Acc.Amval
             // 
             this.txtMahalEsteghrar.AllowDrop = true;
             this.txtMahalEsteghrar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMahalEsteghrar.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtMahalEsteghrar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMahalEsteghrar.HistoryString = null;
             this.txtMahalEsteghrar.Location = new System.Drawing.Point(216, 19);
             this.txtMahalEsteghrar.MaxLength = 3;
@@ -646,7 +646,7 @@ namespace Acc.Amval
             // 
             this.txtNameGroh8.AllowDrop = true;
             this.txtNameGroh8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameGroh8.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNameGroh8.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNameGroh8.HistoryString = null;
             this.txtNameGroh8.Location = new System.Drawing.Point(385, 180);
             this.txtNameGroh8.MaxLength = 3;
@@ -676,7 +676,7 @@ namespace Acc.Amval
             // 
             this.txtNameGroh7.AllowDrop = true;
             this.txtNameGroh7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameGroh7.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNameGroh7.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNameGroh7.HistoryString = null;
             this.txtNameGroh7.Location = new System.Drawing.Point(385, 157);
             this.txtNameGroh7.MaxLength = 3;
@@ -706,7 +706,7 @@ namespace Acc.Amval
             // 
             this.txtNameGroh6.AllowDrop = true;
             this.txtNameGroh6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameGroh6.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNameGroh6.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNameGroh6.HistoryString = null;
             this.txtNameGroh6.Location = new System.Drawing.Point(385, 134);
             this.txtNameGroh6.MaxLength = 3;
@@ -736,7 +736,7 @@ namespace Acc.Amval
             // 
             this.txtNameGroh5.AllowDrop = true;
             this.txtNameGroh5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameGroh5.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNameGroh5.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNameGroh5.HistoryString = null;
             this.txtNameGroh5.Location = new System.Drawing.Point(385, 111);
             this.txtNameGroh5.MaxLength = 3;
@@ -766,7 +766,7 @@ namespace Acc.Amval
             // 
             this.txtNameMarkaz3.AllowDrop = true;
             this.txtNameMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameMarkaz3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNameMarkaz3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNameMarkaz3.HistoryString = null;
             this.txtNameMarkaz3.Location = new System.Drawing.Point(385, 88);
             this.txtNameMarkaz3.MaxLength = 3;
@@ -796,7 +796,7 @@ namespace Acc.Amval
             // 
             this.txtNameMarkaz2.AllowDrop = true;
             this.txtNameMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameMarkaz2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNameMarkaz2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNameMarkaz2.HistoryString = null;
             this.txtNameMarkaz2.Location = new System.Drawing.Point(385, 65);
             this.txtNameMarkaz2.MaxLength = 3;
@@ -826,7 +826,7 @@ namespace Acc.Amval
             // 
             this.txtNameMarkaz1.AllowDrop = true;
             this.txtNameMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameMarkaz1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNameMarkaz1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNameMarkaz1.HistoryString = null;
             this.txtNameMarkaz1.Location = new System.Drawing.Point(385, 42);
             this.txtNameMarkaz1.MaxLength = 3;
@@ -890,7 +890,7 @@ namespace Acc.Amval
             // 
             this.txtNameHesab.AllowDrop = true;
             this.txtNameHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameHesab.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNameHesab.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNameHesab.HistoryString = null;
             this.txtNameHesab.Location = new System.Drawing.Point(385, 19);
             this.txtNameHesab.MaxLength = 3;
@@ -920,7 +920,7 @@ namespace Acc.Amval
             // 
             this.txtNumPelak.AllowDrop = true;
             this.txtNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumPelak.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNumPelak.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumPelak.HistoryString = null;
             this.txtNumPelak.Location = new System.Drawing.Point(542, 111);
             this.txtNumPelak.MaxLength = 3;
@@ -950,7 +950,7 @@ namespace Acc.Amval
             // 
             this.txtKalaName.AllowDrop = true;
             this.txtKalaName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKalaName.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKalaName.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKalaName.HistoryString = null;
             this.txtKalaName.Location = new System.Drawing.Point(542, 88);
             this.txtKalaName.MaxLength = 3;
@@ -980,7 +980,7 @@ namespace Acc.Amval
             // 
             this.txtGrohDaraei.AllowDrop = true;
             this.txtGrohDaraei.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtGrohDaraei.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtGrohDaraei.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtGrohDaraei.HistoryString = null;
             this.txtGrohDaraei.Location = new System.Drawing.Point(542, 65);
             this.txtGrohDaraei.MaxLength = 3;
@@ -999,7 +999,7 @@ namespace Acc.Amval
             // 
             this.txtNumCart.AllowDrop = true;
             this.txtNumCart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumCart.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNumCart.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumCart.HistoryString = null;
             this.txtNumCart.Location = new System.Drawing.Point(542, 19);
             this.txtNumCart.MaxLength = 3;
@@ -1199,7 +1199,7 @@ namespace Acc.Amval
             // 
             this.txtIncreaseMarkaz3ShowColumnType.AllowDrop = true;
             this.txtIncreaseMarkaz3ShowColumnType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtIncreaseMarkaz3ShowColumnType.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtIncreaseMarkaz3ShowColumnType.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtIncreaseMarkaz3ShowColumnType.HistoryString = null;
             this.txtIncreaseMarkaz3ShowColumnType.Location = new System.Drawing.Point(85, 114);
             this.txtIncreaseMarkaz3ShowColumnType.MaxLength = 3;
@@ -1218,7 +1218,7 @@ namespace Acc.Amval
             // 
             this.txtIncreaseMarkaz2ShowColumnType.AllowDrop = true;
             this.txtIncreaseMarkaz2ShowColumnType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtIncreaseMarkaz2ShowColumnType.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtIncreaseMarkaz2ShowColumnType.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtIncreaseMarkaz2ShowColumnType.HistoryString = null;
             this.txtIncreaseMarkaz2ShowColumnType.Location = new System.Drawing.Point(85, 87);
             this.txtIncreaseMarkaz2ShowColumnType.MaxLength = 3;
@@ -1237,7 +1237,7 @@ namespace Acc.Amval
             // 
             this.txtIncreaseMarkaz1ShowColumnType.AllowDrop = true;
             this.txtIncreaseMarkaz1ShowColumnType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtIncreaseMarkaz1ShowColumnType.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtIncreaseMarkaz1ShowColumnType.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtIncreaseMarkaz1ShowColumnType.HistoryString = null;
             this.txtIncreaseMarkaz1ShowColumnType.Location = new System.Drawing.Point(85, 60);
             this.txtIncreaseMarkaz1ShowColumnType.MaxLength = 3;
@@ -1256,7 +1256,7 @@ namespace Acc.Amval
             // 
             this.txtIncreaseHesabShowColumnType.AllowDrop = true;
             this.txtIncreaseHesabShowColumnType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtIncreaseHesabShowColumnType.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtIncreaseHesabShowColumnType.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtIncreaseHesabShowColumnType.HistoryString = null;
             this.txtIncreaseHesabShowColumnType.Location = new System.Drawing.Point(85, 33);
             this.txtIncreaseHesabShowColumnType.MaxLength = 3;
@@ -1465,7 +1465,7 @@ namespace Acc.Amval
             // 
             this.txtDecreaseMarkaz3ShowColumnType.AllowDrop = true;
             this.txtDecreaseMarkaz3ShowColumnType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDecreaseMarkaz3ShowColumnType.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtDecreaseMarkaz3ShowColumnType.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDecreaseMarkaz3ShowColumnType.HistoryString = null;
             this.txtDecreaseMarkaz3ShowColumnType.Location = new System.Drawing.Point(89, 115);
             this.txtDecreaseMarkaz3ShowColumnType.MaxLength = 3;
@@ -1484,7 +1484,7 @@ namespace Acc.Amval
             // 
             this.txtDecreaseMarkaz2ShowColumnType.AllowDrop = true;
             this.txtDecreaseMarkaz2ShowColumnType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDecreaseMarkaz2ShowColumnType.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtDecreaseMarkaz2ShowColumnType.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDecreaseMarkaz2ShowColumnType.HistoryString = null;
             this.txtDecreaseMarkaz2ShowColumnType.Location = new System.Drawing.Point(89, 87);
             this.txtDecreaseMarkaz2ShowColumnType.MaxLength = 3;
@@ -1503,7 +1503,7 @@ namespace Acc.Amval
             // 
             this.txtDecreaseMarkaz1ShowColumnType.AllowDrop = true;
             this.txtDecreaseMarkaz1ShowColumnType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDecreaseMarkaz1ShowColumnType.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtDecreaseMarkaz1ShowColumnType.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDecreaseMarkaz1ShowColumnType.HistoryString = null;
             this.txtDecreaseMarkaz1ShowColumnType.Location = new System.Drawing.Point(89, 60);
             this.txtDecreaseMarkaz1ShowColumnType.MaxLength = 3;
@@ -1522,7 +1522,7 @@ namespace Acc.Amval
             // 
             this.txtDecreaseHesabShowColumnType.AllowDrop = true;
             this.txtDecreaseHesabShowColumnType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDecreaseHesabShowColumnType.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtDecreaseHesabShowColumnType.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDecreaseHesabShowColumnType.HistoryString = null;
             this.txtDecreaseHesabShowColumnType.Location = new System.Drawing.Point(89, 34);
             this.txtDecreaseHesabShowColumnType.MaxLength = 3;

@@ -158,7 +158,7 @@ namespace Acc.Anbar
             // 
             this.txtZarib.AllowDrop = true;
             this.txtZarib.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtZarib.DataType = GeneralFRM.FennotroControl.TextType.Int;
+            this.txtZarib.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtZarib.HistoryString = null;
             this.txtZarib.Location = new System.Drawing.Point(337, 66);
             this.txtZarib.MaxNumber = new decimal(new int[] {

@@ -179,7 +179,7 @@ namespace Acc.Anbar {
             // 
             this.txtMasir.AllowDrop = true;
             this.txtMasir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMasir.DataType = global::GeneralFRM.FennotroControl.TextType.General;
+            this.txtMasir.DataType = global::GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasir.HistoryString = "MasirErsalBOMAnbar";
             this.txtMasir.HistoryType = CL.General.HistoyType.AllowByMe;
             this.txtMasir.InsertVirgol = false;

@@ -83,7 +83,7 @@ namespace Acc.Anbar
             // 
             this.txtStartNum.AllowDrop = true;
             this.txtStartNum.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtStartNum.DataType = GeneralFRM.FennotroControl.TextType.ALL;
+            this.txtStartNum.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtStartNum.HistoryString = null;
             this.txtStartNum.HistoryType = CL.General.HistoyType.NoSave;
             this.txtStartNum.InsertVirgol = false;

@@ -194,7 +194,7 @@ namespace Acc.Anbar
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(819, 273);
             this.dgvList.StandardTab = true;
@@ -220,7 +220,7 @@ namespace Acc.Anbar
             this.clmnKala.NameField = "";
             this.clmnKala.NameFieldInSetupBool = null;
             this.clmnKala.NameFieldInSetupString = "";
-            this.clmnKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharh
             // 
@@ -243,7 +243,7 @@ namespace Acc.Anbar
             this.clmnSharh.NameField = "";
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
@@ -265,7 +265,7 @@ namespace Acc.Anbar
             this.clmnTedad1.NameField = "";
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
-            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad2
             // 
@@ -287,7 +287,7 @@ namespace Acc.Anbar
             this.clmnTedad2.NameField = "";
             this.clmnTedad2.NameFieldInSetupBool = null;
             this.clmnTedad2.NameFieldInSetupString = "";
-            this.clmnTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad3
             // 
@@ -309,7 +309,7 @@ namespace Acc.Anbar
             this.clmnTedad3.NameField = "";
             this.clmnTedad3.NameFieldInSetupBool = null;
             this.clmnTedad3.NameFieldInSetupString = "";
-            this.clmnTedad3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTedad3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGimat
             // 
@@ -331,7 +331,7 @@ namespace Acc.Anbar
             this.clmnGimat.NameField = "";
             this.clmnGimat.NameFieldInSetupBool = null;
             this.clmnGimat.NameFieldInSetupString = "";
-            this.clmnGimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnGimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablag
             // 
@@ -353,7 +353,7 @@ namespace Acc.Anbar
             this.clmnMablag.NameField = "";
             this.clmnMablag.NameFieldInSetupBool = null;
             this.clmnMablag.NameFieldInSetupString = "";
-            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // txtTedad1
             // 

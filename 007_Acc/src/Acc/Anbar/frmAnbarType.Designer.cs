@@ -641,7 +641,7 @@ namespace Acc.Anbar
             // 
             this.txtCodeAnbarType.AllowDrop = true;
             this.txtCodeAnbarType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeAnbarType.DataType = GeneralFRM.FennotroControl.TextType.OnlyNumber;
+            this.txtCodeAnbarType.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeAnbarType.HistoryString = null;
             this.txtCodeAnbarType.Location = new System.Drawing.Point(761, 15);
             this.txtCodeAnbarType.MaxLength = 20;

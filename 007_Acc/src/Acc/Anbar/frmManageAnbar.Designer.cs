@@ -247,7 +247,7 @@ namespace Acc.Anbar
             // 
             this.txtHeadFilter1NameWidth.AllowDrop = true;
             this.txtHeadFilter1NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadFilter1NameWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtHeadFilter1NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadFilter1NameWidth.HistoryString = "ColumnsWith";
             this.txtHeadFilter1NameWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtHeadFilter1NameWidth.Location = new System.Drawing.Point(143, 120);
@@ -358,7 +358,7 @@ namespace Acc.Anbar
             // 
             this.txtAnbarHeadParametr5NameWidth.AllowDrop = true;
             this.txtAnbarHeadParametr5NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAnbarHeadParametr5NameWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtAnbarHeadParametr5NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAnbarHeadParametr5NameWidth.HistoryString = "ColumnsWith";
             this.txtAnbarHeadParametr5NameWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtAnbarHeadParametr5NameWidth.Location = new System.Drawing.Point(6, 120);
@@ -390,7 +390,7 @@ namespace Acc.Anbar
             // 
             this.txtAnbarHeadParametr4NameWidth.AllowDrop = true;
             this.txtAnbarHeadParametr4NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAnbarHeadParametr4NameWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtAnbarHeadParametr4NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAnbarHeadParametr4NameWidth.HistoryString = "ColumnsWith";
             this.txtAnbarHeadParametr4NameWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtAnbarHeadParametr4NameWidth.Location = new System.Drawing.Point(6, 96);
@@ -422,7 +422,7 @@ namespace Acc.Anbar
             // 
             this.txtAnbarHeadParametr3NameWidth.AllowDrop = true;
             this.txtAnbarHeadParametr3NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAnbarHeadParametr3NameWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtAnbarHeadParametr3NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAnbarHeadParametr3NameWidth.HistoryString = "ColumnsWith";
             this.txtAnbarHeadParametr3NameWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtAnbarHeadParametr3NameWidth.Location = new System.Drawing.Point(6, 72);
@@ -454,7 +454,7 @@ namespace Acc.Anbar
             // 
             this.txtAnbarHeadParametr2NameWidth.AllowDrop = true;
             this.txtAnbarHeadParametr2NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAnbarHeadParametr2NameWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtAnbarHeadParametr2NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAnbarHeadParametr2NameWidth.HistoryString = "ColumnsWith";
             this.txtAnbarHeadParametr2NameWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtAnbarHeadParametr2NameWidth.Location = new System.Drawing.Point(6, 49);
@@ -486,7 +486,7 @@ namespace Acc.Anbar
             // 
             this.txtAnbarHeadParametr1NameWidth.AllowDrop = true;
             this.txtAnbarHeadParametr1NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAnbarHeadParametr1NameWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtAnbarHeadParametr1NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAnbarHeadParametr1NameWidth.HistoryString = "ColumnsWith";
             this.txtAnbarHeadParametr1NameWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtAnbarHeadParametr1NameWidth.Location = new System.Drawing.Point(6, 24);
@@ -552,7 +552,7 @@ namespace Acc.Anbar
             // 
             this.txtHeadAnbarNameWidth.AllowDrop = true;
             this.txtHeadAnbarNameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadAnbarNameWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtHeadAnbarNameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadAnbarNameWidth.HistoryString = "ColumnsWith";
             this.txtHeadAnbarNameWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtHeadAnbarNameWidth.Location = new System.Drawing.Point(394, 72);
@@ -583,7 +583,7 @@ namespace Acc.Anbar
             // 
             this.txtHeadAnbarMoghabelNameWidth.AllowDrop = true;
             this.txtHeadAnbarMoghabelNameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadAnbarMoghabelNameWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtHeadAnbarMoghabelNameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadAnbarMoghabelNameWidth.HistoryString = "ColumnsWith";
             this.txtHeadAnbarMoghabelNameWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtHeadAnbarMoghabelNameWidth.Location = new System.Drawing.Point(394, 96);
@@ -614,7 +614,7 @@ namespace Acc.Anbar
             // 
             this.txtHeadTedad3Width.AllowDrop = true;
             this.txtHeadTedad3Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadTedad3Width.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtHeadTedad3Width.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadTedad3Width.HistoryString = "ColumnsWith";
             this.txtHeadTedad3Width.HistoryType = CL.General.HistoyType.Int;
             this.txtHeadTedad3Width.Location = new System.Drawing.Point(505, 62);
@@ -675,7 +675,7 @@ namespace Acc.Anbar
             // 
             this.txtHeadGroh8NameWidth.AllowDrop = true;
             this.txtHeadGroh8NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadGroh8NameWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtHeadGroh8NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh8NameWidth.HistoryString = "ColumnsWith";
             this.txtHeadGroh8NameWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtHeadGroh8NameWidth.Location = new System.Drawing.Point(143, 96);
@@ -706,7 +706,7 @@ namespace Acc.Anbar
             // 
             this.txtHeadGroh7NameWidth.AllowDrop = true;
             this.txtHeadGroh7NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadGroh7NameWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtHeadGroh7NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh7NameWidth.HistoryString = "ColumnsWith";
             this.txtHeadGroh7NameWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtHeadGroh7NameWidth.Location = new System.Drawing.Point(143, 72);
@@ -737,7 +737,7 @@ namespace Acc.Anbar
             // 
             this.txtHeadGroh6NameWidth.AllowDrop = true;
             this.txtHeadGroh6NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadGroh6NameWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtHeadGroh6NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh6NameWidth.HistoryString = "ColumnsWith";
             this.txtHeadGroh6NameWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtHeadGroh6NameWidth.Location = new System.Drawing.Point(143, 49);
@@ -768,7 +768,7 @@ namespace Acc.Anbar
             // 
             this.txtHeadGroh5NameWidth.AllowDrop = true;
             this.txtHeadGroh5NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadGroh5NameWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtHeadGroh5NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh5NameWidth.HistoryString = "ColumnsWith";
             this.txtHeadGroh5NameWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtHeadGroh5NameWidth.Location = new System.Drawing.Point(143, 28);
@@ -799,7 +799,7 @@ namespace Acc.Anbar
             // 
             this.txtHeadGroh4NameWidth.AllowDrop = true;
             this.txtHeadGroh4NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadGroh4NameWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtHeadGroh4NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh4NameWidth.HistoryString = "ColumnsWith";
             this.txtHeadGroh4NameWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtHeadGroh4NameWidth.Location = new System.Drawing.Point(269, 96);
@@ -830,7 +830,7 @@ namespace Acc.Anbar
             // 
             this.txtHeadGroh3NameWidth.AllowDrop = true;
             this.txtHeadGroh3NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadGroh3NameWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtHeadGroh3NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh3NameWidth.HistoryString = "ColumnsWith";
             this.txtHeadGroh3NameWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtHeadGroh3NameWidth.Location = new System.Drawing.Point(269, 72);
@@ -861,7 +861,7 @@ namespace Acc.Anbar
             // 
             this.txtHeadGroh2NameWidth.AllowDrop = true;
             this.txtHeadGroh2NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadGroh2NameWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtHeadGroh2NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh2NameWidth.HistoryString = "ColumnsWith";
             this.txtHeadGroh2NameWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtHeadGroh2NameWidth.Location = new System.Drawing.Point(269, 49);
@@ -892,7 +892,7 @@ namespace Acc.Anbar
             // 
             this.txtHeadGroh1NameWidth.AllowDrop = true;
             this.txtHeadGroh1NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadGroh1NameWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtHeadGroh1NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh1NameWidth.HistoryString = "ColumnsWith";
             this.txtHeadGroh1NameWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtHeadGroh1NameWidth.Location = new System.Drawing.Point(269, 28);
@@ -923,7 +923,7 @@ namespace Acc.Anbar
             // 
             this.txtHeadKarbarWidth.AllowDrop = true;
             this.txtHeadKarbarWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadKarbarWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtHeadKarbarWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadKarbarWidth.HistoryString = "ColumnsWith";
             this.txtHeadKarbarWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtHeadKarbarWidth.Location = new System.Drawing.Point(394, 49);
@@ -954,7 +954,7 @@ namespace Acc.Anbar
             // 
             this.txtHeadFormTypeWidth.AllowDrop = true;
             this.txtHeadFormTypeWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadFormTypeWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtHeadFormTypeWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadFormTypeWidth.HistoryString = "ColumnsWith";
             this.txtHeadFormTypeWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtHeadFormTypeWidth.Location = new System.Drawing.Point(394, 28);
@@ -985,7 +985,7 @@ namespace Acc.Anbar
             // 
             this.txtHeadMablagMandeWidth.AllowDrop = true;
             this.txtHeadMablagMandeWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadMablagMandeWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtHeadMablagMandeWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadMablagMandeWidth.HistoryString = "ColumnsWith";
             this.txtHeadMablagMandeWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtHeadMablagMandeWidth.Location = new System.Drawing.Point(505, 108);
@@ -1016,7 +1016,7 @@ namespace Acc.Anbar
             // 
             this.txtHeadMablagAghlamWidth.AllowDrop = true;
             this.txtHeadMablagAghlamWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadMablagAghlamWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtHeadMablagAghlamWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadMablagAghlamWidth.HistoryString = "ColumnsWith";
             this.txtHeadMablagAghlamWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtHeadMablagAghlamWidth.Location = new System.Drawing.Point(505, 85);
@@ -1047,7 +1047,7 @@ namespace Acc.Anbar
             // 
             this.txtHeadTedad2Width.AllowDrop = true;
             this.txtHeadTedad2Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadTedad2Width.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtHeadTedad2Width.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadTedad2Width.HistoryString = "ColumnsWith";
             this.txtHeadTedad2Width.HistoryType = CL.General.HistoyType.Int;
             this.txtHeadTedad2Width.Location = new System.Drawing.Point(505, 39);
@@ -1078,7 +1078,7 @@ namespace Acc.Anbar
             // 
             this.txtHeadTedad1Width.AllowDrop = true;
             this.txtHeadTedad1Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadTedad1Width.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtHeadTedad1Width.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadTedad1Width.HistoryString = "ColumnsWith";
             this.txtHeadTedad1Width.HistoryType = CL.General.HistoyType.Int;
             this.txtHeadTedad1Width.Location = new System.Drawing.Point(505, 16);
@@ -1361,7 +1361,7 @@ namespace Acc.Anbar
             // 
             this.txtArtMablagAvarezWidth.AllowDrop = true;
             this.txtArtMablagAvarezWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtMablagAvarezWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtArtMablagAvarezWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMablagAvarezWidth.HistoryString = "ColumnsWith";
             this.txtArtMablagAvarezWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtArtMablagAvarezWidth.Location = new System.Drawing.Point(46, 128);
@@ -1392,7 +1392,7 @@ namespace Acc.Anbar
             // 
             this.txtArtMablagTakhfifWidth.AllowDrop = true;
             this.txtArtMablagTakhfifWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtMablagTakhfifWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtArtMablagTakhfifWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMablagTakhfifWidth.HistoryString = "ColumnsWith";
             this.txtArtMablagTakhfifWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtArtMablagTakhfifWidth.Location = new System.Drawing.Point(46, 82);
@@ -1423,7 +1423,7 @@ namespace Acc.Anbar
             // 
             this.txtArtMablagMandeWidth.AllowDrop = true;
             this.txtArtMablagMandeWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtMablagMandeWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtArtMablagMandeWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMablagMandeWidth.HistoryString = "ColumnsWith";
             this.txtArtMablagMandeWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtArtMablagMandeWidth.Location = new System.Drawing.Point(46, 151);
@@ -1454,7 +1454,7 @@ namespace Acc.Anbar
             // 
             this.txtArtDarsadAvarezWidth.AllowDrop = true;
             this.txtArtDarsadAvarezWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtDarsadAvarezWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtArtDarsadAvarezWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtDarsadAvarezWidth.HistoryString = "ColumnsWith";
             this.txtArtDarsadAvarezWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtArtDarsadAvarezWidth.Location = new System.Drawing.Point(46, 105);
@@ -1485,7 +1485,7 @@ namespace Acc.Anbar
             // 
             this.txtArtDarsadTakhfifWidth.AllowDrop = true;
             this.txtArtDarsadTakhfifWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtDarsadTakhfifWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtArtDarsadTakhfifWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtDarsadTakhfifWidth.HistoryString = "ColumnsWith";
             this.txtArtDarsadTakhfifWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtArtDarsadTakhfifWidth.Location = new System.Drawing.Point(46, 60);
@@ -1516,7 +1516,7 @@ namespace Acc.Anbar
             // 
             this.txtArtTedad3Width.AllowDrop = true;
             this.txtArtTedad3Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtTedad3Width.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtArtTedad3Width.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtTedad3Width.HistoryString = "ColumnsWith";
             this.txtArtTedad3Width.HistoryType = CL.General.HistoyType.Int;
             this.txtArtTedad3Width.Location = new System.Drawing.Point(183, 155);
@@ -1547,7 +1547,7 @@ namespace Acc.Anbar
             // 
             this.txtArtSizeKalaWidth.AllowDrop = true;
             this.txtArtSizeKalaWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtSizeKalaWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtArtSizeKalaWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtSizeKalaWidth.HistoryString = "ColumnsWith";
             this.txtArtSizeKalaWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtArtSizeKalaWidth.Location = new System.Drawing.Point(183, 86);
@@ -1578,7 +1578,7 @@ namespace Acc.Anbar
             // 
             this.txtArtNumCabinetKalaWidth.AllowDrop = true;
             this.txtArtNumCabinetKalaWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtNumCabinetKalaWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtArtNumCabinetKalaWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtNumCabinetKalaWidth.HistoryString = "ColumnsWith";
             this.txtArtNumCabinetKalaWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtArtNumCabinetKalaWidth.Location = new System.Drawing.Point(183, 64);
@@ -1609,7 +1609,7 @@ namespace Acc.Anbar
             // 
             this.txtArtNumKalaWidth.AllowDrop = true;
             this.txtArtNumKalaWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtNumKalaWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtArtNumKalaWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtNumKalaWidth.HistoryString = "ColumnsWith";
             this.txtArtNumKalaWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtArtNumKalaWidth.Location = new System.Drawing.Point(183, 41);
@@ -1640,7 +1640,7 @@ namespace Acc.Anbar
             // 
             this.txtArtMablagWidth.AllowDrop = true;
             this.txtArtMablagWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtMablagWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtArtMablagWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMablagWidth.HistoryString = "ColumnsWith";
             this.txtArtMablagWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtArtMablagWidth.Location = new System.Drawing.Point(46, 38);
@@ -1671,7 +1671,7 @@ namespace Acc.Anbar
             // 
             this.txtArtGimatWidth.AllowDrop = true;
             this.txtArtGimatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtGimatWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtArtGimatWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtGimatWidth.HistoryString = "ColumnsWith";
             this.txtArtGimatWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtArtGimatWidth.Location = new System.Drawing.Point(46, 15);
@@ -1702,7 +1702,7 @@ namespace Acc.Anbar
             // 
             this.txtArtTedad2Width.AllowDrop = true;
             this.txtArtTedad2Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtTedad2Width.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtArtTedad2Width.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtTedad2Width.HistoryString = "ColumnsWith";
             this.txtArtTedad2Width.HistoryType = CL.General.HistoyType.Int;
             this.txtArtTedad2Width.Location = new System.Drawing.Point(183, 132);
@@ -1733,7 +1733,7 @@ namespace Acc.Anbar
             // 
             this.txtArtTedad1Width.AllowDrop = true;
             this.txtArtTedad1Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtTedad1Width.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtArtTedad1Width.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtTedad1Width.HistoryString = "ColumnsWith";
             this.txtArtTedad1Width.HistoryType = CL.General.HistoyType.Int;
             this.txtArtTedad1Width.Location = new System.Drawing.Point(183, 109);
@@ -1764,7 +1764,7 @@ namespace Acc.Anbar
             // 
             this.txtArtRadifWidth.AllowDrop = true;
             this.txtArtRadifWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtRadifWidth.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtArtRadifWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtRadifWidth.HistoryString = "ColumnsWith";
             this.txtArtRadifWidth.HistoryType = CL.General.HistoyType.Int;
             this.txtArtRadifWidth.Location = new System.Drawing.Point(183, 19);
@@ -1837,7 +1837,7 @@ namespace Acc.Anbar
             // 
             this.txtCountAsharVahed3.AllowDrop = true;
             this.txtCountAsharVahed3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCountAsharVahed3.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtCountAsharVahed3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountAsharVahed3.HistoryString = "ColumnsWith";
             this.txtCountAsharVahed3.HistoryType = CL.General.HistoyType.Int;
             this.txtCountAsharVahed3.Location = new System.Drawing.Point(107, 145);
@@ -1868,7 +1868,7 @@ namespace Acc.Anbar
             // 
             this.txtCountAsharVahed2.AllowDrop = true;
             this.txtCountAsharVahed2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCountAsharVahed2.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtCountAsharVahed2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountAsharVahed2.HistoryString = "ColumnsWith";
             this.txtCountAsharVahed2.HistoryType = CL.General.HistoyType.Int;
             this.txtCountAsharVahed2.Location = new System.Drawing.Point(107, 119);
@@ -1899,7 +1899,7 @@ namespace Acc.Anbar
             // 
             this.txtCountAsharVahed1.AllowDrop = true;
             this.txtCountAsharVahed1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCountAsharVahed1.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtCountAsharVahed1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountAsharVahed1.HistoryString = "ColumnsWith";
             this.txtCountAsharVahed1.HistoryType = CL.General.HistoyType.Int;
             this.txtCountAsharVahed1.Location = new System.Drawing.Point(107, 93);
@@ -1930,7 +1930,7 @@ namespace Acc.Anbar
             // 
             this.txtCountAsharGimat.AllowDrop = true;
             this.txtCountAsharGimat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCountAsharGimat.DataType = GeneralFRM.FennotroControl.TextType.General;
+            this.txtCountAsharGimat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountAsharGimat.HistoryString = "ColumnsWith";
             this.txtCountAsharGimat.HistoryType = CL.General.HistoyType.Int;
             this.txtCountAsharGimat.Location = new System.Drawing.Point(107, 67);

@@ -130,7 +130,7 @@ namespace Acc.Cash
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.چپ;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle5.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -186,7 +186,7 @@ namespace Acc.Cash
             this.clmnNum.NameField = "";
             this.clmnNum.NameFieldInSetupBool = null;
             this.clmnNum.NameFieldInSetupString = "";
-            this.clmnNum.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.برابر;
+            this.clmnNum.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnNum.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
@@ -208,7 +208,7 @@ namespace Acc.Cash
             this.clmnDate.NameField = "";
             this.clmnDate.NameFieldInSetupBool = null;
             this.clmnDate.NameFieldInSetupString = "";
-            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.برابر;
+            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnDate.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
@@ -230,7 +230,7 @@ namespace Acc.Cash
             this.clmnMablag.NameField = "";
             this.clmnMablag.NameFieldInSetupBool = null;
             this.clmnMablag.NameFieldInSetupString = "";
-            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.برابر;
+            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablag.Width = 120;
@@ -256,7 +256,7 @@ namespace Acc.Cash
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
             this.clmnTozihat.ReadOnly = true;
-            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.برابر;
+            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnTozihat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTozihat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 

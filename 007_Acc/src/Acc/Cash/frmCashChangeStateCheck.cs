@@ -921,7 +921,7 @@ namespace Acc.Cash
             base.SuspendLayout();
             this.txtNumSanad.AllowDrop = true;
             this.txtNumSanad.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtNumSanad.DataType = TextType.String;
+            this.txtNumSanad.DataType = TextType.Text;
             this.txtNumSanad.HistoryString = null;
             this.txtNumSanad.HistoryType = HistoyType.None;
             this.txtNumSanad.InsertVirgol = false;
@@ -980,7 +980,7 @@ namespace Acc.Cash
             this.lblDateSanad.Text = "تاریخ چک/فیش :";
             this.txtMablagSanad.AllowDrop = true;
             this.txtMablagSanad.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtMablagSanad.DataType = TextType.String;
+            this.txtMablagSanad.DataType = TextType.Text;
             this.txtMablagSanad.HistoryString = null;
             this.txtMablagSanad.HistoryType = HistoyType.None;
             this.txtMablagSanad.InsertVirgol = true;
@@ -1100,7 +1100,7 @@ namespace Acc.Cash
             this.grpInForm.TabStop = false;
             this.txtShobe.AllowDrop = true;
             this.txtShobe.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtShobe.DataType = TextType.String;
+            this.txtShobe.DataType = TextType.Text;
             this.txtShobe.HistoryString = null;
             this.txtShobe.HistoryType = HistoyType.None;
             this.txtShobe.InsertVirgol = false;
@@ -1180,7 +1180,7 @@ namespace Acc.Cash
             this.tpgForm.Text = "اطلاعات فرم";
             this.txtNum3Head.AllowDrop = true;
             this.txtNum3Head.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtNum3Head.DataType = TextType.String;
+            this.txtNum3Head.DataType = TextType.Text;
             this.txtNum3Head.HistoryString = null;
             this.txtNum3Head.HistoryType = HistoyType.None;
             this.txtNum3Head.InsertVirgol = false;
@@ -1211,7 +1211,7 @@ namespace Acc.Cash
             this.lblNum3Head.Text = "شماره 3 :";
             this.txtNum2Head.AllowDrop = true;
             this.txtNum2Head.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtNum2Head.DataType = TextType.String;
+            this.txtNum2Head.DataType = TextType.Text;
             this.txtNum2Head.HistoryString = null;
             this.txtNum2Head.HistoryType = HistoyType.None;
             this.txtNum2Head.InsertVirgol = false;
@@ -1242,7 +1242,7 @@ namespace Acc.Cash
             this.lblNum2Head.Text = "شماره 2 :";
             this.txtTozihatHead.AllowDrop = true;
             this.txtTozihatHead.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtTozihatHead.DataType = TextType.String;
+            this.txtTozihatHead.DataType = TextType.Text;
             this.txtTozihatHead.HistoryString = null;
             this.txtTozihatHead.HistoryType = HistoyType.None;
             this.txtTozihatHead.InsertVirgol = false;
@@ -1270,7 +1270,7 @@ namespace Acc.Cash
             this.label4.Text = "توضیحات :";
             this.txtSharhHead.AllowDrop = true;
             this.txtSharhHead.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtSharhHead.DataType = TextType.String;
+            this.txtSharhHead.DataType = TextType.Text;
             this.txtSharhHead.HistoryString = null;
             this.txtSharhHead.HistoryType = HistoyType.None;
             this.txtSharhHead.InsertVirgol = false;
@@ -1343,7 +1343,7 @@ namespace Acc.Cash
             this.CodeHaGroh2Head.TabIndex = 0x10;
             this.txtNum1Head.AllowDrop = true;
             this.txtNum1Head.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtNum1Head.DataType = TextType.String;
+            this.txtNum1Head.DataType = TextType.Text;
             this.txtNum1Head.HistoryString = null;
             this.txtNum1Head.HistoryType = HistoyType.None;
             this.txtNum1Head.InsertVirgol = false;

@@ -211,7 +211,7 @@ namespace Acc.Cash
             // 
             this.txtNumSanad.AllowDrop = true;
             this.txtNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumSanad.DataType = GeneralFRM.FennotroControl.TextType.NumberString;
+            this.txtNumSanad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumSanad.HistoryString = "NumCheq";
             this.txtNumSanad.HistoryType = CL.General.HistoyType.Local;
             this.txtNumSanad.InsertVirgol = false;
@@ -413,7 +413,7 @@ namespace Acc.Cash
             // 
             this.txtNumHavale.AllowDrop = true;
             this.txtNumHavale.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumHavale.DataType = GeneralFRM.FennotroControl.TextType.NumberString;
+            this.txtNumHavale.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumHavale.HistoryString = "NumCheq";
             this.txtNumHavale.HistoryType = CL.General.HistoyType.Local;
             this.txtNumHavale.InsertVirgol = false;

@@ -119,7 +119,7 @@ namespace Acc.Cash
             // 
             this.txtFileName.AllowDrop = true;
             this.txtFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFileName.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtFileName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileName.HistoryString = "DaryaftTextCashMasir";
             this.txtFileName.HistoryType = CL.General.HistoyType.Path;
             this.txtFileName.InsertVirgol = false;
@@ -177,7 +177,7 @@ namespace Acc.Cash
             // 
             this.txtDateFormatTextFile.AllowDrop = true;
             this.txtDateFormatTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDateFormatTextFile.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtDateFormatTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDateFormatTextFile.HistoryString = null;
             this.txtDateFormatTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtDateFormatTextFile.InsertVirgol = false;
@@ -248,7 +248,7 @@ namespace Acc.Cash
             this.GridViewTextFile.OnCellFormatingClearZeroNumber = false;
             this.GridViewTextFile.ReturnColumnFirst = null;
             this.GridViewTextFile.ColumnRadif = "";
-            this.GridViewTextFile.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.GridViewTextFile.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridViewTextFile.Size = new System.Drawing.Size(295, 301);
             this.GridViewTextFile.TabIndex = 51;
             this.GridViewTextFile.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.GridViewTextFile_RowsAdded);
@@ -338,7 +338,7 @@ namespace Acc.Cash
             // 
             this.txtSplitCountTextFile.AllowDrop = true;
             this.txtSplitCountTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSplitCountTextFile.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtSplitCountTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSplitCountTextFile.HistoryString = null;
             this.txtSplitCountTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtSplitCountTextFile.InsertVirgol = false;
@@ -378,7 +378,7 @@ namespace Acc.Cash
             // 
             this.txtSplitTextFile.AllowDrop = true;
             this.txtSplitTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSplitTextFile.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtSplitTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSplitTextFile.HistoryString = null;
             this.txtSplitTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtSplitTextFile.InsertVirgol = false;
@@ -418,7 +418,7 @@ namespace Acc.Cash
             // 
             this.txtTedadTextFile.AllowDrop = true;
             this.txtTedadTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedadTextFile.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtTedadTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedadTextFile.HistoryString = null;
             this.txtTedadTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtTedadTextFile.InsertVirgol = false;

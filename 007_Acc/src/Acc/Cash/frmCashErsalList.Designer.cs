@@ -187,7 +187,7 @@ namespace Acc.Cash
             // 
             this.txtMasir.AllowDrop = true;
             this.txtMasir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMasir.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMasir.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasir.HistoryString = "MasirErsalAnadAnbar";
             this.txtMasir.HistoryType = CL.General.HistoyType.Path;
             this.txtMasir.InsertVirgol = false;

@@ -72,7 +72,7 @@ namespace Acc.Cash
             this.dgvDaryaftani.ReadOnly = true;
             this.dgvDaryaftani.ReturnColumnFirst = null;
             this.dgvDaryaftani.ColumnRadif = "";
-            this.dgvDaryaftani.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvDaryaftani.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvDaryaftani.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDaryaftani.Size = new System.Drawing.Size(978, 379);
             this.dgvDaryaftani.StandardTab = true;

@@ -185,7 +185,7 @@ namespace Acc.Cash
             // 
             this.txtAzNum1.AllowDrop = true;
             this.txtAzNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzNum1.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtAzNum1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzNum1.HistoryString = "Num1Form";
             this.txtAzNum1.HistoryType = CL.General.HistoyType.Last;
             this.txtAzNum1.InsertVirgol = false;
@@ -226,7 +226,7 @@ namespace Acc.Cash
             // 
             this.txtTaNum1.AllowDrop = true;
             this.txtTaNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaNum1.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtTaNum1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaNum1.HistoryString = "Num1Form";
             this.txtTaNum1.HistoryType = CL.General.HistoyType.Last;
             this.txtTaNum1.InsertVirgol = false;

@@ -50,7 +50,7 @@ namespace Acc.Cash
             // 
             this.txtInsertHesabVaset2.AllowDrop = true;
             this.txtInsertHesabVaset2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertHesabVaset2.DataType = GeneralFRM.FennotroControl.TextType.IsCurrency;
+            this.txtInsertHesabVaset2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertHesabVaset2.HistoryString = null;
             this.txtInsertHesabVaset2.Location = new System.Drawing.Point(9, 16);
             this.txtInsertHesabVaset2.MaxNumber = new decimal(new int[] {
@@ -68,7 +68,7 @@ namespace Acc.Cash
             // 
             this.txtInsertMarkaz1Vaset2.AllowDrop = true;
             this.txtInsertMarkaz1Vaset2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertMarkaz1Vaset2.DataType = GeneralFRM.FennotroControl.TextType.IsCurrency;
+            this.txtInsertMarkaz1Vaset2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertMarkaz1Vaset2.HistoryString = null;
             this.txtInsertMarkaz1Vaset2.Location = new System.Drawing.Point(9, 69);
             this.txtInsertMarkaz1Vaset2.MaxNumber = new decimal(new int[] {
@@ -86,7 +86,7 @@ namespace Acc.Cash
             // 
             this.txtInsertMarkaz2Vaset2.AllowDrop = true;
             this.txtInsertMarkaz2Vaset2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertMarkaz2Vaset2.DataType = GeneralFRM.FennotroControl.TextType.IsCurrency;
+            this.txtInsertMarkaz2Vaset2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertMarkaz2Vaset2.HistoryString = null;
             this.txtInsertMarkaz2Vaset2.Location = new System.Drawing.Point(9, 90);
             this.txtInsertMarkaz2Vaset2.MaxNumber = new decimal(new int[] {
@@ -104,7 +104,7 @@ namespace Acc.Cash
             // 
             this.txtInsertMarkaz3Vaset2.AllowDrop = true;
             this.txtInsertMarkaz3Vaset2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertMarkaz3Vaset2.DataType = GeneralFRM.FennotroControl.TextType.IsCurrency;
+            this.txtInsertMarkaz3Vaset2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertMarkaz3Vaset2.HistoryString = null;
             this.txtInsertMarkaz3Vaset2.Location = new System.Drawing.Point(9, 111);
             this.txtInsertMarkaz3Vaset2.MaxNumber = new decimal(new int[] {
@@ -282,7 +282,7 @@ namespace Acc.Cash
             // 
             this.txtInsertHesabVaset1.AllowDrop = true;
             this.txtInsertHesabVaset1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertHesabVaset1.DataType = GeneralFRM.FennotroControl.TextType.IsCurrency;
+            this.txtInsertHesabVaset1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertHesabVaset1.HistoryString = null;
             this.txtInsertHesabVaset1.Location = new System.Drawing.Point(6, 16);
             this.txtInsertHesabVaset1.MaxNumber = new decimal(new int[] {
@@ -300,7 +300,7 @@ namespace Acc.Cash
             // 
             this.txtInsertMarkaz1Vaset1.AllowDrop = true;
             this.txtInsertMarkaz1Vaset1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertMarkaz1Vaset1.DataType = GeneralFRM.FennotroControl.TextType.IsCurrency;
+            this.txtInsertMarkaz1Vaset1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertMarkaz1Vaset1.HistoryString = null;
             this.txtInsertMarkaz1Vaset1.Location = new System.Drawing.Point(6, 69);
             this.txtInsertMarkaz1Vaset1.MaxNumber = new decimal(new int[] {
@@ -318,7 +318,7 @@ namespace Acc.Cash
             // 
             this.txtInsertMarkaz2Vaset1.AllowDrop = true;
             this.txtInsertMarkaz2Vaset1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertMarkaz2Vaset1.DataType = GeneralFRM.FennotroControl.TextType.IsCurrency;
+            this.txtInsertMarkaz2Vaset1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertMarkaz2Vaset1.HistoryString = null;
             this.txtInsertMarkaz2Vaset1.Location = new System.Drawing.Point(6, 90);
             this.txtInsertMarkaz2Vaset1.MaxNumber = new decimal(new int[] {
@@ -336,7 +336,7 @@ namespace Acc.Cash
             // 
             this.txtInsertMarkaz3Vaset1.AllowDrop = true;
             this.txtInsertMarkaz3Vaset1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertMarkaz3Vaset1.DataType = GeneralFRM.FennotroControl.TextType.IsCurrency;
+            this.txtInsertMarkaz3Vaset1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertMarkaz3Vaset1.HistoryString = null;
             this.txtInsertMarkaz3Vaset1.Location = new System.Drawing.Point(6, 111);
             this.txtInsertMarkaz3Vaset1.MaxNumber = new decimal(new int[] {
@@ -514,7 +514,7 @@ namespace Acc.Cash
             // 
             this.txtInsertHesabMabda.AllowDrop = true;
             this.txtInsertHesabMabda.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertHesabMabda.DataType = GeneralFRM.FennotroControl.TextType.IsCurrency;
+            this.txtInsertHesabMabda.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertHesabMabda.HistoryString = null;
             this.txtInsertHesabMabda.Location = new System.Drawing.Point(7, 16);
             this.txtInsertHesabMabda.MaxNumber = new decimal(new int[] {
@@ -532,7 +532,7 @@ namespace Acc.Cash
             // 
             this.txtInsertMarkaz1Mabda.AllowDrop = true;
             this.txtInsertMarkaz1Mabda.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertMarkaz1Mabda.DataType = GeneralFRM.FennotroControl.TextType.IsCurrency;
+            this.txtInsertMarkaz1Mabda.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertMarkaz1Mabda.HistoryString = null;
             this.txtInsertMarkaz1Mabda.Location = new System.Drawing.Point(7, 69);
             this.txtInsertMarkaz1Mabda.MaxNumber = new decimal(new int[] {
@@ -550,7 +550,7 @@ namespace Acc.Cash
             // 
             this.txtInsertMarkaz2Mabda.AllowDrop = true;
             this.txtInsertMarkaz2Mabda.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertMarkaz2Mabda.DataType = GeneralFRM.FennotroControl.TextType.IsCurrency;
+            this.txtInsertMarkaz2Mabda.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertMarkaz2Mabda.HistoryString = null;
             this.txtInsertMarkaz2Mabda.Location = new System.Drawing.Point(7, 90);
             this.txtInsertMarkaz2Mabda.MaxNumber = new decimal(new int[] {
@@ -568,7 +568,7 @@ namespace Acc.Cash
             // 
             this.txtInsertMarkaz3Mabda.AllowDrop = true;
             this.txtInsertMarkaz3Mabda.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertMarkaz3Mabda.DataType = GeneralFRM.FennotroControl.TextType.IsCurrency;
+            this.txtInsertMarkaz3Mabda.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertMarkaz3Mabda.HistoryString = null;
             this.txtInsertMarkaz3Mabda.Location = new System.Drawing.Point(7, 111);
             this.txtInsertMarkaz3Mabda.MaxNumber = new decimal(new int[] {

@@ -367,7 +367,7 @@ namespace Acc.Cash
             this.txtNameType.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
             this.txtNameType.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
             this.txtNameType.CaptionText = "";
-            this.txtNameType.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtNameType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameType.ForColor = System.Drawing.SystemColors.WindowText;
             this.txtNameType.HistoryString = "NameCashType";
             this.txtNameType.HistoryType = CL.General.HistoyType.JustWithKeyUp;
@@ -576,7 +576,7 @@ namespace Acc.Cash
             // 
             this.txtInsertHesabMagsad.AllowDrop = true;
             this.txtInsertHesabMagsad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertHesabMagsad.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtInsertHesabMagsad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertHesabMagsad.HistoryString = null;
             this.txtInsertHesabMagsad.Location = new System.Drawing.Point(6, 16);
             this.txtInsertHesabMagsad.MaxNumber = new decimal(new int[] {
@@ -594,7 +594,7 @@ namespace Acc.Cash
             // 
             this.txtInsertMarkaz1Magsad.AllowDrop = true;
             this.txtInsertMarkaz1Magsad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertMarkaz1Magsad.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtInsertMarkaz1Magsad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertMarkaz1Magsad.HistoryString = null;
             this.txtInsertMarkaz1Magsad.Location = new System.Drawing.Point(6, 69);
             this.txtInsertMarkaz1Magsad.MaxNumber = new decimal(new int[] {
@@ -612,7 +612,7 @@ namespace Acc.Cash
             // 
             this.txtInsertMarkaz2Magsad.AllowDrop = true;
             this.txtInsertMarkaz2Magsad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertMarkaz2Magsad.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtInsertMarkaz2Magsad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertMarkaz2Magsad.HistoryString = null;
             this.txtInsertMarkaz2Magsad.Location = new System.Drawing.Point(6, 90);
             this.txtInsertMarkaz2Magsad.MaxNumber = new decimal(new int[] {
@@ -630,7 +630,7 @@ namespace Acc.Cash
             // 
             this.txtInsertMarkaz3Magsad.AllowDrop = true;
             this.txtInsertMarkaz3Magsad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertMarkaz3Magsad.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtInsertMarkaz3Magsad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertMarkaz3Magsad.HistoryString = null;
             this.txtInsertMarkaz3Magsad.Location = new System.Drawing.Point(6, 111);
             this.txtInsertMarkaz3Magsad.MaxNumber = new decimal(new int[] {

@@ -12,7 +12,7 @@ namespace Acc.Cash
             DataGridViewCellStyle dataGridViewCellStyle26 = new DataGridViewCellStyle();
             lblAmountReceivedPos.TextAlign = ContentAlignment.MiddleRight;
             txtAmountReceivedPos.AllowDrop = true;
-            txtAmountReceivedPos.DataType = GeneralFRM.FennotroControl.TextType.Decimal;
+            txtAmountReceivedPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtAmountReceivedPos.HistoryString = null;
             txtAmountReceivedPos.InsertVirgol = true;
             txtAmountReceivedPos.Location = new System.Drawing.Point(168, 11);
@@ -28,7 +28,7 @@ namespace Acc.Cash
             txtAmountReceivedPos.TabIndex = 10;
             txtAmountReceivedPos.TextChanged += new System.EventHandler(this.txtAmountReceivedPos_TextChanged);
             txtAmountPaymentCash.AllowDrop = true;
-            txtAmountPaymentCash.DataType = GeneralFRM.FennotroControl.TextType.Decimal;
+            txtAmountPaymentCash.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtAmountPaymentCash.HistoryString = null;
             txtAmountPaymentCash.InsertVirgol = true;
             txtAmountPaymentCash.Location = new System.Drawing.Point(10, 36);
@@ -55,7 +55,7 @@ namespace Acc.Cash
             lblAmountPaymentCash.Text = "مبلغ اضافه دریافت شده :";
             lblAmountPaymentCash.TextAlign = ContentAlignment.MiddleRight;
             txtAmountReceivedCash.AllowDrop = true;
-            txtAmountReceivedCash.DataType = GeneralFRM.FennotroControl.TextType.Decimal;
+            txtAmountReceivedCash.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtAmountReceivedCash.HistoryString = null;
             txtAmountReceivedCash.InsertVirgol = true;
             txtAmountReceivedCash.Location = new System.Drawing.Point(10, 11);
@@ -157,7 +157,7 @@ namespace Acc.Cash
             lblTedadCash.Text = "تعداد :";
             txtTedadCash.AllowDrop = true;
             txtTedadCash.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-            txtTedadCash.DataType = GeneralFRM.FennotroControl.TextType.Decimal;
+            txtTedadCash.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtTedadCash.HistoryString = null;
             txtTedadCash.Location = new System.Drawing.Point(735, 11);
             txtTedadCash.MaxNumber = new decimal(new int[] {
@@ -185,7 +185,7 @@ namespace Acc.Cash
             lblBarCodeKalaCash.Text = "بارکد کالا :";
             txtBarCodeKalaCash.AllowDrop = true;
             txtBarCodeKalaCash.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-            txtBarCodeKalaCash.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtBarCodeKalaCash.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtBarCodeKalaCash.HistoryString = "BarCodeKalaInsert";
             txtBarCodeKalaCash.HistoryType = CL.General.HistoyType.StringList;
             txtBarCodeKalaCash.Location = new System.Drawing.Point(856, 11);

@@ -1491,7 +1491,7 @@ namespace Acc.Cash
             // 
             this.txtMablagMandehTa.AllowDrop = true;
             this.txtMablagMandehTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagMandehTa.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtMablagMandehTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagMandehTa.HistoryString = "NumCheq";
             this.txtMablagMandehTa.HistoryType = CL.General.HistoyType.Db;
             this.txtMablagMandehTa.InsertVirgol = true;
@@ -1511,7 +1511,7 @@ namespace Acc.Cash
             // 
             this.txtMablagMandehAz.AllowDrop = true;
             this.txtMablagMandehAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagMandehAz.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtMablagMandehAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagMandehAz.HistoryString = "NumCheq";
             this.txtMablagMandehAz.HistoryType = CL.General.HistoyType.Db;
             this.txtMablagMandehAz.InsertVirgol = true;

@@ -65,7 +65,7 @@ namespace Acc.Cash
             this.GridViewPrintSelect.ReadOnly = true;
             this.GridViewPrintSelect.ReturnColumnFirst = null;
             this.GridViewPrintSelect.ColumnRadif = "";
-            this.GridViewPrintSelect.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.NotDefinedHeader;
+            this.GridViewPrintSelect.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridViewPrintSelect.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.GridViewPrintSelect.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.GridViewPrintSelect.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -98,7 +98,7 @@ namespace Acc.Cash
             this.clmnNamePrintForm.NameFieldInSetupBool = null;
             this.clmnNamePrintForm.NameFieldInSetupString = "";
             this.clmnNamePrintForm.ReadOnly = true;
-            this.clmnNamePrintForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Start;
+            this.clmnNamePrintForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnNameFileForm
             // 
@@ -124,7 +124,7 @@ namespace Acc.Cash
             this.clmnNameFileForm.NameFieldInSetupBool = null;
             this.clmnNameFileForm.NameFieldInSetupString = "";
             this.clmnNameFileForm.ReadOnly = true;
-            this.clmnNameFileForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Start;
+            this.clmnNameFileForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             this.clmnNameFileForm.Width = 5;
             // 
             // grpPrintSelect

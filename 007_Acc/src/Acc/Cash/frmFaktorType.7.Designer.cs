@@ -95,7 +95,7 @@ namespace Acc.Cash
             // 
             this.txtTypeSefaresh.AllowDrop = true;
             this.txtTypeSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTypeSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtTypeSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTypeSefaresh.HistoryString = null;
             this.txtTypeSefaresh.Location = new System.Drawing.Point(677, 8);
             this.txtTypeSefaresh.MaxLength = 20;

@@ -331,7 +331,7 @@ namespace Acc.Cash
             this.txtNameType.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
             this.txtNameType.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
             this.txtNameType.CaptionText = "";
-            this.txtNameType.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtNameType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameType.ForColor = System.Drawing.SystemColors.WindowText;
             this.txtNameType.HistoryString = null;
             this.txtNameType.HistoryType = CL.General.HistoyType.Form;

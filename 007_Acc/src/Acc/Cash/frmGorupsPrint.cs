@@ -824,7 +824,7 @@ namespace Acc.Cash
             // 
             this.txtShahr.AllowDrop = true;
             this.txtShahr.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtShahr.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtShahr.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShahr.HistoryString = "Shahr";
             this.txtShahr.HistoryType = CL.General.HistoyType.Always;
             this.txtShahr.InsertVirgol = false;

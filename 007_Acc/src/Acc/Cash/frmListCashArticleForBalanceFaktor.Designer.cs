@@ -132,7 +132,7 @@ namespace Acc.Cash
             this.dgvFaktorListNotBalanced.OnCellFormatingClearZeroNumber = false;
             this.dgvFaktorListNotBalanced.ReturnColumnFirst = null;
             this.dgvFaktorListNotBalanced.ColumnRadif = "";
-            this.dgvFaktorListNotBalanced.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvFaktorListNotBalanced.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -173,7 +173,7 @@ namespace Acc.Cash
             this.clmnNum1NotBalanced.NameFieldInSetupBool = null;
             this.clmnNum1NotBalanced.NameFieldInSetupString = "";
             this.clmnNum1NotBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum1NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNum1NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum1NotBalanced.Width = 60;
             // 
             // clmnDateNotBalanced
@@ -198,7 +198,7 @@ namespace Acc.Cash
             this.clmnDateNotBalanced.NameFieldInSetupBool = null;
             this.clmnDateNotBalanced.NameFieldInSetupString = "";
             this.clmnDateNotBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDateNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDateNotBalanced.Width = 70;
             // 
             // clmnMablagCheqNotBalanced
@@ -222,7 +222,7 @@ namespace Acc.Cash
             this.clmnMablagCheqNotBalanced.NameField = "";
             this.clmnMablagCheqNotBalanced.NameFieldInSetupBool = null;
             this.clmnMablagCheqNotBalanced.NameFieldInSetupString = "";
-            this.clmnMablagCheqNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagCheqNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagTasvieShodeByBalanceNotBalance
             // 
@@ -244,7 +244,7 @@ namespace Acc.Cash
             this.clmnMablagTasvieShodeByBalanceNotBalance.NameField = "";
             this.clmnMablagTasvieShodeByBalanceNotBalance.NameFieldInSetupBool = null;
             this.clmnMablagTasvieShodeByBalanceNotBalance.NameFieldInSetupString = "";
-            this.clmnMablagTasvieShodeByBalanceNotBalance.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagTasvieShodeByBalanceNotBalance.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagMandeNotBalanced
             // 
@@ -267,7 +267,7 @@ namespace Acc.Cash
             this.clmnMablagMandeNotBalanced.NameField = "";
             this.clmnMablagMandeNotBalanced.NameFieldInSetupBool = null;
             this.clmnMablagMandeNotBalanced.NameFieldInSetupString = "";
-            this.clmnMablagMandeNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagMandeNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNumCheqNotBalanced
             // 
@@ -290,7 +290,7 @@ namespace Acc.Cash
             this.clmnNumCheqNotBalanced.NameField = "";
             this.clmnNumCheqNotBalanced.NameFieldInSetupBool = null;
             this.clmnNumCheqNotBalanced.NameFieldInSetupString = "";
-            this.clmnNumCheqNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNumCheqNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDateCheqNotBalanced
             // 
@@ -313,7 +313,7 @@ namespace Acc.Cash
             this.clmnDateCheqNotBalanced.NameField = "";
             this.clmnDateCheqNotBalanced.NameFieldInSetupBool = null;
             this.clmnDateCheqNotBalanced.NameFieldInSetupString = "";
-            this.clmnDateCheqNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDateCheqNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharhNotBalanced
             // 
@@ -339,7 +339,7 @@ namespace Acc.Cash
             this.clmnSharhNotBalanced.NameFieldInSetupBool = null;
             this.clmnSharhNotBalanced.NameFieldInSetupString = "";
             this.clmnSharhNotBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSharhNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSharhNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnBabatNotBalanced
             // 
@@ -362,7 +362,7 @@ namespace Acc.Cash
             this.clmnBabatNotBalanced.NameField = "";
             this.clmnBabatNotBalanced.NameFieldInSetupBool = null;
             this.clmnBabatNotBalanced.NameFieldInSetupString = "";
-            this.clmnBabatNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnBabatNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnBabatNotBalanced.Width = 60;
             // 
             // clmnNameMoshtariNotBalanced
@@ -385,7 +385,7 @@ namespace Acc.Cash
             this.clmnNameMoshtariNotBalanced.NameField = "";
             this.clmnNameMoshtariNotBalanced.NameFieldInSetupBool = null;
             this.clmnNameMoshtariNotBalanced.NameFieldInSetupString = "";
-            this.clmnNameMoshtariNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNameMoshtariNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNoeFormNotBalanced
             // 
@@ -408,7 +408,7 @@ namespace Acc.Cash
             this.clmnNoeFormNotBalanced.NameField = "";
             this.clmnNoeFormNotBalanced.NameFieldInSetupBool = null;
             this.clmnNoeFormNotBalanced.NameFieldInSetupString = "";
-            this.clmnNoeFormNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNoeFormNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // lblMablagMandeFaktor
             // 
@@ -493,7 +493,7 @@ namespace Acc.Cash
             this.dgvFaktorListBalanced.OnCellFormatingClearZeroNumber = false;
             this.dgvFaktorListBalanced.ReturnColumnFirst = null;
             this.dgvFaktorListBalanced.ColumnRadif = "";
-            this.dgvFaktorListBalanced.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvFaktorListBalanced.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle6.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -533,7 +533,7 @@ namespace Acc.Cash
             this.clmnNum1Balanced.NameFieldInSetupBool = null;
             this.clmnNum1Balanced.NameFieldInSetupString = "";
             this.clmnNum1Balanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum1Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNum1Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum1Balanced.Width = 60;
             // 
             // clmnDateBalanced
@@ -558,7 +558,7 @@ namespace Acc.Cash
             this.clmnDateBalanced.NameFieldInSetupBool = null;
             this.clmnDateBalanced.NameFieldInSetupString = "";
             this.clmnDateBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDateBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDateBalanced.Width = 70;
             // 
             // clmnMablagCheqBalanced
@@ -582,7 +582,7 @@ namespace Acc.Cash
             this.clmnMablagCheqBalanced.NameField = "";
             this.clmnMablagCheqBalanced.NameFieldInSetupBool = null;
             this.clmnMablagCheqBalanced.NameFieldInSetupString = "";
-            this.clmnMablagCheqBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagCheqBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagTasvieShodeByBalanceBalance
             // 
@@ -605,7 +605,7 @@ namespace Acc.Cash
             this.clmnMablagTasvieShodeByBalanceBalance.NameFieldInSetupBool = null;
             this.clmnMablagTasvieShodeByBalanceBalance.NameFieldInSetupString = "";
             this.clmnMablagTasvieShodeByBalanceBalance.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnMablagTasvieShodeByBalanceBalance.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagTasvieShodeByBalanceBalance.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagMandeBalanced
             // 
@@ -628,7 +628,7 @@ namespace Acc.Cash
             this.clmnMablagMandeBalanced.NameField = "";
             this.clmnMablagMandeBalanced.NameFieldInSetupBool = null;
             this.clmnMablagMandeBalanced.NameFieldInSetupString = "";
-            this.clmnMablagMandeBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagMandeBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNumCheqBalanced
             // 
@@ -651,7 +651,7 @@ namespace Acc.Cash
             this.clmnNumCheqBalanced.NameField = "";
             this.clmnNumCheqBalanced.NameFieldInSetupBool = null;
             this.clmnNumCheqBalanced.NameFieldInSetupString = "";
-            this.clmnNumCheqBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNumCheqBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDateCheqBalanced
             // 
@@ -674,7 +674,7 @@ namespace Acc.Cash
             this.clmnDateCheqBalanced.NameField = "";
             this.clmnDateCheqBalanced.NameFieldInSetupBool = null;
             this.clmnDateCheqBalanced.NameFieldInSetupString = "";
-            this.clmnDateCheqBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDateCheqBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharhBalanced
             // 
@@ -700,7 +700,7 @@ namespace Acc.Cash
             this.clmnSharhBalanced.NameFieldInSetupBool = null;
             this.clmnSharhBalanced.NameFieldInSetupString = "";
             this.clmnSharhBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSharhBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSharhBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnBabatBalanced
             // 
@@ -723,7 +723,7 @@ namespace Acc.Cash
             this.clmnBabatBalanced.NameField = "";
             this.clmnBabatBalanced.NameFieldInSetupBool = null;
             this.clmnBabatBalanced.NameFieldInSetupString = "";
-            this.clmnBabatBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnBabatBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnBabatBalanced.Width = 60;
             // 
             // clmnNameMoshtariBalanced
@@ -746,7 +746,7 @@ namespace Acc.Cash
             this.clmnNameMoshtariBalanced.NameField = "";
             this.clmnNameMoshtariBalanced.NameFieldInSetupBool = null;
             this.clmnNameMoshtariBalanced.NameFieldInSetupString = "";
-            this.clmnNameMoshtariBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNameMoshtariBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNoeFormBalanced
             // 
@@ -769,7 +769,7 @@ namespace Acc.Cash
             this.clmnNoeFormBalanced.NameField = "";
             this.clmnNoeFormBalanced.NameFieldInSetupBool = null;
             this.clmnNoeFormBalanced.NameFieldInSetupString = "";
-            this.clmnNoeFormBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNoeFormBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // txtMablagTasviehShodeByThisCheq
             // 

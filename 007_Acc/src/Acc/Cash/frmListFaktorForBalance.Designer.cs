@@ -142,7 +142,7 @@ namespace Acc.Cash
             this.dgvFaktorListNotBalanced.OnCellFormatingClearZeroNumber = false;
             this.dgvFaktorListNotBalanced.ReturnColumnFirst = null;
             this.dgvFaktorListNotBalanced.ColumnRadif = "";
-            this.dgvFaktorListNotBalanced.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvFaktorListNotBalanced.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -184,7 +184,7 @@ namespace Acc.Cash
             this.clmnNum1NotBalanced.NameFieldInSetupBool = null;
             this.clmnNum1NotBalanced.NameFieldInSetupString = "";
             this.clmnNum1NotBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum1NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNum1NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum1NotBalanced.Width = 60;
             // 
             // clmnNum2NotBalanced
@@ -209,7 +209,7 @@ namespace Acc.Cash
             this.clmnNum2NotBalanced.NameFieldInSetupBool = null;
             this.clmnNum2NotBalanced.NameFieldInSetupString = "";
             this.clmnNum2NotBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum2NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNum2NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum2NotBalanced.Width = 60;
             // 
             // clmnNum3NotBalanced
@@ -234,7 +234,7 @@ namespace Acc.Cash
             this.clmnNum3NotBalanced.NameFieldInSetupBool = null;
             this.clmnNum3NotBalanced.NameFieldInSetupString = "";
             this.clmnNum3NotBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum3NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNum3NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum3NotBalanced.Width = 60;
             // 
             // clmnDateNotBalanced
@@ -259,7 +259,7 @@ namespace Acc.Cash
             this.clmnDateNotBalanced.NameFieldInSetupBool = null;
             this.clmnDateNotBalanced.NameFieldInSetupString = "";
             this.clmnDateNotBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnDateNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDateNotBalanced.Width = 70;
             // 
             // clmnMablagAghlamNotBalanced
@@ -283,7 +283,7 @@ namespace Acc.Cash
             this.clmnMablagAghlamNotBalanced.NameField = "";
             this.clmnMablagAghlamNotBalanced.NameFieldInSetupBool = null;
             this.clmnMablagAghlamNotBalanced.NameFieldInSetupString = "";
-            this.clmnMablagAghlamNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnMablagAghlamNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagPardakhtyByBalanceNotBalance
             // 
@@ -305,7 +305,7 @@ namespace Acc.Cash
             this.clmnMablagPardakhtyByBalanceNotBalance.NameField = "";
             this.clmnMablagPardakhtyByBalanceNotBalance.NameFieldInSetupBool = null;
             this.clmnMablagPardakhtyByBalanceNotBalance.NameFieldInSetupString = "";
-            this.clmnMablagPardakhtyByBalanceNotBalance.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnMablagPardakhtyByBalanceNotBalance.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagMandeNotBalanced
             // 
@@ -328,7 +328,7 @@ namespace Acc.Cash
             this.clmnMablagMandeNotBalanced.NameField = "";
             this.clmnMablagMandeNotBalanced.NameFieldInSetupBool = null;
             this.clmnMablagMandeNotBalanced.NameFieldInSetupString = "";
-            this.clmnMablagMandeNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnMablagMandeNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGrp1NotBalanced
             // 
@@ -351,7 +351,7 @@ namespace Acc.Cash
             this.clmnGrp1NotBalanced.NameField = "";
             this.clmnGrp1NotBalanced.NameFieldInSetupBool = null;
             this.clmnGrp1NotBalanced.NameFieldInSetupString = "";
-            this.clmnGrp1NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnGrp1NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGrp2NotBalanced
             // 
@@ -374,7 +374,7 @@ namespace Acc.Cash
             this.clmnGrp2NotBalanced.NameField = "";
             this.clmnGrp2NotBalanced.NameFieldInSetupBool = null;
             this.clmnGrp2NotBalanced.NameFieldInSetupString = "";
-            this.clmnGrp2NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnGrp2NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGrp3NotBalanced
             // 
@@ -397,7 +397,7 @@ namespace Acc.Cash
             this.clmnGrp3NotBalanced.NameField = "";
             this.clmnGrp3NotBalanced.NameFieldInSetupBool = null;
             this.clmnGrp3NotBalanced.NameFieldInSetupString = "";
-            this.clmnGrp3NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnGrp3NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGrp4NotBalanced
             // 
@@ -420,7 +420,7 @@ namespace Acc.Cash
             this.clmnGrp4NotBalanced.NameField = "";
             this.clmnGrp4NotBalanced.NameFieldInSetupBool = null;
             this.clmnGrp4NotBalanced.NameFieldInSetupString = "";
-            this.clmnGrp4NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnGrp4NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharhNotBalanced
             // 
@@ -445,7 +445,7 @@ namespace Acc.Cash
             this.clmnSharhNotBalanced.NameFieldInSetupBool = null;
             this.clmnSharhNotBalanced.NameFieldInSetupString = "";
             this.clmnSharhNotBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSharhNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnSharhNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSharhNotBalanced.Width = 200;
             // 
             // clmnTedad1NotBalanced
@@ -469,7 +469,7 @@ namespace Acc.Cash
             this.clmnTedad1NotBalanced.NameField = "";
             this.clmnTedad1NotBalanced.NameFieldInSetupBool = null;
             this.clmnTedad1NotBalanced.NameFieldInSetupString = "";
-            this.clmnTedad1NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTedad1NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedad1NotBalanced.Width = 60;
             // 
             // clmnNoeFormNotBalanced
@@ -493,7 +493,7 @@ namespace Acc.Cash
             this.clmnNoeFormNotBalanced.NameField = "";
             this.clmnNoeFormNotBalanced.NameFieldInSetupBool = null;
             this.clmnNoeFormNotBalanced.NameFieldInSetupString = "";
-            this.clmnNoeFormNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNoeFormNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedadArticleNotBalanced
             // 
@@ -517,7 +517,7 @@ namespace Acc.Cash
             this.clmnTedadArticleNotBalanced.NameFieldInSetupBool = null;
             this.clmnTedadArticleNotBalanced.NameFieldInSetupString = "";
             this.clmnTedadArticleNotBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnTedadArticleNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTedadArticleNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // lblMablagCheq
             // 
@@ -611,7 +611,7 @@ namespace Acc.Cash
             this.dgvFaktorListBalanced.OnCellFormatingClearZeroNumber = false;
             this.dgvFaktorListBalanced.ReturnColumnFirst = null;
             this.dgvFaktorListBalanced.ColumnRadif = "";
-            this.dgvFaktorListBalanced.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvFaktorListBalanced.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle8.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle8.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -651,7 +651,7 @@ namespace Acc.Cash
             this.clmnNum1Balanced.NameFieldInSetupBool = null;
             this.clmnNum1Balanced.NameFieldInSetupString = "";
             this.clmnNum1Balanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum1Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNum1Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum1Balanced.Width = 60;
             // 
             // clmnNum2Balanced
@@ -676,7 +676,7 @@ namespace Acc.Cash
             this.clmnNum2Balanced.NameFieldInSetupBool = null;
             this.clmnNum2Balanced.NameFieldInSetupString = "";
             this.clmnNum2Balanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum2Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNum2Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum2Balanced.Width = 60;
             // 
             // clmnNum3Balanced
@@ -701,7 +701,7 @@ namespace Acc.Cash
             this.clmnNum3Balanced.NameFieldInSetupBool = null;
             this.clmnNum3Balanced.NameFieldInSetupString = "";
             this.clmnNum3Balanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum3Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNum3Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum3Balanced.Width = 60;
             // 
             // clmnDateBalanced
@@ -726,7 +726,7 @@ namespace Acc.Cash
             this.clmnDateBalanced.NameFieldInSetupBool = null;
             this.clmnDateBalanced.NameFieldInSetupString = "";
             this.clmnDateBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnDateBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDateBalanced.Width = 70;
             // 
             // clmnMablagAghlamBalanced
@@ -750,7 +750,7 @@ namespace Acc.Cash
             this.clmnMablagAghlamBalanced.NameField = "";
             this.clmnMablagAghlamBalanced.NameFieldInSetupBool = null;
             this.clmnMablagAghlamBalanced.NameFieldInSetupString = "";
-            this.clmnMablagAghlamBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnMablagAghlamBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagPardakhtyByBalanceBalance
             // 
@@ -773,7 +773,7 @@ namespace Acc.Cash
             this.clmnMablagPardakhtyByBalanceBalance.NameFieldInSetupBool = null;
             this.clmnMablagPardakhtyByBalanceBalance.NameFieldInSetupString = "";
             this.clmnMablagPardakhtyByBalanceBalance.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnMablagPardakhtyByBalanceBalance.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnMablagPardakhtyByBalanceBalance.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagMandeBalanced
             // 
@@ -796,7 +796,7 @@ namespace Acc.Cash
             this.clmnMablagMandeBalanced.NameField = "";
             this.clmnMablagMandeBalanced.NameFieldInSetupBool = null;
             this.clmnMablagMandeBalanced.NameFieldInSetupString = "";
-            this.clmnMablagMandeBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnMablagMandeBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGrp1Balanced
             // 
@@ -819,7 +819,7 @@ namespace Acc.Cash
             this.clmnGrp1Balanced.NameField = "";
             this.clmnGrp1Balanced.NameFieldInSetupBool = null;
             this.clmnGrp1Balanced.NameFieldInSetupString = "";
-            this.clmnGrp1Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnGrp1Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGrp2Balanced
             // 
@@ -842,7 +842,7 @@ namespace Acc.Cash
             this.clmnGrp2Balanced.NameField = "";
             this.clmnGrp2Balanced.NameFieldInSetupBool = null;
             this.clmnGrp2Balanced.NameFieldInSetupString = "";
-            this.clmnGrp2Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnGrp2Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGrp3Balanced
             // 
@@ -865,7 +865,7 @@ namespace Acc.Cash
             this.clmnGrp3Balanced.NameField = "";
             this.clmnGrp3Balanced.NameFieldInSetupBool = null;
             this.clmnGrp3Balanced.NameFieldInSetupString = "";
-            this.clmnGrp3Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnGrp3Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGrp4Balanced
             // 
@@ -888,7 +888,7 @@ namespace Acc.Cash
             this.clmnGrp4Balanced.NameField = "";
             this.clmnGrp4Balanced.NameFieldInSetupBool = null;
             this.clmnGrp4Balanced.NameFieldInSetupString = "";
-            this.clmnGrp4Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnGrp4Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharhBalanced
             // 
@@ -913,7 +913,7 @@ namespace Acc.Cash
             this.clmnSharhBalanced.NameFieldInSetupBool = null;
             this.clmnSharhBalanced.NameFieldInSetupString = "";
             this.clmnSharhBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSharhBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnSharhBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSharhBalanced.Width = 200;
             // 
             // clmnTedad1Balanced
@@ -937,7 +937,7 @@ namespace Acc.Cash
             this.clmnTedad1Balanced.NameField = "";
             this.clmnTedad1Balanced.NameFieldInSetupBool = null;
             this.clmnTedad1Balanced.NameFieldInSetupString = "";
-            this.clmnTedad1Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTedad1Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedad1Balanced.Width = 60;
             // 
             // clmnNoeFormBalanced
@@ -961,7 +961,7 @@ namespace Acc.Cash
             this.clmnNoeFormBalanced.NameField = "";
             this.clmnNoeFormBalanced.NameFieldInSetupBool = null;
             this.clmnNoeFormBalanced.NameFieldInSetupString = "";
-            this.clmnNoeFormBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNoeFormBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedadArticleBalanced
             // 
@@ -985,7 +985,7 @@ namespace Acc.Cash
             this.clmnTedadArticleBalanced.NameFieldInSetupBool = null;
             this.clmnTedadArticleBalanced.NameFieldInSetupString = "";
             this.clmnTedadArticleBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnTedadArticleBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTedadArticleBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // txtMablagTasviehShode
             // 

@@ -5,7 +5,7 @@ namespace Acc.Cash
         private void InitializeComponentPart4()
         {
             this.txtCashListArticleGroh1Markaz1Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh1Markaz1Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh1Markaz1Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh1Markaz1Pardakht.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh1Markaz1Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh1Markaz1Pardakht.InsertVirgol = false;
@@ -28,7 +28,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh1Markaz1Pardakht.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGroh2Markaz3Pardakht.AllowDrop = true;
             this.txtCashListArticleGroh2Markaz3Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh2Markaz3Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh2Markaz3Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh2Markaz3Pardakht.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh2Markaz3Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh2Markaz3Pardakht.InsertVirgol = false;
@@ -51,7 +51,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh2Markaz3Pardakht.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGroh2Markaz2Pardakht.AllowDrop = true;
             this.txtCashListArticleGroh2Markaz2Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh2Markaz2Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh2Markaz2Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh2Markaz2Pardakht.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh2Markaz2Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh2Markaz2Pardakht.InsertVirgol = false;
@@ -74,7 +74,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh2Markaz2Pardakht.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGroh2Markaz1Pardakht.AllowDrop = true;
             this.txtCashListArticleGroh2Markaz1Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh2Markaz1Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh2Markaz1Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh2Markaz1Pardakht.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh2Markaz1Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh2Markaz1Pardakht.InsertVirgol = false;
@@ -97,7 +97,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh2Markaz1Pardakht.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGroh3Markaz3Pardakht.AllowDrop = true;
             this.txtCashListArticleGroh3Markaz3Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh3Markaz3Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh3Markaz3Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh3Markaz3Pardakht.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh3Markaz3Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh3Markaz3Pardakht.InsertVirgol = false;
@@ -120,7 +120,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh3Markaz3Pardakht.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGroh3Markaz2Pardakht.AllowDrop = true;
             this.txtCashListArticleGroh3Markaz2Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh3Markaz2Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh3Markaz2Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh3Markaz2Pardakht.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh3Markaz2Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh3Markaz2Pardakht.InsertVirgol = false;
@@ -143,7 +143,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh3Markaz2Pardakht.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGroh3Markaz1Pardakht.AllowDrop = true;
             this.txtCashListArticleGroh3Markaz1Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh3Markaz1Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh3Markaz1Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh3Markaz1Pardakht.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh3Markaz1Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh3Markaz1Pardakht.InsertVirgol = false;
@@ -166,7 +166,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh3Markaz1Pardakht.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGroh4Markaz3Pardakht.AllowDrop = true;
             this.txtCashListArticleGroh4Markaz3Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh4Markaz3Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh4Markaz3Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh4Markaz3Pardakht.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh4Markaz3Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh4Markaz3Pardakht.InsertVirgol = false;
@@ -189,7 +189,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh4Markaz3Pardakht.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGroh4Markaz2Pardakht.AllowDrop = true;
             this.txtCashListArticleGroh4Markaz2Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh4Markaz2Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh4Markaz2Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh4Markaz2Pardakht.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh4Markaz2Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh4Markaz2Pardakht.InsertVirgol = false;
@@ -212,7 +212,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh4Markaz2Pardakht.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGroh4Markaz1Pardakht.AllowDrop = true;
             this.txtCashListArticleGroh4Markaz1Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh4Markaz1Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh4Markaz1Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh4Markaz1Pardakht.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh4Markaz1Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh4Markaz1Pardakht.InsertVirgol = false;
@@ -235,7 +235,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh4Markaz1Pardakht.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGrohHead4Pardakht.AllowDrop = true;
             this.txtCashListArticleGrohHead4Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGrohHead4Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGrohHead4Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGrohHead4Pardakht.HistoryString = "ColumnsWith";
             this.txtCashListArticleGrohHead4Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGrohHead4Pardakht.InsertVirgol = false;
@@ -267,7 +267,7 @@ namespace Acc.Cash
             this.lblCashListArticleGrohHead4Pardakht.Text = "گروه 4 :";
             this.txtCashListArticleGrohHead3Pardakht.AllowDrop = true;
             this.txtCashListArticleGrohHead3Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGrohHead3Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGrohHead3Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGrohHead3Pardakht.HistoryString = "ColumnsWith";
             this.txtCashListArticleGrohHead3Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGrohHead3Pardakht.InsertVirgol = false;
@@ -299,7 +299,7 @@ namespace Acc.Cash
             this.lblCashListArticleGrohHead3Pardakht.Text = "گروه 3 :";
             this.txtCashListArticleGrohHead2Pardakht.AllowDrop = true;
             this.txtCashListArticleGrohHead2Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGrohHead2Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGrohHead2Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGrohHead2Pardakht.HistoryString = "ColumnsWith";
             this.txtCashListArticleGrohHead2Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGrohHead2Pardakht.InsertVirgol = false;
@@ -331,7 +331,7 @@ namespace Acc.Cash
             this.lblCashListArticleGrohHead2Pardakht.Text = "گروه 2 :";
             this.txtCashListArticleGroh1Pardakht.AllowDrop = true;
             this.txtCashListArticleGroh1Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh1Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh1Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh1Pardakht.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh1Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh1Pardakht.InsertVirgol = false;
@@ -354,7 +354,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh1Pardakht.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGroh2Pardakht.AllowDrop = true;
             this.txtCashListArticleGroh2Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh2Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh2Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh2Pardakht.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh2Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh2Pardakht.InsertVirgol = false;
@@ -377,7 +377,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh2Pardakht.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGroh3Pardakht.AllowDrop = true;
             this.txtCashListArticleGroh3Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh3Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh3Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh3Pardakht.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh3Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh3Pardakht.InsertVirgol = false;
@@ -400,7 +400,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh3Pardakht.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGroh4Pardakht.AllowDrop = true;
             this.txtCashListArticleGroh4Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh4Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh4Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh4Pardakht.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh4Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh4Pardakht.InsertVirgol = false;
@@ -496,7 +496,7 @@ namespace Acc.Cash
             this.grpDaryaft.Text = "دریافت";
             this.txtCashListArticleGroh4Markaz3Daryaft.AllowDrop = true;
             this.txtCashListArticleGroh4Markaz3Daryaft.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh4Markaz3Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh4Markaz3Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh4Markaz3Daryaft.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh4Markaz3Daryaft.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh4Markaz3Daryaft.InsertVirgol = false;
@@ -519,7 +519,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh4Markaz3Daryaft.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGroh4Markaz2Daryaft.AllowDrop = true;
             this.txtCashListArticleGroh4Markaz2Daryaft.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh4Markaz2Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh4Markaz2Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh4Markaz2Daryaft.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh4Markaz2Daryaft.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh4Markaz2Daryaft.InsertVirgol = false;
@@ -542,7 +542,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh4Markaz2Daryaft.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGroh4Markaz1Daryaft.AllowDrop = true;
             this.txtCashListArticleGroh4Markaz1Daryaft.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh4Markaz1Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh4Markaz1Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh4Markaz1Daryaft.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh4Markaz1Daryaft.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh4Markaz1Daryaft.InsertVirgol = false;
@@ -565,7 +565,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh4Markaz1Daryaft.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGroh3Markaz3Daryaft.AllowDrop = true;
             this.txtCashListArticleGroh3Markaz3Daryaft.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh3Markaz3Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh3Markaz3Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh3Markaz3Daryaft.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh3Markaz3Daryaft.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh3Markaz3Daryaft.InsertVirgol = false;
@@ -588,7 +588,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh3Markaz3Daryaft.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGroh3Markaz2Daryaft.AllowDrop = true;
             this.txtCashListArticleGroh3Markaz2Daryaft.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh3Markaz2Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh3Markaz2Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh3Markaz2Daryaft.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh3Markaz2Daryaft.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh3Markaz2Daryaft.InsertVirgol = false;
@@ -611,7 +611,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh3Markaz2Daryaft.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGroh3Markaz1Daryaft.AllowDrop = true;
             this.txtCashListArticleGroh3Markaz1Daryaft.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh3Markaz1Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh3Markaz1Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh3Markaz1Daryaft.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh3Markaz1Daryaft.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh3Markaz1Daryaft.InsertVirgol = false;
@@ -634,7 +634,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh3Markaz1Daryaft.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGroh2Markaz3Daryaft.AllowDrop = true;
             this.txtCashListArticleGroh2Markaz3Daryaft.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh2Markaz3Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh2Markaz3Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh2Markaz3Daryaft.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh2Markaz3Daryaft.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh2Markaz3Daryaft.InsertVirgol = false;
@@ -657,7 +657,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh2Markaz3Daryaft.TypeCode = CL.General.TypeCode.Int;
             this.txtCashListArticleGroh2Markaz2Daryaft.AllowDrop = true;
             this.txtCashListArticleGroh2Markaz2Daryaft.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCashListArticleGroh2Markaz2Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtCashListArticleGroh2Markaz2Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh2Markaz2Daryaft.HistoryString = "ColumnsWith";
             this.txtCashListArticleGroh2Markaz2Daryaft.HistoryType = global::CL.General.HistoyType.ColumnsWith;
             this.txtCashListArticleGroh2Markaz2Daryaft.InsertVirgol = false;

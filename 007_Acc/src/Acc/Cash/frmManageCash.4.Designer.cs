@@ -16,7 +16,7 @@ namespace Acc.Cash
             // 
             this.txtCashListArticleBabatCheck.AllowDrop = true;
             this.txtCashListArticleBabatCheck.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCashListArticleBabatCheck.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtCashListArticleBabatCheck.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleBabatCheck.HistoryString = "ColumnsWith";
             this.txtCashListArticleBabatCheck.HistoryType = CL.General.HistoyType.Manual;
             this.txtCashListArticleBabatCheck.InsertVirgol = false;
@@ -41,7 +41,7 @@ namespace Acc.Cash
             // 
             this.txtCashListArticleShobeh.AllowDrop = true;
             this.txtCashListArticleShobeh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCashListArticleShobeh.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtCashListArticleShobeh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleShobeh.HistoryString = "ColumnsWith";
             this.txtCashListArticleShobeh.HistoryType = CL.General.HistoyType.Manual;
             this.txtCashListArticleShobeh.InsertVirgol = false;
@@ -66,7 +66,7 @@ namespace Acc.Cash
             // 
             this.txtCashListArticleBankName.AllowDrop = true;
             this.txtCashListArticleBankName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCashListArticleBankName.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtCashListArticleBankName.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleBankName.HistoryString = "ColumnsWith";
             this.txtCashListArticleBankName.HistoryType = CL.General.HistoyType.Manual;
             this.txtCashListArticleBankName.InsertVirgol = false;
@@ -91,7 +91,7 @@ namespace Acc.Cash
             // 
             this.txtCashListArticleMablagCheck.AllowDrop = true;
             this.txtCashListArticleMablagCheck.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCashListArticleMablagCheck.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtCashListArticleMablagCheck.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleMablagCheck.HistoryString = "ColumnsWith";
             this.txtCashListArticleMablagCheck.HistoryType = CL.General.HistoyType.Manual;
             this.txtCashListArticleMablagCheck.InsertVirgol = false;
@@ -116,7 +116,7 @@ namespace Acc.Cash
             // 
             this.txtCashListArticleNumberCheck.AllowDrop = true;
             this.txtCashListArticleNumberCheck.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCashListArticleNumberCheck.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtCashListArticleNumberCheck.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleNumberCheck.HistoryString = "ColumnsWith";
             this.txtCashListArticleNumberCheck.HistoryType = CL.General.HistoyType.Manual;
             this.txtCashListArticleNumberCheck.InsertVirgol = false;

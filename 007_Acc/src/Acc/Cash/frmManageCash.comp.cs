@@ -75,7 +75,7 @@ namespace Acc.Cash
 			// 
 			this.txtPrintMasir10.AllowDrop = true;
 			this.txtPrintMasir10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtPrintMasir10.DataType = GeneralFRM.FennotroControl.TextType.AllChar;
+			this.txtPrintMasir10.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir10.HistoryString = null;
 			this.txtPrintMasir10.HistoryType = CL.General.HistoyType.String;
 			this.txtPrintMasir10.InsertVirgol = false;
@@ -142,7 +142,7 @@ namespace Acc.Cash
 			// 
 			this.txtPrintMasir9.AllowDrop = true;
 			this.txtPrintMasir9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtPrintMasir9.DataType = GeneralFRM.FennotroControl.TextType.AllChar;
+			this.txtPrintMasir9.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir9.HistoryString = null;
 			this.txtPrintMasir9.HistoryType = CL.General.HistoyType.String;
 			this.txtPrintMasir9.InsertVirgol = false;
@@ -209,7 +209,7 @@ namespace Acc.Cash
 			// 
 			this.txtPrintMasir8.AllowDrop = true;
 			this.txtPrintMasir8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtPrintMasir8.DataType = GeneralFRM.FennotroControl.TextType.AllChar;
+			this.txtPrintMasir8.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir8.HistoryString = null;
 			this.txtPrintMasir8.HistoryType = CL.General.HistoyType.String;
 			this.txtPrintMasir8.InsertVirgol = false;
@@ -342,7 +342,7 @@ namespace Acc.Cash
 			// 
 			this.txtPrintMasir7.AllowDrop = true;
 			this.txtPrintMasir7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtPrintMasir7.DataType = GeneralFRM.FennotroControl.TextType.AllChar;
+			this.txtPrintMasir7.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir7.HistoryString = null;
 			this.txtPrintMasir7.HistoryType = CL.General.HistoyType.String;
 			this.txtPrintMasir7.InsertVirgol = false;
@@ -384,7 +384,7 @@ namespace Acc.Cash
 			// 
 			this.txtPrintMasir6.AllowDrop = true;
 			this.txtPrintMasir6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtPrintMasir6.DataType = GeneralFRM.FennotroControl.TextType.AllChar;
+			this.txtPrintMasir6.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir6.HistoryString = null;
 			this.txtPrintMasir6.HistoryType = CL.General.HistoyType.String;
 			this.txtPrintMasir6.InsertVirgol = false;
@@ -454,7 +454,7 @@ namespace Acc.Cash
 			// 
 			this.txtPrintMasir5.AllowDrop = true;
 			this.txtPrintMasir5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtPrintMasir5.DataType = GeneralFRM.FennotroControl.TextType.AllChar;
+			this.txtPrintMasir5.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir5.HistoryString = null;
 			this.txtPrintMasir5.HistoryType = CL.General.HistoyType.String;
 			this.txtPrintMasir5.InsertVirgol = false;
@@ -496,7 +496,7 @@ namespace Acc.Cash
 			// 
 			this.txtPrintMasir4.AllowDrop = true;
 			this.txtPrintMasir4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtPrintMasir4.DataType = GeneralFRM.FennotroControl.TextType.AllChar;
+			this.txtPrintMasir4.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir4.HistoryString = null;
 			this.txtPrintMasir4.HistoryType = CL.General.HistoyType.String;
 			this.txtPrintMasir4.InsertVirgol = false;
@@ -538,7 +538,7 @@ namespace Acc.Cash
 			// 
 			this.txtPrintMasir3.AllowDrop = true;
 			this.txtPrintMasir3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtPrintMasir3.DataType = GeneralFRM.FennotroControl.TextType.AllChar;
+			this.txtPrintMasir3.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir3.HistoryString = null;
 			this.txtPrintMasir3.HistoryType = CL.General.HistoyType.String;
 			this.txtPrintMasir3.InsertVirgol = false;
@@ -580,7 +580,7 @@ namespace Acc.Cash
 			// 
 			this.txtPrintMasir2.AllowDrop = true;
 			this.txtPrintMasir2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtPrintMasir2.DataType = GeneralFRM.FennotroControl.TextType.AllChar;
+			this.txtPrintMasir2.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir2.HistoryString = null;
 			this.txtPrintMasir2.HistoryType = CL.General.HistoyType.String;
 			this.txtPrintMasir2.InsertVirgol = false;
@@ -622,7 +622,7 @@ namespace Acc.Cash
 			// 
 			this.txtPrintMasir1.AllowDrop = true;
 			this.txtPrintMasir1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtPrintMasir1.DataType = GeneralFRM.FennotroControl.TextType.AllChar;
+			this.txtPrintMasir1.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir1.HistoryString = null;
 			this.txtPrintMasir1.HistoryType = CL.General.HistoyType.String;
 			this.txtPrintMasir1.InsertVirgol = false;
@@ -852,7 +852,7 @@ namespace Acc.Cash
 			// 
 			this.txtCashListArticleGroh1Markaz3Pardakht.AllowDrop = true;
 			this.txtCashListArticleGroh1Markaz3Pardakht.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtCashListArticleGroh1Markaz3Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+			this.txtCashListArticleGroh1Markaz3Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtCashListArticleGroh1Markaz3Pardakht.HistoryString = "ColumnsWith";
 			this.txtCashListArticleGroh1Markaz3Pardakht.HistoryType = CL.General.HistoyType.Int;
 			this.txtCashListArticleGroh1Markaz3Pardakht.InsertVirgol = false;
@@ -878,7 +878,7 @@ namespace Acc.Cash
 			// 
 			this.txtCashListArticleGroh1Markaz2Pardakht.AllowDrop = true;
 			this.txtCashListArticleGroh1Markaz2Pardakht.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtCashListArticleGroh1Markaz2Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+			this.txtCashListArticleGroh1Markaz2Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtCashListArticleGroh1Markaz2Pardakht.HistoryString = "ColumnsWith";
 			this.txtCashListArticleGroh1Markaz2Pardakht.HistoryType = CL.General.HistoyType.Int;
 			this.txtCashListArticleGroh1Markaz2Pardakht.InsertVirgol = false;

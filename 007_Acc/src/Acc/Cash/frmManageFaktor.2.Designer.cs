@@ -26,7 +26,7 @@ namespace Acc.Cash
             // 
             this.txtHeaderMablagGhabelPardakhtWidth.AllowDrop = true;
             this.txtHeaderMablagGhabelPardakhtWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderMablagGhabelPardakhtWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHeaderMablagGhabelPardakhtWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderMablagGhabelPardakhtWidth.HistoryString = "ColumnsWith";
             this.txtHeaderMablagGhabelPardakhtWidth.HistoryType = CL.General.HistoyType.Nothing;
             this.txtHeaderMablagGhabelPardakhtWidth.Location = new System.Drawing.Point(442, 80);
@@ -228,7 +228,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderMablagParametr5Width.AllowDrop = true;
             this.txtFormHeaderMablagParametr5Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtFormHeaderMablagParametr5Width.DataType = global::GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderMablagParametr5Width.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr5Width.HistoryString = "ColumnsWith";
             this.txtFormHeaderMablagParametr5Width.HistoryType = CL.General.HistoyType.Nothing;
             this.txtFormHeaderMablagParametr5Width.Location = new System.Drawing.Point(6, 38);
@@ -259,7 +259,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderMablagParametr4Width.AllowDrop = true;
             this.txtFormHeaderMablagParametr4Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtFormHeaderMablagParametr4Width.DataType = global::GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderMablagParametr4Width.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr4Width.HistoryString = "ColumnsWith";
             this.txtFormHeaderMablagParametr4Width.HistoryType = CL.General.HistoyType.Nothing;
             this.txtFormHeaderMablagParametr4Width.Location = new System.Drawing.Point(6, 13);
@@ -290,7 +290,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderMablagParametr3Width.AllowDrop = true;
             this.txtFormHeaderMablagParametr3Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtFormHeaderMablagParametr3Width.DataType = global::GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderMablagParametr3Width.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr3Width.HistoryString = "ColumnsWith";
             this.txtFormHeaderMablagParametr3Width.HistoryType = CL.General.HistoyType.Nothing;
             this.txtFormHeaderMablagParametr3Width.Location = new System.Drawing.Point(110, 63);
@@ -321,7 +321,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderMablagParametr2Width.AllowDrop = true;
             this.txtFormHeaderMablagParametr2Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtFormHeaderMablagParametr2Width.DataType = global::GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderMablagParametr2Width.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr2Width.HistoryString = "ColumnsWith";
             this.txtFormHeaderMablagParametr2Width.HistoryType = CL.General.HistoyType.Nothing;
             this.txtFormHeaderMablagParametr2Width.Location = new System.Drawing.Point(110, 37);
@@ -352,7 +352,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderMablagParametr1Width.AllowDrop = true;
             this.txtFormHeaderMablagParametr1Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtFormHeaderMablagParametr1Width.DataType = global::GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderMablagParametr1Width.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr1Width.HistoryString = "ColumnsWith";
             this.txtFormHeaderMablagParametr1Width.HistoryType = CL.General.HistoyType.Nothing;
             this.txtFormHeaderMablagParametr1Width.Location = new System.Drawing.Point(110, 14);
@@ -398,7 +398,7 @@ namespace Acc.Cash
             // 
             this.txtHeaderFormTozihatWidth.AllowDrop = true;
             this.txtHeaderFormTozihatWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderFormTozihatWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHeaderFormTozihatWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderFormTozihatWidth.HistoryString = "ColumnsWith";
             this.txtHeaderFormTozihatWidth.HistoryType = CL.General.HistoyType.Nothing;
             this.txtHeaderFormTozihatWidth.Location = new System.Drawing.Point(311, 110);
@@ -560,7 +560,7 @@ namespace Acc.Cash
             // 
             this.txtHeaderGroh4NameWidth.AllowDrop = true;
             this.txtHeaderGroh4NameWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderGroh4NameWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHeaderGroh4NameWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderGroh4NameWidth.HistoryString = "ColumnsWith";
             this.txtHeaderGroh4NameWidth.HistoryType = CL.General.HistoyType.Nothing;
             this.txtHeaderGroh4NameWidth.Location = new System.Drawing.Point(211, 107);
@@ -591,7 +591,7 @@ namespace Acc.Cash
             // 
             this.txtHeaderGroh3NameWidth.AllowDrop = true;
             this.txtHeaderGroh3NameWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderGroh3NameWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHeaderGroh3NameWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderGroh3NameWidth.HistoryString = "ColumnsWith";
             this.txtHeaderGroh3NameWidth.HistoryType = CL.General.HistoyType.Nothing;
             this.txtHeaderGroh3NameWidth.Location = new System.Drawing.Point(211, 85);
@@ -622,7 +622,7 @@ namespace Acc.Cash
             // 
             this.txtHeaderGroh2NameWidth.AllowDrop = true;
             this.txtHeaderGroh2NameWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderGroh2NameWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHeaderGroh2NameWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderGroh2NameWidth.HistoryString = "ColumnsWith";
             this.txtHeaderGroh2NameWidth.HistoryType = CL.General.HistoyType.Nothing;
             this.txtHeaderGroh2NameWidth.Location = new System.Drawing.Point(211, 62);
@@ -653,7 +653,7 @@ namespace Acc.Cash
             // 
             this.txtHeaderGroh1NameWidth.AllowDrop = true;
             this.txtHeaderGroh1NameWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderGroh1NameWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHeaderGroh1NameWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderGroh1NameWidth.HistoryString = "ColumnsWith";
             this.txtHeaderGroh1NameWidth.HistoryType = CL.General.HistoyType.Nothing;
             this.txtHeaderGroh1NameWidth.Location = new System.Drawing.Point(211, 39);
@@ -684,7 +684,7 @@ namespace Acc.Cash
             // 
             this.txtHeaderKarbarWidth.AllowDrop = true;
             this.txtHeaderKarbarWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderKarbarWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHeaderKarbarWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderKarbarWidth.HistoryString = "ColumnsWith";
             this.txtHeaderKarbarWidth.HistoryType = CL.General.HistoyType.Nothing;
             this.txtHeaderKarbarWidth.Location = new System.Drawing.Point(110, 89);
@@ -715,7 +715,7 @@ namespace Acc.Cash
             // 
             this.txtHeaderFormTypeWidth.AllowDrop = true;
             this.txtHeaderFormTypeWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderFormTypeWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHeaderFormTypeWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderFormTypeWidth.HistoryString = "ColumnsWith";
             this.txtHeaderFormTypeWidth.HistoryType = CL.General.HistoyType.Nothing;
             this.txtHeaderFormTypeWidth.Location = new System.Drawing.Point(211, 17);
@@ -746,7 +746,7 @@ namespace Acc.Cash
             // 
             this.txtHeaderMablagMandeWidth.AllowDrop = true;
             this.txtHeaderMablagMandeWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderMablagMandeWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHeaderMablagMandeWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderMablagMandeWidth.HistoryString = "ColumnsWith";
             this.txtHeaderMablagMandeWidth.HistoryType = CL.General.HistoyType.Nothing;
             this.txtHeaderMablagMandeWidth.Location = new System.Drawing.Point(311, 14);
@@ -777,7 +777,7 @@ namespace Acc.Cash
             // 
             this.txtHeaderMablagAghlamWidth.AllowDrop = true;
             this.txtHeaderMablagAghlamWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderMablagAghlamWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHeaderMablagAghlamWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderMablagAghlamWidth.HistoryString = "ColumnsWith";
             this.txtHeaderMablagAghlamWidth.HistoryType = CL.General.HistoyType.Nothing;
             this.txtHeaderMablagAghlamWidth.Location = new System.Drawing.Point(442, 58);
@@ -808,7 +808,7 @@ namespace Acc.Cash
             // 
             this.txtHeaderTedad2Width.AllowDrop = true;
             this.txtHeaderTedad2Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderTedad2Width.DataType = global::GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHeaderTedad2Width.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderTedad2Width.HistoryString = "ColumnsWith";
             this.txtHeaderTedad2Width.HistoryType = CL.General.HistoyType.Nothing;
             this.txtHeaderTedad2Width.Location = new System.Drawing.Point(442, 36);

@@ -27,7 +27,7 @@ namespace Acc.Cash
 			this.lblHeaderTedad2Width.Text = "تعداد 2 :";
 			this.txtHeaderTedad1Width.AllowDrop = true;
 			this.txtHeaderTedad1Width.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-			this.txtHeaderTedad1Width.DataType = TextType.Price;
+			this.txtHeaderTedad1Width.DataType = TextType.Number;
 			this.txtHeaderTedad1Width.HistoryString = "ColumnsWith";
 			this.txtHeaderTedad1Width.HistoryType = HistoyType.WinFormSetting;
 			this.txtHeaderTedad1Width.Location = new System.Drawing.Point(442, 14);
@@ -223,7 +223,7 @@ namespace Acc.Cash
 			this.grpArt.Text = "اطلاعات فرمها";
 			this.txtCountAsharArz.AllowDrop = true;
 			this.txtCountAsharArz.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-			this.txtCountAsharArz.DataType = TextType.Price;
+			this.txtCountAsharArz.DataType = TextType.Number;
 			this.txtCountAsharArz.HistoryString = "ColumnsWith";
 			this.txtCountAsharArz.HistoryType = HistoyType.WinFormSetting;
 			this.txtCountAsharArz.Location = new System.Drawing.Point(430, 106);
@@ -260,7 +260,7 @@ namespace Acc.Cash
 			this.ckInsertAutoNewRowAnbarCode.UseVisualStyleBackColor = true;
 			this.txtCountAsharVahed3.AllowDrop = true;
 			this.txtCountAsharVahed3.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-			this.txtCountAsharVahed3.DataType = TextType.Price;
+			this.txtCountAsharVahed3.DataType = TextType.Number;
 			this.txtCountAsharVahed3.HistoryString = "ColumnsWith";
 			this.txtCountAsharVahed3.HistoryType = HistoyType.WinFormSetting;
 			this.txtCountAsharVahed3.Location = new System.Drawing.Point(430, 82);
@@ -285,7 +285,7 @@ namespace Acc.Cash
 			this.lblCountAsharVahed3.Text = "تعداد رقم اعشار واحد سوم :";
 			this.txtCountAsharVahed2.AllowDrop = true;
 			this.txtCountAsharVahed2.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-			this.txtCountAsharVahed2.DataType = TextType.Price;
+			this.txtCountAsharVahed2.DataType = TextType.Number;
 			this.txtCountAsharVahed2.HistoryString = "ColumnsWith";
 			this.txtCountAsharVahed2.HistoryType = HistoyType.WinFormSetting;
 			this.txtCountAsharVahed2.Location = new System.Drawing.Point(430, 60);
@@ -310,7 +310,7 @@ namespace Acc.Cash
 			this.lblCountAsharVahed2.Text = "تعداد رقم اعشار واحد دوم :";
 			this.txtCountAsharVahed1.AllowDrop = true;
 			this.txtCountAsharVahed1.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-			this.txtCountAsharVahed1.DataType = TextType.Price;
+			this.txtCountAsharVahed1.DataType = TextType.Number;
 			this.txtCountAsharVahed1.HistoryString = "ColumnsWith";
 			this.txtCountAsharVahed1.HistoryType = HistoyType.WinFormSetting;
 			this.txtCountAsharVahed1.Location = new System.Drawing.Point(430, 38);
@@ -335,7 +335,7 @@ namespace Acc.Cash
 			this.lblCountAsharVahed1.Text = "تعداد رقم اعشار واحد اول :";
 			this.txtCountAsharGimat.AllowDrop = true;
 			this.txtCountAsharGimat.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-			this.txtCountAsharGimat.DataType = TextType.Price;
+			this.txtCountAsharGimat.DataType = TextType.Number;
 			this.txtCountAsharGimat.HistoryString = "ColumnsWith";
 			this.txtCountAsharGimat.HistoryType = HistoyType.WinFormSetting;
 			this.txtCountAsharGimat.Location = new System.Drawing.Point(430, 16);
@@ -635,7 +635,7 @@ namespace Acc.Cash
 			this.ckArtTedad1.PreviewKeyDown += new PreviewKeyDownEventHandler(this.ckLstKarbar_PreviewKeyDown);
 			this.txtArticleMandeWidth.AllowDrop = true;
 			this.txtArticleMandeWidth.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-			this.txtArticleMandeWidth.DataType = TextType.Price;
+			this.txtArticleMandeWidth.DataType = TextType.Number;
 			this.txtArticleMandeWidth.HistoryString = "ColumnsWith";
 			this.txtArticleMandeWidth.HistoryType = HistoyType.WinFormSetting;
 			this.txtArticleMandeWidth.Location = new System.Drawing.Point(732, 177);

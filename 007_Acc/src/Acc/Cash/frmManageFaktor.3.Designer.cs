@@ -37,7 +37,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderPotentialCustomerNameSefareshatWidth.AllowDrop = true;
             this.txtFormHeaderPotentialCustomerNameSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFormHeaderPotentialCustomerNameSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderPotentialCustomerNameSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderPotentialCustomerNameSefareshatWidth.HistoryString = "ColumnsWith";
             this.txtFormHeaderPotentialCustomerNameSefareshatWidth.HistoryType = CL.General.HistoyType.System;
             this.txtFormHeaderPotentialCustomerNameSefareshatWidth.Location = new System.Drawing.Point(214, 115);
@@ -98,7 +98,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderGroh4NameSefareshatWidth.AllowDrop = true;
             this.txtFormHeaderGroh4NameSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFormHeaderGroh4NameSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderGroh4NameSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderGroh4NameSefareshatWidth.HistoryString = "ColumnsWith";
             this.txtFormHeaderGroh4NameSefareshatWidth.HistoryType = CL.General.HistoyType.System;
             this.txtFormHeaderGroh4NameSefareshatWidth.Location = new System.Drawing.Point(214, 89);
@@ -129,7 +129,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderGroh3NameSefareshatWidth.AllowDrop = true;
             this.txtFormHeaderGroh3NameSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFormHeaderGroh3NameSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderGroh3NameSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderGroh3NameSefareshatWidth.HistoryString = "ColumnsWith";
             this.txtFormHeaderGroh3NameSefareshatWidth.HistoryType = CL.General.HistoyType.System;
             this.txtFormHeaderGroh3NameSefareshatWidth.Location = new System.Drawing.Point(214, 63);
@@ -160,7 +160,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderGroh2NameSefareshatWidth.AllowDrop = true;
             this.txtFormHeaderGroh2NameSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFormHeaderGroh2NameSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderGroh2NameSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderGroh2NameSefareshatWidth.HistoryString = "ColumnsWith";
             this.txtFormHeaderGroh2NameSefareshatWidth.HistoryType = CL.General.HistoyType.System;
             this.txtFormHeaderGroh2NameSefareshatWidth.Location = new System.Drawing.Point(214, 37);
@@ -191,7 +191,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderGroh1NameSefareshatWidth.AllowDrop = true;
             this.txtFormHeaderGroh1NameSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFormHeaderGroh1NameSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderGroh1NameSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderGroh1NameSefareshatWidth.HistoryString = "ColumnsWith";
             this.txtFormHeaderGroh1NameSefareshatWidth.HistoryType = CL.General.HistoyType.System;
             this.txtFormHeaderGroh1NameSefareshatWidth.Location = new System.Drawing.Point(214, 14);
@@ -222,7 +222,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderFormTozihatSefareshatWidth.AllowDrop = true;
             this.txtFormHeaderFormTozihatSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFormHeaderFormTozihatSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderFormTozihatSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderFormTozihatSefareshatWidth.HistoryString = "ColumnsWith";
             this.txtFormHeaderFormTozihatSefareshatWidth.HistoryType = CL.General.HistoyType.System;
             this.txtFormHeaderFormTozihatSefareshatWidth.Location = new System.Drawing.Point(319, 37);
@@ -253,7 +253,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderKarbarSefareshatWidth.AllowDrop = true;
             this.txtFormHeaderKarbarSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFormHeaderKarbarSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderKarbarSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderKarbarSefareshatWidth.HistoryString = "ColumnsWith";
             this.txtFormHeaderKarbarSefareshatWidth.HistoryType = CL.General.HistoyType.System;
             this.txtFormHeaderKarbarSefareshatWidth.Location = new System.Drawing.Point(319, 89);
@@ -284,7 +284,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderFormTypeSefareshatWidth.AllowDrop = true;
             this.txtFormHeaderFormTypeSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFormHeaderFormTypeSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderFormTypeSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderFormTypeSefareshatWidth.HistoryString = "ColumnsWith";
             this.txtFormHeaderFormTypeSefareshatWidth.HistoryType = CL.General.HistoyType.System;
             this.txtFormHeaderFormTypeSefareshatWidth.Location = new System.Drawing.Point(319, 63);
@@ -332,7 +332,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderMablagGhabelPardakhtSefareshatWidth.AllowDrop = true;
             this.txtFormHeaderMablagGhabelPardakhtSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFormHeaderMablagGhabelPardakhtSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderMablagGhabelPardakhtSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagGhabelPardakhtSefareshatWidth.HistoryString = "ColumnsWith";
             this.txtFormHeaderMablagGhabelPardakhtSefareshatWidth.HistoryType = CL.General.HistoyType.System;
             this.txtFormHeaderMablagGhabelPardakhtSefareshatWidth.Location = new System.Drawing.Point(426, 90);
@@ -363,7 +363,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderMablagAghlamSefareshatWidth.AllowDrop = true;
             this.txtFormHeaderMablagAghlamSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFormHeaderMablagAghlamSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderMablagAghlamSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagAghlamSefareshatWidth.HistoryString = "ColumnsWith";
             this.txtFormHeaderMablagAghlamSefareshatWidth.HistoryType = CL.General.HistoyType.System;
             this.txtFormHeaderMablagAghlamSefareshatWidth.Location = new System.Drawing.Point(426, 64);
@@ -394,7 +394,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderTedad2SefareshatWidth.AllowDrop = true;
             this.txtFormHeaderTedad2SefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFormHeaderTedad2SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderTedad2SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderTedad2SefareshatWidth.HistoryString = "ColumnsWith";
             this.txtFormHeaderTedad2SefareshatWidth.HistoryType = CL.General.HistoyType.System;
             this.txtFormHeaderTedad2SefareshatWidth.Location = new System.Drawing.Point(426, 38);
@@ -425,7 +425,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderTedad1SefareshatWidth.AllowDrop = true;
             this.txtFormHeaderTedad1SefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFormHeaderTedad1SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderTedad1SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderTedad1SefareshatWidth.HistoryString = "ColumnsWith";
             this.txtFormHeaderTedad1SefareshatWidth.HistoryType = CL.General.HistoyType.System;
             this.txtFormHeaderTedad1SefareshatWidth.Location = new System.Drawing.Point(426, 14);
@@ -627,7 +627,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderMablagParametr5SefareshatWidth.AllowDrop = true;
             this.txtFormHeaderMablagParametr5SefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFormHeaderMablagParametr5SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderMablagParametr5SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr5SefareshatWidth.HistoryString = "ColumnsWith";
             this.txtFormHeaderMablagParametr5SefareshatWidth.HistoryType = CL.General.HistoyType.System;
             this.txtFormHeaderMablagParametr5SefareshatWidth.Location = new System.Drawing.Point(6, 38);
@@ -658,7 +658,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderMablagParametr4SefareshatWidth.AllowDrop = true;
             this.txtFormHeaderMablagParametr4SefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFormHeaderMablagParametr4SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderMablagParametr4SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr4SefareshatWidth.HistoryString = "ColumnsWith";
             this.txtFormHeaderMablagParametr4SefareshatWidth.HistoryType = CL.General.HistoyType.System;
             this.txtFormHeaderMablagParametr4SefareshatWidth.Location = new System.Drawing.Point(6, 13);
@@ -689,7 +689,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderMablagParametr3SefareshatWidth.AllowDrop = true;
             this.txtFormHeaderMablagParametr3SefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFormHeaderMablagParametr3SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderMablagParametr3SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr3SefareshatWidth.HistoryString = "ColumnsWith";
             this.txtFormHeaderMablagParametr3SefareshatWidth.HistoryType = CL.General.HistoyType.System;
             this.txtFormHeaderMablagParametr3SefareshatWidth.Location = new System.Drawing.Point(110, 63);
@@ -720,7 +720,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderMablagParametr2SefareshatWidth.AllowDrop = true;
             this.txtFormHeaderMablagParametr2SefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFormHeaderMablagParametr2SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderMablagParametr2SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr2SefareshatWidth.HistoryString = "ColumnsWith";
             this.txtFormHeaderMablagParametr2SefareshatWidth.HistoryType = CL.General.HistoyType.System;
             this.txtFormHeaderMablagParametr2SefareshatWidth.Location = new System.Drawing.Point(110, 37);
@@ -751,7 +751,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderMablagParametr1SefareshatWidth.AllowDrop = true;
             this.txtFormHeaderMablagParametr1SefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFormHeaderMablagParametr1SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderMablagParametr1SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr1SefareshatWidth.HistoryString = "ColumnsWith";
             this.txtFormHeaderMablagParametr1SefareshatWidth.HistoryType = CL.General.HistoyType.System;
             this.txtFormHeaderMablagParametr1SefareshatWidth.Location = new System.Drawing.Point(110, 14);

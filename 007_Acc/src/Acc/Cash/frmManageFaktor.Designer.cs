@@ -426,7 +426,7 @@ namespace Acc.Cash
             // 
             this.txtHeaderAvarezWidth.AllowDrop = true;
             this.txtHeaderAvarezWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeaderAvarezWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHeaderAvarezWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderAvarezWidth.HistoryString = "ColumnsWith";
             this.txtHeaderAvarezWidth.HistoryType = CL.General.HistoyType.FormSaveHistory;
             this.txtHeaderAvarezWidth.Location = new System.Drawing.Point(442, 123);
@@ -457,7 +457,7 @@ namespace Acc.Cash
             // 
             this.txtHeaderTakhfifatWidth.AllowDrop = true;
             this.txtHeaderTakhfifatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeaderTakhfifatWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHeaderTakhfifatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderTakhfifatWidth.HistoryString = "ColumnsWith";
             this.txtHeaderTakhfifatWidth.HistoryType = CL.General.HistoyType.FormSaveHistory;
             this.txtHeaderTakhfifatWidth.Location = new System.Drawing.Point(442, 101);
@@ -488,7 +488,7 @@ namespace Acc.Cash
             // 
             this.txtHeaderMablagAghlamArziWidth.AllowDrop = true;
             this.txtHeaderMablagAghlamArziWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeaderMablagAghlamArziWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHeaderMablagAghlamArziWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderMablagAghlamArziWidth.HistoryString = "ColumnsWith";
             this.txtHeaderMablagAghlamArziWidth.HistoryType = CL.General.HistoyType.FormSaveHistory;
             this.txtHeaderMablagAghlamArziWidth.Location = new System.Drawing.Point(311, 36);
@@ -581,7 +581,7 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderPardakhTypeNameWidth.AllowDrop = true;
             this.txtFormHeaderPardakhTypeNameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFormHeaderPardakhTypeNameWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtFormHeaderPardakhTypeNameWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderPardakhTypeNameWidth.HistoryString = "ColumnsWith";
             this.txtFormHeaderPardakhTypeNameWidth.HistoryType = CL.General.HistoyType.FormSaveHistory;
             this.txtFormHeaderPardakhTypeNameWidth.Location = new System.Drawing.Point(211, 129);
@@ -627,7 +627,7 @@ namespace Acc.Cash
             // 
             this.txtHeaderAmountReceivedPosWidth.AllowDrop = true;
             this.txtHeaderAmountReceivedPosWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeaderAmountReceivedPosWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHeaderAmountReceivedPosWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderAmountReceivedPosWidth.HistoryString = "ColumnsWith";
             this.txtHeaderAmountReceivedPosWidth.HistoryType = CL.General.HistoyType.FormSaveHistory;
             this.txtHeaderAmountReceivedPosWidth.Location = new System.Drawing.Point(311, 59);
@@ -658,7 +658,7 @@ namespace Acc.Cash
             // 
             this.txtHeaderAmountReceivedCashWidth.AllowDrop = true;
             this.txtHeaderAmountReceivedCashWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeaderAmountReceivedCashWidth.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHeaderAmountReceivedCashWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderAmountReceivedCashWidth.HistoryString = "ColumnsWith";
             this.txtHeaderAmountReceivedCashWidth.HistoryType = CL.General.HistoyType.FormSaveHistory;
             this.txtHeaderAmountReceivedCashWidth.Location = new System.Drawing.Point(311, 84);

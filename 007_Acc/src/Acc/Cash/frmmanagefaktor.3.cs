@@ -48,7 +48,7 @@ namespace Acc.Cash
 			this.ckArtBahaVahed.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.ckLstKarbar_PreviewKeyDown);
 			this.txtArticleAvarezWidth.AllowDrop = true;
 			this.txtArticleAvarezWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtArticleAvarezWidth.DataType = GeneralFRM.FennotroControl.TextType.isNum;
+			this.txtArticleAvarezWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtArticleAvarezWidth.HistoryString = "ColumnsWith";
 			this.txtArticleAvarezWidth.HistoryType = CL.General.HistoyType.Value;
 			this.txtArticleAvarezWidth.Location = new System.Drawing.Point(732, 153);
@@ -97,7 +97,7 @@ namespace Acc.Cash
 			this.ckArtDarsadAvarez.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.ckLstKarbar_PreviewKeyDown);
 			this.txtArticleTakhfifWidth.AllowDrop = true;
 			this.txtArticleTakhfifWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtArticleTakhfifWidth.DataType = GeneralFRM.FennotroControl.TextType.isNum;
+			this.txtArticleTakhfifWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtArticleTakhfifWidth.HistoryString = "ColumnsWith";
 			this.txtArticleTakhfifWidth.HistoryType = CL.General.HistoyType.Value;
 			this.txtArticleTakhfifWidth.Location = new System.Drawing.Point(732, 130);
@@ -134,7 +134,7 @@ namespace Acc.Cash
 			this.lblArticleTakhfifWidth.Text = "در صد تخفیف :";
 			this.txtArticleMablagWidth.AllowDrop = true;
 			this.txtArticleMablagWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtArticleMablagWidth.DataType = GeneralFRM.FennotroControl.TextType.isNum;
+			this.txtArticleMablagWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtArticleMablagWidth.HistoryString = "ColumnsWith";
 			this.txtArticleMablagWidth.HistoryType = CL.General.HistoyType.Value;
 			this.txtArticleMablagWidth.Location = new System.Drawing.Point(731, 107);
@@ -155,7 +155,7 @@ namespace Acc.Cash
 			this.lblArticleMablagWidth.Text = "بهای کل :";
 			this.txtArticleGimatWidth.AllowDrop = true;
 			this.txtArticleGimatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtArticleGimatWidth.DataType = GeneralFRM.FennotroControl.TextType.isNum;
+			this.txtArticleGimatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtArticleGimatWidth.HistoryString = "ColumnsWith";
 			this.txtArticleGimatWidth.HistoryType = CL.General.HistoyType.Value;
 			this.txtArticleGimatWidth.Location = new System.Drawing.Point(731, 84);
@@ -176,7 +176,7 @@ namespace Acc.Cash
 			this.lblArticleGimatWidth.Text = "بهای واحد :";
 			this.txtArticleTedad2Width.AllowDrop = true;
 			this.txtArticleTedad2Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtArticleTedad2Width.DataType = GeneralFRM.FennotroControl.TextType.isNum;
+			this.txtArticleTedad2Width.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtArticleTedad2Width.HistoryString = "ColumnsWith";
 			this.txtArticleTedad2Width.HistoryType = CL.General.HistoyType.Value;
 			this.txtArticleTedad2Width.Location = new System.Drawing.Point(731, 61);
@@ -197,7 +197,7 @@ namespace Acc.Cash
 			this.lblArticleTedad2Width.Text = "تعداد 2 :";
 			this.txtArticleTedad1Width.AllowDrop = true;
 			this.txtArticleTedad1Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtArticleTedad1Width.DataType = GeneralFRM.FennotroControl.TextType.isNum;
+			this.txtArticleTedad1Width.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtArticleTedad1Width.HistoryString = "ColumnsWith";
 			this.txtArticleTedad1Width.HistoryType = CL.General.HistoyType.Value;
 			this.txtArticleTedad1Width.Location = new System.Drawing.Point(731, 38);
@@ -218,7 +218,7 @@ namespace Acc.Cash
 			this.lblArticleTedad1Width.Text = "تعداد 1 :";
 			this.txtArticleRadifWidth.AllowDrop = true;
 			this.txtArticleRadifWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtArticleRadifWidth.DataType = GeneralFRM.FennotroControl.TextType.isNum;
+			this.txtArticleRadifWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtArticleRadifWidth.HistoryString = "ColumnsWith";
 			this.txtArticleRadifWidth.HistoryType = CL.General.HistoyType.Value;
 			this.txtArticleRadifWidth.Location = new System.Drawing.Point(731, 13);

@@ -792,7 +792,7 @@ namespace Acc.ControlForm
             // 
             this.txtTaCode.AllowDrop = true;
             this.txtTaCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaCode.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtTaCode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTaCode.HistoryString = null;
             this.txtTaCode.HistoryType = HistoyType.None;
             this.txtTaCode.InsertVirgol = false;
@@ -836,7 +836,7 @@ namespace Acc.ControlForm
             this.txtTaName.AllowDrop = true;
             this.txtTaName.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaName.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtTaName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTaName.HistoryString = null;
             this.txtTaName.HistoryType = HistoyType.None;
             this.txtTaName.InsertVirgol = false;
@@ -861,7 +861,7 @@ namespace Acc.ControlForm
             // 
             this.txtAzCode.AllowDrop = true;
             this.txtAzCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzCode.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtAzCode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAzCode.HistoryString = null;
             this.txtAzCode.HistoryType = HistoyType.None;
             this.txtAzCode.InsertVirgol = false;
@@ -905,7 +905,7 @@ namespace Acc.ControlForm
             this.txtAzName.AllowDrop = true;
             this.txtAzName.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzName.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtAzName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAzName.HistoryString = null;
             this.txtAzName.HistoryType = HistoyType.None;
             this.txtAzName.InsertVirgol = false;

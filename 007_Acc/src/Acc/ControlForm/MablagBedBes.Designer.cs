@@ -72,7 +72,7 @@ namespace Acc.ControlForm
             this.dgv.ReadOnly = true;
             this.dgv.ReturnColumnFirst = null;
             this.dgv.ColumnRadif = "";
-            this.dgv.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgv.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgv.RowHeadersVisible = false;
             this.dgv.RowTemplate.Height = 20;
             this.dgv.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -102,7 +102,7 @@ namespace Acc.ControlForm
             this.clmnType.NameFieldInSetupBool = null;
             this.clmnType.NameFieldInSetupString = "";
             this.clmnType.ReadOnly = true;
-            this.clmnType.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnType.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnType.Width = 105;
             // 
             // clmnMablag
@@ -131,7 +131,7 @@ namespace Acc.ControlForm
             this.clmnMablag.NameFieldInSetupBool = null;
             this.clmnMablag.NameFieldInSetupString = "";
             this.clmnMablag.ReadOnly = true;
-            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // MablagBedBes
             // 

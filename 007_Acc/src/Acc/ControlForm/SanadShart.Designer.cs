@@ -652,7 +652,7 @@ namespace Acc.ControlForm
             // 
             this.txtTaShAtf.AllowDrop = true;
             this.txtTaShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaShAtf.DataType = GeneralFRM.FennotroControl.TextType.IntegerType;
+            this.txtTaShAtf.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaShAtf.HistoryString = "NumAtfSAnad";
             this.txtTaShAtf.HistoryType = CL.General.HistoyType.EntityData;
             this.txtTaShAtf.InsertVirgol = false;
@@ -692,7 +692,7 @@ namespace Acc.ControlForm
             // 
             this.txtAzShAtf.AllowDrop = true;
             this.txtAzShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzShAtf.DataType = GeneralFRM.FennotroControl.TextType.IntegerType;
+            this.txtAzShAtf.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzShAtf.HistoryString = "NumAtfSAnad";
             this.txtAzShAtf.HistoryType = CL.General.HistoyType.EntityData;
             this.txtAzShAtf.InsertVirgol = false;
@@ -762,7 +762,7 @@ namespace Acc.ControlForm
             // 
             this.txtTaShSanad.AllowDrop = true;
             this.txtTaShSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaShSanad.DataType = GeneralFRM.FennotroControl.TextType.IntegerType;
+            this.txtTaShSanad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaShSanad.HistoryString = "NumSanad";
             this.txtTaShSanad.HistoryType = CL.General.HistoyType.EntityData;
             this.txtTaShSanad.InsertVirgol = false;
@@ -868,7 +868,7 @@ namespace Acc.ControlForm
             // 
             this.txtAzShSanad.AllowDrop = true;
             this.txtAzShSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzShSanad.DataType = GeneralFRM.FennotroControl.TextType.IntegerType;
+            this.txtAzShSanad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzShSanad.HistoryString = "NumSanad";
             this.txtAzShSanad.HistoryType = CL.General.HistoyType.EntityData;
             this.txtAzShSanad.InsertVirgol = false;

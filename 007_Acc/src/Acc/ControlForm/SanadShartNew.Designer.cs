@@ -585,7 +585,7 @@ namespace Acc.ControlForm
             this.dgvData.OnCellFormatingClearZeroNumber = false;
             this.dgvData.ReturnColumnFirst = null;
             this.dgvData.ColumnRadif = "";
-            this.dgvData.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvData.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvData.RowHeadersVisible = false;
             this.dgvData.RowHeadersWidth = 30;
             this.dgvData.RowTemplate.Height = 18;
@@ -624,7 +624,7 @@ namespace Acc.ControlForm
             this.clmnSalMali.NameField = "";
             this.clmnSalMali.NameFieldInSetupBool = null;
             this.clmnSalMali.NameFieldInSetupString = "";
-            this.clmnSalMali.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSalMali.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSalMali.Width = 70;
             // 
             // clmnName
@@ -647,7 +647,7 @@ namespace Acc.ControlForm
             this.clmnName.NameField = "";
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
-            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // SanadShartNew
             // 

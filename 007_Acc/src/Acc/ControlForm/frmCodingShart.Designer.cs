@@ -194,7 +194,7 @@ namespace Acc.ControlForm
             // 
             this.txtShahr.AllowDrop = true;
             this.txtShahr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtShahr.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtShahr.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShahr.HistoryString = "Shahr";
             this.txtShahr.HistoryType = CL.General.HistoyType.Text;
             this.txtShahr.InsertVirgol = false;

@@ -105,7 +105,7 @@ namespace Acc.ControlForm
             this.GridView.OnCellFormatingClearZeroNumber = false;
             this.GridView.ReturnColumnFirst = null;
             this.GridView.ColumnRadif = "clmnRadif";
-            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridView.RowTemplate.Height = 28;
             this.GridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.GridView.Size = new System.Drawing.Size(1045, 317);
@@ -154,7 +154,7 @@ namespace Acc.ControlForm
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnCodeHesab
@@ -179,7 +179,7 @@ namespace Acc.ControlForm
             this.clmnCodeHesab.NameField = "";
             this.clmnCodeHesab.NameFieldInSetupBool = null;
             this.clmnCodeHesab.NameFieldInSetupString = "";
-            this.clmnCodeHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCodeHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeMarkaz1
             // 
@@ -203,7 +203,7 @@ namespace Acc.ControlForm
             this.clmnCodeMarkaz1.NameField = "";
             this.clmnCodeMarkaz1.NameFieldInSetupBool = null;
             this.clmnCodeMarkaz1.NameFieldInSetupString = "";
-            this.clmnCodeMarkaz1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCodeMarkaz1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeMarkaz2
             // 
@@ -227,7 +227,7 @@ namespace Acc.ControlForm
             this.clmnCodeMarkaz2.NameField = "";
             this.clmnCodeMarkaz2.NameFieldInSetupBool = null;
             this.clmnCodeMarkaz2.NameFieldInSetupString = "";
-            this.clmnCodeMarkaz2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCodeMarkaz2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeMarkaz3
             // 
@@ -251,7 +251,7 @@ namespace Acc.ControlForm
             this.clmnCodeMarkaz3.NameField = "";
             this.clmnCodeMarkaz3.NameFieldInSetupBool = null;
             this.clmnCodeMarkaz3.NameFieldInSetupString = "";
-            this.clmnCodeMarkaz3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCodeMarkaz3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmountCredit
             // 
@@ -273,7 +273,7 @@ namespace Acc.ControlForm
             this.clmnAmountCredit.NameField = "";
             this.clmnAmountCredit.NameFieldInSetupBool = null;
             this.clmnAmountCredit.NameFieldInSetupString = "";
-            this.clmnAmountCredit.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnAmountCredit.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnAmountCredit.Width = 120;
             // 
             // clmnMande
@@ -297,7 +297,7 @@ namespace Acc.ControlForm
             this.clmnMande.NameFieldInSetupBool = null;
             this.clmnMande.NameFieldInSetupString = "";
             this.clmnMande.ReadOnly = true;
-            this.clmnMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMande.Width = 120;
             // 
             // clmnTozihat
@@ -321,7 +321,7 @@ namespace Acc.ControlForm
             this.clmnTozihat.NameField = "";
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
-            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tblpListAsnad
             // 

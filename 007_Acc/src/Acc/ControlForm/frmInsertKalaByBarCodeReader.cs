@@ -134,7 +134,7 @@ namespace Acc.ControlForm {
                     this.btnPrintAndNewForm.Enabled = false;
                     // Replaces the designer's Int data type, so serial text is entered as a
                     // string.
-                    this.txtBarCodeKala.DataType = TextType.String;
+                    this.txtBarCodeKala.DataType = TextType.Text;
                     this.ckExitSameBarcode.Visible = false;
                     this.ckExitSameBarcode.Enabled = false;
                     break;
@@ -182,7 +182,7 @@ namespace Acc.ControlForm {
             this.ReturnIvAnbarArticle = ivArt;
             this.ReturnIvAnbarList = ivList;
             this.btnPrintAndNewForm.Enabled = false;
-            this.txtBarCodeKala.DataType = TextType.String;
+            this.txtBarCodeKala.DataType = TextType.Text;
         }
 
         /// <summary>
@@ -220,7 +220,7 @@ namespace Acc.ControlForm {
                 }
             };
             this.btnPrintAndNewForm.Enabled = false;
-            this.txtBarCodeKala.DataType = TextType.String;
+            this.txtBarCodeKala.DataType = TextType.Text;
         }
 
         private void InsertKalaByBarCodeReader_Load(object sender, EventArgs e)
@@ -1333,7 +1333,7 @@ namespace Acc.ControlForm {
             // 
             this.txtBarCodeKala.AllowDrop = true;
             this.txtBarCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBarCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Int;
+            this.txtBarCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBarCodeKala.HistoryString = "BarCodeKalaInsert";
             this.txtBarCodeKala.HistoryType = CL.General.HistoyType.Enterali;
             this.txtBarCodeKala.Location = new System.Drawing.Point(668, 12);
@@ -1376,7 +1376,7 @@ namespace Acc.ControlForm {
             // 
             this.txtTedad.AllowDrop = true;
             this.txtTedad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedad.DataType = GeneralFRM.FennotroControl.TextType.Float;
+            this.txtTedad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedad.HistoryString = null;
             this.txtTedad.Location = new System.Drawing.Point(519, 12);
             this.txtTedad.MaxNumber = new decimal(new int[] {

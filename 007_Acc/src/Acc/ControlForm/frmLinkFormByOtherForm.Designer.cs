@@ -128,7 +128,7 @@ namespace Acc.ControlForm
             this.dgvUp.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.FaktorList;
             this.dgvUp.ReturnColumnFirst = null;
             this.dgvUp.ColumnRadif = "";
-            this.dgvUp.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Default;
+            this.dgvUp.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -163,7 +163,7 @@ namespace Acc.ControlForm
             this.clmnUpNum1.NameFieldInSetupBool = null;
             this.clmnUpNum1.NameFieldInSetupString = "";
             this.clmnUpNum1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnUpNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnUpNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnUpNum1.Width = 60;
             // 
             // clmnUpNum2
@@ -182,7 +182,7 @@ namespace Acc.ControlForm
             this.clmnUpNum2.NameFieldInSetupBool = null;
             this.clmnUpNum2.NameFieldInSetupString = "";
             this.clmnUpNum2.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnUpNum2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnUpNum2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnUpNum2.Width = 60;
             // 
             // clmnUpNum3
@@ -201,7 +201,7 @@ namespace Acc.ControlForm
             this.clmnUpNum3.NameFieldInSetupBool = null;
             this.clmnUpNum3.NameFieldInSetupString = "";
             this.clmnUpNum3.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnUpNum3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnUpNum3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnUpNum3.Width = 60;
             // 
             // clmnUpDate
@@ -220,7 +220,7 @@ namespace Acc.ControlForm
             this.clmnUpDate.NameFieldInSetupBool = null;
             this.clmnUpDate.NameFieldInSetupString = "";
             this.clmnUpDate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnUpDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnUpDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnUpDate.Width = 70;
             // 
             // clmnUpMablagAghlam
@@ -238,7 +238,7 @@ namespace Acc.ControlForm
             this.clmnUpMablagAghlam.NameField = "";
             this.clmnUpMablagAghlam.NameFieldInSetupBool = null;
             this.clmnUpMablagAghlam.NameFieldInSetupString = "";
-            this.clmnUpMablagAghlam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnUpMablagAghlam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnUpGrp1
             // 
@@ -255,7 +255,7 @@ namespace Acc.ControlForm
             this.clmnUpGrp1.NameField = "";
             this.clmnUpGrp1.NameFieldInSetupBool = null;
             this.clmnUpGrp1.NameFieldInSetupString = "";
-            this.clmnUpGrp1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnUpGrp1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnUpGrp2
             // 
@@ -272,7 +272,7 @@ namespace Acc.ControlForm
             this.clmnUpGrp2.NameField = "";
             this.clmnUpGrp2.NameFieldInSetupBool = null;
             this.clmnUpGrp2.NameFieldInSetupString = "";
-            this.clmnUpGrp2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnUpGrp2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnUpGrp3
             // 
@@ -289,7 +289,7 @@ namespace Acc.ControlForm
             this.clmnUpGrp3.NameField = "";
             this.clmnUpGrp3.NameFieldInSetupBool = null;
             this.clmnUpGrp3.NameFieldInSetupString = "";
-            this.clmnUpGrp3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnUpGrp3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnUpGrp3.Visible = false;
             // 
             // clmnUpGrp4
@@ -307,7 +307,7 @@ namespace Acc.ControlForm
             this.clmnUpGrp4.NameField = "";
             this.clmnUpGrp4.NameFieldInSetupBool = null;
             this.clmnUpGrp4.NameFieldInSetupString = "";
-            this.clmnUpGrp4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnUpGrp4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnUpGrp4.Visible = false;
             // 
             // clmnUpSharh
@@ -328,7 +328,7 @@ namespace Acc.ControlForm
             this.clmnUpSharh.NameFieldInSetupBool = null;
             this.clmnUpSharh.NameFieldInSetupString = "";
             this.clmnUpSharh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnUpSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnUpSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnUpTedad1
             // 
@@ -345,7 +345,7 @@ namespace Acc.ControlForm
             this.clmnUpTedad1.NameField = "";
             this.clmnUpTedad1.NameFieldInSetupBool = null;
             this.clmnUpTedad1.NameFieldInSetupString = "";
-            this.clmnUpTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnUpTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnUpTedad1.Width = 60;
             // 
             // clmnUpNoeForm
@@ -363,7 +363,7 @@ namespace Acc.ControlForm
             this.clmnUpNoeForm.NameField = "";
             this.clmnUpNoeForm.NameFieldInSetupBool = null;
             this.clmnUpNoeForm.NameFieldInSetupString = "";
-            this.clmnUpNoeForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnUpNoeForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnUpTedadArticle
             // 
@@ -381,7 +381,7 @@ namespace Acc.ControlForm
             this.clmnUpTedadArticle.NameFieldInSetupBool = null;
             this.clmnUpTedadArticle.NameFieldInSetupString = "";
             this.clmnUpTedadArticle.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnUpTedadArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnUpTedadArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // dgvDown
             // 
@@ -429,7 +429,7 @@ namespace Acc.ControlForm
             this.dgvDown.Name = "dgvDown";
             this.dgvDown.ReturnColumnFirst = null;
             this.dgvDown.ColumnRadif = "";
-            this.dgvDown.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Default;
+            this.dgvDown.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle6.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -472,7 +472,7 @@ namespace Acc.ControlForm
             this.clmnDownNum1.NameFieldInSetupBool = null;
             this.clmnDownNum1.NameFieldInSetupString = "";
             this.clmnDownNum1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDownNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnDownNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDownNum1.Width = 60;
             // 
             // clmnDownNum2
@@ -491,7 +491,7 @@ namespace Acc.ControlForm
             this.clmnDownNum2.NameFieldInSetupBool = null;
             this.clmnDownNum2.NameFieldInSetupString = "";
             this.clmnDownNum2.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDownNum2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnDownNum2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDownNum2.Width = 60;
             // 
             // clmnDownNum3
@@ -510,7 +510,7 @@ namespace Acc.ControlForm
             this.clmnDownNum3.NameFieldInSetupBool = null;
             this.clmnDownNum3.NameFieldInSetupString = "";
             this.clmnDownNum3.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDownNum3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnDownNum3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDownNum3.Width = 60;
             // 
             // clmnDownDate
@@ -529,7 +529,7 @@ namespace Acc.ControlForm
             this.clmnDownDate.NameFieldInSetupBool = null;
             this.clmnDownDate.NameFieldInSetupString = "";
             this.clmnDownDate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDownDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnDownDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDownDate.Width = 70;
             // 
             // clmnDownMablagAghlam
@@ -547,7 +547,7 @@ namespace Acc.ControlForm
             this.clmnDownMablagAghlam.NameField = "";
             this.clmnDownMablagAghlam.NameFieldInSetupBool = null;
             this.clmnDownMablagAghlam.NameFieldInSetupString = "";
-            this.clmnDownMablagAghlam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnDownMablagAghlam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDownGrp1
             // 
@@ -564,7 +564,7 @@ namespace Acc.ControlForm
             this.clmnDownGrp1.NameField = "";
             this.clmnDownGrp1.NameFieldInSetupBool = null;
             this.clmnDownGrp1.NameFieldInSetupString = "";
-            this.clmnDownGrp1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnDownGrp1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDownGrp2
             // 
@@ -581,7 +581,7 @@ namespace Acc.ControlForm
             this.clmnDownGrp2.NameField = "";
             this.clmnDownGrp2.NameFieldInSetupBool = null;
             this.clmnDownGrp2.NameFieldInSetupString = "";
-            this.clmnDownGrp2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnDownGrp2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDownGrp3
             // 
@@ -598,7 +598,7 @@ namespace Acc.ControlForm
             this.clmnDownGrp3.NameField = "";
             this.clmnDownGrp3.NameFieldInSetupBool = null;
             this.clmnDownGrp3.NameFieldInSetupString = "";
-            this.clmnDownGrp3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnDownGrp3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDownGrp3.Visible = false;
             // 
             // clmnDownGrp4
@@ -616,7 +616,7 @@ namespace Acc.ControlForm
             this.clmnDownGrp4.NameField = "";
             this.clmnDownGrp4.NameFieldInSetupBool = null;
             this.clmnDownGrp4.NameFieldInSetupString = "";
-            this.clmnDownGrp4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnDownGrp4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDownGrp4.Visible = false;
             // 
             // clmnDownSharh
@@ -637,7 +637,7 @@ namespace Acc.ControlForm
             this.clmnDownSharh.NameFieldInSetupBool = null;
             this.clmnDownSharh.NameFieldInSetupString = "";
             this.clmnDownSharh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDownSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnDownSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDownTedad1
             // 
@@ -654,7 +654,7 @@ namespace Acc.ControlForm
             this.clmnDownTedad1.NameField = "";
             this.clmnDownTedad1.NameFieldInSetupBool = null;
             this.clmnDownTedad1.NameFieldInSetupString = "";
-            this.clmnDownTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnDownTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDownTedad1.Width = 60;
             // 
             // clmnDownNoeForm
@@ -672,7 +672,7 @@ namespace Acc.ControlForm
             this.clmnDownNoeForm.NameField = "";
             this.clmnDownNoeForm.NameFieldInSetupBool = null;
             this.clmnDownNoeForm.NameFieldInSetupString = "";
-            this.clmnDownNoeForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnDownNoeForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDownTedadArticle
             // 
@@ -690,7 +690,7 @@ namespace Acc.ControlForm
             this.clmnDownTedadArticle.NameFieldInSetupBool = null;
             this.clmnDownTedadArticle.NameFieldInSetupString = "";
             this.clmnDownTedadArticle.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDownTedadArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnDownTedadArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tblpButoonArticle
             // 

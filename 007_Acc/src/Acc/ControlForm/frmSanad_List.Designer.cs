@@ -83,7 +83,7 @@ namespace Acc.ControlForm
             this.GridViewListAsnad.OnCellFormatingClearZeroNumber = false;
             this.GridViewListAsnad.ReturnColumnFirst = null;
             this.GridViewListAsnad.ColumnRadif = "";
-            this.GridViewListAsnad.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.GridViewListAsnad.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -126,7 +126,7 @@ namespace Acc.ControlForm
             this.clmnNumSanad.NameFieldInSetupBool = null;
             this.clmnNumSanad.NameFieldInSetupString = "";
             this.clmnNumSanad.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNumSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNumSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNumSanad.Width = 80;
             // 
             // clmnNum2Sanad
@@ -151,7 +151,7 @@ namespace Acc.ControlForm
             this.clmnNum2Sanad.NameFieldInSetupBool = null;
             this.clmnNum2Sanad.NameFieldInSetupString = "";
             this.clmnNum2Sanad.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum2Sanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNum2Sanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum2Sanad.Width = 80;
             // 
             // clmnPeivast
@@ -176,7 +176,7 @@ namespace Acc.ControlForm
             this.clmnPeivast.NameFieldInSetupBool = null;
             this.clmnPeivast.NameFieldInSetupString = "";
             this.clmnPeivast.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnPeivast.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnPeivast.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnPeivast.Width = 80;
             // 
             // clmnDateSanad
@@ -200,7 +200,7 @@ namespace Acc.ControlForm
             this.clmnDateSanad.NameField = "";
             this.clmnDateSanad.NameFieldInSetupBool = null;
             this.clmnDateSanad.NameFieldInSetupString = "";
-            this.clmnDateSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDateSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDateSanad.Width = 80;
             // 
             // clmnSharh
@@ -225,7 +225,7 @@ namespace Acc.ControlForm
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSharh.Width = 200;
             // 
             // clmnMablag
@@ -250,7 +250,7 @@ namespace Acc.ControlForm
             this.clmnMablag.NameFieldInSetupBool = null;
             this.clmnMablag.NameFieldInSetupString = "SanadHeaderMablagWidth";
             this.clmnMablag.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablag.Width = 120;
             // 
             // clmnTedadArticle
@@ -274,7 +274,7 @@ namespace Acc.ControlForm
             this.clmnTedadArticle.NameField = "";
             this.clmnTedadArticle.NameFieldInSetupBool = null;
             this.clmnTedadArticle.NameFieldInSetupString = "";
-            this.clmnTedadArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTedadArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedadArticle.Width = 85;
             // 
             // clmnModeSanad
@@ -298,7 +298,7 @@ namespace Acc.ControlForm
             this.clmnModeSanad.NameFieldInSetupBool = null;
             this.clmnModeSanad.NameFieldInSetupString = "SanadHeaderModeWidth";
             this.clmnModeSanad.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnModeSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnModeSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTypeSanad
             // 
@@ -321,7 +321,7 @@ namespace Acc.ControlForm
             this.clmnTypeSanad.NameField = "";
             this.clmnTypeSanad.NameFieldInSetupBool = null;
             this.clmnTypeSanad.NameFieldInSetupString = "SanadHeaderTypeWidth";
-            this.clmnTypeSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTypeSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTypeSanad.Width = 150;
             // 
             // clmnKarbar
@@ -346,7 +346,7 @@ namespace Acc.ControlForm
             this.clmnKarbar.NameFieldInSetupBool = null;
             this.clmnKarbar.NameFieldInSetupString = "SanadHeaderKarbarWidth";
             this.clmnKarbar.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKarbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnKarbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSystemOwner
             // 
@@ -369,7 +369,7 @@ namespace Acc.ControlForm
             this.clmnSystemOwner.NameFieldInSetupBool = null;
             this.clmnSystemOwner.NameFieldInSetupString = "SanadHeaderSystemOwnerWidth";
             this.clmnSystemOwner.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnSystemOwner.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSystemOwner.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // btnClose
             // 

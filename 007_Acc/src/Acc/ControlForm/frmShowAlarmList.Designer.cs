@@ -101,7 +101,7 @@ namespace Acc.ControlForm
             dgvList.ReadOnly = true;
             dgvList.ReturnColumnFirst = null;
             dgvList.ColumnRadif = "";
-            dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.EnglishType;
+            dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dgvList.Size = new System.Drawing.Size(574, 233);
             dgvList.TabIndex = 0;
             dgvList.CellDoubleClick += dgvList_CellDoubleClick;
@@ -128,7 +128,7 @@ namespace Acc.ControlForm
             clmnSharh.NameFieldInSetupBool = null;
             clmnSharh.NameFieldInSetupString = "";
             clmnSharh.ReadOnly = true;
-            clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // frmShowAlarmList
             // 

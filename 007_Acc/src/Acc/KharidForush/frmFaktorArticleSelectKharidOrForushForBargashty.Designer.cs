@@ -162,7 +162,7 @@ namespace Acc.KharidForush
             this.dgvList.OnCellFormatingClearZeroNumber = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -203,7 +203,7 @@ namespace Acc.KharidForush
             this.clmnRadif.NameField = "";
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 40;
             // 
             // clmnSelect
@@ -236,7 +236,7 @@ namespace Acc.KharidForush
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharh
             // 
@@ -262,7 +262,7 @@ namespace Acc.KharidForush
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
@@ -285,7 +285,7 @@ namespace Acc.KharidForush
             this.clmnTedad1.NameField = "";
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
-            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedad1.Width = 80;
             // 
             // clmnGimat
@@ -309,7 +309,7 @@ namespace Acc.KharidForush
             this.clmnGimat.NameField = "";
             this.clmnGimat.NameFieldInSetupBool = null;
             this.clmnGimat.NameFieldInSetupString = "";
-            this.clmnGimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnGimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablag
             // 
@@ -332,7 +332,7 @@ namespace Acc.KharidForush
             this.clmnMablag.NameField = "";
             this.clmnMablag.NameFieldInSetupBool = null;
             this.clmnMablag.NameFieldInSetupString = "";
-            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablag.Width = 120;
             // 
             // clmnMablagTakhfif1
@@ -357,7 +357,7 @@ namespace Acc.KharidForush
             this.clmnMablagTakhfif1.NameFieldInSetupBool = null;
             this.clmnMablagTakhfif1.NameFieldInSetupString = "";
             this.clmnMablagTakhfif1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnMablagTakhfif1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagTakhfif1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagAvarez1
             // 
@@ -381,7 +381,7 @@ namespace Acc.KharidForush
             this.clmnMablagAvarez1.NameFieldInSetupBool = null;
             this.clmnMablagAvarez1.NameFieldInSetupString = "";
             this.clmnMablagAvarez1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnMablagAvarez1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagAvarez1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnJamKol
             // 
@@ -404,7 +404,7 @@ namespace Acc.KharidForush
             this.clmnJamKol.NameField = "";
             this.clmnJamKol.NameFieldInSetupBool = null;
             this.clmnJamKol.NameFieldInSetupString = "";
-            this.clmnJamKol.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnJamKol.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // prnCodeAllView
             // 

@@ -154,7 +154,7 @@ namespace Acc.KharidForush
             this.dgvList.OnCellFormatingClearZeroNumber = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Contains;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -195,7 +195,7 @@ namespace Acc.KharidForush
             this.clmnSerial.NameFieldInSetupString = "";
             this.clmnSerial.ReadOnly = true;
             this.clmnSerial.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSerial.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSerial.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNum1
             // 
@@ -219,7 +219,7 @@ namespace Acc.KharidForush
             this.clmnNum1.NameFieldInSetupBool = null;
             this.clmnNum1.NameFieldInSetupString = "";
             this.clmnNum1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum1.Width = 60;
             // 
             // clmnNum2
@@ -244,7 +244,7 @@ namespace Acc.KharidForush
             this.clmnNum2.NameFieldInSetupBool = null;
             this.clmnNum2.NameFieldInSetupString = "";
             this.clmnNum2.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNum2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum2.Width = 60;
             // 
             // clmnNum3
@@ -269,7 +269,7 @@ namespace Acc.KharidForush
             this.clmnNum3.NameFieldInSetupBool = null;
             this.clmnNum3.NameFieldInSetupString = "";
             this.clmnNum3.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNum3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum3.Width = 60;
             // 
             // clmnDate
@@ -294,7 +294,7 @@ namespace Acc.KharidForush
             this.clmnDate.NameFieldInSetupBool = null;
             this.clmnDate.NameFieldInSetupString = "";
             this.clmnDate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDate.Width = 70;
             // 
             // clmnDate2
@@ -317,7 +317,7 @@ namespace Acc.KharidForush
             this.clmnDate2.NameField = "";
             this.clmnDate2.NameFieldInSetupBool = null;
             this.clmnDate2.NameFieldInSetupString = "";
-            this.clmnDate2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDate2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGrp1
             // 
@@ -340,7 +340,7 @@ namespace Acc.KharidForush
             this.clmnGrp1.NameField = "";
             this.clmnGrp1.NameFieldInSetupBool = null;
             this.clmnGrp1.NameFieldInSetupString = "";
-            this.clmnGrp1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnGrp1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGrp2
             // 
@@ -363,7 +363,7 @@ namespace Acc.KharidForush
             this.clmnGrp2.NameField = "";
             this.clmnGrp2.NameFieldInSetupBool = null;
             this.clmnGrp2.NameFieldInSetupString = "";
-            this.clmnGrp2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnGrp2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGrp3
             // 
@@ -386,7 +386,7 @@ namespace Acc.KharidForush
             this.clmnGrp3.NameField = "";
             this.clmnGrp3.NameFieldInSetupBool = null;
             this.clmnGrp3.NameFieldInSetupString = "";
-            this.clmnGrp3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnGrp3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGrp4
             // 
@@ -409,7 +409,7 @@ namespace Acc.KharidForush
             this.clmnGrp4.NameField = "";
             this.clmnGrp4.NameFieldInSetupBool = null;
             this.clmnGrp4.NameFieldInSetupString = "";
-            this.clmnGrp4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnGrp4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharh
             // 
@@ -434,7 +434,7 @@ namespace Acc.KharidForush
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSharh.Width = 200;
             // 
             // clmnTozihat
@@ -458,7 +458,7 @@ namespace Acc.KharidForush
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
             this.clmnTozihat.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
@@ -481,7 +481,7 @@ namespace Acc.KharidForush
             this.clmnTedad1.NameField = "";
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
-            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedad1.Width = 60;
             // 
             // clmnTedad2
@@ -505,7 +505,7 @@ namespace Acc.KharidForush
             this.clmnTedad2.NameField = "";
             this.clmnTedad2.NameFieldInSetupBool = null;
             this.clmnTedad2.NameFieldInSetupString = "";
-            this.clmnTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedad2.Width = 60;
             // 
             // clmnMablagAghlam
@@ -529,7 +529,7 @@ namespace Acc.KharidForush
             this.clmnMablagAghlam.NameField = "";
             this.clmnMablagAghlam.NameFieldInSetupBool = null;
             this.clmnMablagAghlam.NameFieldInSetupString = "";
-            this.clmnMablagAghlam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagAghlam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagGhabelPardakht
             // 
@@ -551,7 +551,7 @@ namespace Acc.KharidForush
             this.clmnMablagGhabelPardakht.NameField = "";
             this.clmnMablagGhabelPardakht.NameFieldInSetupBool = null;
             this.clmnMablagGhabelPardakht.NameFieldInSetupString = "";
-            this.clmnMablagGhabelPardakht.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagGhabelPardakht.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagMande
             // 
@@ -574,7 +574,7 @@ namespace Acc.KharidForush
             this.clmnMablagMande.NameField = "";
             this.clmnMablagMande.NameFieldInSetupBool = null;
             this.clmnMablagMande.NameFieldInSetupString = "";
-            this.clmnMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmountReceivedPos
             // 
@@ -596,7 +596,7 @@ namespace Acc.KharidForush
             this.clmnAmountReceivedPos.NameField = "";
             this.clmnAmountReceivedPos.NameFieldInSetupBool = null;
             this.clmnAmountReceivedPos.NameFieldInSetupString = "";
-            this.clmnAmountReceivedPos.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnAmountReceivedPos.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmountReceivedCash
             // 
@@ -618,7 +618,7 @@ namespace Acc.KharidForush
             this.clmnAmountReceivedCash.NameField = "";
             this.clmnAmountReceivedCash.NameFieldInSetupBool = null;
             this.clmnAmountReceivedCash.NameFieldInSetupString = "";
-            this.clmnAmountReceivedCash.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnAmountReceivedCash.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKarbar
             // 
@@ -641,7 +641,7 @@ namespace Acc.KharidForush
             this.clmnKarbar.NameField = "";
             this.clmnKarbar.NameFieldInSetupBool = null;
             this.clmnKarbar.NameFieldInSetupString = "";
-            this.clmnKarbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnKarbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNoeForm
             // 
@@ -664,7 +664,7 @@ namespace Acc.KharidForush
             this.clmnNoeForm.NameField = "";
             this.clmnNoeForm.NameFieldInSetupBool = null;
             this.clmnNoeForm.NameFieldInSetupString = "";
-            this.clmnNoeForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNoeForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedadArticle
             // 
@@ -688,7 +688,7 @@ namespace Acc.KharidForush
             this.clmnTedadArticle.NameFieldInSetupBool = null;
             this.clmnTedadArticle.NameFieldInSetupString = "";
             this.clmnTedadArticle.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnTedadArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTedadArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagParametr1
             // 
@@ -710,7 +710,7 @@ namespace Acc.KharidForush
             this.clmnMablagParametr1.NameField = "";
             this.clmnMablagParametr1.NameFieldInSetupBool = null;
             this.clmnMablagParametr1.NameFieldInSetupString = "";
-            this.clmnMablagParametr1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagParametr1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagParametr2
             // 
@@ -732,7 +732,7 @@ namespace Acc.KharidForush
             this.clmnMablagParametr2.NameField = "";
             this.clmnMablagParametr2.NameFieldInSetupBool = null;
             this.clmnMablagParametr2.NameFieldInSetupString = "";
-            this.clmnMablagParametr2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagParametr2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagParametr3
             // 
@@ -754,7 +754,7 @@ namespace Acc.KharidForush
             this.clmnMablagParametr3.NameField = "";
             this.clmnMablagParametr3.NameFieldInSetupBool = null;
             this.clmnMablagParametr3.NameFieldInSetupString = "";
-            this.clmnMablagParametr3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagParametr3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagParametr4
             // 
@@ -776,7 +776,7 @@ namespace Acc.KharidForush
             this.clmnMablagParametr4.NameField = "";
             this.clmnMablagParametr4.NameFieldInSetupBool = null;
             this.clmnMablagParametr4.NameFieldInSetupString = "";
-            this.clmnMablagParametr4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagParametr4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagParametr5
             // 
@@ -798,7 +798,7 @@ namespace Acc.KharidForush
             this.clmnMablagParametr5.NameField = "";
             this.clmnMablagParametr5.NameFieldInSetupBool = null;
             this.clmnMablagParametr5.NameFieldInSetupString = "";
-            this.clmnMablagParametr5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagParametr5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnParametrsDate1
             // 
@@ -820,7 +820,7 @@ namespace Acc.KharidForush
             this.clmnParametrsDate1.NameField = "";
             this.clmnParametrsDate1.NameFieldInSetupBool = null;
             this.clmnParametrsDate1.NameFieldInSetupString = "";
-            this.clmnParametrsDate1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnParametrsDate1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnParametrsDate2
             // 
@@ -842,7 +842,7 @@ namespace Acc.KharidForush
             this.clmnParametrsDate2.NameField = "";
             this.clmnParametrsDate2.NameFieldInSetupBool = null;
             this.clmnParametrsDate2.NameFieldInSetupString = "";
-            this.clmnParametrsDate2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnParametrsDate2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnParametrsDate3
             // 
@@ -864,7 +864,7 @@ namespace Acc.KharidForush
             this.clmnParametrsDate3.NameField = "";
             this.clmnParametrsDate3.NameFieldInSetupBool = null;
             this.clmnParametrsDate3.NameFieldInSetupString = "";
-            this.clmnParametrsDate3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnParametrsDate3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // grpBtnForm
             // 

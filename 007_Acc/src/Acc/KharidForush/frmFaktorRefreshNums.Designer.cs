@@ -62,7 +62,7 @@ namespace Acc.KharidForush
             // 
             this.txtStartRefreshNums.AllowDrop = true;
             this.txtStartRefreshNums.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtStartRefreshNums.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtStartRefreshNums.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtStartRefreshNums.HistoryString = null;
             this.txtStartRefreshNums.HistoryType = CL.General.HistoyType.NoHistory;
             this.txtStartRefreshNums.InsertVirgol = false;

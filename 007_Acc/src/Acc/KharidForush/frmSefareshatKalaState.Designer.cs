@@ -369,7 +369,7 @@ namespace Acc.KharidForush
             this.GridViewFaktor.OnCellFormatingClearZeroNumber = false;
             this.GridViewFaktor.ReturnColumnFirst = null;
             this.GridViewFaktor.ColumnRadif = "clmnRadif";
-            this.GridViewFaktor.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.LeftLike;
+            this.GridViewFaktor.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -409,7 +409,7 @@ namespace Acc.KharidForush
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 40;
             // 
             // clmnCodeKala
@@ -436,7 +436,7 @@ namespace Acc.KharidForush
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharh
             // 
@@ -462,7 +462,7 @@ namespace Acc.KharidForush
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1SefareshKharid
             // 
@@ -485,7 +485,7 @@ namespace Acc.KharidForush
             this.clmnTedad1SefareshKharid.NameField = "";
             this.clmnTedad1SefareshKharid.NameFieldInSetupBool = null;
             this.clmnTedad1SefareshKharid.NameFieldInSetupString = "";
-            this.clmnTedad1SefareshKharid.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnTedad1SefareshKharid.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedad1SefareshKharid.Width = 80;
             // 
             // clmnTedad1SefareshForush
@@ -508,7 +508,7 @@ namespace Acc.KharidForush
             this.clmnTedad1SefareshForush.NameField = "";
             this.clmnTedad1SefareshForush.NameFieldInSetupBool = null;
             this.clmnTedad1SefareshForush.NameFieldInSetupString = "";
-            this.clmnTedad1SefareshForush.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnTedad1SefareshForush.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1ResidAnbar
             // 
@@ -530,7 +530,7 @@ namespace Acc.KharidForush
             this.clmnTedad1ResidAnbar.NameField = "";
             this.clmnTedad1ResidAnbar.NameFieldInSetupBool = null;
             this.clmnTedad1ResidAnbar.NameFieldInSetupString = "";
-            this.clmnTedad1ResidAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnTedad1ResidAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1HavaleAnbar
             // 
@@ -552,7 +552,7 @@ namespace Acc.KharidForush
             this.clmnTedad1HavaleAnbar.NameField = "";
             this.clmnTedad1HavaleAnbar.NameFieldInSetupBool = null;
             this.clmnTedad1HavaleAnbar.NameFieldInSetupString = "";
-            this.clmnTedad1HavaleAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnTedad1HavaleAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1FaktorKharid
             // 
@@ -574,7 +574,7 @@ namespace Acc.KharidForush
             this.clmnTedad1FaktorKharid.NameField = "";
             this.clmnTedad1FaktorKharid.NameFieldInSetupBool = null;
             this.clmnTedad1FaktorKharid.NameFieldInSetupString = "";
-            this.clmnTedad1FaktorKharid.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnTedad1FaktorKharid.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1FaktorForush
             // 
@@ -596,7 +596,7 @@ namespace Acc.KharidForush
             this.clmnTedad1FaktorForush.NameField = "";
             this.clmnTedad1FaktorForush.NameFieldInSetupBool = null;
             this.clmnTedad1FaktorForush.NameFieldInSetupString = "";
-            this.clmnTedad1FaktorForush.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnTedad1FaktorForush.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tbgParametrs
             // 
@@ -1093,7 +1093,7 @@ namespace Acc.KharidForush
             // 
             this.txtSh1.AllowDrop = true;
             this.txtSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSh1.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtSh1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSh1.HistoryString = "Num1Form";
             this.txtSh1.HistoryType = CL.General.HistoyType.General;
             this.txtSh1.InsertVirgol = false;

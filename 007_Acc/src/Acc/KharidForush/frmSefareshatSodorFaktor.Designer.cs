@@ -318,7 +318,7 @@ namespace Acc.KharidForush
             // 
             this.txtTedadArticleSefaresh.AllowDrop = true;
             this.txtTedadArticleSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedadArticleSefaresh.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtTedadArticleSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedadArticleSefaresh.HistoryString = null;
             this.txtTedadArticleSefaresh.HistoryType = CL.General.HistoyType.Nul;
             this.txtTedadArticleSefaresh.InsertVirgol = false;
@@ -355,7 +355,7 @@ namespace Acc.KharidForush
             // 
             this.txtMablagJamSefaresh.AllowDrop = true;
             this.txtMablagJamSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagJamSefaresh.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagJamSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagJamSefaresh.HistoryString = null;
             this.txtMablagJamSefaresh.HistoryType = CL.General.HistoyType.Nul;
             this.txtMablagJamSefaresh.InsertVirgol = false;
@@ -392,7 +392,7 @@ namespace Acc.KharidForush
             // 
             this.txtTedad2JamSefaresh.AllowDrop = true;
             this.txtTedad2JamSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedad2JamSefaresh.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtTedad2JamSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedad2JamSefaresh.HistoryString = null;
             this.txtTedad2JamSefaresh.HistoryType = CL.General.HistoyType.Nul;
             this.txtTedad2JamSefaresh.InsertVirgol = false;
@@ -429,7 +429,7 @@ namespace Acc.KharidForush
             // 
             this.txtTedad1JamSefaresh.AllowDrop = true;
             this.txtTedad1JamSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedad1JamSefaresh.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtTedad1JamSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedad1JamSefaresh.HistoryString = null;
             this.txtTedad1JamSefaresh.HistoryType = CL.General.HistoyType.Nul;
             this.txtTedad1JamSefaresh.InsertVirgol = false;
@@ -465,7 +465,7 @@ namespace Acc.KharidForush
             // txtSh3Sefaresh
             // 
             this.txtSh3Sefaresh.AllowDrop = true;
-            this.txtSh3Sefaresh.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtSh3Sefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSh3Sefaresh.HistoryString = null;
             this.txtSh3Sefaresh.HistoryType = CL.General.HistoyType.Nul;
             this.txtSh3Sefaresh.InsertVirgol = false;
@@ -501,7 +501,7 @@ namespace Acc.KharidForush
             // txtSh2Sefaresh
             // 
             this.txtSh2Sefaresh.AllowDrop = true;
-            this.txtSh2Sefaresh.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtSh2Sefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSh2Sefaresh.HistoryString = null;
             this.txtSh2Sefaresh.HistoryType = CL.General.HistoyType.Nul;
             this.txtSh2Sefaresh.InsertVirgol = false;
@@ -622,7 +622,7 @@ namespace Acc.KharidForush
             // 
             this.txtTozihatSefaresh.AllowDrop = true;
             this.txtTozihatSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihatSefaresh.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtTozihatSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihatSefaresh.HistoryString = null;
             this.txtTozihatSefaresh.HistoryType = CL.General.HistoyType.Nul;
             this.txtTozihatSefaresh.InsertVirgol = false;
@@ -657,7 +657,7 @@ namespace Acc.KharidForush
             // 
             this.txtSharhSefaresh.AllowDrop = true;
             this.txtSharhSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharhSefaresh.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtSharhSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhSefaresh.HistoryString = null;
             this.txtSharhSefaresh.HistoryType = CL.General.HistoyType.Nul;
             this.txtSharhSefaresh.InsertVirgol = false;
@@ -958,7 +958,7 @@ namespace Acc.KharidForush
             // 
             this.txtTedadArticleFaktor.AllowDrop = true;
             this.txtTedadArticleFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedadArticleFaktor.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtTedadArticleFaktor.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedadArticleFaktor.HistoryString = null;
             this.txtTedadArticleFaktor.HistoryType = CL.General.HistoyType.Nul;
             this.txtTedadArticleFaktor.InsertVirgol = false;
@@ -995,7 +995,7 @@ namespace Acc.KharidForush
             // 
             this.txtMablagJamFaktor.AllowDrop = true;
             this.txtMablagJamFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagJamFaktor.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagJamFaktor.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagJamFaktor.HistoryString = null;
             this.txtMablagJamFaktor.HistoryType = CL.General.HistoyType.Nul;
             this.txtMablagJamFaktor.InsertVirgol = false;
@@ -1032,7 +1032,7 @@ namespace Acc.KharidForush
             // 
             this.txtTedad2JamFaktor.AllowDrop = true;
             this.txtTedad2JamFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedad2JamFaktor.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtTedad2JamFaktor.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedad2JamFaktor.HistoryString = null;
             this.txtTedad2JamFaktor.HistoryType = CL.General.HistoyType.Nul;
             this.txtTedad2JamFaktor.InsertVirgol = false;
@@ -1069,7 +1069,7 @@ namespace Acc.KharidForush
             // 
             this.txtTedad1JamFaktor.AllowDrop = true;
             this.txtTedad1JamFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedad1JamFaktor.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtTedad1JamFaktor.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedad1JamFaktor.HistoryString = null;
             this.txtTedad1JamFaktor.HistoryType = CL.General.HistoyType.Nul;
             this.txtTedad1JamFaktor.InsertVirgol = false;
@@ -1145,7 +1145,7 @@ namespace Acc.KharidForush
             // txtSh3
             // 
             this.txtSh3.AllowDrop = true;
-            this.txtSh3.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtSh3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSh3.Enabled = false;
             this.txtSh3.HistoryString = "Num3Form";
             this.txtSh3.HistoryType = CL.General.HistoyType.Form;
@@ -1180,7 +1180,7 @@ namespace Acc.KharidForush
             // txtSh2
             // 
             this.txtSh2.AllowDrop = true;
-            this.txtSh2.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtSh2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSh2.Enabled = false;
             this.txtSh2.HistoryString = "Num2Form";
             this.txtSh2.HistoryType = CL.General.HistoyType.Form;
@@ -1263,7 +1263,7 @@ namespace Acc.KharidForush
             // 
             this.txtTozihat.AllowDrop = true;
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat.Enabled = false;
             this.txtTozihat.HistoryString = "TozihatSefareshat";
             this.txtTozihat.HistoryType = CL.General.HistoyType.Form;
@@ -1297,7 +1297,7 @@ namespace Acc.KharidForush
             // 
             this.txtSharh.AllowDrop = true;
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh.Enabled = false;
             this.txtSharh.HistoryString = "SharhSefareshat";
             this.txtSharh.HistoryType = CL.General.HistoyType.Form;

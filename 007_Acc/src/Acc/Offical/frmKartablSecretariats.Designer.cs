@@ -303,7 +303,7 @@ namespace Acc.Offical
             this.dgvListLetters.OnCellFormatingClearZeroNumber = true;
             this.dgvListLetters.ReturnColumnFirst = null;
             this.dgvListLetters.ColumnRadif = "";
-            this.dgvListLetters.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvListLetters.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -343,7 +343,7 @@ namespace Acc.Offical
             this.clmnAttacheCount.NameField = "";
             this.clmnAttacheCount.NameFieldInSetupBool = null;
             this.clmnAttacheCount.NameFieldInSetupString = "";
-            this.clmnAttacheCount.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnAttacheCount.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnAttacheCount.Width = 20;
             // 
             // clmnLetterNumberIn
@@ -368,7 +368,7 @@ namespace Acc.Offical
             this.clmnLetterNumberIn.NameFieldInSetupBool = null;
             this.clmnLetterNumberIn.NameFieldInSetupString = "";
             this.clmnLetterNumberIn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnLetterNumberIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnLetterNumberIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnLetterNumberIn.Width = 80;
             // 
             // clmnDateLetterIn
@@ -393,7 +393,7 @@ namespace Acc.Offical
             this.clmnDateLetterIn.NameFieldInSetupBool = null;
             this.clmnDateLetterIn.NameFieldInSetupString = "";
             this.clmnDateLetterIn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateLetterIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDateLetterIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDateLetterIn.Width = 80;
             // 
             // clmnNameIn
@@ -418,7 +418,7 @@ namespace Acc.Offical
             this.clmnNameIn.NameFieldInSetupBool = null;
             this.clmnNameIn.NameFieldInSetupString = "";
             this.clmnNameIn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNameIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNameIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNameIn.Width = 80;
             // 
             // clmnSecretriatsName
@@ -443,7 +443,7 @@ namespace Acc.Offical
             this.clmnSecretriatsName.NameFieldInSetupBool = null;
             this.clmnSecretriatsName.NameFieldInSetupString = "";
             this.clmnSecretriatsName.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSecretriatsName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSecretriatsName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnindicator
             // 
@@ -466,7 +466,7 @@ namespace Acc.Offical
             this.clmnindicator.NameField = "";
             this.clmnindicator.NameFieldInSetupBool = null;
             this.clmnindicator.NameFieldInSetupString = "";
-            this.clmnindicator.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnindicator.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTitleLetter
             // 
@@ -489,7 +489,7 @@ namespace Acc.Offical
             this.clmnTitleLetter.NameField = "";
             this.clmnTitleLetter.NameFieldInSetupBool = null;
             this.clmnTitleLetter.NameFieldInSetupString = "";
-            this.clmnTitleLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTitleLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPrivateType
             // 
@@ -513,7 +513,7 @@ namespace Acc.Offical
             this.clmnPrivateType.NameFieldInSetupBool = null;
             this.clmnPrivateType.NameFieldInSetupString = "";
             this.clmnPrivateType.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnPrivateType.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnPrivateType.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tableLayoutPanel1
             // 

@@ -294,7 +294,7 @@ namespace Acc.Offical
             // txtCodeKarbar
             // 
             this.txtCodeKarbar.AllowDrop = true;
-            this.txtCodeKarbar.DataType = GeneralFRM.FennotroControl.TextType.Short;
+            this.txtCodeKarbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKarbar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeKarbar.HistoryString = null;
             this.txtCodeKarbar.HistoryType = CL.General.HistoyType.None;
@@ -380,7 +380,7 @@ namespace Acc.Offical
             // 
             this.txtNameKarbar.AllowDrop = true;
             this.txtNameKarbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameKarbar.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtNameKarbar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameKarbar.HistoryString = null;
             this.txtNameKarbar.HistoryType = CL.General.HistoyType.None;
             this.txtNameKarbar.InsertVirgol = false;

@@ -136,7 +136,7 @@ namespace Acc.Offical
             // txtExampleFormatNumberLetter
             // 
             this.txtExampleFormatNumberLetter.AllowDrop = true;
-            this.txtExampleFormatNumberLetter.DataType = GeneralFRM.FennotroControl.TextType.OnlyDigits;
+            this.txtExampleFormatNumberLetter.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtExampleFormatNumberLetter.HistoryString = null;
             this.txtExampleFormatNumberLetter.HistoryType = CL.General.HistoyType.Non;
             this.txtExampleFormatNumberLetter.InsertVirgol = false;
@@ -187,7 +187,7 @@ namespace Acc.Offical
             // txtFormatNumberLetter
             // 
             this.txtFormatNumberLetter.AllowDrop = true;
-            this.txtFormatNumberLetter.DataType = GeneralFRM.FennotroControl.TextType.OnlyDigits;
+            this.txtFormatNumberLetter.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormatNumberLetter.HistoryString = null;
             this.txtFormatNumberLetter.HistoryType = CL.General.HistoyType.Non;
             this.txtFormatNumberLetter.InsertVirgol = false;
@@ -221,7 +221,7 @@ namespace Acc.Offical
             // txtStartNumberLetterFrom
             // 
             this.txtStartNumberLetterFrom.AllowDrop = true;
-            this.txtStartNumberLetterFrom.DataType = GeneralFRM.FennotroControl.TextType.OnlyNumber;
+            this.txtStartNumberLetterFrom.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtStartNumberLetterFrom.HistoryString = null;
             this.txtStartNumberLetterFrom.HistoryType = CL.General.HistoyType.Non;
             this.txtStartNumberLetterFrom.InsertVirgol = false;

@@ -100,7 +100,7 @@ namespace Acc.Offical
             this.dgvListLetters.ReadOnly = true;
             this.dgvListLetters.ReturnColumnFirst = null;
             this.dgvListLetters.ColumnRadif = "";
-            this.dgvListLetters.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvListLetters.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -140,7 +140,7 @@ namespace Acc.Offical
             this.clmnPeivast.NameFieldInSetupString = "";
             this.clmnPeivast.ReadOnly = true;
             this.clmnPeivast.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnPeivast.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnPeivast.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnPeivast.Width = 30;
             // 
             // clmnSender
@@ -164,7 +164,7 @@ namespace Acc.Offical
             this.clmnSender.NameFieldInSetupBool = null;
             this.clmnSender.NameFieldInSetupString = "";
             this.clmnSender.ReadOnly = true;
-            this.clmnSender.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSender.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDateAdd
             // 
@@ -187,7 +187,7 @@ namespace Acc.Offical
             this.clmnDateAdd.NameFieldInSetupBool = null;
             this.clmnDateAdd.NameFieldInSetupString = "";
             this.clmnDateAdd.ReadOnly = true;
-            this.clmnDateAdd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDateAdd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNum
             // 
@@ -210,7 +210,7 @@ namespace Acc.Offical
             this.clmnNum.NameFieldInSetupBool = null;
             this.clmnNum.NameFieldInSetupString = "";
             this.clmnNum.ReadOnly = true;
-            this.clmnNum.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNum.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSubject
             // 
@@ -233,7 +233,7 @@ namespace Acc.Offical
             this.clmnSubject.NameFieldInSetupBool = null;
             this.clmnSubject.NameFieldInSetupString = "";
             this.clmnSubject.ReadOnly = true;
-            this.clmnSubject.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSubject.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDescription
             // 
@@ -257,7 +257,7 @@ namespace Acc.Offical
             this.clmnDescription.NameFieldInSetupBool = null;
             this.clmnDescription.NameFieldInSetupString = "";
             this.clmnDescription.ReadOnly = true;
-            this.clmnDescription.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDescription.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tableLayoutPanel1
             // 

@@ -732,7 +732,7 @@ namespace Acc.Offical
             // 
             this.txtFaxReciveTime.AllowDrop = true;
             this.txtFaxReciveTime.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFaxReciveTime.DataType = GeneralFRM.FennotroControl.TextType.Int;
+            this.txtFaxReciveTime.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFaxReciveTime.Enabled = false;
             this.txtFaxReciveTime.HistoryString = null;
             this.txtFaxReciveTime.HistoryType = CL.General.HistoyType.None;

@@ -24,7 +24,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtHAdress2.AllowDrop = true;
             this.txtHAdress2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHAdress2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHAdress2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHAdress2.HistoryString = "ColumnsWith";
             this.txtHAdress2.HistoryType = CL.General.HistoyType.Save;
             this.txtHAdress2.Location = new System.Drawing.Point(644, 71);
@@ -54,7 +54,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtHAdress1.AllowDrop = true;
             this.txtHAdress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHAdress1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHAdress1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHAdress1.HistoryString = "ColumnsWith";
             this.txtHAdress1.HistoryType = CL.General.HistoyType.Save;
             this.txtHAdress1.Location = new System.Drawing.Point(644, 45);
@@ -84,7 +84,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtHTel3txt.AllowDrop = true;
             this.txtHTel3txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHTel3txt.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHTel3txt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHTel3txt.HistoryString = "ColumnsWith";
             this.txtHTel3txt.HistoryType = CL.General.HistoyType.Save;
             this.txtHTel3txt.Location = new System.Drawing.Point(769, 97);
@@ -114,7 +114,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtHTel2txt.AllowDrop = true;
             this.txtHTel2txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHTel2txt.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHTel2txt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHTel2txt.HistoryString = "ColumnsWith";
             this.txtHTel2txt.HistoryType = CL.General.HistoyType.Save;
             this.txtHTel2txt.Location = new System.Drawing.Point(769, 71);
@@ -144,7 +144,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtHTel1txt.AllowDrop = true;
             this.txtHTel1txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHTel1txt.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHTel1txt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHTel1txt.HistoryString = "ColumnsWith";
             this.txtHTel1txt.HistoryType = CL.General.HistoyType.Save;
             this.txtHTel1txt.Location = new System.Drawing.Point(769, 45);
@@ -299,7 +299,7 @@ namespace Acc.Peikarebandi
             // 
             this.M1Tel1.AllowDrop = true;
             this.M1Tel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.M1Tel1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.M1Tel1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.M1Tel1.HistoryString = "ColumnsWith";
             this.M1Tel1.HistoryType = CL.General.HistoyType.Save;
             this.M1Tel1.Location = new System.Drawing.Point(769, 45);
@@ -346,7 +346,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM1CodeMeli.AllowDrop = true;
             this.txtM1CodeMeli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtM1CodeMeli.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtM1CodeMeli.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1CodeMeli.HistoryString = "ColumnsWith";
             this.txtM1CodeMeli.HistoryType = CL.General.HistoyType.Save;
             this.txtM1CodeMeli.Location = new System.Drawing.Point(365, 97);
@@ -387,7 +387,7 @@ namespace Acc.Peikarebandi
             // 
             this.M1Tel2.AllowDrop = true;
             this.M1Tel2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.M1Tel2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.M1Tel2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.M1Tel2.HistoryString = "ColumnsWith";
             this.M1Tel2.HistoryType = CL.General.HistoyType.Save;
             this.M1Tel2.Location = new System.Drawing.Point(769, 71);
@@ -406,7 +406,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM1CodeEghtesadi.AllowDrop = true;
             this.txtM1CodeEghtesadi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtM1CodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtM1CodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1CodeEghtesadi.HistoryString = "ColumnsWith";
             this.txtM1CodeEghtesadi.HistoryType = CL.General.HistoyType.Save;
             this.txtM1CodeEghtesadi.Location = new System.Drawing.Point(365, 71);
@@ -447,7 +447,7 @@ namespace Acc.Peikarebandi
             // 
             this.M1Tel3.AllowDrop = true;
             this.M1Tel3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.M1Tel3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.M1Tel3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.M1Tel3.HistoryString = "ColumnsWith";
             this.M1Tel3.HistoryType = CL.General.HistoyType.Save;
             this.M1Tel3.Location = new System.Drawing.Point(769, 97);
@@ -466,7 +466,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM1CodePosti.AllowDrop = true;
             this.txtM1CodePosti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtM1CodePosti.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtM1CodePosti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1CodePosti.HistoryString = "ColumnsWith";
             this.txtM1CodePosti.HistoryType = CL.General.HistoyType.Save;
             this.txtM1CodePosti.Location = new System.Drawing.Point(365, 45);
@@ -507,7 +507,7 @@ namespace Acc.Peikarebandi
             // 
             this.M1Tel4.AllowDrop = true;
             this.M1Tel4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.M1Tel4.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.M1Tel4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.M1Tel4.HistoryString = "ColumnsWith";
             this.M1Tel4.HistoryType = CL.General.HistoyType.Save;
             this.M1Tel4.Location = new System.Drawing.Point(769, 123);
@@ -526,7 +526,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM1NumSabt.AllowDrop = true;
             this.txtM1NumSabt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtM1NumSabt.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtM1NumSabt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1NumSabt.HistoryString = "ColumnsWith";
             this.txtM1NumSabt.HistoryType = CL.General.HistoyType.Save;
             this.txtM1NumSabt.Location = new System.Drawing.Point(503, 123);
@@ -567,7 +567,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM1Mobile1.AllowDrop = true;
             this.txtM1Mobile1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtM1Mobile1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtM1Mobile1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1Mobile1.HistoryString = "ColumnsWith";
             this.txtM1Mobile1.HistoryType = CL.General.HistoyType.Save;
             this.txtM1Mobile1.Location = new System.Drawing.Point(769, 149);
@@ -586,7 +586,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM1Faliat.AllowDrop = true;
             this.txtM1Faliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtM1Faliat.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtM1Faliat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1Faliat.HistoryString = "ColumnsWith";
             this.txtM1Faliat.HistoryType = CL.General.HistoyType.Save;
             this.txtM1Faliat.Location = new System.Drawing.Point(503, 97);
@@ -627,7 +627,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM1Mobile2.AllowDrop = true;
             this.txtM1Mobile2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtM1Mobile2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtM1Mobile2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1Mobile2.HistoryString = "ColumnsWith";
             this.txtM1Mobile2.HistoryType = CL.General.HistoyType.Save;
             this.txtM1Mobile2.Location = new System.Drawing.Point(769, 175);
@@ -646,7 +646,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM1Rabet.AllowDrop = true;
             this.txtM1Rabet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtM1Rabet.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtM1Rabet.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1Rabet.HistoryString = "ColumnsWith";
             this.txtM1Rabet.HistoryType = CL.General.HistoyType.Save;
             this.txtM1Rabet.Location = new System.Drawing.Point(503, 71);
@@ -687,7 +687,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM1Adress1.AllowDrop = true;
             this.txtM1Adress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtM1Adress1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtM1Adress1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1Adress1.HistoryString = "ColumnsWith";
             this.txtM1Adress1.HistoryType = CL.General.HistoyType.Save;
             this.txtM1Adress1.Location = new System.Drawing.Point(644, 45);
@@ -706,7 +706,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM1Masol.AllowDrop = true;
             this.txtM1Masol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtM1Masol.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtM1Masol.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1Masol.HistoryString = "ColumnsWith";
             this.txtM1Masol.HistoryType = CL.General.HistoyType.Save;
             this.txtM1Masol.Location = new System.Drawing.Point(503, 45);
@@ -747,7 +747,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM1Adress2.AllowDrop = true;
             this.txtM1Adress2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtM1Adress2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtM1Adress2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1Adress2.HistoryString = "ColumnsWith";
             this.txtM1Adress2.HistoryType = CL.General.HistoyType.Save;
             this.txtM1Adress2.Location = new System.Drawing.Point(644, 71);
@@ -766,7 +766,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM1Adress4.AllowDrop = true;
             this.txtM1Adress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtM1Adress4.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtM1Adress4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1Adress4.HistoryString = "ColumnsWith";
             this.txtM1Adress4.HistoryType = CL.General.HistoyType.Save;
             this.txtM1Adress4.Location = new System.Drawing.Point(644, 123);
@@ -807,7 +807,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM1Adress3.AllowDrop = true;
             this.txtM1Adress3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtM1Adress3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtM1Adress3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1Adress3.HistoryString = "ColumnsWith";
             this.txtM1Adress3.HistoryType = CL.General.HistoyType.Save;
             this.txtM1Adress3.Location = new System.Drawing.Point(644, 97);
@@ -939,7 +939,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM2Tel1.AllowDrop = true;
             this.txtM2Tel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtM2Tel1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtM2Tel1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM2Tel1.HistoryString = "ColumnsWith";
             this.txtM2Tel1.HistoryType = CL.General.HistoyType.Save;
             this.txtM2Tel1.Location = new System.Drawing.Point(769, 45);

@@ -26,7 +26,7 @@ namespace Acc.Peikarebandi
             // 
             txtM2CodeMeli.AllowDrop = true;
             txtM2CodeMeli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM2CodeMeli.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM2CodeMeli.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2CodeMeli.HistoryString = "ColumnsWith";
             txtM2CodeMeli.HistoryType = CL.General.HistoyType.NonABC;
             txtM2CodeMeli.Location = new System.Drawing.Point(365, 97);
@@ -67,7 +67,7 @@ namespace Acc.Peikarebandi
             // 
             txtM2Tel2.AllowDrop = true;
             txtM2Tel2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM2Tel2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM2Tel2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Tel2.HistoryString = "ColumnsWith";
             txtM2Tel2.HistoryType = CL.General.HistoyType.NonABC;
             txtM2Tel2.Location = new System.Drawing.Point(769, 71);
@@ -86,7 +86,7 @@ namespace Acc.Peikarebandi
             // 
             txtM2CodeEghtesadi.AllowDrop = true;
             txtM2CodeEghtesadi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM2CodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM2CodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2CodeEghtesadi.HistoryString = "ColumnsWith";
             txtM2CodeEghtesadi.HistoryType = CL.General.HistoyType.NonABC;
             txtM2CodeEghtesadi.Location = new System.Drawing.Point(365, 71);
@@ -127,7 +127,7 @@ namespace Acc.Peikarebandi
             // 
             txtM2Tel3.AllowDrop = true;
             txtM2Tel3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM2Tel3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM2Tel3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Tel3.HistoryString = "ColumnsWith";
             txtM2Tel3.HistoryType = CL.General.HistoyType.NonABC;
             txtM2Tel3.Location = new System.Drawing.Point(769, 97);
@@ -146,7 +146,7 @@ namespace Acc.Peikarebandi
             // 
             txtM2CodePosti.AllowDrop = true;
             txtM2CodePosti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM2CodePosti.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM2CodePosti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2CodePosti.HistoryString = "ColumnsWith";
             txtM2CodePosti.HistoryType = CL.General.HistoyType.NonABC;
             txtM2CodePosti.Location = new System.Drawing.Point(365, 45);
@@ -187,7 +187,7 @@ namespace Acc.Peikarebandi
             // 
             txtM2Tel4.AllowDrop = true;
             txtM2Tel4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM2Tel4.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM2Tel4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Tel4.HistoryString = "ColumnsWith";
             txtM2Tel4.HistoryType = CL.General.HistoyType.NonABC;
             txtM2Tel4.Location = new System.Drawing.Point(769, 123);
@@ -206,7 +206,7 @@ namespace Acc.Peikarebandi
             // 
             txtM2NumSabt.AllowDrop = true;
             txtM2NumSabt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM2NumSabt.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM2NumSabt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2NumSabt.HistoryString = "ColumnsWith";
             txtM2NumSabt.HistoryType = CL.General.HistoyType.NonABC;
             txtM2NumSabt.Location = new System.Drawing.Point(503, 123);
@@ -247,7 +247,7 @@ namespace Acc.Peikarebandi
             // 
             txtM2Mobile1.AllowDrop = true;
             txtM2Mobile1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM2Mobile1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM2Mobile1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Mobile1.HistoryString = "ColumnsWith";
             txtM2Mobile1.HistoryType = CL.General.HistoyType.NonABC;
             txtM2Mobile1.Location = new System.Drawing.Point(769, 149);
@@ -266,7 +266,7 @@ namespace Acc.Peikarebandi
             // 
             txtM2Faliat.AllowDrop = true;
             txtM2Faliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM2Faliat.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM2Faliat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Faliat.HistoryString = "ColumnsWith";
             txtM2Faliat.HistoryType = CL.General.HistoyType.NonABC;
             txtM2Faliat.Location = new System.Drawing.Point(503, 97);
@@ -307,7 +307,7 @@ namespace Acc.Peikarebandi
             // 
             txtM2Mobile2.AllowDrop = true;
             txtM2Mobile2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM2Mobile2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM2Mobile2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Mobile2.HistoryString = "ColumnsWith";
             txtM2Mobile2.HistoryType = CL.General.HistoyType.NonABC;
             txtM2Mobile2.Location = new System.Drawing.Point(769, 175);
@@ -326,7 +326,7 @@ namespace Acc.Peikarebandi
             // 
             txtM2Rabet.AllowDrop = true;
             txtM2Rabet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM2Rabet.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM2Rabet.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Rabet.HistoryString = "ColumnsWith";
             txtM2Rabet.HistoryType = CL.General.HistoyType.NonABC;
             txtM2Rabet.Location = new System.Drawing.Point(503, 71);
@@ -367,7 +367,7 @@ namespace Acc.Peikarebandi
             // 
             txtM2Adress1.AllowDrop = true;
             txtM2Adress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM2Adress1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM2Adress1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Adress1.HistoryString = "ColumnsWith";
             txtM2Adress1.HistoryType = CL.General.HistoyType.NonABC;
             txtM2Adress1.Location = new System.Drawing.Point(644, 45);
@@ -386,7 +386,7 @@ namespace Acc.Peikarebandi
             // 
             txtM2Masol.AllowDrop = true;
             txtM2Masol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM2Masol.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM2Masol.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Masol.HistoryString = "ColumnsWith";
             txtM2Masol.HistoryType = CL.General.HistoyType.NonABC;
             txtM2Masol.Location = new System.Drawing.Point(503, 45);
@@ -427,7 +427,7 @@ namespace Acc.Peikarebandi
             // 
             txtM2Adress2.AllowDrop = true;
             txtM2Adress2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM2Adress2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM2Adress2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Adress2.HistoryString = "ColumnsWith";
             txtM2Adress2.HistoryType = CL.General.HistoyType.NonABC;
             txtM2Adress2.Location = new System.Drawing.Point(644, 71);
@@ -446,7 +446,7 @@ namespace Acc.Peikarebandi
             // 
             txtM2Adress4.AllowDrop = true;
             txtM2Adress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM2Adress4.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM2Adress4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Adress4.HistoryString = "ColumnsWith";
             txtM2Adress4.HistoryType = CL.General.HistoyType.NonABC;
             txtM2Adress4.Location = new System.Drawing.Point(644, 123);
@@ -487,7 +487,7 @@ namespace Acc.Peikarebandi
             // 
             txtM2Adress3.AllowDrop = true;
             txtM2Adress3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM2Adress3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM2Adress3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Adress3.HistoryString = "ColumnsWith";
             txtM2Adress3.HistoryType = CL.General.HistoyType.NonABC;
             txtM2Adress3.Location = new System.Drawing.Point(644, 97);
@@ -619,7 +619,7 @@ namespace Acc.Peikarebandi
             // 
             txtM3CodeMeli.AllowDrop = true;
             txtM3CodeMeli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM3CodeMeli.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM3CodeMeli.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3CodeMeli.HistoryString = "ColumnsWith";
             txtM3CodeMeli.HistoryType = CL.General.HistoyType.NonABC;
             txtM3CodeMeli.Location = new System.Drawing.Point(365, 97);
@@ -666,7 +666,7 @@ namespace Acc.Peikarebandi
             // 
             txtM3Tel1.AllowDrop = true;
             txtM3Tel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM3Tel1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM3Tel1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3Tel1.HistoryString = "ColumnsWith";
             txtM3Tel1.HistoryType = CL.General.HistoyType.NonABC;
             txtM3Tel1.Location = new System.Drawing.Point(769, 45);
@@ -707,7 +707,7 @@ namespace Acc.Peikarebandi
             // 
             txtM3CodeEghtesadi.AllowDrop = true;
             txtM3CodeEghtesadi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM3CodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM3CodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3CodeEghtesadi.HistoryString = "ColumnsWith";
             txtM3CodeEghtesadi.HistoryType = CL.General.HistoyType.NonABC;
             txtM3CodeEghtesadi.Location = new System.Drawing.Point(365, 71);
@@ -726,7 +726,7 @@ namespace Acc.Peikarebandi
             // 
             txtM3Tel2.AllowDrop = true;
             txtM3Tel2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM3Tel2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM3Tel2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3Tel2.HistoryString = "ColumnsWith";
             txtM3Tel2.HistoryType = CL.General.HistoyType.NonABC;
             txtM3Tel2.Location = new System.Drawing.Point(769, 71);
@@ -767,7 +767,7 @@ namespace Acc.Peikarebandi
             // 
             txtM3CodePosti.AllowDrop = true;
             txtM3CodePosti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM3CodePosti.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM3CodePosti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3CodePosti.HistoryString = "ColumnsWith";
             txtM3CodePosti.HistoryType = CL.General.HistoyType.NonABC;
             txtM3CodePosti.Location = new System.Drawing.Point(365, 45);
@@ -786,7 +786,7 @@ namespace Acc.Peikarebandi
             // 
             txtM3Tel3.AllowDrop = true;
             txtM3Tel3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM3Tel3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM3Tel3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3Tel3.HistoryString = "ColumnsWith";
             txtM3Tel3.HistoryType = CL.General.HistoyType.NonABC;
             txtM3Tel3.Location = new System.Drawing.Point(769, 97);
@@ -827,7 +827,7 @@ namespace Acc.Peikarebandi
             // 
             txtM3NumSabt.AllowDrop = true;
             txtM3NumSabt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM3NumSabt.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM3NumSabt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3NumSabt.HistoryString = "ColumnsWith";
             txtM3NumSabt.HistoryType = CL.General.HistoyType.NonABC;
             txtM3NumSabt.Location = new System.Drawing.Point(503, 123);
@@ -846,7 +846,7 @@ namespace Acc.Peikarebandi
             // 
             txtM3Tel4.AllowDrop = true;
             txtM3Tel4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM3Tel4.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM3Tel4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3Tel4.HistoryString = "ColumnsWith";
             txtM3Tel4.HistoryType = CL.General.HistoyType.NonABC;
             txtM3Tel4.Location = new System.Drawing.Point(769, 123);
@@ -887,7 +887,7 @@ namespace Acc.Peikarebandi
             // 
             txtM3Faliat.AllowDrop = true;
             txtM3Faliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM3Faliat.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM3Faliat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3Faliat.HistoryString = "ColumnsWith";
             txtM3Faliat.HistoryType = CL.General.HistoyType.NonABC;
             txtM3Faliat.Location = new System.Drawing.Point(503, 97);
@@ -906,7 +906,7 @@ namespace Acc.Peikarebandi
             // 
             txtM3Mobile1.AllowDrop = true;
             txtM3Mobile1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM3Mobile1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM3Mobile1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3Mobile1.HistoryString = "ColumnsWith";
             txtM3Mobile1.HistoryType = CL.General.HistoyType.NonABC;
             txtM3Mobile1.Location = new System.Drawing.Point(769, 149);
@@ -947,7 +947,7 @@ namespace Acc.Peikarebandi
             // 
             txtM3Rabet.AllowDrop = true;
             txtM3Rabet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtM3Rabet.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            txtM3Rabet.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3Rabet.HistoryString = "ColumnsWith";
             txtM3Rabet.HistoryType = CL.General.HistoyType.NonABC;
             txtM3Rabet.Location = new System.Drawing.Point(503, 71);

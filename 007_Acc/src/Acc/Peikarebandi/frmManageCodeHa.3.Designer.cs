@@ -16,7 +16,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM3Mobile2.AllowDrop = true;
             this.txtM3Mobile2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtM3Mobile2.DataType = TextType.String;
+            this.txtM3Mobile2.DataType = TextType.Text;
             this.txtM3Mobile2.HistoryString = "ColumnsWith";
             this.txtM3Mobile2.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtM3Mobile2.Location = new System.Drawing.Point(769, 175);
@@ -53,7 +53,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM3Masol.AllowDrop = true;
             this.txtM3Masol.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtM3Masol.DataType = TextType.String;
+            this.txtM3Masol.DataType = TextType.Text;
             this.txtM3Masol.HistoryString = "ColumnsWith";
             this.txtM3Masol.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtM3Masol.Location = new System.Drawing.Point(503, 45);
@@ -68,7 +68,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM3Adress1.AllowDrop = true;
             this.txtM3Adress1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtM3Adress1.DataType = TextType.String;
+            this.txtM3Adress1.DataType = TextType.Text;
             this.txtM3Adress1.HistoryString = "ColumnsWith";
             this.txtM3Adress1.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtM3Adress1.Location = new System.Drawing.Point(644, 45);
@@ -105,7 +105,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM3Adress4.AllowDrop = true;
             this.txtM3Adress4.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtM3Adress4.DataType = TextType.String;
+            this.txtM3Adress4.DataType = TextType.Text;
             this.txtM3Adress4.HistoryString = "ColumnsWith";
             this.txtM3Adress4.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtM3Adress4.Location = new System.Drawing.Point(644, 123);
@@ -120,7 +120,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM3Adress2.AllowDrop = true;
             this.txtM3Adress2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtM3Adress2.DataType = TextType.String;
+            this.txtM3Adress2.DataType = TextType.Text;
             this.txtM3Adress2.HistoryString = "ColumnsWith";
             this.txtM3Adress2.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtM3Adress2.Location = new System.Drawing.Point(644, 71);
@@ -157,7 +157,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtM3Adress3.AllowDrop = true;
             this.txtM3Adress3.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtM3Adress3.DataType = TextType.String;
+            this.txtM3Adress3.DataType = TextType.Text;
             this.txtM3Adress3.HistoryString = "ColumnsWith";
             this.txtM3Adress3.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtM3Adress3.Location = new System.Drawing.Point(644, 97);
@@ -269,7 +269,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1CodeMeli.AllowDrop = true;
             this.txtG1CodeMeli.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1CodeMeli.DataType = TextType.String;
+            this.txtG1CodeMeli.DataType = TextType.Text;
             this.txtG1CodeMeli.HistoryString = "ColumnsWith";
             this.txtG1CodeMeli.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG1CodeMeli.Location = new System.Drawing.Point(365, 97);
@@ -312,7 +312,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Tel1.AllowDrop = true;
             this.txtG1Tel1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Tel1.DataType = TextType.String;
+            this.txtG1Tel1.DataType = TextType.Text;
             this.txtG1Tel1.HistoryString = "ColumnsWith";
             this.txtG1Tel1.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG1Tel1.Location = new System.Drawing.Point(769, 45);
@@ -349,7 +349,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1CodeEghtesadi.AllowDrop = true;
             this.txtG1CodeEghtesadi.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1CodeEghtesadi.DataType = TextType.String;
+            this.txtG1CodeEghtesadi.DataType = TextType.Text;
             this.txtG1CodeEghtesadi.HistoryString = "ColumnsWith";
             this.txtG1CodeEghtesadi.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG1CodeEghtesadi.Location = new System.Drawing.Point(365, 71);
@@ -364,7 +364,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Tel2.AllowDrop = true;
             this.txtG1Tel2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Tel2.DataType = TextType.String;
+            this.txtG1Tel2.DataType = TextType.Text;
             this.txtG1Tel2.HistoryString = "ColumnsWith";
             this.txtG1Tel2.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG1Tel2.Location = new System.Drawing.Point(769, 71);
@@ -401,7 +401,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1CodePosti.AllowDrop = true;
             this.txtG1CodePosti.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1CodePosti.DataType = TextType.String;
+            this.txtG1CodePosti.DataType = TextType.Text;
             this.txtG1CodePosti.HistoryString = "ColumnsWith";
             this.txtG1CodePosti.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG1CodePosti.Location = new System.Drawing.Point(365, 45);
@@ -416,7 +416,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Tel3.AllowDrop = true;
             this.txtG1Tel3.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Tel3.DataType = TextType.String;
+            this.txtG1Tel3.DataType = TextType.Text;
             this.txtG1Tel3.HistoryString = "ColumnsWith";
             this.txtG1Tel3.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG1Tel3.Location = new System.Drawing.Point(769, 97);
@@ -453,7 +453,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1NumSabt.AllowDrop = true;
             this.txtG1NumSabt.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1NumSabt.DataType = TextType.String;
+            this.txtG1NumSabt.DataType = TextType.Text;
             this.txtG1NumSabt.HistoryString = "ColumnsWith";
             this.txtG1NumSabt.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG1NumSabt.Location = new System.Drawing.Point(503, 123);
@@ -468,7 +468,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Tel4.AllowDrop = true;
             this.txtG1Tel4.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Tel4.DataType = TextType.String;
+            this.txtG1Tel4.DataType = TextType.Text;
             this.txtG1Tel4.HistoryString = "ColumnsWith";
             this.txtG1Tel4.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG1Tel4.Location = new System.Drawing.Point(769, 123);
@@ -505,7 +505,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Faliat.AllowDrop = true;
             this.txtG1Faliat.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Faliat.DataType = TextType.String;
+            this.txtG1Faliat.DataType = TextType.Text;
             this.txtG1Faliat.HistoryString = "ColumnsWith";
             this.txtG1Faliat.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG1Faliat.Location = new System.Drawing.Point(503, 97);
@@ -520,7 +520,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Mobile1.AllowDrop = true;
             this.txtG1Mobile1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Mobile1.DataType = TextType.String;
+            this.txtG1Mobile1.DataType = TextType.Text;
             this.txtG1Mobile1.HistoryString = "ColumnsWith";
             this.txtG1Mobile1.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG1Mobile1.Location = new System.Drawing.Point(769, 149);
@@ -557,7 +557,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Rabet.AllowDrop = true;
             this.txtG1Rabet.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Rabet.DataType = TextType.String;
+            this.txtG1Rabet.DataType = TextType.Text;
             this.txtG1Rabet.HistoryString = "ColumnsWith";
             this.txtG1Rabet.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG1Rabet.Location = new System.Drawing.Point(503, 71);
@@ -572,7 +572,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Mobile2.AllowDrop = true;
             this.txtG1Mobile2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Mobile2.DataType = TextType.String;
+            this.txtG1Mobile2.DataType = TextType.Text;
             this.txtG1Mobile2.HistoryString = "ColumnsWith";
             this.txtG1Mobile2.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG1Mobile2.Location = new System.Drawing.Point(769, 175);
@@ -609,7 +609,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Masol.AllowDrop = true;
             this.txtG1Masol.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Masol.DataType = TextType.String;
+            this.txtG1Masol.DataType = TextType.Text;
             this.txtG1Masol.HistoryString = "ColumnsWith";
             this.txtG1Masol.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG1Masol.Location = new System.Drawing.Point(503, 45);
@@ -624,7 +624,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Adress1.AllowDrop = true;
             this.txtG1Adress1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Adress1.DataType = TextType.String;
+            this.txtG1Adress1.DataType = TextType.Text;
             this.txtG1Adress1.HistoryString = "ColumnsWith";
             this.txtG1Adress1.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG1Adress1.Location = new System.Drawing.Point(644, 45);
@@ -661,7 +661,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Adress4.AllowDrop = true;
             this.txtG1Adress4.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Adress4.DataType = TextType.String;
+            this.txtG1Adress4.DataType = TextType.Text;
             this.txtG1Adress4.HistoryString = "ColumnsWith";
             this.txtG1Adress4.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG1Adress4.Location = new System.Drawing.Point(644, 123);
@@ -676,7 +676,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Adress2.AllowDrop = true;
             this.txtG1Adress2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Adress2.DataType = TextType.String;
+            this.txtG1Adress2.DataType = TextType.Text;
             this.txtG1Adress2.HistoryString = "ColumnsWith";
             this.txtG1Adress2.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG1Adress2.Location = new System.Drawing.Point(644, 71);
@@ -713,7 +713,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG1Adress3.AllowDrop = true;
             this.txtG1Adress3.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG1Adress3.DataType = TextType.String;
+            this.txtG1Adress3.DataType = TextType.Text;
             this.txtG1Adress3.HistoryString = "ColumnsWith";
             this.txtG1Adress3.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG1Adress3.Location = new System.Drawing.Point(644, 97);
@@ -825,7 +825,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG2CodeMeli.AllowDrop = true;
             this.txtG2CodeMeli.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG2CodeMeli.DataType = TextType.String;
+            this.txtG2CodeMeli.DataType = TextType.Text;
             this.txtG2CodeMeli.HistoryString = "ColumnsWith";
             this.txtG2CodeMeli.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG2CodeMeli.Location = new System.Drawing.Point(365, 97);
@@ -868,7 +868,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG2Tel1.AllowDrop = true;
             this.txtG2Tel1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            this.txtG2Tel1.DataType = TextType.String;
+            this.txtG2Tel1.DataType = TextType.Text;
             this.txtG2Tel1.HistoryString = "ColumnsWith";
             this.txtG2Tel1.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG2Tel1.Location = new System.Drawing.Point(769, 45);

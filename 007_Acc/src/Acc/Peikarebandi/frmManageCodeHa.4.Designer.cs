@@ -6,7 +6,7 @@ namespace Acc.Peikarebandi
         {
             this.txtG3Adress4.AllowDrop = true;
             this.txtG3Adress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG3Adress4.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG3Adress4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Adress4.HistoryString = "ColumnsWith";
             this.txtG3Adress4.HistoryType = CL.General.HistoyType.Trim;
             this.txtG3Adress4.Location = new System.Drawing.Point(644, 123);
@@ -25,7 +25,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG3Adress2.AllowDrop = true;
             this.txtG3Adress2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG3Adress2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG3Adress2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Adress2.HistoryString = "ColumnsWith";
             this.txtG3Adress2.HistoryType = CL.General.HistoyType.Trim;
             this.txtG3Adress2.Location = new System.Drawing.Point(644, 71);
@@ -66,7 +66,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG3Adress3.AllowDrop = true;
             this.txtG3Adress3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG3Adress3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG3Adress3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Adress3.HistoryString = "ColumnsWith";
             this.txtG3Adress3.HistoryType = CL.General.HistoyType.Trim;
             this.txtG3Adress3.Location = new System.Drawing.Point(644, 97);
@@ -182,7 +182,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4CodeMeli.AllowDrop = true;
             this.txtG4CodeMeli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4CodeMeli.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG4CodeMeli.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4CodeMeli.HistoryString = "ColumnsWith";
             this.txtG4CodeMeli.HistoryType = CL.General.HistoyType.Trim;
             this.txtG4CodeMeli.Location = new System.Drawing.Point(365, 97);
@@ -229,7 +229,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Tel1.AllowDrop = true;
             this.txtG4Tel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Tel1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG4Tel1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Tel1.HistoryString = "ColumnsWith";
             this.txtG4Tel1.HistoryType = CL.General.HistoyType.Trim;
             this.txtG4Tel1.Location = new System.Drawing.Point(769, 45);
@@ -270,7 +270,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4CodeEghtesadi.AllowDrop = true;
             this.txtG4CodeEghtesadi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4CodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG4CodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4CodeEghtesadi.HistoryString = "ColumnsWith";
             this.txtG4CodeEghtesadi.HistoryType = CL.General.HistoyType.Trim;
             this.txtG4CodeEghtesadi.Location = new System.Drawing.Point(365, 71);
@@ -289,7 +289,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Tel2.AllowDrop = true;
             this.txtG4Tel2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Tel2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG4Tel2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Tel2.HistoryString = "ColumnsWith";
             this.txtG4Tel2.HistoryType = CL.General.HistoyType.Trim;
             this.txtG4Tel2.Location = new System.Drawing.Point(769, 71);
@@ -330,7 +330,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4CodePosti.AllowDrop = true;
             this.txtG4CodePosti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4CodePosti.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG4CodePosti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4CodePosti.HistoryString = "ColumnsWith";
             this.txtG4CodePosti.HistoryType = CL.General.HistoyType.Trim;
             this.txtG4CodePosti.Location = new System.Drawing.Point(365, 45);
@@ -349,7 +349,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Tel3.AllowDrop = true;
             this.txtG4Tel3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Tel3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG4Tel3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Tel3.HistoryString = "ColumnsWith";
             this.txtG4Tel3.HistoryType = CL.General.HistoyType.Trim;
             this.txtG4Tel3.Location = new System.Drawing.Point(769, 97);
@@ -390,7 +390,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4NumSabt.AllowDrop = true;
             this.txtG4NumSabt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4NumSabt.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG4NumSabt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4NumSabt.HistoryString = "ColumnsWith";
             this.txtG4NumSabt.HistoryType = CL.General.HistoyType.Trim;
             this.txtG4NumSabt.Location = new System.Drawing.Point(503, 123);
@@ -409,7 +409,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Tel4.AllowDrop = true;
             this.txtG4Tel4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Tel4.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG4Tel4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Tel4.HistoryString = "ColumnsWith";
             this.txtG4Tel4.HistoryType = CL.General.HistoyType.Trim;
             this.txtG4Tel4.Location = new System.Drawing.Point(769, 123);
@@ -450,7 +450,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Faliat.AllowDrop = true;
             this.txtG4Faliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Faliat.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG4Faliat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Faliat.HistoryString = "ColumnsWith";
             this.txtG4Faliat.HistoryType = CL.General.HistoyType.Trim;
             this.txtG4Faliat.Location = new System.Drawing.Point(503, 97);
@@ -469,7 +469,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Mobile1.AllowDrop = true;
             this.txtG4Mobile1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Mobile1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG4Mobile1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Mobile1.HistoryString = "ColumnsWith";
             this.txtG4Mobile1.HistoryType = CL.General.HistoyType.Trim;
             this.txtG4Mobile1.Location = new System.Drawing.Point(769, 149);
@@ -510,7 +510,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Rabet.AllowDrop = true;
             this.txtG4Rabet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Rabet.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG4Rabet.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Rabet.HistoryString = "ColumnsWith";
             this.txtG4Rabet.HistoryType = CL.General.HistoyType.Trim;
             this.txtG4Rabet.Location = new System.Drawing.Point(503, 71);
@@ -529,7 +529,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Mobile2.AllowDrop = true;
             this.txtG4Mobile2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Mobile2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG4Mobile2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Mobile2.HistoryString = "ColumnsWith";
             this.txtG4Mobile2.HistoryType = CL.General.HistoyType.Trim;
             this.txtG4Mobile2.Location = new System.Drawing.Point(769, 175);
@@ -570,7 +570,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Masol.AllowDrop = true;
             this.txtG4Masol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Masol.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG4Masol.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Masol.HistoryString = "ColumnsWith";
             this.txtG4Masol.HistoryType = CL.General.HistoyType.Trim;
             this.txtG4Masol.Location = new System.Drawing.Point(503, 45);
@@ -589,7 +589,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Adress1.AllowDrop = true;
             this.txtG4Adress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Adress1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG4Adress1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Adress1.HistoryString = "ColumnsWith";
             this.txtG4Adress1.HistoryType = CL.General.HistoyType.Trim;
             this.txtG4Adress1.Location = new System.Drawing.Point(644, 45);
@@ -630,7 +630,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Adress4.AllowDrop = true;
             this.txtG4Adress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Adress4.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG4Adress4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Adress4.HistoryString = "ColumnsWith";
             this.txtG4Adress4.HistoryType = CL.General.HistoyType.Trim;
             this.txtG4Adress4.Location = new System.Drawing.Point(644, 123);
@@ -649,7 +649,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Adress2.AllowDrop = true;
             this.txtG4Adress2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Adress2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG4Adress2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Adress2.HistoryString = "ColumnsWith";
             this.txtG4Adress2.HistoryType = CL.General.HistoyType.Trim;
             this.txtG4Adress2.Location = new System.Drawing.Point(644, 71);
@@ -690,7 +690,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Adress3.AllowDrop = true;
             this.txtG4Adress3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Adress3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG4Adress3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Adress3.HistoryString = "ColumnsWith";
             this.txtG4Adress3.HistoryType = CL.General.HistoyType.Trim;
             this.txtG4Adress3.Location = new System.Drawing.Point(644, 97);

@@ -22,7 +22,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG2CodeEghtesadi.AllowDrop = true;
             this.txtG2CodeEghtesadi.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG2CodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG2CodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2CodeEghtesadi.HistoryString = "ColumnsWith";
             this.txtG2CodeEghtesadi.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG2CodeEghtesadi.Location = new System.Drawing.Point(365, 71);
@@ -41,7 +41,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG2Tel2.AllowDrop = true;
             this.txtG2Tel2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG2Tel2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG2Tel2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Tel2.HistoryString = "ColumnsWith";
             this.txtG2Tel2.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG2Tel2.Location = new System.Drawing.Point(769, 71);
@@ -82,7 +82,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG2CodePosti.AllowDrop = true;
             this.txtG2CodePosti.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG2CodePosti.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG2CodePosti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2CodePosti.HistoryString = "ColumnsWith";
             this.txtG2CodePosti.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG2CodePosti.Location = new System.Drawing.Point(365, 45);
@@ -101,7 +101,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG2Tel3.AllowDrop = true;
             this.txtG2Tel3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG2Tel3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG2Tel3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Tel3.HistoryString = "ColumnsWith";
             this.txtG2Tel3.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG2Tel3.Location = new System.Drawing.Point(769, 97);
@@ -142,7 +142,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG2NumSabt.AllowDrop = true;
             this.txtG2NumSabt.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG2NumSabt.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG2NumSabt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2NumSabt.HistoryString = "ColumnsWith";
             this.txtG2NumSabt.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG2NumSabt.Location = new System.Drawing.Point(503, 123);
@@ -161,7 +161,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG2Tel4.AllowDrop = true;
             this.txtG2Tel4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG2Tel4.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG2Tel4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Tel4.HistoryString = "ColumnsWith";
             this.txtG2Tel4.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG2Tel4.Location = new System.Drawing.Point(769, 123);
@@ -202,7 +202,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG2Faliat.AllowDrop = true;
             this.txtG2Faliat.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG2Faliat.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG2Faliat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Faliat.HistoryString = "ColumnsWith";
             this.txtG2Faliat.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG2Faliat.Location = new System.Drawing.Point(503, 97);
@@ -221,7 +221,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG2Mobile1.AllowDrop = true;
             this.txtG2Mobile1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG2Mobile1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG2Mobile1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Mobile1.HistoryString = "ColumnsWith";
             this.txtG2Mobile1.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG2Mobile1.Location = new System.Drawing.Point(769, 149);
@@ -262,7 +262,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG2Rabet.AllowDrop = true;
             this.txtG2Rabet.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG2Rabet.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG2Rabet.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Rabet.HistoryString = "ColumnsWith";
             this.txtG2Rabet.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG2Rabet.Location = new System.Drawing.Point(503, 71);
@@ -281,7 +281,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG2Mobile2.AllowDrop = true;
             this.txtG2Mobile2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG2Mobile2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG2Mobile2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Mobile2.HistoryString = "ColumnsWith";
             this.txtG2Mobile2.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG2Mobile2.Location = new System.Drawing.Point(769, 175);
@@ -322,7 +322,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG2Masol.AllowDrop = true;
             this.txtG2Masol.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG2Masol.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG2Masol.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Masol.HistoryString = "ColumnsWith";
             this.txtG2Masol.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG2Masol.Location = new System.Drawing.Point(503, 45);
@@ -341,7 +341,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG2Adress1.AllowDrop = true;
             this.txtG2Adress1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG2Adress1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG2Adress1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Adress1.HistoryString = "ColumnsWith";
             this.txtG2Adress1.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG2Adress1.Location = new System.Drawing.Point(644, 45);
@@ -382,7 +382,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG2Adress4.AllowDrop = true;
             this.txtG2Adress4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG2Adress4.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG2Adress4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Adress4.HistoryString = "ColumnsWith";
             this.txtG2Adress4.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG2Adress4.Location = new System.Drawing.Point(644, 123);
@@ -401,7 +401,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG2Adress2.AllowDrop = true;
             this.txtG2Adress2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG2Adress2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG2Adress2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Adress2.HistoryString = "ColumnsWith";
             this.txtG2Adress2.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG2Adress2.Location = new System.Drawing.Point(644, 71);
@@ -442,7 +442,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG2Adress3.AllowDrop = true;
             this.txtG2Adress3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG2Adress3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG2Adress3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Adress3.HistoryString = "ColumnsWith";
             this.txtG2Adress3.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG2Adress3.Location = new System.Drawing.Point(644, 97);
@@ -558,7 +558,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG3CodeMeli.AllowDrop = true;
             this.txtG3CodeMeli.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG3CodeMeli.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG3CodeMeli.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3CodeMeli.HistoryString = "ColumnsWith";
             this.txtG3CodeMeli.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG3CodeMeli.Location = new System.Drawing.Point(365, 97);
@@ -605,7 +605,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG3Tel1.AllowDrop = true;
             this.txtG3Tel1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG3Tel1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG3Tel1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Tel1.HistoryString = "ColumnsWith";
             this.txtG3Tel1.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG3Tel1.Location = new System.Drawing.Point(769, 45);
@@ -646,7 +646,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG3CodeEghtesadi.AllowDrop = true;
             this.txtG3CodeEghtesadi.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG3CodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG3CodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3CodeEghtesadi.HistoryString = "ColumnsWith";
             this.txtG3CodeEghtesadi.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG3CodeEghtesadi.Location = new System.Drawing.Point(365, 71);
@@ -665,7 +665,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG3Tel2.AllowDrop = true;
             this.txtG3Tel2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG3Tel2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG3Tel2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Tel2.HistoryString = "ColumnsWith";
             this.txtG3Tel2.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG3Tel2.Location = new System.Drawing.Point(769, 71);
@@ -706,7 +706,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG3CodePosti.AllowDrop = true;
             this.txtG3CodePosti.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG3CodePosti.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG3CodePosti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3CodePosti.HistoryString = "ColumnsWith";
             this.txtG3CodePosti.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG3CodePosti.Location = new System.Drawing.Point(365, 45);
@@ -725,7 +725,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG3Tel3.AllowDrop = true;
             this.txtG3Tel3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG3Tel3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG3Tel3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Tel3.HistoryString = "ColumnsWith";
             this.txtG3Tel3.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG3Tel3.Location = new System.Drawing.Point(769, 97);
@@ -766,7 +766,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG3NumSabt.AllowDrop = true;
             this.txtG3NumSabt.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG3NumSabt.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG3NumSabt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3NumSabt.HistoryString = "ColumnsWith";
             this.txtG3NumSabt.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG3NumSabt.Location = new System.Drawing.Point(503, 123);
@@ -785,7 +785,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG3Tel4.AllowDrop = true;
             this.txtG3Tel4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG3Tel4.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG3Tel4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Tel4.HistoryString = "ColumnsWith";
             this.txtG3Tel4.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG3Tel4.Location = new System.Drawing.Point(769, 123);
@@ -826,7 +826,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG3Faliat.AllowDrop = true;
             this.txtG3Faliat.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG3Faliat.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG3Faliat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Faliat.HistoryString = "ColumnsWith";
             this.txtG3Faliat.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG3Faliat.Location = new System.Drawing.Point(503, 97);
@@ -845,7 +845,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG3Mobile1.AllowDrop = true;
             this.txtG3Mobile1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG3Mobile1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG3Mobile1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Mobile1.HistoryString = "ColumnsWith";
             this.txtG3Mobile1.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG3Mobile1.Location = new System.Drawing.Point(769, 149);
@@ -886,7 +886,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG3Rabet.AllowDrop = true;
             this.txtG3Rabet.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG3Rabet.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG3Rabet.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Rabet.HistoryString = "ColumnsWith";
             this.txtG3Rabet.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG3Rabet.Location = new System.Drawing.Point(503, 71);
@@ -905,7 +905,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG3Mobile2.AllowDrop = true;
             this.txtG3Mobile2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG3Mobile2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG3Mobile2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Mobile2.HistoryString = "ColumnsWith";
             this.txtG3Mobile2.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG3Mobile2.Location = new System.Drawing.Point(769, 175);
@@ -946,7 +946,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG3Masol.AllowDrop = true;
             this.txtG3Masol.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG3Masol.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG3Masol.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Masol.HistoryString = "ColumnsWith";
             this.txtG3Masol.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG3Masol.Location = new System.Drawing.Point(503, 45);
@@ -965,7 +965,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtG3Adress1.AllowDrop = true;
             this.txtG3Adress1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtG3Adress1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtG3Adress1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Adress1.HistoryString = "ColumnsWith";
             this.txtG3Adress1.HistoryType = CL.General.HistoyType.ColumnsWith;
             this.txtG3Adress1.Location = new System.Drawing.Point(644, 45);

@@ -16,7 +16,7 @@ namespace Acc.Peikarebandi
             this.lblKSayer2.Text = "سایر 2 :";
             this.txtKSayer2.AllowDrop = true;
             this.txtKSayer2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKSayer2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKSayer2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKSayer2.HistoryString = "ColumnsWith";
             this.txtKSayer2.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtKSayer2.Location = new System.Drawing.Point(79, 45);
@@ -40,7 +40,7 @@ namespace Acc.Peikarebandi
             this.lblKSayer1.Text = "سایر 1 :";
             this.txtKSayer1.AllowDrop = true;
             this.txtKSayer1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKSayer1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKSayer1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKSayer1.HistoryString = "ColumnsWith";
             this.txtKSayer1.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtKSayer1.Location = new System.Drawing.Point(79, 19);
@@ -64,7 +64,7 @@ namespace Acc.Peikarebandi
             this.lblKKharid3.Text = "مبلغ خرید 3 :";
             this.txtKKharid3.AllowDrop = true;
             this.txtKKharid3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKKharid3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKKharid3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKKharid3.HistoryString = "ColumnsWith";
             this.txtKKharid3.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtKKharid3.Location = new System.Drawing.Point(251, 201);
@@ -88,7 +88,7 @@ namespace Acc.Peikarebandi
             this.lblKKharid2.Text = "مبلغ خرید 2 :";
             this.txtKKharid2.AllowDrop = true;
             this.txtKKharid2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKKharid2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKKharid2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKKharid2.HistoryString = "ColumnsWith";
             this.txtKKharid2.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtKKharid2.Location = new System.Drawing.Point(251, 175);
@@ -112,7 +112,7 @@ namespace Acc.Peikarebandi
             this.lblKKharid1.Text = "مبلغ خرید 1 :";
             this.txtKKharid1.AllowDrop = true;
             this.txtKKharid1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKKharid1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKKharid1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKKharid1.HistoryString = "ColumnsWith";
             this.txtKKharid1.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtKKharid1.Location = new System.Drawing.Point(251, 149);
@@ -136,7 +136,7 @@ namespace Acc.Peikarebandi
             this.lblKFroush5.Text = "مبلغ فروش 5 :";
             this.txtKFroush5.AllowDrop = true;
             this.txtKFroush5.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKFroush5.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKFroush5.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKFroush5.HistoryString = "ColumnsWith";
             this.txtKFroush5.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtKFroush5.Location = new System.Drawing.Point(251, 123);
@@ -160,7 +160,7 @@ namespace Acc.Peikarebandi
             this.lblKFroush4.Text = "مبلغ فروش 4 :";
             this.txtKFroush4.AllowDrop = true;
             this.txtKFroush4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKFroush4.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKFroush4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKFroush4.HistoryString = "ColumnsWith";
             this.txtKFroush4.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtKFroush4.Location = new System.Drawing.Point(251, 97);
@@ -184,7 +184,7 @@ namespace Acc.Peikarebandi
             this.lblKFroush3.Text = "مبلغ فروش 3 :";
             this.txtKFroush3.AllowDrop = true;
             this.txtKFroush3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKFroush3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKFroush3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKFroush3.HistoryString = "ColumnsWith";
             this.txtKFroush3.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtKFroush3.Location = new System.Drawing.Point(251, 71);
@@ -208,7 +208,7 @@ namespace Acc.Peikarebandi
             this.lblKFroush2.Text = "مبلغ فروش 2 :";
             this.txtKFroush2.AllowDrop = true;
             this.txtKFroush2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKFroush2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKFroush2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKFroush2.HistoryString = "ColumnsWith";
             this.txtKFroush2.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtKFroush2.Location = new System.Drawing.Point(251, 45);
@@ -232,7 +232,7 @@ namespace Acc.Peikarebandi
             this.lblKFroush1.Text = "مبلغ فروش 1 :";
             this.txtKFroush1.AllowDrop = true;
             this.txtKFroush1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKFroush1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKFroush1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKFroush1.HistoryString = "ColumnsWith";
             this.txtKFroush1.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtKFroush1.Location = new System.Drawing.Point(251, 19);
@@ -256,7 +256,7 @@ namespace Acc.Peikarebandi
             this.lblKFani.Text = "فنی :";
             this.txtKFani.AllowDrop = true;
             this.txtKFani.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKFani.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKFani.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKFani.HistoryString = "ColumnsWith";
             this.txtKFani.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtKFani.Location = new System.Drawing.Point(410, 149);
@@ -280,7 +280,7 @@ namespace Acc.Peikarebandi
             this.lblKEsteghrar3.Text = "محل استقرار 3 :";
             this.txtKEsteghrar3.AllowDrop = true;
             this.txtKEsteghrar3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKEsteghrar3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKEsteghrar3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKEsteghrar3.HistoryString = "ColumnsWith";
             this.txtKEsteghrar3.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtKEsteghrar3.Location = new System.Drawing.Point(410, 123);
@@ -304,7 +304,7 @@ namespace Acc.Peikarebandi
             this.lblKEsteghrar2.Text = "محل استقرار 2 :";
             this.txtKEsteghrar2.AllowDrop = true;
             this.txtKEsteghrar2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKEsteghrar2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKEsteghrar2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKEsteghrar2.HistoryString = "ColumnsWith";
             this.txtKEsteghrar2.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtKEsteghrar2.Location = new System.Drawing.Point(410, 97);
@@ -328,7 +328,7 @@ namespace Acc.Peikarebandi
             this.lblKEsteghrar1.Text = "محل استقرار 1 :";
             this.txtKEsteghrar1.AllowDrop = true;
             this.txtKEsteghrar1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKEsteghrar1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKEsteghrar1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKEsteghrar1.HistoryString = "ColumnsWith";
             this.txtKEsteghrar1.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtKEsteghrar1.Location = new System.Drawing.Point(410, 71);
@@ -352,7 +352,7 @@ namespace Acc.Peikarebandi
             this.lblKNameLatin.Text = "نام لاتین :";
             this.txtKNameLatin.AllowDrop = true;
             this.txtKNameLatin.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKNameLatin.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKNameLatin.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKNameLatin.HistoryString = "ColumnsWith";
             this.txtKNameLatin.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtKNameLatin.Location = new System.Drawing.Point(410, 45);
@@ -376,7 +376,7 @@ namespace Acc.Peikarebandi
             this.lblKBarCode.Text = "بارکد :";
             this.txtKBarCode.AllowDrop = true;
             this.txtKBarCode.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKBarCode.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtKBarCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKBarCode.HistoryString = "ColumnsWith";
             this.txtKBarCode.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtKBarCode.Location = new System.Drawing.Point(410, 19);
@@ -463,7 +463,7 @@ namespace Acc.Peikarebandi
             this.tabPageHesab.Text = "حساب ها";
             this.txtHMobile2.AllowDrop = true;
             this.txtHMobile2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHMobile2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHMobile2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHMobile2.HistoryString = "ColumnsWith";
             this.txtHMobile2.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtHMobile2.Location = new System.Drawing.Point(769, 175);
@@ -487,7 +487,7 @@ namespace Acc.Peikarebandi
             this.lblHesabListMobile2.Text = "همراه 2 :";
             this.txtHMobile1.AllowDrop = true;
             this.txtHMobile1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHMobile1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHMobile1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHMobile1.HistoryString = "ColumnsWith";
             this.txtHMobile1.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtHMobile1.Location = new System.Drawing.Point(769, 149);
@@ -572,7 +572,7 @@ namespace Acc.Peikarebandi
             this.ckHColumnCode.UseVisualStyleBackColor = true;
             this.txtHCodeMeli.AllowDrop = true;
             this.txtHCodeMeli.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHCodeMeli.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHCodeMeli.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHCodeMeli.HistoryString = "ColumnsWith";
             this.txtHCodeMeli.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtHCodeMeli.Location = new System.Drawing.Point(365, 97);
@@ -596,7 +596,7 @@ namespace Acc.Peikarebandi
             this.lblHesabListCodeMeli.Text = "کد ملی :";
             this.txtHCodeEghtesadi.AllowDrop = true;
             this.txtHCodeEghtesadi.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHCodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHCodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHCodeEghtesadi.HistoryString = "ColumnsWith";
             this.txtHCodeEghtesadi.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtHCodeEghtesadi.Location = new System.Drawing.Point(365, 71);
@@ -620,7 +620,7 @@ namespace Acc.Peikarebandi
             this.lblHesabListCodeEghtesadi.Text = "کد اقتصادی :";
             this.txtHCodePosti.AllowDrop = true;
             this.txtHCodePosti.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHCodePosti.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHCodePosti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHCodePosti.HistoryString = "ColumnsWith";
             this.txtHCodePosti.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtHCodePosti.Location = new System.Drawing.Point(365, 45);
@@ -644,7 +644,7 @@ namespace Acc.Peikarebandi
             this.lblHesabListCodePosti.Text = "کد پستی :";
             this.txtHNumSabt.AllowDrop = true;
             this.txtHNumSabt.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHNumSabt.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHNumSabt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHNumSabt.HistoryString = "ColumnsWith";
             this.txtHNumSabt.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtHNumSabt.Location = new System.Drawing.Point(503, 123);
@@ -668,7 +668,7 @@ namespace Acc.Peikarebandi
             this.lblHesabListNumSabt.Text = "شماره ثبت :";
             this.txtHFaliat.AllowDrop = true;
             this.txtHFaliat.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHFaliat.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHFaliat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHFaliat.HistoryString = "ColumnsWith";
             this.txtHFaliat.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtHFaliat.Location = new System.Drawing.Point(503, 97);
@@ -692,7 +692,7 @@ namespace Acc.Peikarebandi
             this.lblHesabListFaliat.Text = "فعالیت :";
             this.txtHRabet.AllowDrop = true;
             this.txtHRabet.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHRabet.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHRabet.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHRabet.HistoryString = "ColumnsWith";
             this.txtHRabet.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtHRabet.Location = new System.Drawing.Point(503, 71);
@@ -716,7 +716,7 @@ namespace Acc.Peikarebandi
             this.lblHesabListRabet.Text = "رابط :";
             this.txtHMasol.AllowDrop = true;
             this.txtHMasol.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHMasol.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHMasol.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHMasol.HistoryString = "ColumnsWith";
             this.txtHMasol.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtHMasol.Location = new System.Drawing.Point(503, 45);
@@ -740,7 +740,7 @@ namespace Acc.Peikarebandi
             this.lblHesabListMasol.Text = "مسئول :";
             this.txtHAdress4.AllowDrop = true;
             this.txtHAdress4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHAdress4.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHAdress4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHAdress4.HistoryString = "ColumnsWith";
             this.txtHAdress4.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtHAdress4.Location = new System.Drawing.Point(644, 123);
@@ -764,7 +764,7 @@ namespace Acc.Peikarebandi
             this.lblHesabListAdress4.Text = "آدرس 4 :";
             this.txtHTel4txt.AllowDrop = true;
             this.txtHTel4txt.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHTel4txt.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHTel4txt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHTel4txt.HistoryString = "ColumnsWith";
             this.txtHTel4txt.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtHTel4txt.Location = new System.Drawing.Point(769, 123);
@@ -788,7 +788,7 @@ namespace Acc.Peikarebandi
             this.lblHesabListTel4.Text = "تلفن 4 :";
             this.txtHAdress3.AllowDrop = true;
             this.txtHAdress3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHAdress3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtHAdress3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHAdress3.HistoryString = "ColumnsWith";
             this.txtHAdress3.HistoryType = CL.General.HistoyType.OpenedForms;
             this.txtHAdress3.Location = new System.Drawing.Point(644, 97);

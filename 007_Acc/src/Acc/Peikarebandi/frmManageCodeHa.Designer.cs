@@ -606,7 +606,7 @@ namespace Acc.Peikarebandi
             // txtKalaLenShartForSearchKala
             // 
             this.txtKalaLenShartForSearchKala.AllowDrop = true;
-            this.txtKalaLenShartForSearchKala.DataType = GeneralFRM.FennotroControl.TextType.Int;
+            this.txtKalaLenShartForSearchKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKalaLenShartForSearchKala.HistoryString = null;
             this.txtKalaLenShartForSearchKala.Location = new System.Drawing.Point(665, 244);
             this.txtKalaLenShartForSearchKala.MaxNumber = new decimal(new int[] {
@@ -687,7 +687,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtKVahed2.AllowDrop = true;
             this.txtKVahed2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKVahed2.DataType = GeneralFRM.FennotroControl.TextType.Int;
+            this.txtKVahed2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKVahed2.HistoryString = "ColumnsWith";
             this.txtKVahed2.HistoryType = CL.General.HistoyType.AZTable;
             this.txtKVahed2.Location = new System.Drawing.Point(79, 149);
@@ -717,7 +717,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtKVahed1.AllowDrop = true;
             this.txtKVahed1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKVahed1.DataType = GeneralFRM.FennotroControl.TextType.Int;
+            this.txtKVahed1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKVahed1.HistoryString = "ColumnsWith";
             this.txtKVahed1.HistoryType = CL.General.HistoyType.AZTable;
             this.txtKVahed1.Location = new System.Drawing.Point(79, 123);
@@ -747,7 +747,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtKSefaresh.AllowDrop = true;
             this.txtKSefaresh.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Int;
+            this.txtKSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKSefaresh.HistoryString = "ColumnsWith";
             this.txtKSefaresh.HistoryType = CL.General.HistoyType.AZTable;
             this.txtKSefaresh.Location = new System.Drawing.Point(79, 97);
@@ -777,7 +777,7 @@ namespace Acc.Peikarebandi
             // 
             this.txtKSayer3.AllowDrop = true;
             this.txtKSayer3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKSayer3.DataType = GeneralFRM.FennotroControl.TextType.Int;
+            this.txtKSayer3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKSayer3.HistoryString = "ColumnsWith";
             this.txtKSayer3.HistoryType = CL.General.HistoyType.AZTable;
             this.txtKSayer3.Location = new System.Drawing.Point(79, 71);

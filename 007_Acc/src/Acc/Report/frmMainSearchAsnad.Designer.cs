@@ -124,7 +124,7 @@ namespace Acc.Report
             // 
             this.txtTaMablagArz.AllowDrop = true;
             this.txtTaMablagArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaMablagArz.DataType = GeneralFRM.FennotroControl.TextType.Money;
+            this.txtTaMablagArz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaMablagArz.HistoryString = "MablagArz";
             this.txtTaMablagArz.HistoryType = CL.General.HistoyType.General;
             this.txtTaMablagArz.InsertVirgol = false;
@@ -147,7 +147,7 @@ namespace Acc.Report
             // 
             this.txtAzMablagArz.AllowDrop = true;
             this.txtAzMablagArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzMablagArz.DataType = GeneralFRM.FennotroControl.TextType.Money;
+            this.txtAzMablagArz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzMablagArz.HistoryString = "MablagArz";
             this.txtAzMablagArz.HistoryType = CL.General.HistoyType.General;
             this.txtAzMablagArz.InsertVirgol = false;
@@ -198,7 +198,7 @@ namespace Acc.Report
             // 
             this.txtTaMablag.AllowDrop = true;
             this.txtTaMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaMablag.DataType = GeneralFRM.FennotroControl.TextType.Money;
+            this.txtTaMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaMablag.HistoryString = "Mablag";
             this.txtTaMablag.HistoryType = CL.General.HistoyType.General;
             this.txtTaMablag.InsertVirgol = true;
@@ -237,7 +237,7 @@ namespace Acc.Report
             // 
             this.txtAzMablag.AllowDrop = true;
             this.txtAzMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzMablag.DataType = GeneralFRM.FennotroControl.TextType.Money;
+            this.txtAzMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzMablag.HistoryString = "Mablag";
             this.txtAzMablag.HistoryType = CL.General.HistoyType.General;
             this.txtAzMablag.InsertVirgol = true;

@@ -125,7 +125,7 @@ namespace Acc.Report
             this.GridViewList.OnCellFormatingClearZeroNumber = false;
             this.GridViewList.ReturnColumnFirst = null;
             this.GridViewList.ColumnRadif = "";
-            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -181,7 +181,7 @@ namespace Acc.Report
             this.clmnCodeHesab.NameFieldInSetupString = "";
             this.clmnCodeHesab.ReadOnly = true;
             this.clmnCodeHesab.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnCodeHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCodeHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCodeHesab.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // clmnNameHesab
@@ -206,7 +206,7 @@ namespace Acc.Report
             this.clmnNameHesab.NameFieldInSetupString = "";
             this.clmnNameHesab.ReadOnly = true;
             this.clmnNameHesab.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnNameHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNameHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNameHesab.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.clmnNameHesab.Width = 150;
             // 
@@ -233,7 +233,7 @@ namespace Acc.Report
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.ReadOnly = true;
             this.clmnSharh.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNumber
             // 
@@ -257,7 +257,7 @@ namespace Acc.Report
             this.clmnNumber.NameFieldInSetupString = "";
             this.clmnNumber.ReadOnly = true;
             this.clmnNumber.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDate
             // 
@@ -280,7 +280,7 @@ namespace Acc.Report
             this.clmnDate.NameFieldInSetupBool = null;
             this.clmnDate.NameFieldInSetupString = "";
             this.clmnDate.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagBed
             // 
@@ -303,7 +303,7 @@ namespace Acc.Report
             this.clmnMablagBed.NameFieldInSetupBool = null;
             this.clmnMablagBed.NameFieldInSetupString = "";
             this.clmnMablagBed.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnMablagBed.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagBed.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagBes
             // 
@@ -326,7 +326,7 @@ namespace Acc.Report
             this.clmnMablagBes.NameFieldInSetupBool = null;
             this.clmnMablagBes.NameFieldInSetupString = "";
             this.clmnMablagBes.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnMablagBes.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagBes.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // btnDateRas
             // 

@@ -341,7 +341,7 @@ namespace Acc.Report
             // 
             this.txtTaTedad2.AllowDrop = true;
             this.txtTaTedad2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaTedad2.DataType = GeneralFRM.FennotroControl.TextType.Double;
+            this.txtTaTedad2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaTedad2.HistoryString = "Tedad2";
             this.txtTaTedad2.HistoryType = CL.General.HistoyType.String;
             this.txtTaTedad2.Location = new System.Drawing.Point(62, 63);
@@ -375,7 +375,7 @@ namespace Acc.Report
             // 
             this.txtAzTedad2.AllowDrop = true;
             this.txtAzTedad2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzTedad2.DataType = GeneralFRM.FennotroControl.TextType.Double;
+            this.txtAzTedad2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzTedad2.HistoryString = "Tedad2";
             this.txtAzTedad2.HistoryType = CL.General.HistoyType.String;
             this.txtAzTedad2.Location = new System.Drawing.Point(261, 63);
@@ -409,7 +409,7 @@ namespace Acc.Report
             // 
             this.txtTaTedad1.AllowDrop = true;
             this.txtTaTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaTedad1.DataType = GeneralFRM.FennotroControl.TextType.Double;
+            this.txtTaTedad1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaTedad1.HistoryString = "Tedad1";
             this.txtTaTedad1.HistoryType = CL.General.HistoyType.String;
             this.txtTaTedad1.Location = new System.Drawing.Point(62, 39);
@@ -443,7 +443,7 @@ namespace Acc.Report
             // 
             this.txtAzTedad1.AllowDrop = true;
             this.txtAzTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzTedad1.DataType = GeneralFRM.FennotroControl.TextType.Double;
+            this.txtAzTedad1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzTedad1.HistoryString = "Tedad1";
             this.txtAzTedad1.HistoryType = CL.General.HistoyType.String;
             this.txtAzTedad1.Location = new System.Drawing.Point(261, 39);
@@ -683,7 +683,7 @@ namespace Acc.Report
             // 
             this.txtTaShAtf.AllowDrop = true;
             this.txtTaShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaShAtf.DataType = GeneralFRM.FennotroControl.TextType.Double;
+            this.txtTaShAtf.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaShAtf.HistoryString = "NumCheq";
             this.txtTaShAtf.HistoryType = CL.General.HistoyType.TransStatus;
             this.txtTaShAtf.Location = new System.Drawing.Point(69, 35);
@@ -778,7 +778,7 @@ namespace Acc.Report
             // 
             this.txtAzShAtf.AllowDrop = true;
             this.txtAzShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzShAtf.DataType = GeneralFRM.FennotroControl.TextType.Double;
+            this.txtAzShAtf.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzShAtf.HistoryString = "NumCheq";
             this.txtAzShAtf.HistoryType = CL.General.HistoyType.TransStatus;
             this.txtAzShAtf.Location = new System.Drawing.Point(299, 35);

@@ -708,7 +708,7 @@ namespace Acc.Sanad
             this.GridList.ReadOnly = true;
             this.GridList.ReturnColumnFirst = null;
             this.GridList.ColumnRadif = "";
-            this.GridList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.GridList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -751,7 +751,7 @@ namespace Acc.Sanad
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnNumSanad
@@ -776,7 +776,7 @@ namespace Acc.Sanad
             this.clmnNumSanad.NameFieldInSetupBool = null;
             this.clmnNumSanad.NameFieldInSetupString = "";
             this.clmnNumSanad.ReadOnly = true;
-            this.clmnNumSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNumSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNumSanad.Width = 80;
             // 
             // clmnDateSanad
@@ -801,7 +801,7 @@ namespace Acc.Sanad
             this.clmnDateSanad.NameFieldInSetupBool = null;
             this.clmnDateSanad.NameFieldInSetupString = "";
             this.clmnDateSanad.ReadOnly = true;
-            this.clmnDateSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDateSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDateSanad.Width = 80;
             // 
             // clmnCodeHesab
@@ -825,7 +825,7 @@ namespace Acc.Sanad
             this.clmnCodeHesab.NameFieldInSetupBool = null;
             this.clmnCodeHesab.NameFieldInSetupString = "";
             this.clmnCodeHesab.ReadOnly = true;
-            this.clmnCodeHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCodeHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCodeHesab.Width = 120;
             // 
             // clmnSharh
@@ -851,7 +851,7 @@ namespace Acc.Sanad
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.ReadOnly = true;
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnEditbtn
             // 
@@ -923,7 +923,7 @@ namespace Acc.Sanad
             // 
             this.txtNumSanad.AllowDrop = true;
             this.txtNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumSanad.DataType = GeneralFRM.FennotroControl.TextType.None;
+            this.txtNumSanad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumSanad.HistoryString = null;
             this.txtNumSanad.HistoryType = CL.General.HistoyType.None;
             this.txtNumSanad.InsertVirgol = false;

@@ -119,7 +119,7 @@ namespace Acc.Sanad
             // 
             this.txtCountSanad.AllowDrop = true;
             this.txtCountSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCountSanad.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtCountSanad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountSanad.HistoryString = null;
             this.txtCountSanad.HistoryType = CL.General.HistoyType.Non;
             this.txtCountSanad.InsertVirgol = false;

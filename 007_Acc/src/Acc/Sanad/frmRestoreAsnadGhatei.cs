@@ -389,7 +389,7 @@ namespace Acc.Sanad
             // 
             this.txtNumSanad.AllowDrop = true;
             this.txtNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumSanad.DataType = GeneralFRM.FennotroControl.TextType.Double;
+            this.txtNumSanad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumSanad.HistoryString = "NumSanad";
             this.txtNumSanad.HistoryType = CL.General.HistoyType.Remote;
             this.txtNumSanad.InsertVirgol = false;

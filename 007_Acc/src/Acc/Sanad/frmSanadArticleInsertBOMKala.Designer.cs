@@ -81,7 +81,7 @@ namespace Acc.Sanad
             this.GridView.OnCellFormatingClearZeroNumber = false;
             this.GridView.ReturnColumnFirst = null;
             this.GridView.ColumnRadif = "clmnRadif";
-            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridView.RowTemplate.Height = 28;
             this.GridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.GridView.Size = new System.Drawing.Size(798, 303);
@@ -110,7 +110,7 @@ namespace Acc.Sanad
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnKala
@@ -135,7 +135,7 @@ namespace Acc.Sanad
             this.clmnKala.NameField = "";
             this.clmnKala.NameFieldInSetupBool = null;
             this.clmnKala.NameFieldInSetupString = "";
-            this.clmnKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnKala.Width = 120;
             // 
             // clmnSharh
@@ -160,7 +160,7 @@ namespace Acc.Sanad
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.ReadOnly = true;
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
@@ -185,7 +185,7 @@ namespace Acc.Sanad
             this.clmnTedad1.NameField = "";
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
-            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedad1.Width = 80;
             // 
             // clmnMablag
@@ -210,7 +210,7 @@ namespace Acc.Sanad
             this.clmnMablag.NameField = "";
             this.clmnMablag.NameFieldInSetupBool = null;
             this.clmnMablag.NameFieldInSetupString = "";
-            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // groupBox1
             // 

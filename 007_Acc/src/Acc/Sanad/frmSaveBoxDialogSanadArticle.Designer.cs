@@ -46,7 +46,7 @@ namespace Acc.Sanad
             this.txtInform.AllowDrop = true;
             this.txtInform.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInform.DataType = GeneralFRM.FennotroControl.TextType.StringText;
+            this.txtInform.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtInform.HistoryString = null;
             this.txtInform.HistoryType = CL.General.HistoyType.NoHistory;
             this.txtInform.InsertVirgol = false;

@@ -133,7 +133,7 @@ namespace Acc.Sanad
             // txtPeivast
             // 
             this.txtPeivast.AllowDrop = true;
-            this.txtPeivast.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtPeivast.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtPeivast.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtPeivast.HistoryString = "PeyvastSanad";
             this.txtPeivast.HistoryType = CL.General.HistoyType.Int;
@@ -210,7 +210,7 @@ namespace Acc.Sanad
             // txtNumAtf
             // 
             this.txtNumAtf.AllowDrop = true;
-            this.txtNumAtf.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNumAtf.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumAtf.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtNumAtf.HistoryString = "NumAtfSanad";
             this.txtNumAtf.HistoryType = CL.General.HistoyType.Int;

@@ -1031,7 +1031,7 @@ namespace Acc.Sanad
 			// 
 			this.txtShAtfTa.AllowDrop = true;
 			this.txtShAtfTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtShAtfTa.DataType = GeneralFRM.FennotroControl.TextType.PoleKol;
+			this.txtShAtfTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtShAtfTa.HistoryString = "NumAtfSAnad";
 			this.txtShAtfTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
 			this.txtShAtfTa.Location = new System.Drawing.Point(539, 68);
@@ -1064,7 +1064,7 @@ namespace Acc.Sanad
 			// 
 			this.txtShAtfAz.AllowDrop = true;
 			this.txtShAtfAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtShAtfAz.DataType = GeneralFRM.FennotroControl.TextType.PoleKol;
+			this.txtShAtfAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtShAtfAz.HistoryString = "NumAtfSAnad";
 			this.txtShAtfAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
 			this.txtShAtfAz.Location = new System.Drawing.Point(752, 68);
@@ -1096,7 +1096,7 @@ namespace Acc.Sanad
 			// 
 			this.txtShSanadTa.AllowDrop = true;
 			this.txtShSanadTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtShSanadTa.DataType = GeneralFRM.FennotroControl.TextType.PoleKol;
+			this.txtShSanadTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtShSanadTa.HistoryString = "NumSanad";
 			this.txtShSanadTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
 			this.txtShSanadTa.Location = new System.Drawing.Point(539, 40);
@@ -1129,7 +1129,7 @@ namespace Acc.Sanad
 			// 
 			this.txtShSanadAz.AllowDrop = true;
 			this.txtShSanadAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtShSanadAz.DataType = GeneralFRM.FennotroControl.TextType.PoleKol;
+			this.txtShSanadAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtShSanadAz.HistoryString = "NumSanad";
 			this.txtShSanadAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
 			this.txtShSanadAz.Location = new System.Drawing.Point(752, 40);
@@ -1314,7 +1314,7 @@ namespace Acc.Sanad
 			// 
 			this.txtMablagArzArticleAz.AllowDrop = true;
 			this.txtMablagArzArticleAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtMablagArzArticleAz.DataType = GeneralFRM.FennotroControl.TextType.PoleKol;
+			this.txtMablagArzArticleAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagArzArticleAz.HistoryString = "NumCheq";
 			this.txtMablagArzArticleAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
 			this.txtMablagArzArticleAz.Location = new System.Drawing.Point(6, 19);
@@ -1360,7 +1360,7 @@ namespace Acc.Sanad
 			// 
 			this.txtMablagArzArticleTa.AllowDrop = true;
 			this.txtMablagArzArticleTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtMablagArzArticleTa.DataType = GeneralFRM.FennotroControl.TextType.PoleKol;
+			this.txtMablagArzArticleTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagArzArticleTa.HistoryString = "NumCheq";
 			this.txtMablagArzArticleTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
 			this.txtMablagArzArticleTa.Location = new System.Drawing.Point(6, 50);
@@ -1394,7 +1394,7 @@ namespace Acc.Sanad
 			// 
 			this.txtMablagArticleAz.AllowDrop = true;
 			this.txtMablagArticleAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtMablagArticleAz.DataType = GeneralFRM.FennotroControl.TextType.PoleKol;
+			this.txtMablagArticleAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagArticleAz.HistoryString = "NumCheq";
 			this.txtMablagArticleAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
 			this.txtMablagArticleAz.InsertVirgol = true;
@@ -1440,7 +1440,7 @@ namespace Acc.Sanad
 			// 
 			this.txtMablagArticleTa.AllowDrop = true;
 			this.txtMablagArticleTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtMablagArticleTa.DataType = GeneralFRM.FennotroControl.TextType.PoleKol;
+			this.txtMablagArticleTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagArticleTa.HistoryString = "NumCheq";
 			this.txtMablagArticleTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
 			this.txtMablagArticleTa.InsertVirgol = true;
@@ -1474,7 +1474,7 @@ namespace Acc.Sanad
 			// 
 			this.txtMablagSanadAz.AllowDrop = true;
 			this.txtMablagSanadAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtMablagSanadAz.DataType = GeneralFRM.FennotroControl.TextType.PoleKol;
+			this.txtMablagSanadAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagSanadAz.HistoryString = "NumCheq";
 			this.txtMablagSanadAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
 			this.txtMablagSanadAz.InsertVirgol = true;
@@ -1520,7 +1520,7 @@ namespace Acc.Sanad
 			// 
 			this.txtMablagSanadTa.AllowDrop = true;
 			this.txtMablagSanadTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtMablagSanadTa.DataType = GeneralFRM.FennotroControl.TextType.PoleKol;
+			this.txtMablagSanadTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagSanadTa.HistoryString = "NumCheq";
 			this.txtMablagSanadTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
 			this.txtMablagSanadTa.InsertVirgol = true;

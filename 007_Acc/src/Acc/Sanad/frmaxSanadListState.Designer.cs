@@ -90,7 +90,7 @@ namespace Acc.Sanad
             // 
             this.txtCodeKarbar.AllowDrop = true;
             this.txtCodeKarbar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeKarbar.DataType = GeneralFRM.FennotroControl.TextType.Int;
+            this.txtCodeKarbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKarbar.HistoryString = null;
             this.txtCodeKarbar.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKarbar.InsertVirgol = false;
@@ -291,7 +291,7 @@ namespace Acc.Sanad
             // txtOwnerSanad
             // 
             this.txtOwnerSanad.AllowDrop = true;
-            this.txtOwnerSanad.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtOwnerSanad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtOwnerSanad.HistoryString = null;
             this.txtOwnerSanad.HistoryType = CL.General.HistoyType.None;
             this.txtOwnerSanad.InsertVirgol = false;

@@ -93,7 +93,7 @@ namespace Acc.User
             // 
             this.txtNameKarbar.AllowDrop = true;
             this.txtNameKarbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameKarbar.DataType = GeneralFRM.FennotroControl.TextType.StringType;
+            this.txtNameKarbar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameKarbar.HistoryString = null;
             this.txtNameKarbar.HistoryType = CL.General.HistoyType.None;
             this.txtNameKarbar.InsertVirgol = false;
@@ -145,7 +145,7 @@ namespace Acc.User
             // 
             this.txtCodeKarbar.AllowDrop = true;
             this.txtCodeKarbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeKarbar.DataType = GeneralFRM.FennotroControl.TextType.IntType;
+            this.txtCodeKarbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKarbar.HistoryString = null;
             this.txtCodeKarbar.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKarbar.InsertVirgol = false;

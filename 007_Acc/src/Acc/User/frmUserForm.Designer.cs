@@ -119,7 +119,7 @@ namespace Acc.User
             // txtCodeKarbar
             // 
             this.txtCodeKarbar.AllowDrop = true;
-            this.txtCodeKarbar.DataType = GeneralFRM.FennotroControl.TextType.Int;
+            this.txtCodeKarbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKarbar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeKarbar.HistoryString = null;
             this.txtCodeKarbar.Location = new System.Drawing.Point(319, 3);

@@ -469,7 +469,7 @@ namespace Acc.Warranty
             // 
             this.txtNumGaranty.AllowDrop = true;
             this.txtNumGaranty.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumGaranty.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNumGaranty.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumGaranty.HistoryString = "NumGaranty";
             this.txtNumGaranty.HistoryType = CL.General.HistoyType.Tools;
             this.txtNumGaranty.InsertVirgol = false;
@@ -492,7 +492,7 @@ namespace Acc.Warranty
             // 
             this.txtSharh.AllowDrop = true;
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.Persian;
+            this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh.HistoryString = "SharhCartGaranty";
             this.txtSharh.HistoryType = CL.General.HistoyType.License;
             this.txtSharh.InsertVirgol = false;
@@ -608,7 +608,7 @@ namespace Acc.Warranty
             // 
             this.txtModatZemanat.AllowDrop = true;
             this.txtModatZemanat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtModatZemanat.DataType = GeneralFRM.FennotroControl.TextType.English;
+            this.txtModatZemanat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtModatZemanat.HistoryString = "WarModatZemanat";
             this.txtModatZemanat.HistoryType = CL.General.HistoyType.Tools;
             this.txtModatZemanat.InsertVirgol = false;
@@ -731,7 +731,7 @@ namespace Acc.Warranty
             // 
             this.txtNumFaktor.AllowDrop = true;
             this.txtNumFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumFaktor.DataType = GeneralFRM.FennotroControl.TextType.English;
+            this.txtNumFaktor.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumFaktor.HistoryString = "Num1Form";
             this.txtNumFaktor.HistoryType = CL.General.HistoyType.License;
             this.txtNumFaktor.InsertVirgol = false;
@@ -781,7 +781,7 @@ namespace Acc.Warranty
             // 
             this.txtCodeKala.AllowDrop = true;
             this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKala.HistoryString = null;
             this.txtCodeKala.HistoryType = CL.General.HistoyType.Software;
             this.txtCodeKala.InsertVirgol = false;
@@ -880,7 +880,7 @@ namespace Acc.Warranty
             // 
             this.txtSerialKala.AllowDrop = true;
             this.txtSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Persian;
+            this.txtSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSerialKala.HistoryString = "SerialKala";
             this.txtSerialKala.HistoryType = CL.General.HistoyType.License;
             this.txtSerialKala.InsertVirgol = false;

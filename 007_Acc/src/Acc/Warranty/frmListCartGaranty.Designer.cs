@@ -52,7 +52,7 @@ namespace Acc.Warranty
             this.GridList.ReadOnly = true;
             this.GridList.ReturnColumnFirst = null;
             this.GridList.ColumnRadif = "";
-            this.GridList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.GridList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.GridList.Size = new System.Drawing.Size(447, 365);
             this.GridList.StandardTab = true;
@@ -80,7 +80,7 @@ namespace Acc.Warranty
             this.clmnSerialKala.NameFieldInSetupBool = null;
             this.clmnSerialKala.NameFieldInSetupString = "";
             this.clmnSerialKala.ReadOnly = true;
-            this.clmnSerialKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnSerialKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNumGaranty
             // 
@@ -103,7 +103,7 @@ namespace Acc.Warranty
             this.clmnNumGaranty.NameFieldInSetupBool = null;
             this.clmnNumGaranty.NameFieldInSetupString = "";
             this.clmnNumGaranty.ReadOnly = true;
-            this.clmnNumGaranty.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNumGaranty.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameKala
             // 
@@ -127,7 +127,7 @@ namespace Acc.Warranty
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // txtName
             // 

@@ -193,7 +193,7 @@ namespace Acc.Warranty
             // 
             this.txtNum1.AllowDrop = true;
             this.txtNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNum1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNum1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNum1.HistoryString = "Num1Form";
             this.txtNum1.HistoryType = CL.General.HistoyType.String;
             this.txtNum1.InsertVirgol = false;
@@ -261,7 +261,7 @@ namespace Acc.Warranty
             // txtWarrantyType
             // 
             this.txtWarrantyType.AllowDrop = true;
-            this.txtWarrantyType.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtWarrantyType.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtWarrantyType.HistoryString = null;
             this.txtWarrantyType.HistoryType = CL.General.HistoyType.Int;
             this.txtWarrantyType.InsertVirgol = false;
@@ -323,7 +323,7 @@ namespace Acc.Warranty
             // 
             this.txtNum3.AllowDrop = true;
             this.txtNum3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNum3.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNum3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNum3.HistoryString = "Num3Form";
             this.txtNum3.HistoryType = CL.General.HistoyType.String;
             this.txtNum3.InsertVirgol = false;
@@ -374,7 +374,7 @@ namespace Acc.Warranty
             // 
             this.txtNum2.AllowDrop = true;
             this.txtNum2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNum2.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNum2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNum2.HistoryString = "Num2Form";
             this.txtNum2.HistoryType = CL.General.HistoyType.String;
             this.txtNum2.InsertVirgol = false;
@@ -479,7 +479,7 @@ namespace Acc.Warranty
             // 
             this.txtNumFaktor.AllowDrop = true;
             this.txtNumFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumFaktor.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNumFaktor.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumFaktor.HistoryString = null;
             this.txtNumFaktor.HistoryType = CL.General.HistoyType.Int;
             this.txtNumFaktor.InsertVirgol = false;
@@ -535,7 +535,7 @@ namespace Acc.Warranty
             // 
             this.txtSerialKala.AllowDrop = true;
             this.txtSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSerialKala.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSerialKala.HistoryString = "SerialKala";
             this.txtSerialKala.HistoryType = CL.General.HistoyType.String;
             this.txtSerialKala.InsertVirgol = false;
@@ -561,7 +561,7 @@ namespace Acc.Warranty
             // 
             this.txtNumGaranty.AllowDrop = true;
             this.txtNumGaranty.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumGaranty.DataType = GeneralFRM.FennotroControl.TextType.PersianString;
+            this.txtNumGaranty.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumGaranty.HistoryString = "NumGaranty";
             this.txtNumGaranty.HistoryType = CL.General.HistoyType.String;
             this.txtNumGaranty.InsertVirgol = false;
@@ -950,7 +950,7 @@ namespace Acc.Warranty
             this.GridViewGanebiKala.OnCellFormatingClearZeroNumber = false;
             this.GridViewGanebiKala.ReturnColumnFirst = null;
             this.GridViewGanebiKala.ColumnRadif = "";
-            this.GridViewGanebiKala.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Normal;
+            this.GridViewGanebiKala.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -995,7 +995,7 @@ namespace Acc.Warranty
             this.clmnGanebyCode.NameFieldInSetupBool = null;
             this.clmnGanebyCode.NameFieldInSetupString = "";
             this.clmnGanebyCode.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnGanebyCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Normal;
+            this.clmnGanebyCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGanebySharh
             // 
@@ -1020,7 +1020,7 @@ namespace Acc.Warranty
             this.clmnGanebySharh.NameFieldInSetupBool = null;
             this.clmnGanebySharh.NameFieldInSetupString = "";
             this.clmnGanebySharh.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnGanebySharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Normal;
+            this.clmnGanebySharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGanebyTedad1
             // 
@@ -1043,7 +1043,7 @@ namespace Acc.Warranty
             this.clmnGanebyTedad1.NameFieldInSetupBool = null;
             this.clmnGanebyTedad1.NameFieldInSetupString = "";
             this.clmnGanebyTedad1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnGanebyTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Normal;
+            this.clmnGanebyTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnGanebyTedad1.Width = 80;
             // 
             // tpgMoshtri
@@ -1074,7 +1074,7 @@ namespace Acc.Warranty
             this.GridViewTamas.OnCellFormatingClearZeroNumber = false;
             this.GridViewTamas.ReturnColumnFirst = null;
             this.GridViewTamas.ColumnRadif = "";
-            this.GridViewTamas.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Normal;
+            this.GridViewTamas.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridViewTamas.RowTemplate.Height = 20;
             this.GridViewTamas.Size = new System.Drawing.Size(1146, 121);
             this.GridViewTamas.TabIndex = 0;
@@ -1106,7 +1106,7 @@ namespace Acc.Warranty
             this.clmnTamasDate.NameField = "";
             this.clmnTamasDate.NameFieldInSetupBool = null;
             this.clmnTamasDate.NameFieldInSetupString = "";
-            this.clmnTamasDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Normal;
+            this.clmnTamasDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTamasDate.Width = 90;
             // 
             // clmnTamasSubject

@@ -272,7 +272,7 @@ namespace Anbar.Forms
             // 
             this.txtNum3JoinByOtherAnbar.AllowDrop = true;
             this.txtNum3JoinByOtherAnbar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNum3JoinByOtherAnbar.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNum3JoinByOtherAnbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNum3JoinByOtherAnbar.HistoryString = null;
             this.txtNum3JoinByOtherAnbar.HistoryType = CL.General.HistoyType.Notting;
             this.txtNum3JoinByOtherAnbar.InsertVirgol = false;
@@ -325,7 +325,7 @@ namespace Anbar.Forms
             // 
             this.txtNum2JoinByOtherAnbar.AllowDrop = true;
             this.txtNum2JoinByOtherAnbar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNum2JoinByOtherAnbar.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNum2JoinByOtherAnbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNum2JoinByOtherAnbar.HistoryString = null;
             this.txtNum2JoinByOtherAnbar.HistoryType = CL.General.HistoyType.Notting;
             this.txtNum2JoinByOtherAnbar.InsertVirgol = false;

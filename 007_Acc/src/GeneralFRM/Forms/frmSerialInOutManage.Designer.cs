@@ -58,7 +58,7 @@ namespace GeneralFRM.Forms
             // 
             this.txtAzSerialKala.AllowDrop = true;
             this.txtAzSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Decimal;
+            this.txtAzSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzSerialKala.HistoryString = "SerialKalaAz";
             this.txtAzSerialKala.HistoryType = CL.General.HistoyType.lstItems;
             this.txtAzSerialKala.InsertVirgol = false;
@@ -98,7 +98,7 @@ namespace GeneralFRM.Forms
             // 
             this.txtTaSerialKala.AllowDrop = true;
             this.txtTaSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Decimal;
+            this.txtTaSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaSerialKala.Enabled = false;
             this.txtTaSerialKala.HistoryString = "SerialKalaTa";
             this.txtTaSerialKala.HistoryType = CL.General.HistoyType.lstItems;
@@ -193,7 +193,7 @@ namespace GeneralFRM.Forms
             this.dgvSerial.OnCellFormatingClearZeroNumber = false;
             this.dgvSerial.ReturnColumnFirst = null;
             this.dgvSerial.ColumnRadif = "clmnRadif";
-            this.dgvSerial.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Normal;
+            this.dgvSerial.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvSerial.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvSerial.Size = new System.Drawing.Size(350, 307);
             this.dgvSerial.StandardTab = true;
@@ -223,7 +223,7 @@ namespace GeneralFRM.Forms
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NotSet;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 60;
             // 
             // clmnSerial
@@ -248,7 +248,7 @@ namespace GeneralFRM.Forms
             this.clmnSerial.NameFieldInSetupBool = null;
             this.clmnSerial.NameFieldInSetupString = "";
             this.clmnSerial.ReadOnly = true;
-            this.clmnSerial.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NotSet;
+            this.clmnSerial.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
@@ -271,7 +271,7 @@ namespace GeneralFRM.Forms
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
             this.clmnTedad1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NotSet;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // btnInsert
             // 
@@ -292,7 +292,7 @@ namespace GeneralFRM.Forms
             // 
             this.txtTedad.AllowDrop = true;
             this.txtTedad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedad.DataType = GeneralFRM.FennotroControl.TextType.Decimal;
+            this.txtTedad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedad.HistoryString = "SerialKalaTa";
             this.txtTedad.HistoryType = CL.General.HistoyType.lstItems;
             this.txtTedad.InsertVirgol = false;

@@ -141,7 +141,7 @@ namespace GeneralFRM.Forms
             this.dgvSerial.OnCellFormatingClearZeroNumber = false;
             this.dgvSerial.ReturnColumnFirst = null;
             this.dgvSerial.ColumnRadif = "clmnRadif";
-            this.dgvSerial.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.AllRow;
+            this.dgvSerial.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvSerial.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvSerial.Size = new System.Drawing.Size(350, 224);
             this.dgvSerial.StandardTab = true;
@@ -168,7 +168,7 @@ namespace GeneralFRM.Forms
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AllData;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 60;
             // 
             // clmnSerial
@@ -193,7 +193,7 @@ namespace GeneralFRM.Forms
             this.clmnSerial.NameFieldInSetupBool = null;
             this.clmnSerial.NameFieldInSetupString = "";
             this.clmnSerial.ReadOnly = true;
-            this.clmnSerial.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AllData;
+            this.clmnSerial.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
@@ -216,7 +216,7 @@ namespace GeneralFRM.Forms
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
             this.clmnTedad1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AllData;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // btnInsert
             // 

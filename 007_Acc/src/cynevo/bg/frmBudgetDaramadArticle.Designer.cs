@@ -120,7 +120,7 @@ namespace cynevo.bg
             this.GridView.OnCellFormatingClearZeroNumber = false;
             this.GridView.ReturnColumnFirst = null;
             this.GridView.ColumnRadif = "clmnRadif";
-            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridView.RowHeadersWidth = 50;
             this.GridView.RowTemplate.Height = 28;
             this.GridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -163,7 +163,7 @@ namespace cynevo.bg
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnCodeHesab
@@ -189,7 +189,7 @@ namespace cynevo.bg
             this.clmnCodeHesab.NameFieldInSetupBool = null;
             this.clmnCodeHesab.NameFieldInSetupString = "";
             this.clmnCodeHesab.ReadOnly = true;
-            this.clmnCodeHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCodeHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnName
             // 
@@ -213,7 +213,7 @@ namespace cynevo.bg
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.ReadOnly = true;
-            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnVosoliOld
             // 
@@ -236,7 +236,7 @@ namespace cynevo.bg
             this.clmnVosoliOld.NameFieldInSetupBool = null;
             this.clmnVosoliOld.NameFieldInSetupString = "";
             this.clmnVosoliOld.ReadOnly = true;
-            this.clmnVosoliOld.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnVosoliOld.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMosavabOld
             // 
@@ -260,7 +260,7 @@ namespace cynevo.bg
             this.clmnMosavabOld.NameFieldInSetupBool = null;
             this.clmnMosavabOld.NameFieldInSetupString = "";
             this.clmnMosavabOld.ReadOnly = true;
-            this.clmnMosavabOld.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMosavabOld.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnVosoli3Mah
             // 
@@ -283,7 +283,7 @@ namespace cynevo.bg
             this.clmnVosoli3Mah.NameFieldInSetupBool = null;
             this.clmnVosoli3Mah.NameFieldInSetupString = "";
             this.clmnVosoli3Mah.ReadOnly = true;
-            this.clmnVosoli3Mah.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnVosoli3Mah.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnVosoli9Mah
             // 
@@ -307,7 +307,7 @@ namespace cynevo.bg
             this.clmnVosoli9Mah.NameFieldInSetupBool = null;
             this.clmnVosoli9Mah.NameFieldInSetupString = "";
             this.clmnVosoli9Mah.ReadOnly = true;
-            this.clmnVosoli9Mah.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnVosoli9Mah.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSumOld
             // 
@@ -331,7 +331,7 @@ namespace cynevo.bg
             this.clmnSumOld.NameFieldInSetupBool = null;
             this.clmnSumOld.NameFieldInSetupString = "";
             this.clmnSumOld.ReadOnly = true;
-            this.clmnSumOld.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSumOld.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmountProposal
             // 
@@ -353,7 +353,7 @@ namespace cynevo.bg
             this.clmnAmountProposal.NameField = "";
             this.clmnAmountProposal.NameFieldInSetupBool = null;
             this.clmnAmountProposal.NameFieldInSetupString = "";
-            this.clmnAmountProposal.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnAmountProposal.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmountApproved
             // 
@@ -375,7 +375,7 @@ namespace cynevo.bg
             this.clmnAmountApproved.NameField = "";
             this.clmnAmountApproved.NameFieldInSetupBool = null;
             this.clmnAmountApproved.NameFieldInSetupString = "";
-            this.clmnAmountApproved.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnAmountApproved.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tblpListAsnad
             // 

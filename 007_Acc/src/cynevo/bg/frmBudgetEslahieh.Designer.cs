@@ -113,7 +113,7 @@ namespace cynevo.bg
             this.GridView.OnCellFormatingClearZeroNumber = false;
             this.GridView.ReturnColumnFirst = null;
             this.GridView.ColumnRadif = "clmnRadif";
-            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridView.RowHeadersWidth = 50;
             this.GridView.RowTemplate.Height = 28;
             this.GridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -156,7 +156,7 @@ namespace cynevo.bg
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnCodeHesab
@@ -182,7 +182,7 @@ namespace cynevo.bg
             this.clmnCodeHesab.NameFieldInSetupBool = null;
             this.clmnCodeHesab.NameFieldInSetupString = "";
             this.clmnCodeHesab.ReadOnly = true;
-            this.clmnCodeHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCodeHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnName
             // 
@@ -206,7 +206,7 @@ namespace cynevo.bg
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.ReadOnly = true;
-            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmountProposal
             // 
@@ -229,7 +229,7 @@ namespace cynevo.bg
             this.clmnAmountProposal.NameFieldInSetupBool = null;
             this.clmnAmountProposal.NameFieldInSetupString = "";
             this.clmnAmountProposal.ReadOnly = true;
-            this.clmnAmountProposal.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnAmountProposal.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmountApproved
             // 
@@ -253,7 +253,7 @@ namespace cynevo.bg
             this.clmnAmountApproved.NameFieldInSetupBool = null;
             this.clmnAmountApproved.NameFieldInSetupString = "";
             this.clmnAmountApproved.ReadOnly = true;
-            this.clmnAmountApproved.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnAmountApproved.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmountProposalEslahieh
             // 
@@ -275,7 +275,7 @@ namespace cynevo.bg
             this.clmnAmountProposalEslahieh.NameField = "";
             this.clmnAmountProposalEslahieh.NameFieldInSetupBool = null;
             this.clmnAmountProposalEslahieh.NameFieldInSetupString = "";
-            this.clmnAmountProposalEslahieh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnAmountProposalEslahieh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmountApprovedEslahieh
             // 
@@ -297,7 +297,7 @@ namespace cynevo.bg
             this.clmnAmountApprovedEslahieh.NameField = "";
             this.clmnAmountApprovedEslahieh.NameFieldInSetupBool = null;
             this.clmnAmountApprovedEslahieh.NameFieldInSetupString = "";
-            this.clmnAmountApprovedEslahieh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnAmountApprovedEslahieh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tblpListAsnad
             // 

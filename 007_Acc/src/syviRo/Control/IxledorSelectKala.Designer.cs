@@ -555,7 +555,7 @@ namespace syviRo.Control
             // txtCodeKala
             // 
             this.txtCodeKala.AllowDrop = true;
-            this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.POSITIVEINTEGER;
+            this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKala.HistoryType = CL.General.HistoyType.MoshtariS;
             this.txtCodeKala.Location = new System.Drawing.Point(36, 4);
             this.txtCodeKala.MaxNumber = new decimal(new int[] {
@@ -601,7 +601,7 @@ namespace syviRo.Control
             // txtBarCodeKala
             // 
             this.txtBarCodeKala.AllowDrop = true;
-            this.txtBarCodeKala.DataType = GeneralFRM.FennotroControl.TextType.POSITIVEINTEGER;
+            this.txtBarCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBarCodeKala.Location = new System.Drawing.Point(211, 4);
             this.txtBarCodeKala.MaxNumber = new decimal(new int[] {
             1,

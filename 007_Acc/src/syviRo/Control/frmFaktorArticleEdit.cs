@@ -209,7 +209,7 @@ namespace syviRo.Control
             // txtMablag
             // 
             this.txtMablag.AllowDrop = true;
-            this.txtMablag.DataType = GeneralFRM.FennotroControl.TextType.Long;
+            this.txtMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablag.HistoryString = null;
             this.txtMablag.HistoryType = CL.General.HistoyType.None;
             this.txtMablag.InsertVirgol = true;
@@ -246,7 +246,7 @@ namespace syviRo.Control
             // txtQimat
             // 
             this.txtQimat.AllowDrop = true;
-            this.txtQimat.DataType = GeneralFRM.FennotroControl.TextType.Double;
+            this.txtQimat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtQimat.HistoryString = null;
             this.txtQimat.HistoryType = CL.General.HistoyType.None;
             this.txtQimat.InsertVirgol = false;
@@ -283,7 +283,7 @@ namespace syviRo.Control
             // txtTedad1
             // 
             this.txtTedad1.AllowDrop = true;
-            this.txtTedad1.DataType = GeneralFRM.FennotroControl.TextType.Double;
+            this.txtTedad1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedad1.HistoryString = null;
             this.txtTedad1.HistoryType = CL.General.HistoyType.None;
             this.txtTedad1.InsertVirgol = false;
@@ -306,7 +306,7 @@ namespace syviRo.Control
             // txtNameKala
             // 
             this.txtNameKala.AllowDrop = true;
-            this.txtNameKala.DataType = GeneralFRM.FennotroControl.TextType.Double;
+            this.txtNameKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNameKala.HistoryString = null;
             this.txtNameKala.HistoryType = CL.General.HistoyType.None;
             this.txtNameKala.InsertVirgol = false;
@@ -343,7 +343,7 @@ namespace syviRo.Control
             // txtCodeKala
             // 
             this.txtCodeKala.AllowDrop = true;
-            this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Double;
+            this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKala.HistoryString = null;
             this.txtCodeKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKala.InsertVirgol = false;

@@ -658,7 +658,7 @@ namespace syviRo.Control
             // 
             this.txtTimeLastFaktorByNewFaktor.AllowDrop = true;
             this.txtTimeLastFaktorByNewFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTimeLastFaktorByNewFaktor.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtTimeLastFaktorByNewFaktor.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTimeLastFaktorByNewFaktor.HistoryString = null;
             this.txtTimeLastFaktorByNewFaktor.Location = new System.Drawing.Point(51, 19);
             this.txtTimeLastFaktorByNewFaktor.MaxNumber = new decimal(new int[] {

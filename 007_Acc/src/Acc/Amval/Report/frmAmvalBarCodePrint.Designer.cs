@@ -215,7 +215,7 @@ namespace Acc.Amval.Report
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 40;
             // 
             // clmnIsPrinted
@@ -248,7 +248,7 @@ namespace Acc.Amval.Report
             this.clmnBarCodeKala.NameFieldInSetupBool = null;
             this.clmnBarCodeKala.NameFieldInSetupString = "";
             this.clmnBarCodeKala.ReadOnly = true;
-            this.clmnBarCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnBarCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameAmval
             // 
@@ -272,7 +272,7 @@ namespace Acc.Amval.Report
             this.clmnNameAmval.NameFieldInSetupBool = null;
             this.clmnNameAmval.NameFieldInSetupString = "";
             this.clmnNameAmval.ReadOnly = true;
-            this.clmnNameAmval.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnNameAmval.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNumPelak
             // 
@@ -294,7 +294,7 @@ namespace Acc.Amval.Report
             this.clmnNumPelak.NameField = "";
             this.clmnNumPelak.NameFieldInSetupBool = null;
             this.clmnNumPelak.NameFieldInSetupString = "";
-            this.clmnNumPelak.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnNumPelak.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // frmAmvalBarCodePrint
             // 

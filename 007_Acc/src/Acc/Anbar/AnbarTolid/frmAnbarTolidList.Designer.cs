@@ -69,7 +69,7 @@ namespace Acc.Anbar.AnbarTolid
             this.GridView.ReadOnly = true;
             this.GridView.ReturnColumnFirst = null;
             this.GridView.ColumnRadif = "";
-            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridView.RowTemplate.Height = 28;
             this.GridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.GridView.Size = new System.Drawing.Size(858, 435);
@@ -99,7 +99,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnDateBOM.NameFieldInSetupBool = null;
             this.clmnDateBOM.NameFieldInSetupString = "";
             this.clmnDateBOM.ReadOnly = true;
-            this.clmnDateBOM.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDateBOM.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeKala
             // 
@@ -122,7 +122,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.ReadOnly = true;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameKala
             // 
@@ -146,7 +146,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnJamTedad
             // 
@@ -169,7 +169,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnJamTedad.NameFieldInSetupBool = null;
             this.clmnJamTedad.NameFieldInSetupString = "";
             this.clmnJamTedad.ReadOnly = true;
-            this.clmnJamTedad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnJamTedad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnJamMablag
             // 
@@ -194,7 +194,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnJamMablag.NameFieldInSetupBool = null;
             this.clmnJamMablag.NameFieldInSetupString = "";
             this.clmnJamMablag.ReadOnly = true;
-            this.clmnJamMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnJamMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnJamMablag.Width = 120;
             // 
             // clmnNum1Anbar
@@ -218,7 +218,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnNum1Anbar.NameFieldInSetupBool = null;
             this.clmnNum1Anbar.NameFieldInSetupString = "";
             this.clmnNum1Anbar.ReadOnly = true;
-            this.clmnNum1Anbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNum1Anbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameTypeAnbar
             // 
@@ -241,7 +241,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnNameTypeAnbar.NameFieldInSetupBool = null;
             this.clmnNameTypeAnbar.NameFieldInSetupString = "";
             this.clmnNameTypeAnbar.ReadOnly = true;
-            this.clmnNameTypeAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNameTypeAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAnbarMabda
             // 
@@ -264,7 +264,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnAnbarMabda.NameFieldInSetupBool = null;
             this.clmnAnbarMabda.NameFieldInSetupString = "";
             this.clmnAnbarMabda.ReadOnly = true;
-            this.clmnAnbarMabda.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnAnbarMabda.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnAnbarMabda.Width = 150;
             // 
             // clmnAnbarMagsad
@@ -288,7 +288,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnAnbarMagsad.NameFieldInSetupBool = null;
             this.clmnAnbarMagsad.NameFieldInSetupString = "";
             this.clmnAnbarMagsad.ReadOnly = true;
-            this.clmnAnbarMagsad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnAnbarMagsad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnAnbarMagsad.Width = 150;
             // 
             // tblpListAsnad

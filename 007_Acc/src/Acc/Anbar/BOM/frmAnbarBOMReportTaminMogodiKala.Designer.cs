@@ -80,7 +80,7 @@ namespace Acc.Anbar.BOM
             this.dgvBOM.ReadOnly = true;
             this.dgvBOM.ReturnColumnFirst = null;
             this.dgvBOM.ColumnRadif = "";
-            this.dgvBOM.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvBOM.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -120,7 +120,7 @@ namespace Acc.Anbar.BOM
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.ReadOnly = true;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameKala
             // 
@@ -145,7 +145,7 @@ namespace Acc.Anbar.BOM
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad
             // 
@@ -168,7 +168,7 @@ namespace Acc.Anbar.BOM
             this.clmnTedad.NameFieldInSetupBool = null;
             this.clmnTedad.NameFieldInSetupString = "";
             this.clmnTedad.ReadOnly = true;
-            this.clmnTedad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTedad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // btnExit
             // 

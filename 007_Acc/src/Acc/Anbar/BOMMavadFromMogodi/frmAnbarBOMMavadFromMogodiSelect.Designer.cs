@@ -82,7 +82,7 @@ namespace Acc.Anbar.BOMMavadFromMogodi
             this.dgvBOM.OnCellFormatingClearZeroNumber = false;
             this.dgvBOM.ReturnColumnFirst = null;
             this.dgvBOM.ColumnRadif = "";
-            this.dgvBOM.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvBOM.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -124,7 +124,7 @@ namespace Acc.Anbar.BOMMavadFromMogodi
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.ReadOnly = true;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualWith;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnNameKala
             // 
@@ -149,7 +149,7 @@ namespace Acc.Anbar.BOMMavadFromMogodi
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualWith;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnBOMCode
             // 
@@ -171,7 +171,7 @@ namespace Acc.Anbar.BOMMavadFromMogodi
             this.clmnBOMCode.NameField = "";
             this.clmnBOMCode.NameFieldInSetupBool = null;
             this.clmnBOMCode.NameFieldInSetupString = "";
-            this.clmnBOMCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualWith;
+            this.clmnBOMCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnTedad
             // 
@@ -193,7 +193,7 @@ namespace Acc.Anbar.BOMMavadFromMogodi
             this.clmnTedad.NameField = "";
             this.clmnTedad.NameFieldInSetupBool = null;
             this.clmnTedad.NameFieldInSetupString = "";
-            this.clmnTedad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualWith;
+            this.clmnTedad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // btnOk
             // 

@@ -66,7 +66,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.txtNumAz.AllowDrop = true;
             this.txtNumAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumAz.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNumAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumAz.HistoryString = "Num1Form";
             this.txtNumAz.HistoryType = CL.General.HistoyType.Form;
             this.txtNumAz.InsertVirgol = false;
@@ -111,7 +111,7 @@ namespace Acc.Anbar.ControlAnbar
             // txtNumTa
             // 
             this.txtNumTa.AllowDrop = true;
-            this.txtNumTa.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNumTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumTa.HistoryString = "Num1Form";
             this.txtNumTa.HistoryType = CL.General.HistoyType.Form;
             this.txtNumTa.InsertVirgol = false;

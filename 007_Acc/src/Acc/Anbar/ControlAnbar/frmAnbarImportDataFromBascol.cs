@@ -297,7 +297,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.txtVaznKhales.AllowDrop = true;
             this.txtVaznKhales.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtVaznKhales.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtVaznKhales.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtVaznKhales.HistoryString = null;
             this.txtVaznKhales.HistoryType = CL.General.HistoyType.Numeric;
             this.txtVaznKhales.InsertVirgol = true;
@@ -334,7 +334,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.txtVaznMashinPor.AllowDrop = true;
             this.txtVaznMashinPor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtVaznMashinPor.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtVaznMashinPor.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtVaznMashinPor.HistoryString = null;
             this.txtVaznMashinPor.HistoryType = CL.General.HistoyType.Numeric;
             this.txtVaznMashinPor.InsertVirgol = true;
@@ -372,7 +372,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.txtMashinFree.AllowDrop = true;
             this.txtMashinFree.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMashinFree.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtMashinFree.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMashinFree.HistoryString = null;
             this.txtMashinFree.HistoryType = CL.General.HistoyType.Numeric;
             this.txtMashinFree.InsertVirgol = true;

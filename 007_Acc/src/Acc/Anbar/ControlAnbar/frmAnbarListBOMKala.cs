@@ -187,7 +187,7 @@ namespace Acc.Anbar.ControlAnbar
             this.GridView.ReadOnly = true;
             this.GridView.ReturnColumnFirst = null;
             this.GridView.ColumnRadif = "";
-            this.GridView.ReturnSearchTypeColumn = SearchTypeColumn.None;
+            this.GridView.ReturnSearchTypeColumn = SearchTypeColumn.And;
             this.GridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.GridView.Size = new System.Drawing.Size(507, 326);
             this.GridView.TabIndex = 1;
@@ -215,7 +215,7 @@ namespace Acc.Anbar.ControlAnbar
             this.clmnCodeBOM.NameFieldInSetupBool = null;
             this.clmnCodeBOM.NameFieldInSetupString = "";
             this.clmnCodeBOM.ReadOnly = true;
-            this.clmnCodeBOM.SearchColumnType = FilterTypeColumn.None;
+            this.clmnCodeBOM.SearchColumnType = FilterTypeColumn.InText;
             this.clmnCodeBOM.Width = 70;
             // 
             // clmnSharh
@@ -240,7 +240,7 @@ namespace Acc.Anbar.ControlAnbar
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.ReadOnly = true;
-            this.clmnSharh.SearchColumnType = FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnDate
             // 
@@ -263,7 +263,7 @@ namespace Acc.Anbar.ControlAnbar
             this.clmnDate.NameFieldInSetupBool = null;
             this.clmnDate.NameFieldInSetupString = "";
             this.clmnDate.ReadOnly = true;
-            this.clmnDate.SearchColumnType = FilterTypeColumn.None;
+            this.clmnDate.SearchColumnType = FilterTypeColumn.InText;
             this.clmnDate.Width = 90;
             // 
             // btnOk

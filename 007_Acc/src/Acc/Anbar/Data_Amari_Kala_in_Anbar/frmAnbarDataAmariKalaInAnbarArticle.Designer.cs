@@ -126,7 +126,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.GridView.OnCellFormatingClearZeroNumber = false;
             this.GridView.ReturnColumnFirst = null;
             this.GridView.ColumnRadif = "clmnRadif";
-            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridView.RowTemplate.Height = 28;
             this.GridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.GridView.Size = new System.Drawing.Size(917, 290);
@@ -168,7 +168,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnKala
@@ -193,7 +193,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.clmnKala.NameField = "";
             this.clmnKala.NameFieldInSetupBool = null;
             this.clmnKala.NameFieldInSetupString = "";
-            this.clmnKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnKala.Width = 120;
             // 
             // clmnSharh
@@ -218,7 +218,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.ReadOnly = true;
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNumCabinet
             // 
@@ -240,7 +240,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.clmnNumCabinet.NameField = "";
             this.clmnNumCabinet.NameFieldInSetupBool = null;
             this.clmnNumCabinet.NameFieldInSetupString = "";
-            this.clmnNumCabinet.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNumCabinet.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSaghfTagdidSefaresh
             // 
@@ -262,7 +262,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.clmnSaghfTagdidSefaresh.NameField = "";
             this.clmnSaghfTagdidSefaresh.NameFieldInSetupBool = null;
             this.clmnSaghfTagdidSefaresh.NameFieldInSetupString = "";
-            this.clmnSaghfTagdidSefaresh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSaghfTagdidSefaresh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNoghteBohrani
             // 
@@ -284,7 +284,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.clmnNoghteBohrani.NameField = "";
             this.clmnNoghteBohrani.NameFieldInSetupBool = null;
             this.clmnNoghteBohrani.NameFieldInSetupString = "";
-            this.clmnNoghteBohrani.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNoghteBohrani.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSaghfBalaieMogodi
             // 
@@ -306,7 +306,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.clmnSaghfBalaieMogodi.NameField = "";
             this.clmnSaghfBalaieMogodi.NameFieldInSetupBool = null;
             this.clmnSaghfBalaieMogodi.NameFieldInSetupString = "";
-            this.clmnSaghfBalaieMogodi.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSaghfBalaieMogodi.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tblpListAsnad
             // 

@@ -486,7 +486,7 @@ namespace Acc.Anbar.DateExpireKala
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(521, 411);
             this.dgvList.StandardTab = true;
@@ -534,7 +534,7 @@ namespace Acc.Anbar.DateExpireKala
             this.clmnDateExpireKala.NameField = "";
             this.clmnDateExpireKala.NameFieldInSetupBool = null;
             this.clmnDateExpireKala.NameFieldInSetupString = "";
-            this.clmnDateExpireKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDateExpireKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
@@ -558,7 +558,7 @@ namespace Acc.Anbar.DateExpireKala
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
             this.clmnTedad1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTozihat
             // 
@@ -582,7 +582,7 @@ namespace Acc.Anbar.DateExpireKala
             this.clmnTozihat.NameField = "";
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
-            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // btnDelete
             // 

@@ -115,7 +115,7 @@ namespace Acc.Anbar.DateExpireKala {
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(763, 384);
             this.dgvList.StandardTab = true;
@@ -195,7 +195,7 @@ namespace Acc.Anbar.DateExpireKala {
             this.clmnDateExpireKala.NameFieldInSetupBool = null;
             this.clmnDateExpireKala.NameFieldInSetupString = "";
             this.clmnDateExpireKala.ReadOnly = true;
-            this.clmnDateExpireKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDateExpireKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTozihat
             // 
@@ -220,7 +220,7 @@ namespace Acc.Anbar.DateExpireKala {
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
             this.clmnTozihat.ReadOnly = true;
-            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMogodiKala
             // 
@@ -243,7 +243,7 @@ namespace Acc.Anbar.DateExpireKala {
             this.clmnMogodiKala.NameFieldInSetupBool = null;
             this.clmnMogodiKala.NameFieldInSetupString = "";
             this.clmnMogodiKala.ReadOnly = true;
-            this.clmnMogodiKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMogodiKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
@@ -267,7 +267,7 @@ namespace Acc.Anbar.DateExpireKala {
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
             this.clmnTedad1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // frmAnbarDateExpireKalaShowList
             // 

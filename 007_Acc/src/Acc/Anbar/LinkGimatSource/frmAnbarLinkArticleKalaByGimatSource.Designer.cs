@@ -165,7 +165,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.dgvList.OnCellFormatingClearZeroNumber = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.NameColumnsIsDBField;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -204,7 +204,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnRadif.NameField = "";
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoFilter;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 40;
             // 
             // clmnCodeKala
@@ -231,7 +231,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoFilter;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharh
             // 
@@ -257,7 +257,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoFilter;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
@@ -280,7 +280,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTedad1.NameField = "";
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
-            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoFilter;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedad1.Width = 80;
             // 
             // clmnGimat
@@ -304,7 +304,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGimat.NameField = "";
             this.clmnGimat.NameFieldInSetupBool = null;
             this.clmnGimat.NameFieldInSetupString = "";
-            this.clmnGimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoFilter;
+            this.clmnGimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablag
             // 
@@ -327,7 +327,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnMablag.NameField = "";
             this.clmnMablag.NameFieldInSetupBool = null;
             this.clmnMablag.NameFieldInSetupString = "";
-            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoFilter;
+            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablag.Width = 120;
             // 
             // prnCodeAllView
@@ -358,7 +358,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.txtSh1.AllowDrop = true;
             this.txtSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSh1.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtSh1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSh1.HistoryString = "Num1Form";
             this.txtSh1.HistoryType = CL.General.HistoyType.onlyAddandUpdate;
             this.txtSh1.InsertVirgol = false;

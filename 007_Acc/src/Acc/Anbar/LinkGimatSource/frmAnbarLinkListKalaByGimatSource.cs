@@ -541,7 +541,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.dgvList.OnCellFormatingClearZeroNumber = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.CustomSearch;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -582,7 +582,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnSerial.NameFieldInSetupString = "";
             this.clmnSerial.ReadOnly = true;
             this.clmnSerial.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSerial.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.TextBox;
+            this.clmnSerial.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNum1
             // 
@@ -606,7 +606,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnNum1.NameFieldInSetupBool = null;
             this.clmnNum1.NameFieldInSetupString = "";
             this.clmnNum1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.TextBox;
+            this.clmnNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum1.Width = 60;
             // 
             // clmnNum2
@@ -631,7 +631,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnNum2.NameFieldInSetupBool = null;
             this.clmnNum2.NameFieldInSetupString = "";
             this.clmnNum2.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.TextBox;
+            this.clmnNum2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum2.Width = 60;
             // 
             // clmnNum3
@@ -656,7 +656,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnNum3.NameFieldInSetupBool = null;
             this.clmnNum3.NameFieldInSetupString = "";
             this.clmnNum3.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.TextBox;
+            this.clmnNum3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum3.Width = 60;
             // 
             // clmnDate1
@@ -681,7 +681,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnDate1.NameFieldInSetupBool = null;
             this.clmnDate1.NameFieldInSetupString = "";
             this.clmnDate1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDate1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.TextBox;
+            this.clmnDate1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDate1.Width = 70;
             // 
             // clmnDate2
@@ -704,7 +704,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnDate2.NameField = "";
             this.clmnDate2.NameFieldInSetupBool = null;
             this.clmnDate2.NameFieldInSetupString = "";
-            this.clmnDate2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.TextBox;
+            this.clmnDate2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAnbar
             // 
@@ -726,7 +726,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnAnbar.NameField = "";
             this.clmnAnbar.NameFieldInSetupBool = null;
             this.clmnAnbar.NameFieldInSetupString = "";
-            this.clmnAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.TextBox;
+            this.clmnAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAnbarMoghabel
             // 
@@ -748,7 +748,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnAnbarMoghabel.NameField = "";
             this.clmnAnbarMoghabel.NameFieldInSetupBool = null;
             this.clmnAnbarMoghabel.NameFieldInSetupString = "";
-            this.clmnAnbarMoghabel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.TextBox;
+            this.clmnAnbarMoghabel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGroh1
             // 
@@ -771,7 +771,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGroh1.NameField = "";
             this.clmnGroh1.NameFieldInSetupBool = null;
             this.clmnGroh1.NameFieldInSetupString = "";
-            this.clmnGroh1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.TextBox;
+            this.clmnGroh1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGroh2
             // 
@@ -794,7 +794,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGroh2.NameField = "";
             this.clmnGroh2.NameFieldInSetupBool = null;
             this.clmnGroh2.NameFieldInSetupString = "";
-            this.clmnGroh2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.TextBox;
+            this.clmnGroh2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGroh3
             // 
@@ -817,7 +817,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGroh3.NameField = "";
             this.clmnGroh3.NameFieldInSetupBool = null;
             this.clmnGroh3.NameFieldInSetupString = "";
-            this.clmnGroh3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.TextBox;
+            this.clmnGroh3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGroh4
             // 
@@ -840,7 +840,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGroh4.NameField = "";
             this.clmnGroh4.NameFieldInSetupBool = null;
             this.clmnGroh4.NameFieldInSetupString = "";
-            this.clmnGroh4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.TextBox;
+            this.clmnGroh4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharh
             // 
@@ -866,7 +866,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.TextBox;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTozihat
             // 
@@ -889,7 +889,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
             this.clmnTozihat.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.TextBox;
+            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
@@ -912,7 +912,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTedad1.NameField = "";
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
-            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.TextBox;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedad1.Width = 60;
             // 
             // clmnTedad2
@@ -936,7 +936,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTedad2.NameField = "";
             this.clmnTedad2.NameFieldInSetupBool = null;
             this.clmnTedad2.NameFieldInSetupString = "";
-            this.clmnTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.TextBox;
+            this.clmnTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedad2.Width = 60;
             // 
             // clmnMablagAghlam
@@ -960,7 +960,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnMablagAghlam.NameField = "";
             this.clmnMablagAghlam.NameFieldInSetupBool = null;
             this.clmnMablagAghlam.NameFieldInSetupString = "";
-            this.clmnMablagAghlam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.TextBox;
+            this.clmnMablagAghlam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnFormName
             // 
@@ -983,7 +983,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnFormName.NameField = "";
             this.clmnFormName.NameFieldInSetupBool = null;
             this.clmnFormName.NameFieldInSetupString = "";
-            this.clmnFormName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.TextBox;
+            this.clmnFormName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedadArticle
             // 
@@ -1007,7 +1007,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTedadArticle.NameFieldInSetupBool = null;
             this.clmnTedadArticle.NameFieldInSetupString = "";
             this.clmnTedadArticle.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnTedadArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.TextBox;
+            this.clmnTedadArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // grpBtnForm
             // 

@@ -583,7 +583,7 @@ namespace Acc.Anbar.Report
             this.dgvForm.OnCellFormatingClearZeroNumber = false;
             this.dgvForm.ReturnColumnFirst = null;
             this.dgvForm.ColumnRadif = "clmnRadif";
-            this.dgvForm.ReturnSearchTypeColumn = SearchTypeColumn.None;
+            this.dgvForm.ReturnSearchTypeColumn = SearchTypeColumn.And;
             this.dgvForm.RowHeadersWidth = 30;
             this.dgvForm.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dgvForm.Size = new Size(879, 446);
@@ -614,7 +614,7 @@ namespace Acc.Anbar.Report
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnCode
@@ -641,7 +641,7 @@ namespace Acc.Anbar.Report
             this.clmnCode.NameFieldInSetupBool = null;
             this.clmnCode.NameFieldInSetupString = "";
             this.clmnCode.ReadOnly = true;
-            this.clmnCode.SearchColumnType = FilterTypeColumn.None;
+            this.clmnCode.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnName
             // 
@@ -666,7 +666,7 @@ namespace Acc.Anbar.Report
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.ReadOnly = true;
-            this.clmnName.SearchColumnType = FilterTypeColumn.None;
+            this.clmnName.SearchColumnType = FilterTypeColumn.InText;
             // 
             // btnCancel
             // 

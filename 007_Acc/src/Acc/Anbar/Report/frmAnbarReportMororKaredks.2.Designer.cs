@@ -171,7 +171,7 @@ namespace Acc.Anbar.Report
             this.GridViewList.ReadOnly = true;
             this.GridViewList.ReturnColumnFirst = null;
             this.GridViewList.ColumnRadif = "";
-            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Naghsh;
+            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -216,7 +216,7 @@ namespace Acc.Anbar.Report
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnCodeKala
@@ -240,7 +240,7 @@ namespace Acc.Anbar.Report
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.ReadOnly = true;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnBarCodeKala
             // 
@@ -263,7 +263,7 @@ namespace Acc.Anbar.Report
             this.clmnBarCodeKala.NameFieldInSetupBool = null;
             this.clmnBarCodeKala.NameFieldInSetupString = "";
             this.clmnBarCodeKala.ReadOnly = true;
-            this.clmnBarCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnBarCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameKala
             // 
@@ -288,7 +288,7 @@ namespace Acc.Anbar.Report
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnVahed1Name
             // 
@@ -311,7 +311,7 @@ namespace Acc.Anbar.Report
             this.clmnVahed1Name.NameFieldInSetupBool = null;
             this.clmnVahed1Name.NameFieldInSetupString = "";
             this.clmnVahed1Name.ReadOnly = true;
-            this.clmnVahed1Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnVahed1Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnVahed2Name
             // 
@@ -334,7 +334,7 @@ namespace Acc.Anbar.Report
             this.clmnVahed2Name.NameFieldInSetupBool = null;
             this.clmnVahed2Name.NameFieldInSetupString = "";
             this.clmnVahed2Name.ReadOnly = true;
-            this.clmnVahed2Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnVahed2Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnFani
             // 
@@ -357,7 +357,7 @@ namespace Acc.Anbar.Report
             this.clmnFani.NameFieldInSetupBool = null;
             this.clmnFani.NameFieldInSetupString = "";
             this.clmnFani.ReadOnly = true;
-            this.clmnFani.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnFani.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalTedad1In
             // 
@@ -380,7 +380,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad1In.NameFieldInSetupBool = null;
             this.clmnAvalTedad1In.NameFieldInSetupString = "";
             this.clmnAvalTedad1In.ReadOnly = true;
-            this.clmnAvalTedad1In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnAvalTedad1In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalTedad2In
             // 
@@ -403,7 +403,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad2In.NameFieldInSetupBool = null;
             this.clmnAvalTedad2In.NameFieldInSetupString = "";
             this.clmnAvalTedad2In.ReadOnly = true;
-            this.clmnAvalTedad2In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnAvalTedad2In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalTedad3In
             // 
@@ -426,7 +426,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad3In.NameFieldInSetupBool = null;
             this.clmnAvalTedad3In.NameFieldInSetupString = "";
             this.clmnAvalTedad3In.ReadOnly = true;
-            this.clmnAvalTedad3In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnAvalTedad3In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalMablagIn
             // 
@@ -450,7 +450,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalMablagIn.NameFieldInSetupBool = null;
             this.clmnAvalMablagIn.NameFieldInSetupString = "";
             this.clmnAvalMablagIn.ReadOnly = true;
-            this.clmnAvalMablagIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnAvalMablagIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalTedad1Out
             // 
@@ -474,7 +474,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad1Out.NameFieldInSetupString = "";
             this.clmnAvalTedad1Out.ReadOnly = true;
             this.clmnAvalTedad1Out.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnAvalTedad1Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnAvalTedad1Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalTedad2Out
             // 
@@ -498,7 +498,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad2Out.NameFieldInSetupString = "";
             this.clmnAvalTedad2Out.ReadOnly = true;
             this.clmnAvalTedad2Out.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnAvalTedad2Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnAvalTedad2Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalTedad3Out
             // 
@@ -521,7 +521,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad3Out.NameFieldInSetupBool = null;
             this.clmnAvalTedad3Out.NameFieldInSetupString = "";
             this.clmnAvalTedad3Out.ReadOnly = true;
-            this.clmnAvalTedad3Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnAvalTedad3Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalMablagOut
             // 
@@ -546,7 +546,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalMablagOut.NameFieldInSetupString = "";
             this.clmnAvalMablagOut.ReadOnly = true;
             this.clmnAvalMablagOut.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnAvalMablagOut.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnAvalMablagOut.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalTedad1Mande
             // 
@@ -570,7 +570,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad1Mande.NameFieldInSetupString = "";
             this.clmnAvalTedad1Mande.ReadOnly = true;
             this.clmnAvalTedad1Mande.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnAvalTedad1Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnAvalTedad1Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalTedad2Mande
             // 
@@ -594,7 +594,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad2Mande.NameFieldInSetupString = "";
             this.clmnAvalTedad2Mande.ReadOnly = true;
             this.clmnAvalTedad2Mande.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnAvalTedad2Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnAvalTedad2Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalTedad3Mande
             // 
@@ -617,7 +617,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad3Mande.NameFieldInSetupBool = null;
             this.clmnAvalTedad3Mande.NameFieldInSetupString = "";
             this.clmnAvalTedad3Mande.ReadOnly = true;
-            this.clmnAvalTedad3Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnAvalTedad3Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalMablagMande
             // 
@@ -642,7 +642,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalMablagMande.NameFieldInSetupString = "";
             this.clmnAvalMablagMande.ReadOnly = true;
             this.clmnAvalMablagMande.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnAvalMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnAvalMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyTedad1In
             // 
@@ -666,7 +666,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad1In.NameFieldInSetupString = "";
             this.clmnTeyTedad1In.ReadOnly = true;
             this.clmnTeyTedad1In.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTeyTedad1In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnTeyTedad1In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyTedad2In
             // 
@@ -690,7 +690,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad2In.NameFieldInSetupString = "";
             this.clmnTeyTedad2In.ReadOnly = true;
             this.clmnTeyTedad2In.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTeyTedad2In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnTeyTedad2In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyTedad3In
             // 
@@ -713,7 +713,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad3In.NameFieldInSetupBool = null;
             this.clmnTeyTedad3In.NameFieldInSetupString = "";
             this.clmnTeyTedad3In.ReadOnly = true;
-            this.clmnTeyTedad3In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnTeyTedad3In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyMablagIn
             // 
@@ -738,7 +738,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyMablagIn.NameFieldInSetupString = "";
             this.clmnTeyMablagIn.ReadOnly = true;
             this.clmnTeyMablagIn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTeyMablagIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnTeyMablagIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyTedad1Out
             // 
@@ -762,7 +762,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad1Out.NameFieldInSetupString = "";
             this.clmnTeyTedad1Out.ReadOnly = true;
             this.clmnTeyTedad1Out.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTeyTedad1Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnTeyTedad1Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyTedad2Out
             // 
@@ -786,7 +786,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad2Out.NameFieldInSetupString = "";
             this.clmnTeyTedad2Out.ReadOnly = true;
             this.clmnTeyTedad2Out.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTeyTedad2Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnTeyTedad2Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyTedad3Out
             // 
@@ -809,7 +809,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad3Out.NameFieldInSetupBool = null;
             this.clmnTeyTedad3Out.NameFieldInSetupString = "";
             this.clmnTeyTedad3Out.ReadOnly = true;
-            this.clmnTeyTedad3Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnTeyTedad3Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyMablagOut
             // 
@@ -834,7 +834,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyMablagOut.NameFieldInSetupString = "";
             this.clmnTeyMablagOut.ReadOnly = true;
             this.clmnTeyMablagOut.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTeyMablagOut.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnTeyMablagOut.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyTedad1Mande
             // 
@@ -858,7 +858,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad1Mande.NameFieldInSetupString = "";
             this.clmnTeyTedad1Mande.ReadOnly = true;
             this.clmnTeyTedad1Mande.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTeyTedad1Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnTeyTedad1Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyTedad2Mande
             // 
@@ -882,7 +882,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad2Mande.NameFieldInSetupString = "";
             this.clmnTeyTedad2Mande.ReadOnly = true;
             this.clmnTeyTedad2Mande.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTeyTedad2Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnTeyTedad2Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyTedad3Mande
             // 
@@ -905,7 +905,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad3Mande.NameFieldInSetupBool = null;
             this.clmnTeyTedad3Mande.NameFieldInSetupString = "";
             this.clmnTeyTedad3Mande.ReadOnly = true;
-            this.clmnTeyTedad3Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnTeyTedad3Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTeyMablagMande
             // 
@@ -930,7 +930,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyMablagMande.NameFieldInSetupString = "";
             this.clmnTeyMablagMande.ReadOnly = true;
             this.clmnTeyMablagMande.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTeyMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnTeyMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolTedad1In
             // 
@@ -954,7 +954,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad1In.NameFieldInSetupString = "";
             this.clmnKolTedad1In.ReadOnly = true;
             this.clmnKolTedad1In.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKolTedad1In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnKolTedad1In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolTedad2In
             // 
@@ -978,7 +978,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad2In.NameFieldInSetupString = "";
             this.clmnKolTedad2In.ReadOnly = true;
             this.clmnKolTedad2In.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKolTedad2In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnKolTedad2In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolTedad3In
             // 
@@ -1001,7 +1001,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad3In.NameFieldInSetupBool = null;
             this.clmnKolTedad3In.NameFieldInSetupString = "";
             this.clmnKolTedad3In.ReadOnly = true;
-            this.clmnKolTedad3In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnKolTedad3In.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolMablagIn
             // 
@@ -1026,7 +1026,7 @@ namespace Acc.Anbar.Report
             this.clmnKolMablagIn.NameFieldInSetupString = "";
             this.clmnKolMablagIn.ReadOnly = true;
             this.clmnKolMablagIn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKolMablagIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnKolMablagIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolTedad1Out
             // 
@@ -1050,7 +1050,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad1Out.NameFieldInSetupString = "";
             this.clmnKolTedad1Out.ReadOnly = true;
             this.clmnKolTedad1Out.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKolTedad1Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnKolTedad1Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolTedad2Out
             // 
@@ -1074,7 +1074,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad2Out.NameFieldInSetupString = "";
             this.clmnKolTedad2Out.ReadOnly = true;
             this.clmnKolTedad2Out.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKolTedad2Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnKolTedad2Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolTedad3Out
             // 
@@ -1097,7 +1097,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad3Out.NameFieldInSetupBool = null;
             this.clmnKolTedad3Out.NameFieldInSetupString = "";
             this.clmnKolTedad3Out.ReadOnly = true;
-            this.clmnKolTedad3Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnKolTedad3Out.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolMablagOut
             // 
@@ -1122,7 +1122,7 @@ namespace Acc.Anbar.Report
             this.clmnKolMablagOut.NameFieldInSetupString = "";
             this.clmnKolMablagOut.ReadOnly = true;
             this.clmnKolMablagOut.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKolMablagOut.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnKolMablagOut.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolTedad1Mande
             // 
@@ -1146,7 +1146,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad1Mande.NameFieldInSetupString = "";
             this.clmnKolTedad1Mande.ReadOnly = true;
             this.clmnKolTedad1Mande.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKolTedad1Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnKolTedad1Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolTedad2Mande
             // 
@@ -1170,7 +1170,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad2Mande.NameFieldInSetupString = "";
             this.clmnKolTedad2Mande.ReadOnly = true;
             this.clmnKolTedad2Mande.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKolTedad2Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnKolTedad2Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolTedad3Mande
             // 
@@ -1193,7 +1193,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad3Mande.NameFieldInSetupBool = null;
             this.clmnKolTedad3Mande.NameFieldInSetupString = "";
             this.clmnKolTedad3Mande.ReadOnly = true;
-            this.clmnKolTedad3Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnKolTedad3Mande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKolMablagMande
             // 
@@ -1217,7 +1217,7 @@ namespace Acc.Anbar.Report
             this.clmnKolMablagMande.NameFieldInSetupString = "";
             this.clmnKolMablagMande.ReadOnly = true;
             this.clmnKolMablagMande.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKolMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Automatic;
+            this.clmnKolMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // btnCancel
             // 

@@ -448,7 +448,7 @@ namespace Acc.Anbar.Report
             this.btnAzCodeBOM.Click += new EventHandler(this.btnAzCodeBOM_Click);
             this.txtAzCodeBOM.AllowDrop = true;
             this.txtAzCodeBOM.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtAzCodeBOM.DataType = GeneralFRM.FennotroControl.TextType.CodeNumericNoSpace;
+            this.txtAzCodeBOM.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtAzCodeBOM.Enabled = false;
             this.txtAzCodeBOM.HistoryString = null;
             this.txtAzCodeBOM.Location = new Point(0x18e, 0x45);

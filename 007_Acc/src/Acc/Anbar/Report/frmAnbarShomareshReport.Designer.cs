@@ -268,7 +268,7 @@ namespace Acc.Anbar.Report
             // 
             this.txtFani.AllowDrop = true;
             this.txtFani.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtFani.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtFani.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFani.HistoryString = null;
             this.txtFani.HistoryType = CL.General.HistoyType.None;
             this.txtFani.InsertVirgol = false;

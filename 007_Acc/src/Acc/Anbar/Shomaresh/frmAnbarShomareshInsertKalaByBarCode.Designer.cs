@@ -261,7 +261,7 @@ namespace Acc.Anbar.Shomaresh
             this.dgvList.ReadOnly = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "clmnRadif";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(691, 22);
             this.dgvList.TabIndex = 0;
@@ -288,7 +288,7 @@ namespace Acc.Anbar.Shomaresh
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnBarCode
             // 
@@ -311,7 +311,7 @@ namespace Acc.Anbar.Shomaresh
             this.clmnBarCode.NameFieldInSetupBool = null;
             this.clmnBarCode.NameFieldInSetupString = "";
             this.clmnBarCode.ReadOnly = true;
-            this.clmnBarCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnBarCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnBarCode.Width = 200;
             // 
             // clmnMessage
@@ -336,7 +336,7 @@ namespace Acc.Anbar.Shomaresh
             this.clmnMessage.NameFieldInSetupBool = null;
             this.clmnMessage.NameFieldInSetupString = "";
             this.clmnMessage.ReadOnly = true;
-            this.clmnMessage.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMessage.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad
             // 
@@ -359,7 +359,7 @@ namespace Acc.Anbar.Shomaresh
             this.clmnTedad.NameFieldInSetupBool = null;
             this.clmnTedad.NameFieldInSetupString = "";
             this.clmnTedad.ReadOnly = true;
-            this.clmnTedad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTedad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // lblColumnName
             // 

@@ -415,7 +415,7 @@ namespace Acc.Cash.DasteCheq
             this.GridViewList.ReadOnly = true;
             this.GridViewList.ReturnColumnFirst = null;
             this.GridViewList.ColumnRadif = "";
-            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridViewList.RowHeadersVisible = false;
             this.GridViewList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.GridViewList.Size = new System.Drawing.Size(861, 317);
@@ -448,7 +448,7 @@ namespace Acc.Cash.DasteCheq
             this.clmnNumCheq.NameFieldInSetupBool = null;
             this.clmnNumCheq.NameFieldInSetupString = "";
             this.clmnNumCheq.ReadOnly = true;
-            this.clmnNumCheq.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNumCheq.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRadif
             // 
@@ -473,7 +473,7 @@ namespace Acc.Cash.DasteCheq
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharhDasteCheq
             // 
@@ -497,7 +497,7 @@ namespace Acc.Cash.DasteCheq
             this.clmnSharhDasteCheq.NameFieldInSetupBool = null;
             this.clmnSharhDasteCheq.NameFieldInSetupString = "";
             this.clmnSharhDasteCheq.ReadOnly = true;
-            this.clmnSharhDasteCheq.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSharhDasteCheq.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeDasteCheq
             // 
@@ -522,7 +522,7 @@ namespace Acc.Cash.DasteCheq
             this.clmnCodeDasteCheq.NameFieldInSetupBool = null;
             this.clmnCodeDasteCheq.NameFieldInSetupString = "";
             this.clmnCodeDasteCheq.ReadOnly = true;
-            this.clmnCodeDasteCheq.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCodeDasteCheq.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // txtNumCheq
             // 

@@ -630,7 +630,7 @@ namespace Acc.Cash.Report
             this.dgvForm.OnCellFormatingClearZeroNumber = true;
             this.dgvForm.ReturnColumnFirst = null;
             this.dgvForm.ColumnRadif = "clmnRadif";
-            this.dgvForm.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvForm.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvForm.RowHeadersWidth = 30;
             this.dgvForm.RowTemplate.Height = 25;
             this.dgvForm.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -660,7 +660,7 @@ namespace Acc.Cash.Report
             this.clmnRadif.NameField = "";
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnCodeBank
@@ -683,7 +683,7 @@ namespace Acc.Cash.Report
             this.clmnCodeBank.NameField = "";
             this.clmnCodeBank.NameFieldInSetupBool = null;
             this.clmnCodeBank.NameFieldInSetupString = "";
-            this.clmnCodeBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCodeBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameBank
             // 
@@ -706,7 +706,7 @@ namespace Acc.Cash.Report
             this.clmnNameBank.NameField = "";
             this.clmnNameBank.NameFieldInSetupBool = null;
             this.clmnNameBank.NameFieldInSetupString = "";
-            this.clmnNameBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNameBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagMogodiBank
             // 
@@ -728,7 +728,7 @@ namespace Acc.Cash.Report
             this.clmnMablagMogodiBank.NameField = "";
             this.clmnMablagMogodiBank.NameFieldInSetupBool = null;
             this.clmnMablagMogodiBank.NameFieldInSetupString = "";
-            this.clmnMablagMogodiBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagMogodiBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagMogodiBank.Width = 120;
             // 
             // clmnMablagMogodiBankGhabelBardasht
@@ -753,7 +753,7 @@ namespace Acc.Cash.Report
             this.clmnMablagMogodiBankGhabelBardasht.NameField = "";
             this.clmnMablagMogodiBankGhabelBardasht.NameFieldInSetupBool = null;
             this.clmnMablagMogodiBankGhabelBardasht.NameFieldInSetupString = "";
-            this.clmnMablagMogodiBankGhabelBardasht.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagMogodiBankGhabelBardasht.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagCheqVagozarShode
             // 
@@ -776,7 +776,7 @@ namespace Acc.Cash.Report
             this.clmnMablagCheqVagozarShode.NameField = "";
             this.clmnMablagCheqVagozarShode.NameFieldInSetupBool = null;
             this.clmnMablagCheqVagozarShode.NameFieldInSetupString = "";
-            this.clmnMablagCheqVagozarShode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagCheqVagozarShode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagCheqVagozarShode.Width = 120;
             // 
             // clmnMablagCheqPardakhti
@@ -799,7 +799,7 @@ namespace Acc.Cash.Report
             this.clmnMablagCheqPardakhti.NameField = "";
             this.clmnMablagCheqPardakhti.NameFieldInSetupBool = null;
             this.clmnMablagCheqPardakhti.NameFieldInSetupString = "";
-            this.clmnMablagCheqPardakhti.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagCheqPardakhti.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagCheqPardakhti.Width = 120;
             // 
             // clmnMablagAgsatBank
@@ -823,7 +823,7 @@ namespace Acc.Cash.Report
             this.clmnMablagAgsatBank.NameField = "";
             this.clmnMablagAgsatBank.NameFieldInSetupBool = null;
             this.clmnMablagAgsatBank.NameFieldInSetupString = "";
-            this.clmnMablagAgsatBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagAgsatBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagAgsatBank.Width = 120;
             // 
             // clmnMablagMande
@@ -846,7 +846,7 @@ namespace Acc.Cash.Report
             this.clmnMablagMande.NameField = "";
             this.clmnMablagMande.NameFieldInSetupBool = null;
             this.clmnMablagMande.NameFieldInSetupString = "";
-            this.clmnMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagMande.Width = 120;
             // 
             // btnShowBlockMablagMogodiBank

@@ -261,7 +261,7 @@ namespace Acc.Cash.Report
             this.dgvForm.OnCellFormatingClearZeroNumber = true;
             this.dgvForm.ReturnColumnFirst = null;
             this.dgvForm.ColumnRadif = "clmnRadif";
-            this.dgvForm.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvForm.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvForm.RowHeadersWidth = 30;
             this.dgvForm.RowTemplate.Height = 25;
             this.dgvForm.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -291,7 +291,7 @@ namespace Acc.Cash.Report
             this.clmnRadif.NameField = "";
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnCodeBank
@@ -314,7 +314,7 @@ namespace Acc.Cash.Report
             this.clmnCodeBank.NameField = "";
             this.clmnCodeBank.NameFieldInSetupBool = null;
             this.clmnCodeBank.NameFieldInSetupString = "";
-            this.clmnCodeBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCodeBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCodeBank.Width = 120;
             // 
             // clmnNameBank
@@ -339,7 +339,7 @@ namespace Acc.Cash.Report
             this.clmnNameBank.NameField = "";
             this.clmnNameBank.NameFieldInSetupBool = null;
             this.clmnNameBank.NameFieldInSetupString = "";
-            this.clmnNameBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNameBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagMandeAvalDore
             // 
@@ -362,7 +362,7 @@ namespace Acc.Cash.Report
             this.clmnMablagMandeAvalDore.NameField = "";
             this.clmnMablagMandeAvalDore.NameFieldInSetupBool = null;
             this.clmnMablagMandeAvalDore.NameFieldInSetupString = "";
-            this.clmnMablagMandeAvalDore.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagMandeAvalDore.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagBedehkar
             // 
@@ -384,7 +384,7 @@ namespace Acc.Cash.Report
             this.clmnMablagBedehkar.NameField = "";
             this.clmnMablagBedehkar.NameFieldInSetupBool = null;
             this.clmnMablagBedehkar.NameFieldInSetupString = "";
-            this.clmnMablagBedehkar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagBedehkar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagBedehkar.Width = 120;
             // 
             // clmnMablagBestankar
@@ -408,7 +408,7 @@ namespace Acc.Cash.Report
             this.clmnMablagBestankar.NameField = "";
             this.clmnMablagBestankar.NameFieldInSetupBool = null;
             this.clmnMablagBestankar.NameFieldInSetupString = "";
-            this.clmnMablagBestankar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagBestankar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagBestankar.Width = 120;
             // 
             // clmnMablagMande
@@ -431,7 +431,7 @@ namespace Acc.Cash.Report
             this.clmnMablagMande.NameField = "";
             this.clmnMablagMande.NameFieldInSetupBool = null;
             this.clmnMablagMande.NameFieldInSetupString = "";
-            this.clmnMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagMande.Width = 120;
             // 
             // frmCashReportBaravordSandogh

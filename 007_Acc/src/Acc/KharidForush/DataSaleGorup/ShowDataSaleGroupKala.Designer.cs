@@ -60,7 +60,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.dgvList.ReadOnly = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.ListIndex;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.RowHeadersVisible = false;
             this.dgvList.RowTemplate.Height = 16;
             this.dgvList.Size = new System.Drawing.Size(430, 78);
@@ -84,7 +84,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.ReadOnly = true;
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.BaginWith;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnTedad1
             // 
@@ -101,7 +101,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
             this.clmnTedad1.ReadOnly = true;
-            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.BaginWith;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnTedad1Ok
             // 
@@ -118,7 +118,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnTedad1Ok.NameFieldInSetupBool = null;
             this.clmnTedad1Ok.NameFieldInSetupString = "";
             this.clmnTedad1Ok.ReadOnly = true;
-            this.clmnTedad1Ok.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.BaginWith;
+            this.clmnTedad1Ok.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // ShowDataSaleGroupKala
             // 

@@ -68,7 +68,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.dgvSerial.OnCellFormatingClearZeroNumber = false;
             this.dgvSerial.ReturnColumnFirst = null;
             this.dgvSerial.ColumnRadif = "clmnRadif";
-            this.dgvSerial.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.OtherOperation;
+            this.dgvSerial.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvSerial.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvSerial.Size = new System.Drawing.Size(536, 341);
             this.dgvSerial.StandardTab = true;
@@ -94,7 +94,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnDate.NameField = "";
             this.clmnDate.NameFieldInSetupBool = null;
             this.clmnDate.NameFieldInSetupString = "";
-            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OtherOperation;
+            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeKala
             // 
@@ -116,7 +116,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnCodeKala.NameField = "";
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OtherOperation;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameKala
             // 
@@ -139,7 +139,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnNameKala.NameField = "";
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
-            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OtherOperation;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMogodi
             // 
@@ -161,7 +161,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnMogodi.NameField = "";
             this.clmnMogodi.NameFieldInSetupBool = null;
             this.clmnMogodi.NameFieldInSetupString = "";
-            this.clmnMogodi.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OtherOperation;
+            this.clmnMogodi.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // txtDate
             // 

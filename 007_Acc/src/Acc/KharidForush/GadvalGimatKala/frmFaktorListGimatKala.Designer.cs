@@ -62,7 +62,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             // txtCode
             // 
             this.txtCode.AllowDrop = true;
-            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Null;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.Na;
             this.txtCode.InsertVirgol = false;
@@ -99,7 +99,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             // txtSharh
             // 
             this.txtSharh.AllowDrop = true;
-            this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.Null;
+            this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh.HistoryString = null;
             this.txtSharh.HistoryType = CL.General.HistoyType.Na;
             this.txtSharh.InsertVirgol = false;

@@ -50,7 +50,7 @@ namespace Acc.KharidForush.ListGimatKala
             // 
             this.txtBarCodeKala.AllowDrop = true;
             this.txtBarCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBarCodeKala.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtBarCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtBarCodeKala.HistoryString = "BarCodeKalaInsert";
             this.txtBarCodeKala.HistoryType = CL.General.HistoyType.User;
             this.txtBarCodeKala.InsertVirgol = false;

@@ -245,7 +245,7 @@ namespace Acc.KharidForush.Report
             // txtCodeTypeMablag
             // 
             this.txtCodeTypeMablag.AllowDrop = true;
-            this.txtCodeTypeMablag.DataType = GeneralFRM.FennotroControl.TextType.Standard;
+            this.txtCodeTypeMablag.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeTypeMablag.HistoryString = null;
             this.txtCodeTypeMablag.HistoryType = CL.General.HistoyType.None;
             this.txtCodeTypeMablag.InsertVirgol = false;
@@ -265,7 +265,7 @@ namespace Acc.KharidForush.Report
             // txtSharhTypeMablag
             // 
             this.txtSharhTypeMablag.AllowDrop = true;
-            this.txtSharhTypeMablag.DataType = GeneralFRM.FennotroControl.TextType.Standard;
+            this.txtSharhTypeMablag.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhTypeMablag.HistoryString = null;
             this.txtSharhTypeMablag.HistoryType = CL.General.HistoyType.None;
             this.txtSharhTypeMablag.InsertVirgol = false;

@@ -125,7 +125,7 @@ namespace Acc.KharidForush.Report
             this.txtFileListKarkard.AllowDrop = true;
             this.txtFileListKarkard.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFileListKarkard.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtFileListKarkard.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileListKarkard.HistoryString = "FrFileAccessForush3Mah";
             this.txtFileListKarkard.HistoryType = CL.General.HistoyType.String;
             this.txtFileListKarkard.InsertVirgol = false;
@@ -211,7 +211,7 @@ namespace Acc.KharidForush.Report
             this.dgvData.OnCellFormatingClearZeroNumber = true;
             this.dgvData.ReturnColumnFirst = null;
             this.dgvData.ColumnRadif = "";
-            this.dgvData.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Min;
+            this.dgvData.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvData.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvData.Size = new System.Drawing.Size(901, 391);
             this.dgvData.TabIndex = 1;
@@ -239,7 +239,7 @@ namespace Acc.KharidForush.Report
             this.clmnKalaKhadamatName.NameField = "";
             this.clmnKalaKhadamatName.NameFieldInSetupBool = null;
             this.clmnKalaKhadamatName.NameFieldInSetupString = "";
-            this.clmnKalaKhadamatName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Equal;
+            this.clmnKalaKhadamatName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKalaCode
             // 
@@ -261,7 +261,7 @@ namespace Acc.KharidForush.Report
             this.clmnKalaCode.NameField = "";
             this.clmnKalaCode.NameFieldInSetupBool = null;
             this.clmnKalaCode.NameFieldInSetupString = "";
-            this.clmnKalaCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Equal;
+            this.clmnKalaCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnBargashtType
             // 
@@ -294,7 +294,7 @@ namespace Acc.KharidForush.Report
             this.clmnPrice.NameField = "";
             this.clmnPrice.NameFieldInSetupBool = null;
             this.clmnPrice.NameFieldInSetupString = "";
-            this.clmnPrice.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Equal;
+            this.clmnPrice.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMaliatArzeshAfzoodeh
             // 
@@ -319,7 +319,7 @@ namespace Acc.KharidForush.Report
             this.clmnMaliatArzeshAfzoodeh.NameField = "";
             this.clmnMaliatArzeshAfzoodeh.NameFieldInSetupBool = null;
             this.clmnMaliatArzeshAfzoodeh.NameFieldInSetupString = "";
-            this.clmnMaliatArzeshAfzoodeh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Equal;
+            this.clmnMaliatArzeshAfzoodeh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnAvarezArzeshAfzoodeh
             // 
@@ -344,7 +344,7 @@ namespace Acc.KharidForush.Report
             this.clmnAvarezArzeshAfzoodeh.NameField = "";
             this.clmnAvarezArzeshAfzoodeh.NameFieldInSetupBool = null;
             this.clmnAvarezArzeshAfzoodeh.NameFieldInSetupString = "";
-            this.clmnAvarezArzeshAfzoodeh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Equal;
+            this.clmnAvarezArzeshAfzoodeh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnHCKharidarTypeCode
             // 
@@ -366,7 +366,7 @@ namespace Acc.KharidForush.Report
             this.clmnHCKharidarTypeCode.NameField = "";
             this.clmnHCKharidarTypeCode.NameFieldInSetupBool = null;
             this.clmnHCKharidarTypeCode.NameFieldInSetupString = "";
-            this.clmnHCKharidarTypeCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Equal;
+            this.clmnHCKharidarTypeCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKharidarPostCode
             // 
@@ -388,7 +388,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarPostCode.NameField = "";
             this.clmnKharidarPostCode.NameFieldInSetupBool = null;
             this.clmnKharidarPostCode.NameFieldInSetupString = "";
-            this.clmnKharidarPostCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Equal;
+            this.clmnKharidarPostCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKharidarPerCityCode
             // 
@@ -410,7 +410,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarPerCityCode.NameField = "";
             this.clmnKharidarPerCityCode.NameFieldInSetupBool = null;
             this.clmnKharidarPerCityCode.NameFieldInSetupString = "";
-            this.clmnKharidarPerCityCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Equal;
+            this.clmnKharidarPerCityCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKharidarTell
             // 
@@ -432,7 +432,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarTell.NameField = "";
             this.clmnKharidarTell.NameFieldInSetupBool = null;
             this.clmnKharidarTell.NameFieldInSetupString = "";
-            this.clmnKharidarTell.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Equal;
+            this.clmnKharidarTell.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKharidarAddress
             // 
@@ -454,7 +454,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarAddress.NameField = "";
             this.clmnKharidarAddress.NameFieldInSetupBool = null;
             this.clmnKharidarAddress.NameFieldInSetupString = "";
-            this.clmnKharidarAddress.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Equal;
+            this.clmnKharidarAddress.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKharidarName
             // 
@@ -476,7 +476,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarName.NameField = "";
             this.clmnKharidarName.NameFieldInSetupBool = null;
             this.clmnKharidarName.NameFieldInSetupString = "";
-            this.clmnKharidarName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Equal;
+            this.clmnKharidarName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnKharidarName.Width = 150;
             // 
             // clmnKharidarLastNameSherkatName
@@ -499,7 +499,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarLastNameSherkatName.NameField = "";
             this.clmnKharidarLastNameSherkatName.NameFieldInSetupBool = null;
             this.clmnKharidarLastNameSherkatName.NameFieldInSetupString = "";
-            this.clmnKharidarLastNameSherkatName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Equal;
+            this.clmnKharidarLastNameSherkatName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKharidarEconomicNO
             // 
@@ -521,7 +521,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarEconomicNO.NameField = "";
             this.clmnKharidarEconomicNO.NameFieldInSetupBool = null;
             this.clmnKharidarEconomicNO.NameFieldInSetupString = "";
-            this.clmnKharidarEconomicNO.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Equal;
+            this.clmnKharidarEconomicNO.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKharidarNationalCode
             // 
@@ -543,7 +543,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarNationalCode.NameField = "";
             this.clmnKharidarNationalCode.NameFieldInSetupBool = null;
             this.clmnKharidarNationalCode.NameFieldInSetupString = "";
-            this.clmnKharidarNationalCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Equal;
+            this.clmnKharidarNationalCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnHCKharidarType1Code
             // 
@@ -565,7 +565,7 @@ namespace Acc.KharidForush.Report
             this.clmnHCKharidarType1Code.NameField = "";
             this.clmnHCKharidarType1Code.NameFieldInSetupBool = null;
             this.clmnHCKharidarType1Code.NameFieldInSetupString = "";
-            this.clmnHCKharidarType1Code.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Equal;
+            this.clmnHCKharidarType1Code.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKharidarHozeh
             // 
@@ -587,7 +587,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarHozeh.NameField = "";
             this.clmnKharidarHozeh.NameFieldInSetupBool = null;
             this.clmnKharidarHozeh.NameFieldInSetupString = "";
-            this.clmnKharidarHozeh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Equal;
+            this.clmnKharidarHozeh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnStateCode
             // 
@@ -609,7 +609,7 @@ namespace Acc.KharidForush.Report
             this.clmnStateCode.NameField = "";
             this.clmnStateCode.NameFieldInSetupBool = null;
             this.clmnStateCode.NameFieldInSetupString = "";
-            this.clmnStateCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Equal;
+            this.clmnStateCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnCityCode
             // 
@@ -631,7 +631,7 @@ namespace Acc.KharidForush.Report
             this.clmnCityCode.NameField = "";
             this.clmnCityCode.NameFieldInSetupBool = null;
             this.clmnCityCode.NameFieldInSetupString = "";
-            this.clmnCityCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Equal;
+            this.clmnCityCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnIsSent
             // 
@@ -661,7 +661,7 @@ namespace Acc.KharidForush.Report
             this.clmnTempKey.NameField = "";
             this.clmnTempKey.NameFieldInSetupBool = null;
             this.clmnTempKey.NameFieldInSetupString = "";
-            this.clmnTempKey.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Equal;
+            this.clmnTempKey.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnSarjam
             // 

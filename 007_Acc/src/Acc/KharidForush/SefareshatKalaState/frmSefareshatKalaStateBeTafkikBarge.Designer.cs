@@ -154,7 +154,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.GridViewFaktor.OnCellFormatingClearZeroNumber = true;
             this.GridViewFaktor.ReturnColumnFirst = null;
             this.GridViewFaktor.ColumnRadif = "";
-            this.GridViewFaktor.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.First;
+            this.GridViewFaktor.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -190,7 +190,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnID.NameField = "";
             this.clmnID.NameFieldInSetupBool = null;
             this.clmnID.NameFieldInSetupString = "";
-            this.clmnID.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Begin;
+            this.clmnID.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             this.clmnID.Width = 50;
             // 
             // clmnNum1
@@ -213,7 +213,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnNum1.NameField = "";
             this.clmnNum1.NameFieldInSetupBool = null;
             this.clmnNum1.NameFieldInSetupString = "";
-            this.clmnNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Begin;
+            this.clmnNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             this.clmnNum1.Width = 50;
             // 
             // clmnDate
@@ -236,7 +236,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnDate.NameField = "";
             this.clmnDate.NameFieldInSetupBool = null;
             this.clmnDate.NameFieldInSetupString = "";
-            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Begin;
+            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             this.clmnDate.Width = 90;
             // 
             // clmnCodeMoshtari
@@ -259,7 +259,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnCodeMoshtari.NameField = "";
             this.clmnCodeMoshtari.NameFieldInSetupBool = null;
             this.clmnCodeMoshtari.NameFieldInSetupString = "";
-            this.clmnCodeMoshtari.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Begin;
+            this.clmnCodeMoshtari.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnNameMoshtari
             // 
@@ -283,7 +283,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnNameMoshtari.NameField = "";
             this.clmnNameMoshtari.NameFieldInSetupBool = null;
             this.clmnNameMoshtari.NameFieldInSetupString = "";
-            this.clmnNameMoshtari.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Begin;
+            this.clmnNameMoshtari.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnCodeKala
             // 
@@ -308,7 +308,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnCodeKala.NameField = "";
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Begin;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnNameKala
             // 
@@ -333,7 +333,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnNameKala.NameField = "";
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
-            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Begin;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnTedad1SefareshKharid
             // 
@@ -356,7 +356,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1SefareshKharid.NameField = "";
             this.clmnTedad1SefareshKharid.NameFieldInSetupBool = null;
             this.clmnTedad1SefareshKharid.NameFieldInSetupString = "";
-            this.clmnTedad1SefareshKharid.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Begin;
+            this.clmnTedad1SefareshKharid.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             this.clmnTedad1SefareshKharid.Width = 80;
             // 
             // clmnTedad1SefareshForush
@@ -379,7 +379,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1SefareshForush.NameField = "";
             this.clmnTedad1SefareshForush.NameFieldInSetupBool = null;
             this.clmnTedad1SefareshForush.NameFieldInSetupString = "";
-            this.clmnTedad1SefareshForush.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Begin;
+            this.clmnTedad1SefareshForush.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnTedad1ResidAnbar
             // 
@@ -401,7 +401,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1ResidAnbar.NameField = "";
             this.clmnTedad1ResidAnbar.NameFieldInSetupBool = null;
             this.clmnTedad1ResidAnbar.NameFieldInSetupString = "";
-            this.clmnTedad1ResidAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Begin;
+            this.clmnTedad1ResidAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnTedad1HavaleAnbar
             // 
@@ -423,7 +423,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1HavaleAnbar.NameField = "";
             this.clmnTedad1HavaleAnbar.NameFieldInSetupBool = null;
             this.clmnTedad1HavaleAnbar.NameFieldInSetupString = "";
-            this.clmnTedad1HavaleAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Begin;
+            this.clmnTedad1HavaleAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnTedad1FaktorKharid
             // 
@@ -445,7 +445,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1FaktorKharid.NameField = "";
             this.clmnTedad1FaktorKharid.NameFieldInSetupBool = null;
             this.clmnTedad1FaktorKharid.NameFieldInSetupString = "";
-            this.clmnTedad1FaktorKharid.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Begin;
+            this.clmnTedad1FaktorKharid.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnTedad1FaktorForush
             // 
@@ -467,7 +467,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1FaktorForush.NameField = "";
             this.clmnTedad1FaktorForush.NameFieldInSetupBool = null;
             this.clmnTedad1FaktorForush.NameFieldInSetupString = "";
-            this.clmnTedad1FaktorForush.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Begin;
+            this.clmnTedad1FaktorForush.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // tblpButoonArticle
             // 

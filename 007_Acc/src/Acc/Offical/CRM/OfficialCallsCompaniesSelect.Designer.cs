@@ -42,7 +42,7 @@ namespace Acc.Offical.CRM
             // txtNameCompanies
             // 
             this.txtNameCompanies.AllowDrop = true;
-            this.txtNameCompanies.DataType = GeneralFRM.FennotroControl.TextType.Normal;
+            this.txtNameCompanies.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameCompanies.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtNameCompanies.HistoryString = null;
             this.txtNameCompanies.HistoryType = CL.General.HistoyType.Normal;
@@ -69,7 +69,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.IntNumber;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.Normal;
             this.txtCode.InsertVirgol = false;

@@ -42,7 +42,7 @@ namespace Acc.Offical.CRM
             this.txtNameResultsType.AllowDrop = true;
             this.txtNameResultsType.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameResultsType.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtNameResultsType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameResultsType.HistoryString = null;
             this.txtNameResultsType.HistoryType = CL.General.HistoyType.NoHistory;
             this.txtNameResultsType.InsertVirgol = false;
@@ -67,7 +67,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtCodeResultsType.AllowDrop = true;
             this.txtCodeResultsType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeResultsType.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtCodeResultsType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeResultsType.HistoryString = null;
             this.txtCodeResultsType.HistoryType = CL.General.HistoyType.NoHistory;
             this.txtCodeResultsType.InsertVirgol = false;

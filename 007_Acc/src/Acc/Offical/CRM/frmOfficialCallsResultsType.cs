@@ -278,7 +278,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtResultsCallSampleSharh.AllowDrop = true;
             this.txtResultsCallSampleSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtResultsCallSampleSharh.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtResultsCallSampleSharh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtResultsCallSampleSharh.HistoryString = null;
             this.txtResultsCallSampleSharh.HistoryType = CL.General.HistoyType.String;
             this.txtResultsCallSampleSharh.InsertVirgol = false;
@@ -398,7 +398,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtNameResultsType.AllowDrop = true;
             this.txtNameResultsType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameResultsType.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtNameResultsType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameResultsType.HistoryString = null;
             this.txtNameResultsType.HistoryType = CL.General.HistoyType.String;
             this.txtNameResultsType.InsertVirgol = false;
@@ -434,7 +434,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtCodeResultsType.AllowDrop = true;
             this.txtCodeResultsType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeResultsType.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtCodeResultsType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeResultsType.HistoryString = null;
             this.txtCodeResultsType.HistoryType = CL.General.HistoyType.String;
             this.txtCodeResultsType.InsertVirgol = false;

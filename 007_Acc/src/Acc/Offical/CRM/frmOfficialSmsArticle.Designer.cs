@@ -171,7 +171,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtCountSms.AllowDrop = true;
             this.txtCountSms.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCountSms.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtCountSms.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountSms.HistoryString = null;
             this.txtCountSms.HistoryType = CL.General.HistoyType.None;
             this.txtCountSms.InsertVirgol = false;
@@ -206,7 +206,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtLenSMS.AllowDrop = true;
             this.txtLenSMS.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLenSMS.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtLenSMS.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtLenSMS.HistoryString = null;
             this.txtLenSMS.HistoryType = CL.General.HistoyType.None;
             this.txtLenSMS.InsertVirgol = false;
@@ -241,7 +241,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtMessageSMS.AllowDrop = true;
             this.txtMessageSMS.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMessageSMS.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMessageSMS.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMessageSMS.HistoryString = "MessageSMS";
             this.txtMessageSMS.HistoryType = CL.General.HistoyType.Official;
             this.txtMessageSMS.InsertVirgol = false;

@@ -476,7 +476,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtLineNumberSourceManage.AllowDrop = true;
             this.txtLineNumberSourceManage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLineNumberSourceManage.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtLineNumberSourceManage.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtLineNumberSourceManage.HistoryString = null;
             this.txtLineNumberSourceManage.HistoryType = CL.General.HistoyType.None;
             this.txtLineNumberSourceManage.InsertVirgol = false;
@@ -513,7 +513,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtPasswordSourceManage.AllowDrop = true;
             this.txtPasswordSourceManage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtPasswordSourceManage.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtPasswordSourceManage.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPasswordSourceManage.HistoryString = null;
             this.txtPasswordSourceManage.HistoryType = CL.General.HistoyType.None;
             this.txtPasswordSourceManage.InsertVirgol = false;
@@ -551,7 +551,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtUserNameSourceManage.AllowDrop = true;
             this.txtUserNameSourceManage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtUserNameSourceManage.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtUserNameSourceManage.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtUserNameSourceManage.HistoryString = null;
             this.txtUserNameSourceManage.HistoryType = CL.General.HistoyType.None;
             this.txtUserNameSourceManage.InsertVirgol = false;

@@ -31,7 +31,7 @@ namespace Acc.Offical.CRM
             this.clmnSMSState.NameField = "";
             this.clmnSMSState.NameFieldInSetupBool = null;
             this.clmnSMSState.NameFieldInSetupString = "";
-            this.clmnSMSState.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnSMSState.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDateDeliver.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnDateDeliver.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateDeliver.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -51,7 +51,7 @@ namespace Acc.Offical.CRM
             this.clmnDateDeliver.NameField = "";
             this.clmnDateDeliver.NameFieldInSetupBool = null;
             this.clmnDateDeliver.NameFieldInSetupString = "";
-            this.clmnDateDeliver.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnDateDeliver.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTimeDeliver.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTimeDeliver.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeDeliver.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -71,7 +71,7 @@ namespace Acc.Offical.CRM
             this.clmnTimeDeliver.NameField = "";
             this.clmnTimeDeliver.NameFieldInSetupBool = null;
             this.clmnTimeDeliver.NameFieldInSetupString = "";
-            this.clmnTimeDeliver.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnTimeDeliver.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNamePersonelArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNamePersonelArticle.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNamePersonelArticle.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -91,7 +91,7 @@ namespace Acc.Offical.CRM
             this.clmnNamePersonelArticle.NameField = "";
             this.clmnNamePersonelArticle.NameFieldInSetupBool = null;
             this.clmnNamePersonelArticle.NameFieldInSetupString = "";
-            this.clmnNamePersonelArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnNamePersonelArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSourceLineNumberArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnSourceLineNumberArticle.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSourceLineNumberArticle.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -111,7 +111,7 @@ namespace Acc.Offical.CRM
             this.clmnSourceLineNumberArticle.NameField = "";
             this.clmnSourceLineNumberArticle.NameFieldInSetupBool = null;
             this.clmnSourceLineNumberArticle.NameFieldInSetupString = "";
-            this.clmnSourceLineNumberArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnSourceLineNumberArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.tpgEmail.BackColor = System.Drawing.SystemColors.Control;
             this.tpgEmail.Controls.Add(this.tableLayoutPanel10);
             this.tpgEmail.Location = new System.Drawing.Point(4, 22);
@@ -176,7 +176,7 @@ namespace Acc.Offical.CRM
             this.dgvListEmails.OnCellFormatingClearZeroNumber = true;
             this.dgvListEmails.ReturnColumnFirst = null;
             this.dgvListEmails.ColumnRadif = "";
-            this.dgvListEmails.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvListEmails.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -221,7 +221,7 @@ namespace Acc.Offical.CRM
             this.clmnSequenceNumber.NameField = "";
             this.clmnSequenceNumber.NameFieldInSetupBool = null;
             this.clmnSequenceNumber.NameFieldInSetupString = "";
-            this.clmnSequenceNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnSequenceNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDate
             // 
@@ -243,7 +243,7 @@ namespace Acc.Offical.CRM
             this.clmnDate.NameField = "";
             this.clmnDate.NameFieldInSetupBool = null;
             this.clmnDate.NameFieldInSetupString = "";
-            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnFrom
             // 
@@ -265,7 +265,7 @@ namespace Acc.Offical.CRM
             this.clmnFrom.NameField = "";
             this.clmnFrom.NameFieldInSetupBool = null;
             this.clmnFrom.NameFieldInSetupString = "";
-            this.clmnFrom.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnFrom.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnFrom.Width = 200;
             // 
             // clmnSubject
@@ -289,7 +289,7 @@ namespace Acc.Offical.CRM
             this.clmnSubject.NameField = "";
             this.clmnSubject.NameFieldInSetupBool = null;
             this.clmnSubject.NameFieldInSetupString = "";
-            this.clmnSubject.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnSubject.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tpgAppointment
             // 
@@ -371,7 +371,7 @@ namespace Acc.Offical.CRM
             this.dgvListAppointment.OnCellFormatingClearZeroNumber = true;
             this.dgvListAppointment.ReturnColumnFirst = null;
             this.dgvListAppointment.ColumnRadif = "";
-            this.dgvListAppointment.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvListAppointment.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle6.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -410,7 +410,7 @@ namespace Acc.Offical.CRM
             this.clmnAttachCount.NameField = "";
             this.clmnAttachCount.NameFieldInSetupBool = null;
             this.clmnAttachCount.NameFieldInSetupString = "";
-            this.clmnAttachCount.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnAttachCount.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnAttachCount.Width = 20;
             // 
             // clmnStartPrimary
@@ -433,7 +433,7 @@ namespace Acc.Offical.CRM
             this.clmnStartPrimary.NameField = "";
             this.clmnStartPrimary.NameFieldInSetupBool = null;
             this.clmnStartPrimary.NameFieldInSetupString = "";
-            this.clmnStartPrimary.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnStartPrimary.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnEndPrimary
             // 
@@ -455,7 +455,7 @@ namespace Acc.Offical.CRM
             this.clmnEndPrimary.NameField = "";
             this.clmnEndPrimary.NameFieldInSetupBool = null;
             this.clmnEndPrimary.NameFieldInSetupString = "";
-            this.clmnEndPrimary.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnEndPrimary.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnStart
             // 
@@ -477,7 +477,7 @@ namespace Acc.Offical.CRM
             this.clmnStart.NameField = "";
             this.clmnStart.NameFieldInSetupBool = null;
             this.clmnStart.NameFieldInSetupString = "";
-            this.clmnStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnEnd
             // 
@@ -499,7 +499,7 @@ namespace Acc.Offical.CRM
             this.clmnEnd.NameField = "";
             this.clmnEnd.NameFieldInSetupBool = null;
             this.clmnEnd.NameFieldInSetupString = "";
-            this.clmnEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // gridViewTextBoxColumnAmin1
             // 
@@ -521,7 +521,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnAmin1.NameField = "";
             this.gridViewTextBoxColumnAmin1.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin1.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnAmin1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.gridViewTextBoxColumnAmin1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnLetterNumber
             // 
@@ -543,7 +543,7 @@ namespace Acc.Offical.CRM
             this.clmnLetterNumber.NameField = "";
             this.clmnLetterNumber.NameFieldInSetupBool = null;
             this.clmnLetterNumber.NameFieldInSetupString = "";
-            this.clmnLetterNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnLetterNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnLetterMinutes
             // 
@@ -565,7 +565,7 @@ namespace Acc.Offical.CRM
             this.clmnLetterMinutes.NameField = "";
             this.clmnLetterMinutes.NameFieldInSetupBool = null;
             this.clmnLetterMinutes.NameFieldInSetupString = "";
-            this.clmnLetterMinutes.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnLetterMinutes.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameCompanies
             // 
@@ -589,7 +589,7 @@ namespace Acc.Offical.CRM
             this.clmnNameCompanies.NameField = "";
             this.clmnNameCompanies.NameFieldInSetupBool = null;
             this.clmnNameCompanies.NameFieldInSetupString = "";
-            this.clmnNameCompanies.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnNameCompanies.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTitleAppointment
             // 
@@ -611,7 +611,7 @@ namespace Acc.Offical.CRM
             this.clmnTitleAppointment.NameField = "";
             this.clmnTitleAppointment.NameFieldInSetupBool = null;
             this.clmnTitleAppointment.NameFieldInSetupString = "";
-            this.clmnTitleAppointment.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnTitleAppointment.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // gridViewTextBoxColumnAmin2
             // 
@@ -633,7 +633,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnAmin2.NameField = "";
             this.gridViewTextBoxColumnAmin2.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin2.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnAmin2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.gridViewTextBoxColumnAmin2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmount1
             // 
@@ -655,7 +655,7 @@ namespace Acc.Offical.CRM
             this.clmnAmount1.NameField = "";
             this.clmnAmount1.NameFieldInSetupBool = null;
             this.clmnAmount1.NameFieldInSetupString = "";
-            this.clmnAmount1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnAmount1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmount2
             // 
@@ -677,7 +677,7 @@ namespace Acc.Offical.CRM
             this.clmnAmount2.NameField = "";
             this.clmnAmount2.NameFieldInSetupBool = null;
             this.clmnAmount2.NameFieldInSetupString = "";
-            this.clmnAmount2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnAmount2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDescription1
             // 
@@ -699,7 +699,7 @@ namespace Acc.Offical.CRM
             this.clmnDescription1.NameField = "";
             this.clmnDescription1.NameFieldInSetupBool = null;
             this.clmnDescription1.NameFieldInSetupString = "";
-            this.clmnDescription1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnDescription1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDescription2
             // 
@@ -721,7 +721,7 @@ namespace Acc.Offical.CRM
             this.clmnDescription2.NameField = "";
             this.clmnDescription2.NameFieldInSetupBool = null;
             this.clmnDescription2.NameFieldInSetupString = "";
-            this.clmnDescription2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnDescription2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPersonelComplete
             // 
@@ -743,7 +743,7 @@ namespace Acc.Offical.CRM
             this.clmnPersonelComplete.NameField = "";
             this.clmnPersonelComplete.NameFieldInSetupBool = null;
             this.clmnPersonelComplete.NameFieldInSetupString = "";
-            this.clmnPersonelComplete.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnPersonelComplete.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPersonelConfirmed
             // 
@@ -765,7 +765,7 @@ namespace Acc.Offical.CRM
             this.clmnPersonelConfirmed.NameField = "";
             this.clmnPersonelConfirmed.NameFieldInSetupBool = null;
             this.clmnPersonelConfirmed.NameFieldInSetupString = "";
-            this.clmnPersonelConfirmed.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnPersonelConfirmed.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPersonelCancel
             // 
@@ -787,7 +787,7 @@ namespace Acc.Offical.CRM
             this.clmnPersonelCancel.NameField = "";
             this.clmnPersonelCancel.NameFieldInSetupBool = null;
             this.clmnPersonelCancel.NameFieldInSetupString = "";
-            this.clmnPersonelCancel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Except;
+            this.clmnPersonelCancel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tpgInternalLetters
             // 
@@ -923,7 +923,7 @@ namespace Acc.Offical.CRM
             this.dgvListInternalLetters.OnCellFormatingClearZeroNumber = true;
             this.dgvListInternalLetters.ReturnColumnFirst = null;
             this.dgvListInternalLetters.ColumnRadif = "";
-            this.dgvListInternalLetters.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvListInternalLetters.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
         }
     }
 }

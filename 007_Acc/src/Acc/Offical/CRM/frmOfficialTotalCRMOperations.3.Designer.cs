@@ -100,7 +100,7 @@ namespace Acc.Offical.CRM
             this.clmnInternalLetterNumber.NameFieldInSetupBool = null;
             this.clmnInternalLetterNumber.NameFieldInSetupString = "";
             this.clmnInternalLetterNumber.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnInternalLetterNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnInternalLetterNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnInternalLetterNumber.Width = 80;
             // 
             // clmnInternalDateCreated
@@ -125,7 +125,7 @@ namespace Acc.Offical.CRM
             this.clmnInternalDateCreated.NameFieldInSetupBool = null;
             this.clmnInternalDateCreated.NameFieldInSetupString = "";
             this.clmnInternalDateCreated.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnInternalDateCreated.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnInternalDateCreated.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnInternalDateCreated.Width = 80;
             // 
             // clmnInternalName
@@ -150,7 +150,7 @@ namespace Acc.Offical.CRM
             this.clmnInternalName.NameFieldInSetupBool = null;
             this.clmnInternalName.NameFieldInSetupString = "";
             this.clmnInternalName.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnInternalName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnInternalName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnInternalName.Width = 80;
             // 
             // clmnInternalSubjectLetter
@@ -176,7 +176,7 @@ namespace Acc.Offical.CRM
             this.clmnInternalSubjectLetter.NameFieldInSetupBool = null;
             this.clmnInternalSubjectLetter.NameFieldInSetupString = "";
             this.clmnInternalSubjectLetter.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnInternalSubjectLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnInternalSubjectLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnInternalTitleLetter
             // 
@@ -199,7 +199,7 @@ namespace Acc.Offical.CRM
             this.clmnInternalTitleLetter.NameField = "";
             this.clmnInternalTitleLetter.NameFieldInSetupBool = null;
             this.clmnInternalTitleLetter.NameFieldInSetupString = "";
-            this.clmnInternalTitleLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnInternalTitleLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnInternalTitleLetter.Width = 300;
             // 
             // clmnInternalDateExpire
@@ -224,7 +224,7 @@ namespace Acc.Offical.CRM
             this.clmnInternalDateExpire.NameFieldInSetupBool = null;
             this.clmnInternalDateExpire.NameFieldInSetupString = "";
             this.clmnInternalDateExpire.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnInternalDateExpire.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnInternalDateExpire.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnInternalTypeLetter
             // 
@@ -248,7 +248,7 @@ namespace Acc.Offical.CRM
             this.clmnInternalTypeLetter.NameFieldInSetupBool = null;
             this.clmnInternalTypeLetter.NameFieldInSetupString = "";
             this.clmnInternalTypeLetter.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnInternalTypeLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnInternalTypeLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnInternalTypeLetter.Width = 85;
             // 
             // tpgExternalLetters
@@ -322,7 +322,7 @@ namespace Acc.Offical.CRM
             this.dgvListExternalLetters.OnCellFormatingClearZeroNumber = true;
             this.dgvListExternalLetters.ReturnColumnFirst = null;
             this.dgvListExternalLetters.ColumnRadif = "";
-            this.dgvListExternalLetters.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvListExternalLetters.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle26.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle26.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle26.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -362,7 +362,7 @@ namespace Acc.Offical.CRM
             this.clmnExternalAttacheCount.NameField = "";
             this.clmnExternalAttacheCount.NameFieldInSetupBool = null;
             this.clmnExternalAttacheCount.NameFieldInSetupString = "";
-            this.clmnExternalAttacheCount.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnExternalAttacheCount.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnExternalAttacheCount.Width = 20;
             // 
             // clmnExternalLetterNumberIn
@@ -387,7 +387,7 @@ namespace Acc.Offical.CRM
             this.clmnExternalLetterNumberIn.NameFieldInSetupBool = null;
             this.clmnExternalLetterNumberIn.NameFieldInSetupString = "";
             this.clmnExternalLetterNumberIn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnExternalLetterNumberIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnExternalLetterNumberIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnExternalLetterNumberIn.Width = 80;
             // 
             // clmnExternalDateLetterIn
@@ -412,7 +412,7 @@ namespace Acc.Offical.CRM
             this.clmnExternalDateLetterIn.NameFieldInSetupBool = null;
             this.clmnExternalDateLetterIn.NameFieldInSetupString = "";
             this.clmnExternalDateLetterIn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnExternalDateLetterIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnExternalDateLetterIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnExternalDateLetterIn.Width = 80;
             // 
             // clmnExternalNameIn
@@ -437,7 +437,7 @@ namespace Acc.Offical.CRM
             this.clmnExternalNameIn.NameFieldInSetupBool = null;
             this.clmnExternalNameIn.NameFieldInSetupString = "";
             this.clmnExternalNameIn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnExternalNameIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnExternalNameIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnExternalNameIn.Width = 80;
             // 
             // clmnExternalSecretriatsName
@@ -462,7 +462,7 @@ namespace Acc.Offical.CRM
             this.clmnExternalSecretriatsName.NameFieldInSetupBool = null;
             this.clmnExternalSecretriatsName.NameFieldInSetupString = "";
             this.clmnExternalSecretriatsName.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnExternalSecretriatsName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnExternalSecretriatsName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnExternalIndicator
             // 
@@ -485,7 +485,7 @@ namespace Acc.Offical.CRM
             this.clmnExternalIndicator.NameField = "";
             this.clmnExternalIndicator.NameFieldInSetupBool = null;
             this.clmnExternalIndicator.NameFieldInSetupString = "";
-            this.clmnExternalIndicator.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnExternalIndicator.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnExternalTitleLetter
             // 
@@ -508,7 +508,7 @@ namespace Acc.Offical.CRM
             this.clmnExternalTitleLetter.NameField = "";
             this.clmnExternalTitleLetter.NameFieldInSetupBool = null;
             this.clmnExternalTitleLetter.NameFieldInSetupString = "";
-            this.clmnExternalTitleLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnExternalTitleLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnExternalPrivateType
             // 
@@ -532,7 +532,7 @@ namespace Acc.Offical.CRM
             this.clmnExternalPrivateType.NameFieldInSetupBool = null;
             this.clmnExternalPrivateType.NameFieldInSetupString = "";
             this.clmnExternalPrivateType.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnExternalPrivateType.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnExternalPrivateType.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnExternalDateCreated
             // 
@@ -554,7 +554,7 @@ namespace Acc.Offical.CRM
             this.clmnExternalDateCreated.NameField = "";
             this.clmnExternalDateCreated.NameFieldInSetupBool = null;
             this.clmnExternalDateCreated.NameFieldInSetupString = "";
-            this.clmnExternalDateCreated.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnExternalDateCreated.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnExternalDateCreated.Width = 120;
             // 
             // tableLayoutPanel13
@@ -683,7 +683,7 @@ namespace Acc.Offical.CRM
             this.dgvSefareshForush.OnCellFormatingClearZeroNumber = true;
             this.dgvSefareshForush.ReturnColumnFirst = null;
             this.dgvSefareshForush.ColumnRadif = "";
-            this.dgvSefareshForush.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvSefareshForush.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle29.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle29.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle29.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -723,7 +723,7 @@ namespace Acc.Offical.CRM
             this.clmnSefareshForushNum1.NameFieldInSetupBool = null;
             this.clmnSefareshForushNum1.NameFieldInSetupString = "";
             this.clmnSefareshForushNum1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSefareshForushNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSefareshForushNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSefareshForushNum1.Width = 60;
             // 
             // clmnSefareshForushDate1
@@ -748,7 +748,7 @@ namespace Acc.Offical.CRM
             this.clmnSefareshForushDate1.NameFieldInSetupBool = null;
             this.clmnSefareshForushDate1.NameFieldInSetupString = "";
             this.clmnSefareshForushDate1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSefareshForushDate1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSefareshForushDate1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSefareshForushDate1.Width = 70;
             // 
             // clmnSefareshForushNameForm
@@ -774,7 +774,7 @@ namespace Acc.Offical.CRM
             this.clmnSefareshForushNameForm.NameField = "";
             this.clmnSefareshForushNameForm.NameFieldInSetupBool = null;
             this.clmnSefareshForushNameForm.NameFieldInSetupString = "";
-            this.clmnSefareshForushNameForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSefareshForushNameForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSefareshForushSharh
             // 
@@ -800,7 +800,7 @@ namespace Acc.Offical.CRM
             this.clmnSefareshForushSharh.NameFieldInSetupBool = null;
             this.clmnSefareshForushSharh.NameFieldInSetupString = "";
             this.clmnSefareshForushSharh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSefareshForushSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSefareshForushSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSefareshForushTedad1
             // 
@@ -826,7 +826,7 @@ namespace Acc.Offical.CRM
             this.clmnSefareshForushTedad1.NameField = "";
             this.clmnSefareshForushTedad1.NameFieldInSetupBool = null;
             this.clmnSefareshForushTedad1.NameFieldInSetupString = "";
-            this.clmnSefareshForushTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSefareshForushTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSefareshForushTedad1.Width = 60;
             // 
             // clmnSefareshForushMablagAghlam

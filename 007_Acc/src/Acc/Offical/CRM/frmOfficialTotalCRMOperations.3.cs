@@ -442,7 +442,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtTimeCreatePotentialCustomer.AllowDrop = true;
             this.txtTimeCreatePotentialCustomer.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTimeCreatePotentialCustomer.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtTimeCreatePotentialCustomer.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTimeCreatePotentialCustomer.HistoryString = null;
             this.txtTimeCreatePotentialCustomer.HistoryType = CL.General.HistoyType.NoSave;
             this.txtTimeCreatePotentialCustomer.InsertVirgol = false;
@@ -466,7 +466,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtFK_tbl_OfficialPersonelCreator.AllowDrop = true;
             this.txtFK_tbl_OfficialPersonelCreator.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFK_tbl_OfficialPersonelCreator.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtFK_tbl_OfficialPersonelCreator.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFK_tbl_OfficialPersonelCreator.HistoryString = null;
             this.txtFK_tbl_OfficialPersonelCreator.HistoryType = CL.General.HistoyType.NoSave;
             this.txtFK_tbl_OfficialPersonelCreator.InsertVirgol = false;
@@ -591,7 +591,7 @@ namespace Acc.Offical.CRM
             this.dgvListEvent.OnCellFormatingClearZeroNumber = true;
             this.dgvListEvent.ReturnColumnFirst = null;
             this.dgvListEvent.ColumnRadif = "";
-            this.dgvListEvent.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.OnFullRowSelect;
+            this.dgvListEvent.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle51.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle51.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle51.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -670,7 +670,7 @@ namespace Acc.Offical.CRM
             this.clmnTimeStart.NameField = "";
             this.clmnTimeStart.NameFieldInSetupBool = null;
             this.clmnTimeStart.NameFieldInSetupString = "";
-            this.clmnTimeStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            this.clmnTimeStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // gridViewTextBoxColumnFennotro5
             // 
@@ -694,7 +694,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnFennotro5.NameField = "";
             this.gridViewTextBoxColumnFennotro5.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnFennotro5.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnFennotro5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            this.gridViewTextBoxColumnFennotro5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // gridViewTextBoxColumnFennotro6
             // 
@@ -717,7 +717,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnFennotro6.NameField = "";
             this.gridViewTextBoxColumnFennotro6.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnFennotro6.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnFennotro6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            this.gridViewTextBoxColumnFennotro6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.gridViewTextBoxColumnFennotro6.Width = 200;
             // 
             // clmnFilter1Event
@@ -740,7 +740,7 @@ namespace Acc.Offical.CRM
             this.clmnFilter1Event.NameField = "";
             this.clmnFilter1Event.NameFieldInSetupBool = null;
             this.clmnFilter1Event.NameFieldInSetupString = "";
-            this.clmnFilter1Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            this.clmnFilter1Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnFilter2Event
             // 
@@ -762,7 +762,7 @@ namespace Acc.Offical.CRM
             this.clmnFilter2Event.NameField = "";
             this.clmnFilter2Event.NameFieldInSetupBool = null;
             this.clmnFilter2Event.NameFieldInSetupString = "";
-            this.clmnFilter2Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            this.clmnFilter2Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // gridViewTextBoxColumnFennotro7
             // 
@@ -784,7 +784,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnFennotro7.NameField = "";
             this.gridViewTextBoxColumnFennotro7.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnFennotro7.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnFennotro7.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            this.gridViewTextBoxColumnFennotro7.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDateEnd
             // 
@@ -806,7 +806,7 @@ namespace Acc.Offical.CRM
             this.clmnDateEnd.NameField = "";
             this.clmnDateEnd.NameFieldInSetupBool = null;
             this.clmnDateEnd.NameFieldInSetupString = "";
-            this.clmnDateEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            this.clmnDateEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRepeatDate
             // 
@@ -828,7 +828,7 @@ namespace Acc.Offical.CRM
             this.clmnRepeatDate.NameField = "";
             this.clmnRepeatDate.NameFieldInSetupBool = null;
             this.clmnRepeatDate.NameFieldInSetupString = "";
-            this.clmnRepeatDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            this.clmnRepeatDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMizanTakhir
             // 
@@ -850,7 +850,7 @@ namespace Acc.Offical.CRM
             this.clmnMizanTakhir.NameField = "";
             this.clmnMizanTakhir.NameFieldInSetupBool = null;
             this.clmnMizanTakhir.NameFieldInSetupString = "";
-            this.clmnMizanTakhir.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OnItem;
+            this.clmnMizanTakhir.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTieLastFollowing
             // 

@@ -19,7 +19,7 @@ namespace Acc.Offical.CRM
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
             this.clmnReciveServiceDate.NameFieldInSetupBool = null;
             this.clmnReciveServiceDate.NameFieldInSetupString = "";
-            this.clmnReciveServiceDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceDate.Width = 70;
             // 
             // clmnReciveServiceSerialKala
@@ -43,7 +43,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSerialKala.NameField = "";
             this.clmnReciveServiceSerialKala.NameFieldInSetupBool = null;
             this.clmnReciveServiceSerialKala.NameFieldInSetupString = "";
-            this.clmnReciveServiceSerialKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceSerialKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnReciveServiceNameKala
             // 
@@ -66,7 +66,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceNameKala.NameField = "";
             this.clmnReciveServiceNameKala.NameFieldInSetupBool = null;
             this.clmnReciveServiceNameKala.NameFieldInSetupString = "";
-            this.clmnReciveServiceNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnReciveServiceDate1
             // 
@@ -89,7 +89,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate1.NameField = "";
             this.clmnReciveServiceDate1.NameFieldInSetupBool = null;
             this.clmnReciveServiceDate1.NameFieldInSetupString = "";
-            this.clmnReciveServiceDate1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceDate1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceDate1.Width = 70;
             // 
             // clmnReciveServiceDate2
@@ -113,7 +113,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate2.NameField = "";
             this.clmnReciveServiceDate2.NameFieldInSetupBool = null;
             this.clmnReciveServiceDate2.NameFieldInSetupString = "";
-            this.clmnReciveServiceDate2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceDate2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceDate2.Width = 70;
             // 
             // clmnReciveServiceDate3
@@ -137,7 +137,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate3.NameField = "";
             this.clmnReciveServiceDate3.NameFieldInSetupBool = null;
             this.clmnReciveServiceDate3.NameFieldInSetupString = "";
-            this.clmnReciveServiceDate3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceDate3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceDate3.Width = 70;
             // 
             // clmnReciveServiceDate4
@@ -161,7 +161,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate4.NameField = "";
             this.clmnReciveServiceDate4.NameFieldInSetupBool = null;
             this.clmnReciveServiceDate4.NameFieldInSetupString = "";
-            this.clmnReciveServiceDate4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceDate4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceDate4.Width = 70;
             // 
             // clmnReciveServiceDate5
@@ -185,7 +185,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate5.NameField = "";
             this.clmnReciveServiceDate5.NameFieldInSetupBool = null;
             this.clmnReciveServiceDate5.NameFieldInSetupString = "";
-            this.clmnReciveServiceDate5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceDate5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceDate5.Width = 70;
             // 
             // clmnReciveServiceDate6
@@ -209,7 +209,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate6.NameField = "";
             this.clmnReciveServiceDate6.NameFieldInSetupBool = null;
             this.clmnReciveServiceDate6.NameFieldInSetupString = "";
-            this.clmnReciveServiceDate6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceDate6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceDate6.Width = 70;
             // 
             // clmnReciveServiceDate7
@@ -233,7 +233,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate7.NameField = "";
             this.clmnReciveServiceDate7.NameFieldInSetupBool = null;
             this.clmnReciveServiceDate7.NameFieldInSetupString = "";
-            this.clmnReciveServiceDate7.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceDate7.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceDate7.Width = 70;
             // 
             // clmnReciveServiceDate8
@@ -257,7 +257,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate8.NameField = "";
             this.clmnReciveServiceDate8.NameFieldInSetupBool = null;
             this.clmnReciveServiceDate8.NameFieldInSetupString = "";
-            this.clmnReciveServiceDate8.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceDate8.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceDate8.Width = 70;
             // 
             // clmnReciveServiceErorSharh
@@ -280,7 +280,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceErorSharh.NameField = "";
             this.clmnReciveServiceErorSharh.NameFieldInSetupBool = null;
             this.clmnReciveServiceErorSharh.NameFieldInSetupString = "";
-            this.clmnReciveServiceErorSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceErorSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnReciveServiceStateSharh
             // 
@@ -302,7 +302,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceStateSharh.NameField = "";
             this.clmnReciveServiceStateSharh.NameFieldInSetupBool = null;
             this.clmnReciveServiceStateSharh.NameFieldInSetupString = "";
-            this.clmnReciveServiceStateSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceStateSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnReciveServiceTozihat
             // 
@@ -326,7 +326,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceTozihat.NameField = "";
             this.clmnReciveServiceTozihat.NameFieldInSetupBool = null;
             this.clmnReciveServiceTozihat.NameFieldInSetupString = "";
-            this.clmnReciveServiceTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnReciveServiceNoeForm
             // 
@@ -349,7 +349,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceNoeForm.NameField = "";
             this.clmnReciveServiceNoeForm.NameFieldInSetupBool = null;
             this.clmnReciveServiceNoeForm.NameFieldInSetupString = "";
-            this.clmnReciveServiceNoeForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceNoeForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnReciveServiceSharh1
             // 
@@ -371,7 +371,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSharh1.NameField = "";
             this.clmnReciveServiceSharh1.NameFieldInSetupBool = null;
             this.clmnReciveServiceSharh1.NameFieldInSetupString = "";
-            this.clmnReciveServiceSharh1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceSharh1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceSharh1.Width = 150;
             // 
             // clmnReciveServiceSharh2
@@ -394,7 +394,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSharh2.NameField = "";
             this.clmnReciveServiceSharh2.NameFieldInSetupBool = null;
             this.clmnReciveServiceSharh2.NameFieldInSetupString = "";
-            this.clmnReciveServiceSharh2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceSharh2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceSharh2.Width = 150;
             // 
             // clmnReciveServiceSharh3
@@ -417,7 +417,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSharh3.NameField = "";
             this.clmnReciveServiceSharh3.NameFieldInSetupBool = null;
             this.clmnReciveServiceSharh3.NameFieldInSetupString = "";
-            this.clmnReciveServiceSharh3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceSharh3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceSharh3.Width = 150;
             // 
             // clmnReciveServiceSharh4
@@ -440,7 +440,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSharh4.NameField = "";
             this.clmnReciveServiceSharh4.NameFieldInSetupBool = null;
             this.clmnReciveServiceSharh4.NameFieldInSetupString = "";
-            this.clmnReciveServiceSharh4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnReciveServiceSharh4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnReciveServiceSharh4.Width = 150;
             // 
             // tpgKharid
@@ -511,7 +511,7 @@ namespace Acc.Offical.CRM
             this.dgvKharid.OnCellFormatingClearZeroNumber = true;
             this.dgvKharid.ReturnColumnFirst = null;
             this.dgvKharid.ColumnRadif = "";
-            this.dgvKharid.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.STCDefaul;
+            this.dgvKharid.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle7.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -551,7 +551,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidNum1.NameFieldInSetupBool = null;
             this.clmnKharidNum1.NameFieldInSetupString = "";
             this.clmnKharidNum1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnKharidNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnKharidNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnKharidNum1.Width = 60;
             // 
             // clmnKharidDate
@@ -576,7 +576,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidDate.NameFieldInSetupBool = null;
             this.clmnKharidDate.NameFieldInSetupString = "";
             this.clmnKharidDate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnKharidDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnKharidDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnKharidDate.Width = 70;
             // 
             // clmnKharidNoeForm
@@ -602,7 +602,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidNoeForm.NameField = "";
             this.clmnKharidNoeForm.NameFieldInSetupBool = null;
             this.clmnKharidNoeForm.NameFieldInSetupString = "";
-            this.clmnKharidNoeForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnKharidNoeForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidSharh
             // 
@@ -628,7 +628,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidSharh.NameFieldInSetupBool = null;
             this.clmnKharidSharh.NameFieldInSetupString = "";
             this.clmnKharidSharh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnKharidSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnKharidSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidTedad1
             // 
@@ -653,7 +653,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidTedad1.NameField = "";
             this.clmnKharidTedad1.NameFieldInSetupBool = null;
             this.clmnKharidTedad1.NameFieldInSetupString = "";
-            this.clmnKharidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnKharidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnKharidTedad1.Width = 60;
             // 
             // clmnKharidMablagAghlam
@@ -679,7 +679,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidMablagAghlam.NameField = "";
             this.clmnKharidMablagAghlam.NameFieldInSetupBool = null;
             this.clmnKharidMablagAghlam.NameFieldInSetupString = "";
-            this.clmnKharidMablagAghlam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnKharidMablagAghlam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidMablagGhabelPardakht
             // 
@@ -703,7 +703,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidMablagGhabelPardakht.NameField = "";
             this.clmnKharidMablagGhabelPardakht.NameFieldInSetupBool = null;
             this.clmnKharidMablagGhabelPardakht.NameFieldInSetupString = "";
-            this.clmnKharidMablagGhabelPardakht.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnKharidMablagGhabelPardakht.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidMablagMande
             // 
@@ -726,7 +726,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidMablagMande.NameField = "";
             this.clmnKharidMablagMande.NameFieldInSetupBool = null;
             this.clmnKharidMablagMande.NameFieldInSetupString = "";
-            this.clmnKharidMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnKharidMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidTedadArticle
             // 
@@ -750,7 +750,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidTedadArticle.NameFieldInSetupBool = null;
             this.clmnKharidTedadArticle.NameFieldInSetupString = "";
             this.clmnKharidTedadArticle.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnKharidTedadArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnKharidTedadArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tpgPardakht
             // 
@@ -821,7 +821,7 @@ namespace Acc.Offical.CRM
             this.dgvPardakht.ReadOnly = true;
             this.dgvPardakht.ReturnColumnFirst = null;
             this.dgvPardakht.ColumnRadif = "";
-            this.dgvPardakht.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.STCDefaul;
+            this.dgvPardakht.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle13.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle13.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -860,7 +860,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtNum1.NameFieldInSetupString = "";
             this.clmnPardakhtNum1.ReadOnly = true;
             this.clmnPardakhtNum1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnPardakhtNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnPardakhtNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPardakhtDateForm
             // 
@@ -884,7 +884,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtDateForm.NameFieldInSetupString = "";
             this.clmnPardakhtDateForm.ReadOnly = true;
             this.clmnPardakhtDateForm.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnPardakhtDateForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NonDetermined;
+            this.clmnPardakhtDateForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
         }
     }
 }

@@ -27,7 +27,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtNumChek.NameFieldInSetupBool = null;
             this.clmnPardakhtNumChek.NameFieldInSetupString = "";
             this.clmnPardakhtNumChek.ReadOnly = true;
-            this.clmnPardakhtNumChek.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnPardakhtNumChek.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPardakhtDateChek
             // 
@@ -51,7 +51,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtDateChek.NameFieldInSetupString = "";
             this.clmnPardakhtDateChek.ReadOnly = true;
             this.clmnPardakhtDateChek.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnPardakhtDateChek.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnPardakhtDateChek.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPardakhtMablag
             // 
@@ -75,7 +75,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtMablag.NameFieldInSetupBool = null;
             this.clmnPardakhtMablag.NameFieldInSetupString = "";
             this.clmnPardakhtMablag.ReadOnly = true;
-            this.clmnPardakhtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnPardakhtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnPardakhtMablag.Width = 120;
             // 
             // clmnPardakhtDateVosol
@@ -100,7 +100,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtDateVosol.NameFieldInSetupString = "";
             this.clmnPardakhtDateVosol.ReadOnly = true;
             this.clmnPardakhtDateVosol.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnPardakhtDateVosol.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnPardakhtDateVosol.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPardakhtDateBargashti
             // 
@@ -124,7 +124,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtDateBargashti.NameFieldInSetupString = "";
             this.clmnPardakhtDateBargashti.ReadOnly = true;
             this.clmnPardakhtDateBargashti.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnPardakhtDateBargashti.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnPardakhtDateBargashti.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPardakhtSharh
             // 
@@ -150,7 +150,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtSharh.NameFieldInSetupString = "";
             this.clmnPardakhtSharh.ReadOnly = true;
             this.clmnPardakhtSharh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnPardakhtSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnPardakhtSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPardakhtBabat
             // 
@@ -175,7 +175,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtBabat.NameFieldInSetupBool = null;
             this.clmnPardakhtBabat.NameFieldInSetupString = "";
             this.clmnPardakhtBabat.ReadOnly = true;
-            this.clmnPardakhtBabat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnPardakhtBabat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPardakhtFormTypeName
             // 
@@ -200,7 +200,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtFormTypeName.NameFieldInSetupBool = null;
             this.clmnPardakhtFormTypeName.NameFieldInSetupString = "";
             this.clmnPardakhtFormTypeName.ReadOnly = true;
-            this.clmnPardakhtFormTypeName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnPardakhtFormTypeName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tableLayoutPanel9
             // 

@@ -33,7 +33,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnTieLastFollowing
             // 
-            this.clmnTieLastFollowing.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTieLastFollowing.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
 
             // 
             // clmnFollower
@@ -56,7 +56,7 @@ namespace Acc.Offical.CRM
             this.clmnFollower.NameField = "";
             this.clmnFollower.NameFieldInSetupBool = null;
             this.clmnFollower.NameFieldInSetupString = "";
-            this.clmnFollower.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnFollower.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
 
             // 
             // clmnCreator
@@ -79,7 +79,7 @@ namespace Acc.Offical.CRM
             this.clmnCreator.NameField = "";
             this.clmnCreator.NameFieldInSetupBool = null;
             this.clmnCreator.NameFieldInSetupString = "";
-            this.clmnCreator.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnCreator.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
 
             // 
             // tpgListCalls
@@ -159,7 +159,7 @@ namespace Acc.Offical.CRM
             this.dgvListCalls.OnCellFormatingClearZeroNumber = true;
             this.dgvListCalls.ReturnColumnFirst = null;
             this.dgvListCalls.ColumnRadif = "";
-            this.dgvListCalls.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Search_Mohatevi;
+            this.dgvListCalls.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle24.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle24.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle24.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -199,7 +199,7 @@ namespace Acc.Offical.CRM
             this.clmnRadif.NameField = "";
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
 
             // 
@@ -224,7 +224,7 @@ namespace Acc.Offical.CRM
             this.clmnDateCalls.NameField = "";
             this.clmnDateCalls.NameFieldInSetupBool = null;
             this.clmnDateCalls.NameFieldInSetupString = "";
-            this.clmnDateCalls.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnDateCalls.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
 
             // 
             // clmnTime
@@ -248,7 +248,7 @@ namespace Acc.Offical.CRM
             this.clmnTime.NameField = "";
             this.clmnTime.NameFieldInSetupBool = null;
             this.clmnTime.NameFieldInSetupString = "";
-            this.clmnTime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
 
             // 
             // clmnCallTime
@@ -272,7 +272,7 @@ namespace Acc.Offical.CRM
             this.clmnCallTime.NameField = "";
             this.clmnCallTime.NameFieldInSetupBool = null;
             this.clmnCallTime.NameFieldInSetupString = "";
-            this.clmnCallTime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnCallTime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
 
             // 
             // clmnContactNumber
@@ -296,7 +296,7 @@ namespace Acc.Offical.CRM
             this.clmnContactNumber.NameField = "";
             this.clmnContactNumber.NameFieldInSetupBool = null;
             this.clmnContactNumber.NameFieldInSetupString = "";
-            this.clmnContactNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnContactNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
 
             // 
             // clmnNameMoshtari
@@ -320,7 +320,7 @@ namespace Acc.Offical.CRM
             this.clmnNameMoshtari.NameField = "";
             this.clmnNameMoshtari.NameFieldInSetupBool = null;
             this.clmnNameMoshtari.NameFieldInSetupString = "";
-            this.clmnNameMoshtari.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNameMoshtari.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
 
             // 
             // clmnNamePersonel
@@ -344,7 +344,7 @@ namespace Acc.Offical.CRM
             this.clmnNamePersonel.NameField = "";
             this.clmnNamePersonel.NameFieldInSetupBool = null;
             this.clmnNamePersonel.NameFieldInSetupString = "";
-            this.clmnNamePersonel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNamePersonel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
 
             // 
             // clmnTozihat
@@ -369,7 +369,7 @@ namespace Acc.Offical.CRM
             this.clmnTozihat.NameField = "";
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
-            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
 
             // 
             // clmnNameResultsType
@@ -393,7 +393,7 @@ namespace Acc.Offical.CRM
             this.clmnNameResultsType.NameField = "";
             this.clmnNameResultsType.NameFieldInSetupBool = null;
             this.clmnNameResultsType.NameFieldInSetupString = "";
-            this.clmnNameResultsType.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNameResultsType.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNameResultsType.Width = 150;
 
             // 
@@ -418,7 +418,7 @@ namespace Acc.Offical.CRM
             this.clmnComment.NameField = "";
             this.clmnComment.NameFieldInSetupBool = null;
             this.clmnComment.NameFieldInSetupString = "";
-            this.clmnComment.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnComment.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnComment.Width = 200;
 
             // 
@@ -443,7 +443,7 @@ namespace Acc.Offical.CRM
             this.clmnCallType.NameField = "";
             this.clmnCallType.NameFieldInSetupBool = null;
             this.clmnCallType.NameFieldInSetupString = "";
-            this.clmnCallType.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnCallType.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
 
             // 
             // clmnNameRegisterPersonel
@@ -467,7 +467,7 @@ namespace Acc.Offical.CRM
             this.clmnNameRegisterPersonel.NameField = "";
             this.clmnNameRegisterPersonel.NameFieldInSetupBool = null;
             this.clmnNameRegisterPersonel.NameFieldInSetupString = "";
-            this.clmnNameRegisterPersonel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNameRegisterPersonel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
 
             // 
             // clmnInternalLineNumber
@@ -490,7 +490,7 @@ namespace Acc.Offical.CRM
             this.clmnInternalLineNumber.NameField = "";
             this.clmnInternalLineNumber.NameFieldInSetupBool = null;
             this.clmnInternalLineNumber.NameFieldInSetupString = "";
-            this.clmnInternalLineNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnInternalLineNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
 
             // 
             // tpgNotes
@@ -564,7 +564,7 @@ namespace Acc.Offical.CRM
             this.dgvListNotes.OnCellFormatingClearZeroNumber = true;
             this.dgvListNotes.ReturnColumnFirst = null;
             this.dgvListNotes.ColumnRadif = "";
-            this.dgvListNotes.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Search_Mohatevi;
+            this.dgvListNotes.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle34.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle34.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle34.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -604,7 +604,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnAmin8.NameField = "";
             this.gridViewTextBoxColumnAmin8.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin8.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnAmin8.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.gridViewTextBoxColumnAmin8.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
 
             // 
             // gridViewTextBoxColumnAmin9
@@ -628,7 +628,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnAmin9.NameField = "";
             this.gridViewTextBoxColumnAmin9.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin9.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnAmin9.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.gridViewTextBoxColumnAmin9.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.gridViewTextBoxColumnAmin9.Width = 200;
 
             // 
@@ -654,7 +654,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnAmin10.NameField = "";
             this.gridViewTextBoxColumnAmin10.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin10.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnAmin10.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.gridViewTextBoxColumnAmin10.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
 
             // 
             // gridViewTextBoxColumnAmin11
@@ -680,7 +680,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnAmin11.NameField = "";
             this.gridViewTextBoxColumnAmin11.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin11.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnAmin11.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.gridViewTextBoxColumnAmin11.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
 
             // 
             // gridViewTextBoxColumnAmin12
@@ -704,7 +704,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnAmin12.NameField = "";
             this.gridViewTextBoxColumnAmin12.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin12.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnAmin12.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.gridViewTextBoxColumnAmin12.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.gridViewTextBoxColumnAmin12.Width = 150;
 
             // 
@@ -729,7 +729,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnAmin13.NameField = "";
             this.gridViewTextBoxColumnAmin13.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin13.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnAmin13.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.gridViewTextBoxColumnAmin13.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.gridViewTextBoxColumnAmin13.Width = 150;
 
             // 
@@ -792,7 +792,7 @@ namespace Acc.Offical.CRM
             this.dgvArticleSMS.OnCellFormatingClearZeroNumber = true;
             this.dgvArticleSMS.ReturnColumnFirst = null;
             this.dgvArticleSMS.ColumnRadif = "";
-            this.dgvArticleSMS.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Search_Mohatevi;
+            this.dgvArticleSMS.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle43.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle43.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle43.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -833,7 +833,7 @@ namespace Acc.Offical.CRM
             this.clmnSerialArticle.NameField = "";
             this.clmnSerialArticle.NameFieldInSetupBool = null;
             this.clmnSerialArticle.NameFieldInSetupString = "";
-            this.clmnSerialArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnSerialArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSerialArticle.Width = 50;
 
             // 
@@ -858,7 +858,7 @@ namespace Acc.Offical.CRM
             this.clmnSmsID.NameField = "";
             this.clmnSmsID.NameFieldInSetupBool = null;
             this.clmnSmsID.NameFieldInSetupString = "";
-            this.clmnSmsID.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnSmsID.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSmsID.Width = 60;
 
             // 
@@ -883,7 +883,7 @@ namespace Acc.Offical.CRM
             this.clmnDateCallsArticle.NameField = "";
             this.clmnDateCallsArticle.NameFieldInSetupBool = null;
             this.clmnDateCallsArticle.NameFieldInSetupString = "";
-            this.clmnDateCallsArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnDateCallsArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
 
             // 
             // gridViewTextBoxColumnAmin3
@@ -907,7 +907,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnAmin3.NameField = "";
             this.gridViewTextBoxColumnAmin3.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin3.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnAmin3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.gridViewTextBoxColumnAmin3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
 
             // 
             // gridViewTextBoxColumnAmin4
@@ -931,7 +931,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnAmin4.NameField = "";
             this.gridViewTextBoxColumnAmin4.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin4.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnAmin4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.gridViewTextBoxColumnAmin4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
 
             // 
             // clmnMessageSMSArticle
@@ -956,7 +956,7 @@ namespace Acc.Offical.CRM
             this.clmnMessageSMSArticle.NameField = "";
             this.clmnMessageSMSArticle.NameFieldInSetupBool = null;
             this.clmnMessageSMSArticle.NameFieldInSetupString = "";
-            this.clmnMessageSMSArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnMessageSMSArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
         }
     }
 }

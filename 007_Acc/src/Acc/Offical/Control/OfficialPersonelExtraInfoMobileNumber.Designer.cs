@@ -69,7 +69,7 @@ namespace Acc.Offical.Control
             this.txtValue.AllowDrop = true;
             this.txtValue.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtValue.DataType = GeneralFRM.FennotroControl.TextType.Digit;
+            this.txtValue.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtValue.HistoryString = null;
             this.txtValue.HistoryType = CL.General.HistoyType.Nothing;
             this.txtValue.InsertVirgol = false;

@@ -335,7 +335,7 @@ namespace Acc.Offical.Control
             this.txtNameCompanies.AllowDrop = true;
             this.txtNameCompanies.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameCompanies.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtNameCompanies.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameCompanies.HistoryString = "OfficialCompanies";
             this.txtNameCompanies.HistoryType = CL.General.HistoyType.sharh;
             this.txtNameCompanies.InsertVirgol = false;

@@ -594,7 +594,7 @@ namespace Acc.Offical.Control
             this.txtTittle.AllowDrop = true;
             this.txtTittle.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTittle.DataType = GeneralFRM.FennotroControl.TextType.Standard;
+            this.txtTittle.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTittle.HistoryString = null;
             this.txtTittle.HistoryType = CL.General.HistoyType.Non;
             this.txtTittle.InsertVirgol = false;
@@ -689,7 +689,7 @@ namespace Acc.Offical.Control
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.DataGridView;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(1030, 342);
             this.dgvList.TabIndex = 1;
@@ -723,7 +723,7 @@ namespace Acc.Offical.Control
             this.clmnCode.NameFieldInSetupString = "";
             this.clmnCode.ReadOnly = true;
             this.clmnCode.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCode.Width = 50;
             // 
             // clmnName
@@ -750,7 +750,7 @@ namespace Acc.Offical.Control
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.ReadOnly = true;
             this.clmnName.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTitleLetter
             // 
@@ -775,7 +775,7 @@ namespace Acc.Offical.Control
             this.clmnTitleLetter.NameFieldInSetupBool = null;
             this.clmnTitleLetter.NameFieldInSetupString = "";
             this.clmnTitleLetter.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTitleLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnTitleLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTitleLetter.Width = 400;
             // 
             // clmnDateExpire
@@ -803,7 +803,7 @@ namespace Acc.Offical.Control
             this.clmnDateExpire.NameFieldInSetupBool = null;
             this.clmnDateExpire.NameFieldInSetupString = "";
             this.clmnDateExpire.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnDateExpire.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Default;
+            this.clmnDateExpire.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPriorityType
             // 

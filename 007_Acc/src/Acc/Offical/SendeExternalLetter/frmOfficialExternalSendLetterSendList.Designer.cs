@@ -146,7 +146,7 @@ namespace Acc.Offical.SendeExternalLetter
             this.clmnDate.NameField = "";
             this.clmnDate.NameFieldInSetupBool = null;
             this.clmnDate.NameFieldInSetupString = "";
-            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Unknown;
+            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTime
             // 
@@ -168,7 +168,7 @@ namespace Acc.Offical.SendeExternalLetter
             this.clmnTime.NameField = "";
             this.clmnTime.NameFieldInSetupBool = null;
             this.clmnTime.NameFieldInSetupString = "";
-            this.clmnTime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Unknown;
+            this.clmnTime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameCustomer
             // 
@@ -191,7 +191,7 @@ namespace Acc.Offical.SendeExternalLetter
             this.clmnNameCustomer.NameField = "";
             this.clmnNameCustomer.NameFieldInSetupBool = null;
             this.clmnNameCustomer.NameFieldInSetupString = "";
-            this.clmnNameCustomer.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Unknown;
+            this.clmnNameCustomer.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNameCustomer.Width = 150;
             // 
             // clmnSendType
@@ -215,7 +215,7 @@ namespace Acc.Offical.SendeExternalLetter
             this.clmnSendType.NameField = "";
             this.clmnSendType.NameFieldInSetupBool = null;
             this.clmnSendType.NameFieldInSetupString = "";
-            this.clmnSendType.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Unknown;
+            this.clmnSendType.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSendType.Width = 150;
             // 
             // clmnComment
@@ -240,7 +240,7 @@ namespace Acc.Offical.SendeExternalLetter
             this.clmnComment.NameField = "";
             this.clmnComment.NameFieldInSetupBool = null;
             this.clmnComment.NameFieldInSetupString = "";
-            this.clmnComment.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Unknown;
+            this.clmnComment.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // btnView
             // 

@@ -192,7 +192,7 @@ namespace Acc.Offical.Setting
             // txtBaudRate
             // 
             this.txtBaudRate.AllowDrop = true;
-            this.txtBaudRate.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtBaudRate.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBaudRate.HistoryString = null;
             this.txtBaudRate.HistoryType = CL.General.HistoyType.NoHistory;
             this.txtBaudRate.InsertVirgol = false;
@@ -216,7 +216,7 @@ namespace Acc.Offical.Setting
             // txtDataBits
             // 
             this.txtDataBits.AllowDrop = true;
-            this.txtDataBits.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtDataBits.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDataBits.HistoryString = null;
             this.txtDataBits.HistoryType = CL.General.HistoyType.NoHistory;
             this.txtDataBits.InsertVirgol = false;
@@ -240,7 +240,7 @@ namespace Acc.Offical.Setting
             // txtPortName
             // 
             this.txtPortName.AllowDrop = true;
-            this.txtPortName.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtPortName.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtPortName.HistoryString = null;
             this.txtPortName.HistoryType = CL.General.HistoyType.NoHistory;
             this.txtPortName.InsertVirgol = false;
@@ -368,7 +368,7 @@ namespace Acc.Offical.Setting
             // txtInternalLineNumberOLD
             // 
             this.txtInternalLineNumberOLD.AllowDrop = true;
-            this.txtInternalLineNumberOLD.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtInternalLineNumberOLD.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInternalLineNumberOLD.HistoryString = null;
             this.txtInternalLineNumberOLD.HistoryType = CL.General.HistoyType.NoHistory;
             this.txtInternalLineNumberOLD.InsertVirgol = false;
@@ -435,7 +435,7 @@ namespace Acc.Offical.Setting
             // txtCommand2
             // 
             this.txtCommand2.AllowDrop = true;
-            this.txtCommand2.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtCommand2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCommand2.HistoryString = null;
             this.txtCommand2.HistoryType = CL.General.HistoyType.NoHistory;
             this.txtCommand2.InsertVirgol = false;
@@ -459,7 +459,7 @@ namespace Acc.Offical.Setting
             // txtCommand1
             // 
             this.txtCommand1.AllowDrop = true;
-            this.txtCommand1.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtCommand1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCommand1.HistoryString = null;
             this.txtCommand1.HistoryType = CL.General.HistoyType.NoHistory;
             this.txtCommand1.InsertVirgol = false;
@@ -532,7 +532,7 @@ namespace Acc.Offical.Setting
             // txtCodeKarbar
             // 
             this.txtCodeKarbar.AllowDrop = true;
-            this.txtCodeKarbar.DataType = GeneralFRM.FennotroControl.TextType.NumericInt;
+            this.txtCodeKarbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKarbar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeKarbar.HistoryString = null;
             this.txtCodeKarbar.HistoryType = CL.General.HistoyType.NoHistory;
@@ -618,7 +618,7 @@ namespace Acc.Offical.Setting
             // 
             this.txtNameKarbar.AllowDrop = true;
             this.txtNameKarbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameKarbar.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtNameKarbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNameKarbar.HistoryString = null;
             this.txtNameKarbar.HistoryType = CL.General.HistoyType.NoHistory;
             this.txtNameKarbar.InsertVirgol = false;

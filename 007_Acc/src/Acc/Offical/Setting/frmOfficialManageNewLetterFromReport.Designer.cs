@@ -134,7 +134,7 @@ namespace Acc.Offical.Setting
             // txtValueHashtagList
             // 
             this.txtValueHashtagList.AllowDrop = true;
-            this.txtValueHashtagList.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtValueHashtagList.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtValueHashtagList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtValueHashtagList.HistoryString = null;
             this.txtValueHashtagList.HistoryType = CL.General.HistoyType.None;

@@ -143,7 +143,7 @@ namespace Acc.Report.Anbar
             this.GridViewList.ReadOnly = true;
             this.GridViewList.ReturnColumnFirst = null;
             this.GridViewList.ColumnRadif = "";
-            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -187,7 +187,7 @@ namespace Acc.Report.Anbar
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnDate
@@ -211,7 +211,7 @@ namespace Acc.Report.Anbar
             this.clmnDate.NameFieldInSetupBool = null;
             this.clmnDate.NameFieldInSetupString = "";
             this.clmnDate.ReadOnly = true;
-            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDate.Visible = false;
             // 
             // clmnNumSanad
@@ -235,7 +235,7 @@ namespace Acc.Report.Anbar
             this.clmnNumSanad.NameFieldInSetupBool = null;
             this.clmnNumSanad.NameFieldInSetupString = "";
             this.clmnNumSanad.ReadOnly = true;
-            this.clmnNumSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNumSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNumSanad.Visible = false;
             // 
             // clmnCodeKala
@@ -259,7 +259,7 @@ namespace Acc.Report.Anbar
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.ReadOnly = true;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameKala
             // 
@@ -284,7 +284,7 @@ namespace Acc.Report.Anbar
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalDoreTedad1
             // 
@@ -307,7 +307,7 @@ namespace Acc.Report.Anbar
             this.clmnAvalDoreTedad1.NameFieldInSetupBool = null;
             this.clmnAvalDoreTedad1.NameFieldInSetupString = "";
             this.clmnAvalDoreTedad1.ReadOnly = true;
-            this.clmnAvalDoreTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnAvalDoreTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalDoreTedad2
             // 
@@ -330,7 +330,7 @@ namespace Acc.Report.Anbar
             this.clmnAvalDoreTedad2.NameFieldInSetupBool = null;
             this.clmnAvalDoreTedad2.NameFieldInSetupString = "";
             this.clmnAvalDoreTedad2.ReadOnly = true;
-            this.clmnAvalDoreTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnAvalDoreTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalDoreMablag
             // 
@@ -354,7 +354,7 @@ namespace Acc.Report.Anbar
             this.clmnAvalDoreMablag.NameFieldInSetupBool = null;
             this.clmnAvalDoreMablag.NameFieldInSetupString = "";
             this.clmnAvalDoreMablag.ReadOnly = true;
-            this.clmnAvalDoreMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnAvalDoreMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidTedad1
             // 
@@ -377,7 +377,7 @@ namespace Acc.Report.Anbar
             this.clmnKharidTedad1.NameFieldInSetupBool = null;
             this.clmnKharidTedad1.NameFieldInSetupString = "";
             this.clmnKharidTedad1.ReadOnly = true;
-            this.clmnKharidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnKharidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidTedad2
             // 
@@ -400,7 +400,7 @@ namespace Acc.Report.Anbar
             this.clmnKharidTedad2.NameFieldInSetupBool = null;
             this.clmnKharidTedad2.NameFieldInSetupString = "";
             this.clmnKharidTedad2.ReadOnly = true;
-            this.clmnKharidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnKharidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidQimat
             // 
@@ -423,7 +423,7 @@ namespace Acc.Report.Anbar
             this.clmnKharidQimat.NameFieldInSetupBool = null;
             this.clmnKharidQimat.NameFieldInSetupString = "";
             this.clmnKharidQimat.ReadOnly = true;
-            this.clmnKharidQimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnKharidQimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidMablag
             // 
@@ -447,7 +447,7 @@ namespace Acc.Report.Anbar
             this.clmnKharidMablag.NameFieldInSetupBool = null;
             this.clmnKharidMablag.NameFieldInSetupString = "";
             this.clmnKharidMablag.ReadOnly = true;
-            this.clmnKharidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnKharidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidBargashtTedad1
             // 
@@ -470,7 +470,7 @@ namespace Acc.Report.Anbar
             this.clmnKharidBargashtTedad1.NameFieldInSetupBool = null;
             this.clmnKharidBargashtTedad1.NameFieldInSetupString = "";
             this.clmnKharidBargashtTedad1.ReadOnly = true;
-            this.clmnKharidBargashtTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnKharidBargashtTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidBargashtTedad2
             // 
@@ -493,7 +493,7 @@ namespace Acc.Report.Anbar
             this.clmnKharidBargashtTedad2.NameFieldInSetupBool = null;
             this.clmnKharidBargashtTedad2.NameFieldInSetupString = "";
             this.clmnKharidBargashtTedad2.ReadOnly = true;
-            this.clmnKharidBargashtTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnKharidBargashtTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidBargashtQimat
             // 
@@ -516,7 +516,7 @@ namespace Acc.Report.Anbar
             this.clmnKharidBargashtQimat.NameFieldInSetupBool = null;
             this.clmnKharidBargashtQimat.NameFieldInSetupString = "";
             this.clmnKharidBargashtQimat.ReadOnly = true;
-            this.clmnKharidBargashtQimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnKharidBargashtQimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidBargashtMablag
             // 
@@ -540,7 +540,7 @@ namespace Acc.Report.Anbar
             this.clmnKharidBargashtMablag.NameFieldInSetupBool = null;
             this.clmnKharidBargashtMablag.NameFieldInSetupString = "";
             this.clmnKharidBargashtMablag.ReadOnly = true;
-            this.clmnKharidBargashtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnKharidBargashtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmadeForushTedad1
             // 
@@ -563,7 +563,7 @@ namespace Acc.Report.Anbar
             this.clmnAmadeForushTedad1.NameFieldInSetupBool = null;
             this.clmnAmadeForushTedad1.NameFieldInSetupString = "";
             this.clmnAmadeForushTedad1.ReadOnly = true;
-            this.clmnAmadeForushTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnAmadeForushTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmadeForushTedad2
             // 
@@ -586,7 +586,7 @@ namespace Acc.Report.Anbar
             this.clmnAmadeForushTedad2.NameFieldInSetupBool = null;
             this.clmnAmadeForushTedad2.NameFieldInSetupString = "";
             this.clmnAmadeForushTedad2.ReadOnly = true;
-            this.clmnAmadeForushTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnAmadeForushTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmadeForushQimat
             // 
@@ -609,7 +609,7 @@ namespace Acc.Report.Anbar
             this.clmnAmadeForushQimat.NameFieldInSetupBool = null;
             this.clmnAmadeForushQimat.NameFieldInSetupString = "";
             this.clmnAmadeForushQimat.ReadOnly = true;
-            this.clmnAmadeForushQimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnAmadeForushQimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmadeForushMablag
             // 
@@ -633,7 +633,7 @@ namespace Acc.Report.Anbar
             this.clmnAmadeForushMablag.NameFieldInSetupBool = null;
             this.clmnAmadeForushMablag.NameFieldInSetupString = "";
             this.clmnAmadeForushMablag.ReadOnly = true;
-            this.clmnAmadeForushMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnAmadeForushMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushTedad1
             // 
@@ -656,7 +656,7 @@ namespace Acc.Report.Anbar
             this.clmnForushTedad1.NameFieldInSetupBool = null;
             this.clmnForushTedad1.NameFieldInSetupString = "";
             this.clmnForushTedad1.ReadOnly = true;
-            this.clmnForushTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnForushTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushTedad2
             // 
@@ -679,7 +679,7 @@ namespace Acc.Report.Anbar
             this.clmnForushTedad2.NameFieldInSetupBool = null;
             this.clmnForushTedad2.NameFieldInSetupString = "";
             this.clmnForushTedad2.ReadOnly = true;
-            this.clmnForushTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnForushTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushQimat
             // 
@@ -702,7 +702,7 @@ namespace Acc.Report.Anbar
             this.clmnForushQimat.NameFieldInSetupBool = null;
             this.clmnForushQimat.NameFieldInSetupString = "";
             this.clmnForushQimat.ReadOnly = true;
-            this.clmnForushQimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnForushQimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushMablag
             // 
@@ -726,7 +726,7 @@ namespace Acc.Report.Anbar
             this.clmnForushMablag.NameFieldInSetupBool = null;
             this.clmnForushMablag.NameFieldInSetupString = "";
             this.clmnForushMablag.ReadOnly = true;
-            this.clmnForushMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnForushMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushBargashtTedad1
             // 
@@ -749,7 +749,7 @@ namespace Acc.Report.Anbar
             this.clmnForushBargashtTedad1.NameFieldInSetupBool = null;
             this.clmnForushBargashtTedad1.NameFieldInSetupString = "";
             this.clmnForushBargashtTedad1.ReadOnly = true;
-            this.clmnForushBargashtTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnForushBargashtTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushBargashtTedad2
             // 
@@ -772,7 +772,7 @@ namespace Acc.Report.Anbar
             this.clmnForushBargashtTedad2.NameFieldInSetupBool = null;
             this.clmnForushBargashtTedad2.NameFieldInSetupString = "";
             this.clmnForushBargashtTedad2.ReadOnly = true;
-            this.clmnForushBargashtTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnForushBargashtTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushBargashtQimat
             // 
@@ -795,7 +795,7 @@ namespace Acc.Report.Anbar
             this.clmnForushBargashtQimat.NameFieldInSetupBool = null;
             this.clmnForushBargashtQimat.NameFieldInSetupString = "";
             this.clmnForushBargashtQimat.ReadOnly = true;
-            this.clmnForushBargashtQimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnForushBargashtQimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushBargashtMablag
             // 
@@ -819,7 +819,7 @@ namespace Acc.Report.Anbar
             this.clmnForushBargashtMablag.NameFieldInSetupBool = null;
             this.clmnForushBargashtMablag.NameFieldInSetupString = "";
             this.clmnForushBargashtMablag.ReadOnly = true;
-            this.clmnForushBargashtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnForushBargashtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKhalesForushTedad1
             // 
@@ -842,7 +842,7 @@ namespace Acc.Report.Anbar
             this.clmnKhalesForushTedad1.NameFieldInSetupBool = null;
             this.clmnKhalesForushTedad1.NameFieldInSetupString = "";
             this.clmnKhalesForushTedad1.ReadOnly = true;
-            this.clmnKhalesForushTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnKhalesForushTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKhalesForushTedad2
             // 
@@ -865,7 +865,7 @@ namespace Acc.Report.Anbar
             this.clmnKhalesForushTedad2.NameFieldInSetupBool = null;
             this.clmnKhalesForushTedad2.NameFieldInSetupString = "";
             this.clmnKhalesForushTedad2.ReadOnly = true;
-            this.clmnKhalesForushTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnKhalesForushTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKhalesForushMablag
             // 
@@ -889,7 +889,7 @@ namespace Acc.Report.Anbar
             this.clmnKhalesForushMablag.NameFieldInSetupBool = null;
             this.clmnKhalesForushMablag.NameFieldInSetupString = "";
             this.clmnKhalesForushMablag.ReadOnly = true;
-            this.clmnKhalesForushMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnKhalesForushMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMogodiPayanDoreTedad1
             // 
@@ -912,7 +912,7 @@ namespace Acc.Report.Anbar
             this.clmnMogodiPayanDoreTedad1.NameFieldInSetupBool = null;
             this.clmnMogodiPayanDoreTedad1.NameFieldInSetupString = "";
             this.clmnMogodiPayanDoreTedad1.ReadOnly = true;
-            this.clmnMogodiPayanDoreTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMogodiPayanDoreTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMogodiPayanDoreTedad2
             // 
@@ -935,7 +935,7 @@ namespace Acc.Report.Anbar
             this.clmnMogodiPayanDoreTedad2.NameFieldInSetupBool = null;
             this.clmnMogodiPayanDoreTedad2.NameFieldInSetupString = "";
             this.clmnMogodiPayanDoreTedad2.ReadOnly = true;
-            this.clmnMogodiPayanDoreTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMogodiPayanDoreTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMogodiPayanDoreMablag
             // 
@@ -959,7 +959,7 @@ namespace Acc.Report.Anbar
             this.clmnMogodiPayanDoreMablag.NameFieldInSetupBool = null;
             this.clmnMogodiPayanDoreMablag.NameFieldInSetupString = "";
             this.clmnMogodiPayanDoreMablag.ReadOnly = true;
-            this.clmnMogodiPayanDoreMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMogodiPayanDoreMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGimatTamamShodeTedad1
             // 
@@ -982,7 +982,7 @@ namespace Acc.Report.Anbar
             this.clmnGimatTamamShodeTedad1.NameFieldInSetupBool = null;
             this.clmnGimatTamamShodeTedad1.NameFieldInSetupString = "";
             this.clmnGimatTamamShodeTedad1.ReadOnly = true;
-            this.clmnGimatTamamShodeTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnGimatTamamShodeTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGimatTamamShodeTedad2
             // 
@@ -1005,7 +1005,7 @@ namespace Acc.Report.Anbar
             this.clmnGimatTamamShodeTedad2.NameFieldInSetupBool = null;
             this.clmnGimatTamamShodeTedad2.NameFieldInSetupString = "";
             this.clmnGimatTamamShodeTedad2.ReadOnly = true;
-            this.clmnGimatTamamShodeTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnGimatTamamShodeTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGimatTamamShodeMablag
             // 
@@ -1029,7 +1029,7 @@ namespace Acc.Report.Anbar
             this.clmnGimatTamamShodeMablag.NameFieldInSetupBool = null;
             this.clmnGimatTamamShodeMablag.NameFieldInSetupString = "";
             this.clmnGimatTamamShodeMablag.ReadOnly = true;
-            this.clmnGimatTamamShodeMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnGimatTamamShodeMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSodeNaVizhe
             // 
@@ -1052,7 +1052,7 @@ namespace Acc.Report.Anbar
             this.clmnSodeNaVizhe.NameFieldInSetupBool = null;
             this.clmnSodeNaVizhe.NameFieldInSetupString = "";
             this.clmnSodeNaVizhe.ReadOnly = true;
-            this.clmnSodeNaVizhe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSodeNaVizhe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // btnCancel
             // 

@@ -465,7 +465,7 @@ namespace Acc.Report.Anbar
             // 
             this.txtCodeKala.AllowDrop = true;
             this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKala.HistoryString = null;
             this.txtCodeKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKala.InsertVirgol = false;

@@ -104,7 +104,7 @@ namespace Acc.Report.Taraz
             this.GridViewList.ReadOnly = true;
             this.GridViewList.ReturnColumnFirst = null;
             this.GridViewList.ColumnRadif = "";
-            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Number;
+            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -145,7 +145,7 @@ namespace Acc.Report.Taraz
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Both;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 20;
             // 
             // clmnCode
@@ -168,7 +168,7 @@ namespace Acc.Report.Taraz
             this.clmnCode.NameFieldInSetupBool = null;
             this.clmnCode.NameFieldInSetupString = "";
             this.clmnCode.ReadOnly = true;
-            this.clmnCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Both;
+            this.clmnCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCode.Width = 20;
             // 
             // clmnName
@@ -190,7 +190,7 @@ namespace Acc.Report.Taraz
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.ReadOnly = true;
-            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Both;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnName.Width = 242;
             // 
             // clmnAvalDoreGardeshBedehkar
@@ -212,7 +212,7 @@ namespace Acc.Report.Taraz
             this.clmnAvalDoreGardeshBedehkar.NameFieldInSetupBool = null;
             this.clmnAvalDoreGardeshBedehkar.NameFieldInSetupString = "";
             this.clmnAvalDoreGardeshBedehkar.ReadOnly = true;
-            this.clmnAvalDoreGardeshBedehkar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Both;
+            this.clmnAvalDoreGardeshBedehkar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnAvalDoreGardeshBedehkar.Width = 120;
             // 
             // clmnAvalDoreGardeshBestankar
@@ -234,7 +234,7 @@ namespace Acc.Report.Taraz
             this.clmnAvalDoreGardeshBestankar.NameFieldInSetupBool = null;
             this.clmnAvalDoreGardeshBestankar.NameFieldInSetupString = "";
             this.clmnAvalDoreGardeshBestankar.ReadOnly = true;
-            this.clmnAvalDoreGardeshBestankar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Both;
+            this.clmnAvalDoreGardeshBestankar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnAvalDoreGardeshBestankar.Width = 120;
             // 
             // clmnAvalDoreMandeBedehkar
@@ -255,7 +255,7 @@ namespace Acc.Report.Taraz
             this.clmnAvalDoreMandeBedehkar.NameFieldInSetupBool = null;
             this.clmnAvalDoreMandeBedehkar.NameFieldInSetupString = "";
             this.clmnAvalDoreMandeBedehkar.ReadOnly = true;
-            this.clmnAvalDoreMandeBedehkar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Both;
+            this.clmnAvalDoreMandeBedehkar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnAvalDoreMandeBedehkar.Width = 120;
             // 
             // clmnAvalDoreMandeBestankar
@@ -277,7 +277,7 @@ namespace Acc.Report.Taraz
             this.clmnAvalDoreMandeBestankar.NameFieldInSetupBool = null;
             this.clmnAvalDoreMandeBestankar.NameFieldInSetupString = "";
             this.clmnAvalDoreMandeBestankar.ReadOnly = true;
-            this.clmnAvalDoreMandeBestankar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Both;
+            this.clmnAvalDoreMandeBestankar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnAvalDoreMandeBestankar.Width = 120;
             // 
             // clmnTeyDoreGardeshBedehkar
@@ -298,7 +298,7 @@ namespace Acc.Report.Taraz
             this.clmnTeyDoreGardeshBedehkar.NameFieldInSetupBool = null;
             this.clmnTeyDoreGardeshBedehkar.NameFieldInSetupString = "";
             this.clmnTeyDoreGardeshBedehkar.ReadOnly = true;
-            this.clmnTeyDoreGardeshBedehkar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Both;
+            this.clmnTeyDoreGardeshBedehkar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTeyDoreGardeshBedehkar.Width = 120;
             // 
             // clmnTeyDoreGardeshBestankar
@@ -320,7 +320,7 @@ namespace Acc.Report.Taraz
             this.clmnTeyDoreGardeshBestankar.NameFieldInSetupBool = null;
             this.clmnTeyDoreGardeshBestankar.NameFieldInSetupString = "";
             this.clmnTeyDoreGardeshBestankar.ReadOnly = true;
-            this.clmnTeyDoreGardeshBestankar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Both;
+            this.clmnTeyDoreGardeshBestankar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTeyDoreGardeshBestankar.Width = 120;
             // 
             // clmnTeyDoreMandeBedehkar
@@ -341,7 +341,7 @@ namespace Acc.Report.Taraz
             this.clmnTeyDoreMandeBedehkar.NameFieldInSetupBool = null;
             this.clmnTeyDoreMandeBedehkar.NameFieldInSetupString = "";
             this.clmnTeyDoreMandeBedehkar.ReadOnly = true;
-            this.clmnTeyDoreMandeBedehkar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Both;
+            this.clmnTeyDoreMandeBedehkar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTeyDoreMandeBedehkar.Width = 120;
             // 
             // clmnTeyDoreMandeBestankar
@@ -363,7 +363,7 @@ namespace Acc.Report.Taraz
             this.clmnTeyDoreMandeBestankar.NameFieldInSetupBool = null;
             this.clmnTeyDoreMandeBestankar.NameFieldInSetupString = "";
             this.clmnTeyDoreMandeBestankar.ReadOnly = true;
-            this.clmnTeyDoreMandeBestankar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Both;
+            this.clmnTeyDoreMandeBestankar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTeyDoreMandeBestankar.Width = 120;
             // 
             // clmnPayanDoreGardeshBedehkar
@@ -384,7 +384,7 @@ namespace Acc.Report.Taraz
             this.clmnPayanDoreGardeshBedehkar.NameFieldInSetupBool = null;
             this.clmnPayanDoreGardeshBedehkar.NameFieldInSetupString = "";
             this.clmnPayanDoreGardeshBedehkar.ReadOnly = true;
-            this.clmnPayanDoreGardeshBedehkar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Both;
+            this.clmnPayanDoreGardeshBedehkar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnPayanDoreGardeshBedehkar.Width = 120;
             // 
             // clmnPayanDoreGardeshBestankar
@@ -406,7 +406,7 @@ namespace Acc.Report.Taraz
             this.clmnPayanDoreGardeshBestankar.NameFieldInSetupBool = null;
             this.clmnPayanDoreGardeshBestankar.NameFieldInSetupString = "";
             this.clmnPayanDoreGardeshBestankar.ReadOnly = true;
-            this.clmnPayanDoreGardeshBestankar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Both;
+            this.clmnPayanDoreGardeshBestankar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnPayanDoreGardeshBestankar.Width = 120;
             // 
             // clmnPayanDoreMandeBedehkar
@@ -427,7 +427,7 @@ namespace Acc.Report.Taraz
             this.clmnPayanDoreMandeBedehkar.NameFieldInSetupBool = null;
             this.clmnPayanDoreMandeBedehkar.NameFieldInSetupString = "";
             this.clmnPayanDoreMandeBedehkar.ReadOnly = true;
-            this.clmnPayanDoreMandeBedehkar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Both;
+            this.clmnPayanDoreMandeBedehkar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnPayanDoreMandeBedehkar.Width = 120;
             // 
             // clmnPayanDoreMandeBestankar
@@ -449,7 +449,7 @@ namespace Acc.Report.Taraz
             this.clmnPayanDoreMandeBestankar.NameFieldInSetupBool = null;
             this.clmnPayanDoreMandeBestankar.NameFieldInSetupString = "";
             this.clmnPayanDoreMandeBestankar.ReadOnly = true;
-            this.clmnPayanDoreMandeBestankar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Both;
+            this.clmnPayanDoreMandeBestankar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnPayanDoreMandeBestankar.Width = 120;
             // 
             // reportShartHeader1

@@ -84,7 +84,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.dgvReciver.OnCellFormatingClearZeroNumber = false;
             this.dgvReciver.ReturnColumnFirst = null;
             this.dgvReciver.ColumnRadif = "";
-            this.dgvReciver.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvReciver.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvReciver.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.dgvReciver.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvReciver.Size = new System.Drawing.Size(784, 292);
@@ -114,7 +114,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.clmnRowNumber.NameFieldInSetupBool = null;
             this.clmnRowNumber.NameFieldInSetupString = "";
             this.clmnRowNumber.ReadOnly = true;
-            this.clmnRowNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnRowNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRowNumber.Width = 30;
             // 
             // clmnNameCompanies
@@ -139,7 +139,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.clmnNameCompanies.NameFieldInSetupBool = null;
             this.clmnNameCompanies.NameFieldInSetupString = "";
             this.clmnNameCompanies.ReadOnly = true;
-            this.clmnNameCompanies.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnNameCompanies.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNumberFax
             // 
@@ -161,7 +161,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.clmnNumberFax.NameField = "";
             this.clmnNumberFax.NameFieldInSetupBool = null;
             this.clmnNumberFax.NameFieldInSetupString = "";
-            this.clmnNumberFax.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnNumberFax.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNumberFax.Width = 130;
             // 
             // clmnPishShomareFax
@@ -185,7 +185,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.clmnPishShomareFax.NameFieldInSetupBool = null;
             this.clmnPishShomareFax.NameFieldInSetupString = "";
             this.clmnPishShomareFax.ReadOnly = true;
-            this.clmnPishShomareFax.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnPishShomareFax.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSatateFax
             // 

@@ -184,7 +184,7 @@ namespace cynevo.renvivex.CashPos
             // txtPos
             // 
             this.txtPos.AllowDrop = true;
-            this.txtPos.DataType = GeneralFRM.FennotroControl.TextType.Long;
+            this.txtPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtPos.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtPos.HistoryString = null;
             this.txtPos.HistoryType = CL.General.HistoyType.None;

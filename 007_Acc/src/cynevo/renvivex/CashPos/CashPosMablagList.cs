@@ -107,7 +107,7 @@ namespace cynevo.renvivex.CashPos
             {
                 Dock = DockStyle.Fill,
                 TextAlign = HorizontalAlignment.Center,
-                DataType = GeneralFRM.FennotroControl.TextType.Int,
+                DataType = GeneralFRM.FennotroControl.TextType.Number,
                 ReadOnly = true,
                 BackColor = Color.White,
                 TabStop = false

@@ -2075,7 +2075,7 @@ namespace cynevo.renvivex.CodeForm {
             // 
             this.txtEtebarMoshtari2.AllowDrop = true;
             this.txtEtebarMoshtari2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtEtebarMoshtari2.DataType = GeneralFRM.FennotroControl.TextType.NumberFloat;
+            this.txtEtebarMoshtari2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtEtebarMoshtari2.HistoryString = null;
             this.txtEtebarMoshtari2.InsertVirgol = true;
             this.txtEtebarMoshtari2.Location = new System.Drawing.Point(29, 39);
@@ -2093,7 +2093,7 @@ namespace cynevo.renvivex.CodeForm {
             // 
             this.txtEtebarMoshtari1.AllowDrop = true;
             this.txtEtebarMoshtari1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtEtebarMoshtari1.DataType = GeneralFRM.FennotroControl.TextType.NumberFloat;
+            this.txtEtebarMoshtari1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtEtebarMoshtari1.HistoryString = null;
             this.txtEtebarMoshtari1.InsertVirgol = true;
             this.txtEtebarMoshtari1.Location = new System.Drawing.Point(29, 13);

@@ -70,7 +70,7 @@ namespace cynevo.renvivex.Control
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
@@ -99,7 +99,7 @@ namespace cynevo.renvivex.Control
             // 
             this.txtNameLeft.AllowDrop = true;
             this.txtNameLeft.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameLeft.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtNameLeft.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameLeft.HistoryString = null;
             this.txtNameLeft.HistoryType = CL.General.HistoyType.None;
             this.txtNameLeft.InsertVirgol = false;
@@ -125,7 +125,7 @@ namespace cynevo.renvivex.Control
             this.txtNameDown.AllowDrop = true;
             this.txtNameDown.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tableLayoutPanel1.SetColumnSpan(this.txtNameDown, 4);
-            this.txtNameDown.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtNameDown.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameDown.HistoryString = null;
             this.txtNameDown.HistoryType = CL.General.HistoyType.None;
             this.txtNameDown.InsertVirgol = false;

@@ -1073,7 +1073,7 @@ namespace cynevo.renvivex.ControlAcc
             this.lblSerialKala.Tag = "سریال کالا :";
             this.lblSerialKala.Text = "سریال کالا :";
             this.txtSerialKala.AllowDrop = true;
-            this.txtSerialKala.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSerialKala.Location = new System.Drawing.Point(419, 8);
             this.txtSerialKala.MaxNumber = new decimal(new int[] {
             1,

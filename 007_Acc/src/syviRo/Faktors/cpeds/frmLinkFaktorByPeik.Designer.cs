@@ -196,7 +196,7 @@ namespace syviRo.Faktors.cpeds
             this.dgvWaitLinked.ReadOnly = true;
             this.dgvWaitLinked.ReturnColumnFirst = null;
             this.dgvWaitLinked.ColumnRadif = "";
-            this.dgvWaitLinked.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Format;
+            this.dgvWaitLinked.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvWaitLinked.RowHeadersWidth = 20;
             this.dgvWaitLinked.RowTemplate.Height = 30;
             this.dgvWaitLinked.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -226,7 +226,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnNumWaitLinked.NameFieldInSetupBool = null;
             this.clmnNumWaitLinked.NameFieldInSetupString = "";
             this.clmnNumWaitLinked.ReadOnly = true;
-            this.clmnNumWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnNumWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDateWaitLinked
             // 
@@ -249,7 +249,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnDateWaitLinked.NameFieldInSetupBool = null;
             this.clmnDateWaitLinked.NameFieldInSetupString = "";
             this.clmnDateWaitLinked.ReadOnly = true;
-            this.clmnDateWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnDateWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTimeWaitLinked
             // 
@@ -272,7 +272,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTimeWaitLinked.NameFieldInSetupBool = null;
             this.clmnTimeWaitLinked.NameFieldInSetupString = "";
             this.clmnTimeWaitLinked.ReadOnly = true;
-            this.clmnTimeWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnTimeWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameMoshtariWaitLinked
             // 
@@ -298,7 +298,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnNameMoshtariWaitLinked.NameFieldInSetupBool = null;
             this.clmnNameMoshtariWaitLinked.NameFieldInSetupString = "";
             this.clmnNameMoshtariWaitLinked.ReadOnly = true;
-            this.clmnNameMoshtariWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnNameMoshtariWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGhabelPardakhtWaitLinked
             // 
@@ -321,7 +321,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnGhabelPardakhtWaitLinked.NameFieldInSetupBool = null;
             this.clmnGhabelPardakhtWaitLinked.NameFieldInSetupString = "";
             this.clmnGhabelPardakhtWaitLinked.ReadOnly = true;
-            this.clmnGhabelPardakhtWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnGhabelPardakhtWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRentSectorWaitLinked
             // 
@@ -344,7 +344,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentSectorWaitLinked.NameFieldInSetupBool = null;
             this.clmnRentSectorWaitLinked.NameFieldInSetupString = "";
             this.clmnRentSectorWaitLinked.ReadOnly = true;
-            this.clmnRentSectorWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnRentSectorWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRentDeliveryManWaitLinked
             // 
@@ -367,7 +367,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentDeliveryManWaitLinked.NameFieldInSetupBool = null;
             this.clmnRentDeliveryManWaitLinked.NameFieldInSetupString = "";
             this.clmnRentDeliveryManWaitLinked.ReadOnly = true;
-            this.clmnRentDeliveryManWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnRentDeliveryManWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSectorWaitLinked
             // 
@@ -393,7 +393,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnSectorWaitLinked.NameFieldInSetupBool = null;
             this.clmnSectorWaitLinked.NameFieldInSetupString = "";
             this.clmnSectorWaitLinked.ReadOnly = true;
-            this.clmnSectorWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnSectorWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAddressWaitLinked
             // 
@@ -419,7 +419,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnAddressWaitLinked.NameFieldInSetupBool = null;
             this.clmnAddressWaitLinked.NameFieldInSetupString = "";
             this.clmnAddressWaitLinked.ReadOnly = true;
-            this.clmnAddressWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnAddressWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTelWaitLinked
             // 
@@ -442,7 +442,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTelWaitLinked.NameFieldInSetupBool = null;
             this.clmnTelWaitLinked.NameFieldInSetupString = "";
             this.clmnTelWaitLinked.ReadOnly = true;
-            this.clmnTelWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnTelWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeMoshtariWaitLinked
             // 
@@ -465,7 +465,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnCodeMoshtariWaitLinked.NameFieldInSetupBool = null;
             this.clmnCodeMoshtariWaitLinked.NameFieldInSetupString = "";
             this.clmnCodeMoshtariWaitLinked.ReadOnly = true;
-            this.clmnCodeMoshtariWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnCodeMoshtariWaitLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // dgvLinked
             // 
@@ -512,7 +512,7 @@ namespace syviRo.Faktors.cpeds
             this.dgvLinked.ReadOnly = true;
             this.dgvLinked.ReturnColumnFirst = null;
             this.dgvLinked.ColumnRadif = "";
-            this.dgvLinked.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Format;
+            this.dgvLinked.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvLinked.RowHeadersWidth = 20;
             this.dgvLinked.RowTemplate.Height = 30;
             this.dgvLinked.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -541,7 +541,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnNumLinked.NameFieldInSetupBool = null;
             this.clmnNumLinked.NameFieldInSetupString = "";
             this.clmnNumLinked.ReadOnly = true;
-            this.clmnNumLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnNumLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDateLinked
             // 
@@ -564,7 +564,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnDateLinked.NameFieldInSetupBool = null;
             this.clmnDateLinked.NameFieldInSetupString = "";
             this.clmnDateLinked.ReadOnly = true;
-            this.clmnDateLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnDateLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTimeLinked
             // 
@@ -587,7 +587,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTimeLinked.NameFieldInSetupBool = null;
             this.clmnTimeLinked.NameFieldInSetupString = "";
             this.clmnTimeLinked.ReadOnly = true;
-            this.clmnTimeLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnTimeLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameMoshtariLinked
             // 
@@ -613,7 +613,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnNameMoshtariLinked.NameFieldInSetupBool = null;
             this.clmnNameMoshtariLinked.NameFieldInSetupString = "";
             this.clmnNameMoshtariLinked.ReadOnly = true;
-            this.clmnNameMoshtariLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnNameMoshtariLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGhabelPardakhtLinked
             // 
@@ -636,7 +636,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnGhabelPardakhtLinked.NameFieldInSetupBool = null;
             this.clmnGhabelPardakhtLinked.NameFieldInSetupString = "";
             this.clmnGhabelPardakhtLinked.ReadOnly = true;
-            this.clmnGhabelPardakhtLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnGhabelPardakhtLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRentSectorLinked
             // 
@@ -659,7 +659,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentSectorLinked.NameFieldInSetupBool = null;
             this.clmnRentSectorLinked.NameFieldInSetupString = "";
             this.clmnRentSectorLinked.ReadOnly = true;
-            this.clmnRentSectorLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnRentSectorLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRentDeliveryManLinked
             // 
@@ -682,7 +682,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentDeliveryManLinked.NameFieldInSetupBool = null;
             this.clmnRentDeliveryManLinked.NameFieldInSetupString = "";
             this.clmnRentDeliveryManLinked.ReadOnly = true;
-            this.clmnRentDeliveryManLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnRentDeliveryManLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDeliveryMan
             // 
@@ -706,7 +706,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnDeliveryMan.NameFieldInSetupBool = null;
             this.clmnDeliveryMan.NameFieldInSetupString = "";
             this.clmnDeliveryMan.ReadOnly = true;
-            this.clmnDeliveryMan.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnDeliveryMan.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTozihat
             // 
@@ -730,7 +730,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
             this.clmnTozihat.ReadOnly = true;
-            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAddressLinked
             // 
@@ -756,7 +756,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnAddressLinked.NameFieldInSetupBool = null;
             this.clmnAddressLinked.NameFieldInSetupString = "";
             this.clmnAddressLinked.ReadOnly = true;
-            this.clmnAddressLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnAddressLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSectorLinked
             // 
@@ -782,7 +782,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnSectorLinked.NameFieldInSetupBool = null;
             this.clmnSectorLinked.NameFieldInSetupString = "";
             this.clmnSectorLinked.ReadOnly = true;
-            this.clmnSectorLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnSectorLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTelLinked
             // 
@@ -805,7 +805,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTelLinked.NameFieldInSetupBool = null;
             this.clmnTelLinked.NameFieldInSetupString = "";
             this.clmnTelLinked.ReadOnly = true;
-            this.clmnTelLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnTelLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeMoshtariLinked
             // 
@@ -828,7 +828,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnCodeMoshtariLinked.NameFieldInSetupBool = null;
             this.clmnCodeMoshtariLinked.NameFieldInSetupString = "";
             this.clmnCodeMoshtariLinked.ReadOnly = true;
-            this.clmnCodeMoshtariLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnCodeMoshtariLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // dgvNotLinked
             // 
@@ -872,7 +872,7 @@ namespace syviRo.Faktors.cpeds
             this.dgvNotLinked.ReadOnly = true;
             this.dgvNotLinked.ReturnColumnFirst = null;
             this.dgvNotLinked.ColumnRadif = "";
-            this.dgvNotLinked.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Format;
+            this.dgvNotLinked.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvNotLinked.RowHeadersWidth = 20;
             this.dgvNotLinked.RowTemplate.Height = 30;
             this.dgvNotLinked.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -902,7 +902,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnNumNotLinked.NameFieldInSetupBool = null;
             this.clmnNumNotLinked.NameFieldInSetupString = "";
             this.clmnNumNotLinked.ReadOnly = true;
-            this.clmnNumNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnNumNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDateNotLinked
             // 
@@ -925,7 +925,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnDateNotLinked.NameFieldInSetupBool = null;
             this.clmnDateNotLinked.NameFieldInSetupString = "";
             this.clmnDateNotLinked.ReadOnly = true;
-            this.clmnDateNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnDateNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTimeNotLinked
             // 
@@ -948,7 +948,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTimeNotLinked.NameFieldInSetupBool = null;
             this.clmnTimeNotLinked.NameFieldInSetupString = "";
             this.clmnTimeNotLinked.ReadOnly = true;
-            this.clmnTimeNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnTimeNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameMoshtariNotLinked
             // 
@@ -974,7 +974,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnNameMoshtariNotLinked.NameFieldInSetupBool = null;
             this.clmnNameMoshtariNotLinked.NameFieldInSetupString = "";
             this.clmnNameMoshtariNotLinked.ReadOnly = true;
-            this.clmnNameMoshtariNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnNameMoshtariNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGhabelPardakhtNotLinked
             // 
@@ -997,7 +997,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnGhabelPardakhtNotLinked.NameFieldInSetupBool = null;
             this.clmnGhabelPardakhtNotLinked.NameFieldInSetupString = "";
             this.clmnGhabelPardakhtNotLinked.ReadOnly = true;
-            this.clmnGhabelPardakhtNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnGhabelPardakhtNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRentSectorNotLinked
             // 
@@ -1020,7 +1020,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentSectorNotLinked.NameFieldInSetupBool = null;
             this.clmnRentSectorNotLinked.NameFieldInSetupString = "";
             this.clmnRentSectorNotLinked.ReadOnly = true;
-            this.clmnRentSectorNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnRentSectorNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRentDeliveryManNotLinked
             // 
@@ -1043,7 +1043,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentDeliveryManNotLinked.NameFieldInSetupBool = null;
             this.clmnRentDeliveryManNotLinked.NameFieldInSetupString = "";
             this.clmnRentDeliveryManNotLinked.ReadOnly = true;
-            this.clmnRentDeliveryManNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnRentDeliveryManNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSectorNotLinked
             // 
@@ -1069,7 +1069,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnSectorNotLinked.NameFieldInSetupBool = null;
             this.clmnSectorNotLinked.NameFieldInSetupString = "";
             this.clmnSectorNotLinked.ReadOnly = true;
-            this.clmnSectorNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnSectorNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAddressNotLinked
             // 
@@ -1095,7 +1095,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnAddressNotLinked.NameFieldInSetupBool = null;
             this.clmnAddressNotLinked.NameFieldInSetupString = "";
             this.clmnAddressNotLinked.ReadOnly = true;
-            this.clmnAddressNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnAddressNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTelNotLinked
             // 
@@ -1119,7 +1119,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTelNotLinked.NameFieldInSetupBool = null;
             this.clmnTelNotLinked.NameFieldInSetupString = "";
             this.clmnTelNotLinked.ReadOnly = true;
-            this.clmnTelNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnTelNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeMoshtariNotLinked
             // 
@@ -1142,7 +1142,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnCodeMoshtariNotLinked.NameFieldInSetupBool = null;
             this.clmnCodeMoshtariNotLinked.NameFieldInSetupString = "";
             this.clmnCodeMoshtariNotLinked.ReadOnly = true;
-            this.clmnCodeMoshtariNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Like;
+            this.clmnCodeMoshtariNotLinked.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // panelCynevo1
             // 

@@ -310,7 +310,7 @@ namespace syviRo.form.Ixledor
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
-            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtName.HistoryString = null;
             this.txtName.HistoryType = CL.General.HistoyType.DataBase;
             this.txtName.InsertVirgol = false;
@@ -334,7 +334,7 @@ namespace syviRo.form.Ixledor
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCode.BackColor = System.Drawing.Color.LightYellow;
-            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.AllType;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.No;
             this.txtCode.InsertVirgol = false;

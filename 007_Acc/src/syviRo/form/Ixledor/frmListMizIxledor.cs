@@ -290,7 +290,7 @@ namespace syviRo.form.Ixledor
             this.dgvList.OnCellFormatingClearZeroNumber = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Es;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.dgvList.RowTemplate.Height = 30;
             this.dgvList.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -324,7 +324,7 @@ namespace syviRo.form.Ixledor
             this.clmnCode.NameFieldInSetupBool = null;
             this.clmnCode.NameFieldInSetupString = "";
             this.clmnCode.ReadOnly = true;
-            this.clmnCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCode.Width = 44;
             // 
             // clmnName
@@ -350,7 +350,7 @@ namespace syviRo.form.Ixledor
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.ReadOnly = true;
-            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnState
             // 
@@ -372,7 +372,7 @@ namespace syviRo.form.Ixledor
             this.clmnState.NameField = "";
             this.clmnState.NameFieldInSetupBool = null;
             this.clmnState.NameFieldInSetupString = "";
-            this.clmnState.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnState.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMahalEsteghrar
             // 
@@ -394,7 +394,7 @@ namespace syviRo.form.Ixledor
             this.clmnMahalEsteghrar.NameField = "";
             this.clmnMahalEsteghrar.NameFieldInSetupBool = null;
             this.clmnMahalEsteghrar.NameFieldInSetupString = "";
-            this.clmnMahalEsteghrar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnMahalEsteghrar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMahalEsteghrar.Width = 150;
             // 
             // clmnNumFish
@@ -417,7 +417,7 @@ namespace syviRo.form.Ixledor
             this.clmnNumFish.NameField = "";
             this.clmnNumFish.NameFieldInSetupBool = null;
             this.clmnNumFish.NameFieldInSetupString = "";
-            this.clmnNumFish.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNumFish.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGhabelPardakht
             // 
@@ -439,7 +439,7 @@ namespace syviRo.form.Ixledor
             this.clmnGhabelPardakht.NameField = "";
             this.clmnGhabelPardakht.NameFieldInSetupBool = null;
             this.clmnGhabelPardakht.NameFieldInSetupString = "";
-            this.clmnGhabelPardakht.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnGhabelPardakht.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTimeStart
             // 
@@ -461,13 +461,13 @@ namespace syviRo.form.Ixledor
             this.clmnTimeStart.NameField = "";
             this.clmnTimeStart.NameFieldInSetupBool = null;
             this.clmnTimeStart.NameFieldInSetupString = "";
-            this.clmnTimeStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTimeStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // txtAll
             // 
             this.txtAll.AllowDrop = true;
             this.txtAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAll.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtAll.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAll.HistoryString = null;
             this.txtAll.HistoryType = CL.General.HistoyType.NotUse;
             this.txtAll.InsertVirgol = false;

@@ -73,7 +73,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.dgvSetting.OnCellFormatingClearZeroNumber = false;
             this.dgvSetting.ReturnColumnFirst = null;
             this.dgvSetting.ColumnRadif = "";
-            this.dgvSetting.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.All;
+            this.dgvSetting.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvSetting.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvSetting.Size = new System.Drawing.Size(445, 193);
             this.dgvSetting.TabIndex = 0;
@@ -116,7 +116,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnCodeBarge.NameFieldInSetupBool = null;
             this.clmnCodeBarge.NameFieldInSetupString = "";
             this.clmnCodeBarge.ReadOnly = true;
-            this.clmnCodeBarge.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCodeBarge.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCodeBarge.Width = 50;
             // 
             // clmnNameBarge
@@ -141,7 +141,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnNameBarge.NameFieldInSetupBool = null;
             this.clmnNameBarge.NameFieldInSetupString = "";
             this.clmnNameBarge.ReadOnly = true;
-            this.clmnNameBarge.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNameBarge.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTakhfif1
             // 

@@ -160,7 +160,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.GridViewList.ReadOnly = true;
             this.GridViewList.ReturnColumnFirst = null;
             this.GridViewList.ColumnRadif = "";
-            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.LikeString;
+            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -204,7 +204,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnDate
@@ -228,7 +228,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnDate.NameFieldInSetupBool = null;
             this.clmnDate.NameFieldInSetupString = "";
             this.clmnDate.ReadOnly = true;
-            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDate.Visible = false;
             // 
             // clmnNumSanad
@@ -252,7 +252,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnNumSanad.NameFieldInSetupBool = null;
             this.clmnNumSanad.NameFieldInSetupString = "";
             this.clmnNumSanad.ReadOnly = true;
-            this.clmnNumSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnNumSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNumSanad.Visible = false;
             // 
             // clmnCodeKala
@@ -276,7 +276,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.ReadOnly = true;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameKala
             // 
@@ -301,7 +301,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalDoreTedad1
             // 
@@ -324,7 +324,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnAvalDoreTedad1.NameFieldInSetupBool = null;
             this.clmnAvalDoreTedad1.NameFieldInSetupString = "";
             this.clmnAvalDoreTedad1.ReadOnly = true;
-            this.clmnAvalDoreTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnAvalDoreTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalDoreTedad2
             // 
@@ -347,7 +347,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnAvalDoreTedad2.NameFieldInSetupBool = null;
             this.clmnAvalDoreTedad2.NameFieldInSetupString = "";
             this.clmnAvalDoreTedad2.ReadOnly = true;
-            this.clmnAvalDoreTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnAvalDoreTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalDoreMablag
             // 
@@ -371,7 +371,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnAvalDoreMablag.NameFieldInSetupBool = null;
             this.clmnAvalDoreMablag.NameFieldInSetupString = "";
             this.clmnAvalDoreMablag.ReadOnly = true;
-            this.clmnAvalDoreMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnAvalDoreMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidTedad1
             // 
@@ -394,7 +394,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidTedad1.NameFieldInSetupBool = null;
             this.clmnKharidTedad1.NameFieldInSetupString = "";
             this.clmnKharidTedad1.ReadOnly = true;
-            this.clmnKharidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnKharidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidTedad2
             // 
@@ -417,7 +417,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidTedad2.NameFieldInSetupBool = null;
             this.clmnKharidTedad2.NameFieldInSetupString = "";
             this.clmnKharidTedad2.ReadOnly = true;
-            this.clmnKharidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnKharidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidMablag
             // 
@@ -441,7 +441,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidMablag.NameFieldInSetupBool = null;
             this.clmnKharidMablag.NameFieldInSetupString = "";
             this.clmnKharidMablag.ReadOnly = true;
-            this.clmnKharidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnKharidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidBargashtTedad1
             // 
@@ -464,7 +464,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidBargashtTedad1.NameFieldInSetupBool = null;
             this.clmnKharidBargashtTedad1.NameFieldInSetupString = "";
             this.clmnKharidBargashtTedad1.ReadOnly = true;
-            this.clmnKharidBargashtTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnKharidBargashtTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidBargashtTedad2
             // 
@@ -487,7 +487,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidBargashtTedad2.NameFieldInSetupBool = null;
             this.clmnKharidBargashtTedad2.NameFieldInSetupString = "";
             this.clmnKharidBargashtTedad2.ReadOnly = true;
-            this.clmnKharidBargashtTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnKharidBargashtTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidBargashtMablag
             // 
@@ -511,7 +511,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidBargashtMablag.NameFieldInSetupBool = null;
             this.clmnKharidBargashtMablag.NameFieldInSetupString = "";
             this.clmnKharidBargashtMablag.ReadOnly = true;
-            this.clmnKharidBargashtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnKharidBargashtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnResidTolidTedad1
             // 
@@ -534,7 +534,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnResidTolidTedad1.NameFieldInSetupBool = null;
             this.clmnResidTolidTedad1.NameFieldInSetupString = "";
             this.clmnResidTolidTedad1.ReadOnly = true;
-            this.clmnResidTolidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnResidTolidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnResidTolidTedad2
             // 
@@ -557,7 +557,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnResidTolidTedad2.NameFieldInSetupBool = null;
             this.clmnResidTolidTedad2.NameFieldInSetupString = "";
             this.clmnResidTolidTedad2.ReadOnly = true;
-            this.clmnResidTolidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnResidTolidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnResidTolidMablag
             // 
@@ -581,7 +581,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnResidTolidMablag.NameFieldInSetupBool = null;
             this.clmnResidTolidMablag.NameFieldInSetupString = "";
             this.clmnResidTolidMablag.ReadOnly = true;
-            this.clmnResidTolidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnResidTolidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerInTedad1
             // 
@@ -604,7 +604,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerInTedad1.NameFieldInSetupBool = null;
             this.clmnSayerInTedad1.NameFieldInSetupString = "";
             this.clmnSayerInTedad1.ReadOnly = true;
-            this.clmnSayerInTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnSayerInTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerInTedad2
             // 
@@ -627,7 +627,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerInTedad2.NameFieldInSetupBool = null;
             this.clmnSayerInTedad2.NameFieldInSetupString = "";
             this.clmnSayerInTedad2.ReadOnly = true;
-            this.clmnSayerInTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnSayerInTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerInMablag
             // 
@@ -651,7 +651,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerInMablag.NameFieldInSetupBool = null;
             this.clmnSayerInMablag.NameFieldInSetupString = "";
             this.clmnSayerInMablag.ReadOnly = true;
-            this.clmnSayerInMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnSayerInMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleTolidTedad1
             // 
@@ -674,7 +674,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleTolidTedad1.NameFieldInSetupBool = null;
             this.clmnHavaleTolidTedad1.NameFieldInSetupString = "";
             this.clmnHavaleTolidTedad1.ReadOnly = true;
-            this.clmnHavaleTolidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnHavaleTolidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleTolidTedad2
             // 
@@ -697,7 +697,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleTolidTedad2.NameFieldInSetupBool = null;
             this.clmnHavaleTolidTedad2.NameFieldInSetupString = "";
             this.clmnHavaleTolidTedad2.ReadOnly = true;
-            this.clmnHavaleTolidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnHavaleTolidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleTolidMablag
             // 
@@ -721,7 +721,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleTolidMablag.NameFieldInSetupBool = null;
             this.clmnHavaleTolidMablag.NameFieldInSetupString = "";
             this.clmnHavaleTolidMablag.ReadOnly = true;
-            this.clmnHavaleTolidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnHavaleTolidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleZaieatTedad1
             // 
@@ -744,7 +744,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleZaieatTedad1.NameFieldInSetupBool = null;
             this.clmnHavaleZaieatTedad1.NameFieldInSetupString = "";
             this.clmnHavaleZaieatTedad1.ReadOnly = true;
-            this.clmnHavaleZaieatTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnHavaleZaieatTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleZaieatTedad2
             // 
@@ -767,7 +767,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleZaieatTedad2.NameFieldInSetupBool = null;
             this.clmnHavaleZaieatTedad2.NameFieldInSetupString = "";
             this.clmnHavaleZaieatTedad2.ReadOnly = true;
-            this.clmnHavaleZaieatTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnHavaleZaieatTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleZaieatMablag
             // 
@@ -791,7 +791,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleZaieatMablag.NameFieldInSetupBool = null;
             this.clmnHavaleZaieatMablag.NameFieldInSetupString = "";
             this.clmnHavaleZaieatMablag.ReadOnly = true;
-            this.clmnHavaleZaieatMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnHavaleZaieatMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerOutTedad1
             // 
@@ -814,7 +814,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerOutTedad1.NameFieldInSetupBool = null;
             this.clmnSayerOutTedad1.NameFieldInSetupString = "";
             this.clmnSayerOutTedad1.ReadOnly = true;
-            this.clmnSayerOutTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnSayerOutTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerOutTedad2
             // 
@@ -837,7 +837,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerOutTedad2.NameFieldInSetupBool = null;
             this.clmnSayerOutTedad2.NameFieldInSetupString = "";
             this.clmnSayerOutTedad2.ReadOnly = true;
-            this.clmnSayerOutTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnSayerOutTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerOutMablag
             // 
@@ -861,7 +861,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerOutMablag.NameFieldInSetupBool = null;
             this.clmnSayerOutMablag.NameFieldInSetupString = "";
             this.clmnSayerOutMablag.ReadOnly = true;
-            this.clmnSayerOutMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnSayerOutMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushTedad1
             // 
@@ -884,7 +884,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushTedad1.NameFieldInSetupBool = null;
             this.clmnForushTedad1.NameFieldInSetupString = "";
             this.clmnForushTedad1.ReadOnly = true;
-            this.clmnForushTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnForushTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushTedad2
             // 
@@ -907,7 +907,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushTedad2.NameFieldInSetupBool = null;
             this.clmnForushTedad2.NameFieldInSetupString = "";
             this.clmnForushTedad2.ReadOnly = true;
-            this.clmnForushTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnForushTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushMablag
             // 
@@ -931,7 +931,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushMablag.NameFieldInSetupBool = null;
             this.clmnForushMablag.NameFieldInSetupString = "";
             this.clmnForushMablag.ReadOnly = true;
-            this.clmnForushMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnForushMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushBargashtTedad1
             // 
@@ -954,7 +954,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushBargashtTedad1.NameFieldInSetupBool = null;
             this.clmnForushBargashtTedad1.NameFieldInSetupString = "";
             this.clmnForushBargashtTedad1.ReadOnly = true;
-            this.clmnForushBargashtTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnForushBargashtTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushBargashtTedad2
             // 
@@ -977,7 +977,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushBargashtTedad2.NameFieldInSetupBool = null;
             this.clmnForushBargashtTedad2.NameFieldInSetupString = "";
             this.clmnForushBargashtTedad2.ReadOnly = true;
-            this.clmnForushBargashtTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnForushBargashtTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushBargashtMablag
             // 
@@ -1001,7 +1001,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushBargashtMablag.NameFieldInSetupBool = null;
             this.clmnForushBargashtMablag.NameFieldInSetupString = "";
             this.clmnForushBargashtMablag.ReadOnly = true;
-            this.clmnForushBargashtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnForushBargashtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTakhfifatForushMablag
             // 
@@ -1025,7 +1025,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnTakhfifatForushMablag.NameFieldInSetupBool = null;
             this.clmnTakhfifatForushMablag.NameFieldInSetupString = "";
             this.clmnTakhfifatForushMablag.ReadOnly = true;
-            this.clmnTakhfifatForushMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnTakhfifatForushMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushKhalesTedad1
             // 
@@ -1048,7 +1048,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushKhalesTedad1.NameFieldInSetupBool = null;
             this.clmnForushKhalesTedad1.NameFieldInSetupString = "";
             this.clmnForushKhalesTedad1.ReadOnly = true;
-            this.clmnForushKhalesTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnForushKhalesTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushKhalesTedad2
             // 
@@ -1071,7 +1071,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushKhalesTedad2.NameFieldInSetupBool = null;
             this.clmnForushKhalesTedad2.NameFieldInSetupString = "";
             this.clmnForushKhalesTedad2.ReadOnly = true;
-            this.clmnForushKhalesTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnForushKhalesTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushKhalesMablag
             // 
@@ -1095,7 +1095,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushKhalesMablag.NameFieldInSetupBool = null;
             this.clmnForushKhalesMablag.NameFieldInSetupString = "";
             this.clmnForushKhalesMablag.ReadOnly = true;
-            this.clmnForushKhalesMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnForushKhalesMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMogodiPayanDoreTedad1
             // 
@@ -1118,7 +1118,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnMogodiPayanDoreTedad1.NameFieldInSetupBool = null;
             this.clmnMogodiPayanDoreTedad1.NameFieldInSetupString = "";
             this.clmnMogodiPayanDoreTedad1.ReadOnly = true;
-            this.clmnMogodiPayanDoreTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnMogodiPayanDoreTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMogodiPayanDoreTedad2
             // 
@@ -1141,7 +1141,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnMogodiPayanDoreTedad2.NameFieldInSetupBool = null;
             this.clmnMogodiPayanDoreTedad2.NameFieldInSetupString = "";
             this.clmnMogodiPayanDoreTedad2.ReadOnly = true;
-            this.clmnMogodiPayanDoreTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnMogodiPayanDoreTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnQimatMiangin
             // 
@@ -1164,7 +1164,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnQimatMiangin.NameFieldInSetupBool = null;
             this.clmnQimatMiangin.NameFieldInSetupString = "";
             this.clmnQimatMiangin.ReadOnly = true;
-            this.clmnQimatMiangin.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnQimatMiangin.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMogodiPayanDoreMablag
             // 
@@ -1188,7 +1188,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnMogodiPayanDoreMablag.NameFieldInSetupBool = null;
             this.clmnMogodiPayanDoreMablag.NameFieldInSetupString = "";
             this.clmnMogodiPayanDoreMablag.ReadOnly = true;
-            this.clmnMogodiPayanDoreMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnMogodiPayanDoreMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGimatTamamShodeTedad1
             // 
@@ -1211,7 +1211,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnGimatTamamShodeTedad1.NameFieldInSetupBool = null;
             this.clmnGimatTamamShodeTedad1.NameFieldInSetupString = "";
             this.clmnGimatTamamShodeTedad1.ReadOnly = true;
-            this.clmnGimatTamamShodeTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnGimatTamamShodeTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGimatTamamShodeTedad2
             // 
@@ -1234,7 +1234,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnGimatTamamShodeTedad2.NameFieldInSetupBool = null;
             this.clmnGimatTamamShodeTedad2.NameFieldInSetupString = "";
             this.clmnGimatTamamShodeTedad2.ReadOnly = true;
-            this.clmnGimatTamamShodeTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnGimatTamamShodeTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGimatTamamShodeMablag
             // 
@@ -1258,7 +1258,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnGimatTamamShodeMablag.NameFieldInSetupBool = null;
             this.clmnGimatTamamShodeMablag.NameFieldInSetupString = "";
             this.clmnGimatTamamShodeMablag.ReadOnly = true;
-            this.clmnGimatTamamShodeMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnGimatTamamShodeMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSodeNaVizhe
             // 
@@ -1281,7 +1281,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSodeNaVizhe.NameFieldInSetupBool = null;
             this.clmnSodeNaVizhe.NameFieldInSetupString = "";
             this.clmnSodeNaVizhe.ReadOnly = true;
-            this.clmnSodeNaVizhe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Non;
+            this.clmnSodeNaVizhe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // btnCancel
             // 

@@ -460,7 +460,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.GridViewList.ReadOnly = true;
             this.GridViewList.ReturnColumnFirst = null;
             this.GridViewList.ColumnRadif = "";
-            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Contanes;
+            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -546,7 +546,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnNum1
@@ -570,7 +570,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnNum1.NameFieldInSetupBool = null;
             this.clmnNum1.NameFieldInSetupString = "";
             this.clmnNum1.ReadOnly = true;
-            this.clmnNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDate1
             // 
@@ -593,7 +593,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnDate1.NameFieldInSetupBool = null;
             this.clmnDate1.NameFieldInSetupString = "";
             this.clmnDate1.ReadOnly = true;
-            this.clmnDate1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnDate1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeKala
             // 
@@ -616,7 +616,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.ReadOnly = true;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnBarCodeKala
             // 
@@ -639,7 +639,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnBarCodeKala.NameFieldInSetupBool = null;
             this.clmnBarCodeKala.NameFieldInSetupString = "";
             this.clmnBarCodeKala.ReadOnly = true;
-            this.clmnBarCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnBarCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameKala
             // 
@@ -662,7 +662,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSanadType
             // 
@@ -685,7 +685,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSanadType.NameFieldInSetupBool = null;
             this.clmnSanadType.NameFieldInSetupString = "";
             this.clmnSanadType.ReadOnly = true;
-            this.clmnSanadType.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnSanadType.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeAnbarMabda
             // 
@@ -708,7 +708,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnCodeAnbarMabda.NameFieldInSetupBool = null;
             this.clmnCodeAnbarMabda.NameFieldInSetupString = "";
             this.clmnCodeAnbarMabda.ReadOnly = true;
-            this.clmnCodeAnbarMabda.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnCodeAnbarMabda.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameAnbarMabda
             // 
@@ -731,7 +731,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnNameAnbarMabda.NameFieldInSetupBool = null;
             this.clmnNameAnbarMabda.NameFieldInSetupString = "";
             this.clmnNameAnbarMabda.ReadOnly = true;
-            this.clmnNameAnbarMabda.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnNameAnbarMabda.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeAnbarMaghsad
             // 
@@ -754,7 +754,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnCodeAnbarMaghsad.NameFieldInSetupBool = null;
             this.clmnCodeAnbarMaghsad.NameFieldInSetupString = "";
             this.clmnCodeAnbarMaghsad.ReadOnly = true;
-            this.clmnCodeAnbarMaghsad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnCodeAnbarMaghsad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameAnbarMaghsad
             // 
@@ -777,7 +777,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnNameAnbarMaghsad.NameFieldInSetupBool = null;
             this.clmnNameAnbarMaghsad.NameFieldInSetupString = "";
             this.clmnNameAnbarMaghsad.ReadOnly = true;
-            this.clmnNameAnbarMaghsad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnNameAnbarMaghsad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnVahed1Name
             // 
@@ -800,7 +800,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnVahed1Name.NameFieldInSetupBool = null;
             this.clmnVahed1Name.NameFieldInSetupString = "";
             this.clmnVahed1Name.ReadOnly = true;
-            this.clmnVahed1Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnVahed1Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnVahed2Name
             // 
@@ -823,7 +823,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnVahed2Name.NameFieldInSetupBool = null;
             this.clmnVahed2Name.NameFieldInSetupString = "";
             this.clmnVahed2Name.ReadOnly = true;
-            this.clmnVahed2Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnVahed2Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnFanni
             // 
@@ -846,7 +846,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnFanni.NameFieldInSetupBool = null;
             this.clmnFanni.NameFieldInSetupString = "";
             this.clmnFanni.ReadOnly = true;
-            this.clmnFanni.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnFanni.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeGroh1
             // 
@@ -869,7 +869,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnCodeGroh1.NameFieldInSetupBool = null;
             this.clmnCodeGroh1.NameFieldInSetupString = "";
             this.clmnCodeGroh1.ReadOnly = true;
-            this.clmnCodeGroh1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnCodeGroh1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameGroh1
             // 
@@ -892,7 +892,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnNameGroh1.NameFieldInSetupBool = null;
             this.clmnNameGroh1.NameFieldInSetupString = "";
             this.clmnNameGroh1.ReadOnly = true;
-            this.clmnNameGroh1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnNameGroh1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalDoreTedad1
             // 
@@ -915,7 +915,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnAvalDoreTedad1.NameFieldInSetupBool = null;
             this.clmnAvalDoreTedad1.NameFieldInSetupString = "";
             this.clmnAvalDoreTedad1.ReadOnly = true;
-            this.clmnAvalDoreTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnAvalDoreTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalDoreTedad2
             // 
@@ -938,7 +938,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnAvalDoreTedad2.NameFieldInSetupBool = null;
             this.clmnAvalDoreTedad2.NameFieldInSetupString = "";
             this.clmnAvalDoreTedad2.ReadOnly = true;
-            this.clmnAvalDoreTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnAvalDoreTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalDoreMablag
             // 
@@ -962,7 +962,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnAvalDoreMablag.NameFieldInSetupBool = null;
             this.clmnAvalDoreMablag.NameFieldInSetupString = "";
             this.clmnAvalDoreMablag.ReadOnly = true;
-            this.clmnAvalDoreMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnAvalDoreMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidTedad1
             // 
@@ -985,7 +985,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidTedad1.NameFieldInSetupBool = null;
             this.clmnKharidTedad1.NameFieldInSetupString = "";
             this.clmnKharidTedad1.ReadOnly = true;
-            this.clmnKharidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnKharidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidTedad2
             // 
@@ -1008,7 +1008,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidTedad2.NameFieldInSetupBool = null;
             this.clmnKharidTedad2.NameFieldInSetupString = "";
             this.clmnKharidTedad2.ReadOnly = true;
-            this.clmnKharidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnKharidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidMablag
             // 
@@ -1032,7 +1032,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidMablag.NameFieldInSetupBool = null;
             this.clmnKharidMablag.NameFieldInSetupString = "";
             this.clmnKharidMablag.ReadOnly = true;
-            this.clmnKharidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnKharidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidBargashtTedad1
             // 
@@ -1055,7 +1055,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidBargashtTedad1.NameFieldInSetupBool = null;
             this.clmnKharidBargashtTedad1.NameFieldInSetupString = "";
             this.clmnKharidBargashtTedad1.ReadOnly = true;
-            this.clmnKharidBargashtTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnKharidBargashtTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidBargashtTedad2
             // 
@@ -1078,7 +1078,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidBargashtTedad2.NameFieldInSetupBool = null;
             this.clmnKharidBargashtTedad2.NameFieldInSetupString = "";
             this.clmnKharidBargashtTedad2.ReadOnly = true;
-            this.clmnKharidBargashtTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnKharidBargashtTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidBargashtMablag
             // 
@@ -1102,7 +1102,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidBargashtMablag.NameFieldInSetupBool = null;
             this.clmnKharidBargashtMablag.NameFieldInSetupString = "";
             this.clmnKharidBargashtMablag.ReadOnly = true;
-            this.clmnKharidBargashtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnKharidBargashtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnResidTolidTedad1
             // 
@@ -1125,7 +1125,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnResidTolidTedad1.NameFieldInSetupBool = null;
             this.clmnResidTolidTedad1.NameFieldInSetupString = "";
             this.clmnResidTolidTedad1.ReadOnly = true;
-            this.clmnResidTolidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnResidTolidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnResidTolidTedad2
             // 
@@ -1148,7 +1148,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnResidTolidTedad2.NameFieldInSetupBool = null;
             this.clmnResidTolidTedad2.NameFieldInSetupString = "";
             this.clmnResidTolidTedad2.ReadOnly = true;
-            this.clmnResidTolidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnResidTolidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnResidTolidMablag
             // 
@@ -1172,7 +1172,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnResidTolidMablag.NameFieldInSetupBool = null;
             this.clmnResidTolidMablag.NameFieldInSetupString = "";
             this.clmnResidTolidMablag.ReadOnly = true;
-            this.clmnResidTolidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnResidTolidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerInTedad1
             // 
@@ -1195,7 +1195,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerInTedad1.NameFieldInSetupBool = null;
             this.clmnSayerInTedad1.NameFieldInSetupString = "";
             this.clmnSayerInTedad1.ReadOnly = true;
-            this.clmnSayerInTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnSayerInTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerInTedad2
             // 
@@ -1218,7 +1218,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerInTedad2.NameFieldInSetupBool = null;
             this.clmnSayerInTedad2.NameFieldInSetupString = "";
             this.clmnSayerInTedad2.ReadOnly = true;
-            this.clmnSayerInTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnSayerInTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerInMablag
             // 
@@ -1242,7 +1242,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerInMablag.NameFieldInSetupBool = null;
             this.clmnSayerInMablag.NameFieldInSetupString = "";
             this.clmnSayerInMablag.ReadOnly = true;
-            this.clmnSayerInMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnSayerInMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleTolidTedad1
             // 
@@ -1265,7 +1265,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleTolidTedad1.NameFieldInSetupBool = null;
             this.clmnHavaleTolidTedad1.NameFieldInSetupString = "";
             this.clmnHavaleTolidTedad1.ReadOnly = true;
-            this.clmnHavaleTolidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnHavaleTolidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleTolidTedad2
             // 
@@ -1288,7 +1288,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleTolidTedad2.NameFieldInSetupBool = null;
             this.clmnHavaleTolidTedad2.NameFieldInSetupString = "";
             this.clmnHavaleTolidTedad2.ReadOnly = true;
-            this.clmnHavaleTolidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnHavaleTolidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleTolidMablag
             // 
@@ -1312,7 +1312,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleTolidMablag.NameFieldInSetupBool = null;
             this.clmnHavaleTolidMablag.NameFieldInSetupString = "";
             this.clmnHavaleTolidMablag.ReadOnly = true;
-            this.clmnHavaleTolidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnHavaleTolidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleZaieatTedad1
             // 
@@ -1335,7 +1335,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleZaieatTedad1.NameFieldInSetupBool = null;
             this.clmnHavaleZaieatTedad1.NameFieldInSetupString = "";
             this.clmnHavaleZaieatTedad1.ReadOnly = true;
-            this.clmnHavaleZaieatTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnHavaleZaieatTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleZaieatTedad2
             // 
@@ -1358,7 +1358,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleZaieatTedad2.NameFieldInSetupBool = null;
             this.clmnHavaleZaieatTedad2.NameFieldInSetupString = "";
             this.clmnHavaleZaieatTedad2.ReadOnly = true;
-            this.clmnHavaleZaieatTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnHavaleZaieatTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleZaieatMablag
             // 
@@ -1382,7 +1382,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleZaieatMablag.NameFieldInSetupBool = null;
             this.clmnHavaleZaieatMablag.NameFieldInSetupString = "";
             this.clmnHavaleZaieatMablag.ReadOnly = true;
-            this.clmnHavaleZaieatMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnHavaleZaieatMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerOutTedad1
             // 
@@ -1405,7 +1405,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerOutTedad1.NameFieldInSetupBool = null;
             this.clmnSayerOutTedad1.NameFieldInSetupString = "";
             this.clmnSayerOutTedad1.ReadOnly = true;
-            this.clmnSayerOutTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnSayerOutTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerOutTedad2
             // 
@@ -1428,7 +1428,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerOutTedad2.NameFieldInSetupBool = null;
             this.clmnSayerOutTedad2.NameFieldInSetupString = "";
             this.clmnSayerOutTedad2.ReadOnly = true;
-            this.clmnSayerOutTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnSayerOutTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerOutMablag
             // 
@@ -1452,7 +1452,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerOutMablag.NameFieldInSetupBool = null;
             this.clmnSayerOutMablag.NameFieldInSetupString = "";
             this.clmnSayerOutMablag.ReadOnly = true;
-            this.clmnSayerOutMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnSayerOutMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushTedad1
             // 
@@ -1475,7 +1475,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushTedad1.NameFieldInSetupBool = null;
             this.clmnForushTedad1.NameFieldInSetupString = "";
             this.clmnForushTedad1.ReadOnly = true;
-            this.clmnForushTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnForushTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushTedad2
             // 
@@ -1498,7 +1498,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushTedad2.NameFieldInSetupBool = null;
             this.clmnForushTedad2.NameFieldInSetupString = "";
             this.clmnForushTedad2.ReadOnly = true;
-            this.clmnForushTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnForushTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushMablag
             // 
@@ -1522,7 +1522,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushMablag.NameFieldInSetupBool = null;
             this.clmnForushMablag.NameFieldInSetupString = "";
             this.clmnForushMablag.ReadOnly = true;
-            this.clmnForushMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnForushMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushBargashtTedad1
             // 
@@ -1545,7 +1545,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushBargashtTedad1.NameFieldInSetupBool = null;
             this.clmnForushBargashtTedad1.NameFieldInSetupString = "";
             this.clmnForushBargashtTedad1.ReadOnly = true;
-            this.clmnForushBargashtTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnForushBargashtTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushBargashtTedad2
             // 
@@ -1568,7 +1568,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushBargashtTedad2.NameFieldInSetupBool = null;
             this.clmnForushBargashtTedad2.NameFieldInSetupString = "";
             this.clmnForushBargashtTedad2.ReadOnly = true;
-            this.clmnForushBargashtTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnForushBargashtTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushBargashtMablag
             // 
@@ -1592,7 +1592,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushBargashtMablag.NameFieldInSetupBool = null;
             this.clmnForushBargashtMablag.NameFieldInSetupString = "";
             this.clmnForushBargashtMablag.ReadOnly = true;
-            this.clmnForushBargashtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnForushBargashtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTakhfifatForushMablag
             // 
@@ -1616,7 +1616,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnTakhfifatForushMablag.NameFieldInSetupBool = null;
             this.clmnTakhfifatForushMablag.NameFieldInSetupString = "";
             this.clmnTakhfifatForushMablag.ReadOnly = true;
-            this.clmnTakhfifatForushMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnTakhfifatForushMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushKhalesTedad1
             // 
@@ -1639,7 +1639,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushKhalesTedad1.NameFieldInSetupBool = null;
             this.clmnForushKhalesTedad1.NameFieldInSetupString = "";
             this.clmnForushKhalesTedad1.ReadOnly = true;
-            this.clmnForushKhalesTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnForushKhalesTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushKhalesTedad2
             // 
@@ -1662,7 +1662,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushKhalesTedad2.NameFieldInSetupBool = null;
             this.clmnForushKhalesTedad2.NameFieldInSetupString = "";
             this.clmnForushKhalesTedad2.ReadOnly = true;
-            this.clmnForushKhalesTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnForushKhalesTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushKhalesMablag
             // 
@@ -1686,7 +1686,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushKhalesMablag.NameFieldInSetupBool = null;
             this.clmnForushKhalesMablag.NameFieldInSetupString = "";
             this.clmnForushKhalesMablag.ReadOnly = true;
-            this.clmnForushKhalesMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnForushKhalesMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMogodiPayanDoreTedad1
             // 
@@ -1709,7 +1709,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnMogodiPayanDoreTedad1.NameFieldInSetupBool = null;
             this.clmnMogodiPayanDoreTedad1.NameFieldInSetupString = "";
             this.clmnMogodiPayanDoreTedad1.ReadOnly = true;
-            this.clmnMogodiPayanDoreTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnMogodiPayanDoreTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMogodiPayanDoreTedad2
             // 
@@ -1732,7 +1732,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnMogodiPayanDoreTedad2.NameFieldInSetupBool = null;
             this.clmnMogodiPayanDoreTedad2.NameFieldInSetupString = "";
             this.clmnMogodiPayanDoreTedad2.ReadOnly = true;
-            this.clmnMogodiPayanDoreTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnMogodiPayanDoreTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnQimatMiangin
             // 
@@ -1755,7 +1755,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnQimatMiangin.NameFieldInSetupBool = null;
             this.clmnQimatMiangin.NameFieldInSetupString = "";
             this.clmnQimatMiangin.ReadOnly = true;
-            this.clmnQimatMiangin.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnQimatMiangin.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnQimatMiangin.Visible = false;
             // 
             // clmnMogodiPayanDoreMablag
@@ -1780,7 +1780,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnMogodiPayanDoreMablag.NameFieldInSetupBool = null;
             this.clmnMogodiPayanDoreMablag.NameFieldInSetupString = "";
             this.clmnMogodiPayanDoreMablag.ReadOnly = true;
-            this.clmnMogodiPayanDoreMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnMogodiPayanDoreMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGimatTamamShodeTedad1
             // 
@@ -1803,7 +1803,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnGimatTamamShodeTedad1.NameFieldInSetupBool = null;
             this.clmnGimatTamamShodeTedad1.NameFieldInSetupString = "";
             this.clmnGimatTamamShodeTedad1.ReadOnly = true;
-            this.clmnGimatTamamShodeTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnGimatTamamShodeTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGimatTamamShodeTedad2
             // 
@@ -1826,7 +1826,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnGimatTamamShodeTedad2.NameFieldInSetupBool = null;
             this.clmnGimatTamamShodeTedad2.NameFieldInSetupString = "";
             this.clmnGimatTamamShodeTedad2.ReadOnly = true;
-            this.clmnGimatTamamShodeTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnGimatTamamShodeTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGimatTamamShodeMablag
             // 
@@ -1850,7 +1850,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnGimatTamamShodeMablag.NameFieldInSetupBool = null;
             this.clmnGimatTamamShodeMablag.NameFieldInSetupString = "";
             this.clmnGimatTamamShodeMablag.ReadOnly = true;
-            this.clmnGimatTamamShodeMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnGimatTamamShodeMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSodeNaVizhe
             // 
@@ -1873,7 +1873,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSodeNaVizhe.NameFieldInSetupBool = null;
             this.clmnSodeNaVizhe.NameFieldInSetupString = "";
             this.clmnSodeNaVizhe.ReadOnly = true;
-            this.clmnSodeNaVizhe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.NoSearch;
+            this.clmnSodeNaVizhe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // frmAnbarReportSoratGardeshKalaMororRiz
             // 

@@ -253,7 +253,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.txtTozihat.AllowDrop = true;
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat.HistoryString = "OfficialPotentialCustomerListTozihat";
             this.txtTozihat.HistoryType = CL.General.HistoyType.Report;
             this.txtTozihat.InsertVirgol = false;
@@ -311,7 +311,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.txtSearch.AllowDrop = true;
             this.txtSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSearch.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtSearch.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSearch.HistoryString = "OfficialPotentialCustomerListSearch";
             this.txtSearch.HistoryType = CL.General.HistoyType.Report;
             this.txtSearch.InsertVirgol = false;
@@ -614,7 +614,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.txtCodePosti.AllowDrop = true;
             this.txtCodePosti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodePosti.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtCodePosti.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodePosti.HistoryString = "OfficialPotentialCustomerListCodePosti";
             this.txtCodePosti.HistoryType = CL.General.HistoyType.Report;
             this.txtCodePosti.InsertVirgol = false;
@@ -652,7 +652,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.txtAddress.AllowDrop = true;
             this.txtAddress.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAddress.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtAddress.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress.HistoryString = "OfficialPotentialCustomerListAdres";
             this.txtAddress.HistoryType = CL.General.HistoyType.Report;
             this.txtAddress.InsertVirgol = false;
@@ -689,7 +689,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.txtShahr.AllowDrop = true;
             this.txtShahr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtShahr.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtShahr.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShahr.HistoryString = "OfficialPotentialCustomerListShahr";
             this.txtShahr.HistoryType = CL.General.HistoyType.Report;
             this.txtShahr.InsertVirgol = false;
@@ -887,7 +887,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.txtPhoneNumber.AllowDrop = true;
             this.txtPhoneNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtPhoneNumber.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtPhoneNumber.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPhoneNumber.HistoryString = "OfficialPotentialCustomerListTel";
             this.txtPhoneNumber.HistoryType = CL.General.HistoyType.Report;
             this.txtPhoneNumber.InsertVirgol = false;
@@ -949,7 +949,7 @@ namespace Acc.Offical.CRM.Controls
             this.dgvListForSelect.ReadOnly = true;
             this.dgvListForSelect.ReturnColumnFirst = null;
             this.dgvListForSelect.ColumnRadif = "";
-            this.dgvListForSelect.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Normal;
+            this.dgvListForSelect.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvListForSelect.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvListForSelect.Size = new System.Drawing.Size(528, 280);
             this.dgvListForSelect.TabIndex = 2;
@@ -977,7 +977,7 @@ namespace Acc.Offical.CRM.Controls
             this.clmnCodeList.NameFieldInSetupBool = null;
             this.clmnCodeList.NameFieldInSetupString = "";
             this.clmnCodeList.ReadOnly = true;
-            this.clmnCodeList.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnCodeList.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCodeList.Width = 80;
             // 
             // clmnNameDataMobile
@@ -1002,7 +1002,7 @@ namespace Acc.Offical.CRM.Controls
             this.clmnNameDataMobile.NameFieldInSetupBool = null;
             this.clmnNameDataMobile.NameFieldInSetupString = "";
             this.clmnNameDataMobile.ReadOnly = true;
-            this.clmnNameDataMobile.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNameDataMobile.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSematDataMobile
             // 
@@ -1026,7 +1026,7 @@ namespace Acc.Offical.CRM.Controls
             this.clmnSematDataMobile.NameFieldInSetupBool = null;
             this.clmnSematDataMobile.NameFieldInSetupString = "";
             this.clmnSematDataMobile.ReadOnly = true;
-            this.clmnSematDataMobile.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnSematDataMobile.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameList
             // 
@@ -1051,7 +1051,7 @@ namespace Acc.Offical.CRM.Controls
             this.clmnNameList.NameFieldInSetupBool = null;
             this.clmnNameList.NameFieldInSetupString = "";
             this.clmnNameList.ReadOnly = true;
-            this.clmnNameList.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNameList.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTypeComanyList
             // 
@@ -1075,7 +1075,7 @@ namespace Acc.Offical.CRM.Controls
             this.clmnTypeComanyList.NameFieldInSetupBool = null;
             this.clmnTypeComanyList.NameFieldInSetupString = "";
             this.clmnTypeComanyList.ReadOnly = true;
-            this.clmnTypeComanyList.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTypeComanyList.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // dgvListSelected
             // 
@@ -1120,7 +1120,7 @@ namespace Acc.Offical.CRM.Controls
             this.dgvListSelected.ReadOnly = true;
             this.dgvListSelected.ReturnColumnFirst = null;
             this.dgvListSelected.ColumnRadif = "";
-            this.dgvListSelected.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Normal;
+            this.dgvListSelected.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvListSelected.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvListSelected.Size = new System.Drawing.Size(529, 280);
             this.dgvListSelected.TabIndex = 4;
@@ -1148,7 +1148,7 @@ namespace Acc.Offical.CRM.Controls
             this.clmnCodeListSelected.NameFieldInSetupBool = null;
             this.clmnCodeListSelected.NameFieldInSetupString = "";
             this.clmnCodeListSelected.ReadOnly = true;
-            this.clmnCodeListSelected.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnCodeListSelected.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCodeListSelected.Width = 80;
             // 
             // clmnNameDataMobileListSelected
@@ -1173,7 +1173,7 @@ namespace Acc.Offical.CRM.Controls
             this.clmnNameDataMobileListSelected.NameFieldInSetupBool = null;
             this.clmnNameDataMobileListSelected.NameFieldInSetupString = "";
             this.clmnNameDataMobileListSelected.ReadOnly = true;
-            this.clmnNameDataMobileListSelected.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNameDataMobileListSelected.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSematDataMobileListSelected
             // 
@@ -1197,7 +1197,7 @@ namespace Acc.Offical.CRM.Controls
             this.clmnSematDataMobileListSelected.NameFieldInSetupBool = null;
             this.clmnSematDataMobileListSelected.NameFieldInSetupString = "";
             this.clmnSematDataMobileListSelected.ReadOnly = true;
-            this.clmnSematDataMobileListSelected.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnSematDataMobileListSelected.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameListSelected
             // 
@@ -1222,7 +1222,7 @@ namespace Acc.Offical.CRM.Controls
             this.clmnNameListSelected.NameFieldInSetupBool = null;
             this.clmnNameListSelected.NameFieldInSetupString = "";
             this.clmnNameListSelected.ReadOnly = true;
-            this.clmnNameListSelected.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNameListSelected.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTypeComanyListSelected
             // 
@@ -1246,7 +1246,7 @@ namespace Acc.Offical.CRM.Controls
             this.clmnTypeComanyListSelected.NameFieldInSetupBool = null;
             this.clmnTypeComanyListSelected.NameFieldInSetupString = "";
             this.clmnTypeComanyListSelected.ReadOnly = true;
-            this.clmnTypeComanyListSelected.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTypeComanyListSelected.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // lblHeader1
             // 

@@ -238,7 +238,7 @@ namespace Acc.Offical.CRM.Event
             this.dgvListEvent.OnCellFormatingClearZeroNumber = true;
             this.dgvListEvent.ReturnColumnFirst = null;
             this.dgvListEvent.ColumnRadif = "";
-            this.dgvListEvent.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.DataGridView;
+            this.dgvListEvent.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -902,7 +902,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnTimeStart.NameField = "";
             this.clmnTimeStart.NameFieldInSetupBool = null;
             this.clmnTimeStart.NameFieldInSetupString = "";
-            this.clmnTimeStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTimeStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTitleAppointment
             // 
@@ -926,7 +926,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnTitleAppointment.NameField = "";
             this.clmnTitleAppointment.NameFieldInSetupBool = null;
             this.clmnTitleAppointment.NameFieldInSetupString = "";
-            this.clmnTitleAppointment.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTitleAppointment.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameCompanies
             // 
@@ -949,7 +949,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnNameCompanies.NameField = "";
             this.clmnNameCompanies.NameFieldInSetupBool = null;
             this.clmnNameCompanies.NameFieldInSetupString = "";
-            this.clmnNameCompanies.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNameCompanies.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNameCompanies.Width = 200;
             // 
             // clmnFilter1Event
@@ -972,7 +972,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnFilter1Event.NameField = "";
             this.clmnFilter1Event.NameFieldInSetupBool = null;
             this.clmnFilter1Event.NameFieldInSetupString = "";
-            this.clmnFilter1Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnFilter1Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnFilter2Event
             // 
@@ -994,7 +994,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnFilter2Event.NameField = "";
             this.clmnFilter2Event.NameFieldInSetupBool = null;
             this.clmnFilter2Event.NameFieldInSetupString = "";
-            this.clmnFilter2Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnFilter2Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRepeatDate
             // 
@@ -1016,7 +1016,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnRepeatDate.NameField = "";
             this.clmnRepeatDate.NameFieldInSetupBool = null;
             this.clmnRepeatDate.NameFieldInSetupString = "";
-            this.clmnRepeatDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnRepeatDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMizanTakhir
             // 
@@ -1040,7 +1040,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnMizanTakhir.NameField = "";
             this.clmnMizanTakhir.NameFieldInSetupBool = null;
             this.clmnMizanTakhir.NameFieldInSetupString = "";
-            this.clmnMizanTakhir.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnMizanTakhir.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTieLastFollowing
             // 
@@ -1064,7 +1064,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnTieLastFollowing.NameField = "";
             this.clmnTieLastFollowing.NameFieldInSetupBool = null;
             this.clmnTieLastFollowing.NameFieldInSetupString = "";
-            this.clmnTieLastFollowing.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTieLastFollowing.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnStart
             // 
@@ -1086,7 +1086,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnStart.NameField = "";
             this.clmnStart.NameFieldInSetupBool = null;
             this.clmnStart.NameFieldInSetupString = "";
-            this.clmnStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDateEnd
             // 
@@ -1108,7 +1108,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnDateEnd.NameField = "";
             this.clmnDateEnd.NameFieldInSetupBool = null;
             this.clmnDateEnd.NameFieldInSetupString = "";
-            this.clmnDateEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnDateEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCreator
             // 
@@ -1130,7 +1130,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnCreator.NameField = "";
             this.clmnCreator.NameFieldInSetupBool = null;
             this.clmnCreator.NameFieldInSetupString = "";
-            this.clmnCreator.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnCreator.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPersonel
             // 
@@ -1152,7 +1152,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnPersonel.NameField = "";
             this.clmnPersonel.NameFieldInSetupBool = null;
             this.clmnPersonel.NameFieldInSetupString = "";
-            this.clmnPersonel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnPersonel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // frmOfficialEventList
             // 

@@ -126,7 +126,7 @@ namespace Acc.Offical.CRM.Event
             this.dgvListEvent.OnCellFormatingClearZeroNumber = true;
             this.dgvListEvent.ReturnColumnFirst = null;
             this.dgvListEvent.ColumnRadif = "";
-            this.dgvListEvent.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Contains;
+            this.dgvListEvent.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle67.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle67.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle67.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -162,7 +162,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnTimeStart.NameField = "";
             this.clmnTimeStart.NameFieldInSetupBool = null;
             this.clmnTimeStart.NameFieldInSetupString = "";
-            this.clmnTimeStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AllPeriod;
+            this.clmnTimeStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTimeStart.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeStart.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
@@ -186,7 +186,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnTitleAppointment.NameField = "";
             this.clmnTitleAppointment.NameFieldInSetupBool = null;
             this.clmnTitleAppointment.NameFieldInSetupString = "";
-            this.clmnTitleAppointment.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AllPeriod;
+            this.clmnTitleAppointment.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTitleAppointment.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTitleAppointment.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
@@ -209,7 +209,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnNameCompanies.NameField = "";
             this.clmnNameCompanies.NameFieldInSetupBool = null;
             this.clmnNameCompanies.NameFieldInSetupString = "";
-            this.clmnNameCompanies.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AllPeriod;
+            this.clmnNameCompanies.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNameCompanies.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameCompanies.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameCompanies.Width = 200;
@@ -232,7 +232,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnFilter1Event.NameField = "";
             this.clmnFilter1Event.NameFieldInSetupBool = null;
             this.clmnFilter1Event.NameFieldInSetupString = "";
-            this.clmnFilter1Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AllPeriod;
+            this.clmnFilter1Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnFilter1Event.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter1Event.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
@@ -254,7 +254,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnFilter2Event.NameField = "";
             this.clmnFilter2Event.NameFieldInSetupBool = null;
             this.clmnFilter2Event.NameFieldInSetupString = "";
-            this.clmnFilter2Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AllPeriod;
+            this.clmnFilter2Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnFilter2Event.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter2Event.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
@@ -276,7 +276,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnRepeatDate.NameField = "";
             this.clmnRepeatDate.NameFieldInSetupBool = null;
             this.clmnRepeatDate.NameFieldInSetupString = "";
-            this.clmnRepeatDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AllPeriod;
+            this.clmnRepeatDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRepeatDate.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRepeatDate.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
@@ -298,7 +298,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnMizanTakhir.NameField = "";
             this.clmnMizanTakhir.NameFieldInSetupBool = null;
             this.clmnMizanTakhir.NameFieldInSetupString = "";
-            this.clmnMizanTakhir.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AllPeriod;
+            this.clmnMizanTakhir.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMizanTakhir.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMizanTakhir.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
@@ -320,7 +320,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnTieLastFollowing.NameField = "";
             this.clmnTieLastFollowing.NameFieldInSetupBool = null;
             this.clmnTieLastFollowing.NameFieldInSetupString = "";
-            this.clmnTieLastFollowing.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AllPeriod;
+            this.clmnTieLastFollowing.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTieLastFollowing.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTieLastFollowing.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
@@ -342,7 +342,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnCreator.NameField = "";
             this.clmnCreator.NameFieldInSetupBool = null;
             this.clmnCreator.NameFieldInSetupString = "";
-            this.clmnCreator.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AllPeriod;
+            this.clmnCreator.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCreator.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCreator.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
@@ -364,7 +364,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnStart.NameField = "";
             this.clmnStart.NameFieldInSetupBool = null;
             this.clmnStart.NameFieldInSetupString = "";
-            this.clmnStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AllPeriod;
+            this.clmnStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnStart.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnStart.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
@@ -386,7 +386,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnDateEnd.NameField = "";
             this.clmnDateEnd.NameFieldInSetupBool = null;
             this.clmnDateEnd.NameFieldInSetupString = "";
-            this.clmnDateEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AllPeriod;
+            this.clmnDateEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDateEnd.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateEnd.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 

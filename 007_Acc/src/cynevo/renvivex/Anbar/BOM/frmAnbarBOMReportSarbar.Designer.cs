@@ -125,7 +125,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.dgvList.ReadOnly = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Text;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -170,7 +170,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Nothing;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnCodeKala
@@ -194,7 +194,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.ReadOnly = true;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Nothing;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnBarCodeKala
             // 
@@ -217,7 +217,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.clmnBarCodeKala.NameFieldInSetupBool = null;
             this.clmnBarCodeKala.NameFieldInSetupString = "";
             this.clmnBarCodeKala.ReadOnly = true;
-            this.clmnBarCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Nothing;
+            this.clmnBarCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnBarCodeKala.Visible = false;
             // 
             // clmnNameKala
@@ -243,7 +243,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Nothing;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnVahed1Name
             // 
@@ -266,7 +266,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.clmnVahed1Name.NameFieldInSetupBool = null;
             this.clmnVahed1Name.NameFieldInSetupString = "";
             this.clmnVahed1Name.ReadOnly = true;
-            this.clmnVahed1Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Nothing;
+            this.clmnVahed1Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnVahed2Name
             // 
@@ -289,7 +289,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.clmnVahed2Name.NameFieldInSetupBool = null;
             this.clmnVahed2Name.NameFieldInSetupString = "";
             this.clmnVahed2Name.ReadOnly = true;
-            this.clmnVahed2Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Nothing;
+            this.clmnVahed2Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnVahed2Name.Visible = false;
             // 
             // clmnFani
@@ -313,7 +313,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.clmnFani.NameFieldInSetupBool = null;
             this.clmnFani.NameFieldInSetupString = "";
             this.clmnFani.ReadOnly = true;
-            this.clmnFani.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Nothing;
+            this.clmnFani.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnFani.Visible = false;
             // 
             // contextMenuStrip1

@@ -146,7 +146,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.clmnDateExpireKala.NameFieldInSetupBool = null;
             this.clmnDateExpireKala.NameFieldInSetupString = "";
             this.clmnDateExpireKala.ReadOnly = true;
-            this.clmnDateExpireKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Normal;
+            this.clmnDateExpireKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnOldTozihat
             // 
@@ -170,7 +170,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.clmnOldTozihat.NameField = "";
             this.clmnOldTozihat.NameFieldInSetupBool = null;
             this.clmnOldTozihat.NameFieldInSetupString = "";
-            this.clmnOldTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Normal;
+            this.clmnOldTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMogodiKala
             // 
@@ -193,7 +193,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.clmnMogodiKala.NameFieldInSetupBool = null;
             this.clmnMogodiKala.NameFieldInSetupString = "";
             this.clmnMogodiKala.ReadOnly = true;
-            this.clmnMogodiKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Normal;
+            this.clmnMogodiKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // frmAnbarDateExpireKalaSelectFromList
             // 

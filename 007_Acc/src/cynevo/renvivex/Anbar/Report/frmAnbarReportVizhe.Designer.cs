@@ -437,7 +437,7 @@ namespace cynevo.renvivex.Anbar.Report
             // 
             this.txtNumKalaTa.AllowDrop = true;
             this.txtNumKalaTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumKalaTa.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNumKalaTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumKalaTa.Enabled = false;
             this.txtNumKalaTa.Location = new System.Drawing.Point(196, 221);
             this.txtNumKalaTa.MaxNumber = new decimal(new int[] {
@@ -498,7 +498,7 @@ namespace cynevo.renvivex.Anbar.Report
             // 
             this.txtNumKalaAz.AllowDrop = true;
             this.txtNumKalaAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumKalaAz.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNumKalaAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumKalaAz.Enabled = false;
             this.txtNumKalaAz.Location = new System.Drawing.Point(366, 221);
             this.txtNumKalaAz.MaxNumber = new decimal(new int[] {
@@ -532,7 +532,7 @@ namespace cynevo.renvivex.Anbar.Report
             // 
             this.txtMablagTa.AllowDrop = true;
             this.txtMablagTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTa.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtMablagTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagTa.Enabled = false;
             this.txtMablagTa.InsertVirgol = true;
             this.txtMablagTa.Location = new System.Drawing.Point(196, 195);
@@ -551,7 +551,7 @@ namespace cynevo.renvivex.Anbar.Report
             // 
             this.txtMablagAz.AllowDrop = true;
             this.txtMablagAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagAz.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtMablagAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagAz.Enabled = false;
             this.txtMablagAz.InsertVirgol = true;
             this.txtMablagAz.Location = new System.Drawing.Point(366, 195);

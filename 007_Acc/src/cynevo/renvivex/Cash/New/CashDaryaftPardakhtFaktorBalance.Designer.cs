@@ -69,7 +69,7 @@ namespace cynevo.renvivex.Cash.New
             // txtMablagGhabelTasvieh
             // 
             this.txtMablagGhabelTasvieh.AllowDrop = true;
-            this.txtMablagGhabelTasvieh.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtMablagGhabelTasvieh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagGhabelTasvieh.HistoryString = null;
             this.txtMablagGhabelTasvieh.HistoryType = CL.General.HistoyType.Less;
             this.txtMablagGhabelTasvieh.InsertVirgol = true;

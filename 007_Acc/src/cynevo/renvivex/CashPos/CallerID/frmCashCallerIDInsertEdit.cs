@@ -401,7 +401,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // 
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = "";
             this.txtName.HistoryType = CL.General.HistoyType.Text;
             this.txtName.InsertVirgol = false;
@@ -439,7 +439,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
@@ -603,7 +603,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // txtBaudRate
             // 
             this.txtBaudRate.AllowDrop = true;
-            this.txtBaudRate.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtBaudRate.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtBaudRate.HistoryString = null;
             this.txtBaudRate.HistoryType = CL.General.HistoyType.None;
             this.txtBaudRate.InsertVirgol = false;
@@ -754,7 +754,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // txtPortName
             // 
             this.txtPortName.AllowDrop = true;
-            this.txtPortName.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtPortName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPortName.HistoryString = null;
             this.txtPortName.HistoryType = CL.General.HistoyType.None;
             this.txtPortName.InsertVirgol = false;
@@ -791,7 +791,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // txtDataBits
             // 
             this.txtDataBits.AllowDrop = true;
-            this.txtDataBits.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtDataBits.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDataBits.HistoryString = null;
             this.txtDataBits.HistoryType = CL.General.HistoyType.None;
             this.txtDataBits.InsertVirgol = false;
@@ -842,7 +842,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // txtAddressWebApi
             // 
             this.txtAddressWebApi.AllowDrop = true;
-            this.txtAddressWebApi.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtAddressWebApi.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddressWebApi.HistoryString = null;
             this.txtAddressWebApi.HistoryType = CL.General.HistoyType.None;
             this.txtAddressWebApi.InsertVirgol = false;

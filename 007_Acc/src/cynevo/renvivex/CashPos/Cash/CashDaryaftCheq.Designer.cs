@@ -82,7 +82,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "clmnRadif";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Text;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.RowHeadersWidth = 50;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(926, 186);
@@ -142,7 +142,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnCashType
@@ -172,7 +172,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.clmnNumCheq.NameField = "";
             this.clmnNumCheq.NameFieldInSetupBool = null;
             this.clmnNumCheq.NameFieldInSetupString = "";
-            this.clmnNumCheq.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNumCheq.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDateCheq
             // 
@@ -194,7 +194,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.clmnDateCheq.NameField = "";
             this.clmnDateCheq.NameFieldInSetupBool = null;
             this.clmnDateCheq.NameFieldInSetupString = "";
-            this.clmnDateCheq.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnDateCheq.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagCheq
             // 
@@ -216,7 +216,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.clmnMablagCheq.NameField = "";
             this.clmnMablagCheq.NameFieldInSetupBool = null;
             this.clmnMablagCheq.NameFieldInSetupString = "";
-            this.clmnMablagCheq.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnMablagCheq.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeBank
             // 
@@ -246,7 +246,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.clmnShobe.NameField = "";
             this.clmnShobe.NameFieldInSetupBool = null;
             this.clmnShobe.NameFieldInSetupString = "";
-            this.clmnShobe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnShobe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAccountNumber
             // 
@@ -268,7 +268,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.clmnAccountNumber.NameField = "";
             this.clmnAccountNumber.NameFieldInSetupBool = null;
             this.clmnAccountNumber.NameFieldInSetupString = "";
-            this.clmnAccountNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnAccountNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTozihat
             // 
@@ -291,7 +291,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.clmnTozihat.NameField = "";
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
-            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnEditRowCheq
             // 

@@ -122,7 +122,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
-            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.StringType;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
             this.txtName.HistoryType = CL.General.HistoyType.SaveOption;
             this.txtName.InsertVirgol = false;
@@ -146,7 +146,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCode.BackColor = System.Drawing.Color.LightYellow;
-            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.DecimalType;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.NoneHistory;
             this.txtCode.InsertVirgol = false;

@@ -853,7 +853,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtEmail.AllowDrop = true;
             this.txtEmail.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtEmail.DataType = GeneralFRM.FennotroControl.TextType.English;
+            this.txtEmail.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtEmail.HistoryString = null;
             this.txtEmail.HistoryType = CL.General.HistoyType.None;
             this.txtEmail.InsertVirgol = false;
@@ -887,7 +887,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtAddress4.AllowDrop = true;
             this.txtAddress4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtAddress4.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtAddress4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress4.HistoryString = null;
             this.txtAddress4.HistoryType = CL.General.HistoyType.SaveHistory;
             this.txtAddress4.InsertVirgol = false;
@@ -955,7 +955,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtMobile2.AllowDrop = true;
             this.txtMobile2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtMobile2.DataType = GeneralFRM.FennotroControl.TextType.English;
+            this.txtMobile2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMobile2.HistoryString = null;
             this.txtMobile2.HistoryType = CL.General.HistoyType.None;
             this.txtMobile2.InsertVirgol = false;
@@ -988,7 +988,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtMobile1.AllowDrop = true;
             this.txtMobile1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtMobile1.DataType = GeneralFRM.FennotroControl.TextType.English;
+            this.txtMobile1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMobile1.HistoryString = null;
             this.txtMobile1.HistoryType = CL.General.HistoyType.None;
             this.txtMobile1.InsertVirgol = false;
@@ -1021,7 +1021,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtTel4.AllowDrop = true;
             this.txtTel4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtTel4.DataType = GeneralFRM.FennotroControl.TextType.English;
+            this.txtTel4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTel4.HistoryString = null;
             this.txtTel4.HistoryType = CL.General.HistoyType.None;
             this.txtTel4.InsertVirgol = false;
@@ -1054,7 +1054,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtTel3.AllowDrop = true;
             this.txtTel3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtTel3.DataType = GeneralFRM.FennotroControl.TextType.English;
+            this.txtTel3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTel3.HistoryString = null;
             this.txtTel3.HistoryType = CL.General.HistoyType.None;
             this.txtTel3.InsertVirgol = false;
@@ -1087,7 +1087,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtTel2.AllowDrop = true;
             this.txtTel2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtTel2.DataType = GeneralFRM.FennotroControl.TextType.English;
+            this.txtTel2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTel2.HistoryString = null;
             this.txtTel2.HistoryType = CL.General.HistoyType.None;
             this.txtTel2.InsertVirgol = false;
@@ -1121,7 +1121,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtTel1.AllowDrop = true;
             this.txtTel1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtTel1.BackColor = System.Drawing.Color.LightYellow;
-            this.txtTel1.DataType = GeneralFRM.FennotroControl.TextType.English;
+            this.txtTel1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTel1.HistoryString = null;
             this.txtTel1.HistoryType = CL.General.HistoyType.None;
             this.txtTel1.InsertVirgol = false;
@@ -1191,7 +1191,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtAddress1.AllowDrop = true;
             this.txtAddress1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtAddress1.BackColor = System.Drawing.Color.LightYellow;
-            this.txtAddress1.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtAddress1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress1.HistoryString = null;
             this.txtAddress1.HistoryType = CL.General.HistoyType.SaveHistory;
             this.txtAddress1.InsertVirgol = false;
@@ -1248,7 +1248,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
-            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
             this.txtName.HistoryType = CL.General.HistoyType.SaveHistory;
             this.txtName.InsertVirgol = false;
@@ -1268,7 +1268,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCode.BackColor = System.Drawing.Color.LightYellow;
-            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.English;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;

@@ -390,7 +390,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = TextType.Int;
+            this.txtCode.DataType = TextType.Number;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = HistoyType.None;
             this.txtCode.InsertVirgol = false;

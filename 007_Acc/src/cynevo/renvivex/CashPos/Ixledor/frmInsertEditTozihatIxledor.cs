@@ -293,7 +293,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtSharh.AllowDrop = true;
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh.HistoryString = "";
             this.txtSharh.HistoryType = CL.General.HistoyType.EntityTozihatSaderMansouri;
             this.txtSharh.InsertVirgol = false;
@@ -330,7 +330,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = "";
             this.txtName.HistoryType = CL.General.HistoyType.EntityTozihatSaderMansouri;
             this.txtName.InsertVirgol = false;
@@ -368,7 +368,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.Nothing;
             this.txtCode.InsertVirgol = false;
@@ -514,7 +514,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // txtMablagHazine
             // 
             this.txtMablagHazine.AllowDrop = true;
-            this.txtMablagHazine.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMablagHazine.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagHazine.HistoryString = null;
             this.txtMablagHazine.HistoryType = CL.General.HistoyType.Nothing;
             this.txtMablagHazine.InsertVirgol = false;

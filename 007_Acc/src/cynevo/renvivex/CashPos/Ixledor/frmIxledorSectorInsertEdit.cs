@@ -233,7 +233,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.BackColor = System.Drawing.Color.White;
-            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = "";
             this.txtName.HistoryType = CL.General.HistoyType.Combo;
             this.txtName.InsertVirgol = false;
@@ -272,7 +272,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCode.BackColor = System.Drawing.Color.White;
-            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
@@ -417,7 +417,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtScoreSector.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtScoreSector.BackColor = System.Drawing.Color.White;
             this.txtScoreSector.CheckTextValueString = "IxledorSectorInsertEdit_ScoreSector";
-            this.txtScoreSector.DataType = GeneralFRM.FennotroControl.TextType.Double;
+            this.txtScoreSector.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtScoreSector.HistoryString = null;
             this.txtScoreSector.HistoryType = CL.General.HistoyType.None;
             this.txtScoreSector.InsertVirgol = false;
@@ -458,7 +458,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtRentDeliveryMan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtRentDeliveryMan.BackColor = System.Drawing.Color.White;
             this.txtRentDeliveryMan.CheckTextValueString = "IxledorSectorInsertEdit_RentDeliveryMan";
-            this.txtRentDeliveryMan.DataType = GeneralFRM.FennotroControl.TextType.Double;
+            this.txtRentDeliveryMan.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtRentDeliveryMan.HistoryString = null;
             this.txtRentDeliveryMan.HistoryType = CL.General.HistoyType.None;
             this.txtRentDeliveryMan.InsertVirgol = true;
@@ -499,7 +499,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtRentSector.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtRentSector.BackColor = System.Drawing.Color.White;
             this.txtRentSector.CheckTextValueString = "IxledorSectorInsertEdit_RentSector";
-            this.txtRentSector.DataType = GeneralFRM.FennotroControl.TextType.Double;
+            this.txtRentSector.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtRentSector.HistoryString = null;
             this.txtRentSector.HistoryType = CL.General.HistoyType.None;
             this.txtRentSector.InsertVirgol = true;

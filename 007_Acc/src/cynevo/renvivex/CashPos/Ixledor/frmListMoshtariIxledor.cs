@@ -442,7 +442,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.dgvList.OnCellFormatingClearZeroNumber = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.RowHeadersWidth = 10;
             this.dgvList.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.dgvList.RowTemplate.Height = 30;
@@ -477,7 +477,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnCode.NameFieldInSetupBool = null;
             this.clmnCode.NameFieldInSetupString = "";
             this.clmnCode.ReadOnly = true;
-            this.clmnCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCode.Width = 44;
             // 
             // clmnName
@@ -502,7 +502,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.ReadOnly = true;
-            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnName.Width = 250;
             // 
             // clmnSector
@@ -525,7 +525,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnSector.NameField = "";
             this.clmnSector.NameFieldInSetupBool = null;
             this.clmnSector.NameFieldInSetupString = "";
-            this.clmnSector.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSector.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRent
             // 
@@ -547,7 +547,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnRent.NameField = "";
             this.clmnRent.NameFieldInSetupBool = null;
             this.clmnRent.NameFieldInSetupString = "";
-            this.clmnRent.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnRent.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCountFaktor
             // 
@@ -569,7 +569,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnCountFaktor.NameField = "";
             this.clmnCountFaktor.NameFieldInSetupBool = null;
             this.clmnCountFaktor.NameFieldInSetupString = "";
-            this.clmnCountFaktor.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCountFaktor.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagFaktor
             // 
@@ -591,7 +591,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnMablagFaktor.NameField = "";
             this.clmnMablagFaktor.NameFieldInSetupBool = null;
             this.clmnMablagFaktor.NameFieldInSetupString = "";
-            this.clmnMablagFaktor.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagFaktor.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnLastDateFaktor
             // 
@@ -613,7 +613,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnLastDateFaktor.NameField = "";
             this.clmnLastDateFaktor.NameFieldInSetupBool = null;
             this.clmnLastDateFaktor.NameFieldInSetupString = "";
-            this.clmnLastDateFaktor.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnLastDateFaktor.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTel1
             // 
@@ -635,7 +635,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnTel1.NameField = "";
             this.clmnTel1.NameFieldInSetupBool = null;
             this.clmnTel1.NameFieldInSetupString = "";
-            this.clmnTel1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTel1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTel2
             // 
@@ -657,7 +657,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnTel2.NameField = "";
             this.clmnTel2.NameFieldInSetupBool = null;
             this.clmnTel2.NameFieldInSetupString = "";
-            this.clmnTel2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTel2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTel3
             // 
@@ -679,7 +679,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnTel3.NameField = "";
             this.clmnTel3.NameFieldInSetupBool = null;
             this.clmnTel3.NameFieldInSetupString = "";
-            this.clmnTel3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTel3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTel4
             // 
@@ -701,7 +701,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.clmnTel4.NameField = "";
             this.clmnTel4.NameFieldInSetupBool = null;
             this.clmnTel4.NameFieldInSetupString = "";
-            this.clmnTel4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTel4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // groupBoxAmin1
             // 

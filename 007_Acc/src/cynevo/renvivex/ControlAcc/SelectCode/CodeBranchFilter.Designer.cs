@@ -83,7 +83,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             this.dgvIn.OnCellFormatingClearZeroNumber = false;
             this.dgvIn.ReturnColumnFirst = null;
             this.dgvIn.ColumnRadif = "";
-            this.dgvIn.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.LIKE;
+            this.dgvIn.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -130,7 +130,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             this.clmnCodeIn.NameField = "";
             this.clmnCodeIn.NameFieldInSetupBool = null;
             this.clmnCodeIn.NameFieldInSetupString = "";
-            this.clmnCodeIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ForFilter;
+            this.clmnCodeIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCodeIn.Width = 50;
             // 
             // clmnNameBranch
@@ -154,7 +154,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             this.clmnNameBranch.NameField = "";
             this.clmnNameBranch.NameFieldInSetupBool = null;
             this.clmnNameBranch.NameFieldInSetupString = "";
-            this.clmnNameBranch.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.ForFilter;
+            this.clmnNameBranch.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // CodeBranchFilter
             // 

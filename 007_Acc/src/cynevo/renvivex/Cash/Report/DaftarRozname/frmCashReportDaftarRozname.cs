@@ -420,7 +420,7 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             // txtJamPardakht
             // 
             this.txtJamPardakht.AllowDrop = true;
-            this.txtJamPardakht.DataType = GeneralFRM.FennotroControl.TextType.Int64;
+            this.txtJamPardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamPardakht.HistoryString = null;
             this.txtJamPardakht.InsertVirgol = true;
             this.txtJamPardakht.Location = new System.Drawing.Point(15, 3);
@@ -450,7 +450,7 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             // txtJamDaryaft
             // 
             this.txtJamDaryaft.AllowDrop = true;
-            this.txtJamDaryaft.DataType = GeneralFRM.FennotroControl.TextType.Int64;
+            this.txtJamDaryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamDaryaft.HistoryString = null;
             this.txtJamDaryaft.InsertVirgol = true;
             this.txtJamDaryaft.Location = new System.Drawing.Point(271, 3);
@@ -479,7 +479,7 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             // txtJamMandeKol
             // 
             this.txtJamMandeKol.AllowDrop = true;
-            this.txtJamMandeKol.DataType = GeneralFRM.FennotroControl.TextType.Int64;
+            this.txtJamMandeKol.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamMandeKol.HistoryString = null;
             this.txtJamMandeKol.InsertVirgol = true;
             this.txtJamMandeKol.Location = new System.Drawing.Point(15, 29);
