@@ -593,7 +593,24 @@ namespace CL {
             /// <summary>
             /// None holds 0x400, the bit that sits between Budget and GimatTamamshode.
             /// </summary>
-            None=0x00000400
+            None=0x00000400,
+            BaseSystem=0x00004000,
+            TolidDari=0x00008000,
+            TazigaheTaminFani=0x00010000,
+            Daftar_Tareesh=0x00020000,
+            Daftar_Domendarsia_Gheyrehozouri=0x00040000,
+            MaliatBarArzesheAfzoode=0x00080000,
+            anbar_pay=0x00100000,
+            NewParts=0x00200000,
+            Debet_Ba_Sakhtafzar=0x00400000,
+            Bargh_Abfa=0x00800000,
+            Tanktan=0x01000000,
+            amoozeshgah=0x02000000,
+            TransferReceive=0x04000000,
+            Integration=0x08000000,
+            InformationSystem=0x10000000,
+            Edgham=0x20000000,
+            Contracts=0x40000000
             
         }
 

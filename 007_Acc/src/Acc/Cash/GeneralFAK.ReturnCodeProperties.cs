@@ -141,22 +141,22 @@ namespace Acc.Cash
                     case MainSystem.Accounting:
                         strSystem = "حسابداری";
                         break;
-                    case MainSystem.Daraei:
+                    case MainSystem.Naghdinegi:
                         strSystem = "خزانه داری";
                         break;
-                    case MainSystem.AmvalMali:
+                    case MainSystem.Amval:
                         strSystem = "اموال";
                         break;
-                    case MainSystem.ForoshKharid:
+                    case MainSystem.KharidForoush:
                         strSystem = "خرید و فروش";
                         break;
                     case MainSystem.Anbar:
                         strSystem = "انبار";
                         break;
-                    case MainSystem.Hoghogh:
+                    case MainSystem.Hogug:
                         strSystem = "حقوق و دستمزد";
                         break;
-                    case MainSystem.BS:
+                    case MainSystem.KhadamatForoush:
                         strSystem = "خدمات پس از فروش";
                         break;
                     case MainSystem.Integration:
@@ -177,20 +177,20 @@ namespace Acc.Cash
                     case MainSystem.Accounting:
                         return MainSystem.Accounting;
                        
-                    case MainSystem.Daraei:
-                        return MainSystem.Daraei;
+                    case MainSystem.Naghdinegi:
+                        return MainSystem.Naghdinegi;
                             
-                    case MainSystem.ForoshKharid:
-                        return MainSystem.ForoshKharid;
+                    case MainSystem.KharidForoush:
+                        return MainSystem.KharidForoush;
                             
                     case MainSystem.Anbar:
                         return MainSystem.Anbar;
                             
-                    case MainSystem.Hoghogh:
-                        return MainSystem.Hoghogh;
+                    case MainSystem.Hogug:
+                        return MainSystem.Hogug;
                             
-                    case MainSystem.BS:
-                        return MainSystem.BS;
+                    case MainSystem.KhadamatForoush:
+                        return MainSystem.KhadamatForoush;
                        
                 }
 

@@ -90,7 +90,7 @@ namespace Acc.CodeAll
                         // System1. This is a text search on the enum's string, not a numeric test.
                         // If it fails, RoleReport stays empty and the report is not offered.
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System1.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Accounting.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Gozareshat.GardeshHa.GardeshHesab;
                         }
@@ -99,7 +99,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.IndividualMarkazHazine:
                         reportName = "گردش " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used;
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System1.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Accounting.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Gozareshat.GardeshHa.GardeshMarkazHazine1;
                         }
@@ -108,7 +108,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.IndividualEntezar:
                         reportName = "گردش " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used;
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System1.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Accounting.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Gozareshat.GardeshHa.GardeshMarkazHazine2;
                         }
@@ -117,7 +117,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.IndividualFarmShFarm:
                         reportName = "گردش " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used;
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System1.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Accounting.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Gozareshat.GardeshHa.GardeshMarkazHazine3;
                         }
@@ -126,7 +126,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.TarazCodeHesab:
                         reportName = "تراز حسابها";
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System1.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Accounting.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Gozareshat.TarazHa.TarazHesabha;
                         }
@@ -135,7 +135,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.TarazMarkazHazine:
                         reportName = "تراز " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used;
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System1.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Accounting.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Gozareshat.TarazHa.TarazMarkazHazine1;
                         }
@@ -144,7 +144,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.TarazEntezar:
                         reportName = "تراز " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used;
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System1.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Accounting.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Gozareshat.TarazHa.TarazMarkazHazine2;
                         }
@@ -153,7 +153,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.TarazFarmShFarm:
                         reportName = "تراز " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used;
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System1.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Accounting.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Gozareshat.TarazHa.TarazMarkazHazine3;
                         }
@@ -162,7 +162,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.AsnadDaryaftani:
                         reportName = "اسناد دریافتنی";
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System1.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Accounting.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Gozareshat.AsnadModatDar.AsnadDaryaftani;
                         }
@@ -171,7 +171,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.SayerAsnadDaryaftani:
                         reportName = "سایر اسناد دریافتنی";
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System1.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Accounting.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Gozareshat.AsnadModatDar.SayerAsnadDaryaftani;
                         }
@@ -180,7 +180,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.AsnadPardakhtani:
                         reportName = "اسناد پرداختنی";
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System1.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Accounting.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Gozareshat.AsnadModatDar.AsnadPardakhtani;
                         }
@@ -189,7 +189,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.SayerAsnadPardakhtani:
                         reportName = "سایر اسناد پرداختنی";
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System1.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Accounting.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Gozareshat.AsnadModatDar.SayerAsnadPardakhtani;
                         }
@@ -198,7 +198,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.AsnadDarJariyanVosol:
                         reportName = "اسناد درجریان وصول";
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System1.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Accounting.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Gozareshat.AsnadModatDar.AsnadDarGaryan;
                         }
@@ -207,7 +207,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.SayerAsnadDarJariyanVasol:
                         reportName = "سایر اسناد درجریان وصول";
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System1.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Accounting.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Gozareshat.AsnadModatDar.SayerAsnadDarGaryan;
                         }
@@ -216,7 +216,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.GardeshKala:
                         reportName = "حسابداری-صورت گردش کالا";
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System1.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Accounting.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Gozareshat.GozareshatAnbar.SoratGardeshKala;
                         }
@@ -234,7 +234,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.RizGardeshKala:
                         reportName = "حسابداری-ریز گردش کالا";
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System1.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Accounting.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Gozareshat.GozareshatAnbar.RizGardeshKala;
                         }
@@ -243,7 +243,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.MojodiKalaPayanDore:
                         reportName = "حسابداری-موجودی پایان دوره";
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System1.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Accounting.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Gozareshat.GozareshatAnbar.MogodiPayanDoreKala;
                         }
@@ -252,7 +252,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.MojodiKalaAvalDore:
                         reportName = "حسابداری-موجودی اول دوره";
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System1.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Accounting.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Gozareshat.GozareshatAnbar.MogodiAvalDoreKala;
                         }
@@ -261,7 +261,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.KardexKala:
                         reportName = "حسابداری-کاردکس کالا";
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System1.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Accounting.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Gozareshat.GozareshatAnbar.KardeksKala;
                         }
@@ -304,7 +304,7 @@ namespace Acc.CodeAll
                         // The same check as for the accounting reports, but the system name
                         // searched for is System8.
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System8.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Anbar.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Anbar.Report.ReportAnbarKardeksKala;
                         }
@@ -313,7 +313,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.AnbarRizGardeshKala:
                         reportName = "انبارداری-گزارش ریز گردش کالا";
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System8.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Anbar.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Anbar.Report.ReportAnbarRizGardeshKala;
                         }
@@ -322,7 +322,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.AnbarMoujodiKalaAvalDore:
                         reportName = "انبارداری-گزارش موجودی اول دوره";
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System8.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Anbar.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Anbar.Report.ReportAnbarMogodiAvalDore;
                         }
@@ -331,7 +331,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.AnbarMoujodiKalaPayanDore:
                         reportName = "انبارداری-گزارش موجودی پایان دوره";
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System8.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Anbar.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Anbar.Report.ReportAnbarMogodiPayanDore;
                         }
@@ -340,7 +340,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.AnbarInOutTafkikGardesh:
                         reportName = "انبارداری-گزارش ورود و خروج به تفکیک گردش";
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System8.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Anbar.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Anbar.Report.ReportAnbarInOutTafkikGardesh;
                         }
@@ -349,7 +349,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.AnbarInOutTafkikKala:
                         reportName = "انبارداری-گزارش ورود و خروج به تفکیک کالا";
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System8.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.Anbar.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.Anbar.Report.ReportAnbarInOutTafkikKala;
                         }
@@ -375,7 +375,7 @@ namespace Acc.CodeAll
                         reportName = "خرید فروش-آنالیز فروش کالا";
                         // The same check, with System2 as the system name searched for.
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System2.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.KharidForoush.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.FormHa.KharidFrosh.ReportKharidForosh.ReportForoshAnalizKala;
                         }
@@ -384,7 +384,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.AnalizForoshHesab:
                         reportName = "خرید فروش-آنالیز فروش حساب";
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System2.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.KharidForoush.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.FormHa.KharidFrosh.ReportKharidForosh.ReportForoshAnalizGroh1;
                         }
@@ -393,7 +393,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.AnalizForoshMarkaz1:
                         reportName = "خرید فروش-آنالیز فروش  " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used;
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System2.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.KharidForoush.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.FormHa.KharidFrosh.ReportKharidForosh.ReportForoshAnalizGroh2;
                         }
@@ -402,7 +402,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.AnalizForoshMarkaz2:
                         reportName = "خرید فروش-آنالیز فروش  " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used;
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System2.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.KharidForoush.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.FormHa.KharidFrosh.ReportKharidForosh.ReportForoshAnalizGroh3;
                         }
@@ -411,7 +411,7 @@ namespace Acc.CodeAll
                     case CL.General.ReportMode.AnalizForoshMarkaz3:
                         reportName = "خرید فروش-آنالیز فروش  " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used;
                         if (cynevo.pulse.CynevoPulse.IsUserAdmin(cynevo.Setup.Entities.ManageApp.User)
-                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.System2.ToString()))
+                            || ((CL.General.MainSystem)cynevo.Setup.Entities.ManageApp.User.AccessThisSystemSelect).ToString().Contains(CL.General.MainSystem.KharidForoush.ToString()))
                         {
                             RoleReport = CL.Security.AppRoles.Main.FormHa.KharidFrosh.ReportKharidForosh.ReportForoshAnalizGroh4;
                         }

@@ -577,16 +577,16 @@ namespace Acc.Sanad
                 {
                     switch ((MainSystem)ReturnHeaderSanadOrginal.SystemOwner)
                     {
-                        case MainSystem.Cash:
+                        case MainSystem.Naghdinegi:
                             FormLinkedBySanadHesab.ShowFormCashLinked(this, ReturnHeaderSanadOrginal);
                             break;
-                        case MainSystem.Faktor:
+                        case MainSystem.KharidForoush:
                             FormLinkedBySanadHesab.ShowFormFaktorLinked(this, ReturnHeaderSanadOrginal);
                             break;
                         case MainSystem.Anbar:
                             FormLinkedBySanadHesab.ShowFormAnbarLinked(this, ReturnHeaderSanadOrginal);
                             break;
-                        case MainSystem.NchSalary:
+                        case MainSystem.Hogug:
                             contextMenuStripLinkedForm.Show(btnSystemMain, new Point(0, 0));
                             break;
                     }

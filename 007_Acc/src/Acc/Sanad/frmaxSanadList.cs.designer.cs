@@ -104,17 +104,17 @@ namespace Acc.Sanad
 
         private void ToolStripMenuItemSelectHesab_Click(object sender, EventArgs e)
         {
-            SelectRowForThiSystem(CL.General.MainSystem.Hesab);
+            SelectRowForThiSystem(CL.General.MainSystem.Accounting);
         }
 
         private void ToolStripMenuItemSelectAnbar_Click(object sender, EventArgs e)
         {
-            SelectRowForThiSystem(CL.General.MainSystem.Warhouse);
+            SelectRowForThiSystem(CL.General.MainSystem.Anbar);
         }
 
         private void ToolStripMenuItemSelectForush_Click(object sender, EventArgs e)
         {
-            SelectRowForThiSystem(CL.General.MainSystem.amisasefareshat);
+            SelectRowForThiSystem(CL.General.MainSystem.KharidForoush);
         }
 
         private void ToolStripMenuItemSelectCash_Click(object sender, EventArgs e)
@@ -476,13 +476,13 @@ namespace Acc.Sanad
                 if (axHeader == null) return;
                 switch ((CL.General.MainSystem)axHeader.SystemOwner)
                 {
-                    case CL.General.MainSystem.amisasefareshat:
+                    case CL.General.MainSystem.KharidForoush:
                         cynevo.code.NewListShow.FormLinkedBySanadHesab.ShowFormFaktorLinked(this, axHeader);
                         break;
                     case CL.General.MainSystem.Tanktan:
                         cynevo.code.NewListShow.FormLinkedBySanadHesab.ShowFormCashLinked(this, axHeader);
                         break;
-                    case CL.General.MainSystem.Warhouse:
+                    case CL.General.MainSystem.Anbar:
                         cynevo.code.NewListShow.FormLinkedBySanadHesab.ShowFormAnbarLinked(this, axHeader);
                         break;
                     case CL.General.MainSystem.amoozeshgah:

@@ -172,16 +172,16 @@ namespace Acc.User
                 //پر کردن جدول داده هاي کاربر
                 DS.Data_Karbar.AddData_KarbarRow(karbar.ID, karbar.CodeKarbar, karbar.NameKarbar, karbar.IsActive,
                     karbar.IsKarbarTedadi, karbar.IsUserPrintReportSupress, karbar.IsUserExportReportSupress,
-                    IsMainSystemInto((CL.General.MainSystem)karbar.AccessThisSystemSelect, CL.General.MainSystem.Hesab),
-                    IsMainSystemInto((CL.General.MainSystem)karbar.AccessThisSystemSelect, CL.General.MainSystem.Forosh),
-                    IsMainSystemInto((CL.General.MainSystem)karbar.AccessThisSystemSelect, CL.General.MainSystem.Cash),
+                    IsMainSystemInto((CL.General.MainSystem)karbar.AccessThisSystemSelect, CL.General.MainSystem.Accounting),
+                    IsMainSystemInto((CL.General.MainSystem)karbar.AccessThisSystemSelect, CL.General.MainSystem.KharidForoush),
+                    IsMainSystemInto((CL.General.MainSystem)karbar.AccessThisSystemSelect, CL.General.MainSystem.Naghdinegi),
                     IsMainSystemInto((CL.General.MainSystem)karbar.AccessThisSystemSelect, CL.General.MainSystem.Anbar),
-                    IsMainSystemInto((CL.General.MainSystem)karbar.AccessThisSystemSelect, CL.General.MainSystem.Tolid),
+                    IsMainSystemInto((CL.General.MainSystem)karbar.AccessThisSystemSelect, CL.General.MainSystem.TolidDari),
                     IsMainSystemInto((CL.General.MainSystem)karbar.AccessThisSystemSelect, CL.General.MainSystem.Amval),
-                    IsMainSystemInto((CL.General.MainSystem)karbar.AccessThisSystemSelect, CL.General.MainSystem.War),
-                    IsMainSystemInto((CL.General.MainSystem)karbar.AccessThisSystemSelect, CL.General.MainSystem.Officeal),
+                    IsMainSystemInto((CL.General.MainSystem)karbar.AccessThisSystemSelect, CL.General.MainSystem.KhadamatForoush),
+                    IsMainSystemInto((CL.General.MainSystem)karbar.AccessThisSystemSelect, CL.General.MainSystem.Official),
                     IsMainSystemInto((CL.General.MainSystem)karbar.AccessThisSystemSelect, CL.General.MainSystem.Budget),
-                    IsMainSystemInto((CL.General.MainSystem)karbar.AccessThisSystemSelect, CL.General.MainSystem.RollCall));
+                    IsMainSystemInto((CL.General.MainSystem)karbar.AccessThisSystemSelect, CL.General.MainSystem.Rollcall));
 
                 ReturnFiltersReportFormCynevo = new CL.EntityClasses.axReportFilterNew();
                 if (cynevo.report.cynevoReport.Report.SelectNextReport(ReturnFiltersReportFormCynevo, "ReportRoleUser*.rpt", this))
@@ -411,27 +411,27 @@ namespace Acc.User
         {
             CL.General.MainSystem mainsystem = (CL.General.MainSystem)0;
             if (IsSystemHesabChecked())
-                mainsystem |= CL.General.MainSystem.Hesab;
+                mainsystem |= CL.General.MainSystem.Accounting;
             if (IsSystemForoshChecked())
-                mainsystem |= CL.General.MainSystem.Forosh;
+                mainsystem |= CL.General.MainSystem.KharidForoush;
             if (IsSystemCashChecked())
-                mainsystem |= CL.General.MainSystem.Cash;
+                mainsystem |= CL.General.MainSystem.Naghdinegi;
             if (IsSystemAnbarChecked())
                 mainsystem |= CL.General.MainSystem.Anbar;
             if (IsSystemPyChecked())
-                mainsystem |= CL.General.MainSystem.Tolid;
+                mainsystem |= CL.General.MainSystem.TolidDari;
             if (IsSystemWarChecked())
-                mainsystem |= CL.General.MainSystem.War;
+                mainsystem |= CL.General.MainSystem.KhadamatForoush;
             if (IsSystemAmvalChecked())
                 mainsystem |= CL.General.MainSystem.Amval;
             if (IsSystemOfficalChecked())
-                mainsystem |= CL.General.MainSystem.Officeal;
+                mainsystem |= CL.General.MainSystem.Official;
             if (IsSystemRollcallChecked())
-                mainsystem |= CL.General.MainSystem.RollCall;
+                mainsystem |= CL.General.MainSystem.Rollcall;
             if (IsSystemBudgetChecked())
                 mainsystem |= CL.General.MainSystem.Budget;
             if (IsSystemRestaurantChecked())
-                mainsystem |= CL.General.MainSystem.Pay;
+                mainsystem |= CL.General.MainSystem.Hogug;
             if (IsSystemHallChecked())
                 mainsystem |= CL.General.MainSystem.Contracts;
             return mainsystem;

@@ -420,15 +420,15 @@ namespace Acc.User
             // Trees and per-system access flags are set separately, so ticking the trees alone
             // does not mark a system as accessible. InformationSystem is marked here even though
             // no tree of its own is ticked in this method.
-            FetchTickThisSystem(MainSystem.OfficialSystem);
-            FetchTickThisSystem(MainSystem.HesabSystem);
-            FetchTickThisSystem(MainSystem.FroshSystem);
-            FetchTickThisSystem(MainSystem.CashSystem);
-            FetchTickThisSystem(MainSystem.AnbarSystem);
-            FetchTickThisSystem(MainSystem.PaySystem);
-            FetchTickThisSystem(MainSystem.WarSystem);
-            FetchTickThisSystem(MainSystem.AmvalSystem);
-            FetchTickThisSystem(MainSystem.TolidSystem);
+            FetchTickThisSystem(MainSystem.Official);
+            FetchTickThisSystem(MainSystem.Accounting);
+            FetchTickThisSystem(MainSystem.KharidForoush);
+            FetchTickThisSystem(MainSystem.Naghdinegi);
+            FetchTickThisSystem(MainSystem.Anbar);
+            FetchTickThisSystem(MainSystem.Hogug);
+            FetchTickThisSystem(MainSystem.KhadamatForoush);
+            FetchTickThisSystem(MainSystem.Amval);
+            FetchTickThisSystem(MainSystem.TolidDari);
             FetchTickThisSystem(MainSystem.InformationSystem);
         }
         private void ToolStripMenuItemSelectHesab_Click(object sender, EventArgs e)
@@ -442,7 +442,7 @@ namespace Acc.User
 
             // Only the accounting trees and the accounting system flag change; other modules keep
             // their current ticks.
-            FetchTickThisSystem(MainSystem.HesabSystem);
+            FetchTickThisSystem(MainSystem.Accounting);
         }
         private void ToolStripMenuItemSelectForush_Click(object sender, EventArgs e)
         {
@@ -457,7 +457,7 @@ namespace Acc.User
             treeSefareshatKharid.Nodes[0].Checked = true;
             treeSefareshatForush.Nodes[0].Checked = true;
 
-            FetchTickThisSystem(MainSystem.FroshSystem);
+            FetchTickThisSystem(MainSystem.KharidForoush);
         }
         private void ToolStripMenuItemSelectCash_Click(object sender, EventArgs e)
         {
@@ -466,7 +466,7 @@ namespace Acc.User
             treeCashReport.Nodes[0].Checked = true;
             treeCashSanad.Nodes[0].Checked = true;
 
-            FetchTickThisSystem(MainSystem.CashSystem);
+            FetchTickThisSystem(MainSystem.Naghdinegi);
         }
         private void ToolStripMenuItemSelectAnbar_Click(object sender, EventArgs e)
         {
@@ -476,7 +476,7 @@ namespace Acc.User
             treeAnbarReport.Nodes[0].Checked = true;
             treeAnbarSanad.Nodes[0].Checked = true;
 
-            FetchTickThisSystem(MainSystem.AnbarSystem);
+            FetchTickThisSystem(MainSystem.Anbar);
         }
         private void ToolStripMenuItemSelectHogug_Click(object sender, EventArgs e)
         {
@@ -488,7 +488,7 @@ namespace Acc.User
             treePayPersoneli.Nodes[0].Checked = true;
             treePayReport.Nodes[0].Checked = true;
 
-            FetchTickThisSystem(MainSystem.PaySystem);
+            FetchTickThisSystem(MainSystem.Hogug);
         }
         private void ToolStripMenuItemSelectAmval_Click(object sender, EventArgs e)
         {
@@ -497,7 +497,7 @@ namespace Acc.User
             treeAmvalPeikarebandi.Nodes[0].Checked = true;
             treeAmvalReport.Nodes[0].Checked = true;
 
-            FetchTickThisSystem(MainSystem.AmvalSystem);
+            FetchTickThisSystem(MainSystem.Amval);
         }
         private void ToolStripMenuItemSelectWar_Click(object sender, EventArgs e)
         {
@@ -506,7 +506,7 @@ namespace Acc.User
             treeWarReport.Nodes[0].Checked = true;
             treeWarSanad.Nodes[0].Checked = true;
 
-            FetchTickThisSystem(MainSystem.WarSystem);
+            FetchTickThisSystem(MainSystem.KhadamatForoush);
         }
 
         private void ToolStripMenuItemListInSefareshatType_Click(object sender, EventArgs e)

@@ -225,12 +225,12 @@ namespace Acc.User
         private void FetchAccessSystem(Int32 iSystem)
         {
             CL.General.MainSystem main = (MainSystem)iSystem;
-            if (IsMainSystemInto(main, MainSystem.Hesabdari)) FetchTickThisSystem(MainSystem.Hesabdari);
-            if (IsMainSystemInto(main, MainSystem.Forooshgah)) FetchTickThisSystem(MainSystem.Forooshgah);
-            if (IsMainSystemInto(main, MainSystem.AnbarDari)) FetchTickThisSystem(MainSystem.AnbarDari);
+            if (IsMainSystemInto(main, MainSystem.Accounting)) FetchTickThisSystem(MainSystem.Accounting);
+            if (IsMainSystemInto(main, MainSystem.KharidForoush)) FetchTickThisSystem(MainSystem.KharidForoush);
+            if (IsMainSystemInto(main, MainSystem.Anbar)) FetchTickThisSystem(MainSystem.Anbar);
             if (IsMainSystemInto(main, MainSystem.TolidDari)) FetchTickThisSystem(MainSystem.TolidDari);
-            if (IsMainSystemInto(main, MainSystem.Tanakhwah)) FetchTickThisSystem(MainSystem.Tanakhwah);
-            if (IsMainSystemInto(main, MainSystem.AmvalSabet)) FetchTickThisSystem(MainSystem.AmvalSabet);
+            if (IsMainSystemInto(main, MainSystem.Hogug)) FetchTickThisSystem(MainSystem.Hogug);
+            if (IsMainSystemInto(main, MainSystem.Amval)) FetchTickThisSystem(MainSystem.Amval);
             if (IsMainSystemInto(main, MainSystem.TazigaheTaminFani)) FetchTickThisSystem(MainSystem.TazigaheTaminFani);
             if (IsMainSystemInto(main, MainSystem.Daftar_Tareesh)) FetchTickThisSystem(MainSystem.Daftar_Tareesh);
             if (IsMainSystemInto(main, MainSystem.Debet_Ba_Sakhtafzar)) FetchTickThisSystem(MainSystem.Debet_Ba_Sakhtafzar);
@@ -245,22 +245,22 @@ namespace Acc.User
             {
                 switch (mainSystem)
                 {
-                    case MainSystem.Hesabdari:
+                    case MainSystem.Accounting:
                         if (item.Tag.ToString() == "0") { item.Checked = true; return; }
                         break;
-                    case MainSystem.Forooshgah:
+                    case MainSystem.KharidForoush:
                         if (item.Tag.ToString() == "1") { item.Checked = true; return; }
                         break;
-                    case MainSystem.AnbarDari:
+                    case MainSystem.Anbar:
                         if (item.Tag.ToString() == "2") { item.Checked = true; return; }
                         break;
                     case MainSystem.TolidDari:
                         if (item.Tag.ToString() == "3") { item.Checked = true; return; }
                         break;
-                    case MainSystem.Tanakhwah:
+                    case MainSystem.Hogug:
                         if (item.Tag.ToString() == "4") { item.Checked = true; return; }
                         break;
-                    case MainSystem.AmvalSabet:
+                    case MainSystem.Amval:
                         if (item.Tag.ToString() == "5") { item.Checked = true; return; }
                         break;
                     case MainSystem.TazigaheTaminFani:

@@ -80,7 +80,7 @@ namespace Acc.User
             listViewHesabItem.StateImageIndex = 0;
             // The licence value is read once, while this form instance builds its items. A later
             // change to it does not recolour items on this form.
-            if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.hesabdari))
+            if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.Accounting))
             {
                 listViewHesabItem.ForeColor = Color.Red;
                 // An unlicensed item gets an int Tag instead of a key string "0".."9". Every Tag
@@ -109,7 +109,7 @@ namespace Acc.User
                 listViewForoshItem.Tag = "1";
             }
             listViewCash.StateImageIndex = 0;
-            if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.NaghdiNegi))
+            if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.Naghdinegi))
             {
                 listViewCash.ForeColor = Color.Red;
                 listViewCash.Tag = (int)MainSystem.BaseSystem;
@@ -119,7 +119,7 @@ namespace Acc.User
                 listViewCash.Tag = "2";
             }
             listViewAnbar.StateImageIndex = 0;
-            if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.Anbardari))
+            if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.Anbar))
             {
                 listViewAnbar.ForeColor = Color.Red;
                 listViewAnbar.Tag = (int)MainSystem.BaseSystem;
@@ -141,7 +141,7 @@ namespace Acc.User
                 listViewPy.Tag = "4";
             }
             listViewWar.StateImageIndex = 0;
-            if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.Waranti))
+            if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.KhadamatForoush))
             {
                 listViewWar.ForeColor = Color.Red;
                 listViewWar.Tag = (int)MainSystem.BaseSystem;
@@ -151,7 +151,7 @@ namespace Acc.User
                 listViewWar.Tag = "5";
             }
             listViewAmval.StateImageIndex = 0;
-            if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.AmvalMaghazi))
+            if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.Amval))
             {
                 listViewAmval.ForeColor = Color.Red;
                 listViewAmval.Tag = (int)MainSystem.BaseSystem;
@@ -161,7 +161,7 @@ namespace Acc.User
                 listViewAmval.Tag = "6";
             }
             listViewOfficial.StateImageIndex = 0;
-            if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.Automation))
+            if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.Official))
             {
                 listViewOfficial.ForeColor = Color.Red;
                 listViewOfficial.Tag = (int)MainSystem.BaseSystem;
@@ -219,37 +219,37 @@ namespace Acc.User
             // already cleared every tick, so the user starts from an empty selection. Each module
             // is tested on its own, so a combined value highlights several items.
             MainSystem system = ManageObject.CurrentMainSystem;
-            if (IsMainSystemInto(system, MainSystem.hesabdari))
+            if (IsMainSystemInto(system, MainSystem.Accounting))
             {
-                FetchTickThisSystem(MainSystem.hesabdari);
+                FetchTickThisSystem(MainSystem.Accounting);
             }
             if (IsMainSystemInto(system, MainSystem.KharidForoush))
             {
                 FetchTickThisSystem(MainSystem.KharidForoush);
             }
-            if (IsMainSystemInto(system, MainSystem.NaghdiNegi))
+            if (IsMainSystemInto(system, MainSystem.Naghdinegi))
             {
-                FetchTickThisSystem(MainSystem.NaghdiNegi);
+                FetchTickThisSystem(MainSystem.Naghdinegi);
             }
-            if (IsMainSystemInto(system, MainSystem.Anbardari))
+            if (IsMainSystemInto(system, MainSystem.Anbar))
             {
-                FetchTickThisSystem(MainSystem.Anbardari);
+                FetchTickThisSystem(MainSystem.Anbar);
             }
             if (IsMainSystemInto(system, MainSystem.MaliatBarArzesheAfzoode))
             {
                 FetchTickThisSystem(MainSystem.MaliatBarArzesheAfzoode);
             }
-            if (IsMainSystemInto(system, MainSystem.Waranti))
+            if (IsMainSystemInto(system, MainSystem.KhadamatForoush))
             {
-                FetchTickThisSystem(MainSystem.Waranti);
+                FetchTickThisSystem(MainSystem.KhadamatForoush);
             }
-            if (IsMainSystemInto(system, MainSystem.AmvalMaghazi))
+            if (IsMainSystemInto(system, MainSystem.Amval))
             {
-                FetchTickThisSystem(MainSystem.AmvalMaghazi);
+                FetchTickThisSystem(MainSystem.Amval);
             }
-            if (IsMainSystemInto(system, MainSystem.Automation))
+            if (IsMainSystemInto(system, MainSystem.Official))
             {
-                FetchTickThisSystem(MainSystem.Automation);
+                FetchTickThisSystem(MainSystem.Official);
             }
             if (IsMainSystemInto(system, MainSystem.Rollcall))
             {
@@ -269,7 +269,7 @@ namespace Acc.User
             {
                 switch (mainSystem)
                 {
-                    case MainSystem.hesabdari:
+                    case MainSystem.Accounting:
                         if (it.Tag.ToString() == "0")
                         {
                             it.ForeColor = Color.RoyalBlue;
@@ -286,14 +286,14 @@ namespace Acc.User
                             return;
                         }
                         break;
-                    case MainSystem.NaghdiNegi:
+                    case MainSystem.Naghdinegi:
                         if (it.Tag.ToString() == "2")
                         {
                             it.ForeColor = Color.RoyalBlue;
                             return;
                         }
                         break;
-                    case MainSystem.Anbardari:
+                    case MainSystem.Anbar:
                         if (it.Tag.ToString() == "3")
                         {
                             it.ForeColor = Color.RoyalBlue;
@@ -307,21 +307,21 @@ namespace Acc.User
                             return;
                         }
                         break;
-                    case MainSystem.Waranti:
+                    case MainSystem.KhadamatForoush:
                         if (it.Tag.ToString() == "5")
                         {
                             it.ForeColor = Color.RoyalBlue;
                             return;
                         }
                         break;
-                    case MainSystem.AmvalMaghazi:
+                    case MainSystem.Amval:
                         if (it.Tag.ToString() == "6")
                         {
                             it.ForeColor = Color.RoyalBlue;
                             return;
                         }
                         break;
-                    case MainSystem.Automation:
+                    case MainSystem.Official:
                         if (it.Tag.ToString() == "7")
                         {
                             it.ForeColor = Color.RoyalBlue;
@@ -353,37 +353,37 @@ namespace Acc.User
             // AccessThisSystemSelect is read as MainSystem flags. Each module missing from it is
             // removed from the list, so it can no longer be ticked or focused.
             MainSystem mainSustemFennotroAccess = (MainSystem)use.AccessThisSystemSelect;
-            if (!IsMainSystemInto(mainSustemFennotroAccess, MainSystem.hesabdari))
+            if (!IsMainSystemInto(mainSustemFennotroAccess, MainSystem.Accounting))
             {
-                RemoveThisSystem(MainSystem.hesabdari);
+                RemoveThisSystem(MainSystem.Accounting);
             }
             if (!IsMainSystemInto(mainSustemFennotroAccess, MainSystem.KharidForoush))
             {
                 RemoveThisSystem(MainSystem.KharidForoush);
             }
-            if (!IsMainSystemInto(mainSustemFennotroAccess, MainSystem.NaghdiNegi))
+            if (!IsMainSystemInto(mainSustemFennotroAccess, MainSystem.Naghdinegi))
             {
-                RemoveThisSystem(MainSystem.NaghdiNegi);
+                RemoveThisSystem(MainSystem.Naghdinegi);
             }
-            if (!IsMainSystemInto(mainSustemFennotroAccess, MainSystem.Anbardari))
+            if (!IsMainSystemInto(mainSustemFennotroAccess, MainSystem.Anbar))
             {
-                RemoveThisSystem(MainSystem.Anbardari);
+                RemoveThisSystem(MainSystem.Anbar);
             }
             if (!IsMainSystemInto(mainSustemFennotroAccess, MainSystem.MaliatBarArzesheAfzoode))
             {
                 RemoveThisSystem(MainSystem.MaliatBarArzesheAfzoode);
             }
-            if (!IsMainSystemInto(mainSustemFennotroAccess, MainSystem.Waranti))
+            if (!IsMainSystemInto(mainSustemFennotroAccess, MainSystem.KhadamatForoush))
             {
-                RemoveThisSystem(MainSystem.Waranti);
+                RemoveThisSystem(MainSystem.KhadamatForoush);
             }
-            if (!IsMainSystemInto(mainSustemFennotroAccess, MainSystem.AmvalMaghazi))
+            if (!IsMainSystemInto(mainSustemFennotroAccess, MainSystem.Amval))
             {
-                RemoveThisSystem(MainSystem.AmvalMaghazi);
+                RemoveThisSystem(MainSystem.Amval);
             }
-            if (!IsMainSystemInto(mainSustemFennotroAccess, MainSystem.Automation))
+            if (!IsMainSystemInto(mainSustemFennotroAccess, MainSystem.Official))
             {
-                RemoveThisSystem(MainSystem.Automation);
+                RemoveThisSystem(MainSystem.Official);
             }
             if (!IsMainSystemInto(mainSustemFennotroAccess, MainSystem.Rollcall))
             {
@@ -403,7 +403,7 @@ namespace Acc.User
             {
                 switch (mainSystem)
                 {
-                    case MainSystem.hesabdari:
+                    case MainSystem.Accounting:
                         if (it.Tag.ToString() == "0")
                         {
                             it.Remove();
@@ -420,14 +420,14 @@ namespace Acc.User
                             return;
                         }
                         break;
-                    case MainSystem.NaghdiNegi:
+                    case MainSystem.Naghdinegi:
                         if (it.Tag.ToString() == "2")
                         {
                             it.Remove();
                             return;
                         }
                         break;
-                    case MainSystem.Anbardari:
+                    case MainSystem.Anbar:
                         if (it.Tag.ToString() == "3")
                         {
                             it.Remove();
@@ -441,21 +441,21 @@ namespace Acc.User
                             return;
                         }
                         break;
-                    case MainSystem.Waranti:
+                    case MainSystem.KhadamatForoush:
                         if (it.Tag.ToString() == "5")
                         {
                             it.Remove();
                             return;
                         }
                         break;
-                    case MainSystem.AmvalMaghazi:
+                    case MainSystem.Amval:
                         if (it.Tag.ToString() == "6")
                         {
                             it.Remove();
                             return;
                         }
                         break;
-                    case MainSystem.Automation:
+                    case MainSystem.Official:
                         if (it.Tag.ToString() == "7")
                         {
                             it.Remove();
@@ -544,7 +544,7 @@ namespace Acc.User
                     }
                     if (lstSystem.FocusedItem.Tag.ToString() == "0")
                     {
-                        return MainSystem.hesabdari;
+                        return MainSystem.Accounting;
                     }
                     if (lstSystem.FocusedItem.Tag.ToString() == "1")
                     {
@@ -552,11 +552,11 @@ namespace Acc.User
                     }
                     if (lstSystem.FocusedItem.Tag.ToString() == "2")
                     {
-                        return MainSystem.NaghdiNegi;
+                        return MainSystem.Naghdinegi;
                     }
                     if (lstSystem.FocusedItem.Tag.ToString() == "3")
                     {
-                        return MainSystem.Anbardari;
+                        return MainSystem.Anbar;
                     }
                     if (lstSystem.FocusedItem.Tag.ToString() == "4")
                     {
@@ -564,15 +564,15 @@ namespace Acc.User
                     }
                     if (lstSystem.FocusedItem.Tag.ToString() == "5")
                     {
-                        return MainSystem.Waranti;
+                        return MainSystem.KhadamatForoush;
                     }
                     if (lstSystem.FocusedItem.Tag.ToString() == "6")
                     {
-                        return MainSystem.AmvalMaghazi;
+                        return MainSystem.Amval;
                     }
                     if (lstSystem.FocusedItem.Tag.ToString() == "7")
                     {
-                        return MainSystem.Automation;
+                        return MainSystem.Official;
                     }
                     if (lstSystem.FocusedItem.Tag.ToString() == "8")
                     {
@@ -588,7 +588,7 @@ namespace Acc.User
                 {
                     if (IsSystemHesabChecked())
                     {
-                        return MainSystem.hesabdari;
+                        return MainSystem.Accounting;
                     }
                     if (IsSystemForoshChecked())
                     {
@@ -596,11 +596,11 @@ namespace Acc.User
                     }
                     if (IsSystemCashChecked())
                     {
-                        return MainSystem.NaghdiNegi;
+                        return MainSystem.Naghdinegi;
                     }
                     if (IsSystemAnbarChecked())
                     {
-                        return MainSystem.Anbardari;
+                        return MainSystem.Anbar;
                     }
                     if (IsSystemPyChecked())
                     {
@@ -608,15 +608,15 @@ namespace Acc.User
                     }
                     if (IsSystemWarChecked())
                     {
-                        return MainSystem.Waranti;
+                        return MainSystem.KhadamatForoush;
                     }
                     if (IsSystemAmvalChecked())
                     {
-                        return MainSystem.AmvalMaghazi;
+                        return MainSystem.Amval;
                     }
                     if (IsSystemOfficalChecked())
                     {
-                        return MainSystem.Automation;
+                        return MainSystem.Official;
                     }
                     if (IsSystemRollcallChecked())
                     {
@@ -635,7 +635,7 @@ namespace Acc.User
                 // inventory gives hesabdari | Anbardari. Removed or unlicensed items add nothing.
                 if (IsSystemHesabChecked())
                 {
-                    main = main | MainSystem.hesabdari;
+                    main = main | MainSystem.Accounting;
                 }
                 if (IsSystemForoshChecked())
                 {
@@ -643,11 +643,11 @@ namespace Acc.User
                 }
                 if (IsSystemCashChecked())
                 {
-                    main = main | MainSystem.NaghdiNegi;
+                    main = main | MainSystem.Naghdinegi;
                 }
                 if (IsSystemAnbarChecked())
                 {
-                    main = main | MainSystem.Anbardari;
+                    main = main | MainSystem.Anbar;
                 }
                 if (IsSystemPyChecked())
                 {
@@ -655,15 +655,15 @@ namespace Acc.User
                 }
                 if (IsSystemWarChecked())
                 {
-                    main = main | MainSystem.Waranti;
+                    main = main | MainSystem.KhadamatForoush;
                 }
                 if (IsSystemAmvalChecked())
                 {
-                    main = main | MainSystem.AmvalMaghazi;
+                    main = main | MainSystem.Amval;
                 }
                 if (IsSystemOfficalChecked())
                 {
-                    main = main | MainSystem.Automation;
+                    main = main | MainSystem.Official;
                 }
                 if (IsSystemRollcallChecked())
                 {
@@ -679,7 +679,7 @@ namespace Acc.User
             {
                 // Any exception while reading the list falls back to accounting rather than
                 // BaseSystem, so CheckParametrs passes and that module becomes current.
-                return MainSystem.hesabdari;
+                return MainSystem.Accounting;
             }
         }
 

@@ -153,7 +153,7 @@ namespace Acc.User
                 listViewResturant.StateImageIndex = 0;
                 // Same tag convention as the general branch: string "10" when covered, red with
                 // 1024 when not.
-                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.SystemResturant))
+                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.Resturan))
                 {
                     listViewResturant.ForeColor = Color.Red;
                     listViewResturant.Tag = 1024;
@@ -171,7 +171,7 @@ namespace Acc.User
                 listViewHall.StateImageIndex = 0;
                 // Same tag convention as the general branch: string "11" when covered, red with
                 // 1024 when not.
-                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.SystemTalar))
+                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.Hall))
                 {
                     listViewHall.ForeColor = Color.Red;
                     listViewHall.Tag = 1024;
@@ -190,7 +190,7 @@ namespace Acc.User
                 // Such an item can never be ticked from a saved choice, removed for lack of
                 // access, or resolved into a module.
                 listViewHesabItem.StateImageIndex = 0;
-                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.SystemMoein))
+                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.Accounting))
                 {
                     listViewHesabItem.ForeColor = Color.Red;
                     listViewHesabItem.Tag = 1024;
@@ -200,7 +200,7 @@ namespace Acc.User
                     listViewHesabItem.Tag = "0";
                 }
                 listViewForoshItem.StateImageIndex = 0;
-                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.SystemForosh))
+                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.KharidForoush))
                 {
                     listViewForoshItem.ForeColor = Color.Red;
                     listViewForoshItem.Tag = 1024;
@@ -210,7 +210,7 @@ namespace Acc.User
                     listViewForoshItem.Tag = "1";
                 }
                 listViewCash.StateImageIndex = 0;
-                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.SystemNaqdinegi))
+                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.Naghdinegi))
                 {
                     listViewCash.ForeColor = Color.Red;
                     listViewCash.Tag = 1024;
@@ -220,7 +220,7 @@ namespace Acc.User
                     listViewCash.Tag = "2";
                 }
                 listViewAnbar.StateImageIndex = 0;
-                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.SystemAnbar))
+                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.Anbar))
                 {
                     listViewAnbar.ForeColor = Color.Red;
                     listViewAnbar.Tag = 1024;
@@ -230,7 +230,7 @@ namespace Acc.User
                     listViewAnbar.Tag = "3";
                 }
                 listViewPy.StateImageIndex = 0;
-                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.SystemPayroll))
+                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.Hogug))
                 {
                     listViewPy.ForeColor = Color.Red;
                     listViewPy.Tag = 1024;
@@ -240,7 +240,7 @@ namespace Acc.User
                     listViewPy.Tag = "4";
                 }
                 listViewWar.StateImageIndex = 0;
-                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.SystemWarranty))
+                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.KhadamatForoush))
                 {
                     listViewWar.ForeColor = Color.Red;
                     listViewWar.Tag = 1024;
@@ -250,7 +250,7 @@ namespace Acc.User
                     listViewWar.Tag = "5";
                 }
                 listViewAmval.StateImageIndex = 0;
-                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.SystemAsset))
+                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.Amval))
                 {
                     listViewAmval.ForeColor = Color.Red;
                     listViewAmval.Tag = 1024;
@@ -260,7 +260,7 @@ namespace Acc.User
                     listViewAmval.Tag = "6";
                 }
                 listViewOfficial.StateImageIndex = 0;
-                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.SystemAutimation))
+                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.Official))
                 {
                     listViewOfficial.ForeColor = Color.Red;
                     listViewOfficial.Tag = 1024;
@@ -270,7 +270,7 @@ namespace Acc.User
                     listViewOfficial.Tag = "7";
                 }
                 listViewRollcall.StateImageIndex = 0;
-                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.SystemRollcall))
+                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.Rollcall))
                 {
                     listViewRollcall.ForeColor = Color.Red;
                     listViewRollcall.Tag = 1024;
@@ -281,7 +281,7 @@ namespace Acc.User
                 }
 
                 listViewBudget.StateImageIndex = 0;
-                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.SystemBudget))
+                if (!IsMainSystemInto((MainSystem)CynevoPulse.Lck.NumSystemSelected, MainSystem.Budget))
                 {
                     listViewBudget.ForeColor = Color.Red;
                     listViewBudget.Tag = 1024;
@@ -395,53 +395,53 @@ namespace Acc.User
         private void RemoveNoSystemAccess(KarbarClass use)
         {
             MainSystem sabt = (MainSystem)use.AccessThisSystemSelect;
-            if (!IsMainSystemInto(sabt, CL.General.MainSystem.SystemMoein))
+            if (!IsMainSystemInto(sabt, CL.General.MainSystem.Accounting))
             {
-                RemoveThisSystem(CL.General.MainSystem.SystemMoein);
+                RemoveThisSystem(CL.General.MainSystem.Accounting);
             }
-            if (!IsMainSystemInto(sabt, CL.General.MainSystem.SystemForosh))
+            if (!IsMainSystemInto(sabt, CL.General.MainSystem.KharidForoush))
             {
-                RemoveThisSystem(CL.General.MainSystem.SystemForosh);
+                RemoveThisSystem(CL.General.MainSystem.KharidForoush);
             }
-            if (!IsMainSystemInto(sabt, CL.General.MainSystem.SystemNaqdinegi))
+            if (!IsMainSystemInto(sabt, CL.General.MainSystem.Naghdinegi))
             {
-                RemoveThisSystem(CL.General.MainSystem.SystemNaqdinegi);
+                RemoveThisSystem(CL.General.MainSystem.Naghdinegi);
             }
-            if (!IsMainSystemInto(sabt, CL.General.MainSystem.SystemAnbar))
+            if (!IsMainSystemInto(sabt, CL.General.MainSystem.Anbar))
             {
-                RemoveThisSystem(CL.General.MainSystem.SystemAnbar);
+                RemoveThisSystem(CL.General.MainSystem.Anbar);
             }
-            if (!IsMainSystemInto(sabt, CL.General.MainSystem.SystemPayroll))
+            if (!IsMainSystemInto(sabt, CL.General.MainSystem.Hogug))
             {
-                RemoveThisSystem(CL.General.MainSystem.SystemPayroll);
+                RemoveThisSystem(CL.General.MainSystem.Hogug);
             }
-            if (!IsMainSystemInto(sabt, CL.General.MainSystem.SystemWarranty))
+            if (!IsMainSystemInto(sabt, CL.General.MainSystem.KhadamatForoush))
             {
-                RemoveThisSystem(CL.General.MainSystem.SystemWarranty);
+                RemoveThisSystem(CL.General.MainSystem.KhadamatForoush);
             }
-            if (!IsMainSystemInto(sabt, CL.General.MainSystem.SystemAsset))
+            if (!IsMainSystemInto(sabt, CL.General.MainSystem.Amval))
             {
-                RemoveThisSystem(CL.General.MainSystem.SystemAsset);
+                RemoveThisSystem(CL.General.MainSystem.Amval);
             }
-            if (!IsMainSystemInto(sabt, CL.General.MainSystem.SystemAutimation))
+            if (!IsMainSystemInto(sabt, CL.General.MainSystem.Official))
             {
-                RemoveThisSystem(CL.General.MainSystem.SystemAutimation);
+                RemoveThisSystem(CL.General.MainSystem.Official);
             }
-            if (!IsMainSystemInto(sabt, CL.General.MainSystem.SystemRollcall))
+            if (!IsMainSystemInto(sabt, CL.General.MainSystem.Rollcall))
             {
-                RemoveThisSystem(CL.General.MainSystem.SystemRollcall);
+                RemoveThisSystem(CL.General.MainSystem.Rollcall);
             }
-            if (!IsMainSystemInto(sabt, CL.General.MainSystem.SystemBudget))
+            if (!IsMainSystemInto(sabt, CL.General.MainSystem.Budget))
             {
-                RemoveThisSystem(CL.General.MainSystem.SystemBudget);
+                RemoveThisSystem(CL.General.MainSystem.Budget);
             }
-            if (!IsMainSystemInto(sabt, CL.General.MainSystem.SystemResturant))
+            if (!IsMainSystemInto(sabt, CL.General.MainSystem.Resturan))
             {
-                RemoveThisSystem(CL.General.MainSystem.SystemResturant);
+                RemoveThisSystem(CL.General.MainSystem.Resturan);
             }
-            if (!IsMainSystemInto(sabt, CL.General.MainSystem.SystemTalar))
+            if (!IsMainSystemInto(sabt, CL.General.MainSystem.Hall))
             {
-                RemoveThisSystem(CL.General.MainSystem.SystemTalar);
+                RemoveThisSystem(CL.General.MainSystem.Hall);
             }
 
         }
@@ -456,84 +456,84 @@ namespace Acc.User
             {
                 switch (mainSystem)
                 {
-                    case CL.General.MainSystem.SystemMoein:
+                    case CL.General.MainSystem.Accounting:
                         if (viewItem.Tag.ToString() == "0")
                         {
                             viewItem.Remove();
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemForosh:
+                    case CL.General.MainSystem.KharidForoush:
                         if (viewItem.Tag.ToString() == "1")
                         {
                             viewItem.Remove();
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemNaqdinegi:
+                    case CL.General.MainSystem.Naghdinegi:
                         if (viewItem.Tag.ToString() == "2")
                         {
                             viewItem.Remove();
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemAnbar:
+                    case CL.General.MainSystem.Anbar:
                         if (viewItem.Tag.ToString() == "3")
                         {
                             viewItem.Remove();
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemPayroll:
+                    case CL.General.MainSystem.Hogug:
                         if (viewItem.Tag.ToString() == "4")
                         {
                             viewItem.Remove();
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemWarranty:
+                    case CL.General.MainSystem.KhadamatForoush:
                         if (viewItem.Tag.ToString() == "5")
                         {
                             viewItem.Remove();
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemAsset:
+                    case CL.General.MainSystem.Amval:
                         if (viewItem.Tag.ToString() == "6")
                         {
                             viewItem.Remove();
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemAutimation:
+                    case CL.General.MainSystem.Official:
                         if (viewItem.Tag.ToString() == "7")
                         {
                             viewItem.Remove();
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemRollcall:
+                    case CL.General.MainSystem.Rollcall:
                         if (viewItem.Tag.ToString() == "8")
                         {
                             viewItem.Remove();
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemBudget:
+                    case CL.General.MainSystem.Budget:
                         if (viewItem.Tag.ToString() == "9")
                         {
                             viewItem.Remove();
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemResturant:
+                    case CL.General.MainSystem.Resturan:
                         if (viewItem.Tag.ToString() == "10")
                         {
                             viewItem.Remove();
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemTalar:
+                    case CL.General.MainSystem.Hall:
                         if (viewItem.Tag.ToString() == "11")
                         {
                             viewItem.Remove();
@@ -555,53 +555,53 @@ namespace Acc.User
             if (use.MainSystemSelect != 0)
             {
                 MainSystem sabt = (MainSystem)use.MainSystemSelect;
-                if (IsMainSystemInto(sabt, CL.General.MainSystem.SystemMoein))
+                if (IsMainSystemInto(sabt, CL.General.MainSystem.Accounting))
                 {
-                    FetchTickThisSystem(CL.General.MainSystem.SystemMoein);
+                    FetchTickThisSystem(CL.General.MainSystem.Accounting);
                 }
-                if (IsMainSystemInto(sabt, CL.General.MainSystem.SystemForosh))
+                if (IsMainSystemInto(sabt, CL.General.MainSystem.KharidForoush))
                 {
-                    FetchTickThisSystem(CL.General.MainSystem.SystemForosh);
+                    FetchTickThisSystem(CL.General.MainSystem.KharidForoush);
                 }
-                if (IsMainSystemInto(sabt, CL.General.MainSystem.SystemNaqdinegi))
+                if (IsMainSystemInto(sabt, CL.General.MainSystem.Naghdinegi))
                 {
-                    FetchTickThisSystem(CL.General.MainSystem.SystemNaqdinegi);
+                    FetchTickThisSystem(CL.General.MainSystem.Naghdinegi);
                 }
-                if (IsMainSystemInto(sabt, CL.General.MainSystem.SystemAnbar))
+                if (IsMainSystemInto(sabt, CL.General.MainSystem.Anbar))
                 {
-                    FetchTickThisSystem(CL.General.MainSystem.SystemAnbar);
+                    FetchTickThisSystem(CL.General.MainSystem.Anbar);
                 }
-                if (IsMainSystemInto(sabt, CL.General.MainSystem.SystemPayroll))
+                if (IsMainSystemInto(sabt, CL.General.MainSystem.Hogug))
                 {
-                    FetchTickThisSystem(CL.General.MainSystem.SystemPayroll);
+                    FetchTickThisSystem(CL.General.MainSystem.Hogug);
                 }
-                if (IsMainSystemInto(sabt, CL.General.MainSystem.SystemWarranty))
+                if (IsMainSystemInto(sabt, CL.General.MainSystem.KhadamatForoush))
                 {
-                    FetchTickThisSystem(CL.General.MainSystem.SystemWarranty);
+                    FetchTickThisSystem(CL.General.MainSystem.KhadamatForoush);
                 }
-                if (IsMainSystemInto(sabt, CL.General.MainSystem.SystemAsset))
+                if (IsMainSystemInto(sabt, CL.General.MainSystem.Amval))
                 {
-                    FetchTickThisSystem(CL.General.MainSystem.SystemAsset);
+                    FetchTickThisSystem(CL.General.MainSystem.Amval);
                 }
-                if (IsMainSystemInto(sabt, CL.General.MainSystem.SystemAutimation))
+                if (IsMainSystemInto(sabt, CL.General.MainSystem.Official))
                 {
-                    FetchTickThisSystem(CL.General.MainSystem.SystemAutimation);
+                    FetchTickThisSystem(CL.General.MainSystem.Official);
                 }
-                if (IsMainSystemInto(sabt, CL.General.MainSystem.SystemRollcall))
+                if (IsMainSystemInto(sabt, CL.General.MainSystem.Rollcall))
                 {
-                    FetchTickThisSystem(CL.General.MainSystem.SystemRollcall);
+                    FetchTickThisSystem(CL.General.MainSystem.Rollcall);
                 }
-                if (IsMainSystemInto(sabt, CL.General.MainSystem.SystemBudget))
+                if (IsMainSystemInto(sabt, CL.General.MainSystem.Budget))
                 {
-                    FetchTickThisSystem(CL.General.MainSystem.SystemBudget);
+                    FetchTickThisSystem(CL.General.MainSystem.Budget);
                 }
-                if (IsMainSystemInto(sabt, CL.General.MainSystem.SystemResturant))
+                if (IsMainSystemInto(sabt, CL.General.MainSystem.Resturan))
                 {
-                    FetchTickThisSystem(CL.General.MainSystem.SystemResturant);
+                    FetchTickThisSystem(CL.General.MainSystem.Resturan);
                 }
-                if (IsMainSystemInto(sabt, CL.General.MainSystem.SystemTalar))
+                if (IsMainSystemInto(sabt, CL.General.MainSystem.Hall))
                 {
-                    FetchTickThisSystem(CL.General.MainSystem.SystemTalar);
+                    FetchTickThisSystem(CL.General.MainSystem.Hall);
                 }
             }
 
@@ -613,84 +613,84 @@ namespace Acc.User
             {
                 switch (mainSystem)
                 {
-                    case CL.General.MainSystem.SystemMoein:
+                    case CL.General.MainSystem.Accounting:
                         if (viewItem.Tag.ToString() == "0")
                         {
                             viewItem.Checked = true;
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemForosh:
+                    case CL.General.MainSystem.KharidForoush:
                         if (viewItem.Tag.ToString() == "1")
                         {
                             viewItem.Checked = true;
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemNaqdinegi:
+                    case CL.General.MainSystem.Naghdinegi:
                         if (viewItem.Tag.ToString() == "2")
                         {
                             viewItem.Checked = true;
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemAnbar:
+                    case CL.General.MainSystem.Anbar:
                         if (viewItem.Tag.ToString() == "3")
                         {
                             viewItem.Checked = true;
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemPayroll:
+                    case CL.General.MainSystem.Hogug:
                         if (viewItem.Tag.ToString() == "4")
                         {
                             viewItem.Checked = true;
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemWarranty:
+                    case CL.General.MainSystem.KhadamatForoush:
                         if (viewItem.Tag.ToString() == "5")
                         {
                             viewItem.Checked = true;
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemAsset:
+                    case CL.General.MainSystem.Amval:
                         if (viewItem.Tag.ToString() == "6")
                         {
                             viewItem.Checked = true;
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemAutimation:
+                    case CL.General.MainSystem.Official:
                         if (viewItem.Tag.ToString() == "7")
                         {
                             viewItem.Checked = true;
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemRollcall:
+                    case CL.General.MainSystem.Rollcall:
                         if (viewItem.Tag.ToString() == "8")
                         {
                             viewItem.Checked = true;
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemBudget:
+                    case CL.General.MainSystem.Budget:
                         if (viewItem.Tag.ToString() == "9")
                         {
                             viewItem.Checked = true;
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemResturant:
+                    case CL.General.MainSystem.Resturan:
                         if (viewItem.Tag.ToString() == "10")
                         {
                             viewItem.Checked = true;
                             return;
                         }
                         break;
-                    case CL.General.MainSystem.SystemTalar:
+                    case CL.General.MainSystem.Hall:
                         if (viewItem.Tag.ToString() == "11")
                         {
                             viewItem.Checked = true;
@@ -883,7 +883,7 @@ namespace Acc.User
         /// </summary>
         private bool CheckParametrs()
         {
-            if (ReturnSystemMain() == CL.General.MainSystem.SystemNon)
+            if (ReturnSystemMain() == CL.General.MainSystem.None)
             {
                 cynevo.controls.cynevoControl.ErorInSystem(ManageLaguageChange.Instance.IsForeignLanguage ? "There is not any selected system" : "هیچ سیستمی انتخاب نشده است");
                 return false;
@@ -971,37 +971,37 @@ namespace Acc.User
         {
             switch (ReturnSystemMain())
             {
-                case CL.General.MainSystem.SystemMoein:
+                case CL.General.MainSystem.Accounting:
                     grpSystem.Text = string.Format(ManageLaguageChange.Instance.IsForeignLanguage ? "Selected Systems {0}" : "لیست سیستم ها {0}", "==>" + ReturnTextSystemHesab());
                     break;
-                case CL.General.MainSystem.SystemNaqdinegi:
+                case CL.General.MainSystem.Naghdinegi:
                     grpSystem.Text = string.Format(ManageLaguageChange.Instance.IsForeignLanguage ? "Selected Systems {0}" : "لیست سیستم ها {0}", "==>" + ReturnTextSystemNaghdinegi());
                     break;
-                case CL.General.MainSystem.SystemForosh:
+                case CL.General.MainSystem.KharidForoush:
                     grpSystem.Text = string.Format(ManageLaguageChange.Instance.IsForeignLanguage ? "Selected Systems {0}" : "لیست سیستم ها {0}", "==>" + ReturnTextSystemForush());
                     break;
-                case CL.General.MainSystem.SystemAnbar:
+                case CL.General.MainSystem.Anbar:
                     grpSystem.Text = string.Format(ManageLaguageChange.Instance.IsForeignLanguage ? "Selected Systems {0}" : "لیست سیستم ها {0}", "==>" + ReturnTextSystemAnbar());
                     break;
-                case CL.General.MainSystem.SystemPayroll:
+                case CL.General.MainSystem.Hogug:
                     grpSystem.Text = string.Format(ManageLaguageChange.Instance.IsForeignLanguage ? "Selected Systems {0}" : "لیست سیستم ها {0}", "==>" + ReturnTextSystemHogug());
                     break;
-                case CL.General.MainSystem.SystemWarranty:
+                case CL.General.MainSystem.KhadamatForoush:
                     grpSystem.Text = string.Format(ManageLaguageChange.Instance.IsForeignLanguage ? "Selected Systems {0}" : "لیست سیستم ها {0}", "==>" + ReturnTextSystemWaranty());
                     break;
-                case CL.General.MainSystem.SystemAsset:
+                case CL.General.MainSystem.Amval:
                     grpSystem.Text = string.Format(ManageLaguageChange.Instance.IsForeignLanguage ? "Selected Systems {0}" : "لیست سیستم ها {0}", "==>" + ReturnTextSystemAmval());
                     break;
-                case CL.General.MainSystem.SystemRollcall:
+                case CL.General.MainSystem.Rollcall:
                     grpSystem.Text = string.Format(ManageLaguageChange.Instance.IsForeignLanguage ? "Selected Systems {0}" : "لیست سیستم ها {0}", "==>" + ReturnTextSystemRollcall());
                     break;
-                case CL.General.MainSystem.SystemBudget:
+                case CL.General.MainSystem.Budget:
                     grpSystem.Text = string.Format(ManageLaguageChange.Instance.IsForeignLanguage ? "Selected Systems {0}" : "لیست سیستم ها {0}", "==>" + ReturnTextSystemBudget());
                     break;
-                case CL.General.MainSystem.SystemResturant:
+                case CL.General.MainSystem.Resturan:
                     grpSystem.Text = string.Format(ManageLaguageChange.Instance.IsForeignLanguage ? "Selected Systems {0}" : "لیست سیستم ها {0}", "==>" + ReturnTextSystemResturant());
                     break;
-                case CL.General.MainSystem.SystemTalar:
+                case CL.General.MainSystem.Hall:
                     grpSystem.Text = string.Format(ManageLaguageChange.Instance.IsForeignLanguage ? "Selected Systems {0}" : "لیست سیستم ها {0}", "==>" + ReturnTextSystemHall());
                     break;
                 default:
@@ -1035,167 +1035,167 @@ namespace Acc.User
                     if (lstSystem.FocusedItem == null)
                     {
 
-                        return MainSystem.SystemNon;
+                        return MainSystem.None;
                     }
                     else
                     {
                         if (lstSystem.FocusedItem.Tag.ToString() == "0")
                         {
-                            return MainSystem.SystemMoein;
+                            return MainSystem.Accounting;
                         }
                         if (lstSystem.FocusedItem.Tag.ToString() == "1")
                         {
-                            return MainSystem.SystemForosh;
+                            return MainSystem.KharidForoush;
                         }
                         if (lstSystem.FocusedItem.Tag.ToString() == "2")
                         {
-                            return MainSystem.SystemNaqdinegi;
+                            return MainSystem.Naghdinegi;
                         }
                         if (lstSystem.FocusedItem.Tag.ToString() == "3")
                         {
-                            return MainSystem.SystemAnbar;
+                            return MainSystem.Anbar;
                         }
                         if (lstSystem.FocusedItem.Tag.ToString() == "4")
                         {
-                            return MainSystem.SystemPayroll;
+                            return MainSystem.Hogug;
                         }
                         if (lstSystem.FocusedItem.Tag.ToString() == "5")
                         {
-                            return MainSystem.SystemWarranty;
+                            return MainSystem.KhadamatForoush;
                         }
                         if (lstSystem.FocusedItem.Tag.ToString() == "6")
                         {
-                            return MainSystem.SystemAsset;
+                            return MainSystem.Amval;
                         }
                         if (lstSystem.FocusedItem.Tag.ToString() == "7")
                         {
-                            return MainSystem.SystemAutimation;
+                            return MainSystem.Official;
                         }
                         if (lstSystem.FocusedItem.Tag.ToString() == "8")
                         {
-                            return MainSystem.SystemRollcall;
+                            return MainSystem.Rollcall;
                         }
                         if (lstSystem.FocusedItem.Tag.ToString() == "9")
                         {
-                            return MainSystem.SystemBudget;
+                            return MainSystem.Budget;
                         }
                         if (lstSystem.FocusedItem.Tag.ToString() == "10")
                         {
-                            return MainSystem.SystemResturant;
+                            return MainSystem.Resturan;
                         }
                         if (lstSystem.FocusedItem.Tag.ToString() == "11")
                         {
-                            return MainSystem.SystemTalar;
+                            return MainSystem.Hall;
                         }
-                        return MainSystem.SystemNon;
+                        return MainSystem.None;
                     }
                 }
                 else if (count == 1)
                 {
                     if (IsSystemHesabChecked())
                     {
-                        return MainSystem.SystemMoein;
+                        return MainSystem.Accounting;
                     }
                     if (IsSystemForoshChecked())
                     {
-                        return MainSystem.SystemForosh;
+                        return MainSystem.KharidForoush;
                     }
                     if (IsSystemCashChecked())
                     {
-                        return MainSystem.SystemNaqdinegi;
+                        return MainSystem.Naghdinegi;
                     }
                     if (IsSystemAnbarChecked())
                     {
-                        return MainSystem.SystemAnbar;
+                        return MainSystem.Anbar;
                     }
 
                     if (IsSystemPyChecked())
                     {
-                        return MainSystem.SystemPayroll;
+                        return MainSystem.Hogug;
                     }
 
                     if (IsSystemWarChecked())
                     {
-                        return MainSystem.SystemWarranty;
+                        return MainSystem.KhadamatForoush;
                     }
                     if (IsSystemAmvalChecked())
                     {
-                        return MainSystem.SystemAsset;
+                        return MainSystem.Amval;
                     }
                     if (IsSystemOfficialChecked())
                     {
-                        return MainSystem.SystemAutimation;
+                        return MainSystem.Official;
                     }
                     if (IsSystemRollcallChecked())
                     {
-                        return MainSystem.SystemRollcall;
+                        return MainSystem.Rollcall;
                     }
                     if (IsSystemBudgetChecked())
                     {
-                        return MainSystem.SystemBudget;
+                        return MainSystem.Budget;
                     }
                     if (IsSystemReturantChecked())
                     {
-                        return MainSystem.SystemResturant;
+                        return MainSystem.Resturan;
                     }
                     if (IsSystemHallChecked())
                     {
-                        return MainSystem.SystemTalar;
+                        return MainSystem.Hall;
                     }
-                    return MainSystem.SystemNon;
+                    return MainSystem.None;
                 }
                 else
                 {
-                    MainSystem mainSystem = MainSystem.SystemNon;
+                    MainSystem mainSystem = MainSystem.None;
                     if (IsSystemHesabChecked())
                     {
-                        mainSystem |= CL.General.MainSystem.SystemMoein;
+                        mainSystem |= CL.General.MainSystem.Accounting;
                     }
                     if (IsSystemForoshChecked())
                     {
-                        mainSystem |= CL.General.MainSystem.SystemForosh;
+                        mainSystem |= CL.General.MainSystem.KharidForoush;
                     }
                     if (IsSystemCashChecked())
                     {
-                        mainSystem |= CL.General.MainSystem.SystemNaqdinegi;
+                        mainSystem |= CL.General.MainSystem.Naghdinegi;
                     }
                     if (IsSystemAnbarChecked())
                     {
-                        mainSystem |= CL.General.MainSystem.SystemAnbar;
+                        mainSystem |= CL.General.MainSystem.Anbar;
                     }
 
                     if (IsSystemPyChecked())
                     {
-                        mainSystem |= CL.General.MainSystem.SystemPayroll;
+                        mainSystem |= CL.General.MainSystem.Hogug;
                     }
 
                     if (IsSystemWarChecked())
                     {
-                        mainSystem |= CL.General.MainSystem.SystemWarranty;
+                        mainSystem |= CL.General.MainSystem.KhadamatForoush;
                     }
                     if (IsSystemAmvalChecked())
                     {
-                        mainSystem |= CL.General.MainSystem.SystemAsset;
+                        mainSystem |= CL.General.MainSystem.Amval;
                     }
                     if (IsSystemOfficialChecked())
                     {
-                        mainSystem |= CL.General.MainSystem.SystemAutimation;
+                        mainSystem |= CL.General.MainSystem.Official;
                     }
                     if (IsSystemRollcallChecked())
                     {
-                        mainSystem |= CL.General.MainSystem.SystemRollcall;
+                        mainSystem |= CL.General.MainSystem.Rollcall;
                     }
                     if (IsSystemBudgetChecked())
                     {
-                        mainSystem |= CL.General.MainSystem.SystemBudget;
+                        mainSystem |= CL.General.MainSystem.Budget;
                     }
                     if (IsSystemReturantChecked())
                     {
-                        mainSystem |= CL.General.MainSystem.SystemResturant;
+                        mainSystem |= CL.General.MainSystem.Resturan;
                     }
                     if (IsSystemHallChecked())
                     {
-                        mainSystem |= CL.General.MainSystem.SystemTalar;
+                        mainSystem |= CL.General.MainSystem.Hall;
                     }
                     return mainSystem;
                 }
@@ -1205,7 +1205,7 @@ namespace Acc.User
             {
                 // Any exception while reading the items falls back to accounting rather than
                 // SystemNon, so CheckParametrs passes in that case.
-                return MainSystem.SystemMoein;
+                return MainSystem.Accounting;
             }
         }
 

@@ -366,7 +366,7 @@ namespace cynevo.code
                             btnSystemMain.Text = "خزانه داری";
                         }
                         break;
-                    case StaticData.MainSystem.BuySale:
+                    case StaticData.MainSystem.KharidForoush:
                         int iFaktor = ReturnCountFaktorBargeLinked(axHead);
                         if (iFaktor != 0)
                         {
@@ -379,7 +379,7 @@ namespace cynevo.code
                             btnSystemMain.Text = "خرید و فروش";
                         }
                         break;
-                    case StaticData.MainSystem.Storage:
+                    case StaticData.MainSystem.Anbar:
                         int iAnbar = ReturnCountAnbarBargeLinked(axHead);
                         if (iAnbar != 0)
                         {
@@ -392,7 +392,7 @@ namespace cynevo.code
                             btnSystemMain.Text = "انبارداری";
                         }
                         break;
-                    case StaticData.MainSystem.Hoghogh:
+                    case StaticData.MainSystem.Hogug:
                         int iFish = ReturnCountFishHogugLinked(axHead);
                         if (iFish != 0)
                         {
@@ -405,7 +405,7 @@ namespace cynevo.code
                             btnSystemMain.Text = "حقوق و دستمزد";
                         }
                         break;
-                    case StaticData.MainSystem.Asset:
+                    case StaticData.MainSystem.Amval:
                         int iAmval = ReturnCountAmvalLinked(axHead);
                         if (iAmval != 0)
                         {
